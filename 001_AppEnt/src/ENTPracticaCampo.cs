@@ -1,0 +1,13 @@
+namespace AppEnt
+{
+    /// <summary>
+    /// Extends the base entity without adding members.
+    /// </summary>
+    public class ENTPracticaCampo : PracticaCampo
+    {
+        public ENTPracticaCampo()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace AppEnt
+{
+    /// <summary>
+    /// Extends the base entity without adding members.
+    /// </summary>
+    public class ENTReceta : Receta
+    {
+        public ENTReceta()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace AppEnt
+{
+    /// <summary>
+    /// Extends the base entity without adding members.
+    /// </summary>
+    public  class ENTRegistroAsistenciaDetalleLog:RegistroAsistenciaDetalleLog
+    {
+        public ENTRegistroAsistenciaDetalleLog()
+        {
+
+
+        }
+    }
+}

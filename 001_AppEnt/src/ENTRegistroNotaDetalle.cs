@@ -1,0 +1,13 @@
+namespace AppEnt
+{
+    public class ENTRegistroNotaDetalle : RegistroNotaDetalle
+    {
+
+
+
+        public ENTRegistroNotaDetalle()
+        {
+
+        }
+    }
+}

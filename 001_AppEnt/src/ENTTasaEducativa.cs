@@ -1,0 +1,9 @@
+namespace AppEnt
+{
+    /// <summary>
+    /// Adds no members; it exposes TasaEducativa under the ENT naming.
+    /// </summary>
+    public class ENTTasaEducativa: TasaEducativa
+    {
+    }
+}

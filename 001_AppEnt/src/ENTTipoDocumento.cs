@@ -1,0 +1,9 @@
+namespace AppEnt
+{
+    /// <summary>
+    /// Adds no members beyond TipoDocumento.
+    /// </summary>
+    public class ENTTipoDocumento : TipoDocumento
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AppEnt
+{
+    /// <summary>
+    /// Adds no members beyond TipoModBiblioteca.
+    /// </summary>
+    public class ENTTipoModBiblioteca : TipoModBiblioteca
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AppEnt
+{
+    /// <summary>
+    /// Adds no members beyond TramiteTipo.
+    /// </summary>
+    public class ENTTramiteTipo : TramiteTipo
+    {
+    }
+}

@@ -1,0 +1,53 @@
+using DevExpress.Spreadsheet;
+using DevExpress.XtraBars;
+using DevExpress.XtraSpreadsheet;
+
+public sealed partial class MainForm : AppBase.XtraMainBase
+{
+    private void xlz(object sender, ItemClickEventArgs e)
+    {
+        EntryExitReportForm LibroRegistroEntradaSalidaNuevo = new EntryExitReportForm(AppNeg.CNEnumeraciones.enTipoReporteEntradaSalida.PresentarRegistroEntrada);
+        this.xgf(AppNeg.CNEnumeraciones.enTypeOpenForm.FormComponent, LibroRegistroEntradaSalidaNuevo, null, this.wvx);
+
+    }
+
+    
+    private void xma(object sender, ItemClickEventArgs e)
+    {
+        // Same form as the entry report, but opened in exit mode.
+        EntryExitReportForm LibroRegistroEntradaSalidaNuevo = new EntryExitReportForm(AppNeg.CNEnumeraciones.enTipoReporteEntradaSalida.PresentarRegistroSalida);
+        this.xgf(AppNeg.CNEnumeraciones.enTypeOpenForm.FormComponent, LibroRegistroEntradaSalidaNuevo, null, this.wvx);
+
+    }
+
+
+    private void xmb(object sender, ItemClickEventArgs e)
+    {
+        // The buyer audit report opens against wup, not wvx like the register reports.
+        AdmissionReportForm AAD = new AdmissionReportForm();
+        this.xgf(AppNeg.CNEnumeraciones.enTypeOpenForm.FormComponent, AAD, null, wup);
+
+    }
+
+
+    private void xmc(object sender, ItemClickEventArgs e)
+    {
+    }
+
+
+
+
+    protected override void Dispose(bool disposing)
+    {
+        // Release wtt only when disposing is true, meaning Dispose was called from code, and only
+        // if it was created.
+        if (disposing && (wtt != null))
+        {
+            wtt.Dispose();
+        }
+
+        // Call the base Dispose after releasing wtt, whether or not disposing is true, so the
+        // form's own cleanup still runs.
+        base.Dispose(disposing);
+    }
+}

@@ -1,0 +1,5 @@
+using AppBase;
+
+public sealed partial class MainForm : XtraMainBase
+{
+}

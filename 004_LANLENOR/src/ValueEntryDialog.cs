@@ -1,0 +1,242 @@
+using DevExpress.XtraBars.Docking2010.Customization;
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
+{
+    private int piIdEntidad;
+    private GroupSelectionPanel woLaTasa;
+    #region Constructor
+
+    public ValueEntryDialog()
+    {
+        InitializeComponent();
+        SetSelectedEditor(wo);
+    }
+
+    public ValueEntryDialog(Boolean paBoResumir, Boolean paBoPdf, string paSTipoDocumento, short paShAltoPDF, short paShAnchoPDF, short paShTamañoFuente)
+    {
+        InitializeComponent();
+        // Must follow InitializeComponent, which creates wo; called earlier it would store null.
+        SetSelectedEditor(wo);
+
+        // Applied after InitializeComponent so these values replace the designer defaults set on
+        // wo.
+        wo.kaw(paBoResumir);
+        wo.kba(paBoPdf);
+        wo.kbg(paSTipoDocumento);
+        wo.kay(paShAltoPDF);
+        wo.kaz(paShAnchoPDF);
+        wo.kbb(paShTamañoFuente);
+        wo.kay(true);
+        wo.kaz(true);
+    }
+
+    #endregion Constructor
+
+    #region Propiedades
+
+    public int GetTabOrder()
+    {
+        return piIdEntidad;
+    }
+
+    public void SetTabOrder(int value)
+    {
+        piIdEntidad = value;
+    }
+
+    public GroupSelectionPanel GetSelectedEditor()
+    {
+        return woLaTasa;
+    }
+
+    public void SetSelectedEditor(GroupSelectionPanel value)
+    {
+        woLaTasa = value;
+    }
+
+    #endregion Propiedades
+
+    #region Metodos
+
+    public void ClearState()
+    {
+    }
+
+    #endregion Metodos
+
+    #region Eventos
+
+    private void btOk_Click(object sender, EventArgs e)
+    {
+
+    }
+
+    /// <summary>
+    /// Wired to wo's completion event in InitializeComponent; btOk is hidden, so this is the only
+    /// path that closes with OK.
+    /// </summary>
+    private void wo_Finally(object sender, EventArgs e)
+    {
+        // Stored again so a caller reading GetSelectedEditor after the dialog closes gets the
+        // embedded panel.
+        SetSelectedEditor(wo);
+        // Assumes the direct parent is a FlyoutDialog; with any other parent the cast yields null.
+        Form parento = Parent as FlyoutDialog;
+
+        parento.DialogResult = DialogResult.OK;
+        parento.Close();
+    }
+
+    #endregion Eventos
+
+    #region "Designer generated code"
+
+    /// <summary>
+    /// Required designer variable.
+    /// </summary>
+    private System.ComponentModel.IContainer components;
+
+    //--------------------------------------------------------------------------------------------------
+    /// <summary>
+    /// Clean up any resources being used.
+    /// </summary>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null))
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+
+    //--------------------------------------------------------------------------------------------------
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ValueEntryDialog));
+        wo = new GroupSelectionPanel();
+        ((System.ComponentModel.ISupportInitialize)(this.separatorControl2Base)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.separatorControl1Base)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.panelControl2Base)).BeginInit();
+        this.SuspendLayout();
+        // 
+        // lblTituloBase
+        // 
+        this.lblTituloBase.Appearance.Font = new System.Drawing.Font("Tahoma", 16F);
+        this.lblTituloBase.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(74)))), ((int)(((byte)(74)))));
+        this.lblTituloBase.Appearance.Options.UseFont = true;
+        this.lblTituloBase.Appearance.Options.UseForeColor = true;
+        this.lblTituloBase.Location = new System.Drawing.Point(23, 16);
+        this.lblTituloBase.Size = new System.Drawing.Size(57, 24);
+        this.lblTituloBase.Text = "Crear";
+        // 
+        // lblSubtituloBase
+        // 
+        this.lblSubtituloBase.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+        this.lblSubtituloBase.Appearance.ForeColor = System.Drawing.Color.DimGray;
+        this.lblSubtituloBase.Appearance.Options.UseFont = true;
+        this.lblSubtituloBase.Appearance.Options.UseForeColor = true;
+        this.lblSubtituloBase.Appearance.Options.UseTextOptions = true;
+        this.lblSubtituloBase.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+        this.lblSubtituloBase.Location = new System.Drawing.Point(23, 44);
+        this.lblSubtituloBase.Size = new System.Drawing.Size(414, 28);
+        this.lblSubtituloBase.Text = "Información relacionada al rongo de fecha en la cual aplicará el cálculo.";
+        // 
+        // btClose
+        // 
+        this.btClose.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+        this.btClose.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btClose.ImageOptions.SvgImage")));
+        this.btClose.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
+        this.btClose.Location = new System.Drawing.Point(353, 532);
+        this.btClose.Text = "Cancelar";
+        // 
+        // btOk
+        // 
+        this.btOk.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+        this.btOk.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btOk.ImageOptions.SvgImage")));
+        this.btOk.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
+        this.btOk.Location = new System.Drawing.Point(261, 532);
+        this.btOk.Visible = false;
+        this.btOk.Click += new System.EventHandler(this.btOk_Click);
+        // 
+        // separatorControl2Base
+        // 
+        this.separatorControl2Base.Location = new System.Drawing.Point(18, 74);
+        this.separatorControl2Base.LookAndFeel.SkinName = "Office 2010 Silver";
+        this.separatorControl2Base.LookAndFeel.UseDefaultLookAndFeel = false;
+        this.separatorControl2Base.Size = new System.Drawing.Size(429, 18);
+        // 
+        // separatorControl1Base
+        // 
+        this.separatorControl1Base.Location = new System.Drawing.Point(18, 511);
+        this.separatorControl1Base.LookAndFeel.SkinName = "Office 2010 Silver";
+        this.separatorControl1Base.LookAndFeel.UseDefaultLookAndFeel = false;
+        this.separatorControl1Base.Size = new System.Drawing.Size(429, 18);
+        // 
+        // panelControl2Base
+        // 
+        this.panelControl2Base.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(43)))), ((int)(((byte)(87)))), ((int)(((byte)(154)))));
+        this.panelControl2Base.Appearance.Options.UseBackColor = true;
+        this.panelControl2Base.Size = new System.Drawing.Size(8, 570);
+        // 
+        // wo
+        // 
+        this.wo.Location = new System.Drawing.Point(10, 88);
+        this.wo.Name = "wo";
+        this.wo.kav(((short)(0)));
+        this.wo.kav((string)(null));
+        this.wo.kat(0);
+        this.wo.kba((string)null);
+        this.wo.kbc((string)null);
+        this.wo.kbb((string)null);
+        this.wo.kaw(((short)(0)));
+        this.wo.kaz((string)null);
+        this.wo.kbd(string.Empty);
+        this.wo.kau(((short)(0)));
+        this.wo.kau((string)null);
+        this.wo.kav(false);
+        this.wo.kat((string)null);
+        this.wo.kay((string)null);
+        this.wo.kat((byte)(0));
+        this.wo.kaw((string)null);
+        this.wo.kau((byte)(0));
+        this.wo.kax((string)null);
+        this.wo.kat(true);
+        this.wo.Size = new System.Drawing.Size(441, 429);
+        this.wo.TabIndex = 437;
+        this.wo.kat(new System.EventHandler(this.wo_Finally));
+        // 
+        // ValueEntryDialog
+        // 
+        this.Appearance.BackColor = System.Drawing.Color.White;
+        this.Appearance.Options.UseBackColor = true;
+        this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.Controls.Add(this.wo);
+        this.Name = "oq";
+        this.Size = new System.Drawing.Size(456, 570);
+        this.Controls.SetChildIndex(this.panelControl2Base, 0);
+        this.Controls.SetChildIndex(this.lblTituloBase, 0);
+        this.Controls.SetChildIndex(this.lblSubtituloBase, 0);
+        this.Controls.SetChildIndex(this.btOk, 0);
+        this.Controls.SetChildIndex(this.btClose, 0);
+        this.Controls.SetChildIndex(this.separatorControl2Base, 0);
+        this.Controls.SetChildIndex(this.separatorControl1Base, 0);
+        this.Controls.SetChildIndex(this.wo, 0);
+        ((System.ComponentModel.ISupportInitialize)(this.separatorControl2Base)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.separatorControl1Base)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.panelControl2Base)).EndInit();
+        this.ResumeLayout(false);
+        this.PerformLayout();
+
+    }
+
+    #endregion Designer generated code.
+    private GroupSelectionPanel wo;
+}
