@@ -19,6 +19,7 @@ namespace AppEnt
         public string DescripcionTipoCriterio { get => _DescripcionTipoCriterio; set => _DescripcionTipoCriterio = value; }
         public int PesoCriterio { get => _PesoCriterio; set => _PesoCriterio = value; }
         public short Orden { get => _Orden; set => _Orden = value; }
+        public int UnidadCriterioID { get; set; }
 
     }
 }

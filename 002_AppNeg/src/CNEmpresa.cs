@@ -44,7 +44,7 @@ namespace AppNeg
         /// </summary>
         public static string LeerArchivoTxtDesdeBlobStorage()
         {
-            BlobServiceClient blobServiceClient = new BlobServiceClient("<blob-storage-connection-string>");
+            BlobServiceClient blobServiceClient = new BlobServiceClient(System.Configuration.ConfigurationManager.AppSettings["BlobStorageConnectionString"]);
             BlobContainerClient containerClient = blobServiceClient.GetBlobContainerClient("ent");
             BlobClient blobClient = containerClient.GetBlobClient("apps.txt");
 

@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class Departamento
+    {
+        public string DepartamentoID { get; set; }
+        public string DepartamentoNombre { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTArticulo
+    {
+        public int ArticuloID { get; set; }
+        public Nullable<int> CantidadMinima { get; set; }
+        public int CategoriaID { get; set; }
+        public int FactorUMedida { get; set; }
+        public short GrupoID { get; set; }
+        public int MarcaID { get; set; }
+        public string NombreArticulo { get; set; }
+        public Nullable<bool> Perecedero { get; set; }
+        public Nullable<decimal> PrecioXUnidadMedida { get; set; }
+        public Nullable<int> PresentacionID { get; set; }
+        public Nullable<int> ProveedorID { get; set; }
+        public int TasaEducativaID { get; set; }
+        public Nullable<int> TipoArticuloID { get; set; }
+        public Nullable<int> UnidadMedidaID { get; set; }
+        public Nullable<int> UnidadMedidaIDCompra { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTCarrera
+    {
+        public Nullable<int> CantUnidadesXDefecto { get; set; }
+        public int CarreraID { get; set; }
+        public string CodigoUniversitario { get; set; }
+        public string DescriTipoCarrera { get; set; }
+        public System.DateTime FechaAutCarrera { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NroAutCarrera { get; set; }
+        public string TipoCarreraID { get; set; }
+        public string TipoGestionID { get; set; }
+        public string TipoPlanID { get; set; }
+    }
+}

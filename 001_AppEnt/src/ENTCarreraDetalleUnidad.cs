@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTCarreraDetalleUnidad
+    {
+        public Nullable<decimal> Peso { get; set; }
+        public byte UnidadID { get; set; }
+    }
+}

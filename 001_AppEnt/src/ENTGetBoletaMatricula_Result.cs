@@ -1,0 +1,8 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTGetBoletaMatricula_Result : uspGetBoletaMatricula
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTGetNominaAcademica_Result : uspGetNominaAcademica
+    {
+    }
+}

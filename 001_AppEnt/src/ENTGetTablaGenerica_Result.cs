@@ -1,0 +1,8 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTGetTablaGenerica_Result : uspGetTablaGenerica
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTGetTasaEducativaTipoAll_Result : uspGetTasaEducativaTipoAll
+    {
+    }
+}

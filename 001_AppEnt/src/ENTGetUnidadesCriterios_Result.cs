@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTGetUnidadesCriterios_Result : uspGetUnidadesCriterios
+    {
+        public Nullable<int> UnidadCriterioID { get; set; }
+    }
+}

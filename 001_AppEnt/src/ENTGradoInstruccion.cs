@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTGradoInstruccion
+    {
+        public string Descripcion { get; set; }
+        public string GradoInstruccionID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTMaterialAutor
+    {
+        public Nullable<int> AutorID { get; set; }
+        public int MaterialAutorID { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTMovimientoArticulo
+    {
+        public int AlmacenID { get; set; }
+        public string ENTMovimientoArticuloDetalle { get; set; }
+        public int EgresoID { get; set; }
+        public Nullable<System.DateTime> FechaDocumento { get; set; }
+        public int InventarioID { get; set; }
+        public int MotivoMovimientoID { get; set; }
+        public int Numero { get; set; }
+        public string Observaciones { get; set; }
+        public Nullable<int> PedidoID { get; set; }
+        public int ProveedorClienteID { get; set; }
+        public string Serie { get; set; }
+        public int TipoDocumentoID { get; set; }
+        public Nullable<int> TipoMovimientoID { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTMovimientoArticuloDetalle
+    {
+        public int ArticuloID { get; set; }
+        public int Cantidad { get; set; }
+        public int CantidadReal { get; set; }
+        public string DescriArticulo { get; set; }
+        public int FactorUMedida { get; set; }
+        public int Precio { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTNovedadDetalle
+    {
+        public int NovedadID { get; set; }
+    }
+}

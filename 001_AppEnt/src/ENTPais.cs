@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTPais
+    {
+        public string Nombre { get; set; }
+        public string PaisID { get; set; }
+    }
+}

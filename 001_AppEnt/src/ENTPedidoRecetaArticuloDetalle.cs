@@ -1,0 +1,15 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTPedidoRecetaArticuloDetalle
+    {
+        public int ArticuloID { get; set; }
+        public int CantAluGrupo { get; set; }
+        public decimal CantReal { get; set; }
+        public decimal Cantidad { get; set; }
+        public int Precio { get; set; }
+        public int RecetaID { get; set; }
+        public string TipoSesionID { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTPeriodo : Periodo
+    {
+        public int AnioPeriodo { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public string NombrePeriodoCompuesto { get; set; }
+        public string PeriodoID { get; set; }
+        public string TardanzasXFaltas { get; set; }
+        public bool XDefecto { get; set; }
+    }
+}

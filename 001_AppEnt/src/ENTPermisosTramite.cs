@@ -1,0 +1,11 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTPermisosTramite
+    {
+        public string ApruebaSN { get; set; }
+        public string CodigoTramite { get; set; }
+        public int PersonalID { get; set; }
+    }
+}

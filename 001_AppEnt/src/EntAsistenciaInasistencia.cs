@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class EntAsistenciaInasistencia
+    {
+        public decimal PorAsistencia { get; set; }
+        public decimal PorInasistencia { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class Periodo
+    {
+        public Nullable<bool> ConsiderarAsistencias { get; set; }
+        public string NombrePeriodo { get; set; }
+        public string TipoNotaRec { get; set; }
+        public string UnidadRecuperacion { get; set; }
+    }
+}

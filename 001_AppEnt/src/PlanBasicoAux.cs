@@ -1,0 +1,27 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class PlanBasicoAux
+    {
+        public string AliasSeccion { get; set; }
+        public int AlumnoID { get; set; }
+        public decimal CantCreditosMateria { get; set; }
+        public short CarreraID { get; set; }
+        public string CodigoAlumno { get; set; }
+        public int DocenteID { get; set; }
+        public short MateriaID { get; set; }
+        public int MatriculaID { get; set; }
+        public Nullable<int> ModoEstudioID { get; set; }
+        public Nullable<int> MotivoRetiroID { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombrePeriodo { get; set; }
+        public string NombreSemestre { get; set; }
+        public string NombreTurno { get; set; }
+        public string Observacion { get; set; }
+        public short PeriodoID { get; set; }
+        public string SeccionID { get; set; }
+        public byte SemestreID { get; set; }
+        public byte TurnoID { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class Receta
+    {
+        public string AporteNutricional { get; set; }
+        public string Coccion { get; set; }
+        public string CortesBasicos { get; set; }
+        public Nullable<decimal> CostoReceta { get; set; }
+        public string Decoracion { get; set; }
+        public string NombreReceta { get; set; }
+        public Nullable<int> PersonalIDAutor { get; set; }
+        public Nullable<decimal> PrecioVenta { get; set; }
+        public string Preparacion { get; set; }
+        public string PreparacionPreliminar { get; set; }
+        public int RecetaID { get; set; }
+        public Nullable<int> TipoRecetaID { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class RegistroEntradaSalida
+    {
+        public string Comentario { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public Nullable<System.TimeSpan> HoraEntrada { get; set; }
+        public Nullable<System.TimeSpan> HoraSalida { get; set; }
+        public int RegistroEntradaSalidaID { get; set; }
+        public int UsuarioID { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class Rol
+    {
+        public string EmpresaID { get; set; }
+        public Nullable<System.DateTime> FechaCreacion { get; set; }
+        public Nullable<System.DateTime> FechaEliminacion { get; set; }
+        public Nullable<System.DateTime> FechaInhabilitacion { get; set; }
+        public string NombreRol { get; set; }
+        public byte RolID { get; set; }
+        public short SucursalID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetAlmacenAll
+    {
+        public int AlmacenID { get; set; }
+        public string NombreAlmacen { get; set; }
+    }
+}

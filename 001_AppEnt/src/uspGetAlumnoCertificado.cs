@@ -1,0 +1,17 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetAlumnoCertificado
+    {
+        public int AlumnoCertificadoID { get; set; }
+        public int AlumnoID { get; set; }
+        public int CarreraID { get; set; }
+        public string CodRegInstitucional { get; set; }
+        public Nullable<System.DateTime> FechaEntrega { get; set; }
+        public string NombreModulo { get; set; }
+        public int PlanCurricularID { get; set; }
+        public decimal TotalCreditos { get; set; }
+        public int TotalHoras { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetCajasPorSucursal
+    {
+        public string TipoCajaID { get; set; }
+    }
+}

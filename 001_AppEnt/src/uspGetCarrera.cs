@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetCarrera
+    {
+        public string TipoCarreraID { get; set; }
+    }
+}

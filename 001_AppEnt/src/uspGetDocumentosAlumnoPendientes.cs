@@ -1,0 +1,15 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetDocumentosAlumnoPendientes
+    {
+        public int AlumnoID { get; set; }
+        public int CarreraID { get; set; }
+        public Nullable<int> DocumentoID { get; set; }
+        public string EstadoFaltanteOK { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombreDocPendiente { get; set; }
+        public string NombresCompletosAlumno { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetFeriadoAll
+    {
+        public Nullable<int> EstadoSesionID { get; set; }
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public Nullable<System.DateTime> FechaFeriado { get; set; }
+        public string MotivoFeriado { get; set; }
+        public byte SesionID { get; set; }
+    }
+}

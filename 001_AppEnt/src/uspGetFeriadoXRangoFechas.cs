@@ -1,0 +1,12 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetFeriadoXRangoFechas
+    {
+        public Nullable<int> EstadoSesionID { get; set; }
+        public Nullable<System.DateTime> FechaFeriado { get; set; }
+        public string MotivoFeriado { get; set; }
+        public byte SesionID { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetHorarioAcademico
+    {
+        public string AliasSeccion { get; set; }
+        public int AulaID { get; set; }
+        public string ColorAula { get; set; }
+        public string ColorMateria { get; set; }
+        public Nullable<int> DiaID { get; set; }
+        public string DireccionAula { get; set; }
+        public string DireccionAulaAux { get; set; }
+        public int DocenteID { get; set; }
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public string HoraFin { get; set; }
+        public string HoraInicio { get; set; }
+        public string HorarioAcademicoID { get; set; }
+        public string NombreAula { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombreCompletoDocente { get; set; }
+        public string NombreMateria { get; set; }
+        public string NombreTema { get; set; }
+        public string Observaciones { get; set; }
+        public string Referencia { get; set; }
+        public byte SemanaID { get; set; }
+    }
+}

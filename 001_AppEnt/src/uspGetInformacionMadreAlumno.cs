@@ -1,0 +1,15 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetInformacionMadreAlumno
+    {
+        public string Departamento { get; set; }
+        public string Distrito { get; set; }
+        public string Edad { get; set; }
+        public Nullable<System.DateTime> FechaNacimiento { get; set; }
+        public string FechaNacimientoString { get; set; }
+        public string Provincia { get; set; }
+        public string UbigeoID { get; set; }
+    }
+}

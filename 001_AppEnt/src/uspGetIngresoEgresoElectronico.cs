@@ -1,0 +1,36 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetIngresoEgresoElectronico
+    {
+        public double BaseImponible { get; set; }
+        public decimal BaseImponibleDetalle { get; set; }
+        public short CajaID { get; set; }
+        public decimal Cantidad { get; set; }
+        public string CodMsgSunat { get; set; }
+        public short CodigoArticulo { get; set; }
+        public string Descripcion { get; set; }
+        public string DireccionCliente { get; set; }
+        public System.DateTime FechaDocumento { get; set; }
+        public Nullable<System.DateTime> FechaEmision { get; set; }
+        public decimal MonACobrarPrecio { get; set; }
+        public string MonedaID { get; set; }
+        public decimal MontoCobrado { get; set; }
+        public double MontoIgv { get; set; }
+        public Nullable<decimal> MontoIgvDetalle { get; set; }
+        public decimal MontoTotal { get; set; }
+        public Nullable<int> MovimientoID { get; set; }
+        public string NombreCliente { get; set; }
+        public string NroDocumentoCliente { get; set; }
+        public string NumeroDoc { get; set; }
+        public Nullable<decimal> PorIgv { get; set; }
+        public decimal PrecioSinIgv { get; set; }
+        public string SerieDoc { get; set; }
+        public short SucursalID { get; set; }
+        public string TipoDocumentoCliente { get; set; }
+        public short TipoDocumentoID { get; set; }
+        public string TipoMovimiento { get; set; }
+        public string TipoOpeElectronica { get; set; }
+    }
+}

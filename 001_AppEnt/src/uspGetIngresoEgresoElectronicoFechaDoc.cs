@@ -1,0 +1,29 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetIngresoEgresoElectronicoFechaDoc
+    {
+        public Nullable<int> AsientoRefID { get; set; }
+        public string BancoID { get; set; }
+        public int CuentaBancoID { get; set; }
+        public string DescripcionDocumento { get; set; }
+        public string EstadoID { get; set; }
+        public System.DateTime FechaDocumento { get; set; }
+        public Nullable<System.DateTime> FechaEmision { get; set; }
+        public int FondoID { get; set; }
+        public Nullable<int> IngresoEgresoElectronicoID { get; set; }
+        public string MesEmision { get; set; }
+        public string MesRegistro { get; set; }
+        public decimal MontoCobrado { get; set; }
+        public decimal MontoTotal { get; set; }
+        public string NombreCliente { get; set; }
+        public string NroDocumentoCliente { get; set; }
+        public string NumeroDoc { get; set; }
+        public string SerieDoc { get; set; }
+        public int TipoBancoFondoID { get; set; }
+        public short TipoDocumentoID { get; set; }
+        public string TipoDocumentoPersonaEgreCli { get; set; }
+        public string TipoMovimiento { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetIngresosDetallados
+    {
+        public string AliasSeccion { get; set; }
+        public int CajaID { get; set; }
+        public int CarreraID { get; set; }
+        public string DecriTipoCarrera { get; set; }
+        public string DescriMedioPago { get; set; }
+        public string EstadoID { get; set; }
+        public short MedioPagoID { get; set; }
+        public int MontoIgv { get; set; }
+        public int MontoIgvDeta { get; set; }
+        public int MontoPagado { get; set; }
+        public string NombreCaja { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombrePeriodo { get; set; }
+        public string NombreSucursal { get; set; }
+        public int PeriodoID { get; set; }
+        public int PlanPagoID { get; set; }
+        public string SeccionID { get; set; }
+        public int SemestreID { get; set; }
+        public short SucursalID { get; set; }
+        public int TurnoID { get; set; }
+    }
+}

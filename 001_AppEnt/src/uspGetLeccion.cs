@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetLeccion
+    {
+        public string EstadoLeccionID { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetListaAlumnos
+    {
+        public int AlumnoID { get; set; }
+        public string DescripcionCondicionMatricula { get; set; }
+        public string DescripcionEstadoMatricula { get; set; }
+        public byte EstadoMateriaID { get; set; }
+        public string EstadoMatriculaID { get; set; }
+        public int MatriculaID { get; set; }
+        public string NombresAlumno { get; set; }
+        public string NroDocumento { get; set; }
+        public string Sexo { get; set; }
+    }
+}

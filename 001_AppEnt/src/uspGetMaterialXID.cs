@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetMaterialXID
+    {
+        public int MaterialID { get; set; }
+        public string TituloMaterial { get; set; }
+    }
+}

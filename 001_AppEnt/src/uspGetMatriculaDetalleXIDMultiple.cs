@@ -1,0 +1,11 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetMatriculaDetalleXIDMultiple
+    {
+        public int AlumnoID { get; set; }
+        public string EstadoID { get; set; }
+        public string EstadoMateriaID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetMatriculasVigentesAlumno
+    {
+        public int CarreraID { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetNovedadesPendientes
+    {
+        public int AplicativoDestinoID { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+    }
+}

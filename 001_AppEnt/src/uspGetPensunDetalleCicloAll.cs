@@ -1,0 +1,17 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetPensunDetalleCicloAll
+    {
+        public int CarreraID { get; set; }
+        public byte CicloID { get; set; }
+        public int PensunDetalleCicloID { get; set; }
+        public Nullable<int> PensunDetalleIDConsultado { get; set; }
+        public short PensunID { get; set; }
+        public int PeriodoID { get; set; }
+        public short PlanCurricularID { get; set; }
+        public string SemestreID { get; set; }
+        public string Titulo { get; set; }
+    }
+}

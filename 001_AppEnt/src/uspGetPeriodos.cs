@@ -1,0 +1,11 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetPeriodos
+    {
+        public string EmpresaID { get; set; }
+        public string NombrePeriodo { get; set; }
+        public int PeriodoID { get; set; }
+    }
+}

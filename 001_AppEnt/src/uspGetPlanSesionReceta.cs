@@ -1,0 +1,27 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetPlanSesionReceta
+    {
+        public string AporteNutricional { get; set; }
+        public int CarreraID { get; set; }
+        public string Coccion { get; set; }
+        public string CortesBasicos { get; set; }
+        public string Decoracion { get; set; }
+        public string DescriSesion { get; set; }
+        public short MateriaID { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombreMateria { get; set; }
+        public string NombreReceta { get; set; }
+        public string NombreSucursal { get; set; }
+        public string NroSesion { get; set; }
+        public int PlanSesionRecetaID { get; set; }
+        public string Preparacion { get; set; }
+        public string PreparacionPreliminar { get; set; }
+        public int RecetaID { get; set; }
+        public int SemestreID { get; set; }
+        public short SucursalID { get; set; }
+        public Nullable<int> TipoSesionID { get; set; }
+    }
+}

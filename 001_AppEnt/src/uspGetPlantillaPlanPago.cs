@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetPlantillaPlanPago
+    {
+        public int PlantillaID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetQuizPreguntaRespuesta
+    {
+        public Nullable<decimal> Puntaje { get; set; }
+        public int QuizID { get; set; }
+        public int QuizPreguntaID { get; set; }
+        public string TipoPreguntaID { get; set; }
+        public string UrlImagenQuizPregunta { get; set; }
+    }
+}

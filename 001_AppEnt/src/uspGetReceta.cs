@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetReceta
+    {
+        public bool Borrado { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetRecursoDeclaracionPago
+    {
+        public int ExtensionArchivo { get; set; }
+        public char NombreArchivo { get; set; }
+    }
+}

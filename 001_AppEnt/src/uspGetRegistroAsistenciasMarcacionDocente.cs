@@ -1,0 +1,13 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetRegistroAsistenciasMarcacionDocente
+    {
+        public string DescriCiclo { get; set; }
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public System.DateTime FechaHoraMarcacionDocente { get; set; }
+        public string HoraMarcada { get; set; }
+        public short PensunID { get; set; }
+    }
+}

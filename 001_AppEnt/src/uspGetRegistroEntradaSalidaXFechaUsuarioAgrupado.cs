@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetRegistroEntradaSalidaXFechaUsuarioAgrupado
+    {
+        public string DiaSemana { get; set; }
+        public System.DateTime FechaEntradaSinHora { get; set; }
+    }
+}

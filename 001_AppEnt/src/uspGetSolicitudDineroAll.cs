@@ -1,0 +1,13 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetSolicitudDineroAll
+    {
+        public Nullable<decimal> MontoDevuelto { get; set; }
+        public Nullable<decimal> MontoGastado { get; set; }
+        public Nullable<decimal> MontoRegularizado { get; set; }
+        public int MontoSolicitado { get; set; }
+        public int Saldo { get; set; }
+    }
+}

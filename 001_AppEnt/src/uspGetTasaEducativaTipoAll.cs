@@ -1,0 +1,13 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetTasaEducativaTipoAll
+    {
+        public int CuentaID { get; set; }
+        public string Descripcion { get; set; }
+        public Nullable<bool> Editable { get; set; }
+        public string EstadoID { get; set; }
+        public int TasaEducativaTipoID { get; set; }
+    }
+}

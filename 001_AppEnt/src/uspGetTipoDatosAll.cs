@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetTipoDatosAll
+    {
+        public string Descripcion { get; set; }
+        public int TipoDatosID { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetTiposDocumentoAll
+    {
+        public int CuentaID { get; set; }
+        public string Descripcion { get; set; }
+        public Nullable<bool> Editable { get; set; }
+        public string EstadoID { get; set; }
+        public string GeneraNumE { get; set; }
+        public string GeneraNumI { get; set; }
+        public string Impresora { get; set; }
+        public string IngresoEgreso { get; set; }
+        public string LegalInterno { get; set; }
+        public int TipoDocumentoID { get; set; }
+    }
+}

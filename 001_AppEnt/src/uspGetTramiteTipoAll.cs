@@ -1,0 +1,11 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class uspGetTramiteTipoAll
+    {
+        public string Codigo { get; set; }
+        public string Descripcion { get; set; }
+        public string Requisitos { get; set; }
+    }
+}

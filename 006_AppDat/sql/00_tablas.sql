@@ -1,0 +1,908 @@
+-- Tablas de la base de datos BDSIA (PostgreSQL 15).
+-- Los nombres van sin comillas: PostgreSQL los guarda en minúsculas, así el SQL que trae el código
+-- (UPDATE jet.Personal ..., dbo.Tarea ...) y las funciones los encuentran igual.
+-- Una tabla una sola vez; cada módulo le agrega las columnas que necesite.
+-- Columnas que en SQL Server eran tinyint van como smallint.
+
+CREATE SCHEMA IF NOT EXISTS dbo;
+CREATE SCHEMA IF NOT EXISTS jet;
+CREATE SCHEMA IF NOT EXISTS US;
+CREATE SCHEMA IF NOT EXISTS AdmVirtual;
+CREATE SCHEMA IF NOT EXISTS PlanEstudios;
+
+SET search_path = dbo, jet, public;
+
+-- ============================================================================================
+-- Empresa, sucursales, personal, roles y permisos
+-- ============================================================================================
+CREATE TABLE IF NOT EXISTS dbo.Empresa (
+    EmpresaID               varchar(10)  PRIMARY KEY,
+    NombreEmpresa           varchar(150) NOT NULL,
+    RUC                     varchar(11),
+    Direccion               varchar(200),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A'
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Sucursal (
+    SucursalID              smallserial  PRIMARY KEY,
+    Codigo                  varchar(10),
+    NombreSucursal          varchar(100) NOT NULL,
+    Direccion               varchar(200),
+    Telefono                varchar(30),
+    SunatRUC                varchar(11),
+    SunatNombreComercial    varchar(150),
+    SunatRazonSocial        varchar(150),
+    SunatUbigeo             varchar(6),
+    SunatDireccionEmpresa   varchar(200),
+    SunatDepartamento       varchar(50),
+    SunatProvincia          varchar(50),
+    SunatDistrito           varchar(50),
+    SunatSolUsuario         varchar(50),
+    SunatSolPassword        varchar(50),
+    SunatSolPasswordCertDig varchar(50),
+    EstadoID                varchar(10)  NOT NULL DEFAULT 'SUCACTIVO',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Area (
+    AreaID                  serial       PRIMARY KEY,
+    NombreArea              varchar(100) NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Personal: el usuario entra con su número de documento; la clave se guarda tal cual
+-- (CNPersonal.mpReestablecerContraseniaPersonal la repone con Password = NroDocumento).
+CREATE TABLE IF NOT EXISTS jet.Personal (
+    PersonalID              serial       PRIMARY KEY,
+    TipoDocumentoID         smallint,
+    NroDocumento            varchar(20)  NOT NULL,
+    ApellidoPaterno         varchar(60)  NOT NULL DEFAULT '',
+    ApellidoMaterno         varchar(60)  NOT NULL DEFAULT '',
+    NombresPersonal         varchar(80)  NOT NULL DEFAULT '',
+    Sexo                    varchar(1),
+    EstadoCivil             varchar(3),
+    FechaNacimiento         timestamp,
+    Direccion               varchar(200),
+    ReferenciaDireccion     varchar(200),
+    UbigeoID                varchar(7),
+    TelefonoFijo            varchar(30),
+    TelefonoMovil           varchar(30),
+    Email                   varchar(100),
+    ProfesionID             varchar(5),
+    UltimoTitulo            varchar(150),
+    AniosExperiencia        smallint,
+    AreaID                  integer      REFERENCES dbo.Area,
+    CuentaID                integer,
+    Color                   varchar(20),
+    ExcluirCotejoConAgenda  boolean      NOT NULL DEFAULT false,
+    FechaEntrada            timestamp,
+    FechaSalida             timestamp,
+    Password                varchar(100),
+    PasswordTemporal        varchar(100),
+    RestablecerPassword     boolean      NOT NULL DEFAULT false,
+    FlgFoto                 smallint     NOT NULL DEFAULT 0,
+    IdAnterior              integer,
+    SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, NroDocumento)
+);
+
+CREATE TABLE IF NOT EXISTS jet.PersonalDatosPendientes (
+    PersonalDatosPendientesID serial     PRIMARY KEY,
+    NroDocumento            varchar(20)  NOT NULL,
+    FlgFoto                 smallint     NOT NULL DEFAULT 0,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PersonalSucursal (
+    PersonalSucursalID      serial       PRIMARY KEY,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    SucursalID              smallint     NOT NULL REFERENCES dbo.Sucursal,
+    FechaAsignacion         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PersonalID, SucursalID)
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Rol (
+    RolID                   smallserial  PRIMARY KEY,
+    NombreRol               varchar(100) NOT NULL,
+    SucursalID              smallint     REFERENCES dbo.Sucursal,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaInhabilitacion     timestamp,
+    FechaEliminacion        timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- EstadoID 'X': el rol está asignado a la persona (CNRol.mpEliminarRol lo cuenta como "en uso").
+CREATE TABLE IF NOT EXISTS dbo.PersonalRol (
+    PersonalRolID           serial       PRIMARY KEY,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    RolID                   smallint     NOT NULL REFERENCES dbo.Rol,
+    SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'X',
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PersonalID, RolID)
+);
+
+-- Procesos: cada opción de menú (NombreProceso = Tag del botón de la cinta) y cada proceso que el
+-- código consulta por enProcesos (DescripcionProceso = nombre del enum con FRM -> PRC).
+CREATE TABLE IF NOT EXISTS dbo.Proceso (
+    ProcesoID               serial       PRIMARY KEY,
+    NombreProceso           varchar(100) NOT NULL,
+    DescripcionProceso      varchar(200) NOT NULL,
+    TipoProceso             varchar(3)   NOT NULL DEFAULT 'FRM',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, NombreProceso)
+);
+
+-- Permisos por rol (PersonalID = 0) o por persona dentro de un rol.
+CREATE TABLE IF NOT EXISTS dbo.Permiso (
+    PermisoID               serial       PRIMARY KEY,
+    ProcesoID               integer      NOT NULL REFERENCES dbo.Proceso,
+    RolID                   smallint     NOT NULL REFERENCES dbo.Rol,
+    PersonalID              integer      NOT NULL DEFAULT 0,
+    Alta                    boolean      NOT NULL DEFAULT false,
+    Baja                    boolean      NOT NULL DEFAULT false,
+    Modificacion            boolean      NOT NULL DEFAULT false,
+    Consulta                boolean      NOT NULL DEFAULT false,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (ProcesoID, RolID, PersonalID)
+);
+
+CREATE TABLE IF NOT EXISTS dbo.LogIngreso (
+    LogIngresoID            serial       PRIMARY KEY,
+    UsuarioID               integer      NOT NULL,
+    Aplicacion              varchar(10)  NOT NULL,
+    ProcesoID               integer,
+    TerminalID              varchar(100),
+    VersionAplicacion       varchar(30),
+    SucursalID              smallint,
+    FechaIngreso            timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Configuración, tablas genéricas, ubigeo
+-- ============================================================================================
+-- Codigo es la clave del parámetro que leen las propiedades cg* de CNSistema ("00207"...).
+CREATE TABLE IF NOT EXISTS dbo.ConfiguracionSistema (
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    Codigo                  varchar(60)  NOT NULL,
+    Valor                   varchar(500) NOT NULL DEFAULT '',
+    Descripcion             varchar(250),
+    TipoControl             varchar(20),
+    Visualizado             boolean      NOT NULL DEFAULT true,
+    ValorPredeterminado     varchar(500),
+    IdentificadorTG         varchar(5),
+    GrupoID                 smallint,
+    PRIMARY KEY (EmpresaID, Codigo)
+);
+
+-- Una fila de cabecera por Identificador (CampoCod vacío, CampoTitulo = título de la tabla) y una
+-- fila por elemento.
+CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
+    TablaGenericaID         serial       PRIMARY KEY,
+    Identificador           varchar(5)   NOT NULL,
+    CampoID                 varchar(10)  NOT NULL DEFAULT '',
+    CampoCod                varchar(10)  NOT NULL DEFAULT '',
+    CampoTitulo             varchar(100),
+    Codigo                  varchar(10),
+    Descripcion             varchar(200),
+    DescripcionAux          varchar(200),
+    Valor                   varchar(100),
+    Valor2                  varchar(100),
+    Orden                   smallint     NOT NULL DEFAULT 0,
+    Visible                 boolean      NOT NULL DEFAULT true,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Ubigeo (
+    PaisID                  varchar(3)   NOT NULL,
+    DepartamentoID          varchar(3)   NOT NULL,
+    ProvinciaID             varchar(2)   NOT NULL,
+    DistritoID              varchar(2)   NOT NULL,
+    Nombre                  varchar(100) NOT NULL,
+    Visible                 boolean      NOT NULL DEFAULT true,
+    PRIMARY KEY (PaisID, DepartamentoID, ProvinciaID, DistritoID)
+);
+
+CREATE TABLE IF NOT EXISTS dbo.InstitucionEducativa (
+    InstitucionID           serial       PRIMARY KEY,
+    TipoInstitucionID       varchar(3),
+    TipoGestionID           varchar(3),
+    NombreInstitucion       varchar(200) NOT NULL,
+    UbigeoID                varchar(7),
+    CodigoModular           varchar(20),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Caja: medios de pago, tipos de documento, cajas y sus saldos
+-- ============================================================================================
+CREATE TABLE IF NOT EXISTS dbo.MedioPago (
+    MedioPagoID             smallserial  PRIMARY KEY,
+    Codigo                  varchar(10),
+    Descripcion             varchar(100) NOT NULL,
+    AfectaBanco             varchar(1)   NOT NULL DEFAULT 'N',
+    PideNroCheque           varchar(1)   NOT NULL DEFAULT 'N',
+    PideNroVoucher          varchar(1)   NOT NULL DEFAULT 'N',
+    PideNroTarjeta          varchar(1)   NOT NULL DEFAULT 'N',
+    CampoRelacionado        varchar(1),
+    CuentaID                integer,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- GeneraNumI / GeneraNumE: cómo se numera el documento en ingresos y egresos ("NINGUNO" = no se numera).
+CREATE TABLE IF NOT EXISTS dbo.TipoDocumento (
+    TipoDocumentoID         smallserial  PRIMARY KEY,
+    Descripcion             varchar(100) NOT NULL,
+    IngresoEgreso           varchar(1),
+    LegalInterno            varchar(1),
+    Impresora               varchar(100),
+    GeneraNumI              varchar(15)  NOT NULL DEFAULT 'NINGUNO',
+    GeneraNumE              varchar(15)  NOT NULL DEFAULT 'NINGUNO',
+    GenNroDeTabla           boolean      NOT NULL DEFAULT false,
+    TipoDocumentoGob        varchar(2),
+    HabilitadoCaja          boolean      NOT NULL DEFAULT false,
+    CuentaID                integer,
+    Editable                boolean      NOT NULL DEFAULT true,
+    ConfiguracionID         integer,
+    TipoMovimientoID        varchar(3),
+    Orden                   smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- EstadoID de la caja como registro: 'A' activa, 'D' desactivada.
+CREATE TABLE IF NOT EXISTS dbo.Caja (
+    CajaID                  smallserial  PRIMARY KEY,
+    Codigo                  varchar(10),
+    NombreCaja              varchar(100) NOT NULL,
+    SucursalID              smallint     NOT NULL REFERENCES dbo.Sucursal,
+    TipoCajaID              varchar(2)   NOT NULL DEFAULT 'CO',
+    Principal               boolean      NOT NULL DEFAULT false,
+    Acumulativa             boolean      NOT NULL DEFAULT false,
+    CobranzaWeb             boolean      NOT NULL DEFAULT false,
+    NroAutImpresora         varchar(50),
+    ModeloImpresora         varchar(50),
+    MensajeImpresora        varchar(200),
+    RutaArchivosSunat       varchar(250),
+    SunatRutaCertificado    varchar(250),
+    SunatRutaProduccion     varchar(250),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.CajaPersona (
+    PersonaCajaID           serial       PRIMARY KEY,
+    CajaID                  smallint     NOT NULL REFERENCES dbo.Caja,
+    PersonaID               integer      NOT NULL REFERENCES jet.Personal,
+    SucursalID              smallint     REFERENCES dbo.Sucursal,
+    HoraInicio              time,
+    HoraFin                 time,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (CajaID, PersonaID)
+);
+
+CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
+    CajaTipoDocumentoID     serial       PRIMARY KEY,
+    CajaID                  smallint     NOT NULL REFERENCES dbo.Caja,
+    TipoDocumentoID         smallint     NOT NULL REFERENCES dbo.TipoDocumento,
+    SerieDoc                varchar(4)   NOT NULL,
+    SunatFactuElectSN       varchar(1)   NOT NULL DEFAULT 'N',
+    SunatRUC                varchar(11),
+    SunatNombreComercial    varchar(150),
+    SunatRazonSocial        varchar(150),
+    SunatUbigeo             varchar(6),
+    SunatDireccionEmpresa   varchar(200),
+    SunatDepartamento       varchar(50),
+    SunatProvincia          varchar(50),
+    SunatDistrito           varchar(50),
+    SunatSolUsuario         varchar(50),
+    SunatSolPassword        varchar(50),
+    SunatSolPasswordCertDig varchar(50),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Un día de caja: una fila por tipo de fondo, medio de pago y moneda.
+-- EstadoID 'A' abierto (uspSaldosCajaInsert), 'C' cerrado (uspSaldosCajaUpdate).
+CREATE TABLE IF NOT EXISTS dbo.SaldosCaja (
+    SaldosCajaID            serial       PRIMARY KEY,
+    CajaID                  smallint     NOT NULL REFERENCES dbo.Caja,
+    TipoFondoID             varchar(3)   NOT NULL,
+    MedioPagoID             smallint     NOT NULL,
+    PersonalID              integer,
+    MonedaID                varchar(3)   NOT NULL,
+    FechaProceso            timestamp    NOT NULL,
+    SaldoInicial            numeric(14,2) NOT NULL DEFAULT 0,
+    TipoCambio              numeric(10,4) NOT NULL DEFAULT 1,
+    SucursalID              smallint     REFERENCES dbo.Sucursal,
+    ComentarioInicial       varchar(250),
+    SaldoFinal              numeric(14,2),
+    MontoEntregado          numeric(14,2),
+    MontoSaldo              numeric(14,2),
+    ComentarioFinal         varchar(250),
+    EstadoID                varchar(1)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaCierre             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Académico
+-- ============================================================================================
+-- EstadoID 'ACT' período visible (CNDefAplicacion.gc_TVisualizarSoloACTXPeriodo), 'INA' inactivo.
+CREATE TABLE IF NOT EXISTS dbo.Periodo (
+    PeriodoID               smallserial  PRIMARY KEY,
+    NombrePeriodo           varchar(50)  NOT NULL,
+    AnioPeriodo             smallint     NOT NULL,
+    FechaInicio             timestamp    NOT NULL,
+    FechaFin                timestamp    NOT NULL,
+    XDefecto                boolean      NOT NULL DEFAULT false,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'ACT',
+    TipoNotaRec             varchar(3),
+    UnidadRecuperacion      smallint,
+    ConsiderarAsistencias   boolean      NOT NULL DEFAULT false,
+    TardanzasXFaltas        smallint,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Carrera (
+    CarreraID               smallserial  PRIMARY KEY,
+    NombreCarrera           varchar(150) NOT NULL,
+    TipoCarreraID           varchar(3),
+    TipoPlanID              varchar(3),
+    TipoGestionID           varchar(3),
+    CodigoUniversitario     varchar(20),
+    NroAutCarrera           varchar(50),
+    FechaAutCarrera         timestamp,
+    CantUnidadesXDefecto    smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlanCurricular (
+    PlanCurricularID        smallserial  PRIMARY KEY,
+    NombrePlanCurricular    varchar(150) NOT NULL,
+    Abreviatura             varchar(20),
+    FechaHabilitacion       timestamp,
+    XDefecto                boolean      NOT NULL DEFAULT false,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioAltaID           varchar(20),
+    FechaAlta               timestamp,
+    UsuarioModID            varchar(20),
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Pensun (
+    PensunID                serial       PRIMARY KEY,
+    CarreraID               smallint     REFERENCES dbo.Carrera,
+    PlanCurricularID        integer,
+    TituloPensum            varchar(150),
+    TipoDuracionID          varchar(3),
+    CantidadSemestres       smallint     NOT NULL DEFAULT 0,
+    CantidadCuotas          smallint,
+    TotalCreditos           numeric(7,2),
+    FechaInicio             timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PensunDetalle (
+    PensunDetalleID         serial       PRIMARY KEY,
+    PensunID                integer      NOT NULL REFERENCES dbo.Pensun,
+    SemestreID              smallint     NOT NULL,
+    MateriaID               smallint,
+    MateriaPreRequisitoID   smallint,
+    MateriaTitularID        smallint,
+    Creditos                numeric(5,2),
+    PorcenMateria           numeric(5,2),
+    Orden                   smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlanEstudios (
+    PlanEstudiosID          serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
+    CarreraID               smallint     REFERENCES dbo.Carrera,
+    PensunID                integer      REFERENCES dbo.Pensun,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    AliasSeccion            varchar(30),
+    SucursalID              smallint,
+    TipoPlanEstdID          varchar(3),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    FechaCierreGrupo        timestamp,
+    CantHoras               smallint,
+    CantModulos             smallint,
+    CantTiempo              smallint,
+    TipoTiempo              varchar(3),
+    CantidadAlumnos         smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlanEstudiosDetalle (
+    PlanEstudiosDetalleID   serial       PRIMARY KEY,
+    PlanEstudiosID          integer      NOT NULL REFERENCES dbo.PlanEstudios,
+    MateriaID               smallint     NOT NULL,
+    DocenteID               integer,
+    DocenteIDAlt            integer      NOT NULL DEFAULT 0,
+    AulaID                  smallint,
+    HorasSemana             smallint,
+    HorasSemestre           smallint,
+    HorasSesion             smallint,
+    MinutosSesion           smallint,
+    ColorMateria            varchar(20),
+    EstadoCursoID           varchar(3),
+    MotivoCierreID          varchar(3),
+    CierreAutomatico        boolean      NOT NULL DEFAULT false,
+    FechaCierreGrupo        timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Alumno (
+    AlumnoID                serial       PRIMARY KEY,
+    AlumnoIDReferencia      integer,
+    CodigoAlumno            varchar(20),
+    CodigoPago              varchar(20),
+    TipoDocumentoID         smallint,
+    NroDocumento            varchar(20)  NOT NULL,
+    ApellidoPaterno         varchar(60)  NOT NULL DEFAULT '',
+    ApellidoMaterno         varchar(60)  NOT NULL DEFAULT '',
+    Nombres                 varchar(80)  NOT NULL DEFAULT '',
+    Sexo                    varchar(1),
+    EstadoCivil             varchar(3),
+    FechaNacimiento         timestamp,
+    LugarNacimiento         varchar(100),
+    PaisIDNacionalidad      varchar(3),
+    UbigeoID                varchar(7),
+    UbigeoIDProcedencia     varchar(7),
+    Direccion               varchar(200),
+    ReferenciaDireccion     varchar(200),
+    TelefonoFijo            varchar(30),
+    TelefonoMovil           varchar(30),
+    Email                   varchar(100),
+    EmailInstitucional      varchar(100),
+    GradoInstruccionID      varchar(3),
+    ProfesionID             varchar(5),
+    LugarTrabajo            varchar(150),
+    InstitucionProcedenciaID integer     REFERENCES dbo.InstitucionEducativa,
+    ParentescoTutor         varchar(50),
+    ObservacionesSalud      varchar(250),
+    Discapacidad            varchar(100),
+    TallaID                 varchar(3),
+    TallaPantalon           varchar(3),
+    NroPolizaCertificado    varchar(30),
+    CantVacunasCovid        smallint,
+    TipoPersonaID           varchar(3),
+    Password                varchar(100),
+    PasswordTemporal        varchar(100),
+    RestablecerPassword     boolean      NOT NULL DEFAULT false,
+    FlgFoto                 smallint     NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, NroDocumento)
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Pariente (
+    ParienteID              serial       PRIMARY KEY,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    TipoParienteID          varchar(3)   NOT NULL,
+    TipoPersonaID           varchar(3),
+    TipoDocumentoID         varchar(2),
+    NroDocumento            varchar(20),
+    ApellidoPaterno         varchar(60),
+    ApellidoMaterno         varchar(60),
+    Nombres                 varchar(80),
+    Sexo                    varchar(1),
+    EstadoCivil             varchar(3),
+    FechaNacimiento         timestamp,
+    LugarNacimiento         varchar(100),
+    UbigeoID                varchar(7),
+    Direccion               varchar(200),
+    ReferenciaDireccion     varchar(200),
+    TelefonoFijo            varchar(30),
+    TelefonoMovil           varchar(30),
+    Email                   varchar(100),
+    GradoInstruccionID      varchar(3),
+    ProfesionID             varchar(5),
+    LugarTrabajo            varchar(150),
+    ParentescoTutor         varchar(50),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- EstadoID 'M' matriculado, 'RET' retirado...
+CREATE TABLE IF NOT EXISTS dbo.Matricula (
+    MatriculaID             serial       PRIMARY KEY,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
+    CarreraID               smallint     REFERENCES dbo.Carrera,
+    SemestreID              smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    PlanEstudiosID          integer      REFERENCES dbo.PlanEstudios,
+    PensunID                integer,
+    SucursalID              smallint,
+    TipoMatriculaID         varchar(3),
+    CondicionID             varchar(3),
+    ModoEstudioID           varchar(3),
+    CodigoGrupo             varchar(20),
+    FechaMatricula          timestamp,
+    Observaciones           varchar(250),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'M',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AlumnoHistorico (
+    HistoricoAlumnoID       serial       PRIMARY KEY,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    MatriculaID             integer,
+    PeriodoID               smallint,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    MateriaID               smallint     NOT NULL,
+    NotaFinalSemestre       numeric(5,2),
+    PorAsistencia           smallint,
+    EstadoInicial           varchar(3),
+    EstadoFinal             varchar(3),
+    EstadoMatriculaID       varchar(3),
+    CondicionMatriculaID    varchar(3),
+    Migrado                 boolean      NOT NULL DEFAULT false,
+    UsuarioAltaID           varchar(20),
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Contadores por tipo ("Incidencias"...).
+CREATE TABLE IF NOT EXISTS dbo.Numeros (
+    NumerosID               serial       PRIMARY KEY,
+    Tipo                    varchar(30)  NOT NULL,
+    Numero                  integer      NOT NULL DEFAULT 0,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, Tipo)
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AdmisionPostulante (
+    AdmisionPostulanteID    serial       PRIMARY KEY,
+    AdmisionID              integer,
+    PostulanteID            integer,
+    Nota                    numeric(5,2),
+    EstadoID                varchar(3),
+    MotivoRetiroID          varchar(3),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Tesorería y pagos
+-- ============================================================================================
+CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
+    TasaEducativaID         serial       PRIMARY KEY,
+    TipoTasaID              integer,
+    NombreTasa              varchar(150) NOT NULL,
+    CostoTasa               numeric(12,2) NOT NULL DEFAULT 0,
+    MonedaID                varchar(3),
+    CuentaID                integer,
+    MontoEditable           boolean      NOT NULL DEFAULT false,
+    Web                     boolean      NOT NULL DEFAULT false,
+    EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- EstadoID '1' generado...; SaldoCuota 0 = cancelada.
+CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
+    PlanPagoID              serial       PRIMARY KEY,
+    MatriculaID             integer      REFERENCES dbo.Matricula,
+    AlumnoID                integer      REFERENCES dbo.Alumno,
+    CarreraID               smallint,
+    TurnoID                 smallint,
+    SucursalID              smallint,
+    TasaID                  integer,
+    TipoPagoID              varchar(3),
+    MesID                   smallint,
+    NroCuota                smallint,
+    DescripcionPago         varchar(150),
+    FechaVencimiento        timestamp,
+    MonedaID                smallint,
+    MontoCuota              numeric(12,2) NOT NULL DEFAULT 0,
+    SaldoCuota              numeric(12,2) NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
+    PagoDeclarado           boolean      NOT NULL DEFAULT false,
+    DeclaracionPagoID       integer,
+    Observacion             varchar(250),
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPagoDetalle (
+    PlantillaDetalleID      serial       PRIMARY KEY,
+    PlantillaID             integer      NOT NULL,
+    TasaEducativaID         integer      REFERENCES dbo.TasaEducativa,
+    TipoTasaID              integer,
+    TurnoID                 smallint,
+    MesID                   smallint,
+    Descripcion             varchar(150),
+    Monto                   numeric(12,2),
+    MontoAlt                numeric(12,2),
+    FechaPagoProp           timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Descuentos por promedio: Campo / CampoID los muestra y guarda el combo que los lista.
+CREATE TABLE IF NOT EXISTS dbo.PromedioDescuento (
+    PromedioDescuentoID     serial       PRIMARY KEY,
+    CampoID                 varchar(10)  NOT NULL,
+    Campo                   varchar(100) NOT NULL,
+    PromedioMinimo          numeric(5,2),
+    PromedioMaximo          numeric(5,2),
+    PorcentajeDescuento     numeric(5,2),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Trámites: EstadoTramiteID / AprobadoDenegado toman los códigos de CNEnumeraciones.enEstadoTramite.
+CREATE TABLE IF NOT EXISTS dbo.Tramite (
+    TramiteID               serial       PRIMARY KEY,
+    TipoDocumentoID         varchar(3),
+    SerieDoc                varchar(4),
+    NumeroDoc               varchar(10),
+    AlumnoID                integer      REFERENCES dbo.Alumno,
+    MatriculaID             integer      NOT NULL DEFAULT 0,
+    NroDocumento            varchar(20),
+    MotivoID                varchar(3),
+    TipoOrigenID            varchar(3),
+    FechaTramite            timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    Observacion             varchar(500),
+    ObservacionGeneral      varchar(500),
+    EstadoTramiteID         varchar(3),
+    AprobadoDenegado        varchar(3),
+    PersonalIDAprobatoria   integer,
+    FechaConclusion         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    UsuarioModID            varchar(20),
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
+    PlanPagoTramiteID       serial       PRIMARY KEY,
+    TramiteID               integer      REFERENCES dbo.Tramite,
+    PlanPagoID              integer,
+    MesID                   smallint,
+    TipoPromedioID          varchar(10),
+    FechaAnterior           timestamp,
+    FechaNueva              timestamp,
+    MontoOriginal           numeric(12,2),
+    MontoDscto              numeric(12,2),
+    MontoNuevo              numeric(12,2),
+    SaldoNuevo              numeric(12,2),
+    EstadoPlanPagoID        varchar(3),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
+    DeclaracionPagoID       serial       PRIMARY KEY,
+    TipoDeclaracionID       varchar(3),
+    AlumnoID                integer,
+    TramiteID               integer,
+    EventoID                integer,
+    PlanPagoID              integer,
+    BancoID                 integer,
+    CuentaBancariaID        integer,
+    MetodoPagoID            integer,
+    NroOperacion            varchar(30),
+    FechaOperacion          timestamp,
+    MontoAPagar             numeric(12,2),
+    MontoReportado          numeric(12,2),
+    CajaID                  smallint     NOT NULL DEFAULT 0,
+    SucursalID              smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Ingreso (
+    IngresoID               serial       PRIMARY KEY,
+    TipoIngresoID           varchar(3),
+    TipoDocumentoID         smallint,
+    SerieDoc                varchar(4),
+    NumeroDoc               varchar(10),
+    PersonaID               integer,
+    TipoPersonaID           varchar(3),
+    ProveedorClienteID      integer,
+    IngresoInternoCliente   varchar(1),
+    CajaID                  smallint,
+    SucursalID              smallint,
+    TipoFondoID             varchar(3),
+    MedioPagoID             smallint,
+    MonedaID                varchar(3),
+    TipoCambio              numeric(10,4),
+    BancoID                 varchar(10),
+    CuentaBancoID           integer,
+    NroCheque               varchar(30),
+    NroTarjeta              varchar(30),
+    TipoTarjetaID           integer,
+    NroDocRef               varchar(20),
+    DeclaracionPagoID       integer,
+    SolicitudID             integer,
+    BaseImponible           numeric(12,2),
+    PorIgv                  numeric(5,2),
+    MontoIgv                numeric(12,2),
+    MontoTotal              numeric(12,2) NOT NULL DEFAULT 0,
+    Electronico             boolean      NOT NULL DEFAULT false,
+    TipoOpeElectronica      varchar(4),
+    FechaDocumento          timestamp,
+    FechaProceso            timestamp,
+    FechaCancelacion        timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.SolicitudDinero (
+    SolicitudID             serial       PRIMARY KEY,
+    PersonaID               integer,
+    Concepto                varchar(250),
+    FechaSolicitud          timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    MedioPagoID             smallint,
+    Moneda                  varchar(3),
+    MontoSolicitado         numeric(12,2) NOT NULL DEFAULT 0,
+    EstadoID                varchar(15),
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- EstadoID 'ANU' anulado.
+CREATE TABLE IF NOT EXISTS dbo.Egreso (
+    EgresoID                serial       PRIMARY KEY,
+    TipoEgresoID            varchar(3),
+    TipoDocumentoID         integer,
+    SerieDoc                varchar(4),
+    NumeroDoc               varchar(10),
+    SerieNumero             varchar(15),
+    NroFactura              varchar(20),
+    TipoDocRefID            smallint,
+    NroDocRef               varchar(20),
+    IngresoIDDocRef         integer,
+    TipoNCID                varchar(3),
+    ConCreID                varchar(3),
+    PersonaID               integer,
+    TipoPersonaID           varchar(3),
+    SolicitudID             integer,
+    CajaID                  smallint,
+    SucursalID              smallint,
+    TipoFondoID             varchar(3),
+    MedioPagoID             smallint,
+    MonedaID                varchar(3),
+    TipoCambio              numeric(10,4),
+    BancoID                 varchar(10),
+    CuentaBancoID           integer,
+    NroCheque               varchar(30),
+    IncluyeIgv              boolean      NOT NULL DEFAULT false,
+    DocExonIgv              boolean      NOT NULL DEFAULT false,
+    BaseImponible           numeric(12,2),
+    MontoIgv                numeric(12,2),
+    TotalExonerado          numeric(12,2),
+    MontoTotal              numeric(12,2) NOT NULL DEFAULT 0,
+    Electronico             boolean      NOT NULL DEFAULT false,
+    InicialEmpresa          varchar(4),
+    IDCabe                  integer,
+    HashCPE                 varchar(100),
+    HashCDR                 varchar(100),
+    CodMsgSunat             varchar(10),
+    FechaDocumento          timestamp,
+    FechaProceso            timestamp,
+    FechaCancelacion        timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.EgresoDetalle (
+    EgresoDetalleID         serial       PRIMARY KEY,
+    EgresoID                integer      NOT NULL REFERENCES dbo.Egreso,
+    ConceptoID              integer,
+    CuentaID                integer,
+    Descripcion             varchar(250),
+    Cantidad                numeric(12,2),
+    MonAPagarPrecio         numeric(12,2),
+    PorDscto                numeric(5,2),
+    BaseImponible           numeric(12,2),
+    MontoIgv                numeric(12,2),
+    ExonIgv                 boolean      NOT NULL DEFAULT false,
+    MontoExonerado          numeric(12,2),
+    MontoPagado             numeric(12,2) NOT NULL DEFAULT 0,
+    IngresoDetalleID        integer,
+    PlanPagoID              integer,
+    NroCuota                smallint,
+    ProveedorClienteID      integer,
+    SerieDoc                varchar(4),
+    NumeroDoc               varchar(10),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Combinaciones contables: qué cuentas van al Debe y al Haber por tipo de documento y medio de pago.
+CREATE TABLE IF NOT EXISTS dbo.Combinacion (
+    CombinacionID           serial       PRIMARY KEY,
+    TipoDocumentoID         smallint,
+    MedioPagoID             smallint,
+    TasaEducativaTipoID     integer,
+    CuentaID                integer,
+    CuentaBancoID           integer,
+    TipoComprasVentasID     varchar(3),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioAltaID           integer,
+    FechaAlta               timestamp,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.CombinacionDetalle (
+    CombinacionDetalleID    serial       PRIMARY KEY,
+    CombinacionID           integer      REFERENCES dbo.Combinacion,
+    CuentaID                integer,
+    LibroContableID         integer,
+    Debe                    boolean      NOT NULL DEFAULT false,
+    Haber                   boolean      NOT NULL DEFAULT false,
+    Porcentaje              numeric(5,2) NOT NULL DEFAULT 100,
+    UsuarioAltaID           integer,
+    FechaAlta               timestamp,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Recetas (taller de cocina)
+-- ============================================================================================
+CREATE TABLE IF NOT EXISTS dbo.PlanSesionReceta (
+    PlanSesionRecetaID      serial       PRIMARY KEY,
+    PlanSesionID            integer,
+    RecetaID                integer      NOT NULL,
+    Cantidad                numeric(10,2),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);

@@ -1,0 +1,20 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class CombinacionDetalle
+    {
+        public int CombinacionDetalleID { get; set; }
+        public Nullable<int> CombinacionID { get; set; }
+        public Nullable<int> LibroContableID { get; set; }
+        public int CuentaID { get; set; }
+        public decimal Debe { get; set; }
+        public decimal Haber { get; set; }
+        public string EstadoID { get; set; }
+        public int UsuarioAltaID { get; set; }
+        public int UsuarioModID { get; set; }
+        public Nullable<System.DateTime> FechaAlta { get; set; }
+        public System.DateTime FechaUltMod { get; set; }
+        public string EmpresaID { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class PlanSesionReceta
+    {
+        public int PlanSesionRecetaID { get; set; }
+        public Nullable<int> RecetaID { get; set; }
+        public string EmpresaID { get; set; }
+    }
+}

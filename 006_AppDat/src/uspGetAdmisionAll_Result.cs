@@ -1,0 +1,14 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetAdmisionAll_Result
+    {
+        public int AdmisionID { get; set; }
+        public string Descripcion { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public int PeriodoID { get; set; }
+        public int SucursalID { get; set; }
+    }
+}

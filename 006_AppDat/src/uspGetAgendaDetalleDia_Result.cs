@@ -1,0 +1,56 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetAgendaDetalleDia_Result
+    {
+        public string AgendaDetalleDiaID { get; set; }
+        public Nullable<int> AgendaDetalleID { get; set; }
+        public string AliasSeccion { get; set; }
+        public Nullable<int> AnioID { get; set; }
+        public int AulaID { get; set; }
+        public int CarreraID { get; set; }
+        public string ConfirmadoSN { get; set; }
+        public string DireccionAula { get; set; }
+        public int DocenteID { get; set; }
+        public int DocenteIDAlt { get; set; }
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public Nullable<System.DateTime> FechaMaximaAgenda { get; set; }
+        public Nullable<System.DateTime> HoraFin { get; set; }
+        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public short MateriaID { get; set; }
+        public int MesID { get; set; }
+        public string NombreAula { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombreDocente { get; set; }
+        public string NombreDocenteAlt { get; set; }
+        public string NombreMateria { get; set; }
+        public string NombrePeriodo { get; set; }
+        public string NombreTema { get; set; }
+        public string NombreTurno { get; set; }
+        public string Observaciones { get; set; }
+        public int PeriodoID { get; set; }
+        public int PlanEstudiosDetalleID { get; set; }
+        public int PlanEstudiosID { get; set; }
+        public string Referencia { get; set; }
+        public string SeccionID { get; set; }
+        public int SemanaID { get; set; }
+        public string SemestreID { get; set; }
+        public byte SesionID { get; set; }
+        public int TemaID { get; set; }
+        public string TipoAulaID { get; set; }
+        public string TipoPlanID { get; set; }
+        public string TipoTemaID { get; set; }
+        public string TituloCiclo { get; set; }
+        public int TurnoID { get; set; }
+        public string UbicacionID { get; set; }
+        public Nullable<int> AgendaID { get; set; }
+        public Nullable<int> CantHoras { get; set; }
+        public Nullable<int> CantSemanas { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<System.DateTime> FechaMinimaAgenda { get; set; }
+        public Nullable<bool> Receso { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetAgenda_Result
+    {
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public int SemanaID { get; set; }
+        public int SemestreID { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetAlmacenAll_Result
+    {
+        public int AlmacenID { get; set; }
+        public string NombreAlmacen { get; set; }
+        public short SucursalID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetBoletaIngreso_Result
+    {
+        public string DescriMoneda { get; set; }
+        public string EstadoDocumento { get; set; }
+        public string EstadoID { get; set; }
+        public decimal MontoTotal { get; set; }
+        public string MontoTotalLetras { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetBoletaMatricula_Result
+    {
+        public byte CicloID { get; set; }
+        public string CondicionMatriculaID { get; set; }
+        public string DescriCondicionMatricula { get; set; }
+        public string DescriEstadoMateria { get; set; }
+        public string DescriModoEstudio { get; set; }
+        public string DescriTipoDocumento { get; set; }
+        public string Direccion { get; set; }
+        public Nullable<int> EstadoMatriculaDetalleID { get; set; }
+        public string FechaString { get; set; }
+        public Nullable<int> ModalidadCicloID { get; set; }
+        public string NombreDirector { get; set; }
+        public string NombreInstitucion { get; set; }
+        public string NombreInstituto { get; set; }
+        public string SemestreID { get; set; }
+        public string TelefonoFijo { get; set; }
+        public string TelefonoMovil { get; set; }
+        public string TextoPiePagina { get; set; }
+        public string TipoDocumentoCliente { get; set; }
+        public string TipoDuracionCiclo { get; set; }
+        public string Titulo { get; set; }
+    }
+}

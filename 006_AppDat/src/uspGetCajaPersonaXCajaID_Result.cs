@@ -1,0 +1,9 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetCajaPersonaXCajaID_Result
+    {
+        public int PersonaID { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetCarrera_Result
+    {
+        public string TipoCarreraID { get; set; }
+        public Nullable<int> CantUnidadesXDefecto { get; set; }
+        public int CarreraID { get; set; }
+        public string DescriTipoCarrera { get; set; }
+        public string DescriTipoPlanAux { get; set; }
+        public Nullable<System.DateTime> FechaAutCarrera { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NroAutCarrera { get; set; }
+        public short SucursalID { get; set; }
+        public string TipoPlanID { get; set; }
+        public string Codigo { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetCarrerasAlumno_Result
+    {
+        public int AlumnoID { get; set; }
+        public int CarreraID { get; set; }
+        public string CodigoGrupo { get; set; }
+        public string Comentario { get; set; }
+        public Nullable<bool> Concluido { get; set; }
+        public string DescriModalidadServicio { get; set; }
+        public string DescriModalidadSustentacion { get; set; }
+        public string DescriNivelFormativo { get; set; }
+        public string DescriTipoDocumento { get; set; }
+        public string DescriTipoSustentacion { get; set; }
+        public string DescriUbigeoInstitucion { get; set; }
+        public string DireccionInstitucion { get; set; }
+        public string DocumentoAReemplazar { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public Nullable<System.DateTime> FechaTitulacion { get; set; }
+        public string Idioma { get; set; }
+        public Nullable<int> ModalidadServicioID { get; set; }
+        public int ModalidadSustentacionID { get; set; }
+        public int NivelFormativoID { get; set; }
+        public string NombrePeriodoEgreso { get; set; }
+        public string NombrePeriodoIngreso { get; set; }
+        public string NombreProyecto { get; set; }
+        public string NroConstanciaEgreso { get; set; }
+        public string NroTituloInstitucion { get; set; }
+        public int NroTotalCreditos { get; set; }
+        public int NroTotalModulos { get; set; }
+        public int PeriodoIDEgreso { get; set; }
+        public int PeriodoIDIngreso { get; set; }
+        public string Promocion { get; set; }
+        public string TipoDocumentoAReemplazar { get; set; }
+        public int TipoSustentacionID { get; set; }
+        public string TituladoSiNo { get; set; }
+        public string UbigeoInstitucion { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetConfiguracionSistema_Result
+    {
+        public string Codigo { get; set; }
+        public string Descripcion { get; set; }
+        public Nullable<short> GrupoID { get; set; }
+        public string IdentificadorTG { get; set; }
+        public string TipoControl { get; set; }
+        public string Valor { get; set; }
+        public string ValorPredeterminado { get; set; }
+        public Nullable<bool> Visualizado { get; set; }
+    }
+}

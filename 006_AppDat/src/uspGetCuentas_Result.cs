@@ -1,0 +1,18 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetCuentas_Result
+    {
+        public int ClaseID { get; set; }
+        public string CtaCnt { get; set; }
+        public string CtaSis { get; set; }
+        public int CuentaID { get; set; }
+        public string EstadoID { get; set; }
+        public short GrupoID { get; set; }
+        public string NombreCuenta { get; set; }
+        public Nullable<int> TipoCuentaContableID { get; set; }
+        public int TipoInternaContable { get; set; }
+        public int Visible { get; set; }
+    }
+}

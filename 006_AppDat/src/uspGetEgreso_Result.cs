@@ -1,0 +1,30 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetEgreso_Result
+    {
+        public decimal BaseImponible { get; set; }
+        public int CajaID { get; set; }
+        public string DescriTipoNotaCredito { get; set; }
+        public string DireccionCliente { get; set; }
+        public int EgresoID { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<System.DateTime> FechaAlta { get; set; }
+        public Nullable<System.DateTime> FechaDocumento { get; set; }
+        public Nullable<int> IngresoIDDocRef { get; set; }
+        public Nullable<int> MatIngresoDetalleID { get; set; }
+        public string MonedaID { get; set; }
+        public double MontoIgv { get; set; }
+        public decimal MontoTotal { get; set; }
+        public string NombreCliente { get; set; }
+        public string NroDocumentoCliente { get; set; }
+        public string NumeroDoc { get; set; }
+        public Nullable<decimal> PorDsctoNC { get; set; }
+        public string SerieDoc { get; set; }
+        public short SucursalID { get; set; }
+        public string TipoDocumentoCliente { get; set; }
+        public int TipoDocumentoID { get; set; }
+        public string UsuarioAltaID { get; set; }
+    }
+}

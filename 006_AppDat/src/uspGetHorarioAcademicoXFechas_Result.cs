@@ -1,0 +1,57 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetHorarioAcademicoXFechas_Result
+    {
+        public string AliasSeccion { get; set; }
+        public int AulaID { get; set; }
+        public int CarreraID { get; set; }
+        public string ColorAula { get; set; }
+        public string ColorMateria { get; set; }
+        public string ConfirmadoSN { get; set; }
+        public Nullable<int> DiaID { get; set; }
+        public string DireccionAula { get; set; }
+        public string DireccionAulaAux { get; set; }
+        public int DocenteID { get; set; }
+        public Nullable<int> EstadoHorarioID { get; set; }
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public Nullable<System.DateTime> HoraFin { get; set; }
+        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public string HorarioAcademicoID { get; set; }
+        public short MateriaID { get; set; }
+        public string NombreAula { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombreCompletoDocente { get; set; }
+        public string NombreMateria { get; set; }
+        public string NombrePeriodo { get; set; }
+        public string NombreTema { get; set; }
+        public string NombreTurno { get; set; }
+        public string Observaciones { get; set; }
+        public int PeriodoID { get; set; }
+        public int PlanCurricularID { get; set; }
+        public int PlanEstudiosDetalleID { get; set; }
+        public int PlanEstudiosID { get; set; }
+        public string Referencia { get; set; }
+        public string SeccionID { get; set; }
+        public int SemanaID { get; set; }
+        public string SemestreID { get; set; }
+        public int TemaID { get; set; }
+        public string TipoAulaID { get; set; }
+        public string TipoPlanID { get; set; }
+        public string TipoTemaID { get; set; }
+        public string TituloCiclo { get; set; }
+        public int TurnoID { get; set; }
+        public int RegistroAsistenciaID { get; set; }
+        public string DocenteIDString { get; set; }
+        public System.DateTime FechaHoraInicio { get; set; }
+        public System.DateTime FechaHoraFin { get; set; }
+        public string DescripcionHorario { get; set; }
+        public string DescripcionHorarioDocente { get; set; }
+        public string DescripcionHorarioDocenteSimplificado { get; set; }
+        public string DescripcionHorarioPorGrupo { get; set; }
+        public string HoraInicioFin { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetHorarioAcademicoXIDMultiple_Result
+    {
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public Nullable<System.DateTime> HoraFin { get; set; }
+        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public string HorarioAcademicoID { get; set; }
+        public string NombreDia { get; set; }
+    }
+}

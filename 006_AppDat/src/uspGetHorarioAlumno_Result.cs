@@ -1,0 +1,11 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetHorarioAlumno_Result
+    {
+        public int NumeroDiaSemana { get; set; }
+        public int SesionHoraID { get; set; }
+        public System.DateTime FechaServidor { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetInformacionPadreAlumno_Result
+    {
+        public string Departamento { get; set; }
+        public string Distrito { get; set; }
+        public string Edad { get; set; }
+        public Nullable<System.DateTime> FechaNacimiento { get; set; }
+        public string FechaNacimientoString { get; set; }
+        public string Provincia { get; set; }
+        public string UbigeoID { get; set; }
+        public string DescriUbigeoDireccionPadre { get; set; }
+    }
+}

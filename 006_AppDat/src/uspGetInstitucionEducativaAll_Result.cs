@@ -1,0 +1,15 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetInstitucionEducativaAll_Result
+    {
+        public string CodigoModular { get; set; }
+        public string DescriUbigeo { get; set; }
+        public int InstitucionID { get; set; }
+        public string NombreInstitucion { get; set; }
+        public Nullable<int> TipoGestionID { get; set; }
+        public Nullable<int> TipoInstitucionID { get; set; }
+        public string UbigeoID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetLeccion_Result
+    {
+        public string EstadoLeccionID { get; set; }
+    }
+}

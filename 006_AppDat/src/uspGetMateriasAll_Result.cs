@@ -1,0 +1,20 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetMateriasAll_Result
+    {
+        public Nullable<int> CantidadTemas { get; set; }
+        public int CarreraID { get; set; }
+        public string CodigoMateria { get; set; }
+        public string ColorMateria { get; set; }
+        public Nullable<decimal> Creditos { get; set; }
+        public int MateriaID { get; set; }
+        public string NombreAbreviado { get; set; }
+        public string NombreCapacidadTerminal { get; set; }
+        public string NombreMateria { get; set; }
+        public string ObjetivoCapacidad { get; set; }
+        public string ResumenObjetivo { get; set; }
+        public string TipoMateriaID { get; set; }
+    }
+}

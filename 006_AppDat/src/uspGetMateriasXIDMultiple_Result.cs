@@ -1,0 +1,12 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetMateriasXIDMultiple_Result
+    {
+        public string Materia { get; set; }
+        public string NombreCapacidadTerminal { get; set; }
+        public string NombreMateria { get; set; }
+        public string TipoMateriaID { get; set; }
+    }
+}

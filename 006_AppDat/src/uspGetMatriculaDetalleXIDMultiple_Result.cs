@@ -1,0 +1,11 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetMatriculaDetalleXIDMultiple_Result
+    {
+        public int AlumnoID { get; set; }
+        public string EstadoID { get; set; }
+        public string EstadoMateriaID { get; set; }
+    }
+}

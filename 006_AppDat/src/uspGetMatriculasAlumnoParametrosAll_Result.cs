@@ -1,0 +1,32 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetMatriculasAlumnoParametrosAll_Result
+    {
+        public int AlumnoID { get; set; }
+        public short CarreraID { get; set; }
+        public int Ciclo { get; set; }
+        public string CondicionID { get; set; }
+        public string EstadoID { get; set; }
+        public string EstadoMateriaID { get; set; }
+        public int EstadoMatriculaID { get; set; }
+        public short MateriaID { get; set; }
+        public int MatriculaID { get; set; }
+        public string Paralelo { get; set; }
+        public string Seccion { get; set; }
+        public string SeccionID { get; set; }
+        public byte SemestreID { get; set; }
+        public Nullable<int> SemestreIDMateria { get; set; }
+        public byte SesionID { get; set; }
+        public byte TurnoID { get; set; }
+        public string AliasSeccion { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombreMateria { get; set; }
+        public string NombrePeriodo { get; set; }
+        public string NombreTurno { get; set; }
+        public Nullable<short> PensunID { get; set; }
+        public short PeriodoID { get; set; }
+        public string Titulo { get; set; }
+    }
+}

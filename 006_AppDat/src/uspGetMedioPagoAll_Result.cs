@@ -1,0 +1,17 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetMedioPagoAll_Result
+    {
+        public string AfectaBanco { get; set; }
+        public int CuentaID { get; set; }
+        public string Descripcion { get; set; }
+        public string EstadoID { get; set; }
+        public short MedioPagoID { get; set; }
+        public Nullable<bool> PideNroCheque { get; set; }
+        public string PideNroTarjeta { get; set; }
+        public Nullable<bool> PideNroVoucher { get; set; }
+        public string Codigo { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetNovedadesPendientes_Result
+    {
+        public int AplicativoDestinoID { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+    }
+}

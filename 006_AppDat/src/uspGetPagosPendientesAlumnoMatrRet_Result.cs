@@ -1,0 +1,24 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPagosPendientesAlumnoMatrRet_Result
+    {
+        public int AlumnoID { get; set; }
+        public int CarreraID { get; set; }
+        public string DescripcionPago { get; set; }
+        public string DescripcionTipoPago { get; set; }
+        public string EstadoID { get; set; }
+        public System.DateTime FechaVencimiento { get; set; }
+        public Nullable<int> MatriculaID { get; set; }
+        public string MonedaID { get; set; }
+        public int MontoCuota { get; set; }
+        public string NombrePeriodo { get; set; }
+        public short NroCuota { get; set; }
+        public int PlanPagoID { get; set; }
+        public int SaldoCuota { get; set; }
+        public Nullable<int> TasaID { get; set; }
+        public int TipoPagoID { get; set; }
+        public int TurnoID { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPensunAll_Result
+    {
+        public string Abreviatura { get; set; }
+        public int CantidadSemestres { get; set; }
+        public int CarreraID { get; set; }
+        public string DescriCiclo { get; set; }
+        public short MateriaID { get; set; }
+        public string Mencion { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombrePlanCurricular { get; set; }
+        public int Orden { get; set; }
+        public int PensunDetalleCicloID { get; set; }
+        public short PensunID { get; set; }
+        public Nullable<int> PersianaID { get; set; }
+        public int PlanCurricularID { get; set; }
+        public short SemestreID { get; set; }
+        public Nullable<int> TipoDuracionID { get; set; }
+    }
+}

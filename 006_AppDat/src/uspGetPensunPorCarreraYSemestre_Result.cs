@@ -1,0 +1,17 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPensunPorCarreraYSemestre_Result
+    {
+        public int CreditosMateria { get; set; }
+        public short MateriaID { get; set; }
+        public Nullable<int> MateriaPreRequisitoID { get; set; }
+        public string NombreMateria { get; set; }
+        public int Orden { get; set; }
+        public Nullable<int> PensunDetalleID { get; set; }
+        public short PensunID { get; set; }
+        public int PlanCurricularID { get; set; }
+        public int SemestreID { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPeriodos_Result
+    {
+        public string EmpresaID { get; set; }
+        public string NombrePeriodo { get; set; }
+        public string PeriodoID { get; set; }
+        public Nullable<int> AnioPeriodo { get; set; }
+        public Nullable<bool> ConsiderarAsistencias { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public string TardanzasXFaltas { get; set; }
+        public string TipoNotaRec { get; set; }
+        public string UnidadRecuperacion { get; set; }
+        public Nullable<bool> XDefecto { get; set; }
+    }
+}

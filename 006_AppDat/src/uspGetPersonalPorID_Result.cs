@@ -1,0 +1,37 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPersonalPorID_Result
+    {
+        public Nullable<int> AniosExperiencia { get; set; }
+        public string ApellidoMaterno { get; set; }
+        public string ApellidoPaterno { get; set; }
+        public int AreaID { get; set; }
+        public string Color { get; set; }
+        public int CuentaID { get; set; }
+        public string Direccion { get; set; }
+        public string Email { get; set; }
+        public string EstadoCivil { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<System.DateTime> FechaEntrada { get; set; }
+        public Nullable<System.DateTime> FechaNacimiento { get; set; }
+        public Nullable<System.DateTime> FechaSalida { get; set; }
+        public string NombreArea { get; set; }
+        public string NombresPersonal { get; set; }
+        public string NroDocumento { get; set; }
+        public string Password { get; set; }
+        public int PersonalID { get; set; }
+        public int ProfesionID { get; set; }
+        public string ReferenciaDireccion { get; set; }
+        public string Sexo { get; set; }
+        public short SucursalID { get; set; }
+        public string TelefonoFijo { get; set; }
+        public string TelefonoMovil { get; set; }
+        public int TipoDocumentoID { get; set; }
+        public string UltimoTitulo { get; set; }
+        public int UsuarioID { get; set; }
+        public Nullable<bool> FotoSN { get; set; }
+        public Nullable<bool> RestablecerPassword { get; set; }
+    }
+}

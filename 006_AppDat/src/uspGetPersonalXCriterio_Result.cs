@@ -1,0 +1,36 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPersonalXCriterio_Result
+    {
+        public Nullable<int> AniosExperiencia { get; set; }
+        public string ApellidoMaterno { get; set; }
+        public string ApellidoPaterno { get; set; }
+        public Nullable<int> AreaID { get; set; }
+        public string Color { get; set; }
+        public Nullable<int> CuentaID { get; set; }
+        public string Direccion { get; set; }
+        public string Email { get; set; }
+        public string EmpresaID { get; set; }
+        public string EstadoCivil { get; set; }
+        public string EstadoID { get; set; }
+        public string ExcluirCotejoConAgenda { get; set; }
+        public Nullable<System.DateTime> FechaEntrada { get; set; }
+        public Nullable<System.DateTime> FechaNacimiento { get; set; }
+        public Nullable<System.DateTime> FechaSalida { get; set; }
+        public string IdAnterior { get; set; }
+        public string NombresPersonal { get; set; }
+        public string NroDocumento { get; set; }
+        public int PersonalID { get; set; }
+        public Nullable<int> ProfesionID { get; set; }
+        public string ReferenciaDireccion { get; set; }
+        public string Sexo { get; set; }
+        public Nullable<short> SucursalID { get; set; }
+        public string TelefonoFijo { get; set; }
+        public string TelefonoMovil { get; set; }
+        public Nullable<int> TipoDocumentoID { get; set; }
+        public string UltimoTitulo { get; set; }
+        public Nullable<int> UsuarioID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPersonasXIDMultiple_Result
+    {
+        public string NombreCompletoPersonal { get; set; }
+        public string Personal { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPolizaAlumno_Result
+    {
+        public int AlumnoID { get; set; }
+        public string NroCertificado { get; set; }
+        public string NroPoliza { get; set; }
+        public bool PolizaAceptada { get; set; }
+        public Nullable<int> PolizaAlumnoDetID { get; set; }
+    }
+}

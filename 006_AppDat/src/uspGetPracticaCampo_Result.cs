@@ -1,0 +1,13 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetPracticaCampo_Result
+    {
+        public string EstadoID { get; set; }
+        public string Nota { get; set; }
+        public int PracticaCampoID { get; set; }
+        public decimal Promedio { get; set; }
+        public string FirstOrDefault { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetProveedorAll_Result
+    {
+        public string Direccion { get; set; }
+        public string Email { get; set; }
+        public string NroDocumento { get; set; }
+        public int ProveedorClienteID { get; set; }
+        public string RazonSocial { get; set; }
+        public string Telefono1 { get; set; }
+        public string Telefono2 { get; set; }
+        public string Telefono3 { get; set; }
+        public Nullable<int> TipoDocumentoID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetQuiz_Result
+    {
+        public int LeccionID { get; set; }
+        public bool VisibleDocente { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetRecetaCabeceraDetalle_Result
+    {
+        public decimal Cantidad { get; set; }
+        public string DescriGrupo { get; set; }
+        public Nullable<decimal> PrecioXUnidadMedida { get; set; }
+        public string Borrado { get; set; }
+    }
+}

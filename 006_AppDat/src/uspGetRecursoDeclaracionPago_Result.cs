@@ -1,0 +1,10 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetRecursoDeclaracionPago_Result
+    {
+        public int ExtensionArchivo { get; set; }
+        public char NombreArchivo { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetRegistroAsistenciasMarcacionDocente_Result
+    {
+        public string DescriCiclo { get; set; }
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public Nullable<System.DateTime> FechaHoraMarcacionDocente { get; set; }
+        public Nullable<System.TimeSpan> HoraMarcada { get; set; }
+        public short PensunID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetRegistroDetalleNotasGen_Result
+    {
+        public int AlumnoID { get; set; }
+        public int CriterioID { get; set; }
+        public string Nota { get; set; }
+        public Nullable<int> RegistroNotasDetalleID { get; set; }
+        public int RegistroNotasID { get; set; }
+    }
+}

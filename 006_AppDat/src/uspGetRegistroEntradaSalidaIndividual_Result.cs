@@ -1,0 +1,14 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetRegistroEntradaSalidaIndividual_Result
+    {
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public string HoraEntrada1 { get; set; }
+        public string HoraSalida1 { get; set; }
+        public string NombreDia { get; set; }
+        public string Observacion { get; set; }
+        public string Tardanza { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetRegistroNotaConvalidacion_Result
+    {
+        public int AlumnoID { get; set; }
+        public short CarreraID { get; set; }
+        public short MateriaID { get; set; }
+        public string NombreMateria { get; set; }
+        public string NombresAlumno { get; set; }
+        public string Nota { get; set; }
+        public int PeriodoID { get; set; }
+        public int SemestreID { get; set; }
+        public byte EstadoMateriaID { get; set; }
+        public string SeccionID { get; set; }
+        public byte TurnoID { get; set; }
+    }
+}

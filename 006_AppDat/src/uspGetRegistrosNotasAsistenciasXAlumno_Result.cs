@@ -1,0 +1,10 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetRegistrosNotasAsistenciasXAlumno_Result
+    {
+        public System.Guid ID { get; set; }
+        public int Tipo { get; set; }
+    }
+}

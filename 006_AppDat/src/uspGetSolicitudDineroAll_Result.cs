@@ -1,0 +1,13 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetSolicitudDineroAll_Result
+    {
+        public Nullable<decimal> MontoDevuelto { get; set; }
+        public Nullable<decimal> MontoGastado { get; set; }
+        public Nullable<decimal> MontoRegularizado { get; set; }
+        public int MontoSolicitado { get; set; }
+        public int Saldo { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetTasaEducativa_Result
+    {
+        public int CostoTasa { get; set; }
+        public Nullable<int> EstadoTasaID { get; set; }
+        public string NombreTasa { get; set; }
+        public int TasaEducativaID { get; set; }
+        public int TipoTasaID { get; set; }
+        public string Codigo { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetTipoDatosAll_Result
+    {
+        public string Descripcion { get; set; }
+        public int TipoDatosID { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetTipoModBibliotecaXTipo_Result
+    {
+        public string Nombre { get; set; }
+        public string PaisOrigen { get; set; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetTiposDocumentoAll_Result
+    {
+        public int CuentaID { get; set; }
+        public string Descripcion { get; set; }
+        public Nullable<bool> Editable { get; set; }
+        public string EstadoID { get; set; }
+        public string GeneraNumE { get; set; }
+        public string GeneraNumI { get; set; }
+        public string Impresora { get; set; }
+        public string IngresoEgreso { get; set; }
+        public string LegalInterno { get; set; }
+        public short TipoDocumentoID { get; set; }
+        public Nullable<bool> GenNroDeTabla { get; set; }
+        public Nullable<bool> HabilitadoCaja { get; set; }
+        public string TipoDocumentoGob { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetTramiteTipoAll_Result
+    {
+        public string Codigo { get; set; }
+        public string Descripcion { get; set; }
+        public string Requisitos { get; set; }
+    }
+}

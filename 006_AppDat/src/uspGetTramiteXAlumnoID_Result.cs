@@ -1,0 +1,8 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetTramiteXAlumnoID_Result
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetVerificarEntradaOSalida_Result
+    {
+        public int RegistroEntradaSalidaID { get; set; }
+    }
+}

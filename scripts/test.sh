@@ -1,0 +1,24 @@
+#!/usr/bin/env bash
+# Builds every part, brings up the local services (PostgreSQL, Azurite) and runs the tests under Mono.
+# Its last line is the totals: "N passed, N failed".
+set -euo pipefail
+top=$(cd "$(dirname "$0")/.." && pwd)
+cd "$top"
+export MONO_IOMAP=all
+dotnet build LANLENOR.sln -nologo -v q -clp:ErrorsOnly
+if [ -x scripts/services.sh ] || [ -f scripts/services.sh ]; then bash scripts/services.sh start; fi
+pkgs=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+runner="$pkgs/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
+out=tests/LANLENOR.Tests/bin/Debug/net48
+log=$(mktemp)
+set +e
+(cd "$out" && xvfb-run -a mono "$runner" LANLENOR.Tests.dll -noshadow -parallel none) 2>&1 | tee "$log"
+rc=${PIPESTATUS[0]}
+set -e
+total=$(grep -Eo 'Total: [0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
+failed=$(grep -Eo 'Failed: [0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
+errors=$(grep -Eo 'Errors: [0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
+skipped=$(grep -Eo 'Skipped: [0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
+rm -f "$log"
+echo "$((total - failed - skipped)) passed, $((failed + errors)) failed"
+[ "$rc" -eq 0 ] && [ "$failed" -eq 0 ] && [ "$errors" -eq 0 ]
