@@ -10,7 +10,7 @@ namespace AppEnt
         public Nullable<int> GrupoFechaID { get; set; }
         public Nullable<System.DateTime> HoraFin { get; set; }
         public Nullable<System.DateTime> HoraInicio { get; set; }
-        public Nullable<System.TimeSpan> HorarioAcaID { get; set; }
+        public Nullable<int> HorarioAcaID { get; set; }
         public byte SesionID { get; set; }
     }
 }

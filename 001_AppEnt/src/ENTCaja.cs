@@ -5,7 +5,7 @@ namespace AppEnt
     public partial class ENTCaja
     {
         public bool Acumulativa { get; set; }
-        public int CajaID { get; set; }
+        public short CajaID { get; set; }
         public Nullable<bool> CobranzaWeb { get; set; }
         public string EstadoID { get; set; }
         public string MensajeImpresora { get; set; }
@@ -15,7 +15,7 @@ namespace AppEnt
         public string NroAutImpresora { get; set; }
         public bool Principal { get; set; }
         public string RutaArchivosSunat { get; set; }
-        public int SucursalID { get; set; }
+        public short SucursalID { get; set; }
         public string SunatRutaCertificado { get; set; }
         public string SunatRutaProduccion { get; set; }
         public string TipoCajaID { get; set; }

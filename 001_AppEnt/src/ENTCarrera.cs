@@ -6,7 +6,7 @@ namespace AppEnt
     {
         public Nullable<int> CantUnidadesXDefecto { get; set; }
         public int CarreraID { get; set; }
-        public string CodigoUniversitario { get; set; }
+        public Nullable<int> CodigoUniversitario { get; set; }
         public string DescriTipoCarrera { get; set; }
         public System.DateTime FechaAutCarrera { get; set; }
         public string NombreCarrera { get; set; }

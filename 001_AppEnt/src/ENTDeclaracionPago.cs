@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace AppEnt
 {
@@ -8,7 +9,7 @@ namespace AppEnt
         public int BancoID { get; set; }
         public int CajaID { get; set; }
         public int CuentaBancariaID { get; set; }
-        public string ENTDeclaracionPagoDetalle { get; set; }
+        public List<ENTDeclaracionPagoDetalle> ENTDeclaracionPagoDetalle { get; set; }
         public int EventoID { get; set; }
         public Nullable<System.DateTime> FechaOperacion { get; set; }
         public int MetodoPagoID { get; set; }

@@ -24,7 +24,7 @@ namespace AppEnt
         public Nullable<bool> IncluyeIgv { get; set; }
         public Nullable<int> IngresoIDDocRef { get; set; }
         public string InicialEmpresa { get; set; }
-        public string MedioPagoID { get; set; }
+        public short MedioPagoID { get; set; }
         public string MonedaID { get; set; }
         public double MontoIgv { get; set; }
         public int MontoTotal { get; set; }

@@ -5,7 +5,7 @@ namespace AppEnt
     public partial class ENTHorasClases
     {
         public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.TimeSpan> HoraID { get; set; }
+        public Nullable<int> HoraID { get; set; }
         public Nullable<System.DateTime> HoraInicio { get; set; }
         public byte NumeroClase { get; set; }
         public bool Receso { get; set; }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace AppEnt
 {
@@ -9,14 +10,14 @@ namespace AppEnt
         public short CajaID { get; set; }
         public int CuentaBancoID { get; set; }
         public int DeclaracionPagoID { get; set; }
-        public string ENTIngresoDetalle { get; set; }
+        public List<ENTIngresoDetalle> ENTIngresoDetalle { get; set; }
         public bool Electronico { get; set; }
         public string EstadoID { get; set; }
         public Nullable<System.DateTime> FechaCancelacion { get; set; }
         public System.DateTime FechaDocumento { get; set; }
         public Nullable<System.DateTime> FechaProceso { get; set; }
         public string IngresoInternoCliente { get; set; }
-        public int MedioPagoID { get; set; }
+        public short MedioPagoID { get; set; }
         public string MonedaID { get; set; }
         public double MontoIgv { get; set; }
         public decimal MontoTotal { get; set; }

@@ -7,7 +7,7 @@ namespace AppEnt
         public Nullable<int> CantidadTemas { get; set; }
         public int CarreraID { get; set; }
         public string CodigoMateria { get; set; }
-        public string CodigoUniversitario { get; set; }
+        public Nullable<int> CodigoUniversitario { get; set; }
         public string ColorMateria { get; set; }
         public Nullable<decimal> Creditos { get; set; }
         public int MateriaID { get; set; }

@@ -1,11 +1,12 @@
 using System;
+using System.Collections.Generic;
 
 namespace AppEnt
 {
     public partial class ENTMovimientoArticulo
     {
         public int AlmacenID { get; set; }
-        public string ENTMovimientoArticuloDetalle { get; set; }
+        public List<ENTMovimientoArticuloDetalle> ENTMovimientoArticuloDetalle { get; set; }
         public int EgresoID { get; set; }
         public Nullable<System.DateTime> FechaDocumento { get; set; }
         public int InventarioID { get; set; }

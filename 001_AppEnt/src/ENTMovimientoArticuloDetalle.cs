@@ -9,6 +9,7 @@ namespace AppEnt
         public int CantidadReal { get; set; }
         public string DescriArticulo { get; set; }
         public int FactorUMedida { get; set; }
-        public int Precio { get; set; }
+        public decimal Precio { get; set; }
+        public Nullable<int> PedidoID { get; set; }
     }
 }

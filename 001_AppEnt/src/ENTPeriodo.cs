@@ -9,7 +9,7 @@ namespace AppEnt
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
         public string NombrePeriodoCompuesto { get; set; }
-        public string PeriodoID { get; set; }
+        public short PeriodoID { get; set; }
         public string TardanzasXFaltas { get; set; }
         public bool XDefecto { get; set; }
     }

@@ -9,7 +9,7 @@ namespace AppEnt
         public string ApellidoPaterno { get; set; }
         public int AreaID { get; set; }
         public string Color { get; set; }
-        public string ColorPersonaARGB { get; set; }
+        public System.Drawing.Color ColorPersonaARGB { get; set; }
         public int CuentaID { get; set; }
         public string Direccion { get; set; }
         public string Email { get; set; }

@@ -6,7 +6,7 @@ namespace AppEnt
     {
         public int AulaID { get; set; }
         public Nullable<bool> CierreAutomatico { get; set; }
-        public string ColorMateria { get; set; }
+        public System.Drawing.Color ColorMateria { get; set; }
         public int DocenteID { get; set; }
         public int DocenteIDAlt { get; set; }
         public Nullable<int> EstadoCursoID { get; set; }

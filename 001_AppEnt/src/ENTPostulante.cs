@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace AppEnt
 {
@@ -19,9 +20,9 @@ namespace AppEnt
         public int CarreraID { get; set; }
         public string DescriUbigeoDireccion { get; set; }
         public string DireccionDomicilio { get; set; }
-        public string ENTAdmisionPostulante { get; set; }
+        public List<ENTAdmisionPostulante> ENTAdmisionPostulante { get; set; }
         public string Email { get; set; }
-        public string EsMenorDeEdad { get; set; }
+        public bool EsMenorDeEdad { get; set; }
         public Nullable<int> EstadoAdmisionID { get; set; }
         public string EstadoCivil { get; set; }
         public Nullable<System.DateTime> FechaNacimiento { get; set; }

@@ -47,7 +47,7 @@ namespace AppEnt
         public string TicketSimboloMoneda { get; set; }
         public short TicketTipoDocumentoID { get; set; }
         public string TotalGeneral { get; set; }
-        public Nullable<decimal> TotalGeneralLetras { get; set; }
+        public string TotalGeneralLetras { get; set; }
         public string TotalGravada { get; set; }
         public string TotalIgv { get; set; }
         public string TotalInafecta { get; set; }

@@ -15,6 +15,6 @@ namespace AppEnt
         public string Preparacion { get; set; }
         public string PreparacionPreliminar { get; set; }
         public int RecetaID { get; set; }
-        public Nullable<int> TipoRecetaID { get; set; }
+        public string TipoRecetaID { get; set; }
     }
 }

@@ -23,7 +23,7 @@ namespace AppEnt
         public Nullable<System.DateTime> FechaInicio { get; set; }
         public Nullable<System.TimeSpan> HoraFinSesion { get; set; }
         public Nullable<System.TimeSpan> HoraInicioSesion { get; set; }
-        public Nullable<System.TimeSpan> HoraSesion { get; set; }
+        public string HoraSesion { get; set; }
         public string MateriaID { get; set; }
         public int MesID { get; set; }
         public string NombreAula { get; set; }

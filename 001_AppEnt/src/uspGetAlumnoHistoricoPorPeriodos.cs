@@ -19,7 +19,7 @@ namespace AppEnt
         public string NombreMateria { get; set; }
         public string NombreSucursal { get; set; }
         public decimal NotaFinalSemestre { get; set; }
-        public string PeriodoID { get; set; }
+        public short PeriodoID { get; set; }
         public int PeriodoIDActual { get; set; }
         public int SemestreID { get; set; }
         public int SemestreIDActual { get; set; }

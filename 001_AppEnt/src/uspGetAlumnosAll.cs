@@ -19,8 +19,8 @@ namespace AppEnt
         public Nullable<decimal> MontoMora { get; set; }
         public string NombreCarrera { get; set; }
         public string NombreMes { get; set; }
-        public Nullable<int> NombrePeriodoIDAdmision { get; set; }
-        public Nullable<int> NombrePeriodoIDPrimerMatricula { get; set; }
+        public string NombrePeriodoIDAdmision { get; set; }
+        public string NombrePeriodoIDPrimerMatricula { get; set; }
         public string NombreSucursal { get; set; }
         public string NombresCompletos { get; set; }
         public string NombresCompletosAlumno { get; set; }

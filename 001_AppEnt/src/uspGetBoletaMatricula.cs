@@ -13,11 +13,11 @@ namespace AppEnt
         public string Direccion { get; set; }
         public string EstadoMatriculaDetalleID { get; set; }
         public string FechaString { get; set; }
-        public Nullable<int> ModalidadCicloID { get; set; }
+        public string ModalidadCicloID { get; set; }
         public string NombreDirector { get; set; }
         public string NombreInstitucion { get; set; }
         public string NombreInstituto { get; set; }
-        public string SemestreID { get; set; }
+        public int SemestreID { get; set; }
         public string TelefonoFijo { get; set; }
         public string TelefonoMovil { get; set; }
         public string TextoPiePagina { get; set; }

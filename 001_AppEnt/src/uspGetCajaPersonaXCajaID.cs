@@ -5,5 +5,6 @@ namespace AppEnt
     public partial class uspGetCajaPersonaXCajaID
     {
         public int PersonaID { get; set; }
+        public string NombresCompletosPersona { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetCajasAll
     {
-        public string Codigo { get; set; }
+        public int Codigo { get; set; }
         public string NombreCaja { get; set; }
     }
 }

@@ -4,14 +4,14 @@ namespace AppEnt
 {
     public partial class uspGetEventosAll
     {
-        public string BotonInteres { get; set; }
+        public bool BotonInteres { get; set; }
         public string Cargo { get; set; }
         public string Descripcion { get; set; }
         public int EventoID { get; set; }
         public string ExtensionArchivo { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
-        public Nullable<System.TimeSpan> Horario { get; set; }
+        public string Horario { get; set; }
         public string NombreArchivo { get; set; }
         public int PersonaID { get; set; }
         public int PrecioEvento { get; set; }
@@ -22,6 +22,6 @@ namespace AppEnt
         public Nullable<decimal> Sueldo { get; set; }
         public string TipoEventoID { get; set; }
         public string Titulo { get; set; }
-        public char UrlArchivoAdjunto { get; set; }
+        public string UrlArchivoAdjunto { get; set; }
     }
 }

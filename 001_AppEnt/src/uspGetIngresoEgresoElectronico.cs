@@ -17,7 +17,7 @@ namespace AppEnt
         public decimal MonACobrarPrecio { get; set; }
         public string MonedaID { get; set; }
         public decimal MontoCobrado { get; set; }
-        public double MontoIgv { get; set; }
+        public decimal MontoIgv { get; set; }
         public Nullable<decimal> MontoIgvDetalle { get; set; }
         public decimal MontoTotal { get; set; }
         public Nullable<int> MovimientoID { get; set; }

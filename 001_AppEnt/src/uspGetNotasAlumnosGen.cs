@@ -27,7 +27,7 @@ namespace AppEnt
         public int DocenteID { get; set; }
         public int Edad { get; set; }
         public byte EstadoMateriaID { get; set; }
-        public short EstadoMatriculaID { get; set; }
+        public string EstadoMatriculaID { get; set; }
         public Nullable<System.DateTime> FechaNacimiento { get; set; }
         public string FormaEvaluacion { get; set; }
         public short MateriaID { get; set; }
@@ -59,9 +59,9 @@ namespace AppEnt
         public byte OrdenID { get; set; }
         public int OrdenRegistro { get; set; }
         public int OrdenTipoCriterio { get; set; }
-        public string PeriodoFin { get; set; }
+        public Nullable<System.DateTime> PeriodoFin { get; set; }
         public int PeriodoID { get; set; }
-        public string PeriodoInicio { get; set; }
+        public Nullable<System.DateTime> PeriodoInicio { get; set; }
         public byte PesoCriterio { get; set; }
         public byte PesoTipoCriterio { get; set; }
         public byte PesoUnidad { get; set; }

@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetQuizPreguntaRespuesta
     {
-        public Nullable<decimal> Puntaje { get; set; }
+        public int Puntaje { get; set; }
         public int QuizID { get; set; }
         public int QuizPreguntaID { get; set; }
         public string TipoPreguntaID { get; set; }

@@ -5,6 +5,6 @@ namespace AppEnt
     public partial class uspGetRecursoDeclaracionPago
     {
         public int ExtensionArchivo { get; set; }
-        public char NombreArchivo { get; set; }
+        public string NombreArchivo { get; set; }
     }
 }

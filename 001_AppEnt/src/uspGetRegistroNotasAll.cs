@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetRegistroNotasAll
     {
-        public string AlumnoID { get; set; }
+        public int AlumnoID { get; set; }
         public int CarreraID { get; set; }
         public short MateriaID { get; set; }
         public string NombresCompletosAlumno { get; set; }

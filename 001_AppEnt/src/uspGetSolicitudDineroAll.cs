@@ -8,6 +8,6 @@ namespace AppEnt
         public Nullable<decimal> MontoGastado { get; set; }
         public Nullable<decimal> MontoRegularizado { get; set; }
         public int MontoSolicitado { get; set; }
-        public int Saldo { get; set; }
+        public decimal Saldo { get; set; }
     }
 }

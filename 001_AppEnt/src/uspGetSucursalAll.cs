@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetSucursalAll
     {
-        public string Codigo { get; set; }
+        public short Codigo { get; set; }
         public string Direccion { get; set; }
         public string EmpresaID { get; set; }
         public string NombreSucursal { get; set; }

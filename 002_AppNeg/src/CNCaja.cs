@@ -449,7 +449,7 @@ namespace AppNeg
                 List<ENTGetDatosSaldosCaja_Result> listSaldos = new List<ENTGetDatosSaldosCaja_Result>();
                 var resultados = dbContext.uspGetDatosSaldosCaja(_CajaID, _SucursalID, estadoCaja.ToString(), _Fecha, appSession.CodEmpresa).ToList().Adapt<List<ENTGetDatosSaldosCaja_Result>>();
                 DataTable dtTipoFondos = oTG.mpLlenarTabla(enTabla.TiposCajaXUsuario);
-                List<ENTTablaGenerica> lMonedas = oTG.mpDevolverDescripcionValorTGBD(enTabla.TablaMoneda);
+                List<ENTTablaGenerica> lMonedas = oTG.mpDevolverDescripcionValorTGBD(enTabla.TablaMoneda.ToString());
                 // Payment methods whose CampoRelacionado is "T" are left out of the balance grid.
                 // The list comes from the static catalogue loaded at login, so it reflects the
                 // state when that catalogue was filled.

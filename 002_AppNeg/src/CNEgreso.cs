@@ -67,7 +67,7 @@ namespace AppNeg
                 }
                 else
                 {
-                    lInt32Retorno = Convert.ToInt32(enti.uspGetNumero(CNEnumeraciones.enIngresoEgreso.Egreso, _TipoDocumentoIDOriginal, appSession.SucursalID, appSession.CajaID, _Serie, this.appSession.CodEmpresa).SingleOrDefault());
+                    lInt32Retorno = Convert.ToInt32(enti.uspGetNumero(CNEnumeraciones.mpObtenerEgresosCaja(), _TipoDocumentoIDOriginal, appSession.SucursalID, appSession.CajaID, _Serie, this.appSession.CodEmpresa).SingleOrDefault());
                 }
                 if (lInt32Retorno == 0)
                 {
@@ -98,7 +98,7 @@ namespace AppNeg
                 }
                 else
                 {
-                    lInt32Retorno = Convert.ToString(enti.uspGetSerie(CNEnumeraciones.enIngresoEgreso.Egreso, _TipoDocumentoIDOriginal, appSession.SucursalID, appSession.CajaID, this.appSession.CodEmpresa).SingleOrDefault());
+                    lInt32Retorno = Convert.ToString(enti.uspGetSerie(CNEnumeraciones.mpObtenerEgresosCaja(), _TipoDocumentoIDOriginal, appSession.SucursalID, appSession.CajaID, this.appSession.CodEmpresa).SingleOrDefault());
                 }
                 enti.Dispose();
             }
@@ -1143,7 +1143,7 @@ namespace AppNeg
                         // itself. For example, lines of 30 and 20 with the same key give one
                         // egreso of 50 with two details.
                         _item.MontoTotal = Convert.ToDecimal(lEDeta.Where(f => f.PersonaID == _item.PersonaID && f.TipoDocumentoID == _item.TipoDocumentoID && f.SerieDoc == _item.SerieDoc && f.NumeroDoc == _item.NumeroDoc).Sum(f => f.MontoTotal));
-                        int _EgresoID = Convert.ToInt32(Enty.uspEgresoInsert(appSession.CajaID, Convert.ToString(_item.TipoFondoID), _item.MedioPagoID, null, null, null, Convert.ToString(_item.MonedaID), null, null, null, null, null, CNEnumeraciones.enTipoEgreso.PagoDeClienteAProveedor, _item.TipoDocumentoID, null, _item.SerieDoc, _item.NumeroDoc, "P", _item.PersonaID, appSession.FechaProceso, _item.FechaDocumento, _item.FechaDocumento, "PEN", _item.IncluyeIgv, _item.DocExonIgv, _item.BaseImponible, _item.MontoIgv, Convert.ToDecimal(_item.MontoTotal), null, _item.SolicitudID, appSession.UsuarioID, _SucursalID, _EmpresaID).SingleOrDefault());
+                        int _EgresoID = Convert.ToInt32(Enty.uspEgresoInsert(appSession.CajaID, Convert.ToString(_item.TipoFondoID), _item.MedioPagoID, null, null, null, Convert.ToString(_item.MonedaID), null, null, null, null, null, CNEnumeraciones.enTipoEgreso.PagoDeClienteAProveedor.ToString(), _item.TipoDocumentoID, null, _item.SerieDoc, _item.NumeroDoc, "P", _item.PersonaID, appSession.FechaProceso, _item.FechaDocumento, _item.FechaDocumento, "PEN", _item.IncluyeIgv, _item.DocExonIgv, _item.BaseImponible, _item.MontoIgv, Convert.ToDecimal(_item.MontoTotal), null, _item.SolicitudID, appSession.UsuarioID, _SucursalID, _EmpresaID).SingleOrDefault());
                         foreach (var _det in lEDeta.Where(a => a.PersonaID == _item.PersonaID && a.TipoDocumentoID == _item.TipoDocumentoID && a.SerieDoc == _item.SerieDoc && a.NumeroDoc == _item.NumeroDoc).ToList())
                         {
                             // Each detail stores MontoPagado as both price and paid amount and

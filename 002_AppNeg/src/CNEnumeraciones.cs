@@ -22,7 +22,7 @@ namespace AppNeg
         public const string cgHorasAsistidasMultiple = "S";
         public const string cgHorasAsistidasVacio = "";
         public const string cgCodigoJustificacionInasistencia = "J";
-        public const string cgCodigoExitoInasistencia = "cgCodigoExitoInasistencia";
+        public const int cgCodigoExitoInasistencia = 2;
         public const string cgCodigoTipoFecha = "cgCodigoTipoFecha";
         public const int gDec = 2;
         public const string gEnumText = "gEnumText";
@@ -30,7 +30,7 @@ namespace AppNeg
 
         #region Métodos
         public static string mpObtenerEstadoActivo() { return "1"; }
-        public static string mpObtenerEstadoDesactivado() { return "0"; }
+        public static int mpObtenerEstadoDesactivado() { return 0; }
         public static string mpObtenerEstadoAbierto() { return _TipoAlumno; }
         public static string mpObtenerEstadoCerrado() { return _TipoFamiliar; }
         public static string mpObtenerIngresosCaja() { return "I"; }
@@ -212,13 +212,13 @@ namespace AppNeg
         }
         public static class enEstadoTramite
         {
-            public const int enAprobado = 2;
-            public const int enCerrado = 3;
-            public const int enDenegado = 4;
+            public const string enAprobado = "2";
+            public const string enCerrado = "3";
+            public const string enDenegado = "4";
         }
         public static class enEstadoPostulante
         {
-            public const int enRetirado = 3;
+            public const string enRetirado = "3";
         }
         public static class enTipoDocumentoTramite
         {
@@ -278,7 +278,7 @@ namespace AppNeg
         }
         public static class enumTipoCarrera
         {
-            public const int enBasica = 1;
+            public const string enBasica = "01";
         }
         public static class enModulo
         {
@@ -394,6 +394,7 @@ namespace AppNeg
             VerificacionDocumentacionAcreditacion, VerificacionDocumentacionAsuntosParticulares
         }
         public enum enTiposCaja { CO, CH, OC }
+        public enum enTipoMotorBD { enSQLServer }
         #endregion
 
         #region Enumeraciones de la interfaz

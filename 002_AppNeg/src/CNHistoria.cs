@@ -531,7 +531,7 @@ namespace AppNeg
 
             // Obtenemos las asistencias de todos los alumnos matriculados
             lEstadoProceso = "Obteniendo información de asistencias...";
-            var _ListaAlumnoAsistenciasCompleto = cnAsistencias.mpTraerRegistroAsistenciasCabeceraDetalle(_PeriodoID, _SemestreID, _CarreraID, 0, _TurnoID, _SeccionID, _AlumnoID);
+            var _ListaAlumnoAsistenciasCompleto = cnAsistencias.mpTraerRegistroAsistenciasCabeceraDetalle(_PeriodoID, _SemestreID, _CarreraID, 0, _TurnoID, _SeccionID, _AlumnoID, null, "-");
 
             // Obtenemos los datos de las subsanaciones de los alumnos
             lEstadoProceso = "Obteniendo información de subsanaciones...";
@@ -936,7 +936,7 @@ namespace AppNeg
 
             // Obtenemos las asistencias de todos los alumnos matriculados
             lEstadoProceso = "Obteniendo información de asistencias...";
-            var _ListaAlumnoAsistenciasCompleto = cnAsistencias.mpTraerRegistroAsistenciasCabeceraDetalle(_PeriodoID, _SemestreID, _CarreraID, 0, _TurnoID, _SeccionID, _AlumnoID);
+            var _ListaAlumnoAsistenciasCompleto = cnAsistencias.mpTraerRegistroAsistenciasCabeceraDetalle(_PeriodoID, _SemestreID, _CarreraID, 0, _TurnoID, _SeccionID, _AlumnoID, null, "-");
 
             // Obtenemos los datos de las subsanaciones de los alumnos
             lEstadoProceso = "Obteniendo información de subsanaciones...";

@@ -36,12 +36,12 @@ namespace AppNeg
       // The schedule check runs only when the new teacher functions are enabled, and only for
       // basic-type programmes. Outside the teacher's session hours for this subject today, null is
       // returned and a message is added to ErrorMsg.
-      if (ObjCnFunciones.mpDevolverValorParametro((int)CNEnumConfiguracionParametro.enumHabilitarNuevasFuncionesDocente, appSession.CodEmpresa) == "SI")
+      if (ObjCnFunciones.mpDevolverValorParametro(((int)CNEnumConfiguracionParametro.enumHabilitarNuevasFuncionesDocente).ToString(), appSession.CodEmpresa) == "SI")
       {
         List<ENTGetCarrera_Result> lCarreras = ObjCNGenerales.mpObtenerCarrerasXIDBD(Convert.ToInt16(carreraID));
         if (lCarreras.Count > 0)
         {
-          if (lCarreras[0].TipoCarreraID == (int)CNEnumeraciones.enumTipoCarrera.enBasica)
+          if (lCarreras[0].TipoCarreraID == CNEnumeraciones.enumTipoCarrera.enBasica)
           {
             // The date is cut to midnight through ToShortDateString so the agenda is matched by
             // day, not by time.
@@ -159,7 +159,7 @@ namespace AppNeg
           List<ENTGetRegistroAsistencias_Result> ListResult = new List<ENTGetRegistroAsistencias_Result>();
           objRegistroAsistencia = new ENTGetRegistroAsistencias_Result();
           objRegistroAsistencia.AlumnoID = 0;
-          objRegistroAsistencia.UnidadID = (byte)CNEnumeraciones.enUnidad.enRRHH;
+          objRegistroAsistencia.UnidadID = Convert.ToByte(CNEnumeraciones.enUnidad.enRRHH);
 
           ListResult.Add(objRegistroAsistencia);
           return ListResult;
@@ -214,7 +214,7 @@ namespace AppNeg
         ObjEntRegistroAsistencia.FechaSesion = ObjCnFunciones.mpGetDate();
         ObjEntRegistroAsistencia.SeccionID = Convert.ToString(seccionID).Trim();
         ObjEntRegistroAsistencia.DocenteID = docenteID;
-        ObjEntRegistroAsistencia.UnidadID = (byte)CNEnumeraciones.enUnidad.enCurriculum;
+        ObjEntRegistroAsistencia.UnidadID = Convert.ToByte(CNEnumeraciones.enUnidad.enCurriculum);
         ObjEntRegistroAsistencia.Desarrollo = string.Empty;
         ObjEntRegistroAsistencia.TipoDesarrolloID = CNEnumeraciones.cgCodigoExitoInasistencia;
         ObjEntRegistroAsistencia.TipoFechaID = CNEnumeraciones.cgCodigoTipoFecha;

@@ -11,6 +11,7 @@ namespace AppNeg
 {
     public partial class CNMatricula
     {
+        private List<ENTGetListaAlumnos_Result> bsd;
 
         #region "TraerListaAlumnosMatricula"
 

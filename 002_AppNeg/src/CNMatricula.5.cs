@@ -298,7 +298,7 @@ namespace AppNeg
                     {
                         // This check runs only when the system setting is enabled. Its result
                         // narrows the list used by the turno and seccion check that follows.
-                        _EntGetMatriculasAlumno_Results = _EntGetMatriculasAlumno_Results.Where(x => x.EstadoID == CNEnumeraciones.enEstadoMatricula.enMatriculado && x.SemestreID == _SemestreID).ToList();
+                        _EntGetMatriculasAlumno_Results = _EntGetMatriculasAlumno_Results.Where(x => x.EstadoID == ((int)CNEnumeraciones.enEstadoMatricula.enMatriculado).ToString() && x.SemestreID == _SemestreID).ToList();
                         if (_EntGetMatriculasAlumno_Results.Count > 0)
                         {
                             statusValidacion = CNEnumeraciones.enValidacionMatricula.enYaMatriculado;
@@ -315,7 +315,7 @@ namespace AppNeg
                 else
                 {
                     //Validaciones Privados
-                    _EntGetMatriculasAlumno_Results = _EntGetMatriculasAlumno_Results.Where(x => x.EstadoID == CNEnumeraciones.enEstadoMatricula.enPreMatriculado && x.TipoMatriculaID == CNEnumeraciones.enTipoMatricula.enPrivado && x.CarreraID == _CarreraID).ToList();
+                    _EntGetMatriculasAlumno_Results = _EntGetMatriculasAlumno_Results.Where(x => x.EstadoID == ((int)CNEnumeraciones.enEstadoMatricula.enPreMatriculado).ToString() && x.TipoMatriculaID == CNEnumeraciones.enTipoMatricula.enPrivado && x.CarreraID == _CarreraID).ToList();
                     if (_EntGetMatriculasAlumno_Results.Count > 0)
                     {
                         statusValidacion = CNEnumeraciones.enValidacionMatricula.enCambiarSemestre;
@@ -332,7 +332,7 @@ namespace AppNeg
             else if (_CondicionMatricula == CNEnumeraciones.enCondicionMatricula.enOficial)
             {
                 //Validaciones OFICIALES
-                _EntGetMatriculasAlumno_Results = _EntGetMatriculasAlumno_Results.Where(x => x.EstadoID == CNEnumeraciones.enEstadoMatricula.enPreMatriculado && x.TipoMatriculaID == CNEnumeraciones.enTipoMatricula.enOficial && x.PeriodoID == _PeriodoID).ToList();
+                _EntGetMatriculasAlumno_Results = _EntGetMatriculasAlumno_Results.Where(x => x.EstadoID == ((int)CNEnumeraciones.enEstadoMatricula.enPreMatriculado).ToString() && x.TipoMatriculaID == CNEnumeraciones.enTipoMatricula.enOficial && x.PeriodoID == _PeriodoID).ToList();
                 if (_EntGetMatriculasAlumno_Results.Count > 0)
                 {
                     statusValidacion = CNEnumeraciones.enValidacionMatricula.enSinPreMatricula;
@@ -348,7 +348,7 @@ namespace AppNeg
             else
             {
                 //Validaciones Privados
-                _EntGetMatriculasAlumno_Results = _EntGetMatriculasAlumno_Results.Where(x => x.EstadoID == CNEnumeraciones.enEstadoMatricula.enPreMatriculado && x.TipoMatriculaID == CNEnumeraciones.enTipoMatricula.enPrivado && x.PeriodoID == _PeriodoID).ToList();
+                _EntGetMatriculasAlumno_Results = _EntGetMatriculasAlumno_Results.Where(x => x.EstadoID == ((int)CNEnumeraciones.enEstadoMatricula.enPreMatriculado).ToString() && x.TipoMatriculaID == CNEnumeraciones.enTipoMatricula.enPrivado && x.PeriodoID == _PeriodoID).ToList();
                 if (_EntGetMatriculasAlumno_Results.Count > 0)
                 {
                     statusValidacion = CNEnumeraciones.enValidacionMatricula.enCambiarCarrera;

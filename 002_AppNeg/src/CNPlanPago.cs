@@ -7,7 +7,7 @@ using System.Linq;
 using System.Data.Entity;
 using System.Linq.Expressions;
 using System.Transactions;
-using CNEnumeraciones;
+using static AppNeg.CNEnumeraciones;
 
 
 namespace AppNeg

@@ -363,7 +363,7 @@ namespace AppNeg
                         if (primeraCaja == true)
                             compraSaldoInicial = Convert.ToDecimal(cnCaja.mpObtenerSaldosIniciales(_SucursalID, _CajaID, Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoID])
                                                                                           , Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim()
-                                                                                          , Convert.ToChar(lsMedioPago[posicionTPCaja].CampoID)));
+                                                                                          , Convert.ToChar(lsMedioPago[posicionTPCaja].CampoID), _Fecha));
                         else
                             compraSaldoInicial = Convert.ToDecimal(cnCaja.mlObtenerDatosMonetarios(lsDatosCaja, Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoID]),
                                                                                                   Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim(),
@@ -424,6 +424,16 @@ namespace AppNeg
             }
             dbConn.Dispose();
             return lsCierreCajaTotalEstructura;
+        }
+
+        private ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result mpObtenerEntradaSalidaXFecha(List<ENTGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result> _ListaPrincipal, string _CodigoUsuario, DateTime _FechaDia)
+        {
+            return _ListaPrincipal.Where(s => s.CodigoUsuario == _CodigoUsuario && s.FechaEntradaSinHora == _FechaDia.Date).FirstOrDefault();
+        }
+
+        private ENTGetHorarioAlumno_Result mpObtenerRegistroHorarioXFecha(List<ENTGetHorarioAlumno_Result> _ListaPrincipal, int _AlumnoID, int _DiaSemana)
+        {
+            return _ListaPrincipal.Where(s => s.AlumnoID == _AlumnoID && s.NumeroDiaSemana == _DiaSemana).FirstOrDefault();
         }
     }
 }

@@ -12,11 +12,9 @@ namespace AppNeg
     /// Report queries for the session's company; every database context is opened against that
     /// company's connection.
     /// </summary>
-    public class CNReportes
+    public partial class CNReportes
     {
 
-
-        public AppSession appSession { get; set; }
 
 
 

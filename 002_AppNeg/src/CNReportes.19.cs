@@ -154,7 +154,7 @@ namespace AppNeg
 
             // Only the form origin builds detail rows and writes percentages back onto the
             // returned objects. The report origin returns the rows unchanged.
-            if (_Origen == CNAsistencias.enDesdeFormularioOReporte.enDesdeFormulario)
+            if (_Origen == CNAsistencias.enDesdeFormularioOReporte.enFormulario)
             {
                 List<ENTRegistroAsistenciaDetalle> listaRegistroAsistenciaDetalle = new List<ENTRegistroAsistenciaDetalle>();
 

@@ -16,7 +16,7 @@ namespace AppNeg
     /// Extra set to 0. No method here catches exceptions, so database failures reach the caller
     /// instead of coming back as a different Estado.
     /// </summary>
-    public class CNReportes 
+    public partial class CNReportes 
     {        
 
         /// <summary>

@@ -17,6 +17,25 @@ namespace AppNeg
 {
     public class CNSistema
     {
+        #region Constantes
+        /// <summary>Valores fijos de los parámetros del sistema.</summary>
+        public class ConstantesSistema
+        {
+            public readonly string clLicenciamiento_SEDE = "SEDE";
+        }
+        public static ConstantesSistema Constantes() { return new ConstantesSistema(); }
+
+        /// <summary>Valor de Nublica que deben tener las materias aprobadas que se muestran.</summary>
+        public bool cgNublica
+        {
+            get
+            {
+                CNFunciones fun = new CNFunciones(appSession);
+                return fun.mpDevolverValorParametro("00236", appSession.CodEmpresa) == "1";
+            }
+        }
+        #endregion
+
         #region Variables
 
         private AppSession _appSession;

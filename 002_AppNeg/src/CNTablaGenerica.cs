@@ -20,6 +20,13 @@ namespace AppNeg
     /// </summary>
     public class CNTablaGenerica
     {
+        /// <summary>Tablas del sistema a las que pertenecen las filas de las listas fijas (TablaID).</summary>
+        public static class enTablaSistemas
+        {
+            public const int cgTipoEspecialidad = 1;
+            public const int cgEstadosMatriculas = 2;
+        }
+
         #region "Tablas"
 
         // Creacion de listas para que se carguen cuando carga el programa

@@ -129,7 +129,7 @@ namespace AppNeg
             List<ENTCarrera> listaCarrera = oCNCarrera.mpObtenerCarrerasAll();
 
             CNAlumno oCNAlumno = new CNAlumno(appSession);
-            List<ENTAlumno> listaAlumno = oCNAlumno.mpObtenerAlumnosXIDMultiple(_AlumnoID.ToString());
+            List<ENTGetAlumnosXIDMultiple_Result> listaAlumno = oCNAlumno.mpObtenerAlumnosXIDMultiple(_AlumnoID.ToString());
 
             CNPersonal oCNPersonal = new CNPersonal(appSession);
             List<ENTGetPersonalAll_Result> listaPersonal = oCNPersonal.mpObtenerPersonalAll();
@@ -883,7 +883,7 @@ namespace AppNeg
                         case CNEnumeraciones.enMotivoTramite.enRetiro:
                             // A withdrawal first sets the enrolment to Retirado with its
                             // withdrawal reason.
-                            Context.uspMatriculaEstadoIDUpdate(_PlanBasicoTurnoSeccionAux.MatriculaID, CNEnumeraciones.enEstadoMatricula.enRetirado, _PlanBasicoTurnoSeccionAux.MotivoRetiroID, _PlanBasicoTurnoSeccionAux.Observacion, appSession.CodEmpresa);
+                            Context.uspMatriculaEstadoIDUpdate(_PlanBasicoTurnoSeccionAux.MatriculaID, ((int)CNEnumeraciones.enEstadoMatricula.enRetirado).ToString(), _PlanBasicoTurnoSeccionAux.MotivoRetiroID, _PlanBasicoTurnoSeccionAux.Observacion, appSession.CodEmpresa);
                             // Only existing instalments (PlanPagoID not 0) are updated here. New
                             // items in the list are ignored for a withdrawal.
                             foreach (var item in _ListaPlanPagoAlumno)
@@ -1008,7 +1008,7 @@ namespace AppNeg
                         case CNEnumeraciones.enMotivoTramite.enReingreso:
                             // Re-entry returns the enrolment to Normal. The reason is null because
                             // no withdrawal applies.
-                            Context.uspMatriculaEstadoIDUpdate(_PlanBasicoTurnoSeccionAux.MatriculaID, CNEnumeraciones.enEstadoMatricula.enNormal, null, _PlanBasicoTurnoSeccionAux.Observacion, appSession.CodEmpresa);
+                            Context.uspMatriculaEstadoIDUpdate(_PlanBasicoTurnoSeccionAux.MatriculaID, ((int)CNEnumeraciones.enEstadoMatricula.enNormal).ToString(), null, _PlanBasicoTurnoSeccionAux.Observacion, appSession.CodEmpresa);
                             foreach (var item in _TramitePlanPago)
                             {
                                 if (item.PlanPagoTramiteID == 0)

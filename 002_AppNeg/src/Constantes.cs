@@ -13,7 +13,7 @@ namespace AppNeg
         public const string Selecc = "0";
         public const string TipoCobranza_I = "I";
         public const int gCjaBcoMedioPagoCheque = 2;
-        public const string gMonedaDolares = "2";
+        public const decimal gMonedaDolares = 2m;
         public const string SunatMsjNULL = "";
         public const string ColumnaDepartamentoUbigeo = "2";
         public const string ColumnaProvinciaUbigeo = "3";

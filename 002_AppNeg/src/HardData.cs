@@ -11,6 +11,17 @@ namespace AppNeg
     /// </summary>
     public class HardData
     {
+        /// <summary>Clase de la tabla genérica que guarda el nombre de la unidad semestral.</summary>
+        public const string gUnidadSemestre = "UNISEM";
+
+        /// <summary>
+        /// Tipos de nota de TORMETO y JALLETEC: sus listas propias no están en el código, así que
+        /// dan los tipos de la lista PCA. Telrelix no tiene tipos.
+        /// </summary>
+        public List<AppEnt.ENTTGEN> mpObtenerTipoNotaTORMETO() { return mpObtenerTipoNotaPCA(); }
+        public List<AppEnt.ENTTGEN> mpObtenerTipoNotaJALLETEC() { return mpObtenerTipoNotaPCA(); }
+        public List<AppEnt.ENTTGEN> mpObtenerTipoNotaTelrelix() { return new List<AppEnt.ENTTGEN>(); }
+
         /// <summary>
         /// Currency options, in the order given by OrdenID 1 and 2. The same two code arguments are
         /// reused as the first two keys of the education-level, training-level, defence-modality,

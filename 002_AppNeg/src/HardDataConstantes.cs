@@ -12,7 +12,7 @@ namespace AppNeg
         public const string cgDATO_CODIGO_LISTAOPPERSONA_PROVEEDOR = "P";
         public const string cgDATO_CODIGO_LISTAOPPERSONA_CONTACTO = "A";
         public const string cgCODIGO_TIPO_OPERACION_INAFECTO = "30";
-        public const int cgDAT_VALOR_ENTERO_2 = 2;
+        public const string cgDAT_VALOR_ENTERO_2 = "2";
         public const string cgATRINGESPACIOBLANCO = " ";
         public const string cgCARACTER_BLANCO = " ";
         public const string cgCARACTER_GUION = "-";

@@ -42,7 +42,7 @@ namespace AppNeg
         public const string cltAfectacionIGVCodigoGravado = "10";
         public const string cltAfectacionIGVCodigoInafecto = "30";
         public const string cltApellidosNombres = "Apellidos y nombres";
-        public const int cltBoleta = 3;
+        public const int cltBoleta = 4;
         public const string cltBrindado = "Brindado";
         public const string cltBrindadoCodigo = "B";
         public const string cltCPEAdministrarVenta = "3";
@@ -71,7 +71,7 @@ namespace AppNeg
         public const string cltDiaViernes = "Viernes";
         public const string cltDiaViernesCodigo = "5";
         public const int cltDocumuentoXDefecto = 1;
-        public const string cltEgreso = "E";
+        public const int cltEgreso = 2;
         public const string cltElectronico = "Electrónico";
         public const string cltEntregado = "Entregado";
         public const string cltEstadoCivilCasado = "Casado";
@@ -85,13 +85,13 @@ namespace AppNeg
         public const string cltEstadosCerrado = "CER";
         public const string cltEstadosPendiente = "PEN";
         public const string cltExoneradaIGV = "Exonerada";
-        public const int cltFactura = 1;
+        public const int cltFactura = 3;
         public const string cltFiltroAlumnoAntiguos = "Antiguos";
         public const string cltFiltroAlumnoNuevos = "Nuevos";
         public const string cltGrabadaIGV = "Gravada";
         public const string cltInactivoCodigo = "I";
         public const string cltInafectaIGV = "Inafecta";
-        public const string cltIngreso = "I";
+        public const int cltIngreso = 1;
         public const string cltLibroCaja = "Libro caja";
         public const string cltLibroCajaCodigo = "LC";
         public const string cltLibroCompra = "Libro de compras";
@@ -122,7 +122,7 @@ namespace AppNeg
         public const string cltMesSeptiembreCodigo = "09";
         public const string cltMovimientoEgreso = "Egreso";
         public const string cltMovimientoIngreso = "Ingreso";
-        public const string cltMovimientoInterno = "8";
+        public const int cltMovimientoInterno = 8;
         public const string cltMovimientoSinTipoDocumento = "Sin tipo de documento";
         public const string cltMovimientoSinTipoDocumentoIdCodigo = "0";
         public const string cltNo = "No";
@@ -130,7 +130,7 @@ namespace AppNeg
         public const string cltNoCriticoCodigo = "No crítico";
         public const string cltNombresApellidos = "Nombres y apellidos";
         public const string cltNormal = "Normal";
-        public const int cltNotaCredito = 7;
+        public const int cltNotaCredito = 5;
         public const string cltNotaValor = "Nota valor";
         public const string cltPendiente = "Pendiente";
         public const string cltPendienteCodigo = "P";
@@ -177,7 +177,7 @@ namespace AppNeg
         public const string cltTallaLargaEuroS2 = "Larga euro S2";
         public const string cltTallaMediaDamaS1 = "Media dama S1";
         public const string cltTallaMediaDamaS2 = "Media dama S2";
-        public const string cltTarjetaCredito = "5";
+        public const int cltTarjetaCredito = 5;
         public const string cltTipoCaja = "Caja";
         public const string cltTipoCheques = "Cheques";
         public const string cltTipoCombinacionARestar = "-";

@@ -23,5 +23,6 @@ namespace AppNeg
         ,FiltroAlumnosNuevosAntiguos, TipoDocumentoPersonas, TipoDocumentoEmpresas, TipoDocumentoPersonaEmpresas, TipoSesionHorario, TipoTramite, TiposAfectacionIGV, EstadoVigenteRetirado
         ,EstadoTramite, NotaValor, TipoAplicativo, TipoContenidoNovedad, TipoCuentaSistema, TipoCuentaContable, ClaseContable, TipoAsientoContable, TipoDocVisualizacionPantalla, EstadosBusquedaCobranza, TiposTasaEducativa, LibroContable
         ,TipoCombinacionAsiento, TipoTema, IndicadorCompetencia, GradoInstruccion
+        ,TablaMoneda, BaseHoraria, Sede, Facultad, Salon, MotivoRetiro, TipoLicencia, Ninguna
     };
 }

@@ -12,6 +12,14 @@ CREATE SCHEMA IF NOT EXISTS PlanEstudios;
 
 SET search_path = dbo, jet, public;
 
+-- El código llama a las funciones y a las tablas sin esquema (uspGetPeriodos, Matricula...): así las
+-- encuentra toda conexión a esta base.
+DO $$
+BEGIN
+    EXECUTE format('ALTER DATABASE %I SET search_path = dbo, jet, public', current_database());
+END;
+$$;
+
 -- ============================================================================================
 -- Empresa, sucursales, personal, roles y permisos
 -- ============================================================================================
@@ -57,7 +65,7 @@ CREATE TABLE IF NOT EXISTS dbo.Area (
 -- (CNPersonal.mpReestablecerContraseniaPersonal la repone con Password = NroDocumento).
 CREATE TABLE IF NOT EXISTS jet.Personal (
     PersonalID              serial       PRIMARY KEY,
-    TipoDocumentoID         smallint,
+    TipoDocumentoID         integer,
     NroDocumento            varchar(20)  NOT NULL,
     ApellidoPaterno         varchar(60)  NOT NULL DEFAULT '',
     ApellidoMaterno         varchar(60)  NOT NULL DEFAULT '',
@@ -71,9 +79,9 @@ CREATE TABLE IF NOT EXISTS jet.Personal (
     TelefonoFijo            varchar(30),
     TelefonoMovil           varchar(30),
     Email                   varchar(100),
-    ProfesionID             varchar(5),
+    ProfesionID             integer,
     UltimoTitulo            varchar(150),
-    AniosExperiencia        smallint,
+    AniosExperiencia        integer,
     AreaID                  integer      REFERENCES dbo.Area,
     CuentaID                integer,
     Color                   varchar(20),
@@ -202,19 +210,31 @@ CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
     DescripcionAux          varchar(200),
     Valor                   varchar(100),
     Valor2                  varchar(100),
+    Valor1                  varchar(100),
+    Valor3                  varchar(100),
+    ValorEstructurado       integer,
+    Clase                   varchar(20),
+    ColCodigo               integer      NOT NULL DEFAULT 0,
+    ColValor                varchar(100),
+    ItemID                  integer,
+    Registro                varchar(20),
+    TablaID                 integer      NOT NULL DEFAULT 0,
+    Activo                  boolean      NOT NULL DEFAULT true,
     Orden                   smallint     NOT NULL DEFAULT 0,
     Visible                 boolean      NOT NULL DEFAULT true,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
+-- UbigeoID: país + departamento + provincia + distrito.
 CREATE TABLE IF NOT EXISTS dbo.Ubigeo (
+    UbigeoID                varchar(10)  GENERATED ALWAYS AS (PaisID || DepartamentoID || ProvinciaID || DistritoID) STORED PRIMARY KEY,
     PaisID                  varchar(3)   NOT NULL,
     DepartamentoID          varchar(3)   NOT NULL,
     ProvinciaID             varchar(2)   NOT NULL,
     DistritoID              varchar(2)   NOT NULL,
     Nombre                  varchar(100) NOT NULL,
-    Visible                 boolean      NOT NULL DEFAULT true,
-    PRIMARY KEY (PaisID, DepartamentoID, ProvinciaID, DistritoID)
+    Visible                 integer      NOT NULL DEFAULT 1,
+    UNIQUE (PaisID, DepartamentoID, ProvinciaID, DistritoID)
 );
 
 CREATE TABLE IF NOT EXISTS dbo.InstitucionEducativa (
@@ -238,11 +258,11 @@ CREATE TABLE IF NOT EXISTS dbo.MedioPago (
     Codigo                  varchar(10),
     Descripcion             varchar(100) NOT NULL,
     AfectaBanco             varchar(1)   NOT NULL DEFAULT 'N',
-    PideNroCheque           varchar(1)   NOT NULL DEFAULT 'N',
-    PideNroVoucher          varchar(1)   NOT NULL DEFAULT 'N',
+    PideNroCheque           boolean      NOT NULL DEFAULT false,
+    PideNroVoucher          boolean      NOT NULL DEFAULT false,
     PideNroTarjeta          varchar(1)   NOT NULL DEFAULT 'N',
     CampoRelacionado        varchar(1),
-    CuentaID                integer,
+    CuentaID                integer      NOT NULL DEFAULT 0,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -259,7 +279,7 @@ CREATE TABLE IF NOT EXISTS dbo.TipoDocumento (
     GenNroDeTabla           boolean      NOT NULL DEFAULT false,
     TipoDocumentoGob        varchar(2),
     HabilitadoCaja          boolean      NOT NULL DEFAULT false,
-    CuentaID                integer,
+    CuentaID                integer      NOT NULL DEFAULT 0,
     Editable                boolean      NOT NULL DEFAULT true,
     ConfiguracionID         integer,
     TipoMovimientoID        varchar(3),
@@ -268,10 +288,10 @@ CREATE TABLE IF NOT EXISTS dbo.TipoDocumento (
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
--- EstadoID de la caja como registro: 'A' activa, 'D' desactivada.
+-- EstadoID de la caja y de CajaPersona: '1' activa, '0' desactivada (CNEnumeraciones.mpObtenerEstadoActivo / Desactivado).
 CREATE TABLE IF NOT EXISTS dbo.Caja (
     CajaID                  smallserial  PRIMARY KEY,
-    Codigo                  varchar(10),
+    Codigo                  integer,
     NombreCaja              varchar(100) NOT NULL,
     SucursalID              smallint     NOT NULL REFERENCES dbo.Sucursal,
     TipoCajaID              varchar(2)   NOT NULL DEFAULT 'CO',
@@ -284,7 +304,7 @@ CREATE TABLE IF NOT EXISTS dbo.Caja (
     RutaArchivosSunat       varchar(250),
     SunatRutaCertificado    varchar(250),
     SunatRutaProduccion     varchar(250),
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
@@ -297,7 +317,7 @@ CREATE TABLE IF NOT EXISTS dbo.CajaPersona (
     SucursalID              smallint     REFERENCES dbo.Sucursal,
     HoraInicio              time,
     HoraFin                 time,
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
@@ -355,7 +375,7 @@ CREATE TABLE IF NOT EXISTS dbo.SaldosCaja (
 -- ============================================================================================
 -- Académico
 -- ============================================================================================
--- EstadoID 'ACT' período visible (CNDefAplicacion.gc_TVisualizarSoloACTXPeriodo), 'INA' inactivo.
+-- EstadoID 'A' período visible (CNDefAplicacion.gc_TVisualizarSoloACTXPeriodo), 'I' inactivo.
 CREATE TABLE IF NOT EXISTS dbo.Periodo (
     PeriodoID               smallserial  PRIMARY KEY,
     NombrePeriodo           varchar(50)  NOT NULL,
@@ -363,9 +383,9 @@ CREATE TABLE IF NOT EXISTS dbo.Periodo (
     FechaInicio             timestamp    NOT NULL,
     FechaFin                timestamp    NOT NULL,
     XDefecto                boolean      NOT NULL DEFAULT false,
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'ACT',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     TipoNotaRec             varchar(3),
-    UnidadRecuperacion      smallint,
+    UnidadRecuperacion      varchar(3),
     ConsiderarAsistencias   boolean      NOT NULL DEFAULT false,
     TardanzasXFaltas        smallint,
     UsuarioID               integer,
@@ -379,7 +399,7 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     NombreCarrera           varchar(150) NOT NULL,
     TipoCarreraID           varchar(3),
     TipoPlanID              varchar(3),
-    TipoGestionID           varchar(3),
+    TipoGestionID           integer,
     CodigoUniversitario     varchar(20),
     NroAutCarrera           varchar(50),
     FechaAutCarrera         timestamp,
@@ -395,7 +415,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanCurricular (
     FechaHabilitacion       timestamp,
     XDefecto                boolean      NOT NULL DEFAULT false,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
-    SucursalID              smallint,
+    SucursalID              smallint     NOT NULL DEFAULT 0,
     UsuarioAltaID           varchar(20),
     FechaAlta               timestamp,
     UsuarioModID            varchar(20),
@@ -404,11 +424,11 @@ CREATE TABLE IF NOT EXISTS dbo.PlanCurricular (
 );
 
 CREATE TABLE IF NOT EXISTS dbo.Pensun (
-    PensunID                serial       PRIMARY KEY,
-    CarreraID               smallint     REFERENCES dbo.Carrera,
-    PlanCurricularID        integer,
+    PensunID                smallserial  PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    PlanCurricularID        smallint     NOT NULL REFERENCES dbo.PlanCurricular,
     TituloPensum            varchar(150),
-    TipoDuracionID          varchar(3),
+    TipoDuracionID          integer,
     CantidadSemestres       smallint     NOT NULL DEFAULT 0,
     CantidadCuotas          smallint,
     TotalCreditos           numeric(7,2),
@@ -419,7 +439,7 @@ CREATE TABLE IF NOT EXISTS dbo.Pensun (
 
 CREATE TABLE IF NOT EXISTS dbo.PensunDetalle (
     PensunDetalleID         serial       PRIMARY KEY,
-    PensunID                integer      NOT NULL REFERENCES dbo.Pensun,
+    PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
     SemestreID              smallint     NOT NULL,
     MateriaID               smallint,
     MateriaPreRequisitoID   smallint,
@@ -433,22 +453,22 @@ CREATE TABLE IF NOT EXISTS dbo.PensunDetalle (
 CREATE TABLE IF NOT EXISTS dbo.PlanEstudios (
     PlanEstudiosID          serial       PRIMARY KEY,
     PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
-    CarreraID               smallint     REFERENCES dbo.Carrera,
-    PensunID                integer      REFERENCES dbo.Pensun,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    PensunID                smallint     REFERENCES dbo.Pensun,
     SemestreID              smallint,
     TurnoID                 smallint,
     SeccionID               varchar(2),
     AliasSeccion            varchar(30),
     SucursalID              smallint,
-    TipoPlanEstdID          varchar(3),
+    TipoPlanEstdID          integer,
     FechaInicio             timestamp,
     FechaFin                timestamp,
     FechaCierreGrupo        timestamp,
-    CantHoras               smallint,
-    CantModulos             smallint,
-    CantTiempo              smallint,
+    CantHoras               integer,
+    CantModulos             integer,
+    CantTiempo              integer,
     TipoTiempo              varchar(3),
-    CantidadAlumnos         smallint,
+    CantidadAlumnos         integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -477,7 +497,7 @@ CREATE TABLE IF NOT EXISTS dbo.Alumno (
     AlumnoIDReferencia      integer,
     CodigoAlumno            varchar(20),
     CodigoPago              varchar(20),
-    TipoDocumentoID         smallint,
+    TipoDocumentoID         integer,
     NroDocumento            varchar(20)  NOT NULL,
     ApellidoPaterno         varchar(60)  NOT NULL DEFAULT '',
     ApellidoMaterno         varchar(60)  NOT NULL DEFAULT '',
@@ -496,16 +516,16 @@ CREATE TABLE IF NOT EXISTS dbo.Alumno (
     Email                   varchar(100),
     EmailInstitucional      varchar(100),
     GradoInstruccionID      varchar(3),
-    ProfesionID             varchar(5),
+    ProfesionID             integer,
     LugarTrabajo            varchar(150),
     InstitucionProcedenciaID integer     REFERENCES dbo.InstitucionEducativa,
     ParentescoTutor         varchar(50),
     ObservacionesSalud      varchar(250),
     Discapacidad            varchar(100),
-    TallaID                 varchar(3),
+    TallaID                 integer,
     TallaPantalon           varchar(3),
     NroPolizaCertificado    varchar(30),
-    CantVacunasCovid        smallint,
+    CantVacunasCovid        integer,
     TipoPersonaID           varchar(3),
     Password                varchar(100),
     PasswordTemporal        varchar(100),
@@ -539,7 +559,7 @@ CREATE TABLE IF NOT EXISTS dbo.Pariente (
     TelefonoMovil           varchar(30),
     Email                   varchar(100),
     GradoInstruccionID      varchar(3),
-    ProfesionID             varchar(5),
+    ProfesionID             integer,
     LugarTrabajo            varchar(150),
     ParentescoTutor         varchar(50),
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
@@ -550,12 +570,12 @@ CREATE TABLE IF NOT EXISTS dbo.Matricula (
     MatriculaID             serial       PRIMARY KEY,
     AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
     PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
-    CarreraID               smallint     REFERENCES dbo.Carrera,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
     SemestreID              smallint     NOT NULL,
     TurnoID                 smallint,
     SeccionID               varchar(2),
     PlanEstudiosID          integer      REFERENCES dbo.PlanEstudios,
-    PensunID                integer,
+    PensunID                smallint,
     SucursalID              smallint,
     TipoMatriculaID         varchar(3),
     CondicionID             varchar(3),
@@ -604,9 +624,10 @@ CREATE TABLE IF NOT EXISTS dbo.AdmisionPostulante (
     AdmisionPostulanteID    serial       PRIMARY KEY,
     AdmisionID              integer,
     PostulanteID            integer,
-    Nota                    numeric(5,2),
+    CarreraID               smallint,
+    Nota                    varchar(10),
     EstadoID                varchar(3),
-    MotivoRetiroID          varchar(3),
+    MotivoRetiroID          integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -621,7 +642,7 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
     MonedaID                varchar(3),
     CuentaID                integer,
     MontoEditable           boolean      NOT NULL DEFAULT false,
-    Web                     boolean      NOT NULL DEFAULT false,
+    Web                     varchar(1)   NOT NULL DEFAULT 'N',
     EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -798,7 +819,7 @@ CREATE TABLE IF NOT EXISTS dbo.SolicitudDinero (
 CREATE TABLE IF NOT EXISTS dbo.Egreso (
     EgresoID                serial       PRIMARY KEY,
     TipoEgresoID            varchar(3),
-    TipoDocumentoID         integer,
+    TipoDocumentoID         smallint     NOT NULL,
     SerieDoc                varchar(4),
     NumeroDoc               varchar(10),
     SerieNumero             varchar(15),
@@ -806,7 +827,7 @@ CREATE TABLE IF NOT EXISTS dbo.Egreso (
     TipoDocRefID            smallint,
     NroDocRef               varchar(20),
     IngresoIDDocRef         integer,
-    TipoNCID                varchar(3),
+    TipoNCID                smallint,
     ConCreID                varchar(3),
     PersonaID               integer,
     TipoPersonaID           varchar(3),
@@ -818,7 +839,7 @@ CREATE TABLE IF NOT EXISTS dbo.Egreso (
     MonedaID                varchar(3),
     TipoCambio              numeric(10,4),
     BancoID                 varchar(10),
-    CuentaBancoID           integer,
+    CuentaBancoID           smallint,
     NroCheque               varchar(30),
     IncluyeIgv              boolean      NOT NULL DEFAULT false,
     DocExonIgv              boolean      NOT NULL DEFAULT false,
@@ -832,12 +853,20 @@ CREATE TABLE IF NOT EXISTS dbo.Egreso (
     HashCPE                 varchar(100),
     HashCDR                 varchar(100),
     CodMsgSunat             varchar(10),
+    CodMsgSunatAnula        varchar(10),
+    MensajeAnulacion        varchar(500),
+    HashCPEAnula            varchar(100),
+    HashCDRAnula            varchar(100),
+    NroTicketAnula          varchar(30),
     FechaDocumento          timestamp,
     FechaProceso            timestamp,
     FechaCancelacion        timestamp,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioAltaID           varchar(20),
+    UsuarioModID            varchar(20),
+    FechaUltMod             timestamp,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -874,9 +903,9 @@ CREATE TABLE IF NOT EXISTS dbo.Combinacion (
     CuentaBancoID           integer,
     TipoComprasVentasID     varchar(3),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
-    UsuarioAltaID           integer,
+    UsuarioAltaID           integer      NOT NULL DEFAULT 0,
     FechaAlta               timestamp,
-    UsuarioModID            integer,
+    UsuarioModID            integer      NOT NULL DEFAULT 0,
     FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -884,14 +913,15 @@ CREATE TABLE IF NOT EXISTS dbo.Combinacion (
 CREATE TABLE IF NOT EXISTS dbo.CombinacionDetalle (
     CombinacionDetalleID    serial       PRIMARY KEY,
     CombinacionID           integer      REFERENCES dbo.Combinacion,
-    CuentaID                integer,
+    CuentaID                integer      NOT NULL DEFAULT 0,
     LibroContableID         integer,
-    Debe                    boolean      NOT NULL DEFAULT false,
-    Haber                   boolean      NOT NULL DEFAULT false,
+    Debe                    numeric(12,2) NOT NULL DEFAULT 0,
+    Haber                   numeric(12,2) NOT NULL DEFAULT 0,
     Porcentaje              numeric(5,2) NOT NULL DEFAULT 100,
-    UsuarioAltaID           integer,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioAltaID           integer      NOT NULL DEFAULT 0,
     FechaAlta               timestamp,
-    UsuarioModID            integer,
+    UsuarioModID            integer      NOT NULL DEFAULT 0,
     FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  REFERENCES dbo.Empresa
 );

@@ -37,24 +37,24 @@ VALUES (1, 1, 1, 'X', 'E45MK')
 ON CONFLICT DO NOTHING;
 
 INSERT INTO dbo.Caja (CajaID, Codigo, NombreCaja, SucursalID, TipoCajaID, Principal, Acumulativa, EstadoID, UsuarioID, EmpresaID)
-VALUES (1, '001', 'CAJA PRINCIPAL', 1, 'CO', true, false, 'A', 1, 'E45MK')
+VALUES (1, 1, 'CAJA PRINCIPAL', 1, 'CO', true, false, '1', 1, 'E45MK')
 ON CONFLICT DO NOTHING;
 
 INSERT INTO dbo.CajaPersona (CajaID, PersonaID, SucursalID, EstadoID, UsuarioID, EmpresaID)
-VALUES (1, 1, 1, 'A', 1, 'E45MK')
+VALUES (1, 1, 1, '1', 1, 'E45MK')
 ON CONFLICT DO NOTHING;
 
 INSERT INTO dbo.MedioPago (MedioPagoID, Codigo, Descripcion, AfectaBanco, EstadoID, EmpresaID)
 VALUES (1, '001', 'EFECTIVO', 'N', 'A', 'E45MK')
 ON CONFLICT DO NOTHING;
 
--- El período del año en curso, visible ('ACT') y por defecto.
+-- El período del año en curso, visible ('A') y por defecto.
 INSERT INTO dbo.Periodo (PeriodoID, NombrePeriodo, AnioPeriodo, FechaInicio, FechaFin, XDefecto, EstadoID,
                          ConsiderarAsistencias, UsuarioID, SucursalID, EmpresaID)
 VALUES (1, EXTRACT(YEAR FROM CURRENT_DATE)::text, EXTRACT(YEAR FROM CURRENT_DATE)::smallint,
         date_trunc('year', CURRENT_DATE)::timestamp,
         (date_trunc('year', CURRENT_DATE) + interval '1 year' - interval '1 day')::timestamp,
-        true, 'ACT', false, 1, 1, 'E45MK')
+        true, 'A', false, 1, 1, 'E45MK')
 ON CONFLICT DO NOTHING;
 
 DO $$

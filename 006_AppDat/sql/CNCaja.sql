@@ -4,13 +4,13 @@ SET search_path = dbo, jet, public;
 -- Cajas a las que está asignada la persona, también las asignaciones desactivadas
 -- (CNCaja.mlValidarDatos las revisa por EstadoIDCajaPersona).
 CREATE OR REPLACE FUNCTION dbo.uspGetCajaPersonaXID(p_PersonaID integer, p_EmpresaID varchar)
-RETURNS TABLE ("CajaID" smallint, "NombreCaja" varchar, "TipoCajaID" varchar, "EstadoCaja" varchar,
+RETURNS TABLE ("CajaID" integer, "NombreCaja" varchar, "TipoCajaID" varchar, "EstadoCaja" varchar,
                "EstadoIDCajaPersona" varchar, "NroAutImpresora" varchar, "ModeloImpresora" varchar,
                "MensajeImpresora" varchar, "Acumulativa" boolean, "Principal" boolean,
                "SucursalID" smallint, "NombreSucursal" varchar)
 LANGUAGE sql STABLE AS $$
-    SELECT c.CajaID, c.NombreCaja, c.TipoCajaID, c.EstadoID, cp.EstadoID, c.NroAutImpresora, c.ModeloImpresora,
-           c.MensajeImpresora, c.Acumulativa, c.Principal, c.SucursalID, s.NombreSucursal
+    SELECT c.CajaID::integer, c.NombreCaja, c.TipoCajaID, c.EstadoID, cp.EstadoID, c.NroAutImpresora,
+           c.ModeloImpresora, c.MensajeImpresora, c.Acumulativa, c.Principal, c.SucursalID, s.NombreSucursal
       FROM dbo.CajaPersona cp
       JOIN dbo.Caja c ON c.CajaID = cp.CajaID
       JOIN dbo.Sucursal s ON s.SucursalID = c.SucursalID
@@ -33,17 +33,15 @@ $$;
 
 -- Cajas: todas (0) o una.
 CREATE OR REPLACE FUNCTION dbo.uspGetCajasAll(p_CajaID integer, p_EmpresaID varchar)
-RETURNS TABLE ("CajaID" smallint, "Codigo" varchar, "NombreCaja" varchar, "SucursalID" smallint,
-               "NombreSucursal" varchar, "TipoCajaID" varchar, "Principal" boolean, "Acumulativa" boolean,
-               "CobranzaWeb" boolean, "NroAutImpresora" varchar, "ModeloImpresora" varchar,
+RETURNS TABLE ("CajaID" integer, "Codigo" integer, "NombreCaja" varchar, "SucursalID" integer, "TipoCajaID" varchar,
+               "Principal" boolean, "Acumulativa" boolean, "NroAutImpresora" varchar, "ModeloImpresora" varchar,
                "MensajeImpresora" varchar, "RutaArchivosSunat" varchar, "SunatRutaCertificado" varchar,
                "SunatRutaProduccion" varchar, "EstadoID" varchar)
 LANGUAGE sql STABLE AS $$
-    SELECT c.CajaID, c.Codigo, c.NombreCaja, c.SucursalID, s.NombreSucursal, c.TipoCajaID, c.Principal,
-           c.Acumulativa, c.CobranzaWeb, c.NroAutImpresora, c.ModeloImpresora, c.MensajeImpresora,
-           c.RutaArchivosSunat, c.SunatRutaCertificado, c.SunatRutaProduccion, c.EstadoID
+    SELECT c.CajaID::integer, c.Codigo, c.NombreCaja, c.SucursalID::integer, c.TipoCajaID, c.Principal, c.Acumulativa,
+           c.NroAutImpresora, c.ModeloImpresora, c.MensajeImpresora, c.RutaArchivosSunat, c.SunatRutaCertificado,
+           c.SunatRutaProduccion, c.EstadoID
       FROM dbo.Caja c
-      JOIN dbo.Sucursal s ON s.SucursalID = c.SucursalID
      WHERE c.EmpresaID = p_EmpresaID
        AND (COALESCE(p_CajaID, 0) = 0 OR c.CajaID = p_CajaID)
      ORDER BY c.CajaID;
@@ -53,14 +51,14 @@ $$;
 -- Tipo 0 y serie vacía no filtran. Numeracion es cómo numera ingresos el tipo de documento
 -- ("NINGUNO" = no es una serie de comprobantes).
 CREATE OR REPLACE FUNCTION dbo.uspGetCajaTipoDocumento(p_CajaID integer, p_TipoDocumentoID integer, p_SerieDoc varchar, p_EmpresaID varchar)
-RETURNS TABLE ("CajaTipoDocumentoID" integer, "CajaID" smallint, "TipoDocumentoID" smallint, "DescripcionTipoDocumento" varchar,
-               "SerieDoc" varchar, "Numeracion" varchar, "SunatFactuElectSN" varchar, "SunatRUC" varchar,
-               "SunatNombreComercial" varchar, "SunatRazonSocial" varchar, "SunatUbigeo" varchar,
-               "SunatDireccionEmpresa" varchar, "SunatDepartamento" varchar, "SunatProvincia" varchar,
-               "SunatDistrito" varchar, "SunatSolUsuario" varchar, "SunatSolPassword" varchar,
-               "SunatSolPasswordCertDig" varchar, "EstadoID" varchar)
+RETURNS TABLE ("CajaTipoDocumentoID" integer, "CajaID" integer, "TipoDocumentoID" integer, "SerieDoc" varchar,
+               "Numeracion" varchar, "SunatFactuElectSN" varchar, "SunatRUC" varchar, "SunatNombreComercial" varchar,
+               "SunatRazonSocial" varchar, "SunatUbigeo" varchar, "SunatDireccionEmpresa" varchar,
+               "SunatDepartamento" varchar, "SunatProvincia" varchar, "SunatDistrito" varchar,
+               "SunatSolUsuario" varchar, "SunatSolPassword" varchar, "SunatSolPasswordCertDig" varchar,
+               "EstadoID" varchar)
 LANGUAGE sql STABLE AS $$
-    SELECT ct.CajaTipoDocumentoID, ct.CajaID, ct.TipoDocumentoID, t.Descripcion, ct.SerieDoc, t.GeneraNumI,
+    SELECT ct.CajaTipoDocumentoID, ct.CajaID::integer, ct.TipoDocumentoID::integer, ct.SerieDoc, t.GeneraNumI,
            ct.SunatFactuElectSN, ct.SunatRUC, ct.SunatNombreComercial, ct.SunatRazonSocial, ct.SunatUbigeo,
            ct.SunatDireccionEmpresa, ct.SunatDepartamento, ct.SunatProvincia, ct.SunatDistrito, ct.SunatSolUsuario,
            ct.SunatSolPassword, ct.SunatSolPasswordCertDig, ct.EstadoID

@@ -68,12 +68,15 @@ $$;
 
 -- Tablas genéricas: todas, o solo la del identificador dado.
 CREATE OR REPLACE FUNCTION dbo.uspGetTablaGenerica(p_EmpresaID varchar, p_Identificador varchar)
-RETURNS TABLE ("TablaGenericaID" integer, "Identificador" varchar, "CampoID" varchar, "CampoCod" varchar,
+RETURNS TABLE ("TablaGenericaID" varchar, "Identificador" varchar, "CampoID" varchar, "CampoCod" varchar,
                "CampoTitulo" varchar, "Codigo" varchar, "Descripcion" varchar, "DescripcionAux" varchar,
-               "Valor" varchar, "Valor2" varchar, "Orden" smallint, "Visible" boolean)
+               "Valor" varchar, "Valor1" varchar, "Valor2" varchar, "Valor3" varchar, "ValorEstructurado" integer,
+               "Clase" varchar, "ColCodigo" integer, "ColValor" varchar, "ItemID" integer, "Registro" varchar,
+               "TablaID" integer, "Orden" smallint, "Visible" boolean, "Activo" boolean, "EmpresaID" varchar)
 LANGUAGE sql STABLE AS $$
-    SELECT t.TablaGenericaID, t.Identificador, t.CampoID, t.CampoCod, t.CampoTitulo, t.Codigo, t.Descripcion,
-           t.DescripcionAux, t.Valor, t.Valor2, t.Orden, t.Visible
+    SELECT t.TablaGenericaID::varchar, t.Identificador, t.CampoID, t.CampoCod, t.CampoTitulo, t.Codigo, t.Descripcion,
+           t.DescripcionAux, t.Valor, t.Valor1, t.Valor2, t.Valor3, t.ValorEstructurado, t.Clase, t.ColCodigo,
+           t.ColValor, t.ItemID, t.Registro, t.TablaID, t.Orden, t.Visible, t.Activo, t.EmpresaID
       FROM dbo.TablaGenerica t
      WHERE t.EmpresaID = p_EmpresaID
        AND (COALESCE(p_Identificador, '') = '' OR t.Identificador = p_Identificador)
@@ -83,7 +86,7 @@ $$;
 -- Ubigeo: cada argumento vacío no filtra ('', '00', '00', '00' da los países).
 CREATE OR REPLACE FUNCTION dbo.uspGetUbigeo(p_PaisID varchar, p_DepartamentoID varchar, p_ProvinciaID varchar, p_DistritoID varchar)
 RETURNS TABLE ("PaisID" varchar, "DepartamentoID" varchar, "ProvinciaID" varchar, "DistritoID" varchar,
-               "Nombre" varchar, "Visible" boolean)
+               "Nombre" varchar, "Visible" integer)
 LANGUAGE sql STABLE AS $$
     SELECT u.PaisID, u.DepartamentoID, u.ProvinciaID, u.DistritoID, u.Nombre, u.Visible
       FROM dbo.Ubigeo u
@@ -97,11 +100,11 @@ $$;
 -- Medios de pago: todos (0) o uno.
 CREATE OR REPLACE FUNCTION dbo.uspGetMedioPagoAll(p_MedioPagoID integer, p_EmpresaID varchar)
 RETURNS TABLE ("MedioPagoID" smallint, "Codigo" varchar, "Descripcion" varchar, "AfectaBanco" varchar,
-               "PideNroCheque" varchar, "PideNroVoucher" varchar, "PideNroTarjeta" varchar,
-               "CampoRelacionado" varchar, "CuentaID" integer, "EstadoID" varchar)
+               "PideNroCheque" boolean, "PideNroVoucher" boolean, "PideNroTarjeta" varchar,
+               "CuentaID" integer, "EstadoID" varchar)
 LANGUAGE sql STABLE AS $$
     SELECT m.MedioPagoID, m.Codigo, m.Descripcion, m.AfectaBanco, m.PideNroCheque, m.PideNroVoucher,
-           m.PideNroTarjeta, m.CampoRelacionado, m.CuentaID, m.EstadoID
+           m.PideNroTarjeta, m.CuentaID, m.EstadoID
       FROM dbo.MedioPago m
      WHERE m.EmpresaID = p_EmpresaID
        AND (COALESCE(p_MedioPagoID, 0) = 0 OR m.MedioPagoID = p_MedioPagoID)
@@ -125,18 +128,18 @@ $$;
 
 -- Alumno por ID, o (con ID 0) por tipo y número de documento.
 CREATE OR REPLACE FUNCTION dbo.uspGetAlumnosPorID(p_AlumnoID integer, p_TipoDocumentoID integer, p_NroDocumento varchar, p_EmpresaID varchar)
-RETURNS TABLE ("AlumnoID" integer, "AlumnoIDReferencia" integer, "CodigoAlumno" varchar, "TipoDocumentoID" smallint,
+RETURNS TABLE ("AlumnoID" integer, "AlumnoIDReferencia" integer, "CodigoAlumno" varchar, "TipoDocumentoID" integer,
                "NroDocumento" varchar, "ApellidoPaterno" varchar, "ApellidoMaterno" varchar, "Nombres" varchar,
                "Sexo" varchar, "EstadoCivil" varchar, "FechaNacimiento" timestamp, "LugarNacimiento" varchar,
                "PaisIDNacionalidad" varchar, "UbigeoID" varchar, "UbigeoIDProcedencia" varchar, "Direccion" varchar,
                "ReferenciaDireccion" varchar, "TelefonoFijo" varchar, "TelefonoMovil" varchar, "Email" varchar,
-               "EmailInstitucional" varchar, "GradoInstruccionID" varchar, "ProfesionID" varchar, "LugarTrabajo" varchar,
+               "EmailInstitucional" varchar, "GradoInstruccionID" varchar, "ProfesionID" integer, "LugarTrabajo" varchar,
                "InstitucionProcedenciaID" integer, "NombreInstitucion" varchar, "ParentescoTutor" varchar,
-               "ObservacionesSalud" varchar, "TallaID" varchar, "TallaPantalon" varchar, "NroPolizaCertificado" varchar,
-               "CantVacunasCovid" smallint, "TipoPersonaID" varchar, "Password" varchar,
+               "ObservacionesSalud" varchar, "TallaID" integer, "TallaPantalon" varchar, "NroPolizaCertificado" varchar,
+               "CantVacunasCovid" integer, "TipoPersonaID" varchar, "Password" varchar,
                "RestablecerPassword" boolean, "FotoSN" boolean)
 LANGUAGE sql STABLE AS $$
-    SELECT a.AlumnoID, a.AlumnoIDReferencia, a.CodigoAlumno, a.TipoDocumentoID, a.NroDocumento, a.ApellidoPaterno,
+    SELECT a.AlumnoID, a.AlumnoIDReferencia, a.CodigoAlumno, COALESCE(a.TipoDocumentoID, 0), a.NroDocumento, a.ApellidoPaterno,
            a.ApellidoMaterno, a.Nombres, a.Sexo, a.EstadoCivil, a.FechaNacimiento, a.LugarNacimiento,
            a.PaisIDNacionalidad, a.UbigeoID, a.UbigeoIDProcedencia, a.Direccion, a.ReferenciaDireccion,
            a.TelefonoFijo, a.TelefonoMovil, a.Email, a.EmailInstitucional, a.GradoInstruccionID, a.ProfesionID,
@@ -154,19 +157,20 @@ $$;
 
 -- Personal por ID, o (con ID 0) por tipo y número de documento.
 CREATE OR REPLACE FUNCTION dbo.uspGetPersonalPorID(p_PersonalID integer, p_TipoDocumentoID integer, p_NroDocumento varchar, p_EmpresaID varchar)
-RETURNS TABLE ("PersonalID" integer, "TipoDocumentoID" smallint, "NroDocumento" varchar, "ApellidoPaterno" varchar,
+RETURNS TABLE ("PersonalID" integer, "TipoDocumentoID" integer, "NroDocumento" varchar, "ApellidoPaterno" varchar,
                "ApellidoMaterno" varchar, "NombresPersonal" varchar, "Sexo" varchar, "EstadoCivil" varchar,
                "FechaNacimiento" timestamp, "Direccion" varchar, "ReferenciaDireccion" varchar, "TelefonoFijo" varchar,
-               "TelefonoMovil" varchar, "Email" varchar, "ProfesionID" varchar, "UltimoTitulo" varchar,
-               "AniosExperiencia" smallint, "AreaID" integer, "NombreArea" varchar, "CuentaID" integer, "Color" varchar,
+               "TelefonoMovil" varchar, "Email" varchar, "ProfesionID" integer, "UltimoTitulo" varchar,
+               "AniosExperiencia" integer, "AreaID" integer, "NombreArea" varchar, "CuentaID" integer, "Color" varchar,
                "FechaEntrada" timestamp, "FechaSalida" timestamp, "Password" varchar, "RestablecerPassword" boolean,
                "FotoSN" boolean, "SucursalID" smallint, "EstadoID" varchar, "UsuarioID" integer)
 LANGUAGE sql STABLE AS $$
-    SELECT p.PersonalID, p.TipoDocumentoID, p.NroDocumento, p.ApellidoPaterno, p.ApellidoMaterno, p.NombresPersonal,
-           p.Sexo, p.EstadoCivil, p.FechaNacimiento, p.Direccion, p.ReferenciaDireccion, p.TelefonoFijo,
-           p.TelefonoMovil, p.Email, p.ProfesionID, p.UltimoTitulo, p.AniosExperiencia, p.AreaID, ar.NombreArea,
-           p.CuentaID, p.Color, p.FechaEntrada, p.FechaSalida, p.Password, p.RestablecerPassword, p.FlgFoto = 1,
-           p.SucursalID, p.EstadoID, p.UsuarioID
+    SELECT p.PersonalID, COALESCE(p.TipoDocumentoID, 0), p.NroDocumento, p.ApellidoPaterno, p.ApellidoMaterno,
+           p.NombresPersonal, p.Sexo, p.EstadoCivil, p.FechaNacimiento, p.Direccion, p.ReferenciaDireccion,
+           p.TelefonoFijo, p.TelefonoMovil, p.Email, COALESCE(p.ProfesionID, 0), p.UltimoTitulo, p.AniosExperiencia,
+           COALESCE(p.AreaID, 0), ar.NombreArea, COALESCE(p.CuentaID, 0), p.Color, p.FechaEntrada, p.FechaSalida,
+           p.Password, p.RestablecerPassword, p.FlgFoto = 1, COALESCE(p.SucursalID, 0::smallint), p.EstadoID,
+           COALESCE(p.UsuarioID, 0)
       FROM jet.Personal p
       LEFT JOIN dbo.Area ar ON ar.AreaID = p.AreaID
      WHERE p.EmpresaID = p_EmpresaID

@@ -681,7 +681,7 @@ namespace AppDat
             return mlEjecutarComando("uspAlumnoCarreraInsertAux", codEmpresaParameter);
         }
     
-        public virtual int uspAlumnoCarreraUpdate(Nullable<int> AlumnoID, Nullable<int> CarreraID, Nullable<int> PeriodoIDIngreso, Nullable<int> PeriodoIDEgreso, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, string NroTituloInstitucion, string NroConstanciaEgreso, Nullable<decimal> NroTotalCreditos, Nullable<decimal> NroTotalModulos, Nullable<int> ModalidadServicioID, Nullable<int> TipoSustentacionID, Nullable<int> NivelFormativoID, Nullable<int> ModalidadSustentacionID, Nullable<System.DateTime> FechaTitulacion, string UbigeoInstitucion, string DireccionInstitucion, string DocumentoAReemplazar, string Idioma, string EstadoID, string Promocion, string NombreProyecto, string Comentario, Nullable<bool> Concluido, string TituladoSiNo, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspAlumnoCarreraUpdate(Nullable<int> AlumnoID, Nullable<int> CarreraID, Nullable<int> PeriodoIDIngreso, Nullable<int> PeriodoIDEgreso, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, string NroTituloInstitucion, string NroConstanciaEgreso, Nullable<decimal> NroTotalCreditos, Nullable<decimal> NroTotalModulos, string ModalidadServicioID, Nullable<int> TipoSustentacionID, Nullable<int> NivelFormativoID, Nullable<int> ModalidadSustentacionID, Nullable<System.DateTime> FechaTitulacion, string UbigeoInstitucion, string DireccionInstitucion, string DocumentoAReemplazar, string Idioma, string EstadoID, string Promocion, string NombreProyecto, string Comentario, Nullable<bool> Concluido, string TituladoSiNo, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -723,9 +723,9 @@ namespace AppDat
                 new ObjectParameter("NroTotalModulos", NroTotalModulos) :
                 new ObjectParameter("NroTotalModulos", typeof(decimal));
     
-            var modalidadServicioIDParameter = ModalidadServicioID.HasValue ?
+            var modalidadServicioIDParameter = ModalidadServicioID != null ?
                 new ObjectParameter("ModalidadServicioID", ModalidadServicioID) :
-                new ObjectParameter("ModalidadServicioID", typeof(int));
+                new ObjectParameter("ModalidadServicioID", typeof(string));
     
             var tipoSustentacionIDParameter = TipoSustentacionID.HasValue ?
                 new ObjectParameter("TipoSustentacionID", TipoSustentacionID) :
@@ -1291,7 +1291,7 @@ namespace AppDat
             return mlEjecutarComando("uspAlumnoHistoricoRepitentesUpdate", periodoIDParameter, seccionIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspAlumnoIncidenciaInsert(Nullable<int> AlumnoID, Nullable<System.DateTime> FechaIncidencia, string TipoIncidenciaID, Nullable<int> TipoAtencionID, string DescripcionIncidencia, Nullable<int> PersonaEncargadaID, string TipoIngresoID, Nullable<int> PeriodoID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<int> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<int> Referacen, Nullable<short> SucursalID, string CodEmpresa, Nullable<int> UsuarioID)
+        public virtual ObjectResult<Nullable<decimal>> uspAlumnoIncidenciaInsert(Nullable<int> AlumnoID, Nullable<System.DateTime> FechaIncidencia, string TipoIncidenciaID, string TipoAtencionID, string DescripcionIncidencia, Nullable<int> PersonaEncargadaID, string TipoIngresoID, Nullable<int> PeriodoID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<int> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<int> Referacen, Nullable<short> SucursalID, string CodEmpresa, Nullable<int> UsuarioID)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -1305,9 +1305,9 @@ namespace AppDat
                 new ObjectParameter("TipoIncidenciaID", TipoIncidenciaID) :
                 new ObjectParameter("TipoIncidenciaID", typeof(string));
     
-            var tipoAtencionIDParameter = TipoAtencionID.HasValue ?
+            var tipoAtencionIDParameter = TipoAtencionID != null ?
                 new ObjectParameter("TipoAtencionID", TipoAtencionID) :
-                new ObjectParameter("TipoAtencionID", typeof(int));
+                new ObjectParameter("TipoAtencionID", typeof(string));
     
             var descripcionIncidenciaParameter = DescripcionIncidencia != null ?
                 new ObjectParameter("DescripcionIncidencia", DescripcionIncidencia) :
@@ -1364,7 +1364,7 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspAlumnoIncidenciaInsert", alumnoIDParameter, fechaIncidenciaParameter, tipoIncidenciaIDParameter, tipoAtencionIDParameter, descripcionIncidenciaParameter, personaEncargadaIDParameter, tipoIngresoIDParameter, periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, referacenParameter, sucursalIDParameter, codEmpresaParameter, usuarioIDParameter);
         }
     
-        public virtual int uspAlumnoIncidenciaUpdate(Nullable<int> AlumnoIncidenciaID, Nullable<System.DateTime> FechaIncidencia, string TipoIncidenciaID, Nullable<int> TipoAtencionID, string DescripcionIncidencia, Nullable<int> PersonaEncargadaID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspAlumnoIncidenciaUpdate(Nullable<int> AlumnoIncidenciaID, Nullable<System.DateTime> FechaIncidencia, string TipoIncidenciaID, string TipoAtencionID, string DescripcionIncidencia, Nullable<int> PersonaEncargadaID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var alumnoIncidenciaIDParameter = AlumnoIncidenciaID.HasValue ?
                 new ObjectParameter("AlumnoIncidenciaID", AlumnoIncidenciaID) :
@@ -1378,9 +1378,9 @@ namespace AppDat
                 new ObjectParameter("TipoIncidenciaID", TipoIncidenciaID) :
                 new ObjectParameter("TipoIncidenciaID", typeof(string));
     
-            var tipoAtencionIDParameter = TipoAtencionID.HasValue ?
+            var tipoAtencionIDParameter = TipoAtencionID != null ?
                 new ObjectParameter("TipoAtencionID", TipoAtencionID) :
-                new ObjectParameter("TipoAtencionID", typeof(int));
+                new ObjectParameter("TipoAtencionID", typeof(string));
     
             var descripcionIncidenciaParameter = DescripcionIncidencia != null ?
                 new ObjectParameter("DescripcionIncidencia", DescripcionIncidencia) :
@@ -1480,7 +1480,7 @@ namespace AppDat
             return mlEjecutarComando("uspAlumnoIncidenciaUpdateGrupoID", primerIDParameter, alumIncIDsParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspAlumnoInsert_Result> uspAlumnoInsert(Nullable<int> AlumnoIDReferencia, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string PaisIDNacionalidad, string UbigeoIDProcedencia, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, string EmailInstitucional, string ObservacionesSalud, Nullable<int> ProfesionID, string LugarTrabajo, Nullable<System.DateTime> FechaRegistro, string GradoInstruccionID, string ParentescoTutor, Nullable<bool> Discapacidad, Nullable<int> InstitucionProcedenciaID, Nullable<int> TallaID, string TallaPantalon, Nullable<int> CantVacunasCovid, string CodEmpresa, Nullable<short> SucursalID, Nullable<int> UsuarioID)
+        public virtual ObjectResult<uspAlumnoInsert_Result> uspAlumnoInsert(Nullable<int> AlumnoIDReferencia, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string PaisIDNacionalidad, string UbigeoIDProcedencia, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, string EmailInstitucional, string ObservacionesSalud, Nullable<int> ProfesionID, string LugarTrabajo, Nullable<System.DateTime> FechaRegistro, string GradoInstruccionID, string ParentescoTutor, string Discapacidad, Nullable<int> InstitucionProcedenciaID, Nullable<int> TallaID, string TallaPantalon, Nullable<int> CantVacunasCovid, string CodEmpresa, Nullable<short> SucursalID, Nullable<int> UsuarioID)
         {
             var alumnoIDReferenciaParameter = AlumnoIDReferencia.HasValue ?
                 new ObjectParameter("AlumnoIDReferencia", AlumnoIDReferencia) :
@@ -1582,9 +1582,9 @@ namespace AppDat
                 new ObjectParameter("ParentescoTutor", ParentescoTutor) :
                 new ObjectParameter("ParentescoTutor", typeof(string));
     
-            var discapacidadParameter = Discapacidad.HasValue ?
+            var discapacidadParameter = Discapacidad != null ?
                 new ObjectParameter("Discapacidad", Discapacidad) :
-                new ObjectParameter("Discapacidad", typeof(bool));
+                new ObjectParameter("Discapacidad", typeof(string));
     
             var institucionProcedenciaIDParameter = InstitucionProcedenciaID.HasValue ?
                 new ObjectParameter("InstitucionProcedenciaID", InstitucionProcedenciaID) :
@@ -2539,7 +2539,7 @@ namespace AppDat
             return mlEjecutarComando("uspCarreraDetalleUnidadInsertDelete", carreraIDParameter, unidadIDParameter, pesoParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspCarreraInsert(string NombreCarrera, string TipoCarreraID, string TipoPlanID, string NroAutCarrera, Nullable<System.DateTime> FechaAutCarrera, Nullable<int> TipoGestionID, Nullable<short> SucursalID, string CodEmpresa, Nullable<int> UsuarioID)
+        public virtual int uspCarreraInsert(string NombreCarrera, string TipoCarreraID, string TipoPlanID, string NroAutCarrera, Nullable<System.DateTime> FechaAutCarrera, string TipoGestionID, Nullable<short> SucursalID, string CodEmpresa, Nullable<int> UsuarioID)
         {
             var nombreCarreraParameter = NombreCarrera != null ?
                 new ObjectParameter("NombreCarrera", NombreCarrera) :
@@ -2561,9 +2561,9 @@ namespace AppDat
                 new ObjectParameter("FechaAutCarrera", FechaAutCarrera) :
                 new ObjectParameter("FechaAutCarrera", typeof(System.DateTime));
     
-            var tipoGestionIDParameter = TipoGestionID.HasValue ?
+            var tipoGestionIDParameter = TipoGestionID != null ?
                 new ObjectParameter("TipoGestionID", TipoGestionID) :
-                new ObjectParameter("TipoGestionID", typeof(int));
+                new ObjectParameter("TipoGestionID", typeof(string));
     
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -2580,7 +2580,7 @@ namespace AppDat
             return mlEjecutarComando("uspCarreraInsert", nombreCarreraParameter, tipoCarreraIDParameter, tipoPlanIDParameter, nroAutCarreraParameter, fechaAutCarreraParameter, tipoGestionIDParameter, sucursalIDParameter, codEmpresaParameter, usuarioIDParameter);
         }
     
-        public virtual int uspCarreraUpdate(Nullable<int> CarreraID, string NombreCarrera, string TipoCarreraID, string TipoPlanID, string NroAutCarrera, Nullable<System.DateTime> FechaAutCarrera, Nullable<int> TipoGestionID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspCarreraUpdate(Nullable<int> CarreraID, string NombreCarrera, string TipoCarreraID, string TipoPlanID, string NroAutCarrera, Nullable<System.DateTime> FechaAutCarrera, string TipoGestionID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var carreraIDParameter = CarreraID.HasValue ?
                 new ObjectParameter("CarreraID", CarreraID) :
@@ -2606,9 +2606,9 @@ namespace AppDat
                 new ObjectParameter("FechaAutCarrera", FechaAutCarrera) :
                 new ObjectParameter("FechaAutCarrera", typeof(System.DateTime));
     
-            var tipoGestionIDParameter = TipoGestionID.HasValue ?
+            var tipoGestionIDParameter = TipoGestionID != null ?
                 new ObjectParameter("TipoGestionID", TipoGestionID) :
-                new ObjectParameter("TipoGestionID", typeof(int));
+                new ObjectParameter("TipoGestionID", typeof(string));
     
             var usuarioIDParameter = UsuarioID.HasValue ?
                 new ObjectParameter("UsuarioID", UsuarioID) :
@@ -3025,7 +3025,7 @@ namespace AppDat
             return mlEjecutarComando("uspEgresoDetalleDescripcionIDUpdate", egresoDetalleIDParameter, descripcionParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspEgresoDetalleInsert(Nullable<int> EgresoIDResultado, Nullable<int> PlanPagoID, Nullable<int> ConceptoID, Nullable<int> CuentaID, Nullable<int> NroCuota, string Descripcion, Nullable<decimal> Cantidad, Nullable<bool> ExonIgv, Nullable<decimal> MontoExonerado, Nullable<decimal> BaseImponible, Nullable<decimal> MontoIgv, Nullable<decimal> MonAPagarPrecio, Nullable<decimal> MontoPagado, Nullable<int> IngresoDetalleID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspEgresoDetalleInsert(Nullable<int> EgresoIDResultado, Nullable<int> PlanPagoID, Nullable<int> ConceptoID, Nullable<int> CuentaID, Nullable<int> NroCuota, string Descripcion, Nullable<decimal> Cantidad, Nullable<bool> ExonIgv, Nullable<decimal> MontoExonerado, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MonAPagarPrecio, Nullable<decimal> MontoPagado, Nullable<int> IngresoDetalleID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var egresoIDResultadoParameter = EgresoIDResultado.HasValue ?
                 new ObjectParameter("EgresoIDResultado", EgresoIDResultado) :
@@ -3069,7 +3069,7 @@ namespace AppDat
     
             var montoIgvParameter = MontoIgv.HasValue ?
                 new ObjectParameter("MontoIgv", MontoIgv) :
-                new ObjectParameter("MontoIgv", typeof(decimal));
+                new ObjectParameter("MontoIgv", typeof(double));
     
             var monAPagarPrecioParameter = MonAPagarPrecio.HasValue ?
                 new ObjectParameter("MonAPagarPrecio", MonAPagarPrecio) :
@@ -3107,7 +3107,7 @@ namespace AppDat
             return mlEjecutarComando("uspEgresoDetalleUpdateDscto", int32EgresoDetalleIDParameter, porDsctoParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspEgresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<short> MedioPagoID, Nullable<int> IngresoID, Nullable<short> TipoDocRefID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, Nullable<int> ConCreID, Nullable<decimal> TipoCambio, string NroCheque, string TipoEgresoID, Nullable<int> TipoDocumentoID, Nullable<int> TipoNCID, string SerieDoc, string NumeroDoc, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string MonedaDocumento, Nullable<bool> IncluyeIgv, Nullable<bool> DocExonIgv, Nullable<decimal> BaseImponible, Nullable<decimal> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> TotalExonerado, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
+        public virtual ObjectResult<Nullable<decimal>> uspEgresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<int> MedioPagoID, Nullable<int> IngresoID, Nullable<short> TipoDocRefID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, Nullable<int> ConCreID, Nullable<decimal> TipoCambio, string NroCheque, Nullable<int> TipoEgresoID, Nullable<int> TipoDocumentoID, Nullable<int> TipoNCID, string SerieDoc, string NumeroDoc, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string MonedaDocumento, Nullable<bool> IncluyeIgv, Nullable<bool> DocExonIgv, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> TotalExonerado, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
@@ -3119,7 +3119,7 @@ namespace AppDat
     
             var medioPagoIDParameter = MedioPagoID.HasValue ?
                 new ObjectParameter("MedioPagoID", MedioPagoID) :
-                new ObjectParameter("MedioPagoID", typeof(short));
+                new ObjectParameter("MedioPagoID", typeof(int));
     
             var ingresoIDParameter = IngresoID.HasValue ?
                 new ObjectParameter("IngresoID", IngresoID) :
@@ -3157,9 +3157,9 @@ namespace AppDat
                 new ObjectParameter("NroCheque", NroCheque) :
                 new ObjectParameter("NroCheque", typeof(string));
     
-            var tipoEgresoIDParameter = TipoEgresoID != null ?
+            var tipoEgresoIDParameter = TipoEgresoID.HasValue ?
                 new ObjectParameter("TipoEgresoID", TipoEgresoID) :
-                new ObjectParameter("TipoEgresoID", typeof(string));
+                new ObjectParameter("TipoEgresoID", typeof(int));
     
             var tipoDocumentoIDParameter = TipoDocumentoID.HasValue ?
                 new ObjectParameter("TipoDocumentoID", TipoDocumentoID) :
@@ -3215,7 +3215,7 @@ namespace AppDat
     
             var montoIgvParameter = MontoIgv.HasValue ?
                 new ObjectParameter("MontoIgv", MontoIgv) :
-                new ObjectParameter("MontoIgv", typeof(decimal));
+                new ObjectParameter("MontoIgv", typeof(double));
     
             var montoTotalParameter = MontoTotal.HasValue ?
                 new ObjectParameter("MontoTotal", MontoTotal) :
@@ -3515,7 +3515,7 @@ namespace AppDat
             return mlEjecutarComando("uspEstablecerPasswordTemporal", nroDocumentoParameter, vPasswordTemporalParameter, codEmpresaParameter);
         }
     
-        public virtual int uspEventoBolsaTrabajoUpdate(Nullable<int> EventoID, string Titulo, string Descripcion, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<int> ProveedorClienteID, string Cargo, Nullable<System.TimeSpan> Horario, Nullable<decimal> Sueldo, string BotonInteres, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspEventoBolsaTrabajoUpdate(Nullable<int> EventoID, string Titulo, string Descripcion, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<int> ProveedorClienteID, string Cargo, string Horario, Nullable<decimal> Sueldo, Nullable<bool> BotonInteres, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var eventoIDParameter = EventoID.HasValue ?
                 new ObjectParameter("EventoID", EventoID) :
@@ -3545,17 +3545,17 @@ namespace AppDat
                 new ObjectParameter("Cargo", Cargo) :
                 new ObjectParameter("Cargo", typeof(string));
     
-            var horarioParameter = Horario.HasValue ?
+            var horarioParameter = Horario != null ?
                 new ObjectParameter("Horario", Horario) :
-                new ObjectParameter("Horario", typeof(System.TimeSpan));
+                new ObjectParameter("Horario", typeof(string));
     
             var sueldoParameter = Sueldo.HasValue ?
                 new ObjectParameter("Sueldo", Sueldo) :
                 new ObjectParameter("Sueldo", typeof(decimal));
     
-            var botonInteresParameter = BotonInteres != null ?
+            var botonInteresParameter = BotonInteres.HasValue ?
                 new ObjectParameter("BotonInteres", BotonInteres) :
-                new ObjectParameter("BotonInteres", typeof(string));
+                new ObjectParameter("BotonInteres", typeof(bool));
     
             var usuarioIDParameter = UsuarioID.HasValue ?
                 new ObjectParameter("UsuarioID", UsuarioID) :
@@ -3593,7 +3593,7 @@ namespace AppDat
             return mlEjecutarComando("uspEventoDetalleInsert", eventoIDParameter, tipoPersonaIDParameter, personaIDParameter, comentarioPersonaParameter, visualizadoParameter);
         }
     
-        public virtual int uspEventoInsert(string TipoEventoID, string Titulo, string Descripcion, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<int> ProveedorClienteID, string Cargo, Nullable<System.TimeSpan> Horario, Nullable<decimal> Sueldo, string BotonInteres, Nullable<bool> SubirVoucherPago, Nullable<decimal> PrecioEvento, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspEventoInsert(string TipoEventoID, string Titulo, string Descripcion, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<int> ProveedorClienteID, string Cargo, string Horario, Nullable<decimal> Sueldo, Nullable<bool> BotonInteres, Nullable<bool> SubirVoucherPago, Nullable<decimal> PrecioEvento, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var tipoEventoIDParameter = TipoEventoID != null ?
                 new ObjectParameter("TipoEventoID", TipoEventoID) :
@@ -3623,17 +3623,17 @@ namespace AppDat
                 new ObjectParameter("Cargo", Cargo) :
                 new ObjectParameter("Cargo", typeof(string));
     
-            var horarioParameter = Horario.HasValue ?
+            var horarioParameter = Horario != null ?
                 new ObjectParameter("Horario", Horario) :
-                new ObjectParameter("Horario", typeof(System.TimeSpan));
+                new ObjectParameter("Horario", typeof(string));
     
             var sueldoParameter = Sueldo.HasValue ?
                 new ObjectParameter("Sueldo", Sueldo) :
                 new ObjectParameter("Sueldo", typeof(decimal));
     
-            var botonInteresParameter = BotonInteres != null ?
+            var botonInteresParameter = BotonInteres.HasValue ?
                 new ObjectParameter("BotonInteres", BotonInteres) :
-                new ObjectParameter("BotonInteres", typeof(string));
+                new ObjectParameter("BotonInteres", typeof(bool));
     
             var subirVoucherPagoParameter = SubirVoucherPago.HasValue ?
                 new ObjectParameter("SubirVoucherPago", SubirVoucherPago) :
@@ -3654,7 +3654,7 @@ namespace AppDat
             return mlEjecutarComando("uspEventoInsert", tipoEventoIDParameter, tituloParameter, descripcionParameter, fechaInicioParameter, fechaFinParameter, proveedorClienteIDParameter, cargoParameter, horarioParameter, sueldoParameter, botonInteresParameter, subirVoucherPagoParameter, precioEventoParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspEventoUpdate(Nullable<int> EventoID, string Titulo, string Descripcion, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, string BotonInteres, Nullable<bool> SubirVoucherPago, Nullable<decimal> PrecioEvento, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspEventoUpdate(Nullable<int> EventoID, string Titulo, string Descripcion, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<bool> BotonInteres, Nullable<bool> SubirVoucherPago, Nullable<decimal> PrecioEvento, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var eventoIDParameter = EventoID.HasValue ?
                 new ObjectParameter("EventoID", EventoID) :
@@ -3676,9 +3676,9 @@ namespace AppDat
                 new ObjectParameter("FechaFin", FechaFin) :
                 new ObjectParameter("FechaFin", typeof(System.DateTime));
     
-            var botonInteresParameter = BotonInteres != null ?
+            var botonInteresParameter = BotonInteres.HasValue ?
                 new ObjectParameter("BotonInteres", BotonInteres) :
-                new ObjectParameter("BotonInteres", typeof(string));
+                new ObjectParameter("BotonInteres", typeof(bool));
     
             var subirVoucherPagoParameter = SubirVoucherPago.HasValue ?
                 new ObjectParameter("SubirVoucherPago", SubirVoucherPago) :
@@ -4555,7 +4555,7 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetCajasAll_Result>("uspGetCajasAll", cajaIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspGetCajasPorSucursal_Result> uspGetCajasPorSucursal(Nullable<byte> SucursalID, Nullable<int> CajaID, string CodEmpresa)
+        public virtual ObjectResult<uspGetCajasPorSucursal_Result> uspGetCajasPorSucursal(Nullable<byte> SucursalID, Nullable<short> CajaID, string CodEmpresa)
         {
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -4563,7 +4563,7 @@ namespace AppDat
     
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var codEmpresaParameter = CodEmpresa != null ?
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
@@ -4705,11 +4705,11 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetCarrerasPensun_Result>("uspGetCarrerasPensun", codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspGetCierreCajaEgresoXCuenta_Result> uspGetCierreCajaEgresoXCuenta(Nullable<int> CajaID, Nullable<short> SucursalID, Nullable<System.DateTime> Fecha, string CodEmpresa)
+        public virtual ObjectResult<uspGetCierreCajaEgresoXCuenta_Result> uspGetCierreCajaEgresoXCuenta(Nullable<short> CajaID, Nullable<short> SucursalID, Nullable<System.DateTime> Fecha, string CodEmpresa)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -4726,11 +4726,11 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetCierreCajaEgresoXCuenta_Result>("uspGetCierreCajaEgresoXCuenta", cajaIDParameter, sucursalIDParameter, fechaParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspGetCierreCajaIngresoXDocumento_Result> uspGetCierreCajaIngresoXDocumento(Nullable<int> CajaID, Nullable<short> SucursalID, Nullable<System.DateTime> FechaInicio, string CodEmpresa)
+        public virtual ObjectResult<uspGetCierreCajaIngresoXDocumento_Result> uspGetCierreCajaIngresoXDocumento(Nullable<short> CajaID, Nullable<short> SucursalID, Nullable<System.DateTime> FechaInicio, string CodEmpresa)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -4747,11 +4747,11 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetCierreCajaIngresoXDocumento_Result>("uspGetCierreCajaIngresoXDocumento", cajaIDParameter, sucursalIDParameter, fechaInicioParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspGetCierreCajaIngresoXMedioPago_Result> uspGetCierreCajaIngresoXMedioPago(Nullable<int> CajaID, Nullable<short> SucursalID, Nullable<System.DateTime> Fecha, string CodEmpresa)
+        public virtual ObjectResult<uspGetCierreCajaIngresoXMedioPago_Result> uspGetCierreCajaIngresoXMedioPago(Nullable<short> CajaID, Nullable<short> SucursalID, Nullable<System.DateTime> Fecha, string CodEmpresa)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -4876,11 +4876,11 @@ namespace AppDat
             return mlEjecutarFuncion<string>("uspGetDateFormat");
         }
     
-        public virtual ObjectResult<uspGetDatosSaldosCaja_Result> uspGetDatosSaldosCaja(Nullable<int> CajaID, Nullable<short> SucursalID, string EstadoCaja, Nullable<System.DateTime> Fecha, string CodEmpresa)
+        public virtual ObjectResult<uspGetDatosSaldosCaja_Result> uspGetDatosSaldosCaja(Nullable<short> CajaID, Nullable<short> SucursalID, string EstadoCaja, Nullable<System.DateTime> Fecha, string CodEmpresa)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -5100,27 +5100,27 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetEgreso_Result>("uspGetEgreso", egresoIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspGetEgresosDetallados_Result> uspGetEgresosDetallados(string TipoFondoID, Nullable<System.DateTime> FechaDesde, Nullable<System.DateTime> FechaHasta, Nullable<int> TipoDocumentoID, Nullable<int> _CajaID, Nullable<short> _SucursalID, Nullable<short> _MedioPagoID, string _MonedaID, string _EstadoID, string _SituacionComprobanteId, Nullable<int> _SolicitudId, string _CodEmpresa)
+        public virtual ObjectResult<uspGetEgresosDetallados_Result> uspGetEgresosDetallados(string _TipoFondoID, Nullable<System.DateTime> _FechaDesde, Nullable<System.DateTime> _FechaHasta, Nullable<int> _TipoDocumentoID, Nullable<short> _CajaID, Nullable<short> _SucursalID, Nullable<short> _MedioPagoID, string _MonedaID, string _EstadoID, string _SituacionComprobanteId, Nullable<int> _SolicitudId, string _CodEmpresa)
         {
-            var tipoFondoIDParameter = TipoFondoID != null ?
-                new ObjectParameter("TipoFondoID", TipoFondoID) :
+            var tipoFondoIDParameter = _TipoFondoID != null ?
+                new ObjectParameter("TipoFondoID", _TipoFondoID) :
                 new ObjectParameter("TipoFondoID", typeof(string));
     
-            var fechaDesdeParameter = FechaDesde.HasValue ?
-                new ObjectParameter("FechaDesde", FechaDesde) :
+            var fechaDesdeParameter = _FechaDesde.HasValue ?
+                new ObjectParameter("FechaDesde", _FechaDesde) :
                 new ObjectParameter("FechaDesde", typeof(System.DateTime));
     
-            var fechaHastaParameter = FechaHasta.HasValue ?
-                new ObjectParameter("FechaHasta", FechaHasta) :
+            var fechaHastaParameter = _FechaHasta.HasValue ?
+                new ObjectParameter("FechaHasta", _FechaHasta) :
                 new ObjectParameter("FechaHasta", typeof(System.DateTime));
     
-            var tipoDocumentoIDParameter = TipoDocumentoID.HasValue ?
-                new ObjectParameter("TipoDocumentoID", TipoDocumentoID) :
+            var tipoDocumentoIDParameter = _TipoDocumentoID.HasValue ?
+                new ObjectParameter("TipoDocumentoID", _TipoDocumentoID) :
                 new ObjectParameter("TipoDocumentoID", typeof(int));
     
             var cajaIDParameter = _CajaID.HasValue ?
                 new ObjectParameter("CajaID", _CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var sucursalIDParameter = _SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", _SucursalID) :
@@ -6158,7 +6158,7 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetMateriaSeccionPlanEstudiosSinDocente_Result>("uspGetMateriaSeccionPlanEstudiosSinDocente", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspGetMateriasMatriculadasAlumno(Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> AlumnoID, string FiltroListaMaterias, string CodEmpresa)
+        public virtual ObjectResult<uspGetMateriasMatriculadasAlumno_Result> uspGetMateriasMatriculadasAlumno(Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> AlumnoID, string FiltroListaMaterias, string CodEmpresa)
         {
             var periodoIDParameter = PeriodoID.HasValue ?
                 new ObjectParameter("PeriodoID", PeriodoID) :
@@ -6184,10 +6184,10 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarComando("uspGetMateriasMatriculadasAlumno", periodoIDParameter, carreraIDParameter, semestreIDParameter, alumnoIDParameter, filtroListaMateriasParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<uspGetMateriasMatriculadasAlumno_Result>("uspGetMateriasMatriculadasAlumno", periodoIDParameter, carreraIDParameter, semestreIDParameter, alumnoIDParameter, filtroListaMateriasParameter, codEmpresaParameter);
         }
     
-        public virtual int uspGetMateriasMatriculadasAlumnoXIDMultiple(Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<int> SemestreID, string ListaAlumnosID, string FiltroListaMaterias, string CodEmpresa)
+        public virtual ObjectResult<uspGetMateriasMatriculadasAlumnoXIDMultiple_Result> uspGetMateriasMatriculadasAlumnoXIDMultiple(Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<int> SemestreID, string ListaAlumnosID, string FiltroListaMaterias, string CodEmpresa)
         {
             var periodoIDParameter = PeriodoID.HasValue ?
                 new ObjectParameter("PeriodoID", PeriodoID) :
@@ -6213,7 +6213,7 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarComando("uspGetMateriasMatriculadasAlumnoXIDMultiple", periodoIDParameter, carreraIDParameter, semestreIDParameter, listaAlumnosIDParameter, filtroListaMateriasParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<uspGetMateriasMatriculadasAlumnoXIDMultiple_Result>("uspGetMateriasMatriculadasAlumnoXIDMultiple", periodoIDParameter, carreraIDParameter, semestreIDParameter, listaAlumnosIDParameter, filtroListaMateriasParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<uspGetMateriasParaMatricular_Result> uspGetMateriasParaMatricular(Nullable<int> PeriodoID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<int> TurnoID, string SeccionID, string CodEmpresa)
@@ -6258,7 +6258,7 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetMateriasPreRequisito_Result>("uspGetMateriasPreRequisito", materiaIDPadreParameter, codEmpresaParameter);
         }
     
-        public virtual int uspGetMateriasVigentesAlumno(Nullable<int> AlumnoID, string CodEmpresa)
+        public virtual ObjectResult<uspGetMateriasVigentesAlumno_Result> uspGetMateriasVigentesAlumno(Nullable<int> AlumnoID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -6268,7 +6268,7 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarComando("uspGetMateriasVigentesAlumno", alumnoIDParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<uspGetMateriasVigentesAlumno_Result>("uspGetMateriasVigentesAlumno", alumnoIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<uspGetMateriasXIDMultiple_Result> uspGetMateriasXIDMultiple(string CodEmpresa, string ListaMateriasID)
@@ -6460,7 +6460,7 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetMatriculasPorUsuario_Result>("uspGetMatriculasPorUsuario", personaIDParameter, periodoIDParameter, fechaIniParameter, fechaFinParameter, codEmpresaParameter);
         }
     
-        public virtual int uspGetMatriculasVigentesAlumno(Nullable<int> AlumnoID, string CodEmpresa)
+        public virtual ObjectResult<uspGetMatriculasVigentesAlumno_Result> uspGetMatriculasVigentesAlumno(Nullable<int> AlumnoID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -6470,7 +6470,7 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarComando("uspGetMatriculasVigentesAlumno", alumnoIDParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<uspGetMatriculasVigentesAlumno_Result>("uspGetMatriculasVigentesAlumno", alumnoIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<uspGetMatriculaXAlumnoIDMultiple_Result> uspGetMatriculaXAlumnoIDMultiple(string PeriodoIDNoEncontrados, string CodEmpresa)
@@ -6971,11 +6971,11 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetPersonalPorID_Result>("uspGetPersonalPorID", personalIDParameter, tipoDocumentoIDParameter, nroDocumentoParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspGetPersonalXCajaID_Result> uspGetPersonalXCajaID(Nullable<int> CajaID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<uspGetPersonalXCajaID_Result> uspGetPersonalXCajaID(Nullable<short> CajaID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -8399,7 +8399,7 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetRolesAll_Result>("uspGetRolesAll", codEmpresaParameter);
         }
     
-        public virtual int uspGetSaldoInicialCaja(string TipoFondoID, string MedioPagoID, string Moneda, Nullable<int> CajaID, Nullable<short> SucursalID, Nullable<System.DateTime> FechaParametro, string CodEmpresa)
+        public virtual int uspGetSaldoInicialCaja(string TipoFondoID, string MedioPagoID, string Moneda, Nullable<short> CajaID, Nullable<short> SucursalID, Nullable<System.DateTime> FechaParametro, string CodEmpresa)
         {
             var tipoFondoIDParameter = TipoFondoID != null ?
                 new ObjectParameter("TipoFondoID", TipoFondoID) :
@@ -8415,7 +8415,7 @@ namespace AppDat
     
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -8432,7 +8432,7 @@ namespace AppDat
             return mlEjecutarComando("uspGetSaldoInicialCaja", tipoFondoIDParameter, medioPagoIDParameter, monedaParameter, cajaIDParameter, sucursalIDParameter, fechaParametroParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspGetSaldoPorFechaCaja(string Tipo, Nullable<System.DateTime> Fecha, string TipoFondo, string MedioPagoID, string MonedaID, Nullable<int> CajaID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspGetSaldoPorFechaCaja(string Tipo, Nullable<System.DateTime> Fecha, string TipoFondo, string MedioPagoID, string MonedaID, Nullable<short> CajaID, string CodEmpresa)
         {
             var tipoParameter = Tipo != null ?
                 new ObjectParameter("Tipo", Tipo) :
@@ -8456,7 +8456,7 @@ namespace AppDat
     
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var codEmpresaParameter = CodEmpresa != null ?
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
@@ -9478,7 +9478,7 @@ namespace AppDat
             return mlEjecutarComando("uspIndicadorCompetenciaUpdate", indicadorCompetenciaIDParameter, tipoIDParameter, padreIDParameter, nombreIndicadorCompetenciaParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspIngresoDetalleInsert(Nullable<int> IngresoID, Nullable<int> PlanPagoID, Nullable<int> TasaID, string ConceptoID, Nullable<int> CuentaID, Nullable<int> NroCuota, string Descripcion, Nullable<decimal> Cantidad, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MonACobrarPrecio, Nullable<decimal> MontoCobrado)
+        public virtual ObjectResult<Nullable<decimal>> uspIngresoDetalleInsert(Nullable<int> IngresoID, Nullable<int> PlanPagoID, Nullable<int> TasaID, Nullable<int> ConceptoID, Nullable<int> CuentaID, Nullable<int> NroCuota, string Descripcion, Nullable<decimal> Cantidad, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MonACobrarPrecio, Nullable<decimal> MontoCobrado)
         {
             var ingresoIDParameter = IngresoID.HasValue ?
                 new ObjectParameter("IngresoID", IngresoID) :
@@ -9492,9 +9492,9 @@ namespace AppDat
                 new ObjectParameter("TasaID", TasaID) :
                 new ObjectParameter("TasaID", typeof(int));
     
-            var conceptoIDParameter = ConceptoID != null ?
+            var conceptoIDParameter = ConceptoID.HasValue ?
                 new ObjectParameter("ConceptoID", ConceptoID) :
-                new ObjectParameter("ConceptoID", typeof(string));
+                new ObjectParameter("ConceptoID", typeof(int));
     
             var cuentaIDParameter = CuentaID.HasValue ?
                 new ObjectParameter("CuentaID", CuentaID) :
@@ -9531,21 +9531,21 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspIngresoDetalleInsert", ingresoIDParameter, planPagoIDParameter, tasaIDParameter, conceptoIDParameter, cuentaIDParameter, nroCuotaParameter, descripcionParameter, cantidadParameter, baseImponibleParameter, montoIgvParameter, monACobrarPrecioParameter, montoCobradoParameter);
         }
     
-        public virtual int uspIngresoDetallePlanPagoUpdate(Nullable<int> IngresoDetalleID, string CodeuspPlanPagoAlumnoDeudaUpdate, string CodEmpresa)
+        public virtual int uspIngresoDetallePlanPagoUpdate(Nullable<int> IngresoDetalleID, Nullable<int> PlanPagoDeudaID, string CodEmpresa)
         {
             var ingresoDetalleIDParameter = IngresoDetalleID.HasValue ?
                 new ObjectParameter("IngresoDetalleID", IngresoDetalleID) :
                 new ObjectParameter("IngresoDetalleID", typeof(int));
     
-            var codeuspPlanPagoAlumnoDeudaUpdateParameter = CodeuspPlanPagoAlumnoDeudaUpdate != null ?
-                new ObjectParameter("CodeuspPlanPagoAlumnoDeudaUpdate", CodeuspPlanPagoAlumnoDeudaUpdate) :
-                new ObjectParameter("CodeuspPlanPagoAlumnoDeudaUpdate", typeof(string));
+            var planPagoDeudaIDParameter = PlanPagoDeudaID.HasValue ?
+                new ObjectParameter("PlanPagoDeudaID", PlanPagoDeudaID) :
+                new ObjectParameter("PlanPagoDeudaID", typeof(int));
     
             var codEmpresaParameter = CodEmpresa != null ?
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarComando("uspIngresoDetallePlanPagoUpdate", ingresoDetalleIDParameter, codeuspPlanPagoAlumnoDeudaUpdateParameter, codEmpresaParameter);
+            return mlEjecutarComando("uspIngresoDetallePlanPagoUpdate", ingresoDetalleIDParameter, planPagoDeudaIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<Nullable<decimal>> uspIngresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<int> MedioPagoID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, Nullable<decimal> TipoCambio, string NroCheque, string TipoIngresoID, Nullable<int> TipoDocumentoID, string SerieDoc, string NumeroDoc, Nullable<int> TipoTarjetaID, string NroTarjeta, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string EstadoID, Nullable<bool> IncluyeIgv, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> PorIgv, string TipoOpeElectronica, Nullable<int> ProveedorClienteID, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
@@ -9743,15 +9743,15 @@ namespace AppDat
             return mlEjecutarComando("uspIngresoUpdateSunatAnulacion", ingresoIDParameter, cod_sunatParameter, msj_sunatParameter, hash_cpeParameter, hash_cdrParameter, msj_sunat2Parameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspInstitucionEducativaInsert(string TipoInstitucionID, Nullable<int> TipoGestionID, string NombreInstitucion, string UbigeoID, string CodigoModular, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspInstitucionEducativaInsert(string TipoInstitucionID, string TipoGestionID, string NombreInstitucion, string UbigeoID, string CodigoModular, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var tipoInstitucionIDParameter = TipoInstitucionID != null ?
                 new ObjectParameter("TipoInstitucionID", TipoInstitucionID) :
                 new ObjectParameter("TipoInstitucionID", typeof(string));
     
-            var tipoGestionIDParameter = TipoGestionID.HasValue ?
+            var tipoGestionIDParameter = TipoGestionID != null ?
                 new ObjectParameter("TipoGestionID", TipoGestionID) :
-                new ObjectParameter("TipoGestionID", typeof(int));
+                new ObjectParameter("TipoGestionID", typeof(string));
     
             var nombreInstitucionParameter = NombreInstitucion != null ?
                 new ObjectParameter("NombreInstitucion", NombreInstitucion) :
@@ -9780,19 +9780,19 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspInstitucionEducativaInsert", tipoInstitucionIDParameter, tipoGestionIDParameter, nombreInstitucionParameter, ubigeoIDParameter, codigoModularParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspInstitucionEducativaUpdate(Nullable<int> InstitucionID, Nullable<int> TipoInstitucionID, Nullable<int> TipoGestionID, string NombreInstitucion, string UbigeoID, string CodigoModular, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspInstitucionEducativaUpdate(Nullable<int> InstitucionID, string TipoInstitucionID, string TipoGestionID, string NombreInstitucion, string UbigeoID, string CodigoModular, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var institucionIDParameter = InstitucionID.HasValue ?
                 new ObjectParameter("InstitucionID", InstitucionID) :
                 new ObjectParameter("InstitucionID", typeof(int));
     
-            var tipoInstitucionIDParameter = TipoInstitucionID.HasValue ?
+            var tipoInstitucionIDParameter = TipoInstitucionID != null ?
                 new ObjectParameter("TipoInstitucionID", TipoInstitucionID) :
-                new ObjectParameter("TipoInstitucionID", typeof(int));
+                new ObjectParameter("TipoInstitucionID", typeof(string));
     
-            var tipoGestionIDParameter = TipoGestionID.HasValue ?
+            var tipoGestionIDParameter = TipoGestionID != null ?
                 new ObjectParameter("TipoGestionID", TipoGestionID) :
-                new ObjectParameter("TipoGestionID", typeof(int));
+                new ObjectParameter("TipoGestionID", typeof(string));
     
             var nombreInstitucionParameter = NombreInstitucion != null ?
                 new ObjectParameter("NombreInstitucion", NombreInstitucion) :
@@ -11547,7 +11547,7 @@ namespace AppDat
             return mlEjecutarComando("uspOrdenarQuizPregunta", quizIDParameter, quizPreguntaIDParameter, ordenIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspParienteInsert(string Tipo, string TipoParienteID, Nullable<int> AlumnoID, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, Nullable<bool> Masculino, string UbigeoID, string Direccion, string ReferenciaDireccion, string TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, Nullable<int> ProfesionID, string LugarTrabajo, string GradoInstruccionID, string ParentescoTutor, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspParienteInsert(string Tipo, string TipoParienteID, Nullable<int> AlumnoID, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string Direccion, string ReferenciaDireccion, string TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, Nullable<int> ProfesionID, string LugarTrabajo, string GradoInstruccionID, string ParentescoTutor, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var tipoParameter = Tipo != null ?
                 new ObjectParameter("Tipo", Tipo) :
@@ -11577,9 +11577,9 @@ namespace AppDat
                 new ObjectParameter("EstadoCivil", EstadoCivil) :
                 new ObjectParameter("EstadoCivil", typeof(string));
     
-            var masculinoParameter = Masculino.HasValue ?
-                new ObjectParameter("Masculino", Masculino) :
-                new ObjectParameter("Masculino", typeof(bool));
+            var sexoParameter = Sexo != null ?
+                new ObjectParameter("Sexo", Sexo) :
+                new ObjectParameter("Sexo", typeof(string));
     
             var ubigeoIDParameter = UbigeoID != null ?
                 new ObjectParameter("UbigeoID", UbigeoID) :
@@ -11649,10 +11649,10 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarComando("uspParienteInsert", tipoParameter, tipoParienteIDParameter, alumnoIDParameter, apellidoPaternoParameter, apellidoMaternoParameter, nombresParameter, estadoCivilParameter, masculinoParameter, ubigeoIDParameter, direccionParameter, referenciaDireccionParameter, tipoDocumentoIDParameter, nroDocumentoParameter, fechaNacimientoParameter, lugarNacimientoParameter, telefonoFijoParameter, telefonoMovilParameter, emailParameter, profesionIDParameter, lugarTrabajoParameter, gradoInstruccionIDParameter, parentescoTutorParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
+            return mlEjecutarComando("uspParienteInsert", tipoParameter, tipoParienteIDParameter, alumnoIDParameter, apellidoPaternoParameter, apellidoMaternoParameter, nombresParameter, estadoCivilParameter, sexoParameter, ubigeoIDParameter, direccionParameter, referenciaDireccionParameter, tipoDocumentoIDParameter, nroDocumentoParameter, fechaNacimientoParameter, lugarNacimientoParameter, telefonoFijoParameter, telefonoMovilParameter, emailParameter, profesionIDParameter, lugarTrabajoParameter, gradoInstruccionIDParameter, parentescoTutorParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspParienteUpdate(Nullable<int> ParienteID, string TipoParienteID, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, Nullable<bool> Masculino, string UbigeoID, string Direccion, string ReferenciaDireccion, string TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, Nullable<int> ProfesionID, string LugarTrabajo, string GradoInstruccionID, string ParentescoTutor, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspParienteUpdate(Nullable<int> ParienteID, string TipoParienteID, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string Direccion, string ReferenciaDireccion, string TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, Nullable<int> ProfesionID, string LugarTrabajo, string GradoInstruccionID, string ParentescoTutor, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var parienteIDParameter = ParienteID.HasValue ?
                 new ObjectParameter("ParienteID", ParienteID) :
@@ -11678,9 +11678,9 @@ namespace AppDat
                 new ObjectParameter("EstadoCivil", EstadoCivil) :
                 new ObjectParameter("EstadoCivil", typeof(string));
     
-            var masculinoParameter = Masculino.HasValue ?
-                new ObjectParameter("Masculino", Masculino) :
-                new ObjectParameter("Masculino", typeof(bool));
+            var sexoParameter = Sexo != null ?
+                new ObjectParameter("Sexo", Sexo) :
+                new ObjectParameter("Sexo", typeof(string));
     
             var ubigeoIDParameter = UbigeoID != null ?
                 new ObjectParameter("UbigeoID", UbigeoID) :
@@ -11746,7 +11746,7 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarComando("uspParienteUpdate", parienteIDParameter, tipoParienteIDParameter, apellidoPaternoParameter, apellidoMaternoParameter, nombresParameter, estadoCivilParameter, masculinoParameter, ubigeoIDParameter, direccionParameter, referenciaDireccionParameter, tipoDocumentoIDParameter, nroDocumentoParameter, fechaNacimientoParameter, lugarNacimientoParameter, telefonoFijoParameter, telefonoMovilParameter, emailParameter, profesionIDParameter, lugarTrabajoParameter, gradoInstruccionIDParameter, parentescoTutorParameter, usuarioIDParameter, codEmpresaParameter);
+            return mlEjecutarComando("uspParienteUpdate", parienteIDParameter, tipoParienteIDParameter, apellidoPaternoParameter, apellidoMaternoParameter, nombresParameter, estadoCivilParameter, sexoParameter, ubigeoIDParameter, direccionParameter, referenciaDireccionParameter, tipoDocumentoIDParameter, nroDocumentoParameter, fechaNacimientoParameter, lugarNacimientoParameter, telefonoFijoParameter, telefonoMovilParameter, emailParameter, profesionIDParameter, lugarTrabajoParameter, gradoInstruccionIDParameter, parentescoTutorParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<Nullable<int>> uspPedidoCantDetalles(Nullable<int> PedidoID, string CodEmpresa)
@@ -12222,11 +12222,11 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspPeriodoInsert", nombrePeriodoParameter, anioPeriodoParameter, fechaInicioParameter, fechaFinParameter, xDefectoParameter, gc_TVisualizarSoloACTXPeriodoParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspPeriodoUpdate(string PeriodoID, string NombrePeriodo, Nullable<int> AnioPeriodo, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<bool> XDefecto, string EstadoID, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspPeriodoUpdate(Nullable<short> PeriodoID, string NombrePeriodo, Nullable<int> AnioPeriodo, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<bool> XDefecto, string EstadoID, Nullable<int> UsuarioID, string CodEmpresa)
         {
-            var periodoIDParameter = PeriodoID != null ?
+            var periodoIDParameter = PeriodoID.HasValue ?
                 new ObjectParameter("PeriodoID", PeriodoID) :
-                new ObjectParameter("PeriodoID", typeof(string));
+                new ObjectParameter("PeriodoID", typeof(short));
     
             var nombrePeriodoParameter = NombrePeriodo != null ?
                 new ObjectParameter("NombrePeriodo", NombrePeriodo) :
@@ -13578,11 +13578,11 @@ namespace AppDat
             return mlEjecutarComando("uspPolizaSeguroDelete", polizaIDParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspPolizaSeguroInsert(Nullable<int> AseguradoraID, string NroPoliza, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspPolizaSeguroInsert(string AseguradoraID, string NroPoliza, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
-            var aseguradoraIDParameter = AseguradoraID.HasValue ?
+            var aseguradoraIDParameter = AseguradoraID != null ?
                 new ObjectParameter("AseguradoraID", AseguradoraID) :
-                new ObjectParameter("AseguradoraID", typeof(int));
+                new ObjectParameter("AseguradoraID", typeof(string));
     
             var nroPolizaParameter = NroPoliza != null ?
                 new ObjectParameter("NroPoliza", NroPoliza) :
@@ -13723,7 +13723,7 @@ namespace AppDat
             return mlEjecutarComando("uspPostulanteDocumentoUpdate", postulanteDocumentoIDParameter, fechaRecEntParameter, cantidadParameter, observacionParameter, usuarioIDParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspPostulanteInsert(string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string PaisIDNacionalidad, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoMovil, string TelefonoAlternativo, string DireccionDomicilio, Nullable<int> InstitucionProcedenciaID, Nullable<int> IdiomaMaternoID, string Email, Nullable<int> MedioComunicacionID, Nullable<int> HobbieID, string UbigeoIDDireccion, Nullable<int> ApoderadoTipoPersonaID, string ApoderadoDestriTipoPersona, Nullable<int> ModalidadAdmisionID, Nullable<int> ModalidadAdmisionExoneracionID, string ApoderadoTipoDocumentoID, string ApoderadoNroDocumento, string ApoderadoApellidoPaterno, string ApoderadoApellidoMaterno, string ApoderadoNombres, string ApoderadoTelefono, string AceptaContrato, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspPostulanteInsert(string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string PaisIDNacionalidad, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoMovil, string TelefonoAlternativo, string DireccionDomicilio, Nullable<int> InstitucionProcedenciaID, Nullable<int> IdiomaMaternoID, string Email, Nullable<int> MedioComunicacionID, Nullable<int> HobbieID, string UbigeoIDDireccion, string ApoderadoTipoPersonaID, string ApoderadoDestriTipoPersona, Nullable<int> ModalidadAdmisionID, Nullable<int> ModalidadAdmisionExoneracionID, string ApoderadoTipoDocumentoID, string ApoderadoNroDocumento, string ApoderadoApellidoPaterno, string ApoderadoApellidoMaterno, string ApoderadoNombres, string ApoderadoTelefono, string AceptaContrato, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var apellidoPaternoParameter = ApellidoPaterno != null ?
                 new ObjectParameter("ApellidoPaterno", ApellidoPaterno) :
@@ -13801,9 +13801,9 @@ namespace AppDat
                 new ObjectParameter("UbigeoIDDireccion", UbigeoIDDireccion) :
                 new ObjectParameter("UbigeoIDDireccion", typeof(string));
     
-            var apoderadoTipoPersonaIDParameter = ApoderadoTipoPersonaID.HasValue ?
+            var apoderadoTipoPersonaIDParameter = ApoderadoTipoPersonaID != null ?
                 new ObjectParameter("ApoderadoTipoPersonaID", ApoderadoTipoPersonaID) :
-                new ObjectParameter("ApoderadoTipoPersonaID", typeof(int));
+                new ObjectParameter("ApoderadoTipoPersonaID", typeof(string));
     
             var apoderadoDestriTipoPersonaParameter = ApoderadoDestriTipoPersona != null ?
                 new ObjectParameter("ApoderadoDestriTipoPersona", ApoderadoDestriTipoPersona) :
@@ -13864,7 +13864,7 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspPostulanteInsert", apellidoPaternoParameter, apellidoMaternoParameter, nombresParameter, estadoCivilParameter, sexoParameter, paisIDNacionalidadParameter, tipoDocumentoIDParameter, nroDocumentoParameter, fechaNacimientoParameter, lugarNacimientoParameter, telefonoMovilParameter, telefonoAlternativoParameter, direccionDomicilioParameter, institucionProcedenciaIDParameter, idiomaMaternoIDParameter, emailParameter, medioComunicacionIDParameter, hobbieIDParameter, ubigeoIDDireccionParameter, apoderadoTipoPersonaIDParameter, apoderadoDestriTipoPersonaParameter, modalidadAdmisionIDParameter, modalidadAdmisionExoneracionIDParameter, apoderadoTipoDocumentoIDParameter, apoderadoNroDocumentoParameter, apoderadoApellidoPaternoParameter, apoderadoApellidoMaternoParameter, apoderadoNombresParameter, apoderadoTelefonoParameter, aceptaContratoParameter, estadoIDParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspPostulanteUpdate(Nullable<int> PostulanteID, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string PaisIDNacionalidad, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoMovil, string TelefonoAlternativo, string DireccionDomicilio, Nullable<int> InstitucionProcedenciaID, Nullable<int> IdiomaMaternoID, string Email, Nullable<int> MedioComunicacionID, Nullable<int> HobbieID, string UbigeoIDDireccion, Nullable<int> ApoderadoTipoPersonaID, string ApoderadoDestriTipoPersona, Nullable<int> ModalidadAdmisionID, Nullable<int> ModalidadAdmisionExoneracionID, string ApoderadoTipoDocumentoID, string ApoderadoNroDocumento, string ApoderadoApellidoPaterno, string ApoderadoApellidoMaterno, string ApoderadoNombres, string ApoderadoTelefono, string AceptaContrato, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspPostulanteUpdate(Nullable<int> PostulanteID, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string PaisIDNacionalidad, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoMovil, string TelefonoAlternativo, string DireccionDomicilio, Nullable<int> InstitucionProcedenciaID, Nullable<int> IdiomaMaternoID, string Email, Nullable<int> MedioComunicacionID, Nullable<int> HobbieID, string UbigeoIDDireccion, string ApoderadoTipoPersonaID, string ApoderadoDestriTipoPersona, Nullable<int> ModalidadAdmisionID, Nullable<int> ModalidadAdmisionExoneracionID, string ApoderadoTipoDocumentoID, string ApoderadoNroDocumento, string ApoderadoApellidoPaterno, string ApoderadoApellidoMaterno, string ApoderadoNombres, string ApoderadoTelefono, string AceptaContrato, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var postulanteIDParameter = PostulanteID.HasValue ?
                 new ObjectParameter("PostulanteID", PostulanteID) :
@@ -13946,9 +13946,9 @@ namespace AppDat
                 new ObjectParameter("UbigeoIDDireccion", UbigeoIDDireccion) :
                 new ObjectParameter("UbigeoIDDireccion", typeof(string));
     
-            var apoderadoTipoPersonaIDParameter = ApoderadoTipoPersonaID.HasValue ?
+            var apoderadoTipoPersonaIDParameter = ApoderadoTipoPersonaID != null ?
                 new ObjectParameter("ApoderadoTipoPersonaID", ApoderadoTipoPersonaID) :
-                new ObjectParameter("ApoderadoTipoPersonaID", typeof(int));
+                new ObjectParameter("ApoderadoTipoPersonaID", typeof(string));
     
             var apoderadoDestriTipoPersonaParameter = ApoderadoDestriTipoPersona != null ?
                 new ObjectParameter("ApoderadoDestriTipoPersona", ApoderadoDestriTipoPersona) :
@@ -14825,11 +14825,11 @@ namespace AppDat
             return mlEjecutarComando("uspRecetaDetalleUpdate", recetaDetalleIDParameter, recetaIDParameter, articuloIDParameter, cantidadParameter, precioParameter, porUtilizableParameter, observacionesParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspRecetaInsert(Nullable<int> TipoRecetaID, Nullable<int> PersonalIDAutor, string NombreReceta, string Preparacion, string AporteNutricional, string PreparacionPreliminar, string CortesBasicos, string Coccion, string Decoracion, Nullable<decimal> CostoReceta, Nullable<decimal> PrecioVenta, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspRecetaInsert(string TipoRecetaID, Nullable<int> PersonalIDAutor, string NombreReceta, string Preparacion, string AporteNutricional, string PreparacionPreliminar, string CortesBasicos, string Coccion, string Decoracion, Nullable<decimal> CostoReceta, Nullable<decimal> PrecioVenta, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
-            var tipoRecetaIDParameter = TipoRecetaID.HasValue ?
+            var tipoRecetaIDParameter = TipoRecetaID != null ?
                 new ObjectParameter("TipoRecetaID", TipoRecetaID) :
-                new ObjectParameter("TipoRecetaID", typeof(int));
+                new ObjectParameter("TipoRecetaID", typeof(string));
     
             var personalIDAutorParameter = PersonalIDAutor.HasValue ?
                 new ObjectParameter("PersonalIDAutor", PersonalIDAutor) :
@@ -14886,15 +14886,15 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspRecetaInsert", tipoRecetaIDParameter, personalIDAutorParameter, nombreRecetaParameter, preparacionParameter, aporteNutricionalParameter, preparacionPreliminarParameter, cortesBasicosParameter, coccionParameter, decoracionParameter, costoRecetaParameter, precioVentaParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspRecetaUpdate(Nullable<int> RecetaID, Nullable<int> TipoRecetaID, Nullable<int> PersonalIDAutor, string NombreReceta, string Preparacion, string AporteNutricional, string PreparacionPreliminar, string CortesBasicos, string Coccion, string Decoracion, Nullable<decimal> CostoReceta, Nullable<decimal> PrecioVenta, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspRecetaUpdate(Nullable<int> RecetaID, string TipoRecetaID, Nullable<int> PersonalIDAutor, string NombreReceta, string Preparacion, string AporteNutricional, string PreparacionPreliminar, string CortesBasicos, string Coccion, string Decoracion, Nullable<decimal> CostoReceta, Nullable<decimal> PrecioVenta, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var recetaIDParameter = RecetaID.HasValue ?
                 new ObjectParameter("RecetaID", RecetaID) :
                 new ObjectParameter("RecetaID", typeof(int));
     
-            var tipoRecetaIDParameter = TipoRecetaID.HasValue ?
+            var tipoRecetaIDParameter = TipoRecetaID != null ?
                 new ObjectParameter("TipoRecetaID", TipoRecetaID) :
-                new ObjectParameter("TipoRecetaID", typeof(int));
+                new ObjectParameter("TipoRecetaID", typeof(string));
     
             var personalIDAutorParameter = PersonalIDAutor.HasValue ?
                 new ObjectParameter("PersonalIDAutor", PersonalIDAutor) :
@@ -15035,7 +15035,7 @@ namespace AppDat
             return mlEjecutarComando("uspRegistroAsistenciaDetalleUpdate", registroAsistenciaDetalleIDParameter, horasAsistidasParameter, descripcionJustificacionParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspRegistroAsistenciaInsert(Nullable<int> PeriodoID, Nullable<int> DocenteID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<short> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<byte> UnidadID, Nullable<System.DateTime> FechaAsistencia, string HorasDictadas, string Desarrollo, string TipoDesarrolloID, string TipoFechaID, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspRegistroAsistenciaInsert(Nullable<int> PeriodoID, Nullable<int> DocenteID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<short> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<byte> UnidadID, Nullable<System.DateTime> FechaAsistencia, string HorasDictadas, string Desarrollo, Nullable<int> TipoDesarrolloID, string TipoFechaID, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var periodoIDParameter = PeriodoID.HasValue ?
                 new ObjectParameter("PeriodoID", PeriodoID) :
@@ -15081,9 +15081,9 @@ namespace AppDat
                 new ObjectParameter("Desarrollo", Desarrollo) :
                 new ObjectParameter("Desarrollo", typeof(string));
     
-            var tipoDesarrolloIDParameter = TipoDesarrolloID != null ?
+            var tipoDesarrolloIDParameter = TipoDesarrolloID.HasValue ?
                 new ObjectParameter("TipoDesarrolloID", TipoDesarrolloID) :
-                new ObjectParameter("TipoDesarrolloID", typeof(string));
+                new ObjectParameter("TipoDesarrolloID", typeof(int));
     
             var tipoFechaIDParameter = TipoFechaID != null ?
                 new ObjectParameter("TipoFechaID", TipoFechaID) :
@@ -15837,11 +15837,11 @@ namespace AppDat
             return mlEjecutarComando("uspRolDelete", rolIDParameter);
         }
     
-        public virtual int uspSaldosCajaInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<short> MedioPagoID, Nullable<int> UsuarioID, string MonedaID, Nullable<System.DateTime> FechaProceso, Nullable<decimal> SaldoInicial, Nullable<decimal> TipoCambio, Nullable<int> SucursalID, string ComentarioInicial, Nullable<int> UsuarioID2, string CodEmpresa)
+        public virtual int uspSaldosCajaInsert(Nullable<short> CajaID, string TipoFondoID, Nullable<short> MedioPagoID, Nullable<int> UsuarioID, string MonedaID, Nullable<System.DateTime> FechaProceso, Nullable<decimal> SaldoInicial, Nullable<decimal> TipoCambio, Nullable<int> SucursalID, string ComentarioInicial, Nullable<int> UsuarioID2, string CodEmpresa)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
-                new ObjectParameter("CajaID", typeof(int));
+                new ObjectParameter("CajaID", typeof(short));
     
             var tipoFondoIDParameter = TipoFondoID != null ?
                 new ObjectParameter("TipoFondoID", TipoFondoID) :
@@ -15939,7 +15939,7 @@ namespace AppDat
             return mlEjecutarComando("uspSaldosCajaUpdate", cajaIDParameter, tipoFondoIDParameter, medioPagoIDParameter, monedaIDParameter, saldoFinalParameter, montoEntregadoParameter, montoSaldoParameter, comentarioFinalParameter, sucursalIDParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspSolicitudDineroInsert(Nullable<int> PersonaID, Nullable<System.DateTime> FechaSolicitud, Nullable<int> SolicitudIDReferencia, Nullable<decimal> MontoSolicitado, Nullable<int> MontoGastado, string Concepto, Nullable<decimal> Moneda, Nullable<int> MedioPagoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspSolicitudDineroInsert(Nullable<int> PersonaID, Nullable<System.DateTime> FechaSolicitud, Nullable<int> SolicitudIDReferencia, Nullable<decimal> MontoSolicitado, Nullable<int> MontoGastado, string Concepto, string Moneda, Nullable<int> MedioPagoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var personaIDParameter = PersonaID.HasValue ?
                 new ObjectParameter("PersonaID", PersonaID) :
@@ -15965,9 +15965,9 @@ namespace AppDat
                 new ObjectParameter("Concepto", Concepto) :
                 new ObjectParameter("Concepto", typeof(string));
     
-            var monedaParameter = Moneda.HasValue ?
+            var monedaParameter = Moneda != null ?
                 new ObjectParameter("Moneda", Moneda) :
-                new ObjectParameter("Moneda", typeof(decimal));
+                new ObjectParameter("Moneda", typeof(string));
     
             var medioPagoIDParameter = MedioPagoID.HasValue ?
                 new ObjectParameter("MedioPagoID", MedioPagoID) :
@@ -16898,7 +16898,7 @@ namespace AppDat
             return mlEjecutarComando("uspTramiteInasistenciaUpdateEstado", periodoIDParameter, carreraIDParameter, semestreIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, estadoIDParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspTramiteInsert(Nullable<int> AlumnoID, string TipoDocumentoID, string TipoOrigenID, string NroDocumento, string SerieDoc, Nullable<int> NumeroDoc, string MotivoID, Nullable<System.DateTime> FechaTramite, string Observacion, Nullable<int> UsuarioID, Nullable<int> PersonalIDAprobatoria, Nullable<int> IngresoID, Nullable<int> UsuarioID2, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspTramiteInsert(Nullable<int> AlumnoID, string TipoDocumentoID, Nullable<int> TipoOrigenID, string NroDocumento, string SerieDoc, string NumeroDoc, string MotivoID, Nullable<System.DateTime> FechaTramite, string Observacion, Nullable<int> UsuarioID, Nullable<int> PersonalIDAprobatoria, Nullable<int> IngresoID, Nullable<int> UsuarioID2, Nullable<short> SucursalID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -16908,9 +16908,9 @@ namespace AppDat
                 new ObjectParameter("TipoDocumentoID", TipoDocumentoID) :
                 new ObjectParameter("TipoDocumentoID", typeof(string));
     
-            var tipoOrigenIDParameter = TipoOrigenID != null ?
+            var tipoOrigenIDParameter = TipoOrigenID.HasValue ?
                 new ObjectParameter("TipoOrigenID", TipoOrigenID) :
-                new ObjectParameter("TipoOrigenID", typeof(string));
+                new ObjectParameter("TipoOrigenID", typeof(int));
     
             var nroDocumentoParameter = NroDocumento != null ?
                 new ObjectParameter("NroDocumento", NroDocumento) :
@@ -16920,9 +16920,9 @@ namespace AppDat
                 new ObjectParameter("SerieDoc", SerieDoc) :
                 new ObjectParameter("SerieDoc", typeof(string));
     
-            var numeroDocParameter = NumeroDoc.HasValue ?
+            var numeroDocParameter = NumeroDoc != null ?
                 new ObjectParameter("NumeroDoc", NumeroDoc) :
-                new ObjectParameter("NumeroDoc", typeof(int));
+                new ObjectParameter("NumeroDoc", typeof(string));
     
             var motivoIDParameter = MotivoID != null ?
                 new ObjectParameter("MotivoID", MotivoID) :

@@ -4,6 +4,6 @@ namespace AppDat
     
     public partial class uspAlumnoInsert_Result
     {
-        public string IDAlumno { get; set; }
+        public Nullable<int> IDAlumno { get; set; }
     }
 }

@@ -15,12 +15,12 @@ namespace AppDat
         public string EstadoCertificadoPoliza { get; set; }
         public Nullable<System.DateTime> FechaMatricula { get; set; }
         public int MesID { get; set; }
-        public Nullable<int> ModoEstudioID { get; set; }
+        public string ModoEstudioID { get; set; }
         public Nullable<decimal> MontoMora { get; set; }
         public string NombreCarrera { get; set; }
         public string NombreMes { get; set; }
-        public Nullable<int> NombrePeriodoIDAdmision { get; set; }
-        public Nullable<int> NombrePeriodoIDPrimerMatricula { get; set; }
+        public string NombrePeriodoIDAdmision { get; set; }
+        public string NombrePeriodoIDPrimerMatricula { get; set; }
         public string NombreSucursal { get; set; }
         public string NombresCompletos { get; set; }
         public string NombresCompletosAlumno { get; set; }

@@ -11,7 +11,7 @@ namespace AppDat
         public string DescriUnidadMedida { get; set; }
         public string DescriUnidadMedidaCompra { get; set; }
         public int GrupoID { get; set; }
-        public Nullable<int> UnidadMedidaID { get; set; }
-        public Nullable<int> UnidadMedidaIDCompra { get; set; }
+        public string UnidadMedidaID { get; set; }
+        public string UnidadMedidaIDCompra { get; set; }
     }
 }

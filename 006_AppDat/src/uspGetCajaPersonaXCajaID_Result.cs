@@ -5,5 +5,6 @@ namespace AppDat
     public partial class uspGetCajaPersonaXCajaID_Result
     {
         public int PersonaID { get; set; }
+        public string NombresCompletosPersona { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace AppDat
     
     public partial class uspGetCajasAll_Result
     {
-        public string Codigo { get; set; }
+        public int Codigo { get; set; }
         public string NombreCaja { get; set; }
         public Nullable<bool> Acumulativa { get; set; }
         public int CajaID { get; set; }

@@ -9,7 +9,7 @@ namespace AppDat
         public int CarreraID { get; set; }
         public string DescriTipoCarrera { get; set; }
         public string DescriTipoPlanAux { get; set; }
-        public Nullable<System.DateTime> FechaAutCarrera { get; set; }
+        public System.DateTime FechaAutCarrera { get; set; }
         public string NombreCarrera { get; set; }
         public string NroAutCarrera { get; set; }
         public short SucursalID { get; set; }

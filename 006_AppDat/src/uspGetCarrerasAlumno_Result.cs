@@ -18,11 +18,11 @@ namespace AppDat
         public string DireccionInstitucion { get; set; }
         public string DocumentoAReemplazar { get; set; }
         public string EstadoID { get; set; }
-        public Nullable<System.DateTime> FechaFin { get; set; }
-        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public System.DateTime FechaFin { get; set; }
+        public System.DateTime FechaInicio { get; set; }
         public Nullable<System.DateTime> FechaTitulacion { get; set; }
         public string Idioma { get; set; }
-        public Nullable<int> ModalidadServicioID { get; set; }
+        public string ModalidadServicioID { get; set; }
         public int ModalidadSustentacionID { get; set; }
         public int NivelFormativoID { get; set; }
         public string NombrePeriodoEgreso { get; set; }

@@ -11,11 +11,11 @@ namespace AppDat
         public int CuentaBancoID { get; set; }
         public int CuentaID { get; set; }
         public int CuentaIDCombinacion { get; set; }
-        public decimal Debe { get; set; }
+        public bool Debe { get; set; }
         public string DescriCuentaCombinacion { get; set; }
         public string DescriCuentaOTasaEducativa { get; set; }
         public string DescriTasaEducativaTipo { get; set; }
-        public decimal Haber { get; set; }
+        public bool Haber { get; set; }
         public int MontoID { get; set; }
         public string NombreCuenta { get; set; }
         public string NombreCuentaBanco { get; set; }

@@ -4,7 +4,7 @@ namespace AppDat
     
     public partial class uspGetDeclaracionPago_Result
     {
-        public string BancoID { get; set; }
+        public Nullable<int> BancoID { get; set; }
         public int DeclaracionPagoID { get; set; }
         public string DescriBanco { get; set; }
         public string DescriMetodoPago { get; set; }

@@ -75,57 +75,57 @@ namespace AppDat
         public string TituloModulo { get; set; }
         public string VencidoSN { get; set; }
         public Nullable<int> cargaAcademicaID { get; set; }
-        public string descuento1 { get; set; }
-        public string descuento10 { get; set; }
-        public string descuento11 { get; set; }
-        public string descuento12 { get; set; }
-        public string descuento2 { get; set; }
-        public string descuento3 { get; set; }
-        public string descuento4 { get; set; }
-        public string descuento5 { get; set; }
-        public string descuento6 { get; set; }
-        public string descuento7 { get; set; }
-        public string descuento8 { get; set; }
-        public string descuento9 { get; set; }
-        public string monto1 { get; set; }
-        public string monto10 { get; set; }
-        public string monto11 { get; set; }
-        public string monto12 { get; set; }
-        public string monto2 { get; set; }
-        public string monto3 { get; set; }
-        public string monto4 { get; set; }
-        public string monto5 { get; set; }
-        public string monto6 { get; set; }
-        public string monto7 { get; set; }
-        public string monto8 { get; set; }
-        public string monto9 { get; set; }
+        public Nullable<decimal> descuento1 { get; set; }
+        public Nullable<decimal> descuento10 { get; set; }
+        public Nullable<decimal> descuento11 { get; set; }
+        public Nullable<decimal> descuento12 { get; set; }
+        public Nullable<decimal> descuento2 { get; set; }
+        public Nullable<decimal> descuento3 { get; set; }
+        public Nullable<decimal> descuento4 { get; set; }
+        public Nullable<decimal> descuento5 { get; set; }
+        public Nullable<decimal> descuento6 { get; set; }
+        public Nullable<decimal> descuento7 { get; set; }
+        public Nullable<decimal> descuento8 { get; set; }
+        public Nullable<decimal> descuento9 { get; set; }
+        public Nullable<decimal> monto1 { get; set; }
+        public Nullable<decimal> monto10 { get; set; }
+        public Nullable<decimal> monto11 { get; set; }
+        public Nullable<decimal> monto12 { get; set; }
+        public Nullable<decimal> monto2 { get; set; }
+        public Nullable<decimal> monto3 { get; set; }
+        public Nullable<decimal> monto4 { get; set; }
+        public Nullable<decimal> monto5 { get; set; }
+        public Nullable<decimal> monto6 { get; set; }
+        public Nullable<decimal> monto7 { get; set; }
+        public Nullable<decimal> monto8 { get; set; }
+        public Nullable<decimal> monto9 { get; set; }
         public string numagrupador { get; set; }
         public string numunidad { get; set; }
-        public string pagadovoucher1 { get; set; }
-        public string pagadovoucher10 { get; set; }
-        public string pagadovoucher11 { get; set; }
-        public string pagadovoucher12 { get; set; }
-        public string pagadovoucher2 { get; set; }
-        public string pagadovoucher3 { get; set; }
-        public string pagadovoucher4 { get; set; }
-        public string pagadovoucher5 { get; set; }
-        public string pagadovoucher6 { get; set; }
-        public string pagadovoucher7 { get; set; }
-        public string pagadovoucher8 { get; set; }
-        public string pagadovoucher9 { get; set; }
+        public Nullable<decimal> pagadovoucher1 { get; set; }
+        public Nullable<decimal> pagadovoucher10 { get; set; }
+        public Nullable<decimal> pagadovoucher11 { get; set; }
+        public Nullable<decimal> pagadovoucher12 { get; set; }
+        public Nullable<decimal> pagadovoucher2 { get; set; }
+        public Nullable<decimal> pagadovoucher3 { get; set; }
+        public Nullable<decimal> pagadovoucher4 { get; set; }
+        public Nullable<decimal> pagadovoucher5 { get; set; }
+        public Nullable<decimal> pagadovoucher6 { get; set; }
+        public Nullable<decimal> pagadovoucher7 { get; set; }
+        public Nullable<decimal> pagadovoucher8 { get; set; }
+        public Nullable<decimal> pagadovoucher9 { get; set; }
         public Nullable<int> pensunCicloID { get; set; }
-        public string saldo1 { get; set; }
-        public string saldo10 { get; set; }
-        public string saldo11 { get; set; }
-        public string saldo12 { get; set; }
-        public string saldo2 { get; set; }
-        public string saldo3 { get; set; }
-        public string saldo4 { get; set; }
-        public string saldo5 { get; set; }
-        public string saldo6 { get; set; }
-        public string saldo7 { get; set; }
-        public string saldo8 { get; set; }
-        public string saldo9 { get; set; }
+        public Nullable<decimal> saldo1 { get; set; }
+        public Nullable<decimal> saldo10 { get; set; }
+        public Nullable<decimal> saldo11 { get; set; }
+        public Nullable<decimal> saldo12 { get; set; }
+        public Nullable<decimal> saldo2 { get; set; }
+        public Nullable<decimal> saldo3 { get; set; }
+        public Nullable<decimal> saldo4 { get; set; }
+        public Nullable<decimal> saldo5 { get; set; }
+        public Nullable<decimal> saldo6 { get; set; }
+        public Nullable<decimal> saldo7 { get; set; }
+        public Nullable<decimal> saldo8 { get; set; }
+        public Nullable<decimal> saldo9 { get; set; }
         public string tiposervicio { get; set; }
     }
 }

@@ -10,9 +10,9 @@ namespace AppDat
         public string DireccionCliente { get; set; }
         public int EgresoID { get; set; }
         public string EstadoID { get; set; }
-        public Nullable<System.DateTime> FechaAlta { get; set; }
+        public System.DateTime FechaAlta { get; set; }
         public Nullable<System.DateTime> FechaDocumento { get; set; }
-        public Nullable<int> IngresoIDDocRef { get; set; }
+        public int IngresoIDDocRef { get; set; }
         public Nullable<int> MatIngresoDetalleID { get; set; }
         public string MonedaID { get; set; }
         public double MontoIgv { get; set; }
@@ -24,7 +24,7 @@ namespace AppDat
         public string SerieDoc { get; set; }
         public short SucursalID { get; set; }
         public string TipoDocumentoCliente { get; set; }
-        public int TipoDocumentoID { get; set; }
+        public short TipoDocumentoID { get; set; }
         public string UsuarioAltaID { get; set; }
     }
 }

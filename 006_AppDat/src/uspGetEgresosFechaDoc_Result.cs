@@ -6,8 +6,8 @@ namespace AppDat
     {
         public string EstadoID { get; set; }
         public Nullable<System.DateTime> FechaDoc { get; set; }
-        public int MontoPagado { get; set; }
-        public int MontoTotal { get; set; }
+        public decimal MontoPagado { get; set; }
+        public decimal MontoTotal { get; set; }
         public int TipoDocumentoID { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace AppDat
     {
         public System.DateTime FechaComienzo { get; set; }
         public System.DateTime FechaTermino { get; set; }
-        public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public string HoraFin { get; set; }
+        public string HoraInicio { get; set; }
     }
 }

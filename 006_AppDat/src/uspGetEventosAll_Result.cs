@@ -4,15 +4,15 @@ namespace AppDat
     
     public partial class uspGetEventosAll_Result
     {
-        public string BotonInteres { get; set; }
+        public bool BotonInteres { get; set; }
         public string Cargo { get; set; }
         public string Descripcion { get; set; }
         public int EventoID { get; set; }
-        public int ExtensionArchivo { get; set; }
+        public string ExtensionArchivo { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
-        public Nullable<System.TimeSpan> Horario { get; set; }
-        public char NombreArchivo { get; set; }
+        public string Horario { get; set; }
+        public string NombreArchivo { get; set; }
         public int PersonaID { get; set; }
         public int PrecioEvento { get; set; }
         public bool PresentoVoucher { get; set; }
@@ -22,6 +22,6 @@ namespace AppDat
         public Nullable<decimal> Sueldo { get; set; }
         public string TipoEventoID { get; set; }
         public string Titulo { get; set; }
-        public char UrlArchivoAdjunto { get; set; }
+        public string UrlArchivoAdjunto { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace AppDat
         public string DireccionAula { get; set; }
         public string DireccionAulaAux { get; set; }
         public int DocenteID { get; set; }
-        public Nullable<int> EstadoHorarioID { get; set; }
+        public string EstadoHorarioID { get; set; }
         public Nullable<System.DateTime> Fecha { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }

@@ -8,13 +8,13 @@ namespace AppDat
         public string BancoID { get; set; }
         public int CuentaBancoID { get; set; }
         public string DescripcionDocumento { get; set; }
-        public string EstadoID { get; set; }
-        public Nullable<System.DateTime> FechaDocumento { get; set; }
+        public int EstadoID { get; set; }
+        public System.DateTime FechaDocumento { get; set; }
         public Nullable<System.DateTime> FechaEmision { get; set; }
         public int FondoID { get; set; }
         public Nullable<int> IngresoEgresoElectronicoID { get; set; }
-        public string MesEmision { get; set; }
-        public string MesRegistro { get; set; }
+        public Nullable<int> MesEmision { get; set; }
+        public Nullable<int> MesRegistro { get; set; }
         public decimal MontoCobrado { get; set; }
         public decimal MontoTotal { get; set; }
         public string NombreCliente { get; set; }

@@ -6,18 +6,18 @@ namespace AppDat
     {
         public double BaseImponible { get; set; }
         public decimal BaseImponibleDetalle { get; set; }
-        public int CajaID { get; set; }
+        public short CajaID { get; set; }
         public decimal Cantidad { get; set; }
         public string CodMsgSunat { get; set; }
         public short CodigoArticulo { get; set; }
         public string Descripcion { get; set; }
         public string DireccionCliente { get; set; }
-        public Nullable<System.DateTime> FechaDocumento { get; set; }
+        public System.DateTime FechaDocumento { get; set; }
         public Nullable<System.DateTime> FechaEmision { get; set; }
         public decimal MonACobrarPrecio { get; set; }
         public string MonedaID { get; set; }
         public decimal MontoCobrado { get; set; }
-        public double MontoIgv { get; set; }
+        public decimal MontoIgv { get; set; }
         public Nullable<decimal> MontoIgvDetalle { get; set; }
         public decimal MontoTotal { get; set; }
         public Nullable<int> MovimientoID { get; set; }

@@ -5,7 +5,7 @@ namespace AppDat
     public partial class uspGetIngreso_Result
     {
         public decimal BaseImponible { get; set; }
-        public int CajaID { get; set; }
+        public short CajaID { get; set; }
         public decimal Cantidad { get; set; }
         public string CodMsgSunat { get; set; }
         public string CodMsgSunatAnula { get; set; }
@@ -14,8 +14,8 @@ namespace AppDat
         public bool Electronico { get; set; }
         public string EmailCliente { get; set; }
         public string EstadoID { get; set; }
-        public Nullable<System.DateTime> FechaAlta { get; set; }
-        public Nullable<System.DateTime> FechaDocumento { get; set; }
+        public System.DateTime FechaAlta { get; set; }
+        public System.DateTime FechaDocumento { get; set; }
         public string HashCDR { get; set; }
         public int IngresoID { get; set; }
         public Nullable<int> MatIngresoDetalleID { get; set; }
@@ -34,8 +34,8 @@ namespace AppDat
         public string SerieDoc { get; set; }
         public string SerieNumero { get; set; }
         public short SucursalID { get; set; }
-        public string TipoDocumentoCliente { get; set; }
-        public int TipoDocumentoID { get; set; }
+        public Nullable<int> TipoDocumentoCliente { get; set; }
+        public short TipoDocumentoID { get; set; }
         public string TipoOpeElectronica { get; set; }
         public string TipoPersonaID { get; set; }
         public string UsuarioAltaID { get; set; }

@@ -8,8 +8,8 @@ namespace AppDat
         public string DescriUbigeo { get; set; }
         public int InstitucionID { get; set; }
         public string NombreInstitucion { get; set; }
-        public Nullable<int> TipoGestionID { get; set; }
-        public Nullable<int> TipoInstitucionID { get; set; }
+        public string TipoGestionID { get; set; }
+        public string TipoInstitucionID { get; set; }
         public string UbigeoID { get; set; }
     }
 }

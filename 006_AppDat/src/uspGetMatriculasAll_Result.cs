@@ -10,7 +10,7 @@ namespace AppDat
         public string DescriModoEstudio { get; set; }
         public string EstadoID { get; set; }
         public System.DateTime FechaFinCurso { get; set; }
-        public Nullable<System.DateTime> FechaMatricula { get; set; }
+        public System.DateTime FechaMatricula { get; set; }
         public Nullable<int> ModoEstudioID { get; set; }
         public Nullable<int> ModoIngresoID { get; set; }
         public string SeccionID { get; set; }

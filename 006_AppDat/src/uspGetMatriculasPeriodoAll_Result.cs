@@ -17,10 +17,10 @@ namespace AppDat
         public string NombreSucursal { get; set; }
         public string PaisNacionalidad { get; set; }
         public int PeriodoID { get; set; }
-        public string SemestreID { get; set; }
+        public int SemestreID { get; set; }
         public short SucursalID { get; set; }
         public string TipoCarreraID { get; set; }
-        public int TipoDocumentoID { get; set; }
+        public string TipoDocumentoID { get; set; }
         public string TituloCiclo { get; set; }
     }
 }

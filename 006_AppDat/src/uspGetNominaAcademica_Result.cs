@@ -8,7 +8,7 @@ namespace AppDat
         public int CarreraID { get; set; }
         public string CodReferencia { get; set; }
         public string CondicionID { get; set; }
-        public string EstadoIDMatricula { get; set; }
+        public short EstadoIDMatricula { get; set; }
         public Nullable<System.DateTime> FechaNacimiento { get; set; }
         public int MatriculaID { get; set; }
         public string NombresCompletosAlumno { get; set; }

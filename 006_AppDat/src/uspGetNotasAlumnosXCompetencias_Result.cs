@@ -32,9 +32,9 @@ namespace AppDat
         public byte OrdenID { get; set; }
         public int OrdenRegistro { get; set; }
         public int OrdenTipoCriterio { get; set; }
-        public string PeriodoFin { get; set; }
+        public Nullable<System.DateTime> PeriodoFin { get; set; }
         public int PeriodoID { get; set; }
-        public string PeriodoInicio { get; set; }
+        public Nullable<System.DateTime> PeriodoInicio { get; set; }
         public byte PesoCriterio { get; set; }
         public byte PesoTipoCriterio { get; set; }
         public byte PesoUnidad { get; set; }

@@ -11,7 +11,7 @@ namespace AppDat
         public short PensunID { get; set; }
         public int PeriodoID { get; set; }
         public short PlanCurricularID { get; set; }
-        public string SemestreID { get; set; }
+        public int SemestreID { get; set; }
         public string Titulo { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace AppDat
         public string ApoderadoNroDocumento { get; set; }
         public string ApoderadoTelefono { get; set; }
         public string ApoderadoTipoDocumentoID { get; set; }
-        public Nullable<int> ApoderadoTipoPersonaID { get; set; }
+        public string ApoderadoTipoPersonaID { get; set; }
         public string DireccionDomicilio { get; set; }
         public string Email { get; set; }
         public string EstadoCivil { get; set; }
@@ -34,7 +34,7 @@ namespace AppDat
         public string TelefonoAlternativo { get; set; }
         public string TelefonoMovil { get; set; }
         public int TipoDocumentoID { get; set; }
-        public Nullable<int> TipoGestionID { get; set; }
+        public string TipoGestionID { get; set; }
         public string UbigeoIDDireccion { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace AppDat
     
     public partial class uspGetQuizPreguntaRespuesta_Result
     {
-        public Nullable<decimal> Puntaje { get; set; }
+        public int Puntaje { get; set; }
         public int QuizID { get; set; }
         public int QuizPreguntaID { get; set; }
         public string TipoPreguntaID { get; set; }

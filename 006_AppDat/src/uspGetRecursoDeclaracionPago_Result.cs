@@ -5,6 +5,6 @@ namespace AppDat
     public partial class uspGetRecursoDeclaracionPago_Result
     {
         public int ExtensionArchivo { get; set; }
-        public char NombreArchivo { get; set; }
+        public string NombreArchivo { get; set; }
     }
 }

@@ -6,13 +6,13 @@ namespace AppDat
     {
         public string CampoID { get; set; }
         public int CarreraID { get; set; }
-        public int ExtensionArchivo { get; set; }
+        public string ExtensionArchivo { get; set; }
         public Nullable<System.DateTime> FechaAlta { get; set; }
         public Nullable<System.DateTime> FechaBaja { get; set; }
         public System.DateTime FechaUltMod { get; set; }
         public short MateriaID { get; set; }
-        public char NombreArchivo { get; set; }
-        public char NombreArchivoOriginal { get; set; }
+        public string NombreArchivo { get; set; }
+        public string NombreArchivoOriginal { get; set; }
         public int PeriodoID { get; set; }
         public int PersonaID { get; set; }
         public Nullable<decimal> PesoArchivo { get; set; }

@@ -10,9 +10,9 @@ namespace AppDat
         public string Desarrollo { get; set; }
         public int DocenteID { get; set; }
         public Nullable<System.DateTime> Fecha { get; set; }
-        public Nullable<System.DateTime> FechaHoraIngresoAlumno { get; set; }
+        public System.DateTime FechaHoraIngresoAlumno { get; set; }
         public Nullable<System.DateTime> FechaHoraMarcacionDocente { get; set; }
-        public Nullable<System.DateTime> FechaSesion { get; set; }
+        public System.DateTime FechaSesion { get; set; }
         public string HorasAsistidas { get; set; }
         public Nullable<int> HorasDictadas { get; set; }
         public string Justificacion { get; set; }

@@ -6,8 +6,8 @@ namespace AppDat
     {
         public string DescriCiclo { get; set; }
         public Nullable<System.DateTime> Fecha { get; set; }
-        public Nullable<System.DateTime> FechaHoraMarcacionDocente { get; set; }
-        public Nullable<System.TimeSpan> HoraMarcada { get; set; }
+        public System.DateTime FechaHoraMarcacionDocente { get; set; }
+        public string HoraMarcada { get; set; }
         public short PensunID { get; set; }
     }
 }

@@ -19,12 +19,12 @@ namespace AppDat
         public int DocenteID { get; set; }
         public string EstadoMateriaID { get; set; }
         public string EstadoMatriculaID { get; set; }
-        public Nullable<System.DateTime> FechaHoraIngresoAlumno { get; set; }
+        public System.DateTime FechaHoraIngresoAlumno { get; set; }
         public Nullable<System.DateTime> FechaHoraMarcacionDocente { get; set; }
-        public Nullable<System.DateTime> FechaSesion { get; set; }
+        public System.DateTime FechaSesion { get; set; }
         public string FotoAlumno { get; set; }
         public bool FotoSN { get; set; }
-        public Nullable<System.TimeSpan> HoraIngresoAlumno { get; set; }
+        public string HoraIngresoAlumno { get; set; }
         public string HorasAsistidas { get; set; }
         public Nullable<int> HorasDictadas { get; set; }
         public Nullable<int> IndicadorAsistenciaID { get; set; }
@@ -50,6 +50,6 @@ namespace AppDat
         public Nullable<int> TipoDesarrolloID { get; set; }
         public string TipoFechaID { get; set; }
         public byte TurnoID { get; set; }
-        public int UnidadID { get; set; }
+        public byte UnidadID { get; set; }
     }
 }

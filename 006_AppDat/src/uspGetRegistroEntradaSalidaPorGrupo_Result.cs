@@ -5,7 +5,7 @@ namespace AppDat
     public partial class uspGetRegistroEntradaSalidaPorGrupo_Result
     {
         public string CodPersona { get; set; }
-        public Nullable<System.TimeSpan> HoraEntrada { get; set; }
-        public Nullable<System.TimeSpan> HoraSalida { get; set; }
+        public string HoraEntrada { get; set; }
+        public string HoraSalida { get; set; }
     }
 }

@@ -9,10 +9,10 @@ namespace AppDat
         public short MateriaID { get; set; }
         public string NombreMateria { get; set; }
         public string NombresAlumno { get; set; }
-        public string Nota { get; set; }
+        public decimal Nota { get; set; }
         public int PeriodoID { get; set; }
         public int SemestreID { get; set; }
-        public byte EstadoMateriaID { get; set; }
+        public string EstadoMateriaID { get; set; }
         public string SeccionID { get; set; }
         public byte TurnoID { get; set; }
     }

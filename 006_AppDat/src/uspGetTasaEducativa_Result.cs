@@ -5,7 +5,7 @@ namespace AppDat
     public partial class uspGetTasaEducativa_Result
     {
         public int CostoTasa { get; set; }
-        public Nullable<int> EstadoTasaID { get; set; }
+        public string EstadoTasaID { get; set; }
         public string NombreTasa { get; set; }
         public int TasaEducativaID { get; set; }
         public int TipoTasaID { get; set; }

@@ -13,10 +13,10 @@ namespace DevExpress.Office
     public enum DocumentUnit { Document, Inch, Millimeter, Centimeter, Point }
 }
 
-namespace DevExpress.Office.Utils { internal static class EspacioDeNombres { } }
-namespace DevExpress.Office.History { internal static class EspacioDeNombres { } }
-namespace DevExpress.Spreadsheet.Functions { internal static class EspacioDeNombres { } }
-namespace DevExpress.Spreadsheet.Export { internal static class EspacioDeNombres { } }
+namespace DevExpress.Office.Utils { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.Office.History { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.Spreadsheet.Functions { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.Spreadsheet.Export { internal static partial class EspacioDeNombres { } }
 
 namespace DevExpress.Spreadsheet
 {
@@ -192,8 +192,10 @@ namespace DevExpress.XtraSpreadsheet
     using DevExpress.Spreadsheet;
 
     /// <summary>Shows the first sheet of its workbook in a grid; saves and previews through the workbook.</summary>
-    public partial class SpreadsheetControl : UserControl
+    public partial class SpreadsheetControl : UserControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly DataGridView mvGrid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false };
         private readonly Workbook mvBook = new Workbook();
 
@@ -263,6 +265,6 @@ namespace DevExpress.XtraSpreadsheet.Design
     }
 }
 
-namespace DevExpress.XtraSpreadsheet.Commands { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraSpreadsheet.Import { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraSpreadsheet.Import.OpenXml { internal static class EspacioDeNombres { } }
+namespace DevExpress.XtraSpreadsheet.Commands { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraSpreadsheet.Import { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraSpreadsheet.Import.OpenXml { internal static partial class EspacioDeNombres { } }

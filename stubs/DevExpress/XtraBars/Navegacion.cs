@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraBars.Navigation
 {
@@ -17,7 +18,7 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>A page: a panel shown while selected in its pane or frame.</summary>
-    public partial class NavigationPageBase : Panel
+    public partial class NavigationPageBase : XtraScrollableControl
     {
         private string _caption;
         private bool _pageVisible = true;
@@ -28,18 +29,16 @@ namespace DevExpress.XtraBars.Navigation
         public ItemShowMode ItemShowMode { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public NavigationPageProperties Properties { get; } = new NavigationPageProperties();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        internal NavigationFrameBase Duenio { get; set; }
+        internal NavigationFrame Duenio { get; set; }
     }
 
     public partial class TabNavigationPage : NavigationPageBase { }
     public partial class NavigationPage : NavigationPageBase { }
 
-    public partial class NavigationPageCollection : Collection<NavigationPageBase>
+    public partial class NavigationPageCollection : Docking2010.Base.BaseMutableList<NavigationPageBase>
     {
-        private readonly NavigationFrameBase _owner;
-        internal NavigationPageCollection(NavigationFrameBase owner) { _owner = owner; }
-        public void AddRange(NavigationPageBase[] pages) { foreach (var p in pages) Add(p); }
+        private readonly NavigationFrame _owner;
+        internal NavigationPageCollection(NavigationFrame owner) { _owner = owner; }
         protected override void InsertItem(int index, NavigationPageBase item)
         {
             base.InsertItem(index, item);
@@ -58,11 +57,11 @@ namespace DevExpress.XtraBars.Navigation
     public delegate void SelectedPageChangedEventHandler(object sender, SelectedPageChangedEventArgs e);
 
     /// <summary>Holds pages and shows the selected one filling the control.</summary>
-    public partial class NavigationFrameBase : Control
+    public partial class NavigationFrame : Control
     {
         private NavigationPageBase _seleccion;
 
-        public NavigationFrameBase() { Pages = new NavigationPageCollection(this); }
+        public NavigationFrame() { Pages = new NavigationPageCollection(this); }
 
         public NavigationPageCollection Pages { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -106,8 +105,6 @@ namespace DevExpress.XtraBars.Navigation
         }
     }
 
-    public partial class NavigationFrame : NavigationFrameBase { }
-
     public partial class TabButtonsAppearance
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
@@ -116,7 +113,7 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Pages with a row of tab buttons above them.</summary>
-    public partial class TabPane : NavigationFrameBase
+    public partial class TabPane : NavigationFrame
     {
         private readonly ToolStrip _botones = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = true };
 

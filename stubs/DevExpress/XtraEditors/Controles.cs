@@ -85,33 +85,60 @@ namespace DevExpress.XtraEditors
     #endregion
 
     #region Panels and groups
-    public partial class PanelControl : Panel, ISupportInitialize
-    {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public new BorderStyles BorderStyle { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-
-    public partial class GroupControl : GroupBox, ISupportInitialize
-    {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public GroupStyle GroupStyle { get; set; }
-        public BorderStyles BorderStyle { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-
+    /// <summary>Scrolling container; base of panels, group boxes and navigation pages.</summary>
     public partial class XtraScrollableControl : ScrollableControl
     {
-        public XtraScrollableControl() { AutoScroll = true; }
+        public XtraScrollableControl()
+        {
+            SetStyle(ControlStyles.Selectable, false);
+            TabStop = false;
+            AutoScroll = true;
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public partial class PanelControl : XtraScrollableControl, ISupportInitialize
+    {
+        public PanelControl() { AutoScroll = false; }
+        public BorderStyles BorderStyle { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>Panel with a caption bar at the top (the children sit below it) and a thin frame.</summary>
+    public partial class GroupControl : PanelControl
+    {
+        public GroupControl() { SetStyle(ControlStyles.ResizeRedraw, true); }
+
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public GroupStyle GroupStyle { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
+
+        private int AltoTitulo => ShowCaption ? Font.Height + 8 : 0;
+
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                var r = base.DisplayRectangle;
+                return new Rectangle(r.X + 1, r.Y + AltoTitulo, Math.Max(0, r.Width - 2), Math.Max(0, r.Height - AltoTitulo - 1));
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            if (!ShowCaption) return;
+            var titulo = new Rectangle(0, 0, Width, AltoTitulo);
+            using (var fondo = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(fondo, titulo);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(6, 0, Width - 12, AltoTitulo), ForeColor,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+        }
     }
 
     /// <summary>A thin line across the middle of the control.</summary>

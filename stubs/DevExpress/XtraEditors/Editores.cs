@@ -662,7 +662,7 @@ namespace DevExpress.XtraEditors
         public override void ShowPopup()
         {
             base.ShowPopup();
-            if (Properties.ReadOnly && !Properties.AllowDropDownWhenReadOnly) return;
+            if (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != DefaultBoolean.True) return;
             using (var dlg = new ColorDialog { Color = Color })
                 if (dlg.ShowDialog(FindForm()) == DialogResult.OK) Color = dlg.Color;
             ClosePopup();

@@ -167,7 +167,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ShowDropDown ShowDropDown { get; set; }
         public bool PopupSizeable { get; set; } = true;
-        public bool AllowDropDownWhenReadOnly { get; set; }
+        public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public Size PopupFormSize { get; set; }
         public int DropDownRows { get; set; } = 7;
         public event EventHandler Popup;

@@ -28,8 +28,6 @@ namespace DevExpress.XtraGrid
         public string FieldName { get; set; } = string.Empty;
         public string DisplayFormat { get; set; } = string.Empty;
         public object Tag { get; set; }
-        /// <summary>Last value worked out by the view (null until shown).</summary>
-        public object SummaryValue { get; internal set; }
 
         /// <summary>Works out the total from the given values.</summary>
         internal object Calcular(IEnumerable<object> valores)
@@ -93,7 +91,6 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFocus { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool AllowSize { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
         public bool AllowShowHide { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
@@ -160,14 +157,10 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get => _width; set { _width = value; Cambiado(); } }
         public RepositoryItem ColumnEdit { get => _columnEdit; set { _columnEdit = value; Cambiado(); } }
         public UnboundColumnType UnboundType { get => _unboundType; set { _unboundType = value; Cambiado(); } }
-        public string UnboundExpression { get; set; } = string.Empty;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public ColumnGroupInterval GroupInterval { get; set; }
         public ColumnSortMode SortMode { get; set; }
-        public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
 
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
@@ -176,17 +169,13 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObjectEx AppearanceHeader { get; } = new AppearanceObjectEx();
         public GridColumnImageOptions ImageOptions { get; } = new GridColumnImageOptions();
         public GridColumnSummaryItemCollection Summary { get; }
-        public GridSummaryItem SummaryItem => Summary.Count > 0 ? Summary[0] : null;
         #endregion
 
         /// <summary>The view that holds the column.</summary>
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
 
         /// <summary>The caption, or the field name when there is none.</summary>
         public string GetCaption() => string.IsNullOrEmpty(_caption) ? _fieldName : _caption;
-        public string GetTextCaption() => GetCaption();
-        public void BestFit() { View?.BestFitColumns(); }
 
         internal void Cambiado() { View?.ColumnasCambiadas(); }
 
@@ -213,9 +202,6 @@ namespace DevExpress.XtraGrid.Columns
             try { foreach (var c in columns) Add(c); }
             finally { _vista.EndUpdate(); }
         }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
 
         protected override void InsertItem(int index, GridColumn item)
         {

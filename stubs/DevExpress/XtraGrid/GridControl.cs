@@ -33,11 +33,9 @@ namespace DevExpress.XtraGrid
     /// rows and hands them to its MainView, which shows them in the hosted table. The find box and the
     /// footer with the column totals are shown when the view asks for them.
     /// </summary>
-    public partial class GridControl : UserControl, ISupportInitialize
+    public partial class GridControl : DevExpress.XtraEditors.Container.EditorContainer, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         #region Fields
         internal readonly TablaGrid Tabla;
@@ -62,7 +60,7 @@ namespace DevExpress.XtraGrid
             _panelBuscar.Controls.Add(_textoBuscar);
             _pie = new Label { Dock = DockStyle.Bottom, Height = 20, TextAlign = ContentAlignment.MiddleRight, BorderStyle = BorderStyle.FixedSingle, Visible = false };
             _demoraBuscar = new Timer { Interval = 1000 };
-            _demoraBuscar.Tick += (s, e) => { _demoraBuscar.Stop(); (MainView as ColumnView)?.ApplyFindFilter(_textoBuscar.Text); };
+            _demoraBuscar.Tick += (s, e) => { _demoraBuscar.Stop(); (MainView as ColumnView)?.AplicarBusqueda(_textoBuscar.Text); };
             _textoBuscar.TextChanged += (s, e) => { _demoraBuscar.Stop(); _demoraBuscar.Start(); };
             Controls.Add(Tabla);
             Controls.Add(_panelBuscar);
@@ -142,17 +140,10 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView => _mainView;
-        public BaseView FocusedView { get => _mainView; set { } }
+        public BaseView FocusedView => _mainView;
         public ViewRepositoryCollection ViewCollection { get; }
-        public ViewRepositoryCollection Views => ViewCollection;
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public IDXMenuManager MenuManager { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public ToolTipController ToolTipController { get; set; }
 
         /// <summary>True while designer code sets the grid up.</summary>
         internal bool Iniciando => _iniciando > 0;
@@ -198,8 +189,6 @@ namespace DevExpress.XtraGrid
 
         /// <summary>Shows the rows as the view shows them, in a plain preview window.</summary>
         public void ShowPrintPreview() { (MainView as ColumnView)?.MostrarVistaPrevia(); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
-        public void Print() { ShowPrintPreview(); }
         #endregion
 
         #region Events of the hosted table
@@ -219,11 +208,9 @@ namespace DevExpress.XtraGrid
             Tabla.MouseMove += (s, e) => OnMouseMove(ArgumentosGrid(e));
             Tabla.MouseClick += (s, e) => { var a = ArgumentosGrid(e); OnClick(a); OnMouseClick(a); };
             Tabla.MouseDoubleClick += (s, e) => { var a = ArgumentosGrid(e); _mainView?.AlDobleClic(a); OnDoubleClick(a); OnMouseDoubleClick(a); };
-            Tabla.KeyDown += (s, e) => { _mainView?.AlPulsarTecla(e); if (!e.Handled) OnKeyDown(e); };
-            Tabla.KeyUp += (s, e) => { _mainView?.AlSoltarTecla(e); if (!e.Handled) OnKeyUp(e); };
-            Tabla.KeyPress += (s, e) => { _mainView?.AlTeclear(e); if (!e.Handled) OnKeyPress(e); };
-            Tabla.Enter += (s, e) => _mainView?.AlEntrar(e);
-            Tabla.Leave += (s, e) => _mainView?.AlSalir(e);
+            Tabla.KeyDown += (s, e) => OnKeyDown(e);
+            Tabla.KeyUp += (s, e) => OnKeyUp(e);
+            Tabla.KeyPress += (s, e) => OnKeyPress(e);
         }
         #endregion
     }

@@ -21,8 +21,10 @@ namespace DevExpress.XtraLayout.Utils
 namespace DevExpress.XtraLayout
 {
     /// <summary>A cell of the layout, at Location with Size.</summary>
-    public partial class BaseLayoutItem
+    public partial class BaseLayoutItem : System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public string Text { get; set; }
         public Point Location { get; set; }
@@ -72,8 +74,10 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>Places each item's control at the item's bounds (after its caption width when the caption shows).</summary>
-    public partial class LayoutControl : Panel
+    public partial class LayoutControl : Panel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private LayoutControlGroup mvRoot = new LayoutControlGroup();
 
         public LayoutControlGroup Root { get => mvRoot; set { mvRoot = value; PerformLayout(); } }
@@ -93,7 +97,7 @@ namespace DevExpress.XtraLayout
     }
 }
 
-namespace DevExpress.XtraLayout.Helpers { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraLayout.DataAwareLayout { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraLayout.Customization { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraDataLayout { internal static class EspacioDeNombres { } }
+namespace DevExpress.XtraLayout.Helpers { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraLayout.DataAwareLayout { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraLayout.Customization { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraDataLayout { internal static partial class EspacioDeNombres { } }

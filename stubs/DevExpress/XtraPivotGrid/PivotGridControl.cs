@@ -200,8 +200,10 @@ namespace DevExpress.XtraPivotGrid
     /// column-field value and data field, the data fields summarized; with no row or data fields, the
     /// source rows themselves.
     /// </summary>
-    public partial class PivotGridControl : UserControl
+    public partial class PivotGridControl : UserControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly DataGridView mvGrid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false };
         private object mvDataSource;
         private IList mvVisibleRows = new object[0];
@@ -346,6 +348,6 @@ namespace DevExpress.XtraPivotGrid.Customization
     public enum CustomizationFormStyle { Simple, Excel2007 }
 }
 
-namespace DevExpress.XtraPivotGrid.Data { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraPivotGrid.Selection { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraPivotGrid.Pivot2D { internal static class EspacioDeNombres { } }
+namespace DevExpress.XtraPivotGrid.Data { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraPivotGrid.Selection { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraPivotGrid.Pivot2D { internal static partial class EspacioDeNombres { } }

@@ -10,7 +10,7 @@ namespace DevExpress.Data.PivotGrid
 {
     public enum PivotSummaryType { Count, Sum, Min, Max, Average, StdDev, StdDevp, Var, Varp, Custom, CountDistinct, Median, Mode }
 
-    internal sealed class PivotDataField
+    internal sealed partial class PivotDataField
     {
         public string FieldName;
         public string Caption;
@@ -19,7 +19,7 @@ namespace DevExpress.Data.PivotGrid
     }
 
     /// <summary>Builds a plain table: one line per distinct row-field values, one column per column-field values and data field, plus totals.</summary>
-    internal static class PivotTable
+    internal static partial class PivotTable
     {
         internal static DataTable mpBuild(IList rows, IList<string> rowFields, IList<string> rowCaptions, IList<string> columnFields, IList<PivotDataField> dataFields)
         {
@@ -86,7 +86,7 @@ namespace DevExpress.Data.PivotGrid
             return result != null && !string.IsNullOrEmpty(data.Format) ? string.Format(data.Format.Contains("{") ? data.Format : "{0:" + data.Format + "}", result) : result;
         }
 
-        private sealed class KeyComparer : IEqualityComparer<string[]>
+        private sealed partial class KeyComparer : IEqualityComparer<string[]>
         {
             public bool Equals(string[] a, string[] b) => a.SequenceEqual(b);
             public int GetHashCode(string[] key) => string.Join("\u0001", key).GetHashCode();

@@ -8,7 +8,7 @@ using System.Drawing;
 namespace DevExpress.XtraPrinting
 {
     /// <summary>A control that leaves bricks in the built document.</summary>
-    public interface IBrickOwner { }
+    public partial interface IBrickOwner { }
 
     public partial class Brick
     {

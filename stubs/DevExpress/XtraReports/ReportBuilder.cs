@@ -13,7 +13,7 @@ using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraReports.Native
 {
-    internal sealed class ReportBuilder
+    internal sealed partial class ReportBuilder
     {
         private readonly XtraReport mvReport;
         private readonly List<Page> mvPages = new List<Page>();

@@ -8,7 +8,7 @@ using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraReports.Native
 {
-    internal static class ReportData
+    internal static partial class ReportData
     {
         /// <summary>The rows of a data source: a list, a table or view, a data set member, or one object.</summary>
         internal static IList mpRows(object dataSource, string dataMember)

@@ -12,7 +12,7 @@ using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraReports.Native
 {
-    internal static class ReportExport
+    internal static partial class ReportExport
     {
         /// <summary>The text bricks of a page grouped in lines (by vertical position), each line left to right.</summary>
         internal static List<List<VisualBrick>> mpLines(Page page) =>

@@ -8,7 +8,7 @@ using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraReports.Native
 {
-    internal sealed class ReportExpressionContext
+    internal sealed partial class ReportExpressionContext
     {
         public object Row;
         public XtraReportBase Report;
@@ -20,7 +20,7 @@ namespace DevExpress.XtraReports.Native
     }
 
     /// <summary>Evaluates one expression while parsing it (no tree is kept).</summary>
-    internal sealed class ReportExpression
+    internal sealed partial class ReportExpression
     {
         private readonly string mvText;
         private readonly ReportExpressionContext mvContext;

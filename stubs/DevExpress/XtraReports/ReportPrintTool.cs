@@ -113,7 +113,7 @@ namespace DevExpress.XtraPrinting.Preview
 namespace DevExpress.XtraReports.Native
 {
     /// <summary>Prints the built pages: text, pictures and lines where the layout puts them.</summary>
-    internal static class ReportPrinting
+    internal static partial class ReportPrinting
     {
         internal static void mpPrint(DevExpress.XtraReports.UI.XtraReport report, string printerName)
         {

@@ -227,7 +227,7 @@ namespace DevExpress.XtraScheduler
         public bool AutoReload { get; set; }
     }
 
-    public interface ISchedulerStorageBase { }
+    public partial interface ISchedulerStorageBase { }
 
     /// <summary>Holds appointments, resources, labels and statuses for a scheduler.</summary>
     public partial class SchedulerDataStorage : Component, ISchedulerStorageBase, ISupportInitialize
@@ -419,8 +419,10 @@ namespace DevExpress.XtraScheduler
     /// display text (InitAppointmentDisplayText), place and resource. Double-click raises
     /// EditAppointmentFormShowing; right-click raises PopupMenuShowing.
     /// </summary>
-    public partial class SchedulerControl : UserControl
+    public partial class SchedulerControl : UserControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly ListView mvList = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, HideSelection = false, MultiSelect = false };
         private SchedulerDataStorage mvStorage;
 
@@ -541,8 +543,10 @@ namespace DevExpress.XtraScheduler
     }
 
     /// <summary>A month calendar tied to a scheduler: choosing a date moves the scheduler there.</summary>
-    public partial class DateNavigator : MonthCalendar
+    public partial class DateNavigator : MonthCalendar, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private SchedulerControl mvScheduler;
         public DateNavigator() { MaxSelectionCount = 1; DateSelected += (s, e) => mvScheduler?.GoToDate(e.Start); }
         public SchedulerControl SchedulerControl { get => mvScheduler; set => mvScheduler = value; }
@@ -550,6 +554,13 @@ namespace DevExpress.XtraScheduler
         public object EditValue { get => SelectionStart; set { if (value is DateTime d) SetDate(d); } }
         public new Day FirstDayOfWeek { get => base.FirstDayOfWeek; set => base.FirstDayOfWeek = value; }
         public int CellPadding { get; set; }
+        public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
+        public DateNavigatorCalendarAppearance CalendarAppearance { get; } = new DateNavigatorCalendarAppearance();
+    }
+
+    public partial class DateNavigatorCalendarAppearance
+    {
+        public AppearanceObject DayCellSpecial { get; } = new AppearanceObject();
     }
 }
 
@@ -571,9 +582,9 @@ namespace DevExpress.XtraScheduler.Drawing
     }
 }
 
-namespace DevExpress.XtraScheduler.UI { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraScheduler.Services { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraScheduler.Services.Implementation { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraScheduler.Native { internal static class EspacioDeNombres { } }
-namespace DevExpress.XtraScheduler.Commands { internal static class EspacioDeNombres { } }
-namespace DevExpress.Schedule { internal static class EspacioDeNombres { } }
+namespace DevExpress.XtraScheduler.UI { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraScheduler.Services { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraScheduler.Services.Implementation { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraScheduler.Native { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraScheduler.Commands { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.Schedule { internal static partial class EspacioDeNombres { } }

@@ -108,8 +108,10 @@ namespace DevExpress.XtraTreeList
     /// A tree of the data source's rows: a row whose parent field matches another row's key field
     /// sits under it. Each node shows its visible columns' values.
     /// </summary>
-    public partial class TreeList : TreeView
+    public partial class TreeList : TreeView, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private object mvDataSource;
         private readonly List<TreeListNode> mvNodes = new List<TreeListNode>();
         private TreeListNode mvFocused;
@@ -211,4 +213,4 @@ namespace DevExpress.XtraTreeList
     }
 }
 
-namespace DevExpress.XtraTreeList.Localization { internal static class EspacioDeNombres { } }
+namespace DevExpress.XtraTreeList.Localization { internal static partial class EspacioDeNombres { } }

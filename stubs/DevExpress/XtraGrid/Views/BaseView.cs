@@ -18,31 +18,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; } = string.Empty;
         public GridControl GridControl { get; set; }
         public object Tag { get; set; }
-        public string ViewCaption { get; set; } = string.Empty;
-        public bool IsFocusedView => GridControl != null && GridControl.MainView == this;
         public object DataSource => GridControl?.DataSource;
         #endregion
 
         #region Events
         public event EventHandler DoubleClick;
-        public event EventHandler Click;
-        public event KeyEventHandler KeyDown;
-        public event KeyEventHandler KeyUp;
-        public event KeyPressEventHandler KeyPress;
-        public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
-        public event EventHandler GotFocus;
-        public event EventHandler LostFocus;
 
+        /// <summary>A double click in the grid; the event data is a DXMouseEventArgs in grid coordinates.</summary>
         internal virtual void AlDobleClic(MouseEventArgs e) { DoubleClick?.Invoke(this, e); }
-        internal virtual void AlPulsarTecla(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
-        internal virtual void AlSoltarTecla(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
-        internal virtual void AlTeclear(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
-        internal virtual void AlEntrar(EventArgs e) { GotFocus?.Invoke(this, e); }
-        internal virtual void AlSalir(EventArgs e) { LostFocus?.Invoke(this, e); }
-        protected void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
-        protected void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
-        protected void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
         #endregion
 
         #region Init and updates
@@ -53,10 +36,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void EndInit() { if (_iniciando > 0) _iniciando--; if (!Suspendida) AlReanudar(); }
         public virtual void BeginUpdate() { _actualizando++; }
         public virtual void EndUpdate() { if (_actualizando > 0) _actualizando--; if (!Suspendida) AlReanudar(); }
-        public void BeginDataUpdate() { BeginUpdate(); }
-        public void EndDataUpdate() { EndUpdate(); }
-        public void BeginSort() { BeginUpdate(); }
-        public void EndSort() { EndUpdate(); }
 
         /// <summary>Applies what changed while the view was suspended.</summary>
         protected virtual void AlReanudar() { }
@@ -73,10 +52,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void ColumnasCambiadas() { }
 
         public virtual void RefreshData() { }
-        public virtual void LayoutChanged() { ColumnasCambiadas(); }
-        public void Invalidate() { GridControl?.Tabla.Invalidate(); }
+        public virtual void CloseEditor() { }
         public virtual void ShowPrintPreview() { GridControl?.ShowPrintPreview(); }
-        public void Print() { ShowPrintPreview(); }
         #endregion
     }
 }

@@ -56,9 +56,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
-        public string ActiveFilterString { get; set; } = string.Empty;
-        public bool ActiveFilterEnabled { get; set; } = true;
-        public string FindFilterText => _buscar;
         #endregion
 
         #region Events
@@ -89,21 +86,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount => _mapa.Length;
         public int DataRowCount => _mapa.Length;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < _mapa.Length;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-        public bool IsGroupRow(int rowHandle) => false;
-        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
-        public bool IsFirstRow => _foco == 0;
-        public bool IsLastRow => _mapa.Length > 0 && _foco == _mapa.Length - 1;
-        public bool IsLastVisibleRow => IsLastRow;
+        public bool IsLastVisibleRow => _mapa.Length > 0 && _foco == _mapa.Length - 1;
 
         public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? _mapa[rowHandle] : -1;
         public int ViewRowHandleToDataSourceIndex(int rowHandle) => GetDataSourceRowIndex(rowHandle);
         public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(_foco);
-        public int GetRowHandle(int dataSourceIndex)
-        {
-            int h = Array.IndexOf(_mapa, dataSourceIndex);
-            return h < 0 ? GridControl.InvalidRowHandle : h;
-        }
 
         public object GetRow(int rowHandle)
         {
@@ -112,22 +99,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return i >= 0 && i < lista.Count ? lista[i] : null;
         }
         public object GetFocusedRow() => GetRow(_foco);
-        public System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
-        public System.Data.DataRow GetFocusedDataRow() => GetDataRow(_foco);
-
-        /// <summary>Handle of the first row whose field holds the value, or InvalidRowHandle.</summary>
-        public int LocateByValue(string fieldName, object value)
-        {
-            for (int h = 0; h < _mapa.Length; h++)
-                if (MismoValor(GetRowCellValue(h, fieldName), value)) return h;
-            return GridControl.InvalidRowHandle;
-        }
-        public int LocateByValue(int startRowHandle, GridColumn column, object value)
-        {
-            for (int h = Math.Max(startRowHandle, 0); h < _mapa.Length; h++)
-                if (MismoValor(GetRowCellValue(h, column), value)) return h;
-            return GridControl.InvalidRowHandle;
-        }
         #endregion
 
         #region Focus
@@ -163,14 +134,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveFirst() { FocusedRowHandle = 0; }
         public void MoveLast() { FocusedRowHandle = _mapa.Length - 1; }
         public void MoveNext() { if (_foco + 1 < _mapa.Length) FocusedRowHandle = _foco + 1; }
-        public void MovePrev() { if (_foco > 0) FocusedRowHandle = _foco - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, _foco + delta); }
-        public int TopRowIndex
-        {
-            get => Tabla?.FirstDisplayedScrollingRowIndex ?? 0;
-            set { var t = Tabla; if (t != null && value >= 0 && value < t.RowCount) t.FirstDisplayedScrollingRowIndex = value; }
-        }
-        public void MakeRowVisible(int rowHandle) { TopRowIndex = rowHandle; }
 
         /// <summary>Moves the focus, shows it in the table and raises the focus events.</summary>
         private void FijarFoco(int fila, bool siempre)
@@ -220,8 +183,6 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool MultiSeleccion => OptionsSelection.MultiSelect;
         private bool ConSelector => MultiSeleccion && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
 
-        public int SelectedRowsCount => GetSelectedRows().Length;
-
         public int[] GetSelectedRows()
         {
             if (!MultiSeleccion) return IsValidRowHandle(_foco) ? new[] { _foco } : new int[0];
@@ -231,14 +192,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsRowSelected(int rowHandle) => MultiSeleccion ? IsValidRowHandle(rowHandle) && EstaSeleccionada(rowHandle) : rowHandle == _foco;
 
         public void SelectRow(int rowHandle) { if (MultiSeleccion && IsValidRowHandle(rowHandle)) Marcar(rowHandle, true, true); }
-        public void UnselectRow(int rowHandle) { if (MultiSeleccion && IsValidRowHandle(rowHandle)) Marcar(rowHandle, false, true); }
-        public void SelectRange(int startRowHandle, int endRowHandle)
+        private void MarcarRango(int desde, int hasta)
         {
-            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++)
+            for (int h = Math.Min(desde, hasta); h <= Math.Max(desde, hasta); h++)
                 if (IsValidRowHandle(h)) Marcar(h, true, false);
             AvisarSeleccion(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
         }
-        public void SelectAll() { SelectRange(0, _mapa.Length - 1); }
         public void ClearSelection()
         {
             if (!MultiSeleccion) return;
@@ -280,8 +239,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(_foco, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(_foco, column);
-        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName)
-            => listSourceRowIndex < 0 || listSourceRowIndex >= Lista.Count ? null : LeerValor(listSourceRowIndex, ColumnaDeCampo(fieldName));
 
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, ColumnaDeCampo(fieldName));
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
@@ -289,8 +246,6 @@ namespace DevExpress.XtraGrid.Views.Base
             int i = GetDataSourceRowIndex(rowHandle);
             return i < 0 || column == null ? string.Empty : TextoCelda(rowHandle, column, LeerValor(i, column));
         }
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(_foco, fieldName);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(_foco, column);
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, ColumnaDeCampo(fieldName), value);
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
@@ -304,14 +259,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(_foco, fieldName, value);
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(_foco, column, value);
-        public object GetFocusedValue() => GetRowCellValue(_foco, FocusedColumn);
-        public void SetFocusedValue(object value) => SetRowCellValue(_foco, FocusedColumn, value);
-        public object FocusedValue => GetFocusedValue();
-        public object EditingValue
-        {
-            get => Tabla?.IsCurrentCellInEditMode == true ? Tabla.CurrentCell.EditedFormattedValue : GetFocusedValue();
-            set => SetFocusedValue(value);
-        }
 
         /// <summary>The column of that field; a hidden one made on the fly when the view has none.</summary>
         private GridColumn ColumnaDeCampo(string campo)
@@ -445,7 +392,8 @@ namespace DevExpress.XtraGrid.Views.Base
             string texto;
             var ri = EditorCelda(fila, col);
             if (!string.IsNullOrEmpty(col.DisplayFormat.FormatString)) texto = TextoFormato(col.DisplayFormat, valor);
-            else if (ri != null) texto = ri.GetDisplayText(valor);
+            else if (ri != null && !(valor is DateTime && string.IsNullOrEmpty(ri.DisplayFormat.FormatString)) && !(valor is byte[] || valor is Image))
+                texto = ri.GetDisplayText(valor);
             else texto = TextoPorDefecto(valor);
             if (CustomColumnDisplayText != null)
             {
@@ -519,37 +467,24 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         #region Editing
-        public bool IsEditing => Tabla?.IsCurrentCellInEditMode == true;
-        public void ShowEditor() { Tabla?.BeginEdit(true); }
-        public void HideEditor() { Tabla?.CancelEdit(); Tabla?.EndEdit(); }
         public void PostEditor() { var t = Tabla; if (t != null && t.IsCurrentCellDirty) t.CommitEdit(DataGridViewDataErrorContexts.Commit); }
-        public void CloseEditor() { PostEditor(); Tabla?.EndEdit(); }
+        public override void CloseEditor() { PostEditor(); Tabla?.EndEdit(); }
         public bool UpdateCurrentRow() { CloseEditor(); return true; }
-        public void CancelUpdateCurrentRow() { Tabla?.CancelEdit(); }
-        public bool ValidateEditor() { PostEditor(); return true; }
         #endregion
 
         #region Sorting, find filter and refresh
-        public void ClearSorting() { SortInfo.Clear(); }
-        public void ClearColumnsFilter() { ActiveFilterString = string.Empty; }
-        public void ApplyFindFilter(string filter)
+        /// <summary>Shows only the rows with a cell that holds the text (the find box).</summary>
+        internal void AplicarBusqueda(string texto)
         {
-            _buscar = filter ?? string.Empty;
+            _buscar = texto ?? string.Empty;
             ReconstruirFilas(false);
         }
-        public void FindFilter(string filter) => ApplyFindFilter(filter);
-        public void ClearFindFilter() => ApplyFindFilter(string.Empty);
 
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
         public void ExpandGroupLevel(int level) { }
-        public void ExpandGroupRow(int rowHandle) { }
-        public void CollapseGroupRow(int rowHandle) { }
 
         public override void RefreshData() { DatosCambiados(false); }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Tabla?.InvalidateRow(rowHandle); }
-        public void InvalidateRow(int rowHandle) => RefreshRow(rowHandle);
-        public void RefreshRowCell(int rowHandle, GridColumn column) => RefreshRow(rowHandle);
 
         public void BestFitColumns()
         {
@@ -715,12 +650,19 @@ namespace DevExpress.XtraGrid.Views.Base
                     ? (OptionsView.ShowVerticalLines == DefaultBoolean.False ? DataGridViewCellBorderStyle.None : DataGridViewCellBorderStyle.SingleVertical)
                     : (OptionsView.ShowVerticalLines == DefaultBoolean.False ? DataGridViewCellBorderStyle.SingleHorizontal : DataGridViewCellBorderStyle.Single);
                 if (ConSelector)
-                    t.Columns.Add(new DataGridViewCheckBoxColumn { Tag = Selector, HeaderText = string.Empty, Width = 28, AutoSizeMode = DataGridViewAutoSizeColumnMode.None, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable });
+                    t.Columns.Add(new DataGridViewCheckBoxColumn { Tag = Selector, HeaderText = string.Empty, Width = 28, ReadOnly = true, AutoSizeMode = DataGridViewAutoSizeColumnMode.None, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable });
                 foreach (var col in _mostradas) t.Columns.Add(CrearColumna(col));
+                AgregarColumnasExtra(t);
             }
             finally { _fijandoFoco = false; }
             ReconstruirFilas(false);
         }
+
+        private bool PuedeEditar(GridColumn col) => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly
+            && col.OptionsColumn.AllowEdit && !col.OptionsColumn.ReadOnly && col.ColumnEdit?.ReadOnly != true;
+
+        /// <summary>Columns a view adds after its own (the tile view's context buttons).</summary>
+        internal virtual void AgregarColumnasExtra(DataGridView t) { }
 
         private DataGridViewColumn CrearColumna(GridColumn col)
         {
@@ -734,8 +676,8 @@ namespace DevExpress.XtraGrid.Views.Base
             dc.Resizable = col.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
             dc.SortMode = col.OptionsColumn.AllowSort == DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Programmatic;
             var be = BotonesDe(col.ColumnEdit);
-            dc.ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly || col.ColumnEdit?.ReadOnly == true
-                || (be != null && be.TextEditStyle != TextEditStyles.Standard);
+            // Check boxes are ticked by AlHacerClicCelda, not by the table.
+            dc.ReadOnly = !PuedeEditar(col) || dc is DataGridViewCheckBoxColumn || (be != null && be.TextEditStyle != TextEditStyles.Standard);
             if (!(dc is DataGridViewCheckBoxColumn)) dc.ValueType = TipoColumna(col);
             if (!string.IsNullOrEmpty(col.ToolTip)) dc.ToolTipText = col.ToolTip;
             AplicarApariencia(col.AppearanceCell, dc.DefaultCellStyle);
@@ -780,8 +722,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var s in col.Summary)
                 {
                     var campo = ColumnaDeCampo(string.IsNullOrEmpty(s.FieldName) ? col.FieldName : s.FieldName);
-                    s.SummaryValue = s.Calcular(_mapa.Select(i => LeerValor(i, campo)));
-                    partes.Add(s.GetDisplayText(s.SummaryValue));
+                    partes.Add(s.GetDisplayText(s.Calcular(_mapa.Select(i => LeerValor(i, campo)))));
                 }
             GridControl.MostrarPie(string.Join("    ", partes));
         }
@@ -800,7 +741,6 @@ namespace DevExpress.XtraGrid.Views.Base
             t.CellMouseClick += AlHacerClicCelda;
             t.ColumnHeaderMouseClick += AlHacerClicEncabezado;
             t.CellBeginEdit += AlEmpezarEdicion;
-            t.CurrentCellDirtyStateChanged += AlEnsuciarCelda;
             t.DataError += AlFallarDato;
             t.MouseUp += AlSoltarRaton;
             ColumnasCambiadas();
@@ -820,7 +760,6 @@ namespace DevExpress.XtraGrid.Views.Base
             t.CellMouseClick -= AlHacerClicCelda;
             t.ColumnHeaderMouseClick -= AlHacerClicEncabezado;
             t.CellBeginEdit -= AlEmpezarEdicion;
-            t.CurrentCellDirtyStateChanged -= AlEnsuciarCelda;
             t.DataError -= AlFallarDato;
             t.MouseUp -= AlSoltarRaton;
             _conectada = false;
@@ -844,12 +783,9 @@ namespace DevExpress.XtraGrid.Views.Base
         private void AlEscribirValor(object sender, DataGridViewCellValueEventArgs e)
         {
             if (!IsValidRowHandle(e.RowIndex)) return;
-            var t = (DataGridView)sender;
-            if (Equals(t.Columns[e.ColumnIndex].Tag, Selector)) { Marcar(e.RowIndex, e.Value is bool b && b, true); return; }
             var col = Columna(e.ColumnIndex);
             if (col == null) return;
             object valor = e.Value;
-            if (t.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) valor = ValorMarca(valor is bool m && m, EditorCelda(e.RowIndex, col));
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, valor));
             SetRowCellValue(e.RowIndex, col, valor);
         }
@@ -958,7 +894,7 @@ namespace DevExpress.XtraGrid.Views.Base
             bool enSelector = e.ColumnIndex >= 0 && Equals(t.Columns[e.ColumnIndex].Tag, Selector);
             if (enSelector) { Marcar(e.RowIndex, !EstaSeleccionada(e.RowIndex), true); return; }
             if ((Control.ModifierKeys & Keys.Control) != 0) { Marcar(e.RowIndex, !EstaSeleccionada(e.RowIndex), true); return; }
-            if ((Control.ModifierKeys & Keys.Shift) != 0 && IsValidRowHandle(_foco)) { SelectRange(_foco, e.RowIndex); return; }
+            if ((Control.ModifierKeys & Keys.Shift) != 0 && IsValidRowHandle(_foco)) { MarcarRango(_foco, e.RowIndex); return; }
             if (ConSelector && !OptionsSelection.ResetSelectionClickOutsideCheckboxSelector) return;
             for (int h = 0; h < _mapa.Length; h++) Marcar(h, h == e.RowIndex, false);
             AvisarSeleccion(CollectionChangeAction.Refresh, e.RowIndex);
@@ -972,10 +908,12 @@ namespace DevExpress.XtraGrid.Views.Base
             var p = GridControl.PuntoGrid(new Point(celda.X + e.X, celda.Y + e.Y));
             var raton = new DXMouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
             RowClick?.Invoke(this, new RowClickEventArgs(raton, e.RowIndex));
+            if (e.ColumnIndex >= 0 && t.Columns[e.ColumnIndex].Tag is Action<int> accion && e.Button == MouseButtons.Left) { accion(e.RowIndex); return; }
             var col = Columna(e.ColumnIndex);
             if (col == null) return;
             RowCellClick?.Invoke(this, new RowCellClickEventArgs(raton, e.RowIndex, col, LeerValor(_mapa[e.RowIndex], col)));
             if (e.Button != MouseButtons.Left) return;
+            if (t.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) { AlternarMarca(e.RowIndex, col); return; }
             var be = BotonesDe(EditorCelda(e.RowIndex, col));
             if (be == null || be.ReadOnly) return;
             var fuente = t.Columns[e.ColumnIndex].InheritedStyle.Font ?? t.Font;
@@ -987,6 +925,19 @@ namespace DevExpress.XtraGrid.Views.Base
                     be.RaiseButtonClick(this, a);
                     return;
                 }
+        }
+
+        /// <summary>A click on a check box cell flips its value, unless the column or a ShowingEditor handler forbids it.</summary>
+        private void AlternarMarca(int fila, GridColumn col)
+        {
+            if (!PuedeEditar(col)) return;
+            var a = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, a);
+            if (a.Cancel) return;
+            var ri = EditorCelda(fila, col);
+            object valor = ValorMarca(!EsVerdadero(LeerValor(_mapa[fila], col), ri), ri);
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(fila, col, valor));
+            SetRowCellValue(fila, col, valor);
         }
 
         private void AlHacerClicEncabezado(object sender, DataGridViewCellMouseEventArgs e)
@@ -1005,12 +956,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var a = new CancelEventArgs();
             ShowingEditor(this, a);
             e.Cancel = a.Cancel;
-        }
-
-        private void AlEnsuciarCelda(object sender, EventArgs e)
-        {
-            var t = (DataGridView)sender;
-            if (t.IsCurrentCellDirty && t.CurrentCell is DataGridViewCheckBoxCell) t.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         private void AlFallarDato(object sender, DataGridViewDataErrorEventArgs e)
@@ -1032,7 +977,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>What lies under a point of the grid: a cell, a row indicator, a column header...</summary>
         public GridHitInfo CalcHitInfo(Point pt)
         {
-            var info = new GridHitInfo { HitPoint = pt, View = this as GridView };
+            var info = new GridHitInfo();
             var t = Tabla;
             if (t == null) return info;
             var h = t.HitTest(pt.X - t.Left, pt.Y - t.Top);
@@ -1064,7 +1009,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>A window listing the shown rows as their cells' texts.</summary>
         internal void MostrarVistaPrevia()
         {
-            using (var f = new Form { Text = ViewCaption, Width = 800, Height = 600, StartPosition = FormStartPosition.CenterParent })
+            using (var f = new Form { Text = Name, Width = 800, Height = 600, StartPosition = FormStartPosition.CenterParent })
             {
                 var tabla = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false };
                 foreach (var c in _mostradas) tabla.Columns.Add(c.Name, c.GetCaption());

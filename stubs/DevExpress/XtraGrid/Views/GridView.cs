@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -53,7 +54,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public string CheckBoxSelectorField { get; set; } = string.Empty;
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
         public DefaultBoolean EnableAppearanceHotTrackedRow { get; set; } = DefaultBoolean.Default;
         public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
         public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; } = DefaultBoolean.Default;

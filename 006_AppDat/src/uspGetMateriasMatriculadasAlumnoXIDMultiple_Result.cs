@@ -1,0 +1,8 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetMateriasMatriculadasAlumnoXIDMultiple_Result
+    {
+    }
+}
