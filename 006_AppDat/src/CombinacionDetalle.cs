@@ -8,8 +8,8 @@ namespace AppDat
         public Nullable<int> CombinacionID { get; set; }
         public Nullable<int> LibroContableID { get; set; }
         public int CuentaID { get; set; }
-        public decimal Debe { get; set; }
-        public decimal Haber { get; set; }
+        public bool Debe { get; set; }
+        public bool Haber { get; set; }
         public string EstadoID { get; set; }
         public int UsuarioAltaID { get; set; }
         public int UsuarioModID { get; set; }

@@ -18,8 +18,8 @@ namespace AppDat
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
         public Nullable<System.DateTime> FechaMaximaAgenda { get; set; }
-        public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public Nullable<System.TimeSpan> HoraFin { get; set; }
+        public Nullable<System.TimeSpan> HoraInicio { get; set; }
         public short MateriaID { get; set; }
         public int MesID { get; set; }
         public string NombreAula { get; set; }
@@ -51,6 +51,6 @@ namespace AppDat
         public Nullable<int> CantSemanas { get; set; }
         public string EstadoID { get; set; }
         public Nullable<System.DateTime> FechaMinimaAgenda { get; set; }
-        public Nullable<bool> Receso { get; set; }
+        public bool Receso { get; set; }
     }
 }

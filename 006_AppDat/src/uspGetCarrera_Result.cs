@@ -14,6 +14,6 @@ namespace AppDat
         public string NroAutCarrera { get; set; }
         public short SucursalID { get; set; }
         public string TipoPlanID { get; set; }
-        public string Codigo { get; set; }
+        public Nullable<int> Codigo { get; set; }
     }
 }

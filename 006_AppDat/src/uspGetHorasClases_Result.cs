@@ -5,7 +5,7 @@ namespace AppDat
     public partial class uspGetHorasClases_Result
     {
         public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.TimeSpan> HoraID { get; set; }
+        public Nullable<int> HoraID { get; set; }
         public Nullable<System.DateTime> HoraInicio { get; set; }
         public bool Receso { get; set; }
         public Nullable<byte> SesionID { get; set; }

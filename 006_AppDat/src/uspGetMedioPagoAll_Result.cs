@@ -12,6 +12,6 @@ namespace AppDat
         public Nullable<bool> PideNroCheque { get; set; }
         public string PideNroTarjeta { get; set; }
         public Nullable<bool> PideNroVoucher { get; set; }
-        public string Codigo { get; set; }
+        public Nullable<int> Codigo { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace AppDat
     {
         public string EmpresaID { get; set; }
         public string NombrePeriodo { get; set; }
-        public string PeriodoID { get; set; }
+        public short PeriodoID { get; set; }
         public Nullable<int> AnioPeriodo { get; set; }
         public Nullable<bool> ConsiderarAsistencias { get; set; }
         public string EstadoID { get; set; }

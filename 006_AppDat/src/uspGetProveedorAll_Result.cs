@@ -12,6 +12,6 @@ namespace AppDat
         public string Telefono1 { get; set; }
         public string Telefono2 { get; set; }
         public string Telefono3 { get; set; }
-        public Nullable<int> TipoDocumentoID { get; set; }
+        public int TipoDocumentoID { get; set; }
     }
 }

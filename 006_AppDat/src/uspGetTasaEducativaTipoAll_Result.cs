@@ -9,6 +9,6 @@ namespace AppDat
         public Nullable<bool> Editable { get; set; }
         public string EstadoID { get; set; }
         public int TasaEducativaTipoID { get; set; }
-        public string Codigo { get; set; }
+        public Nullable<int> Codigo { get; set; }
     }
 }

@@ -9,6 +9,6 @@ namespace AppDat
         public string NombreTasa { get; set; }
         public int TasaEducativaID { get; set; }
         public int TipoTasaID { get; set; }
-        public string Codigo { get; set; }
+        public Nullable<int> Codigo { get; set; }
     }
 }

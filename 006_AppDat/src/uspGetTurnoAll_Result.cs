@@ -4,10 +4,10 @@ namespace AppDat
     
     public partial class uspGetTurnoAll_Result
     {
-        public string EstadoID { get; set; }
+        public Nullable<int> EstadoID { get; set; }
         public Nullable<System.DateTime> HoraFin { get; set; }
         public Nullable<System.DateTime> HoraInicio { get; set; }
         public string NombreTurno { get; set; }
-        public Nullable<int> TurnoID { get; set; }
+        public int TurnoID { get; set; }
     }
 }
