@@ -222,7 +222,7 @@ namespace AppNeg
         }
         public static class enTipoDocumentoTramite
         {
-            public const string enWeb = "W";
+            public const int enWeb = 2;
         }
         public static class enTipoPermiso
         {

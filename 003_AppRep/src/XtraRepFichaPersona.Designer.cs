@@ -1087,6 +1087,8 @@ namespace AppRep
         private DevExpress.XtraReports.UI.XRLabel xrLabel58199;
         private DevExpress.XtraReports.UI.XRLabel xrLabel58198;
         private DevExpress.XtraReports.UI.XRLabel xrLabel58197;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel58196;
+        private DevExpress.XtraReports.UI.XRLabel xrLabel58195;
         private DevExpress.XtraReports.UI.XRLabel xrLabel58201;
         private DevExpress.XtraReports.UI.XRLabel xrLabel58202;
         private DevExpress.XtraReports.UI.XRLabel xrLabel58203;

@@ -21,8 +21,21 @@ namespace AppRep
     /// </summary>
     #endregion
 
-    public partial class XtraRepMatriculaMinisterial
+    public partial class XtraRepMatriculaMinisterial : DevExpress.XtraReports.UI.XtraReport
     {
+        public XtraRepMatriculaMinisterial()
+        {
+            ecn();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (dwt != null))
+            {
+                dwt.Dispose();
+            }
+            base.Dispose(disposing);
+        }
         
         /// <summary>
         /// Builds the whole enrolment sheet: it creates every band and control, sets their layout
@@ -2617,5 +2630,156 @@ namespace AppRep
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 
         }
+    
+        private System.ComponentModel.IContainer dwt;
+        private DevExpress.XtraReports.UI.TopMarginBand dwu;
+        private DevExpress.XtraReports.UI.BottomMarginBand dwv;
+        private DevExpress.XtraReports.UI.DetailBand dww;
+        private DevExpress.XtraReports.UI.ReportHeaderBand dwx;
+        private DevExpress.XtraReports.UI.XRPictureBox dwy;
+        private DevExpress.XtraReports.UI.XRLabel dwz;
+        private DevExpress.XtraReports.UI.DetailReportBand dxa;
+        private DevExpress.XtraReports.UI.DetailBand dxb;
+        private DevExpress.XtraReports.UI.GroupHeaderBand dxd;
+        private DevExpress.XtraReports.UI.XRLabel eam;
+        private DevExpress.XtraReports.UI.XRPictureBox eal;
+        private DevExpress.XtraReports.UI.XRLabel dyy;
+        private DevExpress.XtraReports.UI.XRLabel dyz;
+        private DevExpress.XtraReports.UI.XRLabel dza;
+        private DevExpress.XtraReports.UI.XRLabel dyv;
+        private DevExpress.XtraReports.UI.XRLabel dyw;
+        private DevExpress.XtraReports.UI.XRLabel dyx;
+        private DevExpress.XtraReports.UI.XRLabel dyu;
+        private DevExpress.XtraReports.UI.XRLabel dyn;
+        private DevExpress.XtraReports.UI.XRLabel dyo;
+        private DevExpress.XtraReports.UI.XRLabel dyp;
+        private DevExpress.XtraReports.UI.XRLabel dyq;
+        private DevExpress.XtraReports.UI.XRLabel dyr;
+        private DevExpress.XtraReports.UI.XRLabel dys;
+        private DevExpress.XtraReports.UI.XRLabel dyk;
+        private DevExpress.XtraReports.UI.XRLabel dyl;
+        private DevExpress.XtraReports.UI.XRLabel dym;
+        private DevExpress.XtraReports.UI.XRLabel dyh;
+        private DevExpress.XtraReports.UI.XRLabel dyi;
+        private DevExpress.XtraReports.UI.XRLabel dyj;
+        private DevExpress.XtraReports.UI.XRLabel dye;
+        private DevExpress.XtraReports.UI.XRLabel dyf;
+        private DevExpress.XtraReports.UI.XRLabel dyg;
+        private DevExpress.XtraReports.UI.XRLabel dyb;
+        private DevExpress.XtraReports.UI.XRLabel dyc;
+        private DevExpress.XtraReports.UI.XRLabel dyd;
+        private DevExpress.XtraReports.UI.XRLabel dxy;
+        private DevExpress.XtraReports.UI.XRLabel dxz;
+        private DevExpress.XtraReports.UI.XRLabel dya;
+        private DevExpress.XtraReports.UI.XRLabel dxv;
+        private DevExpress.XtraReports.UI.XRLabel dxw;
+        private DevExpress.XtraReports.UI.XRLabel dxx;
+        private DevExpress.XtraReports.UI.XRLabel dxt;
+        private DevExpress.XtraReports.UI.XRLabel dxu;
+        private DevExpress.XtraReports.UI.XRLabel dxq;
+        private DevExpress.XtraReports.UI.XRLabel dxr;
+        private DevExpress.XtraReports.UI.XRLabel dxs;
+        private DevExpress.XtraReports.UI.XRLabel dxk;
+        private DevExpress.XtraReports.UI.XRLabel dxl;
+        private DevExpress.XtraReports.UI.XRLabel dxm;
+        private DevExpress.XtraReports.UI.XRLabel dxn;
+        private DevExpress.XtraReports.UI.XRLabel dxo;
+        private DevExpress.XtraReports.UI.XRLabel dxp;
+        private DevExpress.XtraReports.UI.XRLabel dxh;
+        private DevExpress.XtraReports.UI.XRLabel dxi;
+        private DevExpress.XtraReports.UI.XRLabel dxj;
+        private DevExpress.XtraReports.UI.XRLabel dxf;
+        private DevExpress.XtraReports.UI.XRLabel dxg;
+        private DevExpress.XtraReports.UI.XRLabel dxe;
+        private DevExpress.XtraReports.UI.DetailReportBand dzb;
+        private DevExpress.XtraReports.UI.DetailBand dzc;
+        private DevExpress.XtraReports.UI.GroupHeaderBand dzf;
+        private DevExpress.XtraReports.UI.XRLabel ean;
+        private DevExpress.XtraReports.UI.XRLabel eao;
+        private DevExpress.XtraReports.UI.XRLabel eap;
+        private DevExpress.XtraReports.UI.XRLabel dzg;
+        private DevExpress.XtraReports.UI.XRLabel dzh;
+        private DevExpress.XtraReports.UI.XRLabel dzi;
+        private DevExpress.XtraReports.UI.XRLabel dzj;
+        private DevExpress.XtraReports.UI.XRLabel dzk;
+        private DevExpress.XtraReports.UI.XRLabel dzl;
+        private DevExpress.XtraReports.UI.XRLabel dzm;
+        private DevExpress.XtraReports.UI.XRLabel dzn;
+        private DevExpress.XtraReports.UI.XRLabel dzo;
+        private DevExpress.XtraReports.UI.XRLabel dzp;
+        private DevExpress.XtraReports.UI.XRLabel dzq;
+        private DevExpress.XtraReports.UI.XRLabel dzr;
+        private DevExpress.XtraReports.UI.XRLabel dzs;
+        private DevExpress.XtraReports.UI.XRLabel dzt;
+        private DevExpress.XtraReports.UI.XRLabel dzu;
+        private DevExpress.XtraReports.UI.XRLabel dzv;
+        private DevExpress.XtraReports.UI.XRLabel dzw;
+        private DevExpress.XtraReports.UI.XRLabel dzx;
+        private DevExpress.XtraReports.UI.XRLabel dzy;
+        private DevExpress.XtraReports.UI.XRLabel dzz;
+        private DevExpress.XtraReports.UI.XRLabel eaa;
+        private DevExpress.XtraReports.UI.XRLabel eab;
+        private DevExpress.XtraReports.UI.XRLabel eac;
+        private DevExpress.XtraReports.UI.XRLabel ead;
+        private DevExpress.XtraReports.UI.XRLabel eae;
+        private DevExpress.XtraReports.UI.XRLabel eaf;
+        private DevExpress.XtraReports.UI.XRLabel eag;
+        private DevExpress.XtraReports.UI.XRLabel eah;
+        private DevExpress.XtraReports.UI.XRLabel eai;
+        private DevExpress.XtraReports.UI.XRLabel eaj;
+        private DevExpress.XtraReports.UI.XRLabel eak;
+        private DevExpress.XtraReports.UI.DetailReportBand eaq;
+        private DevExpress.XtraReports.UI.DetailBand ear;
+        private DevExpress.XtraReports.UI.XRTable eau;
+        private DevExpress.XtraReports.UI.XRTableRow eav;
+        private DevExpress.XtraReports.UI.XRTableCell eaw;
+        private DevExpress.XtraReports.UI.XRTableCell eax;
+        private DevExpress.XtraReports.UI.GroupHeaderBand eas;
+        private DevExpress.XtraReports.UI.XRLabel ece;
+        private DevExpress.XtraReports.UI.DetailReportBand eay;
+        private DevExpress.XtraReports.UI.DetailBand eaz;
+        private DevExpress.XtraReports.UI.GroupHeaderBand ebb;
+        private DevExpress.XtraReports.UI.XRLabel ecd;
+        private DevExpress.XtraReports.UI.XRLabel ebc;
+        private DevExpress.XtraReports.UI.XRLabel ebd;
+        private DevExpress.XtraReports.UI.XRLabel ebe;
+        private DevExpress.XtraReports.UI.XRLabel ebf;
+        private DevExpress.XtraReports.UI.XRLabel ebg;
+        private DevExpress.XtraReports.UI.XRLabel ebh;
+        private DevExpress.XtraReports.UI.XRLabel ebi;
+        private DevExpress.XtraReports.UI.XRLabel ebj;
+        private DevExpress.XtraReports.UI.XRLabel ebk;
+        private DevExpress.XtraReports.UI.XRLabel ebl;
+        private DevExpress.XtraReports.UI.XRLabel ebm;
+        private DevExpress.XtraReports.UI.XRLabel ebn;
+        private DevExpress.XtraReports.UI.XRLabel ebo;
+        private DevExpress.XtraReports.UI.XRLabel ebp;
+        private DevExpress.XtraReports.UI.XRLabel ebq;
+        private DevExpress.XtraReports.UI.XRLabel ebr;
+        private DevExpress.XtraReports.UI.XRLabel ebs;
+        private DevExpress.XtraReports.UI.XRLabel ebt;
+        private DevExpress.XtraReports.UI.XRLabel ebu;
+        private DevExpress.XtraReports.UI.XRLabel ebv;
+        private DevExpress.XtraReports.UI.XRLabel ebw;
+        private DevExpress.XtraReports.UI.XRLabel ebx;
+        private DevExpress.XtraReports.UI.XRLabel eby;
+        private DevExpress.XtraReports.UI.XRLabel ebz;
+        private DevExpress.XtraReports.UI.XRLabel eca;
+        private DevExpress.XtraReports.UI.XRLabel ecb;
+        private DevExpress.XtraReports.UI.XRLabel ecc;
+        private DevExpress.XtraReports.UI.PageFooterBand ecf;
+        private DevExpress.XtraReports.UI.XRLabel ecg;
+        private DevExpress.XtraReports.UI.XRLine ech;
+        private DevExpress.XtraReports.UI.XRShape eci;
+        private DevExpress.XtraReports.UI.XRLabel ecj;
+        private DevExpress.XtraReports.UI.XRLabel eck;
+        private DevExpress.XtraReports.UI.XRLabel ecl;
+        private DevExpress.XtraReports.UI.XRLabel ecm;
+        private DevExpress.DataAccess.ObjectBinding.ObjectDataSource dxc;
+        private DevExpress.DataAccess.ObjectBinding.ObjectDataSource eba;
+        private DevExpress.DataAccess.ObjectBinding.ObjectDataSource dyt;
+        private DevExpress.DataAccess.ObjectBinding.ObjectDataSource dzd;
+        private DevExpress.DataAccess.ObjectBinding.ObjectDataSource dze;
+        private DevExpress.DataAccess.ObjectBinding.ObjectDataSource eat;
     }
 }

@@ -1291,7 +1291,7 @@ namespace AppDat
             return mlEjecutarComando("uspAlumnoHistoricoRepitentesUpdate", periodoIDParameter, seccionIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspAlumnoIncidenciaInsert(Nullable<int> AlumnoID, Nullable<System.DateTime> FechaIncidencia, string TipoIncidenciaID, string TipoAtencionID, string DescripcionIncidencia, Nullable<int> PersonaEncargadaID, string TipoIngresoID, Nullable<int> PeriodoID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<int> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<int> Referacen, Nullable<short> SucursalID, string CodEmpresa, Nullable<int> UsuarioID)
+        public virtual ObjectResult<Nullable<decimal>> uspAlumnoIncidenciaInsert(Nullable<int> AlumnoID, Nullable<System.DateTime> FechaIncidencia, string TipoIncidenciaID, string TipoAtencionID, string DescripcionIncidencia, Nullable<int> PersonaEncargadaID, string TipoIngresoID, Nullable<int> PeriodoID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<int> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<int> Referencia, Nullable<short> SucursalID, string CodEmpresa, Nullable<int> UsuarioID)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -1345,9 +1345,9 @@ namespace AppDat
                 new ObjectParameter("SeccionID", SeccionID) :
                 new ObjectParameter("SeccionID", typeof(string));
     
-            var referacenParameter = Referacen.HasValue ?
-                new ObjectParameter("Referacen", Referacen) :
-                new ObjectParameter("Referacen", typeof(int));
+            var referenciaParameter = Referencia.HasValue ?
+                new ObjectParameter("Referencia", Referencia) :
+                new ObjectParameter("Referencia", typeof(int));
     
             var sucursalIDParameter = SucursalID.HasValue ?
                 new ObjectParameter("SucursalID", SucursalID) :
@@ -1361,7 +1361,7 @@ namespace AppDat
                 new ObjectParameter("UsuarioID", UsuarioID) :
                 new ObjectParameter("UsuarioID", typeof(int));
     
-            return mlEjecutarFuncion<Nullable<decimal>>("uspAlumnoIncidenciaInsert", alumnoIDParameter, fechaIncidenciaParameter, tipoIncidenciaIDParameter, tipoAtencionIDParameter, descripcionIncidenciaParameter, personaEncargadaIDParameter, tipoIngresoIDParameter, periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, referacenParameter, sucursalIDParameter, codEmpresaParameter, usuarioIDParameter);
+            return mlEjecutarFuncion<Nullable<decimal>>("uspAlumnoIncidenciaInsert", alumnoIDParameter, fechaIncidenciaParameter, tipoIncidenciaIDParameter, tipoAtencionIDParameter, descripcionIncidenciaParameter, personaEncargadaIDParameter, tipoIngresoIDParameter, periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, referenciaParameter, sucursalIDParameter, codEmpresaParameter, usuarioIDParameter);
         }
     
         public virtual int uspAlumnoIncidenciaUpdate(Nullable<int> AlumnoIncidenciaID, Nullable<System.DateTime> FechaIncidencia, string TipoIncidenciaID, string TipoAtencionID, string DescripcionIncidencia, Nullable<int> PersonaEncargadaID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
@@ -1480,7 +1480,7 @@ namespace AppDat
             return mlEjecutarComando("uspAlumnoIncidenciaUpdateGrupoID", primerIDParameter, alumIncIDsParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspAlumnoInsert_Result> uspAlumnoInsert(Nullable<int> AlumnoIDReferencia, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string PaisIDNacionalidad, string UbigeoIDProcedencia, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, string EmailInstitucional, string ObservacionesSalud, Nullable<int> ProfesionID, string LugarTrabajo, Nullable<System.DateTime> FechaRegistro, string GradoInstruccionID, string ParentescoTutor, string Discapacidad, Nullable<int> InstitucionProcedenciaID, Nullable<int> TallaID, string TallaPantalon, Nullable<int> CantVacunasCovid, string CodEmpresa, Nullable<short> SucursalID, Nullable<int> UsuarioID)
+        public virtual ObjectResult<uspAlumnoInsert_Result> uspAlumnoInsert(Nullable<int> AlumnoIDReferencia, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string PaisIDNacionalidad, string UbigeoIDProcedencia, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, string EmailInstitucional, string ObservacionesSalud, Nullable<int> ProfesionID, string LugarTrabajo, Nullable<System.DateTime> FechaRegistro, string GradoInstruccionID, string ParentescoTutor, Nullable<bool> Discapacidad, Nullable<int> InstitucionProcedenciaID, Nullable<int> TallaID, string TallaPantalon, Nullable<int> CantVacunasCovid, string CodEmpresa, Nullable<short> SucursalID, Nullable<int> UsuarioID)
         {
             var alumnoIDReferenciaParameter = AlumnoIDReferencia.HasValue ?
                 new ObjectParameter("AlumnoIDReferencia", AlumnoIDReferencia) :
@@ -1582,9 +1582,9 @@ namespace AppDat
                 new ObjectParameter("ParentescoTutor", ParentescoTutor) :
                 new ObjectParameter("ParentescoTutor", typeof(string));
     
-            var discapacidadParameter = Discapacidad != null ?
+            var discapacidadParameter = Discapacidad.HasValue ?
                 new ObjectParameter("Discapacidad", Discapacidad) :
-                new ObjectParameter("Discapacidad", typeof(string));
+                new ObjectParameter("Discapacidad", typeof(bool));
     
             var institucionProcedenciaIDParameter = InstitucionProcedenciaID.HasValue ?
                 new ObjectParameter("InstitucionProcedenciaID", InstitucionProcedenciaID) :
@@ -3025,7 +3025,7 @@ namespace AppDat
             return mlEjecutarComando("uspEgresoDetalleDescripcionIDUpdate", egresoDetalleIDParameter, descripcionParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspEgresoDetalleInsert(Nullable<int> EgresoIDResultado, Nullable<int> PlanPagoID, Nullable<int> ConceptoID, Nullable<int> CuentaID, Nullable<int> NroCuota, string Descripcion, Nullable<decimal> Cantidad, Nullable<bool> ExonIgv, Nullable<decimal> MontoExonerado, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MonAPagarPrecio, Nullable<decimal> MontoPagado, Nullable<int> IngresoDetalleID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspEgresoDetalleInsert(Nullable<int> EgresoIDResultado, Nullable<int> PlanPagoID, Nullable<int> ConceptoID, Nullable<int> CuentaID, Nullable<int> NroCuota, string Descripcion, Nullable<decimal> Cantidad, Nullable<bool> ExonIgv, Nullable<decimal> MontoExonerado, Nullable<decimal> BaseImponible, Nullable<decimal> MontoIgv, Nullable<decimal> MonAPagarPrecio, Nullable<decimal> MontoPagado, Nullable<int> IngresoDetalleID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var egresoIDResultadoParameter = EgresoIDResultado.HasValue ?
                 new ObjectParameter("EgresoIDResultado", EgresoIDResultado) :
@@ -3069,7 +3069,7 @@ namespace AppDat
     
             var montoIgvParameter = MontoIgv.HasValue ?
                 new ObjectParameter("MontoIgv", MontoIgv) :
-                new ObjectParameter("MontoIgv", typeof(double));
+                new ObjectParameter("MontoIgv", typeof(decimal));
     
             var monAPagarPrecioParameter = MonAPagarPrecio.HasValue ?
                 new ObjectParameter("MonAPagarPrecio", MonAPagarPrecio) :
@@ -3094,20 +3094,20 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspEgresoDetalleInsert", egresoIDResultadoParameter, planPagoIDParameter, conceptoIDParameter, cuentaIDParameter, nroCuotaParameter, descripcionParameter, cantidadParameter, exonIgvParameter, montoExoneradoParameter, baseImponibleParameter, montoIgvParameter, monAPagarPrecioParameter, montoPagadoParameter, ingresoDetalleIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspEgresoDetalleUpdateDscto(Nullable<int> Int32EgresoDetalleID, Nullable<decimal> PorDscto)
+        public virtual int uspEgresoDetalleUpdateDscto(Nullable<int> EgresoDetalleID, Nullable<decimal> PorDscto)
         {
-            var int32EgresoDetalleIDParameter = Int32EgresoDetalleID.HasValue ?
-                new ObjectParameter("Int32EgresoDetalleID", Int32EgresoDetalleID) :
-                new ObjectParameter("Int32EgresoDetalleID", typeof(int));
+            var egresoDetalleIDParameter = EgresoDetalleID.HasValue ?
+                new ObjectParameter("EgresoDetalleID", EgresoDetalleID) :
+                new ObjectParameter("EgresoDetalleID", typeof(int));
     
             var porDsctoParameter = PorDscto.HasValue ?
                 new ObjectParameter("PorDscto", PorDscto) :
                 new ObjectParameter("PorDscto", typeof(decimal));
     
-            return mlEjecutarComando("uspEgresoDetalleUpdateDscto", int32EgresoDetalleIDParameter, porDsctoParameter);
+            return mlEjecutarComando("uspEgresoDetalleUpdateDscto", egresoDetalleIDParameter, porDsctoParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspEgresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<int> MedioPagoID, Nullable<int> IngresoID, Nullable<short> TipoDocRefID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, Nullable<int> ConCreID, Nullable<decimal> TipoCambio, string NroCheque, Nullable<int> TipoEgresoID, Nullable<int> TipoDocumentoID, Nullable<int> TipoNCID, string SerieDoc, string NumeroDoc, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string MonedaDocumento, Nullable<bool> IncluyeIgv, Nullable<bool> DocExonIgv, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> TotalExonerado, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
+        public virtual ObjectResult<Nullable<decimal>> uspEgresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<int> MedioPagoID, Nullable<int> IngresoID, Nullable<short> TipoDocRefID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, Nullable<int> ConCreID, Nullable<decimal> TipoCambio, string NroCheque, string TipoEgresoID, Nullable<int> TipoDocumentoID, Nullable<int> TipoNCID, string SerieDoc, string NumeroDoc, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string MonedaDocumento, Nullable<bool> IncluyeIgv, Nullable<bool> DocExonIgv, Nullable<decimal> BaseImponible, Nullable<decimal> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> TotalExonerado, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
@@ -3157,9 +3157,9 @@ namespace AppDat
                 new ObjectParameter("NroCheque", NroCheque) :
                 new ObjectParameter("NroCheque", typeof(string));
     
-            var tipoEgresoIDParameter = TipoEgresoID.HasValue ?
+            var tipoEgresoIDParameter = TipoEgresoID != null ?
                 new ObjectParameter("TipoEgresoID", TipoEgresoID) :
-                new ObjectParameter("TipoEgresoID", typeof(int));
+                new ObjectParameter("TipoEgresoID", typeof(string));
     
             var tipoDocumentoIDParameter = TipoDocumentoID.HasValue ?
                 new ObjectParameter("TipoDocumentoID", TipoDocumentoID) :
@@ -3215,7 +3215,7 @@ namespace AppDat
     
             var montoIgvParameter = MontoIgv.HasValue ?
                 new ObjectParameter("MontoIgv", MontoIgv) :
-                new ObjectParameter("MontoIgv", typeof(double));
+                new ObjectParameter("MontoIgv", typeof(decimal));
     
             var montoTotalParameter = MontoTotal.HasValue ?
                 new ObjectParameter("MontoTotal", MontoTotal) :
@@ -7768,7 +7768,7 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetRecursoTablaCampo_Result>("uspGetRecursoTablaCampo", tablaParameter, campoIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspGetRegistroAsistencias_Result> uspGetRegistroAsistencias(Nullable<int> PeriodoID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<short> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<int> AlumnoID, Nullable<int> UnidadID, Nullable<System.DateTime> FechaSesion, string RCadenaEstadoMatriculaRegular, string CodEmpresa)
+        public virtual ObjectResult<uspGetRegistroAsistencias_Result> uspGetRegistroAsistencias(Nullable<int> PeriodoID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<short> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<int> AlumnoID, Nullable<int> UnidadID, Nullable<System.DateTime> FechaSesion, string EstadoMatricula, string CodEmpresa)
         {
             var periodoIDParameter = PeriodoID.HasValue ?
                 new ObjectParameter("PeriodoID", PeriodoID) :
@@ -7806,15 +7806,15 @@ namespace AppDat
                 new ObjectParameter("FechaSesion", FechaSesion) :
                 new ObjectParameter("FechaSesion", typeof(System.DateTime));
     
-            var rCadenaEstadoMatriculaRegularParameter = RCadenaEstadoMatriculaRegular != null ?
-                new ObjectParameter("RCadenaEstadoMatriculaRegular", RCadenaEstadoMatriculaRegular) :
-                new ObjectParameter("RCadenaEstadoMatriculaRegular", typeof(string));
+            var estadoMatriculaParameter = EstadoMatricula != null ?
+                new ObjectParameter("EstadoMatricula", EstadoMatricula) :
+                new ObjectParameter("EstadoMatricula", typeof(string));
     
             var codEmpresaParameter = CodEmpresa != null ?
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarFuncion<uspGetRegistroAsistencias_Result>("uspGetRegistroAsistencias", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, unidadIDParameter, fechaSesionParameter, rCadenaEstadoMatriculaRegularParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<uspGetRegistroAsistencias_Result>("uspGetRegistroAsistencias", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, unidadIDParameter, fechaSesionParameter, estadoMatriculaParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<uspGetRegistroAsistenciasAll_Result> uspGetRegistroAsistenciasAll(Nullable<int> PeriodoID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<int> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<int> AlumnoID, Nullable<System.DateTime> FechaSession, string CodEmpresa)
@@ -9478,7 +9478,7 @@ namespace AppDat
             return mlEjecutarComando("uspIndicadorCompetenciaUpdate", indicadorCompetenciaIDParameter, tipoIDParameter, padreIDParameter, nombreIndicadorCompetenciaParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspIngresoDetalleInsert(Nullable<int> IngresoID, Nullable<int> PlanPagoID, Nullable<int> TasaID, Nullable<int> ConceptoID, Nullable<int> CuentaID, Nullable<int> NroCuota, string Descripcion, Nullable<decimal> Cantidad, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MonACobrarPrecio, Nullable<decimal> MontoCobrado)
+        public virtual ObjectResult<Nullable<decimal>> uspIngresoDetalleInsert(Nullable<int> IngresoID, Nullable<int> PlanPagoID, Nullable<int> TasaID, string ConceptoID, Nullable<int> CuentaID, Nullable<int> NroCuota, string Descripcion, Nullable<decimal> Cantidad, Nullable<decimal> BaseImponible, Nullable<decimal> MontoIgv, Nullable<decimal> MonACobrarPrecio, Nullable<decimal> MontoCobrado)
         {
             var ingresoIDParameter = IngresoID.HasValue ?
                 new ObjectParameter("IngresoID", IngresoID) :
@@ -9492,9 +9492,9 @@ namespace AppDat
                 new ObjectParameter("TasaID", TasaID) :
                 new ObjectParameter("TasaID", typeof(int));
     
-            var conceptoIDParameter = ConceptoID.HasValue ?
+            var conceptoIDParameter = ConceptoID != null ?
                 new ObjectParameter("ConceptoID", ConceptoID) :
-                new ObjectParameter("ConceptoID", typeof(int));
+                new ObjectParameter("ConceptoID", typeof(string));
     
             var cuentaIDParameter = CuentaID.HasValue ?
                 new ObjectParameter("CuentaID", CuentaID) :
@@ -9518,7 +9518,7 @@ namespace AppDat
     
             var montoIgvParameter = MontoIgv.HasValue ?
                 new ObjectParameter("MontoIgv", MontoIgv) :
-                new ObjectParameter("MontoIgv", typeof(double));
+                new ObjectParameter("MontoIgv", typeof(decimal));
     
             var monACobrarPrecioParameter = MonACobrarPrecio.HasValue ?
                 new ObjectParameter("MonACobrarPrecio", MonACobrarPrecio) :
@@ -9548,7 +9548,7 @@ namespace AppDat
             return mlEjecutarComando("uspIngresoDetallePlanPagoUpdate", ingresoDetalleIDParameter, planPagoDeudaIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspIngresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<int> MedioPagoID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, Nullable<decimal> TipoCambio, string NroCheque, string TipoIngresoID, Nullable<int> TipoDocumentoID, string SerieDoc, string NumeroDoc, Nullable<int> TipoTarjetaID, string NroTarjeta, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string EstadoID, Nullable<bool> IncluyeIgv, Nullable<decimal> BaseImponible, Nullable<double> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> PorIgv, string TipoOpeElectronica, Nullable<int> ProveedorClienteID, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
+        public virtual ObjectResult<Nullable<decimal>> uspIngresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<int> MedioPagoID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, Nullable<decimal> TipoCambio, string NroCheque, string TipoIngresoID, Nullable<int> TipoDocumentoID, string SerieDoc, string NumeroDoc, Nullable<int> TipoTarjetaID, string NroTarjeta, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string EstadoID, Nullable<bool> IncluyeIgv, Nullable<decimal> BaseImponible, Nullable<decimal> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> PorIgv, string TipoOpeElectronica, Nullable<int> ProveedorClienteID, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
@@ -9644,7 +9644,7 @@ namespace AppDat
     
             var montoIgvParameter = MontoIgv.HasValue ?
                 new ObjectParameter("MontoIgv", MontoIgv) :
-                new ObjectParameter("MontoIgv", typeof(double));
+                new ObjectParameter("MontoIgv", typeof(decimal));
     
             var montoTotalParameter = MontoTotal.HasValue ?
                 new ObjectParameter("MontoTotal", MontoTotal) :
@@ -12181,7 +12181,7 @@ namespace AppDat
             return mlEjecutarComando("uspPensunUpdate", pensunIDParameter, carreraIDParameter, cantidadSemestresParameter, totalCreditosParameter, fechaInicioParameter, tipoDuracionIDParameter, cantidadCuotasParameter, planCurricularIDParameter, tituloPensumParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspPeriodoInsert(string NombrePeriodo, Nullable<int> AnioPeriodo, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<bool> XDefecto, string Gc_TVisualizarSoloACTXPeriodo, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspPeriodoInsert(string NombrePeriodo, Nullable<int> AnioPeriodo, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<bool> XDefecto, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var nombrePeriodoParameter = NombrePeriodo != null ?
                 new ObjectParameter("NombrePeriodo", NombrePeriodo) :
@@ -12203,9 +12203,9 @@ namespace AppDat
                 new ObjectParameter("XDefecto", XDefecto) :
                 new ObjectParameter("XDefecto", typeof(bool));
     
-            var gc_TVisualizarSoloACTXPeriodoParameter = Gc_TVisualizarSoloACTXPeriodo != null ?
-                new ObjectParameter("Gc_TVisualizarSoloACTXPeriodo", Gc_TVisualizarSoloACTXPeriodo) :
-                new ObjectParameter("Gc_TVisualizarSoloACTXPeriodo", typeof(string));
+            var estadoIDParameter = EstadoID != null ?
+                new ObjectParameter("EstadoID", EstadoID) :
+                new ObjectParameter("EstadoID", typeof(string));
     
             var usuarioIDParameter = UsuarioID.HasValue ?
                 new ObjectParameter("UsuarioID", UsuarioID) :
@@ -12219,7 +12219,7 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarFuncion<Nullable<decimal>>("uspPeriodoInsert", nombrePeriodoParameter, anioPeriodoParameter, fechaInicioParameter, fechaFinParameter, xDefectoParameter, gc_TVisualizarSoloACTXPeriodoParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<Nullable<decimal>>("uspPeriodoInsert", nombrePeriodoParameter, anioPeriodoParameter, fechaInicioParameter, fechaFinParameter, xDefectoParameter, estadoIDParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
         public virtual int uspPeriodoUpdate(Nullable<short> PeriodoID, string NombrePeriodo, Nullable<int> AnioPeriodo, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<bool> XDefecto, string EstadoID, Nullable<int> UsuarioID, string CodEmpresa)
@@ -12347,7 +12347,7 @@ namespace AppDat
             return mlEjecutarComando("uspPersonaColorUpdate", personaIDParameter, colorPersonaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspPersonalInsert(string ApellidoPaterno, string ApellidoMaterno, string NombresPersonal, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string TelefonoFijo, string TelefonoMovil, string Sexo, string EstadoCivil, string Email, Nullable<int> ProfesionID, string UltimoTitulo, Nullable<int> AniosExperiencia, Nullable<System.DateTime> FechaEntrada, Nullable<int> AreaID, Nullable<int> SucursalID, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<int>> uspPersonalInsert(string ApellidoPaterno, string ApellidoMaterno, string NombresPersonal, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string TelefonoFijo, string TelefonoMovil, string Sexo, string EstadoCivil, string Email, Nullable<int> ProfesionID, string UltimoTitulo, Nullable<int> AniosExperiencia, Nullable<System.DateTime> FechaEntrada, Nullable<int> AreaID, Nullable<int> SucursalID, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var apellidoPaternoParameter = ApellidoPaterno != null ?
                 new ObjectParameter("ApellidoPaterno", ApellidoPaterno) :
@@ -12433,7 +12433,7 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarFuncion<Nullable<decimal>>("uspPersonalInsert", apellidoPaternoParameter, apellidoMaternoParameter, nombresPersonalParameter, direccionParameter, referenciaDireccionParameter, tipoDocumentoIDParameter, nroDocumentoParameter, fechaNacimientoParameter, telefonoFijoParameter, telefonoMovilParameter, sexoParameter, estadoCivilParameter, emailParameter, profesionIDParameter, ultimoTituloParameter, aniosExperienciaParameter, fechaEntradaParameter, areaIDParameter, sucursalIDParameter, usuarioIDParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<Nullable<int>>("uspPersonalInsert", apellidoPaternoParameter, apellidoMaternoParameter, nombresPersonalParameter, direccionParameter, referenciaDireccionParameter, tipoDocumentoIDParameter, nroDocumentoParameter, fechaNacimientoParameter, telefonoFijoParameter, telefonoMovilParameter, sexoParameter, estadoCivilParameter, emailParameter, profesionIDParameter, ultimoTituloParameter, aniosExperienciaParameter, fechaEntradaParameter, areaIDParameter, sucursalIDParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
         public virtual int uspPersonalRolDelete(Nullable<int> Personal, Nullable<byte> RolID)
@@ -15035,7 +15035,7 @@ namespace AppDat
             return mlEjecutarComando("uspRegistroAsistenciaDetalleUpdate", registroAsistenciaDetalleIDParameter, horasAsistidasParameter, descripcionJustificacionParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspRegistroAsistenciaInsert(Nullable<int> PeriodoID, Nullable<int> DocenteID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<short> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<byte> UnidadID, Nullable<System.DateTime> FechaAsistencia, string HorasDictadas, string Desarrollo, Nullable<int> TipoDesarrolloID, string TipoFechaID, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<int>> uspRegistroAsistenciaInsert(Nullable<int> PeriodoID, Nullable<int> DocenteID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<short> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<byte> UnidadID, Nullable<System.DateTime> FechaAsistencia, string HorasDictadas, string Desarrollo, string TipoDesarrolloID, string TipoFechaID, string EstadoID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var periodoIDParameter = PeriodoID.HasValue ?
                 new ObjectParameter("PeriodoID", PeriodoID) :
@@ -15081,9 +15081,9 @@ namespace AppDat
                 new ObjectParameter("Desarrollo", Desarrollo) :
                 new ObjectParameter("Desarrollo", typeof(string));
     
-            var tipoDesarrolloIDParameter = TipoDesarrolloID.HasValue ?
+            var tipoDesarrolloIDParameter = TipoDesarrolloID != null ?
                 new ObjectParameter("TipoDesarrolloID", TipoDesarrolloID) :
-                new ObjectParameter("TipoDesarrolloID", typeof(int));
+                new ObjectParameter("TipoDesarrolloID", typeof(string));
     
             var tipoFechaIDParameter = TipoFechaID != null ?
                 new ObjectParameter("TipoFechaID", TipoFechaID) :
@@ -15105,7 +15105,7 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarFuncion<Nullable<decimal>>("uspRegistroAsistenciaInsert", periodoIDParameter, docenteIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, unidadIDParameter, fechaAsistenciaParameter, horasDictadasParameter, desarrolloParameter, tipoDesarrolloIDParameter, tipoFechaIDParameter, estadoIDParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<Nullable<int>>("uspRegistroAsistenciaInsert", periodoIDParameter, docenteIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, unidadIDParameter, fechaAsistenciaParameter, horasDictadasParameter, desarrolloParameter, tipoDesarrolloIDParameter, tipoFechaIDParameter, estadoIDParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
         public virtual int uspRegistroAsistenciasDetalleLetraUpdate(Nullable<int> RegistroAsistenciaID, string RCadenaVacia)
@@ -16898,7 +16898,7 @@ namespace AppDat
             return mlEjecutarComando("uspTramiteInasistenciaUpdateEstado", periodoIDParameter, carreraIDParameter, semestreIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, estadoIDParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspTramiteInsert(Nullable<int> AlumnoID, string TipoDocumentoID, Nullable<int> TipoOrigenID, string NroDocumento, string SerieDoc, string NumeroDoc, string MotivoID, Nullable<System.DateTime> FechaTramite, string Observacion, Nullable<int> UsuarioID, Nullable<int> PersonalIDAprobatoria, Nullable<int> IngresoID, Nullable<int> UsuarioID2, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<int>> uspTramiteInsert(Nullable<int> AlumnoID, string TipoDocumentoID, Nullable<int> TipoOrigenID, string NroDocumento, string SerieDoc, Nullable<int> NumeroDoc, string MotivoID, Nullable<System.DateTime> FechaTramite, string Observacion, Nullable<int> UsuarioID, Nullable<int> PersonalIDAprobatoria, Nullable<int> IngresoID, Nullable<int> UsuarioID2, Nullable<short> SucursalID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -16920,9 +16920,9 @@ namespace AppDat
                 new ObjectParameter("SerieDoc", SerieDoc) :
                 new ObjectParameter("SerieDoc", typeof(string));
     
-            var numeroDocParameter = NumeroDoc != null ?
+            var numeroDocParameter = NumeroDoc.HasValue ?
                 new ObjectParameter("NumeroDoc", NumeroDoc) :
-                new ObjectParameter("NumeroDoc", typeof(string));
+                new ObjectParameter("NumeroDoc", typeof(int));
     
             var motivoIDParameter = MotivoID != null ?
                 new ObjectParameter("MotivoID", MotivoID) :
@@ -16960,7 +16960,7 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            return mlEjecutarFuncion<Nullable<decimal>>("uspTramiteInsert", alumnoIDParameter, tipoDocumentoIDParameter, tipoOrigenIDParameter, nroDocumentoParameter, serieDocParameter, numeroDocParameter, motivoIDParameter, fechaTramiteParameter, observacionParameter, usuarioIDParameter, personalIDAprobatoriaParameter, ingresoIDParameter, usuarioID2Parameter, sucursalIDParameter, codEmpresaParameter);
+            return mlEjecutarFuncion<Nullable<int>>("uspTramiteInsert", alumnoIDParameter, tipoDocumentoIDParameter, tipoOrigenIDParameter, nroDocumentoParameter, serieDocParameter, numeroDocParameter, motivoIDParameter, fechaTramiteParameter, observacionParameter, usuarioIDParameter, personalIDAprobatoriaParameter, ingresoIDParameter, usuarioID2Parameter, sucursalIDParameter, codEmpresaParameter);
         }
     
         public virtual int uspTramitePlanPagoInsert(Nullable<int> MatriculaID, Nullable<int> PlanPagoID, Nullable<int> TramiteID, Nullable<int> TipoPromedioID, Nullable<int> EstadoPlanPagoID, Nullable<int> TurnoID, Nullable<int> MesID, string SeccionID, Nullable<decimal> SaldoNuevo, Nullable<decimal> MontoOriginal, Nullable<decimal> MontoDscto, Nullable<decimal> MontoNuevo, Nullable<System.DateTime> FechaAnterior, Nullable<System.DateTime> FechaNueva, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)

@@ -12,8 +12,8 @@ namespace AppDat
         public Nullable<short> MedioPagoID { get; set; }
         public string MonedaID { get; set; }
         public Nullable<short> CajaID { get; set; }
-        public Nullable<int> ConCreID { get; set; }
-        public Nullable<int> TipoEgresoID { get; set; }
+        public string ConCreID { get; set; }
+        public string TipoEgresoID { get; set; }
         public string TipoPersonaID { get; set; }
         public Nullable<int> PersonaID { get; set; }
         public Nullable<byte> TipoNCID { get; set; }

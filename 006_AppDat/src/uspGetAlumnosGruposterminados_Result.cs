@@ -4,5 +4,8 @@ namespace AppDat
     
     public partial class uspGetAlumnosGruposterminados_Result
     {
+        public Nullable<int> AlumnoID { get; set; }
+        public Nullable<int> CarreraID { get; set; }
+        public string NombresCompletosAlumno { get; set; }
     }
 }

@@ -4,5 +4,7 @@ namespace AppDat
     
     public partial class uspGetPermisosTramite_Result
     {
+        public Nullable<int> PersonalID { get; set; }
+        public Nullable<bool> Seleccionado { get; set; }
     }
 }

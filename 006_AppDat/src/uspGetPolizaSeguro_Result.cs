@@ -4,5 +4,12 @@ namespace AppDat
     
     public partial class uspGetPolizaSeguro_Result
     {
+        public Nullable<int> PolizaID { get; set; }
+        public string AseguradoraID { get; set; }
+        public string NroPoliza { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public string Aseguradora { get; set; }
+        public string Vigente { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppDat
     
     public partial class uspGetProcesosAll_Result
     {
+        public string NombreProceso { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppDat
     
     public partial class uspGetRegistroAsistenciasAllXIDMultiple_Result
     {
+        public Nullable<System.DateTime> FechaHoraMarcacionDocente { get; set; }
     }
 }

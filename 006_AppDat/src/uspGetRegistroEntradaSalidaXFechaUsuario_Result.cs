@@ -4,5 +4,10 @@ namespace AppDat
     
     public partial class uspGetRegistroEntradaSalidaXFechaUsuario_Result
     {
+        public Nullable<System.DateTime> Fecha { get; set; }
+        public Nullable<int> RegistroEntradaSalidaID { get; set; }
+        public string HoraEntrada { get; set; }
+        public string HoraSalida { get; set; }
+        public string Comentario { get; set; }
     }
 }

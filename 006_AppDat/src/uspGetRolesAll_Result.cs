@@ -9,7 +9,7 @@ namespace AppDat
         public Nullable<System.DateTime> FechaEliminacion { get; set; }
         public Nullable<System.DateTime> FechaInhabilitacion { get; set; }
         public string NombreRol { get; set; }
-        public Nullable<byte> RolID { get; set; }
+        public byte RolID { get; set; }
         public Nullable<short> SucursalID { get; set; }
     }
 }

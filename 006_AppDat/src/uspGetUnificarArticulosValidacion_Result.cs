@@ -4,5 +4,6 @@ namespace AppDat
     
     public partial class uspGetUnificarArticulosValidacion_Result
     {
+        public string NombreReceta { get; set; }
     }
 }

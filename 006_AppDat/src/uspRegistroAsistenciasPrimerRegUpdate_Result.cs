@@ -4,6 +4,7 @@ namespace AppDat
     
     public partial class uspRegistroAsistenciasPrimerRegUpdate_Result
     {
-        public Nullable<System.DateTime> FechaHoraMarcacionDocente { get; set; }
+        public int RegistroAsistenciaID { get; set; }
+        public System.DateTime FechaHoraMarcacionDocente { get; set; }
     }
 }

@@ -7,16 +7,7 @@ namespace DevExpress.Data
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
 
-    public partial class SelectionChangedEventArgs : EventArgs
-    {
-        public SelectionChangedEventArgs() { }
-        public SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction action, int controllerRow)
-        {
-            Action = action; ControllerRow = controllerRow;
-        }
-        public System.ComponentModel.CollectionChangeAction Action { get; }
-        public int ControllerRow { get; }
-    }
+    public partial class SelectionChangedEventArgs : EventArgs { }
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 }
 

@@ -4,18 +4,12 @@ using System.Drawing;
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
-
     /// <summary>Skin name and style of a control or of the whole program (plain values).</summary>
     public partial class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; } = "DevExpress Style";
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.SkinName : SkinName;
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 
     public static partial class LookAndFeelHelper
@@ -28,9 +22,6 @@ namespace DevExpress.LookAndFeel
         public static partial class ForeColors
         {
             public static Color Question => SystemColors.Highlight;
-            public static Color Critical => Color.Firebrick;
-            public static Color Warning => Color.DarkOrange;
-            public static Color Information => SystemColors.ControlText;
         }
     }
 }
@@ -73,11 +64,5 @@ namespace DevExpress.Skins
     public static partial class CommonSkins
     {
         public static Skin GetSkin(UserLookAndFeel lookAndFeel) => new Skin();
-    }
-
-    public static partial class SkinManager
-    {
-        public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
     }
 }

@@ -33,7 +33,6 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     /// <summary>Colours, font and text options of an element; held, not painted.</summary>
@@ -47,7 +46,6 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         public LinearGradientMode GradientMode { get; set; }
         public FontStyle FontStyleDelta { get; set; }
-        public float FontSizeDelta { get; set; }
         public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();

@@ -20,9 +20,6 @@ namespace DevExpress.Utils.Svg
             using (var ms = new MemoryStream()) { stream.CopyTo(ms); Bytes = ms.ToArray(); }
         }
         public byte[] Bytes { get; private set; } = new byte[0];
-
-        public static SvgImage FromStream(Stream stream) => new SvgImage(stream);
-        public static SvgImage FromFile(string path) { using (var fs = File.OpenRead(path)) return new SvgImage(fs); }
     }
 }
 
@@ -64,7 +61,6 @@ namespace DevExpress.Utils
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
         public static KeyShortcut Empty { get; } = new KeyShortcut(Keys.None);
-        public bool IsExist => Key != Keys.None;
     }
 
     public partial struct PointFloat
@@ -79,7 +75,5 @@ namespace DevExpress.Utils
     {
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
         public bool Handled { get; set; }
-        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) =>
-            e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
     }
 }

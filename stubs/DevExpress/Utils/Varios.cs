@@ -27,7 +27,6 @@ namespace DevExpress.Utils
     {
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
     }
     #endregion
 
@@ -43,7 +42,6 @@ namespace DevExpress.Utils
     public partial class ContextItemImageOptionsCollection
     {
         public ImageOptions ItemNormal { get; } = new ImageOptions();
-        public ImageOptions ItemHovered { get; } = new ImageOptions();
     }
     public partial class ContextItem
     {
@@ -61,9 +59,8 @@ namespace DevExpress.Utils
 
     public partial class ContextItemClickEventArgs : EventArgs
     {
-        public ContextItemClickEventArgs(ContextItem item, object dataItem) { Item = item; DataItem = dataItem; }
+        public ContextItemClickEventArgs(ContextItem item) { Item = item; }
         public ContextItem Item { get; }
-        public object DataItem { get; }
     }
     public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);
     #endregion
@@ -106,8 +103,6 @@ namespace DevExpress.Utils.Animation
         public TransitionManager() { }
         public TransitionManager(IContainer container) { container?.Add(this); }
         public List<Transition> Transitions { get; } = new List<Transition>();
-        public void StartTransition(Control control) { }
-        public void EndTransition() { }
     }
 }
 

@@ -64,7 +64,6 @@ namespace DevExpress.XtraBars
         public BarItemVisibility Visibility { get => _visibility; set { _visibility = value; Refrescar(); } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public string Description { get; set; }
-        public string Hint { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public RibbonItemStyles RibbonStyle { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
@@ -118,7 +117,7 @@ namespace DevExpress.XtraBars
             v.Enabled = Enabled;
             v.Visible = Visibility != BarItemVisibility.Never && (link == null || link.Visible);
             v.Image = ImageOptions.Image ?? ImageOptions.LargeImage;
-            v.ToolTipText = SuperTip?.ToString() ?? Hint;
+            v.ToolTipText = SuperTip?.ToString();
         }
         #endregion
     }
@@ -199,7 +198,6 @@ namespace DevExpress.XtraBars
 
         public RepositoryItem Edit { get; set; }
         public int EditWidth { get; set; } = -1;
-        public int EditHeight { get; set; } = -1;
         public bool UseEditorPadding { get; set; }
         public string AccessibleName { get; set; }
 
@@ -329,7 +327,6 @@ namespace DevExpress.XtraBars
         internal BarItems(BarManager manager) { _manager = manager; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, BarItem item) { if (item != null && _manager != null) item.Manager = _manager; base.InsertItem(index, item); }
-        public BarItem FindById(int id) => this.FirstOrDefault(i => i.Id == id);
     }
     #endregion
 
@@ -367,7 +364,6 @@ namespace DevExpress.XtraBars
         public BarOptions OptionsBar { get; } = new BarOptions();
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public LinksInfo LinksPersistInfo { get; }
-        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
     }
 
     public partial class Bars : Collection<Bar>
@@ -423,11 +419,6 @@ namespace DevExpress.XtraBars
         public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }
         public int MaxItemId { get; set; }
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public bool AllowCustomization { get; set; } = true;
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
 
         public Control Form
         {
@@ -507,8 +498,6 @@ namespace DevExpress.XtraBars
             _menu.Items.AddRange(BarItemLinkCollection.CrearVistas(ItemLinks, true));
             _menu.Show(screenPoint);
         }
-
-        public void HidePopup() => _menu?.Close();
     }
     #endregion
 }

@@ -37,8 +37,7 @@ namespace DevExpress.XtraEditors.ButtonPanel
         public bool Enabled { get => _enabled; set { _enabled = value; Avisar(); } }
         public bool Checked { get => _checked; set { _checked = value; Avisar(); } }
         public object Tag { get; set; }
-        public string ToolTip { get; set; }
-        public bool IsSeparator { get; set; }
+        internal bool IsSeparator { get; set; }
     }
 
     /// <summary>A button of a button panel; its settings live in Properties.</summary>
@@ -76,7 +75,6 @@ namespace DevExpress.XtraBars.Docking2010
             Caption = caption;
             if (imageOptions != null) ImageOptions = imageOptions;
             Style = style;
-            Propiedades.ToolTip = toolTip;
             Enabled = enabled;
             Visible = visible;
             Tag = tag;
@@ -124,7 +122,6 @@ namespace DevExpress.XtraBars.Docking2010
 
         public WindowsUIButtonCollection Buttons { get; } = new WindowsUIButtonCollection();
         public ContentAlignment ContentAlignment { get; set; }
-        public bool UseButtonBackgroundImages { get; set; }
         public event ButtonEventHandler ButtonClick;
 
         private void Construir()

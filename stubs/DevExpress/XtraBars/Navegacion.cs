@@ -25,7 +25,6 @@ namespace DevExpress.XtraBars.Navigation
         public string Caption { get => _caption; set { _caption = value; Duenio?.Construir(); } }
         public string PageText { get; set; }
         public bool PageVisible { get => _pageVisible; set { _pageVisible = value; Duenio?.Construir(); } }
-        public bool PageEnabled { get; set; } = true;
         public ItemShowMode ItemShowMode { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public NavigationPageProperties Properties { get; } = new NavigationPageProperties();
@@ -128,7 +127,7 @@ namespace DevExpress.XtraBars.Navigation
             foreach (var old in _botones.Items.Cast<ToolStripItem>().ToArray()) old.Dispose();
             foreach (var p in Pages.Where(p => p.PageVisible))
             {
-                var b = new ToolStripButton(p.Caption ?? p.PageText ?? p.Name) { Checked = p == SelectedPage, Enabled = p.PageEnabled, Tag = p };
+                var b = new ToolStripButton(p.Caption ?? p.PageText ?? p.Name) { Checked = p == SelectedPage, Tag = p };
                 b.Click += (s, e) => SelectedPage = (NavigationPageBase)((ToolStripItem)s).Tag;
                 _botones.Items.Add(b);
             }

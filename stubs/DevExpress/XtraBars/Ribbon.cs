@@ -27,7 +27,6 @@ namespace DevExpress.XtraBars.Ribbon
         public string Text { get; set; }
         public DefaultBoolean CaptionButtonVisible { get; set; }
         public int MergeOrder { get; set; }
-        public bool AllowTextClipping { get; set; } = true;
         public bool Visible { get => _visible; set { _visible = value; Page?.Avisar(); } }
         public bool Enabled { get => _enabled; set { _enabled = value; Page?.Avisar(); } }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
@@ -40,7 +39,6 @@ namespace DevExpress.XtraBars.Ribbon
         private readonly RibbonPage _page;
         internal RibbonPageGroupCollection(RibbonPage page) { _page = page; }
         public void AddRange(RibbonPageGroup[] groups) { foreach (var g in groups) Add(g); }
-        public RibbonPageGroup GetGroupByName(string name) => this.FirstOrDefault(g => g.Name == name);
         protected override void InsertItem(int index, RibbonPageGroup item) { item.Page = _page; base.InsertItem(index, item); _page.Avisar(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); _page.Avisar(); }
         protected override void ClearItems() { base.ClearItems(); _page.Avisar(); }
@@ -168,7 +166,6 @@ namespace DevExpress.XtraBars.Ribbon
         public int MaxItemId { get; set; }
         public RibbonControlColorScheme ColorScheme { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
-        public string ApplicationButtonText { get; set; }
         public object ApplicationButtonDropDownControl { get; set; }
         public RibbonMdiMergeStyle MdiMergeStyle { get; set; }
         #endregion
@@ -198,7 +195,7 @@ namespace DevExpress.XtraBars.Ribbon
                 _pestanaAplicacion = null;
                 if (ApplicationButtonDropDownControl is Control && ShowApplicationButton != DefaultBoolean.False)
                 {
-                    _pestanaAplicacion = new TabPage(string.IsNullOrEmpty(ApplicationButtonText) ? "☰" : ApplicationButtonText);
+                    _pestanaAplicacion = new TabPage("☰");
                     _pestanas.TabPages.Add(_pestanaAplicacion);
                 }
                 foreach (var page in TodasLasPaginas().Where(p => p.Visible))
@@ -218,6 +215,10 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var old in _cabecera.Items.Cast<ToolStripItem>().ToArray()) old.Dispose();
                 _cabecera.Items.AddRange(BarItemLinkCollection.CrearVistas(PageHeaderItemLinks, false));
                 _cabecera.Visible = _cabecera.Items.Count > 0;
+                // As tall as the tallest page strip, the tab row and the header strip.
+                int alto = _pestanas.TabPages.Cast<TabPage>().SelectMany(t => t.Controls.OfType<ToolStrip>())
+                    .Select(t => t.PreferredSize.Height).DefaultIfEmpty(25).Max();
+                Height = alto + Font.Height + 16 + (_cabecera.Visible ? _cabecera.PreferredSize.Height : 0);
             }
             finally { _cambiando = false; }
             var destino = seleccion != null && Pestana(seleccion) != null ? seleccion : TodasLasPaginas().FirstOrDefault(p => p.Visible);
@@ -304,7 +305,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl MergeOwner { get; private set; }
 
         public event RibbonMergeEventHandler Merge;
-        public event RibbonMergeEventHandler UnMerge;
 
         /// <summary>Shows the child ribbon's pages here and hides the child ribbon.</summary>
         public void MergeRibbon(RibbonControl child)
@@ -326,7 +326,6 @@ namespace DevExpress.XtraBars.Ribbon
             child.MergeOwner = null;
             if (!child.IsDisposed) child.Visible = true;
             Construir();
-            UnMerge?.Invoke(this, new RibbonMergeEventArgs(this, child));
         }
         #endregion
     }
@@ -445,13 +444,10 @@ namespace DevExpress.XtraBars.Ribbon
                         if (t.ContentControl.Parent != this) { Controls.Add(t.ContentControl); t.ContentControl.Dock = DockStyle.Fill; t.ContentControl.BringToFront(); }
                         t.ContentControl.Visible = t == value;
                     }
-                SelectedTabChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        public int SelectedTabIndex => _seleccion == null ? -1 : Items.IndexOf(_seleccion);
 
         public event BackstageViewItemEventHandler ItemClick;
-        public event EventHandler SelectedTabChanged;
 
         internal void Construir()
         {

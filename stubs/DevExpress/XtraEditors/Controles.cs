@@ -40,9 +40,7 @@ namespace DevExpress.XtraEditors
         public Color LineColor { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }
         public LineLocation LineLocation { get; set; }
-        public bool LineVisible { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
-        public bool AllowHtmlString { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public ImageAlignToText ImageAlignToText { get; set; }
     }
@@ -53,9 +51,6 @@ namespace DevExpress.XtraEditors
     public partial class BaseStyleControl : Button
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
@@ -78,7 +73,6 @@ namespace DevExpress.XtraEditors
             get => _checked;
             set { if (_checked == value) return; _checked = value; FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard; CheckedChanged?.Invoke(this, EventArgs.Empty); }
         }
-        public int GroupIndex { get; set; }
         public event EventHandler CheckedChanged;
         protected override void OnClick(EventArgs e) { Checked = !Checked; base.OnClick(e); }
     }
@@ -114,7 +108,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public GroupStyle GroupStyle { get; set; }
         public bool ShowCaption { get; set; } = true;
-        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
 
         private int AltoTitulo => ShowCaption ? Font.Height + 8 : 0;
 
@@ -148,11 +141,10 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public Orientation LineOrientation { get; set; } = Orientation.Horizontal;
         public Color LineColor { get; set; } = Color.Empty;
-        public int LineThickness { get; set; } = 1;
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            using (var pen = new Pen(LineColor.IsEmpty ? SystemColors.ControlDark : LineColor, LineThickness))
+            using (var pen = new Pen(LineColor.IsEmpty ? SystemColors.ControlDark : LineColor))
             {
                 if (LineOrientation == Orientation.Horizontal) e.Graphics.DrawLine(pen, Padding.Left, Height / 2, Width - Padding.Right, Height / 2);
                 else e.Graphics.DrawLine(pen, Width / 2, Padding.Top, Width / 2, Height - Padding.Bottom);

@@ -45,9 +45,9 @@ namespace DevExpress.XtraEditors.Controls
             AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip,
             ToolTipAnchor toolTipAnchor)
         {
-            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
+            Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible;
             if (imageOptions != null) ImageOptions = imageOptions;
-            Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip;
+            ToolTip = toolTip; Tag = tag; SuperTip = superTip;
         }
 
         public ButtonPredefines Kind { get; set; }
@@ -55,9 +55,7 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; } = -1;
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool IsLeft { get; set; }
         public EditorButtonImageOptions ImageOptions { get; private set; } = new EditorButtonImageOptions();
-        public KeyShortcut Shortcut { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
         public SuperToolTip SuperTip { get; set; }
@@ -89,7 +87,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public partial class EditorButtonCollection : Collection<EditorButton>
     {
-        public event EventHandler CollectionChanged;
+        internal event EventHandler CollectionChanged;
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
         protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); CollectionChanged?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { this[index].Collection = null; base.RemoveItem(index); CollectionChanged?.Invoke(this, EventArgs.Empty); }
@@ -157,7 +155,7 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A list that tells its owner when it changes.</summary>
     public partial class ListaAvisada<T> : Collection<T>
     {
-        public event EventHandler CollectionChanged;
+        internal event EventHandler CollectionChanged;
         public void AddRange(T[] items) { foreach (var i in items) base.InsertItem(Count, i); OnChanged(); }
         public void AddRange(ICollection items) { foreach (T i in items) base.InsertItem(Count, i); OnChanged(); }
         protected void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
@@ -171,7 +169,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public partial class RadioGroupItemCollection : ListaAvisada<RadioGroupItem>
     {
-        public int GetItemIndexByValue(object value)
+        internal int GetItemIndexByValue(object value)
         {
             for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i;
             return -1;

@@ -92,7 +92,6 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Interno?.Focus(); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); Properties.RaiseEnter(this, e); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(this, e); }
-        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(this, e); }
 
         public override string Text
         {
@@ -122,7 +121,6 @@ namespace DevExpress.XtraEditors
             if (args.Cancel) { Mostrar(); return; }
             OldEditValue = _editValue;
             _editValue = args.NewValue;
-            IsModified = !mostrar;
             if (mostrar || !Equals(args.NewValue, nuevo)) Mostrar();
             OnEditValueChanged();
         }
@@ -142,7 +140,6 @@ namespace DevExpress.XtraEditors
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
         public event ChangingEventHandler EditValueChanging { add => Properties.EditValueChanging += value; remove => Properties.EditValueChanging -= value; }
 
-        public bool IsModified { get; set; }
         #endregion
 
         #region Plain settings
@@ -206,7 +203,6 @@ namespace DevExpress.XtraEditors
             caja.CharacterCasing = Properties.CharacterCasing;
             caja.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             caja.PasswordChar = Properties.PasswordChar;
-            caja.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
         }
 
         protected virtual bool SoloLectura => Properties.ReadOnly;
@@ -236,7 +232,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
 
         public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
-        public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
 
         protected override bool SoloLectura => Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard;
 
@@ -258,9 +253,10 @@ namespace DevExpress.XtraEditors
             foreach (var b in Properties.Buttons)
             {
                 if (!MostrarBoton(b)) continue;
-                var boton = new Button
+                var boton = new Label
                 {
-                    Text = b.TextoVisible(), Enabled = b.Enabled, Tag = b, FlatStyle = FlatStyle.Flat, Dock = DockStyle.Left, TabStop = false,
+                    Text = b.TextoVisible(), Enabled = b.Enabled, Tag = b, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle,
+                    Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleCenter, Cursor = Cursors.Hand,
                     Width = b.Width > 0 ? b.Width : Math.Max(22, TextRenderer.MeasureText(b.TextoVisible(), Font).Width + 10),
                 };
                 if (b.ImageOptions.Image != null) { boton.Image = b.ImageOptions.Image; boton.Text = b.Caption; }
@@ -276,9 +272,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Acts as if the button were pressed.</summary>
         public virtual void PerformClick(EditorButton button)
         {
-            var args = new ButtonPressedEventArgs(button);
-            Properties.RaiseButtonPressed(this, args);
-            Properties.RaiseButtonClick(this, args);
+            Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
         }
     }
     #endregion
@@ -291,10 +285,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         protected override bool MostrarBoton(EditorButton b) =>
             base.MostrarBoton(b) && b.Kind != ButtonPredefines.Combo && b.Kind != ButtonPredefines.DropDown;
-        public virtual void ShowPopup() { Properties.RaisePopup(this); }
-        public virtual void ClosePopup() { Properties.RaiseCloseUp(this); }
-        public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
-        public event EventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
+        public virtual void ShowPopup() { }
     }
 
     /// <summary>Date over a DateTimePicker; EditValue is a DateTime or null (shown blank).</summary>
@@ -435,7 +426,6 @@ namespace DevExpress.XtraEditors
             bool limitado = Properties.MinValue != 0 || Properties.MaxValue != 0;
             n.Minimum = limitado ? Properties.MinValue : decimal.MinValue;
             n.Maximum = limitado ? Math.Max(Properties.MinValue, Properties.MaxValue) : decimal.MaxValue;
-            n.Increment = Properties.Increment;
             n.ReadOnly = Properties.ReadOnly;
             n.DecimalPlaces = Decimales(Properties.Mask.EditMask) ?? Decimales(Properties.DisplayFormat.FormatString) ?? 0;
             n.ThousandsSeparator = true;
@@ -505,8 +495,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
         protected override object ValorDe(bool marcado) => marcado ? Properties.ValueChecked : Properties.ValueUnchecked;
         protected override bool MarcadoDe(object v) => RepositoryItemLookUpEditBase.MismoValor(v, Properties.ValueChecked);
-        public CheckState CheckState { get => Casilla.CheckState; set => Checked = value == CheckState.Checked; }
-
         /// <summary>The caption beside the box (Properties.Caption).</summary>
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
     }
@@ -532,7 +520,6 @@ namespace DevExpress.XtraEditors
             base.OnCheckedChanged(e);
             Toggled?.Invoke(this, e);
         }
-        public bool IsOn { get => Checked; set => Checked = value; }
         public event EventHandler Toggled;
     }
     #endregion
@@ -661,11 +648,9 @@ namespace DevExpress.XtraEditors
 
         public override void ShowPopup()
         {
-            base.ShowPopup();
             if (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != DefaultBoolean.True) return;
             using (var dlg = new ColorDialog { Color = Color })
                 if (dlg.ShowDialog(FindForm()) == DialogResult.OK) Color = dlg.Color;
-            ClosePopup();
         }
     }
     #endregion

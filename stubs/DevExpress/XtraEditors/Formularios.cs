@@ -36,7 +36,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormIconOptions IconOptions { get; }
-        public bool ShowMdiChildCaptionInParentTitle { get; set; }
     }
 
     public partial class XtraUserControl : UserControl

@@ -73,8 +73,7 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler SelectedIndexChanged;
 
-        public override void ShowPopup() { Combo.DroppedDown = true; base.ShowPopup(); }
-        public override void ClosePopup() { Combo.DroppedDown = false; base.ClosePopup(); }
+        public override void ShowPopup() { Combo.DroppedDown = true; }
     }
 
     /// <summary>
@@ -136,8 +135,7 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public override void ShowPopup() { Combo.DroppedDown = true; base.ShowPopup(); }
-        public override void ClosePopup() { Combo.DroppedDown = false; base.ClosePopup(); }
+        public override void ShowPopup() { Combo.DroppedDown = true; }
     }
 
     public partial class LookUpEdit : LookUpEditBase
@@ -214,7 +212,6 @@ namespace DevExpress.XtraEditors
 
         public override void ShowPopup()
         {
-            base.ShowPopup();
             if (Properties.ReadOnly) return;
             var lista = new CheckedListBox { CheckOnClick = true, Width = Math.Max(Width, 150), Height = Math.Min(300, 18 * Math.Max(1, Properties.Items.Count) + 6) };
             foreach (var i in Properties.Items) lista.Items.Add(i, i.CheckState == CheckState.Checked);
@@ -226,7 +223,6 @@ namespace DevExpress.XtraEditors
                 for (int k = 0; k < lista.Items.Count; k++)
                     ((CheckedListBoxItem)lista.Items[k]).CheckState = lista.GetItemCheckState(k);
                 TomarMarcados();
-                ClosePopup();
                 menu.Dispose();
             };
             menu.Show(this, 0, Height);

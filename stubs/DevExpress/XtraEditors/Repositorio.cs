@@ -26,7 +26,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool ShowPlaceHolders { get; set; } = true;
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
     }
 
     public partial class MaskSettings : Data.Mask.Internal.MaskSettings<MaskType> { }
@@ -49,9 +48,6 @@ namespace DevExpress.XtraEditors.Repository
         public object Tag { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AutoHeight { get; set; } = true;
         public BorderStyles BorderStyle { get; set; }
@@ -89,7 +85,6 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Leave;
         public event EventHandler Click;
         public event EventHandler DoubleClick;
-        public event CancelEventHandler Validating;
 
         internal void RaiseEditValueChanged(object sender, EventArgs e) => EditValueChanged?.Invoke(sender, e);
         internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) => EditValueChanging?.Invoke(sender, e);
@@ -100,7 +95,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseLeave(object sender, EventArgs e) => Leave?.Invoke(sender, e);
         internal void RaiseClick(object sender, EventArgs e) => Click?.Invoke(sender, e);
         internal void RaiseDoubleClick(object sender, EventArgs e) => DoubleClick?.Invoke(sender, e);
-        internal void RaiseValidating(object sender, CancelEventArgs e) => Validating?.Invoke(sender, e);
         #endregion
 
         public virtual void BeginInit() { }
@@ -120,11 +114,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
         public string NullValuePrompt { get; set; } = string.Empty;
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public Padding Padding { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
-        public HorzAlignment HorizontalAlignment { get; set; }
 
         private CharacterCasing _casing;
         public CharacterCasing CharacterCasing { get => _casing; set { _casing = value; OnPropertiesChanged(); } }
@@ -132,8 +123,6 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get => _maxLength; set { _maxLength = value; OnPropertiesChanged(); } }
         private char _passwordChar;
         public char PasswordChar { get => _passwordChar; set { _passwordChar = value; OnPropertiesChanged(); } }
-        private bool _systemPassword;
-        public bool UseSystemPasswordChar { get => _systemPassword; set { _systemPassword = value; OnPropertiesChanged(); } }
 
         public override BaseEdit CreateEditor() => new TextEdit();
     }
@@ -141,10 +130,6 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
         public int LinesCount { get; set; }
-        public bool WordWrap { get; set; } = true;
-        public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
-        public bool AcceptsReturn { get; set; } = true;
-        public bool AcceptsTab { get; set; }
         public override BaseEdit CreateEditor() => new MemoEdit();
     }
 
@@ -156,9 +141,7 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get => _estilo; set { _estilo = value; OnPropertiesChanged(); } }
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
-        internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
 
         public override BaseEdit CreateEditor() => new ButtonEdit();
     }
@@ -168,12 +151,7 @@ namespace DevExpress.XtraEditors.Repository
         public ShowDropDown ShowDropDown { get; set; }
         public bool PopupSizeable { get; set; } = true;
         public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
-        public Size PopupFormSize { get; set; }
         public int DropDownRows { get; set; } = 7;
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
-        internal void RaisePopup(object sender) => Popup?.Invoke(sender, EventArgs.Empty);
-        internal void RaiseCloseUp(object sender) => CloseUp?.Invoke(sender, EventArgs.Empty);
     }
     #endregion
 
@@ -191,8 +169,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MinValue;
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean CalendarTimeEditing { get; set; }
         public override BaseEdit CreateEditor() => new DateEdit();
     }
 
@@ -201,8 +177,6 @@ namespace DevExpress.XtraEditors.Repository
         private decimal _min, _max;
         public decimal MinValue { get => _min; set { _min = value; OnPropertiesChanged(); } }
         public decimal MaxValue { get => _max; set { _max = value; OnPropertiesChanged(); } }
-        public decimal Increment { get; set; } = 1m;
-        public bool IsFloatValue { get; set; } = true;
         public event EventHandler ValueChanged;
         internal void RaiseValueChanged(object sender) => ValueChanged?.Invoke(sender, EventArgs.Empty);
         public override BaseEdit CreateEditor() => new SpinEdit();
@@ -255,7 +229,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>Index of the row whose value member equals the value, or -1.</summary>
-        public int GetIndexByKeyValue(object keyValue)
+        internal int GetIndexByKeyValue(object keyValue)
         {
             if (keyValue == null || keyValue is DBNull) return -1;
             var filas = Filas();
@@ -275,7 +249,7 @@ namespace DevExpress.XtraEditors.Repository
             return string.Equals(Convert.ToString(a), Convert.ToString(b));
         }
 
-        public object GetDataSourceRowByKeyValue(object keyValue)
+        internal object GetDataSourceRowByKeyValue(object keyValue)
         {
             int i = GetIndexByKeyValue(keyValue);
             return i < 0 ? null : Filas()[i];
@@ -293,14 +267,8 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public void ForceInitialize() { OnPropertiesChanged(); }
-        public object GetDataSourceValue(string fieldName, int rowIndex)
-        {
-            var filas = Filas();
-            return rowIndex < 0 || rowIndex >= filas.Count ? null : Miembro(filas[rowIndex], fieldName);
-        }
     }
 
     /// <summary>Lookup whose drop-down is a grid view; the view is held, the list shows the display member.</summary>
@@ -330,7 +298,6 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get => _value; set { _value = value ?? string.Empty; CargarDesdeDatos(); } }
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
         public string SelectAllItemCaption { get; set; }
-        public bool SelectAllItemVisible { get; set; } = true;
         public char SeparatorChar { get; set; } = ',';
         public bool AllowMultiSelect { get; set; }
 
@@ -357,7 +324,6 @@ namespace DevExpress.XtraEditors.Repository
         private int _columns;
         public int Columns { get => _columns; set { _columns = value; OnPropertiesChanged(); } }
         public HorzAlignment GlyphAlignment { get; set; }
-        public bool EnableFocusRect { get; set; }
         public override BaseEdit CreateEditor() => new RadioGroup();
     }
     #endregion
@@ -375,8 +341,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
         public override BaseEdit CreateEditor() => new CheckEdit();
     }
 
@@ -397,16 +361,12 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get => _sizeMode; set { _sizeMode = value; OnPropertiesChanged(); } }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public int ZoomPercent { get; set; } = 100;
-        public bool ShowMenu { get; set; } = true;
-        public bool ShowZoomSubMenu { get; set; }
-        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public override BaseEdit CreateEditor() => new PictureEdit();
     }
 
     public partial class RepositoryItemColorEdit : RepositoryItemPopupBase
     {
         public Color NullColor { get; set; } = Color.Empty;
-        public bool StoreColorAsInteger { get; set; }
         public override BaseEdit CreateEditor() => new ColorEdit();
     }
 

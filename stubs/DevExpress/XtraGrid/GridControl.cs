@@ -23,6 +23,7 @@ namespace DevExpress.XtraGrid
         public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
         protected override void InsertItem(int index, BaseView item)
         {
+            if (Contains(item)) return;
             if (item.GridControl == null) item.GridControl = _grid;
             base.InsertItem(index, item);
         }

@@ -19,8 +19,6 @@ namespace DevExpress.XtraWaitForm
         public string Caption { get => _caption; set { _caption = value ?? string.Empty; Invalidate(); } }
         public string Description { get => _description; set { _description = value ?? string.Empty; Invalidate(); } }
         public bool AutoHeight { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
@@ -34,8 +32,8 @@ namespace DevExpress.XtraWaitForm
             base.OnPaint(e);
             using (var negrita = new Font(Font, FontStyle.Bold))
             {
-                if (ShowCaption) TextRenderer.DrawText(e.Graphics, Caption, negrita, new Point(8, 6), ForeColor);
-                if (ShowDescription) TextRenderer.DrawText(e.Graphics, Description, Font, new Point(8, 10 + negrita.Height), ForeColor);
+                TextRenderer.DrawText(e.Graphics, Caption, negrita, new Point(8, 6), ForeColor);
+                TextRenderer.DrawText(e.Graphics, Description, Font, new Point(8, 10 + negrita.Height), ForeColor);
             }
         }
     }
@@ -97,24 +95,13 @@ namespace DevExpress.XtraSplashScreen
     public partial class SplashScreenManager : Component
     {
         private static Form _forma;
-        private readonly Type _tipo;
-        private readonly Form _padre;
-
-        public SplashScreenManager() { }
-        public SplashScreenManager(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut)
-        {
-            _padre = parentForm;
-            _tipo = splashFormType;
-        }
 
         /// <summary>The manager of the form now shown, or null.</summary>
         public static SplashScreenManager Default { get; private set; }
 
-        public static bool IsSplashFormVisible => _forma != null && !_forma.IsDisposed;
+        private static bool IsSplashFormVisible => _forma != null && !_forma.IsDisposed;
 
         public static void ShowForm(Type type) => ShowForm(null, type, true, true, false);
-        public static void ShowForm(Form parentForm, Type type) => ShowForm(parentForm, type, true, true, false);
-        public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut) => ShowForm(parentForm, type, useFadeIn, useFadeOut, false);
 
         public static void ShowForm(Form parentForm, Type type, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
         {
@@ -154,9 +141,6 @@ namespace DevExpress.XtraSplashScreen
             forma.Dispose();
         }
 
-        public void ShowWaitForm() => ShowForm(_padre, _tipo ?? typeof(WaitForm), true, true, false);
-        public void CloseWaitForm() => CloseForm(false);
-
         public void SetWaitFormCaption(string caption)
         {
             if (_forma is WaitForm w) { w.SetCaption(caption); w.Refresh(); }
@@ -167,16 +151,12 @@ namespace DevExpress.XtraSplashScreen
             if (_forma is WaitForm w) { w.SetDescription(description); w.Refresh(); }
         }
 
-        public void SendCommand(Enum cmd, object arg) { (_forma as WaitForm)?.ProcessCommand(cmd, arg); }
-
         private sealed class Cubierta : IOverlaySplashScreenHandle
         {
             public void Close() { }
         }
 
         /// <summary>Returns a handle for an overlay over the owner; the stand-in draws no overlay.</summary>
-        public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner) => new Cubierta();
         public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, OverlayWindowOptions options) => new Cubierta();
-        public static void CloseOverlayForm(IOverlaySplashScreenHandle handle) => handle?.Close();
     }
 }

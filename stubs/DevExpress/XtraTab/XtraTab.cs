@@ -93,9 +93,7 @@ namespace DevExpress.XtraTabbedMdi
             set => value?.MdiChild.Activate();
         }
 
-        public event MdiTabPageEventHandler PageAdded;
         public event MdiTabPageEventHandler PageRemoved;
-        public event EventHandler SelectedPageChanged;
 
         public Form MdiParent
         {
@@ -120,10 +118,8 @@ namespace DevExpress.XtraTabbedMdi
                 hijo.WindowState = FormWindowState.Maximized;
                 hijo.FormClosed += (s, a) => Quitar(page);
                 hijo.TextChanged += (s, a) => Dibujar();
-                PageAdded?.Invoke(this, new MdiTabPageEventArgs(page));
             }
             Dibujar();
-            SelectedPageChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void Quitar(XtraMdiTabPage page)

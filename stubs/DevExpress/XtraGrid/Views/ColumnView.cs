@@ -38,7 +38,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private PropertyDescriptorCollection _propiedades;
         private List<GridColumn> _mostradas = new List<GridColumn>();
         private string _buscar = string.Empty;
-        private bool _columnasPendientes, _filasPendientes, _fijandoFoco, _conectada;
+        private bool _columnasPendientes, _filasPendientes, _nuevaPendiente, _fijandoFoco, _conectada;
         #endregion
 
         public ColumnView()
@@ -56,6 +56,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public int RowHeight { get; set; } = -1;
         #endregion
 
         #region Events
@@ -119,15 +120,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get
             {
                 var t = Tabla;
-                if (t?.CurrentCell != null) return Columna(t.CurrentCell.ColumnIndex);
-                return _mostradas.FirstOrDefault();
-            }
-            set
-            {
-                var t = Tabla;
-                int c = value == null ? -1 : _mostradas.IndexOf(value) + Desplazamiento;
-                if (t == null || c < Desplazamiento || !IsValidRowHandle(_foco) || _foco >= t.RowCount) return;
-                try { t.CurrentCell = t.Rows[_foco].Cells[c]; } catch (InvalidOperationException) { }
+                return t?.CurrentCell != null ? Columna(t.CurrentCell.ColumnIndex) : _mostradas.FirstOrDefault();
             }
         }
 
@@ -148,7 +141,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (anterior != fila || siempre || !ReferenceEquals(objetoAnterior, _filaFoco))
                 FocusedRowObjectChanged?.Invoke(this, new FocusedRowObjectChangedEventArgs(fila, _filaFoco));
             if (!MultiSeleccion && anterior != fila)
-                SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, fila));
+                SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
 
         private void MostrarFoco()
@@ -196,14 +189,14 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             for (int h = Math.Min(desde, hasta); h <= Math.Max(desde, hasta); h++)
                 if (IsValidRowHandle(h)) Marcar(h, true, false);
-            AvisarSeleccion(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
+            AvisarSeleccion();
         }
         public void ClearSelection()
         {
             if (!MultiSeleccion) return;
             for (int h = 0; h < _mapa.Length; h++) Marcar(h, false, false);
             _seleccion.Clear();
-            AvisarSeleccion(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
+            AvisarSeleccion();
         }
 
         private bool EstaSeleccionada(int fila)
@@ -220,13 +213,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!string.IsNullOrEmpty(campo)) SetRowCellValue(fila, campo, marcada);
             else if (marcada) _seleccion.Add(_mapa[fila]);
             else _seleccion.Remove(_mapa[fila]);
-            if (avisar) AvisarSeleccion(marcada ? CollectionChangeAction.Add : CollectionChangeAction.Remove, fila);
+            if (avisar) AvisarSeleccion();
         }
 
-        private void AvisarSeleccion(CollectionChangeAction accion, int fila)
+        private void AvisarSeleccion()
         {
             Tabla?.Invalidate();
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(accion, fila));
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
         }
         #endregion
 
@@ -514,6 +507,7 @@ namespace DevExpress.XtraGrid.Views.Base
             _propiedades = null;
             _descriptores.Clear();
             if (nueva) { _seleccion.Clear(); _libres.Clear(); }
+            if (Suspendida) { _filasPendientes = true; _nuevaPendiente |= nueva; return; }
             if (Columns.Count == 0 && AutoColumnas) ColumnasCambiadas();
             else ReconstruirFilas(nueva);
         }
@@ -580,7 +574,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Reads the rows again and puts the focus back on the same row where it can.</summary>
         private void ReconstruirFilas(bool nueva)
         {
-            _filasPendientes = false;
+            nueva |= _nuevaPendiente;
+            _filasPendientes = _nuevaPendiente = false;
             object anterior = _filaFoco;
             int focoAnterior = _foco;
             _mapa = CalcularMapa();
@@ -616,8 +611,6 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The columns the view shows, in order.</summary>
         protected virtual List<GridColumn> ColumnasVisibles()
             => Columns.Where(c => c.Visible).Select((c, i) => new { c, i }).OrderBy(x => x.c.VisibleIndex).ThenBy(x => x.i).Select(x => x.c).ToList();
-
-        private int Desplazamiento => Tabla != null && Tabla.ColumnCount > 0 && Equals(Tabla.Columns[0].Tag, Selector) ? 1 : 0;
 
         private GridColumn Columna(int indiceTabla)
         {
@@ -897,7 +890,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if ((Control.ModifierKeys & Keys.Shift) != 0 && IsValidRowHandle(_foco)) { MarcarRango(_foco, e.RowIndex); return; }
             if (ConSelector && !OptionsSelection.ResetSelectionClickOutsideCheckboxSelector) return;
             for (int h = 0; h < _mapa.Length; h++) Marcar(h, h == e.RowIndex, false);
-            AvisarSeleccion(CollectionChangeAction.Refresh, e.RowIndex);
+            AvisarSeleccion();
         }
 
         private void AlHacerClicCelda(object sender, DataGridViewCellMouseEventArgs e)
@@ -921,7 +914,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (b.Value.Contains(e.Location) && b.Key.Enabled)
                 {
                     var a = new ButtonPressedEventArgs(b.Key);
-                    be.RaiseButtonPressed(this, a);
                     be.RaiseButtonClick(this, a);
                     return;
                 }
@@ -1019,10 +1011,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 f.ShowDialog();
             }
         }
-        #endregion
-
-        #region Grid view settings
-        public int RowHeight { get; set; } = -1;
         #endregion
     }
 }

@@ -88,7 +88,7 @@ namespace DevExpress.XtraGrid.Views.Tile
                 if (!item.Visible) continue;
                 var boton = item;
                 string texto = (boton as ContextButton)?.Caption;
-                Action<int> accion = fila => ContextButtonClick?.Invoke(this, new ContextItemClickEventArgs(boton, GetRow(fila)));
+                Action<int> accion = fila => ContextButtonClick?.Invoke(this, new ContextItemClickEventArgs(boton));
                 t.Columns.Add(new DataGridViewButtonColumn
                 {
                     Tag = accion, HeaderText = string.Empty, Width = 40, AutoSizeMode = DataGridViewAutoSizeColumnMode.None,

@@ -1,0 +1,10 @@
+namespace AppRep
+{
+    internal static class StringTable
+    {
+        internal static string Get(int id)
+        {
+            return string.Empty;
+        }
+    }
+}

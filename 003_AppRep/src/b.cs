@@ -1,0 +1,10 @@
+namespace AppRep
+{
+    internal static class b
+    {
+        internal static string ag(int id)
+        {
+            return string.Empty;
+        }
+    }
+}
