@@ -32,11 +32,11 @@ namespace DevExpress.Data.Mask.Internal
 namespace DevExpress.Data.Filtering
 {
     /// <summary>Keeps the namespace that the code imports; nothing in it is called.</summary>
-    internal static class EspacioDeNombres { }
+    internal static partial class EspacioDeNombres { }
 }
 
 namespace DevExpress.Data.Utils
 {
     /// <summary>Keeps the namespace that the code imports; nothing in it is called.</summary>
-    internal static class EspacioDeNombres { }
+    internal static partial class EspacioDeNombres { }
 }

@@ -53,7 +53,7 @@ namespace DevExpress.XtraWaitForm
     }
 
     /// <summary>The wait form used when the plain WaitForm type is asked for.</summary>
-    internal sealed class EsperaSimple : WaitForm
+    internal sealed partial class EsperaSimple : WaitForm
     {
         private readonly ProgressPanel _panel = new ProgressPanel { Dock = DockStyle.Fill };
         public EsperaSimple()
@@ -151,7 +151,7 @@ namespace DevExpress.XtraSplashScreen
             if (_forma is WaitForm w) { w.SetDescription(description); w.Refresh(); }
         }
 
-        private sealed class Cubierta : IOverlaySplashScreenHandle
+        private sealed partial class Cubierta : IOverlaySplashScreenHandle
         {
             public void Close() { }
         }
