@@ -10,3 +10,4 @@ namespace DevExpress.XtraEditors.SearchLookUp { internal static partial class Es
 namespace DevExpress.XtraEditors.ViewInfo { internal static partial class EspacioDeNombres { } }
 namespace DevExpress.XtraTab.ViewInfo { internal static partial class EspacioDeNombres { } }
 namespace DevExpress.XtraDialogs { internal static partial class EspacioDeNombres { } }
+namespace DevExpress.XtraXmlSerializer { internal static partial class EspacioDeNombres { } }
