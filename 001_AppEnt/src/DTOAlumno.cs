@@ -36,7 +36,7 @@ namespace AppEnt
         public string ReferenciaDireccion { get; set; }
         public string Sexo { get; set; }
         public Nullable<int> TallaID { get; set; }
-        public string TallaPantalon { get; set; }
+        public Nullable<byte> TallaPantalon { get; set; }
         public string TelefonoFijo { get; set; }
         public string TelefonoMovil { get; set; }
         public int TipoDocumentoID { get; set; }

@@ -13,7 +13,7 @@ namespace AppEnt
         public string DescriUbigeoDireccion { get; set; }
         public string DescriUbigeoProcedencia { get; set; }
         public string Direccion { get; set; }
-        public string Discapacidad { get; set; }
+        public bool Discapacidad { get; set; }
         public string Email { get; set; }
         public string EmailInstitucional { get; set; }
         public string EstadoCertificadoPoliza { get; set; }
@@ -41,7 +41,7 @@ namespace AppEnt
         public string ReferenciaDireccion { get; set; }
         public string Sexo { get; set; }
         public Nullable<int> TallaID { get; set; }
-        public string TallaPantalon { get; set; }
+        public Nullable<byte> TallaPantalon { get; set; }
         public string TelefonoFijo { get; set; }
         public string TelefonoMovil { get; set; }
         public int TipoDocumentoID { get; set; }

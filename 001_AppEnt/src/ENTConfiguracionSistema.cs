@@ -8,7 +8,7 @@ namespace AppEnt
         public string Codigo { get; set; }
         public string Descripcion { get; set; }
         public string EmpresaID { get; set; }
-        public short GrupoID { get; set; }
+        public Nullable<short> GrupoID { get; set; }
         public string IdentificadorTG { get; set; }
         public string TipoControl { get; set; }
         public string Valor { get; set; }

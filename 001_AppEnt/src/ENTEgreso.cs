@@ -8,7 +8,7 @@ namespace AppEnt
         public decimal BaseImponible { get; set; }
         public short CajaID { get; set; }
         public string CodMsgSunat { get; set; }
-        public Nullable<int> ConCreID { get; set; }
+        public string ConCreID { get; set; }
         public int CuentaBancoID { get; set; }
         public Nullable<bool> DocExonIgv { get; set; }
         public int EgresoID { get; set; }
@@ -26,8 +26,8 @@ namespace AppEnt
         public string InicialEmpresa { get; set; }
         public short MedioPagoID { get; set; }
         public string MonedaID { get; set; }
-        public double MontoIgv { get; set; }
-        public int MontoTotal { get; set; }
+        public decimal MontoIgv { get; set; }
+        public decimal MontoTotal { get; set; }
         public string NroCheque { get; set; }
         public string NroDocRef { get; set; }
         public string NroFactura { get; set; }
@@ -37,10 +37,10 @@ namespace AppEnt
         public string SerieNumero { get; set; }
         public int SolicitudID { get; set; }
         public short SucursalID { get; set; }
-        public int TipoCambio { get; set; }
+        public decimal TipoCambio { get; set; }
         public short TipoDocRefID { get; set; }
         public int TipoDocumentoID { get; set; }
-        public Nullable<int> TipoEgresoID { get; set; }
+        public string TipoEgresoID { get; set; }
         public string TipoFondoID { get; set; }
         public Nullable<int> TipoNCID { get; set; }
         public string TipoPersonaID { get; set; }

@@ -15,7 +15,7 @@ namespace AppEnt
         public Nullable<int> IngresoDetalleID { get; set; }
         public Nullable<decimal> MonAPagarPrecio { get; set; }
         public Nullable<decimal> MontoExonerado { get; set; }
-        public double MontoIgv { get; set; }
+        public decimal MontoIgv { get; set; }
         public int MontoPagado { get; set; }
         public short NroCuota { get; set; }
         public string NumeroDoc { get; set; }

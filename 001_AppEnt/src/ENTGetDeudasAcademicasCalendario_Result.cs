@@ -59,7 +59,7 @@ namespace AppEnt
         public string NombreSucursal { get; set; }
         public string NombreTasa { get; set; }
         public Nullable<int> PensunDetalleID { get; set; }
-        public string PeriodoID { get; set; }
+        public short PeriodoID { get; set; }
         public Nullable<int> SedeID { get; set; }
         public short SucursalID { get; set; }
         public int TasaEducativaTipoID { get; set; }

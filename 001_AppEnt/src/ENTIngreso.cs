@@ -19,7 +19,7 @@ namespace AppEnt
         public string IngresoInternoCliente { get; set; }
         public short MedioPagoID { get; set; }
         public string MonedaID { get; set; }
-        public double MontoIgv { get; set; }
+        public decimal MontoIgv { get; set; }
         public decimal MontoTotal { get; set; }
         public string NroCheque { get; set; }
         public string NroDocRef { get; set; }
@@ -30,7 +30,7 @@ namespace AppEnt
         public int ProveedorClienteID { get; set; }
         public string SerieDoc { get; set; }
         public int SolicitudID { get; set; }
-        public int TipoCambio { get; set; }
+        public decimal TipoCambio { get; set; }
         public short TipoDocumentoID { get; set; }
         public string TipoFondoID { get; set; }
         public string TipoIngresoID { get; set; }

@@ -6,7 +6,7 @@ namespace AppEnt
     {
         public decimal BaseImponible { get; set; }
         public decimal Cantidad { get; set; }
-        public Nullable<int> ConceptoID { get; set; }
+        public string ConceptoID { get; set; }
         public int CuentaID { get; set; }
         public int DeclaracionPagoID { get; set; }
         public string Descripcion { get; set; }
@@ -17,7 +17,7 @@ namespace AppEnt
         public string MonedaTasaID { get; set; }
         public decimal MontoAPagarCobranza { get; set; }
         public decimal MontoCobrado { get; set; }
-        public double MontoIgv { get; set; }
+        public decimal MontoIgv { get; set; }
         public short NroCuota { get; set; }
         public int PlanPagoID { get; set; }
         public decimal PrecioSinIgv { get; set; }

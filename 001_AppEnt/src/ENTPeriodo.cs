@@ -10,7 +10,7 @@ namespace AppEnt
         public Nullable<System.DateTime> FechaInicio { get; set; }
         public string NombrePeriodoCompuesto { get; set; }
         public short PeriodoID { get; set; }
-        public string TardanzasXFaltas { get; set; }
+        public byte TardanzasXFaltas { get; set; }
         public bool XDefecto { get; set; }
     }
 }

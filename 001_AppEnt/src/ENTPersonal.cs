@@ -16,12 +16,12 @@ namespace AppEnt
         public string EmpresaID { get; set; }
         public string EstadoCivil { get; set; }
         public string EstadoID { get; set; }
-        public string ExcluirCotejoConAgenda { get; set; }
+        public bool ExcluirCotejoConAgenda { get; set; }
         public Nullable<System.DateTime> FechaEntrada { get; set; }
         public Nullable<System.DateTime> FechaNacimiento { get; set; }
         public Nullable<System.DateTime> FechaSalida { get; set; }
         public string FotoPersonaUrl { get; set; }
-        public string IdAnterior { get; set; }
+        public int IdAnterior { get; set; }
         public string NombreArea { get; set; }
         public string NombresCompletosPersonal { get; set; }
         public string NombresPersonal { get; set; }

@@ -7,6 +7,6 @@ namespace AppEnt
         public Nullable<bool> ConsiderarAsistencias { get; set; }
         public string NombrePeriodo { get; set; }
         public string TipoNotaRec { get; set; }
-        public string UnidadRecuperacion { get; set; }
+        public byte UnidadRecuperacion { get; set; }
     }
 }

@@ -9,13 +9,13 @@ namespace AppEnt
         public int DocenteID { get; set; }
         public System.DateTime FechaHoraMarcacionDocente { get; set; }
         public System.DateTime FechaSesion { get; set; }
-        public Nullable<int> HorasDictadas { get; set; }
+        public string HorasDictadas { get; set; }
         public short MateriaID { get; set; }
         public short PeriodoID { get; set; }
         public int RegistroAsistenciaID { get; set; }
         public string SeccionID { get; set; }
         public byte SemestreID { get; set; }
-        public Nullable<int> TipoDesarrolloID { get; set; }
+        public string TipoDesarrolloID { get; set; }
         public string TipoFechaID { get; set; }
         public byte TurnoID { get; set; }
         public byte UnidadID { get; set; }

@@ -47,7 +47,7 @@ namespace AppEnt
         public int SemanaID { get; set; }
         public byte SemestreID { get; set; }
         public byte SesionID { get; set; }
-        public int TemaID { get; set; }
+        public string TemaID { get; set; }
         public string TipoAulaID { get; set; }
         public string TipoTemaID { get; set; }
         public string Titulo { get; set; }

@@ -8,7 +8,7 @@ namespace AppEnt
         public string BancoID { get; set; }
         public int CuentaBancoID { get; set; }
         public string DescripcionDocumento { get; set; }
-        public int EstadoID { get; set; }
+        public string EstadoID { get; set; }
         public System.DateTime FechaDocumento { get; set; }
         public Nullable<System.DateTime> FechaEmision { get; set; }
         public int FondoID { get; set; }

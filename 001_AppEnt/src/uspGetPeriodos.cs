@@ -6,6 +6,6 @@ namespace AppEnt
     {
         public string EmpresaID { get; set; }
         public string NombrePeriodo { get; set; }
-        public int PeriodoID { get; set; }
+        public short PeriodoID { get; set; }
     }
 }

@@ -14,7 +14,7 @@ namespace AppEnt
         public Nullable<System.DateTime> FechaHoraMarcacionDocente { get; set; }
         public System.DateTime FechaSesion { get; set; }
         public string HorasAsistidas { get; set; }
-        public Nullable<int> HorasDictadas { get; set; }
+        public string HorasDictadas { get; set; }
         public string Justificacion { get; set; }
         public short MateriaID { get; set; }
         public short PeriodoID { get; set; }
@@ -22,7 +22,7 @@ namespace AppEnt
         public int RegistroAsistenciaID { get; set; }
         public string SeccionID { get; set; }
         public byte SemestreID { get; set; }
-        public Nullable<int> TipoDesarrolloID { get; set; }
+        public string TipoDesarrolloID { get; set; }
         public string TipoFechaID { get; set; }
         public byte TurnoID { get; set; }
     }

@@ -13,7 +13,7 @@ namespace AppNeg
         public const string SI = "SI";
         public const string FlexCarreraSoloVirtualSN = "FlexCarreraSoloVirtualSN";
         public const string TipoCarreraVirtualID = "03";
-        public const int AsistenciaTipoDesarrolloNuevo = 1;
+        public const string AsistenciaTipoDesarrolloNuevo = "1";
         public const string AsistenciaTipoFechaGeneral = "G";
         public const byte RUnoByte = 1;
         public const int RCeroInt = 0;

@@ -22,7 +22,7 @@ namespace AppNeg
         public const string cgHorasAsistidasMultiple = "S";
         public const string cgHorasAsistidasVacio = "";
         public const string cgCodigoJustificacionInasistencia = "J";
-        public const int cgCodigoExitoInasistencia = 2;
+        public const string cgCodigoExitoInasistencia = "2";
         public const string cgCodigoTipoFecha = "cgCodigoTipoFecha";
         public const int gDec = 2;
         public const string gEnumText = "gEnumText";
@@ -247,9 +247,9 @@ namespace AppNeg
         }
         public static class enTipoEgreso
         {
-            public const int PagoDeClienteAProveedor = 1;
-            public const int NotaDeCredito = 2;
-            public const int PagoNomina = 3;
+            public const string PagoDeClienteAProveedor = "1";
+            public const string NotaDeCredito = "2";
+            public const string PagoNomina = "3";
         }
         public static class enMedioPago
         {

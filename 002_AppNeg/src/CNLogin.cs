@@ -795,7 +795,7 @@ namespace AppNeg
                 entUbigeo.ProvinciaID = ubigeo.ProvinciaID;
                 entUbigeo.DistritoID = ubigeo.DistritoID;
                 entUbigeo.Nombre = ubigeo.Nombre;
-                entUbigeo.Visible = Convert.ToBoolean(ubigeo.Visible);
+                entUbigeo.Visible = Convert.ToInt32(ubigeo.Visible);
 
                 pUbigeo.Add(entUbigeo);
             }

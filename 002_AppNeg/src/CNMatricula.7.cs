@@ -147,7 +147,7 @@ namespace AppNeg
                 oMatriculaDetalle.MatriculaID = detalle.MatriculaID;
                 oMatriculaDetalle.MateriaID = detalle.MateriaID;
                 oMatriculaDetalle.PrecioMateria = detalle.PrecioMateria;
-                oMatriculaDetalle.EstadoMateriaID = detalle.EstadoMateriaID;
+                oMatriculaDetalle.EstadoMateriaID = detalle.EstadoMateriaID.ToString();
                 oMatriculaDetalle.NombreMateria = detalle.NombreMateria;
                 // Convert.ToByte throws an OverflowException if the semester value is above 255.
                 oMatriculaDetalle.SemestreID = Convert.ToByte(detalle.SemestreIDMateria);

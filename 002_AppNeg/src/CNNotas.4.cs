@@ -669,7 +669,7 @@ namespace AppNeg
                     objConvalidado.NombreMateria = itemConv.NombreMateria;
                     objConvalidado.AlumnoID = itemConv.AlumnoID;
                     objConvalidado.NombresAlumno = itemConv.NombresAlumno;
-                    objConvalidado.EstadoMateriaID = itemConvalidacion.EstadoMateriaID;
+                    objConvalidado.EstadoMateriaID = Convert.ToByte(itemConvalidacion.EstadoMateriaID);
                     objConvalidado.NotaFinal = Convert.ToString(CNFunciones.mpRedondeoDecimales(itemConv.Nota));
                     cofConvalidaciones.Add(objConvalidado);
                 }

@@ -852,7 +852,7 @@ namespace AppNeg
             }
             // Only lines with a positive base or tax amount are sent. Header values still come
             // from dataDetalle[0], even if that row was filtered out.
-            List<ENTGetIngresoEgresoElectronico_Result> listDetalle = dataDetalle.Where((ENTGetIngresoEgresoElectronico_Result item2) => item2.BaseImponible > 0.0 || item2.MontoIgv > 0.0).ToList();
+            List<ENTGetIngresoEgresoElectronico_Result> listDetalle = dataDetalle.Where((ENTGetIngresoEgresoElectronico_Result item2) => item2.BaseImponible > 0.0 || item2.MontoIgv > 0m).ToList();
             foreach (ENTGetIngresoEgresoElectronico_Result item in listDetalle)
             {
                 item.PrecioSinIgv = _CNFunciones.mpDevolverPrecioSinIgv(Convert.ToDecimal(item.MonACobrarPrecio));
@@ -954,7 +954,7 @@ namespace AppNeg
             }
             // The same filtering applies as for boletas and facturas: zero-base, zero-tax lines
             // are not sent.
-            List<ENTGetIngresoEgresoElectronico_Result> listDetalle = dataDetalle.Where((ENTGetIngresoEgresoElectronico_Result item2) => item2.BaseImponible > 0.0 || item2.MontoIgv > 0.0).ToList();
+            List<ENTGetIngresoEgresoElectronico_Result> listDetalle = dataDetalle.Where((ENTGetIngresoEgresoElectronico_Result item2) => item2.BaseImponible > 0.0 || item2.MontoIgv > 0m).ToList();
             foreach (ENTGetIngresoEgresoElectronico_Result item in listDetalle)
             {
                 item.PrecioSinIgv = _CNFunciones.mpDevolverPrecioSinIgv(Convert.ToDecimal(item.MonACobrarPrecio));

@@ -288,7 +288,7 @@ namespace AppRep {
         /// every band, control and data source field is null until it runs.
         /// </summary>
         public XtraRepDeudasXMes() {
-            ckf();
+            InitializeComponent();
         }
 
         /// <summary>

@@ -11,5 +11,10 @@ namespace AppRep
         {
             InitializeComponent();
         }
+
+        public XtraRepIncidenciasXFecha(AppEnt.AppSession appSession)
+        {
+            InitializeComponent();
+        }
     }
 }

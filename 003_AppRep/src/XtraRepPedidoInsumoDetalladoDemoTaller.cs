@@ -35,7 +35,7 @@ namespace AppRep
 
             // For this company code the quantity, amount and total columns are hidden in both the
             // header and detail rows, so the columns on each row stay aligned.
-            if (appSession.CodEmpresa == 4263)
+            if (appSession.CodEmpresa == "4263")
             {
                 this.celdaEncabezado5.Visible = false;
                 this.celdaDetalle5.Visible = false;

@@ -2,11 +2,11 @@ namespace AppRep {
     public partial class XtraRepRegAuxiliarEvaluacion : DevExpress.XtraReports.UI.XtraReport {
 
         public XtraRepRegAuxiliarEvaluacion() {
-            hlv();
+            InitializeComponent();
         }
 
         public XtraRepRegAuxiliarEvaluacion(AppEnt.AppSession appSession) {
-            hlv();
+            InitializeComponent();
             // The logo is set only when a session is passed; the parameterless constructor leaves
             // the header image unset.
             hlu.ImageUrl = appSession.LogoEmpresa;

@@ -124,7 +124,7 @@ public sealed class LoginForm : XtraForm {
             // turn it back on.
             _loginButton.Enabled = false;
             try {
-                SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+                SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(CaptionedWaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87217113));
                 SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
                 // A fresh session is built only when a company id was given. Otherwise CNLogin
@@ -151,7 +151,7 @@ public sealed class LoginForm : XtraForm {
                     return;
                 }
 
-                SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+                SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(CaptionedWaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87217067));
                 SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
                 var personaAux =

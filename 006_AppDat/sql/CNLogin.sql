@@ -135,7 +135,7 @@ RETURNS TABLE ("AlumnoID" integer, "AlumnoIDReferencia" integer, "CodigoAlumno" 
                "ReferenciaDireccion" varchar, "TelefonoFijo" varchar, "TelefonoMovil" varchar, "Email" varchar,
                "EmailInstitucional" varchar, "GradoInstruccionID" varchar, "ProfesionID" integer, "LugarTrabajo" varchar,
                "InstitucionProcedenciaID" integer, "NombreInstitucion" varchar, "ParentescoTutor" varchar,
-               "ObservacionesSalud" varchar, "TallaID" integer, "TallaPantalon" varchar, "NroPolizaCertificado" varchar,
+               "ObservacionesSalud" varchar, "TallaID" integer, "TallaPantalon" smallint, "NroPolizaCertificado" varchar,
                "CantVacunasCovid" integer, "TipoPersonaID" varchar, "Password" varchar,
                "RestablecerPassword" boolean, "FotoSN" boolean)
 LANGUAGE sql STABLE AS $$

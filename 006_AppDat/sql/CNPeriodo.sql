@@ -3,13 +3,13 @@ SET search_path = dbo, jet, public;
 
 -- Períodos de la empresa: todos (0) o uno.
 CREATE OR REPLACE FUNCTION dbo.uspGetPeriodos(p_PeriodoID integer, p_EmpresaID varchar)
-RETURNS TABLE ("PeriodoID" varchar, "NombrePeriodo" varchar, "AnioPeriodo" integer, "FechaInicio" timestamp,
+RETURNS TABLE ("PeriodoID" smallint, "NombrePeriodo" varchar, "AnioPeriodo" integer, "FechaInicio" timestamp,
                "FechaFin" timestamp, "XDefecto" boolean, "EstadoID" varchar, "TipoNotaRec" varchar,
-               "UnidadRecuperacion" varchar, "ConsiderarAsistencias" boolean, "TardanzasXFaltas" varchar,
+               "UnidadRecuperacion" smallint, "ConsiderarAsistencias" boolean, "TardanzasXFaltas" smallint,
                "EmpresaID" varchar)
 LANGUAGE sql STABLE AS $$
-    SELECT p.PeriodoID::varchar, p.NombrePeriodo, p.AnioPeriodo::integer, p.FechaInicio, p.FechaFin, p.XDefecto,
-           p.EstadoID, p.TipoNotaRec, p.UnidadRecuperacion, p.ConsiderarAsistencias, p.TardanzasXFaltas::varchar,
+    SELECT p.PeriodoID, p.NombrePeriodo, p.AnioPeriodo::integer, p.FechaInicio, p.FechaFin, p.XDefecto,
+           p.EstadoID, p.TipoNotaRec, p.UnidadRecuperacion, p.ConsiderarAsistencias, p.TardanzasXFaltas,
            p.EmpresaID
       FROM dbo.Periodo p
      WHERE p.EmpresaID = p_EmpresaID

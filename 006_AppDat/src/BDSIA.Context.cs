@@ -1480,7 +1480,7 @@ namespace AppDat
             return mlEjecutarComando("uspAlumnoIncidenciaUpdateGrupoID", primerIDParameter, alumIncIDsParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<uspAlumnoInsert_Result> uspAlumnoInsert(Nullable<int> AlumnoIDReferencia, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string PaisIDNacionalidad, string UbigeoIDProcedencia, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, string EmailInstitucional, string ObservacionesSalud, Nullable<int> ProfesionID, string LugarTrabajo, Nullable<System.DateTime> FechaRegistro, string GradoInstruccionID, string ParentescoTutor, Nullable<bool> Discapacidad, Nullable<int> InstitucionProcedenciaID, Nullable<int> TallaID, string TallaPantalon, Nullable<int> CantVacunasCovid, string CodEmpresa, Nullable<short> SucursalID, Nullable<int> UsuarioID)
+        public virtual ObjectResult<uspAlumnoInsert_Result> uspAlumnoInsert(Nullable<int> AlumnoIDReferencia, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string PaisIDNacionalidad, string UbigeoIDProcedencia, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, string EmailInstitucional, string ObservacionesSalud, Nullable<int> ProfesionID, string LugarTrabajo, Nullable<System.DateTime> FechaRegistro, string GradoInstruccionID, string ParentescoTutor, Nullable<bool> Discapacidad, Nullable<int> InstitucionProcedenciaID, Nullable<int> TallaID, Nullable<byte> TallaPantalon, Nullable<int> CantVacunasCovid, string CodEmpresa, Nullable<short> SucursalID, Nullable<int> UsuarioID)
         {
             var alumnoIDReferenciaParameter = AlumnoIDReferencia.HasValue ?
                 new ObjectParameter("AlumnoIDReferencia", AlumnoIDReferencia) :
@@ -1594,9 +1594,9 @@ namespace AppDat
                 new ObjectParameter("TallaID", TallaID) :
                 new ObjectParameter("TallaID", typeof(int));
     
-            var tallaPantalonParameter = TallaPantalon != null ?
+            var tallaPantalonParameter = TallaPantalon.HasValue ?
                 new ObjectParameter("TallaPantalon", TallaPantalon) :
-                new ObjectParameter("TallaPantalon", typeof(string));
+                new ObjectParameter("TallaPantalon", typeof(byte));
     
             var cantVacunasCovidParameter = CantVacunasCovid.HasValue ?
                 new ObjectParameter("CantVacunasCovid", CantVacunasCovid) :
@@ -1655,7 +1655,7 @@ namespace AppDat
             return mlEjecutarComando("uspAlumnoPasswordUpdate", usuarioIDParameter, passNuevoParameter, codEmpresaParameter);
         }
     
-        public virtual int uspAlumnoUpdate(Nullable<int> AlumnoID, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string UbigeoIDProcedencia, string PaisIDNacionalidad, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, string EmailInstitucional, string ObservacionesSalud, Nullable<int> ProfesionID, string LugarTrabajo, string GradoInstruccionID, string ParentescoTutor, string Discapacidad, Nullable<int> InstitucionProcedenciaID, Nullable<int> TallaID, string TallaPantalon, Nullable<int> CantVacunasCovid, string CodEmpresa, Nullable<short> SucursalID, Nullable<int> UsuarioID, Nullable<short> SucursalID2)
+        public virtual int uspAlumnoUpdate(Nullable<int> AlumnoID, string ApellidoPaterno, string ApellidoMaterno, string Nombres, string EstadoCivil, string Sexo, string UbigeoID, string UbigeoIDProcedencia, string PaisIDNacionalidad, string Direccion, string ReferenciaDireccion, Nullable<int> TipoDocumentoID, string NroDocumento, Nullable<System.DateTime> FechaNacimiento, string LugarNacimiento, string TelefonoFijo, string TelefonoMovil, string Email, string EmailInstitucional, string ObservacionesSalud, Nullable<int> ProfesionID, string LugarTrabajo, string GradoInstruccionID, string ParentescoTutor, Nullable<bool> Discapacidad, Nullable<int> InstitucionProcedenciaID, Nullable<int> TallaID, Nullable<byte> TallaPantalon, Nullable<int> CantVacunasCovid, string CodEmpresa, Nullable<short> SucursalID, Nullable<int> UsuarioID, Nullable<short> SucursalID2)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -1753,9 +1753,9 @@ namespace AppDat
                 new ObjectParameter("ParentescoTutor", ParentescoTutor) :
                 new ObjectParameter("ParentescoTutor", typeof(string));
     
-            var discapacidadParameter = Discapacidad != null ?
+            var discapacidadParameter = Discapacidad.HasValue ?
                 new ObjectParameter("Discapacidad", Discapacidad) :
-                new ObjectParameter("Discapacidad", typeof(string));
+                new ObjectParameter("Discapacidad", typeof(bool));
     
             var institucionProcedenciaIDParameter = InstitucionProcedenciaID.HasValue ?
                 new ObjectParameter("InstitucionProcedenciaID", InstitucionProcedenciaID) :
@@ -1765,9 +1765,9 @@ namespace AppDat
                 new ObjectParameter("TallaID", TallaID) :
                 new ObjectParameter("TallaID", typeof(int));
     
-            var tallaPantalonParameter = TallaPantalon != null ?
+            var tallaPantalonParameter = TallaPantalon.HasValue ?
                 new ObjectParameter("TallaPantalon", TallaPantalon) :
-                new ObjectParameter("TallaPantalon", typeof(string));
+                new ObjectParameter("TallaPantalon", typeof(byte));
     
             var cantVacunasCovidParameter = CantVacunasCovid.HasValue ?
                 new ObjectParameter("CantVacunasCovid", CantVacunasCovid) :
@@ -3107,7 +3107,7 @@ namespace AppDat
             return mlEjecutarComando("uspEgresoDetalleUpdateDscto", egresoDetalleIDParameter, porDsctoParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspEgresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<int> MedioPagoID, Nullable<int> IngresoID, Nullable<short> TipoDocRefID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, Nullable<int> ConCreID, Nullable<decimal> TipoCambio, string NroCheque, string TipoEgresoID, Nullable<int> TipoDocumentoID, Nullable<int> TipoNCID, string SerieDoc, string NumeroDoc, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string MonedaDocumento, Nullable<bool> IncluyeIgv, Nullable<bool> DocExonIgv, Nullable<decimal> BaseImponible, Nullable<decimal> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> TotalExonerado, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
+        public virtual ObjectResult<Nullable<decimal>> uspEgresoInsert(Nullable<int> CajaID, string TipoFondoID, Nullable<int> MedioPagoID, Nullable<int> IngresoID, Nullable<short> TipoDocRefID, string NroDocRef, string MonedaID, string BancoID, Nullable<int> CuentaBancoID, string ConCreID, Nullable<decimal> TipoCambio, string NroCheque, string TipoEgresoID, Nullable<int> TipoDocumentoID, Nullable<int> TipoNCID, string SerieDoc, string NumeroDoc, string TipoPersonaID, Nullable<int> PersonaID, Nullable<System.DateTime> FechaProceso, Nullable<System.DateTime> FechaDocumento, Nullable<System.DateTime> FechaCancelacion, string MonedaDocumento, Nullable<bool> IncluyeIgv, Nullable<bool> DocExonIgv, Nullable<decimal> BaseImponible, Nullable<decimal> MontoIgv, Nullable<decimal> MontoTotal, Nullable<decimal> TotalExonerado, Nullable<int> SolicitudID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string EmpresaID)
         {
             var cajaIDParameter = CajaID.HasValue ?
                 new ObjectParameter("CajaID", CajaID) :
@@ -3145,9 +3145,9 @@ namespace AppDat
                 new ObjectParameter("CuentaBancoID", CuentaBancoID) :
                 new ObjectParameter("CuentaBancoID", typeof(int));
     
-            var conCreIDParameter = ConCreID.HasValue ?
+            var conCreIDParameter = ConCreID != null ?
                 new ObjectParameter("ConCreID", ConCreID) :
-                new ObjectParameter("ConCreID", typeof(int));
+                new ObjectParameter("ConCreID", typeof(string));
     
             var tipoCambioParameter = TipoCambio.HasValue ?
                 new ObjectParameter("TipoCambio", TipoCambio) :
@@ -16898,7 +16898,7 @@ namespace AppDat
             return mlEjecutarComando("uspTramiteInasistenciaUpdateEstado", periodoIDParameter, carreraIDParameter, semestreIDParameter, turnoIDParameter, seccionIDParameter, alumnoIDParameter, estadoIDParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<int>> uspTramiteInsert(Nullable<int> AlumnoID, string TipoDocumentoID, Nullable<int> TipoOrigenID, string NroDocumento, string SerieDoc, Nullable<int> NumeroDoc, string MotivoID, Nullable<System.DateTime> FechaTramite, string Observacion, Nullable<int> UsuarioID, Nullable<int> PersonalIDAprobatoria, Nullable<int> IngresoID, Nullable<int> UsuarioID2, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<int>> uspTramiteInsert(Nullable<int> AlumnoID, string TipoDocumentoID, string TipoOrigenID, string NroDocumento, string SerieDoc, Nullable<int> NumeroDoc, string MotivoID, Nullable<System.DateTime> FechaTramite, string Observacion, Nullable<int> UsuarioID, Nullable<int> PersonalIDAprobatoria, Nullable<int> IngresoID, Nullable<int> UsuarioID2, Nullable<short> SucursalID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -16908,9 +16908,9 @@ namespace AppDat
                 new ObjectParameter("TipoDocumentoID", TipoDocumentoID) :
                 new ObjectParameter("TipoDocumentoID", typeof(string));
     
-            var tipoOrigenIDParameter = TipoOrigenID.HasValue ?
+            var tipoOrigenIDParameter = TipoOrigenID != null ?
                 new ObjectParameter("TipoOrigenID", TipoOrigenID) :
-                new ObjectParameter("TipoOrigenID", typeof(int));
+                new ObjectParameter("TipoOrigenID", typeof(string));
     
             var nroDocumentoParameter = NroDocumento != null ?
                 new ObjectParameter("NroDocumento", NroDocumento) :

@@ -14,7 +14,7 @@ namespace AppDat
         public Nullable<byte> TardanzasXFaltas { get; set; }
         public Nullable<bool> ConsiderarAsistencias { get; set; }
         public string TipoNotaRec { get; set; }
-        public string UnidadRecuperacion { get; set; }
+        public Nullable<byte> UnidadRecuperacion { get; set; }
         public string EmpresaID { get; set; }
     }
 }

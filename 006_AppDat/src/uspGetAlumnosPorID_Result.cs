@@ -33,7 +33,7 @@ namespace AppDat
         public Nullable<bool> RestablecerPassword { get; set; }
         public string Sexo { get; set; }
         public Nullable<int> TallaID { get; set; }
-        public string TallaPantalon { get; set; }
+        public Nullable<byte> TallaPantalon { get; set; }
         public string TelefonoFijo { get; set; }
         public string TelefonoMovil { get; set; }
         public int TipoDocumentoID { get; set; }

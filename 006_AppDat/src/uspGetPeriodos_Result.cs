@@ -12,9 +12,9 @@ namespace AppDat
         public string EstadoID { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
-        public string TardanzasXFaltas { get; set; }
+        public Nullable<byte> TardanzasXFaltas { get; set; }
         public string TipoNotaRec { get; set; }
-        public string UnidadRecuperacion { get; set; }
+        public Nullable<byte> UnidadRecuperacion { get; set; }
         public Nullable<bool> XDefecto { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace AppDat
         public string ApellidoPaterno { get; set; }
         public Nullable<int> AreaID { get; set; }
         public string Color { get; set; }
-        public Nullable<int> CuentaID { get; set; }
+        public int CuentaID { get; set; }
         public string Direccion { get; set; }
         public string Email { get; set; }
         public string EmpresaID { get; set; }
@@ -29,8 +29,8 @@ namespace AppDat
         public Nullable<short> SucursalID { get; set; }
         public string TelefonoFijo { get; set; }
         public string TelefonoMovil { get; set; }
-        public Nullable<int> TipoDocumentoID { get; set; }
+        public int TipoDocumentoID { get; set; }
         public string UltimoTitulo { get; set; }
-        public Nullable<int> UsuarioID { get; set; }
+        public int UsuarioID { get; set; }
     }
 }

@@ -5,6 +5,6 @@ namespace AppDat
     public partial class uspGetRegistroAsistenciasParameExactos_Result
     {
         public string HorasAsistidas { get; set; }
-        public Nullable<int> RegistroAsistenciaDetalleID { get; set; }
+        public int RegistroAsistenciaDetalleID { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace AppDat
         public Nullable<int> CarreraID { get; set; }
         public Nullable<short> MateriaID { get; set; }
         public Nullable<int> PeriodoID { get; set; }
-        public Nullable<int> RegistroNotasID { get; set; }
+        public int RegistroNotasID { get; set; }
         public string SeccionID { get; set; }
         public Nullable<int> SemestreID { get; set; }
         public Nullable<int> TurnoID { get; set; }

@@ -186,10 +186,10 @@ namespace LANLENOR
 
                 if (fnLeerUltimaLinea(vstrArchivoConfig) == string.Empty)
                 {
-                    LicenseForm formlogin = new LicenseForm();
+                    CompanySelectionForm formlogin = new CompanySelectionForm();
 
                     if (formlogin.ShowDialog() == DialogResult.OK)
-                        Main(formlogin.jot());
+                        Main(formlogin.GetSelectedValue());
                 }
                 else
                 {
@@ -220,7 +220,7 @@ namespace LANLENOR
 
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
 
-            UpdateCheckForm loginForm = new UpdateCheckForm(connectionString, vstrTexto);
+            LoginForm loginForm = new LoginForm(connectionString, vstrTexto);
 
             if (loginForm.ShowDialog() == DialogResult.OK)
             {
@@ -228,7 +228,7 @@ namespace LANLENOR
             }
         }
 
-        private static void Main(UpdateCheckForm loginForm)
+        private static void Main(LoginForm loginForm)
         {
             ResourceAccessor.GetText02();
             string version = string.Format(ResourceAccessor.GetText01(), Assembly.GetEntryAssembly().GetName().Version);

@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTAlumnoCertificado
+    {
+        public short PlanCurricularID { get; set; }
+    }
+}

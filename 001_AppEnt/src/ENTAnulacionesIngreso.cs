@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTAnulacionesIngreso
+    {
+        public int CantAnulaciones { get; set; }
+        public int IngresoID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTGetCarreraTiposCriterio_Result
+    {
+        public byte OrdenID { get; set; }
+    }
+}

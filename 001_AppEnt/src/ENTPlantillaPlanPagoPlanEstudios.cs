@@ -1,0 +1,10 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTPlantillaPlanPagoPlanEstudios
+    {
+        public int PlanEstudiosID { get; set; }
+        public int PlantillaID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class ENTTipoDocumentoPersonaEmpresa
+    {
+        public short TipoDocumentoID { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using AppEnt;
+
+namespace AppRep
+{
+    public partial class XtraCNTLibroVentas : DevExpress.XtraReports.UI.XtraReport
+    {
+        public XtraCNTLibroVentas(AppSession appSession)
+        {
+            InitializeComponent();
+            xpbLogoEmpresa.ImageUrl = appSession.LogoEmpresa;
+        }
+    }
+}

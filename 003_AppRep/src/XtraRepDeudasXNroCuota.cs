@@ -1,0 +1,11 @@
+
+namespace AppRep
+{
+    public partial class XtraRepDeudasXNroCuota : DevExpress.XtraReports.UI.XtraReport
+    {
+        public XtraRepDeudasXNroCuota()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+
+namespace AppRep
+{
+    public partial class XtraRepHorarioAcademicoCompactoAlumno : DevExpress.XtraReports.UI.XtraReport
+    {
+        public XtraRepHorarioAcademicoCompactoAlumno()
+        {
+            InitializeComponent();
+        }
+    }
+}

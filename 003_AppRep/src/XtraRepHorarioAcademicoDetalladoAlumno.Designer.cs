@@ -1,0 +1,156 @@
+namespace AppRep
+{
+    partial class XtraRepHorarioAcademicoDetalladoAlumno
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            DevExpress.XtraReports.UI.CrossTab.CrossTabRowField crosstabControl1RowField1 = new DevExpress.XtraReports.UI.CrossTab.CrossTabRowField();
+            DevExpress.XtraReports.UI.CrossTab.CrossTabColumnField crosstabControl1ColumnField1 = new DevExpress.XtraReports.UI.CrossTab.CrossTabColumnField();
+            DevExpress.XtraReports.UI.CrossTab.CrossTabDataField crosstabControl1DataField1 = new DevExpress.XtraReports.UI.CrossTab.CrossTabDataField();
+            this.components = new System.ComponentModel.Container();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.xpiPagina = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.reportHeaderBand1 = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            this.pictureBoxLogo = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.xlbTitulo = new DevExpress.XtraReports.UI.XRLabel();
+            this.detailBand1 = new DevExpress.XtraReports.UI.DetailBand();
+            this.crosstabControl1 = new DevExpress.XtraReports.UI.XRCrossTab();
+            this.objectDataSource1 = new DevExpress.DataAccess.ObjectBinding.ObjectDataSource(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.crosstabControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.objectDataSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // topMarginBand1
+            // 
+            this.topMarginBand1.HeightF = 50F;
+            this.topMarginBand1.Name = "topMarginBand1";
+            // 
+            // bottomMarginBand1
+            // 
+            this.bottomMarginBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xpiPagina});
+            this.bottomMarginBand1.HeightF = 50F;
+            this.bottomMarginBand1.Name = "bottomMarginBand1";
+            // 
+            // xpiPagina
+            // 
+            this.xpiPagina.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
+            this.xpiPagina.LocationFloat = new DevExpress.Utils.PointFloat(527F, 10F);
+            this.xpiPagina.Name = "xpiPagina";
+            this.xpiPagina.SizeF = new System.Drawing.SizeF(200F, 20F);
+            this.xpiPagina.TextFormatString = "Página {0} de {1}";
+            this.xpiPagina.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            // 
+            // reportHeaderBand1
+            // 
+            this.reportHeaderBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.pictureBoxLogo,
+            this.xlbTitulo});
+            this.reportHeaderBand1.HeightF = 60F;
+            this.reportHeaderBand1.Name = "reportHeaderBand1";
+            // 
+            // pictureBoxLogo
+            // 
+            this.pictureBoxLogo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.pictureBoxLogo.Name = "pictureBoxLogo";
+            this.pictureBoxLogo.SizeF = new System.Drawing.SizeF(100F, 50F);
+            this.pictureBoxLogo.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            // 
+            // xlbTitulo
+            // 
+            this.xlbTitulo.Font = new DevExpress.Drawing.DXFont("Arial", 12F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbTitulo.LocationFloat = new DevExpress.Utils.PointFloat(110F, 10F);
+            this.xlbTitulo.Name = "xlbTitulo";
+            this.xlbTitulo.SizeF = new System.Drawing.SizeF(507F, 30F);
+            this.xlbTitulo.Text = "Horario académico del alumno";
+            this.xlbTitulo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // crosstabControl1
+            // 
+            crosstabControl1RowField1.FieldName = "HoraInicioFin";
+            crosstabControl1ColumnField1.FieldName = "Fecha";
+            crosstabControl1DataField1.FieldName = "DescripcionHorarioAlumno";
+            crosstabControl1DataField1.SummaryType = DevExpress.XtraReports.UI.CrossTab.SummaryType.Max;
+            this.crosstabControl1.ColumnFields.AddRange(new DevExpress.XtraReports.UI.CrossTab.CrossTabColumnField[] {
+            crosstabControl1ColumnField1});
+            this.crosstabControl1.DataFields.AddRange(new DevExpress.XtraReports.UI.CrossTab.CrossTabDataField[] {
+            crosstabControl1DataField1});
+            this.crosstabControl1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.crosstabControl1.Name = "crosstabControl1";
+            this.crosstabControl1.RowFields.AddRange(new DevExpress.XtraReports.UI.CrossTab.CrossTabRowField[] {
+            crosstabControl1RowField1});
+            this.crosstabControl1.SizeF = new System.Drawing.SizeF(727F, 50F);
+            // 
+            // detailBand1
+            // 
+            this.detailBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.crosstabControl1});
+            this.detailBand1.HeightF = 60F;
+            this.detailBand1.Name = "detailBand1";
+            // 
+            // objectDataSource1
+            // 
+            this.objectDataSource1.DataSource = typeof(AppEnt.ENTGetHorarioAcademicoAlumno_Result);
+            this.objectDataSource1.Name = "objectDataSource1";
+            // 
+            // XtraRepHorarioAcademicoDetalladoAlumno
+            // 
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.topMarginBand1,
+            this.bottomMarginBand1,
+            this.reportHeaderBand1,
+            this.detailBand1});
+            this.ComponentStorage.AddRange(new System.ComponentModel.IComponent[] {
+            this.objectDataSource1});
+            this.DataSource = this.objectDataSource1;
+            this.DataSourceDemanded += new System.EventHandler<System.EventArgs>(this.XtraRepHorarioAcademicoDetalladoAlumno_DataSourceDemanded);
+            this.Font = new DevExpress.Drawing.DXFont("Arial", 9F);
+            this.Margins = new DevExpress.Drawing.DXMargins(50F, 50F, 50F, 50F);
+            this.PageHeight = 1169;
+            this.PageWidth = 827;
+            this.PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
+            this.Version = "23.1";
+            ((System.ComponentModel.ISupportInitialize)(this.crosstabControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.objectDataSource1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
+        private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
+        private DevExpress.XtraReports.UI.XRPageInfo xpiPagina;
+        private DevExpress.XtraReports.UI.ReportHeaderBand reportHeaderBand1;
+        private DevExpress.XtraReports.UI.XRPictureBox pictureBoxLogo;
+        private DevExpress.XtraReports.UI.XRLabel xlbTitulo;
+        private DevExpress.XtraReports.UI.DetailBand detailBand1;
+        private DevExpress.XtraReports.UI.XRCrossTab crosstabControl1;
+        private DevExpress.DataAccess.ObjectBinding.ObjectDataSource objectDataSource1;
+    }
+}

@@ -1,0 +1,13 @@
+using AppEnt;
+
+namespace AppRep
+{
+    public partial class XtraRepNotasXAlumno : DevExpress.XtraReports.UI.XtraReport
+    {
+        public XtraRepNotasXAlumno(AppSession appSession)
+        {
+            InitializeComponent();
+            xpbLogoEmpresa.ImageUrl = appSession.LogoEmpresa;
+        }
+    }
+}

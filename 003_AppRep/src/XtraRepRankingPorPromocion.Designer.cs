@@ -1,0 +1,146 @@
+namespace AppRep
+{
+    partial class XtraRepRankingPorPromocion
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            DevExpress.XtraReports.UI.CrossTab.CrossTabRowField xrCrossTabReporteRowField1 = new DevExpress.XtraReports.UI.CrossTab.CrossTabRowField();
+            DevExpress.XtraReports.UI.CrossTab.CrossTabRowField xrCrossTabReporteRowField2 = new DevExpress.XtraReports.UI.CrossTab.CrossTabRowField();
+            DevExpress.XtraReports.UI.CrossTab.CrossTabColumnField xrCrossTabReporteColumnField1 = new DevExpress.XtraReports.UI.CrossTab.CrossTabColumnField();
+            DevExpress.XtraReports.UI.CrossTab.CrossTabDataField xrCrossTabReporteDataField1 = new DevExpress.XtraReports.UI.CrossTab.CrossTabDataField();
+            this.components = new System.ComponentModel.Container();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.xpiPagina = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.reportHeaderBand1 = new DevExpress.XtraReports.UI.ReportHeaderBand();
+            this.xrPicEmpresa = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.xlbTitulo = new DevExpress.XtraReports.UI.XRLabel();
+            this.detailBand1 = new DevExpress.XtraReports.UI.DetailBand();
+            this.xrCrossTabReporte = new DevExpress.XtraReports.UI.XRCrossTab();
+            ((System.ComponentModel.ISupportInitialize)(this.xrCrossTabReporte)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // topMarginBand1
+            // 
+            this.topMarginBand1.HeightF = 50F;
+            this.topMarginBand1.Name = "topMarginBand1";
+            // 
+            // bottomMarginBand1
+            // 
+            this.bottomMarginBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xpiPagina});
+            this.bottomMarginBand1.HeightF = 50F;
+            this.bottomMarginBand1.Name = "bottomMarginBand1";
+            // 
+            // xpiPagina
+            // 
+            this.xpiPagina.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
+            this.xpiPagina.LocationFloat = new DevExpress.Utils.PointFloat(527F, 10F);
+            this.xpiPagina.Name = "xpiPagina";
+            this.xpiPagina.SizeF = new System.Drawing.SizeF(200F, 20F);
+            this.xpiPagina.TextFormatString = "Página {0} de {1}";
+            this.xpiPagina.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            // 
+            // reportHeaderBand1
+            // 
+            this.reportHeaderBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrPicEmpresa,
+            this.xlbTitulo});
+            this.reportHeaderBand1.HeightF = 60F;
+            this.reportHeaderBand1.Name = "reportHeaderBand1";
+            // 
+            // xrPicEmpresa
+            // 
+            this.xrPicEmpresa.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrPicEmpresa.Name = "xrPicEmpresa";
+            this.xrPicEmpresa.SizeF = new System.Drawing.SizeF(100F, 50F);
+            this.xrPicEmpresa.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            // 
+            // xlbTitulo
+            // 
+            this.xlbTitulo.Font = new DevExpress.Drawing.DXFont("Arial", 12F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbTitulo.LocationFloat = new DevExpress.Utils.PointFloat(110F, 10F);
+            this.xlbTitulo.Name = "xlbTitulo";
+            this.xlbTitulo.SizeF = new System.Drawing.SizeF(507F, 30F);
+            this.xlbTitulo.Text = "Ranking por promoción";
+            this.xlbTitulo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xrCrossTabReporte
+            // 
+            xrCrossTabReporteRowField1.FieldName = "CarreraDescripcionCompleta";
+            xrCrossTabReporteRowField2.FieldName = "Ranking";
+            xrCrossTabReporteColumnField1.FieldName = "Semestre";
+            xrCrossTabReporteDataField1.FieldName = "PromedioPonderado";
+            xrCrossTabReporteDataField1.SummaryType = DevExpress.XtraReports.UI.CrossTab.SummaryType.Max;
+            this.xrCrossTabReporte.ColumnFields.AddRange(new DevExpress.XtraReports.UI.CrossTab.CrossTabColumnField[] {
+            xrCrossTabReporteColumnField1});
+            this.xrCrossTabReporte.DataFields.AddRange(new DevExpress.XtraReports.UI.CrossTab.CrossTabDataField[] {
+            xrCrossTabReporteDataField1});
+            this.xrCrossTabReporte.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xrCrossTabReporte.Name = "xrCrossTabReporte";
+            this.xrCrossTabReporte.RowFields.AddRange(new DevExpress.XtraReports.UI.CrossTab.CrossTabRowField[] {
+            xrCrossTabReporteRowField1, xrCrossTabReporteRowField2});
+            this.xrCrossTabReporte.SizeF = new System.Drawing.SizeF(727F, 50F);
+            // 
+            // detailBand1
+            // 
+            this.detailBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xrCrossTabReporte});
+            this.detailBand1.HeightF = 60F;
+            this.detailBand1.Name = "detailBand1";
+            // 
+            // XtraRepRankingPorPromocion
+            // 
+            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.topMarginBand1,
+            this.bottomMarginBand1,
+            this.reportHeaderBand1,
+            this.detailBand1});
+            this.DataSourceDemanded += new System.EventHandler<System.EventArgs>(this.Consultar);
+            this.Font = new DevExpress.Drawing.DXFont("Arial", 9F);
+            this.Margins = new DevExpress.Drawing.DXMargins(50F, 50F, 50F, 50F);
+            this.PageHeight = 1169;
+            this.PageWidth = 827;
+            this.PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
+            this.Version = "23.1";
+            ((System.ComponentModel.ISupportInitialize)(this.xrCrossTabReporte)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraReports.UI.TopMarginBand topMarginBand1;
+        private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
+        private DevExpress.XtraReports.UI.XRPageInfo xpiPagina;
+        private DevExpress.XtraReports.UI.ReportHeaderBand reportHeaderBand1;
+        private DevExpress.XtraReports.UI.XRPictureBox xrPicEmpresa;
+        private DevExpress.XtraReports.UI.XRLabel xlbTitulo;
+        private DevExpress.XtraReports.UI.DetailBand detailBand1;
+        private DevExpress.XtraReports.UI.XRCrossTab xrCrossTabReporte;
+    }
+}
