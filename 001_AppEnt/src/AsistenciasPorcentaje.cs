@@ -6,7 +6,7 @@ namespace AppEnt
     {
         public string CicloID { get; set; }
         public string CodigoAlumno { get; set; }
-        public int EstadoIDMateria { get; set; }
+        public string EstadoIDMateria { get; set; }
         public string EstadoIDMatricula { get; set; }
         public string MateriaID { get; set; }
         public string NombreCarrera { get; set; }

@@ -5,6 +5,6 @@ namespace AppEnt
     public partial class ENTAnulacionesIngreso
     {
         public int CantAnulaciones { get; set; }
-        public int IngresoID { get; set; }
+        public Nullable<int> IngresoID { get; set; }
     }
 }

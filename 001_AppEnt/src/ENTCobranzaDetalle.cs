@@ -21,7 +21,7 @@ namespace AppEnt
         public int PlanPagoID { get; set; }
         public decimal PrecioUnitarioCobranza { get; set; }
         public int ProductoID { get; set; }
-        public short TasaID { get; set; }
+        public int TasaID { get; set; }
         public string TipoPagoID { get; set; }
     }
 }

@@ -23,7 +23,7 @@ namespace AppEnt
         public List<ENTAdmisionPostulante> ENTAdmisionPostulante { get; set; }
         public string Email { get; set; }
         public bool EsMenorDeEdad { get; set; }
-        public Nullable<int> EstadoAdmisionID { get; set; }
+        public string EstadoAdmisionID { get; set; }
         public string EstadoCivil { get; set; }
         public Nullable<System.DateTime> FechaNacimiento { get; set; }
         public int HobbieID { get; set; }
@@ -44,7 +44,7 @@ namespace AppEnt
         public string Nombres { get; set; }
         public string NombresCompletosPostulante { get; set; }
         public string NomreTipoGestionColegio { get; set; }
-        public string Nota { get; set; }
+        public byte Nota { get; set; }
         public string NroDocumento { get; set; }
         public string PaisIDNacionalidad { get; set; }
         public int PostulanteID { get; set; }

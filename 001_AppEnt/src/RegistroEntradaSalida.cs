@@ -7,9 +7,9 @@ namespace AppEnt
         public string Comentario { get; set; }
         public string EstadoID { get; set; }
         public Nullable<System.DateTime> Fecha { get; set; }
-        public Nullable<System.TimeSpan> HoraEntrada { get; set; }
-        public Nullable<System.TimeSpan> HoraSalida { get; set; }
+        public Nullable<System.DateTime> HoraEntrada { get; set; }
+        public Nullable<System.DateTime> HoraSalida { get; set; }
         public int RegistroEntradaSalidaID { get; set; }
-        public int UsuarioID { get; set; }
+        public string UsuarioID { get; set; }
     }
 }

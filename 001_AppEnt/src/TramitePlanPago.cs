@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class TramitePlanPago
     {
-        public Nullable<int> EstadoPlanPagoID { get; set; }
+        public string EstadoPlanPagoID { get; set; }
         public Nullable<System.DateTime> FechaAnterior { get; set; }
         public Nullable<System.DateTime> FechaNueva { get; set; }
         public int MesID { get; set; }

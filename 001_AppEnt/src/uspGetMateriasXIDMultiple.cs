@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetMateriasXIDMultiple
     {
-        public string Materia { get; set; }
+        public short Materia { get; set; }
         public string NombreCapacidadTerminal { get; set; }
         public string NombreMateria { get; set; }
         public string TipoMateriaID { get; set; }

@@ -5,6 +5,6 @@ namespace AppEnt
     public partial class uspGetPersonasXIDMultiple
     {
         public string NombreCompletoPersonal { get; set; }
-        public string Personal { get; set; }
+        public int Personal { get; set; }
     }
 }

@@ -26,7 +26,7 @@ namespace AppEnt
         public bool FotoSN { get; set; }
         public string HoraIngresoAlumno { get; set; }
         public string HorasAsistidas { get; set; }
-        public Nullable<int> HorasDictadas { get; set; }
+        public string HorasDictadas { get; set; }
         public Nullable<int> IndicadorAsistenciaID { get; set; }
         public string Justificacion { get; set; }
         public short MateriaID { get; set; }
@@ -47,7 +47,7 @@ namespace AppEnt
         public string SeccionID { get; set; }
         public byte SemestreAcademicoID { get; set; }
         public byte SemestreID { get; set; }
-        public Nullable<int> TipoDesarrolloID { get; set; }
+        public string TipoDesarrolloID { get; set; }
         public string TipoFechaID { get; set; }
         public byte TurnoID { get; set; }
         public byte UnidadID { get; set; }

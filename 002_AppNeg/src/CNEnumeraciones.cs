@@ -222,7 +222,7 @@ namespace AppNeg
         }
         public static class enTipoDocumentoTramite
         {
-            public const int enWeb = 2;
+            public const string enWeb = "2";
         }
         public static class enTipoPermiso
         {

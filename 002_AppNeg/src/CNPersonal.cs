@@ -167,7 +167,7 @@ namespace AppNeg
             {
                 item.ColorPersonaARGB = CNFunciones.ConvertirDeHexaARGB(Convert.ToString(item.ColorPersona));
             }
-            gPersonalAll = datos.Where(x => x.EstadoID == 0).ToList();
+            gPersonalAll = datos.Where(x => x.EstadoID == "A").ToList();
 
             lanlenor.Dispose();
             return gPersonalAll;

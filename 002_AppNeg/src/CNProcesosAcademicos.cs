@@ -82,7 +82,7 @@ namespace AppNeg
                         reg.MatriculaID = _Reg.MatriculaID;
                         reg.Sexo = _Reg.Sexo.ToString();
                         reg.CodReferencia = _Reg.CodReferencia;
-                        reg.EstadoIDMatricula = _Reg.EstadoMatriculaID;
+                        reg.EstadoIDMatricula = Convert.ToInt16(_Reg.EstadoMatriculaID);
                         _LstDatosAlumnos.Add(reg);
                     }
                     break;
@@ -100,7 +100,7 @@ namespace AppNeg
                         reg.MatriculaID = _Reg.MatriculaID;
                         reg.Sexo = _Reg.Sexo.ToString();
                         reg.CodReferencia = _Reg.CodReferencia;
-                        reg.EstadoIDMatricula = _Reg.EstadoMatriculaID;
+                        reg.EstadoIDMatricula = Convert.ToInt16(_Reg.EstadoMatriculaID);
                         _LstDatosAlumnos.Add(reg);
                     }
                     break;

@@ -379,7 +379,7 @@ namespace AppNeg
                         // fund, medium and currency.
                         obeSaldoIngresoEgreso =
                             lsDatosCaja.Where(pCajas => pCajas.TipoFondoID == Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoID])
-                                                           && pCajas.MedioPagoID == Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim()
+                                                           && pCajas.MedioPagoID.ToString() == Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim()
                                                            && pCajas.MonedaID == Convert.ToString(lsMedioPago[posicionTPCaja].CampoID)).SingleOrDefault();
                         // Without saved data for this combination, the delivered amount, the
                         // balance and the comments keep their defaults.

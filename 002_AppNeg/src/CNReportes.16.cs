@@ -69,7 +69,7 @@ namespace AppNeg
             List<ENTGetIngresoEgresoElectronicoFechaDoc_Result> vpListaIngresoEgresoOrdenada = db.uspGetIngresoEgresoElectronicoFechaDoc(0,
                 Convert.ToDateTime(vpFechaInicio), Convert.ToDateTime(vpFechaFin), appSession.CodEmpresa)
                 .ToList().Adapt<List<ENTGetIngresoEgresoElectronicoFechaDoc_Result>>()
-                .Where(x => x.EstadoID == 27).OrderBy(x => x.FechaDocumento).ToList();
+                .Where(x => x.EstadoID == "27").OrderBy(x => x.FechaDocumento).ToList();
 
             List<ENTLibroDiario> vpArrCombinacion = new List<ENTLibroDiario>();
 

@@ -49,7 +49,7 @@ namespace AppNeg
                 {
                     vstrSimboloMoneda = Convert.ToString(ovarMoneda.DescripcionAux).Trim();
                     var lstTipoDocContacto = lstTipoDocPersona.Where(x => x.ValorEstructurado == lstIngresos[0]
-                    .TipoDocumentoCliente).ToList();
+                    .TipoDocumentoCliente.ToString()).ToList();
                     if (lstTipoDocContacto.Count > 0)
                     {
                         vstrTipoDocumento = Convert.ToString(lstTipoDocContacto[0].Descripcion).Trim();

@@ -120,7 +120,7 @@ namespace AppNeg
                 _Item.NombreCarrera = carrera.NombreCarrera;
                 _Item.CodigoAlumno = (string)i.CodigoAlumno;
                 _Item.NombresAlumno = (string)i.NombresCompletosAlumno;
-                _Item.EstadoIDMateria = (int)i.EstadoMateriaID;
+                _Item.EstadoIDMateria = (string)i.EstadoMateriaID;
                 _Item.EstadoIDMatricula = Convert.ToString(i.EstadoMatriculaID);
                 _Item.SeccionID = (string)i.SeccionID;
                 // Every MateriaID in the attendance rows must exist in the full subject list,

@@ -158,7 +158,7 @@ namespace AppNeg
                 obj.NombreTurno = item.NombreTurno;
                 obj.HoraInicio = Convert.ToDateTime(item.HoraInicio);
                 obj.HoraFin = Convert.ToDateTime(item.HoraFin);
-                obj.EstadoID = item.EstadoID;
+                obj.EstadoID = item.EstadoID.ToString();
                 lstTurno.Add(obj);
             }
             // Ordering by TurnoID sets the order in which the clock-in lookups test the turnos.

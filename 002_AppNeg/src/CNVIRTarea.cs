@@ -53,7 +53,7 @@ namespace AppNeg
             {
                 // Only a submission in state 194 moves to 195; any other state is a silent no-op
                 // and StatusCode is left as it was, not set to SUCCESS.
-                if (tareaAlumno.EstadoIDTareaAlumno == 194)
+                if (tareaAlumno.EstadoIDTareaAlumno == "194")
                 {
                     var Connection = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
                     Connection.uspTareaAlumnoUpdateEstado(tareaAlumno.TareaAlumnoID, 195, appSession.CodEmpresa);
@@ -98,7 +98,7 @@ namespace AppNeg
             // Only a submission whose state is 195 (the state
             // mpActualizarEstadoTareaAlumnoEnRevision sets) gets the comment written; any other
             // state returns appResult untouched, so StatusCode keeps whatever value it had.
-            if (tareaAlumno.EstadoIDTareaAlumno == 195)    {
+            if (tareaAlumno.EstadoIDTareaAlumno == "195")    {
                 //Actualizar el comentario                 
                 using (var Connection = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
                 {                  

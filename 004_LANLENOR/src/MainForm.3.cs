@@ -7,7 +7,7 @@ public sealed partial class MainForm : AppBase.XtraMainBase
     private void xlz(object sender, ItemClickEventArgs e)
     {
         EntryExitReportForm LibroRegistroEntradaSalidaNuevo = new EntryExitReportForm(AppNeg.CNEnumeraciones.enTipoReporteEntradaSalida.PresentarRegistroEntrada);
-        this.xgf(AppNeg.CNEnumeraciones.enTypeOpenForm.FormComponent, LibroRegistroEntradaSalidaNuevo, null, this.wvx);
+        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, LibroRegistroEntradaSalidaNuevo, null, this.wvx);
 
     }
 
@@ -16,7 +16,7 @@ public sealed partial class MainForm : AppBase.XtraMainBase
     {
         // Same form as the entry report, but opened in exit mode.
         EntryExitReportForm LibroRegistroEntradaSalidaNuevo = new EntryExitReportForm(AppNeg.CNEnumeraciones.enTipoReporteEntradaSalida.PresentarRegistroSalida);
-        this.xgf(AppNeg.CNEnumeraciones.enTypeOpenForm.FormComponent, LibroRegistroEntradaSalidaNuevo, null, this.wvx);
+        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, LibroRegistroEntradaSalidaNuevo, null, this.wvx);
 
     }
 
@@ -25,7 +25,7 @@ public sealed partial class MainForm : AppBase.XtraMainBase
     {
         // The buyer audit report opens against wup, not wvx like the register reports.
         AdmissionReportForm AAD = new AdmissionReportForm();
-        this.xgf(AppNeg.CNEnumeraciones.enTypeOpenForm.FormComponent, AAD, null, wup);
+        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, AAD, null, wup);
 
     }
 

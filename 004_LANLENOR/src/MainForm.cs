@@ -101,12 +101,12 @@ public sealed partial class MainForm : XtraMainBase
         }
         else if (oSession.CantSucursales > 1)
         {
-            SeleccionarSucursal oSeleccionarSucursal = new SeleccionarSucursal(WinAppSession.pAppSession.UsuarioID);
+            BranchPickerControl oSeleccionarSucursal = new BranchPickerControl(WinAppSession.pAppSession.UsuarioID);
             if (DialogHelper.ShowFlyoutDialog(this, oSeleccionarSucursal) == DialogResult.OK)
             {
                 // Only the branch is replaced. The till name and ID stay as the session had them.
-                oSession.SucursalID = oSeleccionarSucursal.dropdownSucursales.SucursalID;
-                oSession.NombreSucursal = oSeleccionarSucursal.dropdownSucursales.NombreSucursal;
+                oSession.SucursalID = oSeleccionarSucursal.SelectedBranch.SucursalID;
+                oSession.NombreSucursal = oSeleccionarSucursal.SelectedBranch.NombreSucursal;
                 bContinuar = true;
             }
             else

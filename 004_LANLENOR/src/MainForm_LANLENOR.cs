@@ -19,49 +19,49 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenEfsrtRibbon(object sender, ItemClickEventArgs e)
 	{
 		EfsrtForm efsrtForm = new EfsrtForm(enEFSRT.lul);
-		xgf(enTypeOpenForm.Ribbon, efsrtForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtForm, null, wuj);
 	}
 
 	private void OpenNoteGroupQuery(object sender, ItemClickEventArgs e)
 	{
 		NoteGroupQueryForm noteGroupQueryForm = new NoteGroupQueryForm(enConsultaNotasGrupo.ilo);
-		xgf(enTypeOpenForm.Ribbon, noteGroupQueryForm, wzi);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, noteGroupQueryForm, wzi);
 	}
 
 	private void OpenTmForm(object sender, ItemClickEventArgs e)
 	{
 		TmForm tmForm = new TmForm();
-		xgf(enTypeOpenForm.Ribbon, tmForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, tmForm, null, wuj);
 	}
 
 	private void OpenTeForm(object sender, ItemClickEventArgs e)
 	{
 		TeForm teForm = new TeForm();
-		xgf(enTypeOpenForm.Ribbon, teForm, null, xaa);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, teForm, null, xaa);
 	}
 
 	private void OpenGeForm(object sender, ItemClickEventArgs e)
 	{
 		GeForm geForm = new GeForm();
-		xgf(enTypeOpenForm.Ribbon, geForm, null, wwz);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, geForm, null, wwz);
 	}
 
 	private void OpenYgForm(object sender, ItemClickEventArgs e)
 	{
 		YgForm ygForm = new YgForm();
-		xgf(enTypeOpenForm.Ribbon, ygForm, wxt);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ygForm, wxt);
 	}
 
 	private void OpenGdForm(object sender, ItemClickEventArgs e)
 	{
 		GdForm gdForm = new GdForm();
-		xgf(enTypeOpenForm.Ribbon, gdForm, null, wxt);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, gdForm, null, wxt);
 	}
 
 	private void OpenMyForm(object sender, ItemClickEventArgs e)
 	{
 		MyForm myForm = new MyForm();
-		xgf(enTypeOpenForm.Ribbon, myForm, null, wxt);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, myForm, null, wxt);
 	}
 
 	/// <summary>
@@ -71,13 +71,13 @@ public sealed partial class MainForm : XtraMainBase
 	private void ShowKqDialog(object sender, ItemClickEventArgs e)
 	{
 		KqDialog kqDialog = new KqDialog();
-		xgf(enTypeOpenForm.Simple, null, kqDialog, wxt);
+		CargarFormularioMenu(enTypeOpenForm.enAbrirFormMDI, null, kqDialog, wxt);
 	}
 
 	private void OpenEnrollmentInfo(object sender, ItemClickEventArgs e)
 	{
 		EnrollmentPlanForm enrollmentPlanForm = new EnrollmentPlanForm(enTiposPantallaInfMatricula.bru);
-		xgf(enTypeOpenForm.Ribbon, enrollmentPlanForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, enrollmentPlanForm, null, wuj);
 	}
 
 	/// <summary>
@@ -97,61 +97,61 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenYpForm(object sender, ItemClickEventArgs e)
 	{
 		YpForm ypForm = new YpForm();
-		xgf(enTypeOpenForm.Ribbon, ypForm, null, wzk);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ypForm, null, wzk);
 	}
 
 	private void OpenAdjForm(object sender, ItemClickEventArgs e)
 	{
 		AdjForm adjForm = new AdjForm();
-		xgf(enTypeOpenForm.Ribbon, adjForm, null, wzl);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, adjForm, null, wzl);
 	}
 
 	private void OpenPgForm(object sender, ItemClickEventArgs e)
 	{
 		PgForm pgForm = new PgForm();
-		xgf(enTypeOpenForm.Ribbon, pgForm, null, wzm);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, pgForm, null, wzm);
 	}
 
 	private void OpenOvForm(object sender, ItemClickEventArgs e)
 	{
 		OvForm ovForm = new OvForm();
-		xgf(enTypeOpenForm.Ribbon, ovForm, null, xbo);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ovForm, null, xbo);
 	}
 
 	private void OpenAdbForm(object sender, ItemClickEventArgs e)
 	{
 		AdbForm adbForm = new AdbForm();
-		xgf(enTypeOpenForm.Ribbon, adbForm, xdp);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, adbForm, xdp);
 	}
 
 	private void OpenOwForm(object sender, ItemClickEventArgs e)
 	{
 		OwForm owForm = new OwForm();
-		xgf(enTypeOpenForm.Ribbon, owForm, null, wzv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, owForm, null, wzv);
 	}
 
 	private void OpenTqForm(object sender, ItemClickEventArgs e)
 	{
 		TqForm tqForm = new TqForm();
-		xgf(enTypeOpenForm.Ribbon, tqForm, null, wzw);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, tqForm, null, wzw);
 	}
 
 	private void OpenGiForm(object sender, ItemClickEventArgs e)
 	{
 		GiForm giForm = new GiForm();
-		xgf(enTypeOpenForm.Ribbon, giForm, null, wzx);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, giForm, null, wzx);
 	}
 
 	private void OpenAdeForm(object sender, ItemClickEventArgs e)
 	{
 		AdeForm adeForm = new AdeForm();
-		xgf(enTypeOpenForm.Ribbon, adeForm, null, wxs);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, adeForm, null, wxs);
 	}
 
 	private void OpenConglomerateForm(object sender, ItemClickEventArgs e)
 	{
 		ConglomerateForm conglomerateForm = new ConglomerateForm(enVisualizacionConglomerado.fpr);
-		xgf(enTypeOpenForm.Ribbon, conglomerateForm, null, xbl);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, conglomerateForm, null, xbl);
 	}
 
 	/// <summary>
@@ -174,31 +174,31 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenBlForm(object sender, ItemClickEventArgs e)
 	{
 		BlForm blForm = new BlForm();
-		xgf(enTypeOpenForm.Ribbon, blForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, blForm, null, xbv);
 	}
 
 	private void ShowOuDialog(object sender, ItemClickEventArgs e)
 	{
 		OuDialog ouDialog = new OuDialog();
-		xgf(enTypeOpenForm.Simple, null, ouDialog, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enAbrirFormMDI, null, ouDialog, xbv);
 	}
 
 	private void OpenIcForm(object sender, ItemClickEventArgs e)
 	{
 		IcForm icForm = new IcForm();
-		xgf(enTypeOpenForm.Ribbon, icForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, icForm, null, xbv);
 	}
 
 	private void OpenUrForm(object sender, ItemClickEventArgs e)
 	{
 		UrForm urForm = new UrForm();
-		xgf(enTypeOpenForm.Ribbon, urForm, null, xbq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, urForm, null, xbq);
 	}
 
 	private void OpenKtForm(object sender, ItemClickEventArgs e)
 	{
 		KtForm ktForm = new KtForm();
-		xgf(enTypeOpenForm.Ribbon, ktForm, wuz);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ktForm, wuz);
 	}
 
 	/// <summary>
@@ -214,7 +214,7 @@ public sealed partial class MainForm : XtraMainBase
 		if (WinAppSession.pAppSession.CajaID > 0L)
 		{
 			// This xgf overload takes the ID and true instead of an open kind and a form.
-			xgf(WinAppSession.pAppSession.CajaID, true);
+			VerificarArchivosCaja(WinAppSession.pAppSession.CajaID, true);
 		}
 		overlaySplashScreenHandle.Close();
 	}
@@ -277,7 +277,7 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenBiForm(object sender, ItemClickEventArgs e)
 	{
 		BiForm biForm = new BiForm();
-		xgf(enTypeOpenForm.Ribbon, biForm, null, xbz);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, biForm, null, xbz);
 	}
 
 	/// <summary>
@@ -286,13 +286,13 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenArticleList73(object sender, ItemClickEventArgs e)
 	{
 		ArticleListForm articleListForm = new ArticleListForm(enTipoArticulos.hmw);
-		xgf(enTypeOpenForm.Ribbon, articleListForm, null, xcd);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xcd);
 	}
 
 	private void OpenArticleList65(object sender, ItemClickEventArgs e)
 	{
 		ArticleListForm articleListForm = new ArticleListForm(enTipoArticulos.hms);
-		xgf(enTypeOpenForm.Ribbon, articleListForm, null, xce);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xce);
 	}
 
 	private void NoOpItemClickB(object sender, ItemClickEventArgs e)
@@ -311,55 +311,55 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenAbForm(object sender, ItemClickEventArgs e)
 	{
 		AbForm abForm = new AbForm();
-		xgf(enTypeOpenForm.Ribbon, abForm, null, xch);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, abForm, null, xch);
 	}
 
 	private void OpenRbForm(object sender, ItemClickEventArgs e)
 	{
 		RbForm rbForm = new RbForm();
-		xgf(enTypeOpenForm.Ribbon, rbForm, null, xci);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, rbForm, null, xci);
 	}
 
 	private void OpenTfForm(object sender, ItemClickEventArgs e)
 	{
 		TfForm tfForm = new TfForm();
-		xgf(enTypeOpenForm.Ribbon, tfForm, null, xch);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, tfForm, null, xch);
 	}
 
 	private void OpenYeForm(object sender, ItemClickEventArgs e)
 	{
 		YeForm yeForm = new YeForm();
-		xgf(enTypeOpenForm.Ribbon, yeForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, yeForm, null, xbv);
 	}
 
 	private void OpenEkForm(object sender, ItemClickEventArgs e)
 	{
 		EkForm ekForm = new EkForm();
-		xgf(enTypeOpenForm.Ribbon, ekForm, null, xdd);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ekForm, null, xdd);
 	}
 
 	private void OpenAuthorRecipe(object sender, ItemClickEventArgs e)
 	{
 		RecipeListForm recipeListForm = new RecipeListForm(TipoAutorReceta.FpruSmit);
-		xgf(enTypeOpenForm.Ribbon, recipeListForm, null, xap);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, recipeListForm, null, xap);
 	}
 
 	private void OpenZgForm(object sender, ItemClickEventArgs e)
 	{
 		ZgForm zgForm = new ZgForm();
-		xgf(enTypeOpenForm.Ribbon, zgForm, null, xdh);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, zgForm, null, xdh);
 	}
 
 	private void OpenZvForm(object sender, ItemClickEventArgs e)
 	{
 		HistoryPivotForm historyPivotForm = new HistoryPivotForm();
-		xgf(enTypeOpenForm.Ribbon, historyPivotForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, historyPivotForm, null, xbv);
 	}
 
 	private void OpenAacForm(object sender, ItemClickEventArgs e)
 	{
 		AacForm aacForm = new AacForm();
-		xgf(enTypeOpenForm.Ribbon, aacForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, aacForm, null, xbv);
 	}
 
 	/// <summary>
@@ -368,7 +368,7 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenArticleListAlt(object sender, ItemClickEventArgs e)
 	{
 		ArticleListForm articleListForm = new ArticleListForm(enTipoArticulos.hmw);
-		xgf(enTypeOpenForm.Ribbon, articleListForm, null, xcd);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xcd);
 	}
 
 	private void NoOpItemClickC(object sender, ItemClickEventArgs e)
@@ -378,7 +378,7 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenIoForm(object sender, ItemClickEventArgs e)
 	{
 		IoForm ioForm = new IoForm();
-		xgf(enTypeOpenForm.Ribbon, ioForm, null, detailFormButton);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ioForm, null, detailFormButton);
 	}
 
 	/// <summary>
@@ -387,49 +387,49 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenIoFormAlt(object sender, ItemClickEventArgs e)
 	{
 		IoForm ioForm = new IoForm();
-		xgf(enTypeOpenForm.Ribbon, ioForm, null, detailFormButton);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ioForm, null, detailFormButton);
 	}
 
 	private void OpenDForm(object sender, ItemClickEventArgs e)
 	{
 		AdmissionPivotForm admissionPivotForm = new AdmissionPivotForm();
-		xgf(enTypeOpenForm.Ribbon, admissionPivotForm, null, detailFormButton);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, admissionPivotForm, null, detailFormButton);
 	}
 
 	private void OpenNfForm(object sender, ItemClickEventArgs e)
 	{
 		NfForm nfForm = new NfForm();
-		xgf(enTypeOpenForm.Ribbon, nfForm, null, xdo);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, nfForm, null, xdo);
 	}
 
 	private void OpenPayrollForm(object sender, ItemClickEventArgs e)
 	{
 		PayrollForm payrollForm = new PayrollForm(enTipoFormularioNomina.ipw);
-		xgf(enTypeOpenForm.Ribbon, payrollForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, payrollForm, null, xbv);
 	}
 
 	private void OpenEfForm(object sender, ItemClickEventArgs e)
 	{
 		EfForm efForm = new EfForm();
-		xgf(enTypeOpenForm.Ribbon, efForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, efForm, null, wuj);
 	}
 
 	private void OpenQyForm(object sender, ItemClickEventArgs e)
 	{
 		AgendaForm agendaForm = new AgendaForm();
-		xgf(enTypeOpenForm.Ribbon, agendaForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaForm, null, wuj);
 	}
 
 	private void OpenEaForm(object sender, ItemClickEventArgs e)
 	{
 		EaForm eaForm = new EaForm();
-		xgf(enTypeOpenForm.Ribbon, eaForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, eaForm, null, wuj);
 	}
 
 	private void OpenBxForm(object sender, ItemClickEventArgs e)
 	{
 		AttendanceTrackingForm attendanceTrackingForm = new AttendanceTrackingForm();
-		xgf(enTypeOpenForm.Ribbon, attendanceTrackingForm, null, xdx);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, attendanceTrackingForm, null, xdx);
 	}
 
 	/// <summary>
@@ -438,37 +438,37 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenAgendaReportDefault(object sender, ItemClickEventArgs e)
 	{
 		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.ipy);
-		xgf(enTypeOpenForm.Ribbon, agendaReportForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, wuj);
 	}
 
 	private void OpenAgendaReportOne(object sender, ItemClickEventArgs e)
 	{
 		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.iqe);
-		xgf(enTypeOpenForm.Ribbon, agendaReportForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, wuj);
 	}
 
 	private void OpenAgendaReportTwo(object sender, ItemClickEventArgs e)
 	{
 		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.iqo);
-		xgf(enTypeOpenForm.Ribbon, agendaReportForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, wuj);
 	}
 
 	private void OpenAcqForm(object sender, ItemClickEventArgs e)
 	{
 		AcqForm acqForm = new AcqForm();
-		xgf(enTypeOpenForm.Ribbon, acqForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, acqForm, null, wuj);
 	}
 
 	private void OpenFlForm(object sender, ItemClickEventArgs e)
 	{
 		FlForm flForm = new FlForm();
-		xgf(enTypeOpenForm.Ribbon, flForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, flForm, null, wuj);
 	}
 
 	private void OpenYlForm(object sender, ItemClickEventArgs e)
 	{
 		StudentReportForm studentReportForm = new StudentReportForm();
-		xgf(enTypeOpenForm.Ribbon, studentReportForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, studentReportForm, null, wuj);
 	}
 
 	/// <summary>
@@ -483,49 +483,49 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenViForm(object sender, ItemClickEventArgs e)
 	{
 		ParentView parentView = new ParentView();
-		xgf(enTypeOpenForm.Ribbon, parentView, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, parentView, null, wuj);
 	}
 
 	private void OpenMvForm(object sender, ItemClickEventArgs e)
 	{
 		HolidayListForm holidayListForm = new HolidayListForm();
-		xgf(enTypeOpenForm.Ribbon, holidayListForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, holidayListForm, null, wuj);
 	}
 
 	private void OpenOForm(object sender, ItemClickEventArgs e)
 	{
 		EducationalRateTypesForm educationalRateTypesForm = new EducationalRateTypesForm();
-		xgf(enTypeOpenForm.Ribbon, educationalRateTypesForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, educationalRateTypesForm, null, wuj);
 	}
 
 	private void OpenXaForm(object sender, ItemClickEventArgs e)
 	{
 		XaForm xaForm = new XaForm();
-		xgf(enTypeOpenForm.Ribbon, xaForm, xeh);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, xaForm, xeh);
 	}
 
 	private void OpenIuForm(object sender, ItemClickEventArgs e)
 	{
 		DocumentTypeForm documentTypeForm = new DocumentTypeForm();
-		xgf(enTypeOpenForm.Ribbon, documentTypeForm, null, xeh);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, documentTypeForm, null, xeh);
 	}
 
 	private void OpenZtForm(object sender, ItemClickEventArgs e)
 	{
 		ZtForm ztForm = new ZtForm(2);
-		xgf(enTypeOpenForm.Ribbon, ztForm, wvj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ztForm, wvj);
 	}
 
 	private void OpenHvForm(object sender, ItemClickEventArgs e)
 	{
 		HvForm hvForm = new HvForm(TipoAfectacionGeneral.enGravado);
-		xgf(enTypeOpenForm.Ribbon, hvForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, hvForm, null, wuj);
 	}
 
 	private void OpenUlForm(object sender, ItemClickEventArgs e)
 	{
 		SalesLedgerForm salesLedgerForm = new SalesLedgerForm();
-		xgf(enTypeOpenForm.Ribbon, salesLedgerForm, xeq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, salesLedgerForm, xeq);
 	}
 
 	/// <summary>
@@ -534,19 +534,19 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenAdbFormAlt(object sender, ItemClickEventArgs e)
 	{
 		AdbForm adbForm = new AdbForm();
-		xgf(enTypeOpenForm.Ribbon, adbForm, xet);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, adbForm, xet);
 	}
 
 	private void OpenBjForm(object sender, ItemClickEventArgs e)
 	{
 		BjForm bjForm = new BjForm();
-		xgf(enTypeOpenForm.Ribbon, bjForm, xeu);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, bjForm, xeu);
 	}
 
 	private void OpenHkForm(object sender, ItemClickEventArgs e)
 	{
 		HkForm hkForm = new HkForm();
-		xgf(enTypeOpenForm.Ribbon, hkForm, xev);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, hkForm, xev);
 	}
 
 	/// <summary>
@@ -573,7 +573,7 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenUiFormDefault(object sender, ItemClickEventArgs e)
 	{
 		UiForm uiForm = new UiForm(enTiposEvento.pyrg);
-		xgf(enTypeOpenForm.Ribbon, uiForm, xev);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xev);
 	}
 
 	/// <summary>
@@ -582,37 +582,37 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenUiFormAlt(object sender, ItemClickEventArgs e)
 	{
 		UiForm uiForm = new UiForm(enTiposEvento.prog);
-		xgf(enTypeOpenForm.Ribbon, uiForm, xev);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xev);
 	}
 
 	private void OpenQgForm(object sender, ItemClickEventArgs e)
 	{
 		QgForm qgForm = new QgForm();
-		xgf(enTypeOpenForm.Ribbon, qgForm, xfc);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, qgForm, xfc);
 	}
 
 	private void OpenLqForm(object sender, ItemClickEventArgs e)
 	{
 		LqForm lqForm = new LqForm();
-		xgf(enTypeOpenForm.Ribbon, lqForm, xeq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, lqForm, xeq);
 	}
 
 	private void OpenPzForm(object sender, ItemClickEventArgs e)
 	{
 		PzForm pzForm = new PzForm();
-		xgf(enTypeOpenForm.Ribbon, pzForm, xeq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, pzForm, xeq);
 	}
 
 	private void OpenLxForm(object sender, ItemClickEventArgs e)
 	{
 		LxForm lxForm = new LxForm();
-		xgf(enTypeOpenForm.Ribbon, lxForm, xeq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, lxForm, xeq);
 	}
 
 	private void OpenCtForm(object sender, ItemClickEventArgs e)
 	{
 		CtForm ctForm = new CtForm();
-		xgf(enTypeOpenForm.Ribbon, ctForm, null, wva);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ctForm, null, wva);
 	}
 
 	/// <summary>
@@ -621,31 +621,31 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenUiFormThird(object sender, ItemClickEventArgs e)
 	{
 		UiForm uiForm = new UiForm(enTiposEvento.prog);
-		xgf(enTypeOpenForm.Ribbon, uiForm, xfm);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xfm);
 	}
 
 	private void OpenNoForm(object sender, ItemClickEventArgs e)
 	{
 		NoForm noForm = new NoForm();
-		xgf(enTypeOpenForm.Ribbon, noForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, noForm, null, wuj);
 	}
 
 	private void OpenAalForm(object sender, ItemClickEventArgs e)
 	{
 		AalForm aalForm = new AalForm();
-		xgf(enTypeOpenForm.Ribbon, aalForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, aalForm, null, wuj);
 	}
 
 	private void OpenIwForm(object sender, ItemClickEventArgs e)
 	{
 		IwForm iwForm = new IwForm();
-		xgf(enTypeOpenForm.Ribbon, iwForm, null, xcd);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, iwForm, null, xcd);
 	}
 
 	private void OpenEfsrtModeForm(object sender, ItemClickEventArgs e)
 	{
 		EfsrtModeForm efsrtModeForm = new EfsrtModeForm(ModoEFSRT.ep);
-		xgf(enTypeOpenForm.Ribbon, efsrtModeForm, null, detailFormButton);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtModeForm, null, detailFormButton);
 	}
 
 	/// <summary>
@@ -654,13 +654,13 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenEfsrtModeFormAlt(object sender, ItemClickEventArgs e)
 	{
 		EfsrtModeForm efsrtModeForm = new EfsrtModeForm(ModoEFSRT.cp);
-		xgf(enTypeOpenForm.Ribbon, efsrtModeForm, null, detailFormButton);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtModeForm, null, detailFormButton);
 	}
 
 	private void OpenWxForm(object sender, ItemClickEventArgs e)
 	{
 		WxForm wxForm = new WxForm();
-		xgf(enTypeOpenForm.Ribbon, wxForm, null, detailFormButton);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, wxForm, null, detailFormButton);
 	}
 
 	/// <summary>
@@ -669,13 +669,13 @@ public sealed partial class MainForm : XtraMainBase
 	private void ShowAclDialog(object sender, ItemClickEventArgs e)
 	{
 		AclDialog aclDialog = new AclDialog();
-		xgf(enTypeOpenForm.Dialog, null, aclDialog, wui);
+		CargarFormularioMenu(enTypeOpenForm.enAbrirForm, null, aclDialog, wui);
 	}
 
 	private void ShowDxDialog(object sender, ItemClickEventArgs e)
 	{
 		DxDialog dxDialog = new DxDialog();
-		xgf(enTypeOpenForm.Dialog, null, dxDialog, wui);
+		CargarFormularioMenu(enTypeOpenForm.enAbrirForm, null, dxDialog, wui);
 	}
 
 	/// <summary>
@@ -684,12 +684,12 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenEfsrtRibbonAlt(object sender, ItemClickEventArgs e)
 	{
 		EfsrtForm efsrtForm = new EfsrtForm(enEFSRT.lyd);
-		xgf(enTypeOpenForm.Ribbon, efsrtForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtForm, null, wuj);
 	}
 
 	private void OpenGcForm(object sender, ItemClickEventArgs e)
 	{
 		GcForm gcForm = new GcForm();
-		xgf(enTypeOpenForm.Ribbon, gcForm, wzi);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, gcForm, wzi);
 	}
 }

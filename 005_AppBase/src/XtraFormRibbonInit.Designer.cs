@@ -32,7 +32,7 @@ namespace AppBase
 		/// </summary>
 		private void InitializeComponent()
 		{
-			System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(XtraFormRibbonInit));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(XtraFormRibbonInit));
 			this.ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
 			this.bbiClose = new DevExpress.XtraBars.BarButtonItem();
 			this.ribbonPageCategoryInit = new DevExpress.XtraBars.Ribbon.RibbonPageCategory();

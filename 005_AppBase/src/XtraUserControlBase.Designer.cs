@@ -28,7 +28,7 @@ namespace AppBase
         /// </summary>
         private void InitializeComponent()
         {
-            System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(XtraUserControlBase));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(XtraUserControlBase));
             this.panelControl2Base = new DevExpress.XtraEditors.PanelControl();
             this.lblTituloBase = new DevExpress.XtraEditors.LabelControl();
             this.lblSubtituloBase = new DevExpress.XtraEditors.LabelControl();

@@ -15134,7 +15134,7 @@ namespace AppDat
             return mlEjecutarFuncion<uspRegistroAsistenciasPrimerRegUpdate_Result>("uspRegistroAsistenciasPrimerRegUpdate", registroAsistenciaIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspRegistroAsistenciaUpdate(Nullable<int> RegistroAsistenciaID, Nullable<System.DateTime> FechaSesion, string HorasDictadas, string Desarrollo, Nullable<int> TipoDesarrolloID, string TipoFechaID, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspRegistroAsistenciaUpdate(Nullable<int> RegistroAsistenciaID, Nullable<System.DateTime> FechaSesion, string HorasDictadas, string Desarrollo, string TipoDesarrolloID, string TipoFechaID, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var registroAsistenciaIDParameter = RegistroAsistenciaID.HasValue ?
                 new ObjectParameter("RegistroAsistenciaID", RegistroAsistenciaID) :
@@ -15152,9 +15152,9 @@ namespace AppDat
                 new ObjectParameter("Desarrollo", Desarrollo) :
                 new ObjectParameter("Desarrollo", typeof(string));
     
-            var tipoDesarrolloIDParameter = TipoDesarrolloID.HasValue ?
+            var tipoDesarrolloIDParameter = TipoDesarrolloID != null ?
                 new ObjectParameter("TipoDesarrolloID", TipoDesarrolloID) :
-                new ObjectParameter("TipoDesarrolloID", typeof(int));
+                new ObjectParameter("TipoDesarrolloID", typeof(string));
     
             var tipoFechaIDParameter = TipoFechaID != null ?
                 new ObjectParameter("TipoFechaID", TipoFechaID) :

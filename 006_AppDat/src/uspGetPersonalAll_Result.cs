@@ -6,7 +6,7 @@ namespace AppDat
     {
         public string ApellidoPaterno { get; set; }
         public string ColorPersona { get; set; }
-        public int EstadoID { get; set; }
+        public string EstadoID { get; set; }
         public string NombreCompletoPersonal { get; set; }
         public string NroDocumento { get; set; }
         public int PersonalID { get; set; }

@@ -5,6 +5,6 @@ namespace AppDat
     public partial class uspGetPersonasXIDMultiple_Result
     {
         public string NombreCompletoPersonal { get; set; }
-        public string Personal { get; set; }
+        public int Personal { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace AppDat
     public partial class uspGetRegistroEntradaSalidaPorGrupo_Result
     {
         public string CodPersona { get; set; }
-        public string HoraEntrada { get; set; }
-        public string HoraSalida { get; set; }
+        public Nullable<System.DateTime> HoraEntrada { get; set; }
+        public Nullable<System.DateTime> HoraSalida { get; set; }
     }
 }

@@ -4,7 +4,9 @@ namespace AppDat
     
     public partial class uspGetRegistroEntradaSalidaXFechaUsuarioAgrupado_Result
     {
+        public string CodigoUsuario { get; set; }
         public string DiaSemana { get; set; }
+        public string EstadoID { get; set; }
         public System.DateTime FechaEntradaSinHora { get; set; }
     }
 }

@@ -22,7 +22,7 @@ namespace AppDat
         public string NombreMateria { get; set; }
         public string NombresAlumno { get; set; }
         public string NombresDocente { get; set; }
-        public string Nota { get; set; }
+        public Nullable<decimal> Nota { get; set; }
         public Nullable<decimal> NotaCalculada { get; set; }
         public Nullable<decimal> NotaCargada { get; set; }
         public string NotaFinal { get; set; }

@@ -6,7 +6,7 @@ namespace AppDat
     {
         public int AlumnoID { get; set; }
         public string Descripcion { get; set; }
-        public bool Estado { get; set; }
+        public string Estado { get; set; }
         public Nullable<System.DateTime> Fecha { get; set; }
         public System.DateTime FechaInasistencia { get; set; }
         public System.DateTime FechaSesion { get; set; }
