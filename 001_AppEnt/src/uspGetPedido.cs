@@ -37,5 +37,9 @@ namespace AppEnt
         public string Vigente_FechaHora { get; set; }
         public Nullable<int> Vigente_ID { get; set; }
         public string Vigente_RecetaArticulo { get; set; }
+        public Nullable<int> NumIns { get; set; }
+        public Nullable<int> NS { get; set; }
+        public Nullable<int> JE { get; set; }
+        public string Chofer { get; set; }
     }
 }

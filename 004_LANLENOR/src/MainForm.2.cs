@@ -600,7 +600,7 @@ public sealed partial class MainForm : XtraMainBase
 
     private void AbrirXv_ItemClick(object sender, ItemClickEventArgs e)
     {
-        xv frm = new xv();
+        AccountMovementWizardForm frm = new AccountMovementWizardForm();
         // Opened directly as a modal dialog, this skips wto, the wait screen and the
         // ListaProcesoRibbon update.
         frm.ShowDialog();
@@ -672,7 +672,7 @@ public sealed partial class MainForm : XtraMainBase
 
     private void AbrirZt_ItemClick(object sender, ItemClickEventArgs e)
     {
-        ZtForm frm = new ZtForm(1);
+        AccountTreeForm frm = new AccountTreeForm(1);
         // A three-argument call resolves to the XtraFormRibbonInit overload, which opens only in
         // enMDI mode.
         CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, wvj);
@@ -692,7 +692,7 @@ public sealed partial class MainForm : XtraMainBase
 
     private void AbrirTg_ItemClick(object sender, ItemClickEventArgs e)
     {
-        tg frm = new tg();
+        IncomeDetailForm frm = new IncomeDetailForm();
         CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xbt);
     }
 
@@ -730,7 +730,7 @@ public sealed partial class MainForm : XtraMainBase
 
     private void AbrirAes_ItemClick(object sender, ItemClickEventArgs e)
     {
-        aes frm = new aes(CNEnumeraciones.enModoFormularioMaterialBiblioteca.enMantenimiento);
+        MaterialLibraryForm frm = new MaterialLibraryForm(CNEnumeraciones.enModoFormularioMaterialBiblioteca.enMantenimiento);
         CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvv);
     }
 

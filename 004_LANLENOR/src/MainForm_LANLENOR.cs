@@ -18,13 +18,13 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenEfsrtRibbon(object sender, ItemClickEventArgs e)
 	{
-		EfsrtForm efsrtForm = new EfsrtForm(enEFSRT.lul);
+		StudentGradesForm2 efsrtForm = new StudentGradesForm2(enEFSRT.sinEFSRT);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtForm, null, wuj);
 	}
 
 	private void OpenNoteGroupQuery(object sender, ItemClickEventArgs e)
 	{
-		NoteGroupQueryForm noteGroupQueryForm = new NoteGroupQueryForm(enConsultaNotasGrupo.ilo);
+		GroupGradesForm noteGroupQueryForm = new GroupGradesForm(enConsultaNotasGrupo.ilo);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, noteGroupQueryForm, wzi);
 	}
 
@@ -150,7 +150,7 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenConglomerateForm(object sender, ItemClickEventArgs e)
 	{
-		ConglomerateForm conglomerateForm = new ConglomerateForm(enVisualizacionConglomerado.fpr);
+		GradeSheetForm conglomerateForm = new GradeSheetForm(enVisualizacionConglomerado.fpr);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, conglomerateForm, null, xbl);
 	}
 
@@ -225,7 +225,7 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void ShowSoFlyout(object sender, ItemClickEventArgs e)
 	{
-		ChangePasswordControl changePasswordControl = new ChangePasswordControl();
+		PasswordStrengthPanel changePasswordControl = new PasswordStrengthPanel();
 		FlyoutAction action = new FlyoutAction();
 		FlyoutProperties properties = new FlyoutProperties
 		{
@@ -285,13 +285,13 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenArticleList73(object sender, ItemClickEventArgs e)
 	{
-		ArticleListForm articleListForm = new ArticleListForm(enTipoArticulos.hmw);
+		ArticleInventoryForm articleListForm = new ArticleInventoryForm(enTipoArticulos.Materiales);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xcd);
 	}
 
 	private void OpenArticleList65(object sender, ItemClickEventArgs e)
 	{
-		ArticleListForm articleListForm = new ArticleListForm(enTipoArticulos.hms);
+		ArticleInventoryForm articleListForm = new ArticleInventoryForm(enTipoArticulos.Productos);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xce);
 	}
 
@@ -346,7 +346,7 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenZgForm(object sender, ItemClickEventArgs e)
 	{
-		ZgForm zgForm = new ZgForm();
+		DebtEmailForm zgForm = new DebtEmailForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, zgForm, null, xdh);
 	}
 

@@ -212,7 +212,7 @@ CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
     Valor2                  varchar(100),
     Valor1                  varchar(100),
     Valor3                  varchar(100),
-    ValorEstructurado       integer,
+    ValorEstructurado       varchar(100),
     Clase                   varchar(20),
     ColCodigo               integer      NOT NULL DEFAULT 0,
     ColValor                varchar(100),
@@ -255,7 +255,7 @@ CREATE TABLE IF NOT EXISTS dbo.InstitucionEducativa (
 -- ============================================================================================
 CREATE TABLE IF NOT EXISTS dbo.MedioPago (
     MedioPagoID             smallserial  PRIMARY KEY,
-    Codigo                  varchar(10),
+    Codigo                  integer,
     Descripcion             varchar(100) NOT NULL,
     AfectaBanco             varchar(1)   NOT NULL DEFAULT 'N',
     PideNroCheque           boolean      NOT NULL DEFAULT false,

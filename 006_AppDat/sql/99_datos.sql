@@ -45,7 +45,7 @@ VALUES (1, 1, 1, '1', 1, 'E45MK')
 ON CONFLICT DO NOTHING;
 
 INSERT INTO dbo.MedioPago (MedioPagoID, Codigo, Descripcion, AfectaBanco, EstadoID, EmpresaID)
-VALUES (1, '001', 'EFECTIVO', 'N', 'A', 'E45MK')
+VALUES (1, 1, 'EFECTIVO', 'N', 'A', 'E45MK')
 ON CONFLICT DO NOTHING;
 
 -- El período del año en curso, visible ('A') y por defecto.

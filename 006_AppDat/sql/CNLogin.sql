@@ -70,7 +70,7 @@ $$;
 CREATE OR REPLACE FUNCTION dbo.uspGetTablaGenerica(p_EmpresaID varchar, p_Identificador varchar)
 RETURNS TABLE ("TablaGenericaID" varchar, "Identificador" varchar, "CampoID" varchar, "CampoCod" varchar,
                "CampoTitulo" varchar, "Codigo" varchar, "Descripcion" varchar, "DescripcionAux" varchar,
-               "Valor" varchar, "Valor1" varchar, "Valor2" varchar, "Valor3" varchar, "ValorEstructurado" integer,
+               "Valor" varchar, "Valor1" varchar, "Valor2" varchar, "Valor3" varchar, "ValorEstructurado" varchar,
                "Clase" varchar, "ColCodigo" integer, "ColValor" varchar, "ItemID" integer, "Registro" varchar,
                "TablaID" integer, "Orden" smallint, "Visible" boolean, "Activo" boolean, "EmpresaID" varchar)
 LANGUAGE sql STABLE AS $$
@@ -99,7 +99,7 @@ $$;
 
 -- Medios de pago: todos (0) o uno.
 CREATE OR REPLACE FUNCTION dbo.uspGetMedioPagoAll(p_MedioPagoID integer, p_EmpresaID varchar)
-RETURNS TABLE ("MedioPagoID" smallint, "Codigo" varchar, "Descripcion" varchar, "AfectaBanco" varchar,
+RETURNS TABLE ("MedioPagoID" smallint, "Codigo" integer, "Descripcion" varchar, "AfectaBanco" varchar,
                "PideNroCheque" boolean, "PideNroVoucher" boolean, "PideNroTarjeta" varchar,
                "CuentaID" integer, "EstadoID" varchar)
 LANGUAGE sql STABLE AS $$

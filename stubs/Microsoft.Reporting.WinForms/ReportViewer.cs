@@ -1,5 +1,7 @@
 // Stand-in for Microsoft.Reporting.WinForms: ReportViewer, a plain control showing the report's parameters and data rows.
+using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Text;
@@ -77,11 +79,25 @@ namespace Microsoft.Reporting.WinForms
                     AllowUserToDeleteRows = false,
                     Name = LocalReport.DataSources[i].Name
                 };
-                object valor = LocalReport.DataSources[i].Value;
-                // Anything else than a list (a LINQ query, say) is listed through a BindingSource.
-                grilla.DataSource = valor is IList || valor is IListSource ? valor : new BindingSource(valor, string.Empty);
+                grilla.DataSource = mlLista(LocalReport.DataSources[i].Value);
                 mtlpDatos.Controls.Add(grilla, 0, i);
             }
+        }
+
+        /// <summary>
+        /// A list, BindingSource or DataTable goes to the grid as it is; a plain sequence (a LINQ
+        /// query, say) is first copied into a list of its item type, so the grid finds its columns.
+        /// </summary>
+        private static object mlLista(object valor)
+        {
+            if (valor is IList || valor is IListSource || !(valor is IEnumerable))
+            {
+                return valor;
+            }
+            Type tipo = valor.GetType().GetInterfaces()
+                .Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))
+                .Select(i => i.GetGenericArguments()[0]).FirstOrDefault() ?? typeof(object);
+            return Activator.CreateInstance(typeof(List<>).MakeGenericType(tipo), valor);
         }
 
         /// <summary>Empties the shown report; the local report's settings stay.</summary>
