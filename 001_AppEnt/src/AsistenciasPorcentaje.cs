@@ -15,5 +15,6 @@ namespace AppEnt
         public decimal Porcentaje { get; set; }
         public decimal PorcentajeInasistencia { get; set; }
         public string SeccionID { get; set; }
+        public bool st_Retirado { get; set; }
     }
 }

@@ -21,5 +21,6 @@ namespace AppEnt
         public string NombreTurno { get; set; }
         public string NroAutCarrera { get; set; }
         public string SemestreModulo { get; set; }
+        public byte CicloID { get; set; }
     }
 }

@@ -12,5 +12,9 @@ namespace AppEnt
         public Nullable<System.DateTime> HoraInicio { get; set; }
         public Nullable<int> HorarioAcaID { get; set; }
         public byte SesionID { get; set; }
+        public short AulaID { get; set; }
+        public string DireccionAula { get; set; }
+        public string Observaciones { get; set; }
+        public string Referencia { get; set; }
     }
 }

@@ -48,5 +48,7 @@ namespace AppEnt
         public string TipoPersonaID { get; set; }
         public string UbigeoID { get; set; }
         public string UbigeoIDProcedencia { get; set; }
+        public string CodReferencia { get; set; }
+        public string NombreCarrera { get; set; }
     }
 }

@@ -19,5 +19,9 @@ namespace AppEnt
         public Nullable<int> TipoArticuloID { get; set; }
         public Nullable<int> UnidadMedidaID { get; set; }
         public Nullable<int> UnidadMedidaIDCompra { get; set; }
+        public string DescriMarca { get; set; }
+        public string DescriProveedor { get; set; }
+        public string DescriTasaEducativa { get; set; }
+        public decimal PrecioXMerma { get; set; }
     }
 }

@@ -14,5 +14,10 @@ namespace AppEnt
         public string TipoCarreraID { get; set; }
         public string TipoGestionID { get; set; }
         public string TipoPlanID { get; set; }
+        public bool ActivoEnPlanCurricular { get; set; }
+        public short ID { get; set; }
+        public short Id_Carrera { get; set; }
+        public string NroCarrera { get; set; }
+        public bool st_SelectColumn { get; set; }
     }
 }

@@ -4,7 +4,6 @@ namespace AppEnt
 {
     public partial class ENTConfiguracionSistema
     {
-        public string Abreviacion { get; set; }
         public string Codigo { get; set; }
         public string Descripcion { get; set; }
         public string EmpresaID { get; set; }

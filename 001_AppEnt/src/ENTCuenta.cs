@@ -15,5 +15,6 @@ namespace AppEnt
         public Nullable<int> TipoCuentaContableID { get; set; }
         public int TipoInternaContable { get; set; }
         public string Visible { get; set; }
+        public bool CuentaPadreFlag { get; set; }
     }
 }

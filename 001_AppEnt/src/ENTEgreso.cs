@@ -45,5 +45,8 @@ namespace AppEnt
         public Nullable<int> TipoNCID { get; set; }
         public string TipoPersonaID { get; set; }
         public Nullable<decimal> TotalExonerado { get; set; }
+        public short AlmacenID { get; set; }
+        public string Descripcion { get; set; }
+        public short InventarioID { get; set; }
     }
 }

@@ -23,5 +23,9 @@ namespace AppEnt
         public Nullable<decimal> PorDscto { get; set; }
         public int ProveedorClienteID { get; set; }
         public string SerieDoc { get; set; }
+        public string EmpresaID { get; set; }
+        public string EstadoID { get; set; }
+        public decimal Importe { get; set; }
+        public short SucursalID { get; set; }
     }
 }

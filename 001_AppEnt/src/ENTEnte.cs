@@ -15,5 +15,8 @@ namespace AppEnt
         public string RazonSocial { get; set; }
         public string Sexo { get; set; }
         public string UbigeoReniec { get; set; }
+        public string DescriUbigeoDireccion { get; set; }
+        public string DescriUbigeoProcedencia { get; set; }
+        public string UbigeoSunat { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class ENTGetAlumnosAll_Result : uspGetAlumnosAll
     {
+        public bool Seleccionado { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class ENTGetBoletaIngreso_Result : uspGetBoletaIngreso
     {
+        public bool Seleccionado { get; set; }
     }
 }

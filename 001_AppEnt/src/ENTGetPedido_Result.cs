@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class ENTGetPedido_Result : uspGetPedido
     {
+        public bool Seleccionado { get; set; }
     }
 }

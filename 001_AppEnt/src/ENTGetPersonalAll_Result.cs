@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class ENTGetPersonalAll_Result : uspGetPersonalAll
     {
+        public bool Seleccionado { get; set; }
     }
 }

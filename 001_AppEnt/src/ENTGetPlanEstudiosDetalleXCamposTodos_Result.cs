@@ -42,5 +42,7 @@ namespace AppEnt
                 _ordenRegistro = value;
             }
         }
+
+        public bool Grabar { get; set; }
     }
 }

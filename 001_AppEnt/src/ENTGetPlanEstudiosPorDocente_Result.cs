@@ -24,5 +24,7 @@ namespace AppEnt
                 _informacionFechas = value;
             }
         }
+
+        public bool esPaso { get; set; }
     }
 }

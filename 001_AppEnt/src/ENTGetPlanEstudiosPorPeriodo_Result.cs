@@ -38,5 +38,7 @@ namespace AppEnt
                 _seleccionado = value;
             }
         }
+
+        public bool Check { get; set; }
     }
 }

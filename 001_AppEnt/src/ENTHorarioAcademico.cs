@@ -22,5 +22,6 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public int TemaID { get; set; }
         public int TurnoID { get; set; }
+        public short SucursalID { get; set; }
     }
 }

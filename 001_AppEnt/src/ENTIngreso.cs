@@ -37,5 +37,8 @@ namespace AppEnt
         public string TipoOpeElectronica { get; set; }
         public string TipoPersonaID { get; set; }
         public int TipoTarjetaID { get; set; }
+        public int CondicionVentaID { get; set; }
+        public string DescripcionCondicionVenta { get; set; }
+        public int IngresoID { get; set; }
     }
 }

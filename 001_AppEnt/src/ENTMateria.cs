@@ -18,5 +18,9 @@ namespace AppEnt
         public string ObjetivoCapacidad { get; set; }
         public string ResumenObjetivo { get; set; }
         public string TipoMateriaID { get; set; }
+        public short HorasPracticas { get; set; }
+        public short HorasTeoricas { get; set; }
+        public byte MallaCurricularMateriaID { get; set; }
+        public short PensunID { get; set; }
     }
 }

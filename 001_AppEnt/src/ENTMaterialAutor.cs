@@ -6,5 +6,6 @@ namespace AppEnt
     {
         public Nullable<int> AutorID { get; set; }
         public int MaterialAutorID { get; set; }
+        public int MaterialID { get; set; }
     }
 }

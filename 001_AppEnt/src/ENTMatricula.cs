@@ -22,5 +22,8 @@ namespace AppEnt
         public string TipoCarreraID { get; set; }
         public Nullable<int> TipoMatriculaID { get; set; }
         public int TurnoID { get; set; }
+        public int AreaPostulacionID { get; set; }
+        public int GradoPostulacionID { get; set; }
+        public int IngresoID { get; set; }
     }
 }

@@ -18,5 +18,10 @@ namespace AppEnt
         public string Serie { get; set; }
         public int TipoDocumentoID { get; set; }
         public Nullable<int> TipoMovimientoID { get; set; }
+        public string DescriMotivo { get; set; }
+        public string DescriTipoMovimiento { get; set; }
+        public int MovimientoID { get; set; }
+        public string NombreProveedor { get; set; }
+        public short SucursalID { get; set; }
     }
 }

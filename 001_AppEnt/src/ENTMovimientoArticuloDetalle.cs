@@ -11,5 +11,11 @@ namespace AppEnt
         public int FactorUMedida { get; set; }
         public decimal Precio { get; set; }
         public Nullable<int> PedidoID { get; set; }
+        public string DescriUnidadMedida { get; set; }
+        public short InventarioID { get; set; }
+        public int MovimientoDetalleID { get; set; }
+        public int MovimientoID { get; set; }
+        public string TipoMovimiento { get; set; }
+        public string UnidadMedidaID { get; set; }
     }
 }

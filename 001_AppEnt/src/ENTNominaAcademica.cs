@@ -14,5 +14,9 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public int TurnoID { get; set; }
         public bool VisualizarSN { get; set; }
+        public string CodReferencia { get; set; }
+        public System.DateTime FechaFin { get; set; }
+        public System.DateTime FechaInicio { get; set; }
+        public string NombresCompletosAlumno { get; set; }
     }
 }

@@ -29,5 +29,6 @@ namespace AppEnt
         public string TipoParienteID { get; set; }
         public string TipoPersonaID { get; set; }
         public string UbigeoID { get; set; }
+        public bool EmitirComprobanteVenta { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public string TipoPedidoID { get; set; }
         public int TurnoID { get; set; }
+        public System.DateTime FechaPedido { get; set; }
+        public int PersonalIDPedido { get; set; }
     }
 }

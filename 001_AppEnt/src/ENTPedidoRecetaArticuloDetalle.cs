@@ -11,5 +11,7 @@ namespace AppEnt
         public int Precio { get; set; }
         public int RecetaID { get; set; }
         public string TipoSesionID { get; set; }
+        public Nullable<int> PedidoID { get; set; }
+        public short SucursalID { get; set; }
     }
 }

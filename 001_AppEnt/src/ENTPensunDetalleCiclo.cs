@@ -11,5 +11,6 @@ namespace AppEnt
         public short PensunID { get; set; }
         public int PlanCurricularID { get; set; }
         public string Titulo { get; set; }
+        public string DescripcionCiclo { get; set; }
     }
 }

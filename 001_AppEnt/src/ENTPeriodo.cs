@@ -12,5 +12,6 @@ namespace AppEnt
         public short PeriodoID { get; set; }
         public byte TardanzasXFaltas { get; set; }
         public bool XDefecto { get; set; }
+        public string Codigo { get; set; }
     }
 }

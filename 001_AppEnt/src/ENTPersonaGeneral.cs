@@ -10,5 +10,8 @@ namespace AppEnt
         public int PersonaID { get; set; }
         public string ReferenciaDireccion { get; set; }
         public string Telefono { get; set; }
+        public decimal MontoDeudaVencida { get; set; }
+        public string NombresCompletos { get; set; }
+        public string TelefonoEmpresa { get; set; }
     }
 }

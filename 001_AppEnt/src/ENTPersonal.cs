@@ -37,5 +37,7 @@ namespace AppEnt
         public int TipoDocumentoID { get; set; }
         public string UltimoTitulo { get; set; }
         public int UsuarioID { get; set; }
+        public Nullable<int> CargoID { get; set; }
+        public string NombrePersona { get; set; }
     }
 }

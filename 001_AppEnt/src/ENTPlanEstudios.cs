@@ -22,5 +22,8 @@ namespace AppEnt
         public Nullable<int> TipoPlanEstdID { get; set; }
         public string TipoTiempo { get; set; }
         public int TurnoID { get; set; }
+        public byte CantidadMaximaAlumnos { get; set; }
+        public byte CantidadMinimaAlumnos { get; set; }
+        public string TipoGestionID { get; set; }
     }
 }

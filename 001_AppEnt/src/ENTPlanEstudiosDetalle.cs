@@ -22,5 +22,7 @@ namespace AppEnt
         public string NombrePersonaAlt { get; set; }
         public int PlanEstudiosDetalleID { get; set; }
         public int PlanEstudiosID { get; set; }
+        public int DocenteIDAlterno { get; set; }
+        public string NombrePersonaAlternativo { get; set; }
     }
 }

@@ -26,5 +26,7 @@ namespace AppEnt
         public Nullable<int> TasaID { get; set; }
         public int TipoPagoID { get; set; }
         public byte TurnoID { get; set; }
+        public Nullable<System.DateTime> FechaPago { get; set; }
+        public Nullable<int> FichaPagoID { get; set; }
     }
 }

@@ -13,5 +13,6 @@ namespace AppEnt
         public int TasaEducativaID { get; set; }
         public int TipoTasaID { get; set; }
         public int TurnoID { get; set; }
+        public int PlantillaID { get; set; }
     }
 }

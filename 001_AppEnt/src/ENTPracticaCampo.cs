@@ -9,5 +9,7 @@ namespace AppEnt
         {
 
         }
+
+        public string EstadoID { get; set; }
     }
 }

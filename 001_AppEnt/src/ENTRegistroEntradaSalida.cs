@@ -9,5 +9,7 @@ namespace AppEnt
         {
 
         }
+
+        public int hab { get; set; }
     }
 }

@@ -14,5 +14,6 @@ namespace AppEnt
 
         public decimal TotalIngreso { get => _TotalIngreso; set => _TotalIngreso = value; }
         public decimal TotalEgreso { get => _TotalEgreso; set => _TotalEgreso = value; }
+        public short CajaID { get; set; }
     }
 }

@@ -42,5 +42,6 @@ namespace AppEnt
         public Nullable<int> ValorTGE { get; set; }
         public string ValorEstructurado { get; set; }
         public Nullable<int> Orden { get; set; }
+        public int TipoDocumentoID { get; set; }
     }
 }

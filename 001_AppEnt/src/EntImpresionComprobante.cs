@@ -52,5 +52,6 @@ namespace AppEnt
         public string TotalIgv { get; set; }
         public string TotalInafecta { get; set; }
         public string TotalPorIgv { get; set; }
+        public string TicketProvPerResponsable { get; set; }
     }
 }

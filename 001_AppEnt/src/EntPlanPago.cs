@@ -14,5 +14,7 @@ namespace AppEnt
         public Nullable<int> TasaID { get; set; }
         public int TipoTasaID { get; set; }
         public int TurnoID { get; set; }
+        public string EstadoID { get; set; }
+        public decimal Saldo { get; set; }
     }
 }

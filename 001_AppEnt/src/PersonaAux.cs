@@ -20,5 +20,8 @@ namespace AppEnt
         public short SucursalID { get; set; }
         public string TipoID { get; set; }
         public string UsuarioID { get; set; }
+        public System.DateTime FechaNacimiento { get; set; }
+        public string NombreCarrera { get; set; }
+        public string Sexo { get; set; }
     }
 }

@@ -23,5 +23,21 @@ namespace AppEnt
         public string SeccionID { get; set; }
         public byte SemestreID { get; set; }
         public byte TurnoID { get; set; }
+        public string CondicionIDMatricula { get; set; }
+        public string EstadoMatriculaID { get; set; }
+        public System.DateTime FechaFin { get; set; }
+        public System.DateTime FechaInicio { get; set; }
+        public int MatriculaDetalleID { get; set; }
+        public string NombreAlumno { get; set; }
+        public string NombreMateria { get; set; }
+        public string NombreSeccion { get; set; }
+        public string Nota { get; set; }
+        public short PensunID { get; set; }
+        public int PorcentajeAsistencia { get; set; }
+        public short SucursalID { get; set; }
+        public string TipoCarreraID { get; set; }
+        public string TipoGestionID { get; set; }
+        public string TipoMateriaID { get; set; }
+        public string Titulo { get; set; }
     }
 }

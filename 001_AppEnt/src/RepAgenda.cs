@@ -55,5 +55,17 @@ namespace AppEnt
         public int TotalHorasTeoricas { get; set; }
         public int TurnoID { get; set; }
         public string UbicacionID { get; set; }
+        public bool Bloque { get; set; }
+        public string Docente { get; set; }
+        public Nullable<System.TimeSpan> HoraInicial { get; set; }
+        public Nullable<int> MateriaOficialID { get; set; }
+        public string PerLectivo { get; set; }
+        public Nullable<int> PerLectivoID { get; set; }
+        public Nullable<int> PerSemID { get; set; }
+        public Nullable<int> PerTurnoID { get; set; }
+        public string Periodo { get; set; }
+        public int PersonalID { get; set; }
+        public Nullable<int> SecSeccionID { get; set; }
+        public string Turno { get; set; }
     }
 }

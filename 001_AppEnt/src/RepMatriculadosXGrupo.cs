@@ -30,5 +30,19 @@ namespace AppEnt
         public string TelefonoFijo { get; set; }
         public string TelefonoMovil { get; set; }
         public string Ubigeo { get; set; }
+        public string AlumnoAdicional { get; set; }
+        public string Apellidos { get; set; }
+        public bool AsistenciasCargadas { get; set; }
+        public short CarreraID { get; set; }
+        public bool EsSeleccionado { get; set; }
+        public System.Collections.Generic.List<RegNotaAsistenciasIDAux> ListaNotasAsistenciasID { get; set; }
+        public bool NotasCargadas { get; set; }
+        public bool NotasOAsistenciasCargadas { get; set; }
+        public short PeriodoID { get; set; }
+        public Nullable<int> RegNominaID { get; set; }
+        public string SeccionID { get; set; }
+        public bool Seleccionado { get; set; }
+        public byte SemestreID { get; set; }
+        public byte TurnoID { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace AppEnt
         public Nullable<System.DateTime> FechaInicio { get; set; }
         public int SemanaID { get; set; }
         public int SemestreID { get; set; }
+        public int AgendaDetalleID { get; set; }
+        public string NombrePeriodo { get; set; }
     }
 }

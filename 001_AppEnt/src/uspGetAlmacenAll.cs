@@ -6,5 +6,7 @@ namespace AppEnt
     {
         public int AlmacenID { get; set; }
         public string NombreAlmacen { get; set; }
+        public string EstadoID { get; set; }
+        public short SucursalID { get; set; }
     }
 }

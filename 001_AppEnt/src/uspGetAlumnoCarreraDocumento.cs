@@ -10,5 +10,6 @@ namespace AppEnt
         public bool MatriculaLibre { get; set; }
         public bool Obligatorio { get; set; }
         public bool ObligatorioExtremo { get; set; }
+        public int AlumnoCarreraDocumentoID { get; set; }
     }
 }

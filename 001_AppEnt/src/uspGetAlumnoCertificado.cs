@@ -13,5 +13,10 @@ namespace AppEnt
         public int PlanCurricularID { get; set; }
         public decimal TotalCreditos { get; set; }
         public int TotalHoras { get; set; }
+        public string ApellidoMaterno { get; set; }
+        public string ApellidoPaterno { get; set; }
+        public string NombreCarrera { get; set; }
+        public string Nombres { get; set; }
+        public int NumeroOrden { get; set; }
     }
 }

@@ -19,5 +19,11 @@ namespace AppEnt
         public string SemestreID { get; set; }
         public string TipoIncidenciaID { get; set; }
         public Nullable<int> getGrupoID { get; set; }
+        public int AlumnoID { get; set; }
+        public short GrupoID { get; set; }
+        public string NombresAlumno { get; set; }
+        public string TipoAtencionID { get; set; }
+        public string UsuarioAltaID { get; set; }
+        public string id { get; set; }
     }
 }

@@ -33,5 +33,17 @@ namespace AppEnt
         public string TelefonoMovil { get; set; }
         public int TurnoID { get; set; }
         public string UbigeoInstProcedencia { get; set; }
+        public string ApellidoMaterno { get; set; }
+        public string CodReferencia { get; set; }
+        public string Email { get; set; }
+        public string EmailInstitucional { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<System.DateTime> FechaNacimiento { get; set; }
+        public bool FotoSN { get; set; }
+        public string NroDocumento { get; set; }
+        public string PrimerNombre { get; set; }
+        public string SegundoNombre { get; set; }
+        public string Sexo { get; set; }
+        public short TipoDocumentoID { get; set; }
     }
 }

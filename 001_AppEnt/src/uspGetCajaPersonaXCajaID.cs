@@ -6,5 +6,6 @@ namespace AppEnt
     {
         public int PersonaID { get; set; }
         public string NombresCompletosPersona { get; set; }
+        public int PersonaCajaID { get; set; }
     }
 }

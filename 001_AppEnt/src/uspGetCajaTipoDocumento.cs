@@ -21,5 +21,6 @@ namespace AppEnt
         public string SunatSolUsuario { get; set; }
         public string SunatUbigeo { get; set; }
         public int TipoDocumentoID { get; set; }
+        public string Numeracion { get; set; }
     }
 }

@@ -21,5 +21,7 @@ namespace AppEnt
         public string TipoFondoID { get; set; }
         public decimal TotalEgresos { get; set; }
         public decimal TotalIngresos { get; set; }
+        public string EstadoID { get; set; }
+        public Nullable<int> cCajaID { get; set; }
     }
 }

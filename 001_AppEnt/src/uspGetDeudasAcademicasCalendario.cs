@@ -11,5 +11,11 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public int TipoPagoID { get; set; }
         public int TurnoID { get; set; }
+        public string CodigoPersona { get; set; }
+        public string Email { get; set; }
+        public string NombresApellidosAlumno { get; set; }
+        public string PK_NUM_PENSUN { get; set; }
+        public string RC_Carrera { get; set; }
+        public string nd_CodigoAlumno { get; set; }
     }
 }

@@ -4,5 +4,10 @@ namespace AppEnt
 {
     public partial class uspGetDocumentosGenerados
     {
+        public string BancoID { get; set; }
+        public string CorrelativoMostrar { get; set; }
+        public string EstadoID { get; set; }
+        public string NroDocumento { get; set; }
+        public string SerieDocumento { get; set; }
     }
 }

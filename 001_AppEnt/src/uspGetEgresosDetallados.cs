@@ -26,5 +26,10 @@ namespace AppEnt
         public int SolicitudID { get; set; }
         public int TipoDocumentoID { get; set; }
         public string TipoFondoID { get; set; }
+        public string DecriTipoDocumento { get; set; }
+        public string DescriCuenta { get; set; }
+        public int EgresoID { get; set; }
+        public string NombreProveedor { get; set; }
+        public string TipoEgresoID { get; set; }
     }
 }

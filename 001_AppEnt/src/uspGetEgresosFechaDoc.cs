@@ -9,5 +9,7 @@ namespace AppEnt
         public decimal MontoPagado { get; set; }
         public decimal MontoTotal { get; set; }
         public int TipoDocumentoID { get; set; }
+        public Nullable<System.DateTime> FechaDocumento { get; set; }
+        public Nullable<int> SucursalSerieDocumentoProveedorID { get; set; }
     }
 }

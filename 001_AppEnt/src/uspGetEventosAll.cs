@@ -23,5 +23,9 @@ namespace AppEnt
         public string TipoEventoID { get; set; }
         public string Titulo { get; set; }
         public string UrlArchivoAdjunto { get; set; }
+        public int DeclaracionPagoID { get; set; }
+        public string Nombre { get; set; }
+        public string UrlArchivoFull { get; set; }
+        public string UrlArchivoMini { get; set; }
     }
 }

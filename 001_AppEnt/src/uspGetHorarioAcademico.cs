@@ -26,5 +26,16 @@ namespace AppEnt
         public string Observaciones { get; set; }
         public string Referencia { get; set; }
         public byte SemanaID { get; set; }
+        public int Dia { get; set; }
+        public string EstadoAulaID { get; set; }
+        public string IdHorarioAcademico { get; set; }
+        public Nullable<short> MateriaID { get; set; }
+        public string NombreTurno { get; set; }
+        public int PlanEstudiosDetalleID { get; set; }
+        public short SucursalID { get; set; }
+        public string TipoAulaID { get; set; }
+        public string TipoTemaID { get; set; }
+        public string TituloCiclo { get; set; }
+        public string UbicacionID { get; set; }
     }
 }

@@ -44,5 +44,10 @@ namespace AppEnt
         public string TipoTemaID { get; set; }
         public string TituloCiclo { get; set; }
         public int TurnoID { get; set; }
+        public Nullable<System.DateTime> FechaDictadoInicio { get; set; }
+        public Nullable<System.DateTime> FechaHoraFinMarcacion { get; set; }
+        public Nullable<System.DateTime> FechaHoraInicioMarcacion { get; set; }
+        public bool Laborable { get; set; }
+        public string UrlReunion { get; set; }
     }
 }

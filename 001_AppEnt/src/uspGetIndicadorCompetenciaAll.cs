@@ -8,5 +8,6 @@ namespace AppEnt
         public string NombreIndicadorCompetencia { get; set; }
         public Nullable<int> PadreID { get; set; }
         public string TipoID { get; set; }
+        public short MateriaID { get; set; }
     }
 }

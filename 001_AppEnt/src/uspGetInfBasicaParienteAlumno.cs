@@ -4,5 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetInfBasicaParienteAlumno
     {
+        public string Email { get; set; }
+        public string TipoPersonaID { get; set; }
     }
 }

@@ -39,5 +39,8 @@ namespace AppEnt
         public string TipoOpeElectronica { get; set; }
         public string TipoPersonaID { get; set; }
         public string UsuarioAltaID { get; set; }
+        public short CuentaID { get; set; }
+        public Nullable<int> IngresoDetalleID { get; set; }
+        public string NombreCuenta { get; set; }
     }
 }

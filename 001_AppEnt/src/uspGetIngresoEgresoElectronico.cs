@@ -32,5 +32,16 @@ namespace AppEnt
         public short TipoDocumentoID { get; set; }
         public string TipoMovimiento { get; set; }
         public string TipoOpeElectronica { get; set; }
+        public bool CAB_BL { get; set; }
+        public bool EsNubefact { get; set; }
+        public string EstadoID { get; set; }
+        public int EstadoRejectedAceptedID { get; set; }
+        public string HashCodeQR { get; set; }
+        public int NroAnulacion { get; set; }
+        public string NroSerie { get; set; }
+        public string NroTicketAnula { get; set; }
+        public bool NubeFactPendientes { get; set; }
+        public byte ProveedorFacturacion { get; set; }
+        public string TipoIngresoID { get; set; }
     }
 }

@@ -25,5 +25,26 @@ namespace AppEnt
         public short TipoDocumentoID { get; set; }
         public string TipoDocumentoPersonaEgreCli { get; set; }
         public string TipoMovimiento { get; set; }
+        public decimal BaseImponible { get; set; }
+        public string Correlativo { get; set; }
+        public string FechaDocString { get; set; }
+        public int ID { get; set; }
+        public int IDRegistro { get; set; }
+        public int IngresoID { get; set; }
+        public decimal MontoIgv { get; set; }
+        public decimal MontoTotalVan { get; set; }
+        public decimal MontoTotalVienen { get; set; }
+        public int NroPagina { get; set; }
+        public string NroVoucherGenerado { get; set; }
+        public Nullable<int> SucursalSerieDocumentoProveedorID { get; set; }
+        public string TipoDocGob { get; set; }
+        public string TipoOpeElectronica { get; set; }
+        public decimal TotalAfecto { get; set; }
+        public decimal TotalAnticipo { get; set; }
+        public decimal TotalDolares { get; set; }
+        public decimal TotalDscto { get; set; }
+        public decimal TotalGeneral { get; set; }
+        public decimal TotalIgv { get; set; }
+        public decimal TotalInafecto { get; set; }
     }
 }

@@ -24,5 +24,13 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public short SucursalID { get; set; }
         public int TurnoID { get; set; }
+        public int Anulado { get; set; }
+        public string CodOperacion { get; set; }
+        public int FondoID { get; set; }
+        public int IngresoID { get; set; }
+        public string NumeroDoc { get; set; }
+        public string SerieDoc { get; set; }
+        public Nullable<int> TasaInteresID { get; set; }
+        public int TipoDocumentoID { get; set; }
     }
 }

@@ -13,5 +13,10 @@ namespace AppEnt
         public string NombresAlumno { get; set; }
         public string NroDocumento { get; set; }
         public string Sexo { get; set; }
+        public int CriterioID { get; set; }
+        public Nullable<decimal> NotaAlumno { get; set; }
+        public int Nro { get; set; }
+        public int RegNotaDetalleID { get; set; }
+        public Nullable<int> RegistroNotaID { get; set; }
     }
 }

@@ -4,5 +4,11 @@ namespace AppEnt
 {
     public partial class uspGetMaquinasAll
     {
+        public string DescriMarca { get; set; }
+        public string DescriModelo { get; set; }
+        public Nullable<int> MaquinaID { get; set; }
+        public Nullable<int> MarcaID { get; set; }
+        public Nullable<int> ModeloID { get; set; }
+        public string NombreMaquina { get; set; }
     }
 }

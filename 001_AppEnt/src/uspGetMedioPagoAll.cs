@@ -12,5 +12,11 @@ namespace AppEnt
         public Nullable<bool> PideNroCheque { get; set; }
         public string PideNroTarjeta { get; set; }
         public Nullable<bool> PideNroVoucher { get; set; }
+        public bool BoolAfectaBanco { get; set; }
+        public bool BoolPideNroTarjeta { get; set; }
+        public bool BoolPideNroVoucher { get; set; }
+        public string CtaCnt { get; set; }
+        public bool Editable { get; set; }
+        public string NombreCuenta { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class uspGetMovimientoMaterial
     {
+        public int MovimientoMaterialID { get; set; }
     }
 }

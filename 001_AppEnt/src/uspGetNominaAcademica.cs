@@ -20,5 +20,10 @@ namespace AppEnt
         public string Sexo { get; set; }
         public int TurnoID { get; set; }
         public bool VisualizarSN { get; set; }
+        public string DescriTipoDocumento { get; set; }
+        public bool Discapacidad { get; set; }
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
+        public int SubGrupoID { get; set; }
     }
 }

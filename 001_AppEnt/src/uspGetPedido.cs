@@ -41,5 +41,22 @@ namespace AppEnt
         public Nullable<int> NS { get; set; }
         public Nullable<int> JE { get; set; }
         public string Chofer { get; set; }
+        public int AreaID { get; set; }
+        public int ArticuloID { get; set; }
+        public string CodigoPedido { get; set; }
+        public bool EstadoPedidoID { get; set; }
+        public Nullable<int> GradoID { get; set; }
+        public Nullable<int> LocalidadID { get; set; }
+        public Nullable<int> MesaID { get; set; }
+        public string NombreArticulo { get; set; }
+        public string NroPedido { get; set; }
+        public Nullable<int> PedidoDetalleID { get; set; }
+        public int PedidoDetalleStatusID { get; set; }
+        public bool PedidoInsumoTallerEnCurso { get; set; }
+        public int Precio { get; set; }
+        public int PuntoVentaID { get; set; }
+        public int RecetaID { get; set; }
+        public Nullable<int> RepresentanteID { get; set; }
+        public string Seccion { get; set; }
     }
 }

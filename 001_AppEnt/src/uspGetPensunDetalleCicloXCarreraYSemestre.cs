@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class uspGetPensunDetalleCicloXCarreraYSemestre
     {
+        public string Titulo { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class uspGetPermisosTramite
     {
+        public Nullable<int> PersonalID { get; set; }
     }
 }

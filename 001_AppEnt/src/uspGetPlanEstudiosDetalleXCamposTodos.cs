@@ -27,5 +27,8 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public string TituloModulo { get; set; }
         public int TurnoID { get; set; }
+        public string PlanEstudiosDetalleID { get; set; }
+        public short SemestreCodigo { get; set; }
+        public short SucursalID { get; set; }
     }
 }

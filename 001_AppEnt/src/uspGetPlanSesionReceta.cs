@@ -23,5 +23,6 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public short SucursalID { get; set; }
         public Nullable<int> TipoSesionID { get; set; }
+        public string TipoRecetaID { get; set; }
     }
 }

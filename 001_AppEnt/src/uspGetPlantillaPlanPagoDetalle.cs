@@ -11,5 +11,11 @@ namespace AppEnt
         public int TasaEducativaID { get; set; }
         public int TipoTasaID { get; set; }
         public int TurnoID { get; set; }
+        public string EstadoID { get; set; }
+        public string NombreMes { get; set; }
+        public short NroCuota { get; set; }
+        public int PlantillaDetalleID { get; set; }
+        public int PlantillaID { get; set; }
+        public decimal Saldo { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class uspGetProcesosAll
     {
+        public string NombreProceso { get; set; }
     }
 }

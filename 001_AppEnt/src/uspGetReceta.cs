@@ -5,5 +5,16 @@ namespace AppEnt
     public partial class uspGetReceta
     {
         public bool Borrado { get; set; }
+        public string AporteNutricional { get; set; }
+        public string Coccion { get; set; }
+        public string CortesBasicos { get; set; }
+        public decimal CostoReceta { get; set; }
+        public string Decoracion { get; set; }
+        public string NombreReceta { get; set; }
+        public Nullable<int> PersonalIDAutor { get; set; }
+        public string Preparacion { get; set; }
+        public string PreparacionPreliminar { get; set; }
+        public int RecetaID { get; set; }
+        public string TipoRecetaID { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class uspGetRegistroAsistenciasAllXIDMultiple
     {
+        public Nullable<System.DateTime> FechaHoraMarcacionDocente { get; set; }
     }
 }

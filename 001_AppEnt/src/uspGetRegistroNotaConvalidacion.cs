@@ -12,5 +12,8 @@ namespace AppEnt
         public decimal Nota { get; set; }
         public int PeriodoID { get; set; }
         public int SemestreID { get; set; }
+        public int MatriculaDetalleID { get; set; }
+        public string Observaciones { get; set; }
+        public Nullable<int> RegistroNotasConvalidacionID { get; set; }
     }
 }

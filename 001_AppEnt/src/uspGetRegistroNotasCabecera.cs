@@ -4,5 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetRegistroNotasCabecera
     {
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
     }
 }

@@ -9,5 +9,11 @@ namespace AppEnt
         public Nullable<decimal> MontoRegularizado { get; set; }
         public int MontoSolicitado { get; set; }
         public decimal Saldo { get; set; }
+        public string Concepto { get; set; }
+        public Nullable<System.DateTime> FechaSolicitud { get; set; }
+        public short MedioPagoID { get; set; }
+        public string Moneda { get; set; }
+        public string NombrePersona { get; set; }
+        public int SolicitudID { get; set; }
     }
 }

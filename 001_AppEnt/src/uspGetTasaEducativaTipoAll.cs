@@ -9,5 +9,7 @@ namespace AppEnt
         public Nullable<bool> Editable { get; set; }
         public string EstadoID { get; set; }
         public int TasaEducativaTipoID { get; set; }
+        public string TasaNombre { get; set; }
+        public int TipoTasaID { get; set; }
     }
 }

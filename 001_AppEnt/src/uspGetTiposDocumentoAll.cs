@@ -14,5 +14,12 @@ namespace AppEnt
         public string IngresoEgreso { get; set; }
         public string LegalInterno { get; set; }
         public int TipoDocumentoID { get; set; }
+        public bool BoolGenNumeracionEgreso { get; set; }
+        public bool BoolGenNumeracionIngreso { get; set; }
+        public short Codigo { get; set; }
+        public string CtaCnt { get; set; }
+        public string NombreCuenta { get; set; }
+        public string NombreDocumento { get; set; }
+        public string TipoDocumentoGob { get; set; }
     }
 }

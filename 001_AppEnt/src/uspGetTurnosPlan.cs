@@ -4,5 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetTurnosPlan
     {
+        public string NombreTurno { get; set; }
+        public Nullable<int> TurnoID { get; set; }
     }
 }

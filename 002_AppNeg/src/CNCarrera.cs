@@ -37,6 +37,16 @@ namespace AppNeg
             db.Dispose();
             return _Carrera;
         }
+        /// <summary>
+        /// The career's pass mark, read from its CNFNotaMinimaAprobatoria setting; 0 when the career
+        /// is not found or the setting is not a number.
+        /// </summary>
+        public int mpObtenerNotaMinimaAprobatoria(int _CarreraID)
+        {
+            ENTGetCarrera_Result _Carrera = mpObtenerCarreraXIDBD((short)_CarreraID);
+            int _Nota;
+            return _Carrera != null && int.TryParse(_Carrera.CNFNotaMinimaAprobatoria, out _Nota) ? _Nota : 0;
+        }
         public List<ENTGetCarrera_Result> mpObtenerCarrerasXIDBD(short _CarreraID)
         {
             CNSistema _Sistema = new CNSistema(appSession);

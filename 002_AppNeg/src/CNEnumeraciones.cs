@@ -366,6 +366,7 @@ namespace AppNeg
         public enum enTipoFechasTextBoxDate { enPrimerFechaMes, enUltimaFechaMes }
         public enum enProcesoHistorial { enPorAlumno, enPorGrupo, enPorCarrera, enPorPeriodo, CapturarNotasAlumno, HistorialRecord, MatriculasConManual }
         public enum enEFSRT { Todas = 0, sinEFSRT, Interesado, lul, lyd }
+        public enum ModoEFSRT { Docente, CoordinadorPracticas }
         public enum enTipoReporte { enReportePorAlumno, enReportePorGrupo, enReportePorActaUnidad, GLOBAL, AlumnosGeneral, eNormal, Ninguno, SoloMatriculados }
         public enum enTipoLlamadaPlantilla { Matricula, TipoLista }
         public enum enTotalesDetalladosCierreCajaEstructura { enMostrarTotalesAgrupados }

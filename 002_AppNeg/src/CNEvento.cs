@@ -24,7 +24,7 @@ namespace AppNeg
         /// <summary>
         /// Obtiene los datos maestros para el evento.
         /// </summary>
-        public List<ENTGetEventosAll_Result> mpObtenerEventosAll(int eventoID, string tipoEventoID, System.DateTime? fecha)
+        public List<ENTGetEventosAll_Result> mpObtenerEventosAll(int eventoID, string tipoEventoID, System.DateTime? fecha = null)
         {
             BDSIAEntities cDatos = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             List<ENTGetEventosAll_Result> _Datos = cDatos.uspGetEventosAll(eventoID, tipoEventoID, fecha, appSession.CodEmpresa)

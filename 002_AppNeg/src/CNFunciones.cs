@@ -882,7 +882,7 @@ namespace AppNeg
                 objCNLogin.mpCargarParametrosDeSistema();
             }
 
-            var valorParametro = CNLogin.pConfiguracionSistema.Where(o => o.EmpresaID == codEmpresa && o.Abreviacion == _NombreParametro).ToList();
+            var valorParametro = CNLogin.pConfiguracionSistema.Where(o => o.EmpresaID == codEmpresa && o.Codigo == _NombreParametro).ToList();
 
             if (valorParametro.Count > 0)
                 return valorParametro[0].Valor;

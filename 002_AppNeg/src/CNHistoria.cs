@@ -443,6 +443,22 @@ namespace AppNeg
 
 
         // Procesado de forma Masiva en Base a datos del Registro de Acta de Notas
+        /// <summary>
+        /// Rebuilds the student's history in the career, one enrolled period at a time, oldest
+        /// first. The callback receives each period once it is done.
+        /// </summary>
+        public void mpRegularizarHistorialAlumno(int _AlumnoID, short _CarreraID, Action<ENTPeriodo> _AlTerminarPeriodo)
+        {
+            CNMatricula cnMatricula = new CNMatricula(appSession);
+            List<ENTGetMatriculasAlumno_Result> _Matriculas = cnMatricula.mpPeriodosMatriculadosXCarreraAlumno(cnMatricula.mpMatriculasAlumno(_AlumnoID), _CarreraID);
+            List<ENTPeriodo> _Periodos = new CNPeriodo(appSession).mpObtenerPeriodos();
+            foreach (short _PeriodoID in _Matriculas.Select(x => x.PeriodoID).Distinct().OrderBy(x => x))
+            {
+                mlProcesoActualizacionNota(_PeriodoID, _CarreraID, 0, 0, string.Empty, _AlumnoID, CNEnumeraciones.enProcesoHistorial.enPorAlumno);
+                _AlTerminarPeriodo?.Invoke(_Periodos.FirstOrDefault(x => x.PeriodoID == _PeriodoID));
+            }
+        }
+
         public void mlProcesoActualizacionNota(short _PeriodoID, short _CarreraID, byte _SemestreID, byte _TurnoID, string _SeccionID, int _AlumnoID, CNEnumeraciones.enProcesoHistorial tipoProceso)
         {
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using System.Windows.Forms;
+using LANLENOR;
 using System.Drawing;
 
 using DevExpress.XtraBars;

@@ -39,14 +39,14 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
 
         // Asigan los parámetros 
 
-        short GrupZona = Convert.ToInt16(studyPlan.SemesterId());
+        short GrupZona = Convert.ToInt16(studyPlan.SemesterId);
         // Convert.ToByte and Convert.ToInt16 throw OverflowException when a selected id falls
         // outside the byte or short range.
-        byte GrupFase = Convert.ToByte(studyPlan.SectionId());
-        short InscInstitucion = Convert.ToInt16(studyPlan.ShiftId());
-        short PerioYear = Convert.ToInt16(studyPlan.SubjectId2());
-        byte PerioPeriodo = Convert.ToByte(studyPlan.TeacherId());
-        string PerioModalidad = Convert.ToString(studyPlan.CourseCode());
+        byte GrupFase = Convert.ToByte(studyPlan.SectionId);
+        short InscInstitucion = Convert.ToInt16(studyPlan.ShiftId);
+        short PerioYear = Convert.ToInt16(studyPlan.SubjectId2);
+        byte PerioPeriodo = Convert.ToByte(studyPlan.TeacherId);
+        string PerioModalidad = Convert.ToString(studyPlan.CourseCode);
 
         // The wait form opens before the data query, so it stays up while the rows load.
         SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
@@ -62,17 +62,17 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
             , PerioModalidad
             , 0
             , null
-            , (enDesdeFormularioOReporte)enDesdeFormularioOReporte.Reporte);
+            , (enDesdeFormularioOReporte)enDesdeFormularioOReporte.enReporte);
 
         Report = new XtraRepAsistenciasXGrupo(WinAppSession.pAppSession);
         // Trim() needs every one of these values to be non-null. The designer starts them at null,
         // so a selection must fill them before this runs.
-        Report.Parameters["pLockedCurso"].Value = studyPlan.PeriodName().Trim();
-        Report.Parameters["pLockedGrupo"].Value = studyPlan.Title2().Trim();
-        Report.Parameters["pLockedCursoDescripcion"].Value = studyPlan.CareerName().Trim();
-        Report.Parameters["pLockedGrupoDescripcion"].Value = studyPlan.SubjectName2().Trim();
-        Report.Parameters["pLockedInstitucion"].Value = studyPlan.ShiftName2().Trim();
-        Report.Parameters["pLockedInstitucionDescripcion"].Value = studyPlan.SectionAlias2().Trim();
+        Report.Parameters["pLockedCurso"].Value = studyPlan.PeriodName.Trim();
+        Report.Parameters["pLockedGrupo"].Value = studyPlan.Title2.Trim();
+        Report.Parameters["pLockedCursoDescripcion"].Value = studyPlan.CareerName.Trim();
+        Report.Parameters["pLockedGrupoDescripcion"].Value = studyPlan.SubjectName2.Trim();
+        Report.Parameters["pLockedInstitucion"].Value = studyPlan.ShiftName2.Trim();
+        Report.Parameters["pLockedInstitucionDescripcion"].Value = studyPlan.SectionAlias2.Trim();
         
         Report.DataSource = registroNotasMed;                      
        
@@ -198,30 +198,30 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
         studyPlan.Dock = DockStyle.Fill;
         studyPlan.Location = new Point(2, 23);
         studyPlan.Name = StringResources.Get(87251004);
-        studyPlan.ShiftId((short)0);
-        studyPlan.CareerName((string)null);
-        studyPlan.PeriodId(0);
-        studyPlan.TeacherFullName2((string)null);
-        studyPlan.EndDate2((string)null);
-        studyPlan.StartDate2((string)null);
-        studyPlan.SubjectId2((short)0);
-        studyPlan.SubjectName2((string)null);
-        studyPlan.SelectedTitle2(string.Empty);
-        studyPlan.PensumId((short)0);
-        studyPlan.SemesterId((short)0);
-        studyPlan.PeriodName((string)null);
-        studyPlan.AutoLoad2(false);
-        studyPlan.CareerId(0);
-        studyPlan.CourseCode((string)null);
-        studyPlan.SectionAlias2((string)null);
-        studyPlan.SectionId((byte)0);
-        studyPlan.Title2((string)null);
-        studyPlan.TeacherId((byte)0);
-        studyPlan.ShiftName2((string)null);
-        studyPlan.EditingLocked2(true);
+        studyPlan.ShiftId = (short)0;
+        studyPlan.CareerName = (string)null;
+        studyPlan.PeriodId = 0;
+        studyPlan.TeacherFullName2 = (string)null;
+        studyPlan.EndDate2 = (string)null;
+        studyPlan.StartDate2 = (string)null;
+        studyPlan.SubjectId2 = (short)0;
+        studyPlan.SubjectName2 = (string)null;
+        studyPlan.SelectedTitle2 = string.Empty;
+        studyPlan.PensumId = (short)0;
+        studyPlan.SemesterId = (short)0;
+        studyPlan.PeriodName = (string)null;
+        studyPlan.AutoLoad2 = false;
+        studyPlan.CareerId = 0;
+        studyPlan.CourseCode = (string)null;
+        studyPlan.SectionAlias2 = (string)null;
+        studyPlan.SectionId = (byte)0;
+        studyPlan.Title2 = (string)null;
+        studyPlan.TeacherId = (byte)0;
+        studyPlan.ShiftName2 = (string)null;
+        studyPlan.EditingLocked2 = true;
         studyPlan.Size = new Size(332, 416);
         studyPlan.TabIndex = 0;
-        studyPlan.AddRefreshed(new EventHandler(studyPlan_Refreshed));
+        studyPlan.Refreshed += new EventHandler(studyPlan_Refreshed);
         // AttendanceReportForm2
         AutoScaleDimensions = new SizeF(6f, 13f);
         ClientSize = new Size(994, 672);

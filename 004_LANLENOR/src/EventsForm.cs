@@ -330,7 +330,7 @@ public sealed class EventsForm : XtraFormRibbonInit
             {
                 // A false result means the delete failed. The error text kept in the session is
                 // shown and the list is not reloaded.
-                if (entEvento.mpEliminarEvento(entVerEvento.EventoID))
+                if (entEvento.mlEliminarEvento(entVerEvento.EventoID))
                 {
                     LoadEvents();
                 }
@@ -462,7 +462,7 @@ public sealed class EventsForm : XtraFormRibbonInit
         // The focused recipient row goes to the detail dialog. Only rows showing riEventosEdit
         // have a button wired to this handler.
         var entEvento = (ENTGetEventosAll_Result)gvDestinatarios.GetFocusedRow();
-        DeclarationDetailForm dialog = new DeclarationDetailForm(entEvento);
+        DocumentViewForm dialog = new DocumentViewForm(entEvento);
         dialog.ShowDialog();
     }
     #endregion

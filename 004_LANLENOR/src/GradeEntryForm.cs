@@ -541,7 +541,7 @@ public sealed partial class GradeEntryForm : XtraFormRibbonBase
         int notaMinimaAprobatoria = objCarrera.mpObtenerNotaMinimaAprobatoria(_carreraID);
 
         // Obtenemos los alumnos segun los parámetros
-        var Plstasistencia = _CNReportes.mpObtenerRegistroAsistencias(null, _sedeID, _cicloID, _carreraID, _cursoID, _modalidadID, _turno, 0, 0, CNAsistencias.enDesdeFormularioOReporte.reporte, CNEnumeraciones.enAsistenciasAlumnoConFiltroRetirados.ConRetirados).ToList();
+        var Plstasistencia = _CNReportes.mpObtenerRegistroAsistencias(null, _sedeID, _cicloID, _carreraID, _cursoID, _modalidadID, _turno, 0, 0, CNAsistencias.enDesdeFormularioOReporte.enReporte, CNEnumeraciones.enAsistenciasAlumnoConFiltroRetirados.ConRetirados).ToList();
 
         // var con la lista de alumnos calculando el promedio
         var result = _CNNotas.mpObtenerNotasGeneralesCalculadas(_sedeID, _cicloID, _carreraID, _cursoID, _modalidadID, _turno, 0, 0, Plstasistencia, null, null, null, enTipoReporte.AlumnosGeneral, null, null, notaMinimaAprobatoria);

@@ -42,7 +42,7 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenGeForm(object sender, ItemClickEventArgs e)
 	{
-		GeForm geForm = new GeForm();
+		IncidentsReportForm geForm = new IncidentsReportForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, geForm, null, wwz);
 	}
 
@@ -102,13 +102,13 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenAdjForm(object sender, ItemClickEventArgs e)
 	{
-		AdjForm adjForm = new AdjForm();
+		GradeLoadLogForm adjForm = new GradeLoadLogForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, adjForm, null, wzl);
 	}
 
 	private void OpenPgForm(object sender, ItemClickEventArgs e)
 	{
-		PgForm pgForm = new PgForm();
+		AgendaLogForm pgForm = new AgendaLogForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, pgForm, null, wzm);
 	}
 
@@ -126,7 +126,7 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenOwForm(object sender, ItemClickEventArgs e)
 	{
-		OwForm owForm = new OwForm();
+		AcademicReportForm owForm = new AcademicReportForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, owForm, null, wzv);
 	}
 
@@ -316,7 +316,7 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenRbForm(object sender, ItemClickEventArgs e)
 	{
-		RbForm rbForm = new RbForm();
+		ProcedureListForm rbForm = new ProcedureListForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, rbForm, null, xci);
 	}
 
@@ -352,7 +352,7 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenZvForm(object sender, ItemClickEventArgs e)
 	{
-		HistoryPivotForm historyPivotForm = new HistoryPivotForm();
+		LANLENOR.StudentHistoryForm historyPivotForm = new LANLENOR.StudentHistoryForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, historyPivotForm, null, xbv);
 	}
 
@@ -367,7 +367,7 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenArticleListAlt(object sender, ItemClickEventArgs e)
 	{
-		ArticleListForm articleListForm = new ArticleListForm(enTipoArticulos.hmw);
+		ArticleInventoryForm articleListForm = new ArticleInventoryForm(enTipoArticulos.Materiales);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xcd);
 	}
 
@@ -398,13 +398,13 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenNfForm(object sender, ItemClickEventArgs e)
 	{
-		NfForm nfForm = new NfForm();
+		PensumForm2 nfForm = new PensumForm2();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, nfForm, null, xdo);
 	}
 
 	private void OpenPayrollForm(object sender, ItemClickEventArgs e)
 	{
-		PayrollForm payrollForm = new PayrollForm(enTipoFormularioNomina.ipw);
+		NominaReportForm payrollForm = new NominaReportForm(enTipoFormularioNomina.ipw);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, payrollForm, null, xbv);
 	}
 
@@ -512,13 +512,13 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenZtForm(object sender, ItemClickEventArgs e)
 	{
-		ZtForm ztForm = new ZtForm(2);
+		AccountTreeForm ztForm = new AccountTreeForm(2);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, ztForm, wvj);
 	}
 
 	private void OpenHvForm(object sender, ItemClickEventArgs e)
 	{
-		HvForm hvForm = new HvForm(TipoAfectacionGeneral.enGravado);
+		PaymentCollectionForm hvForm = new PaymentCollectionForm(TipoAfectacionGeneral.enGravado);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, hvForm, null, wuj);
 	}
 
@@ -572,7 +572,7 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenUiFormDefault(object sender, ItemClickEventArgs e)
 	{
-		UiForm uiForm = new UiForm(enTiposEvento.pyrg);
+		EventsForm uiForm = new EventsForm(enTiposEvento.mmsg_video);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xev);
 	}
 
@@ -581,7 +581,7 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenUiFormAlt(object sender, ItemClickEventArgs e)
 	{
-		UiForm uiForm = new UiForm(enTiposEvento.prog);
+		EventsForm uiForm = new EventsForm(enTiposEvento.mmsg_comunicado);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xev);
 	}
 
@@ -605,7 +605,7 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenLxForm(object sender, ItemClickEventArgs e)
 	{
-		LxForm lxForm = new LxForm();
+		CombinationForm lxForm = new CombinationForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, lxForm, xeq);
 	}
 
@@ -620,7 +620,7 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenUiFormThird(object sender, ItemClickEventArgs e)
 	{
-		UiForm uiForm = new UiForm(enTiposEvento.prog);
+		EventsForm uiForm = new EventsForm(enTiposEvento.mmsg_comunicado);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xfm);
 	}
 
@@ -638,13 +638,13 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenIwForm(object sender, ItemClickEventArgs e)
 	{
-		IwForm iwForm = new IwForm();
+		ArticleMovementForm iwForm = new ArticleMovementForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, iwForm, null, xcd);
 	}
 
 	private void OpenEfsrtModeForm(object sender, ItemClickEventArgs e)
 	{
-		EfsrtModeForm efsrtModeForm = new EfsrtModeForm(ModoEFSRT.ep);
+		GradeEntryForm efsrtModeForm = new GradeEntryForm(ModoEFSRT.CoordinadorPracticas);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtModeForm, null, detailFormButton);
 	}
 
@@ -653,7 +653,7 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenEfsrtModeFormAlt(object sender, ItemClickEventArgs e)
 	{
-		EfsrtModeForm efsrtModeForm = new EfsrtModeForm(ModoEFSRT.cp);
+		GradeEntryForm efsrtModeForm = new GradeEntryForm(ModoEFSRT.Docente);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtModeForm, null, detailFormButton);
 	}
 
@@ -683,13 +683,13 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenEfsrtRibbonAlt(object sender, ItemClickEventArgs e)
 	{
-		EfsrtForm efsrtForm = new EfsrtForm(enEFSRT.lyd);
+		StudentGradesForm2 efsrtForm = new StudentGradesForm2(enEFSRT.Interesado);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtForm, null, wuj);
 	}
 
 	private void OpenGcForm(object sender, ItemClickEventArgs e)
 	{
-		GcForm gcForm = new GcForm();
+		AttendanceReportForm2 gcForm = new AttendanceReportForm2();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, gcForm, wzi);
 	}
 }

@@ -98,7 +98,6 @@ public sealed class StudyPlanControl : UserControl
     private DevExpress.XtraLayout.LayoutControlItem periodLayoutItem;
     private DevExpress.XtraLayout.LayoutControlItem semesterLayoutItem;
     private DevExpress.XtraLayout.LayoutControlItem gridLayoutItem;
-    public StudyPlanControl() => InitializeComponent();
 
     public bool GetShowAllPeriods() => showAllPeriods;
     public void SetShowAllPeriods(bool value) => showAllPeriods = value;

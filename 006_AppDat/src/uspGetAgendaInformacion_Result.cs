@@ -21,7 +21,7 @@ namespace AppDat
         public Nullable<int> DiaID { get; set; }
         public Nullable<System.DateTime> FechaFeriado { get; set; }
         public Nullable<int> EstadoSesionID { get; set; }
-        public string AgendaDetalleDiaID { get; set; }
+        public int AgendaDetalleDiaID { get; set; }
         public string NombreDocente { get; set; }
         public string NombreTema { get; set; }
         public string NombreAula { get; set; }

@@ -7,5 +7,6 @@ namespace AppDat
         public int AlmacenID { get; set; }
         public string NombreAlmacen { get; set; }
         public short SucursalID { get; set; }
+        public string EstadoID { get; set; }
     }
 }

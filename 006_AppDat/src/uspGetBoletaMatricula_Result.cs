@@ -24,5 +24,6 @@ namespace AppDat
         public string TipoDocumentoCliente { get; set; }
         public string TipoDuracionCiclo { get; set; }
         public string Titulo { get; set; }
+        public Nullable<int> CursoID { get; set; }
     }
 }

@@ -6,5 +6,6 @@ namespace AppDat
     {
         public int PersonaID { get; set; }
         public string NombresCompletosPersona { get; set; }
+        public int PersonaCajaID { get; set; }
     }
 }

@@ -18,5 +18,6 @@ namespace AppDat
         public string SunatRutaCertificado { get; set; }
         public string SunatRutaProduccion { get; set; }
         public string TipoCajaID { get; set; }
+        public Nullable<bool> CobranzaWeb { get; set; }
     }
 }

@@ -15,5 +15,9 @@ namespace AppDat
         public short SucursalID { get; set; }
         public string TipoPlanID { get; set; }
         public Nullable<int> Codigo { get; set; }
+        public bool CNFControlaConsistenciaEnHorario { get; set; }
+        public byte CNFNotaMinimaAprobatoria { get; set; }
+        public byte CantPerXGrupoPedido { get; set; }
+        public string TipoGestionID { get; set; }
     }
 }

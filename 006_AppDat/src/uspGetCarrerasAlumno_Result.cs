@@ -39,5 +39,15 @@ namespace AppDat
         public int TipoSustentacionID { get; set; }
         public string TituladoSiNo { get; set; }
         public string UbigeoInstitucion { get; set; }
+        public Nullable<System.DateTime> FechaEgreso { get; set; }
+        public Nullable<System.DateTime> FechaNacimiento { get; set; }
+        public string NombreCarrera { get; set; }
+        public string NombresAlumno { get; set; }
+        public string NroDocumento { get; set; }
+        public bool PasantiaSiNo { get; set; }
+        public short PensunID { get; set; }
+        public string Sexo { get; set; }
+        public string TrabajaEnSuRamoSiNo { get; set; }
+        public bool TrabajaSiNo { get; set; }
     }
 }

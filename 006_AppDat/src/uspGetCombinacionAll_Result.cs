@@ -23,5 +23,6 @@ namespace AppDat
         public decimal Porcentaje { get; set; }
         public Nullable<int> RefAsientoID { get; set; }
         public string TipoComprasVentasID { get; set; }
+        public string TileItemElementColumnIndexForTileVisualizationMode { get; set; }
     }
 }

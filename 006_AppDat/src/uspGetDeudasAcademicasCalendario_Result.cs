@@ -127,5 +127,11 @@ namespace AppDat
         public Nullable<decimal> saldo8 { get; set; }
         public Nullable<decimal> saldo9 { get; set; }
         public string tiposervicio { get; set; }
+        public string CodigoPersona { get; set; }
+        public string Email { get; set; }
+        public string NombresApellidosAlumno { get; set; }
+        public string PK_NUM_PENSUN { get; set; }
+        public string RC_Carrera { get; set; }
+        public string nd_CodigoAlumno { get; set; }
     }
 }

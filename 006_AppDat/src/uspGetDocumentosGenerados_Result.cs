@@ -9,5 +9,6 @@ namespace AppDat
         public string EstadoID { get; set; }
         public string BancoID { get; set; }
         public string NombreBanco { get; set; }
+        public string CorrelativoMostrar { get; set; }
     }
 }

@@ -26,5 +26,15 @@ namespace AppDat
         public string TipoDocumentoCliente { get; set; }
         public short TipoDocumentoID { get; set; }
         public string UsuarioAltaID { get; set; }
+        public decimal Cantidad { get; set; }
+        public short CuentaID { get; set; }
+        public string DescriMedioPago { get; set; }
+        public string Descripcion { get; set; }
+        public Nullable<int> EgresoDetalleID { get; set; }
+        public string NombreCuenta { get; set; }
+        public string NombreSucursal { get; set; }
+        public int PersonaID { get; set; }
+        public string SerieNumero { get; set; }
+        public int SolicitudID { get; set; }
     }
 }

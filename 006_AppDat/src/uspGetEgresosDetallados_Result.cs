@@ -28,5 +28,10 @@ namespace AppDat
         public string TipoFondoID { get; set; }
         public Nullable<System.DateTime> FechaCancelacion { get; set; }
         public Nullable<System.DateTime> FechaProceso { get; set; }
+        public string DecriTipoDocumento { get; set; }
+        public string DescriCuenta { get; set; }
+        public int EgresoID { get; set; }
+        public string NombreProveedor { get; set; }
+        public string TipoEgresoID { get; set; }
     }
 }

@@ -53,5 +53,10 @@ namespace AppDat
         public string DescripcionHorarioDocenteSimplificado { get; set; }
         public string DescripcionHorarioPorGrupo { get; set; }
         public string HoraInicioFin { get; set; }
+        public Nullable<System.DateTime> FechaDictadoInicio { get; set; }
+        public Nullable<System.DateTime> FechaHoraFinMarcacion { get; set; }
+        public Nullable<System.DateTime> FechaHoraInicioMarcacion { get; set; }
+        public bool Laborable { get; set; }
+        public string UrlReunion { get; set; }
     }
 }

@@ -49,5 +49,12 @@ namespace AppDat
         public string TipoPlanID { get; set; }
         public string TipoTemaID { get; set; }
         public Nullable<int> TurnoID { get; set; }
+        public int Dia { get; set; }
+        public string EstadoAulaID { get; set; }
+        public string IdHorarioAcademico { get; set; }
+        public int PlanEstudiosDetalleID { get; set; }
+        public short SucursalID { get; set; }
+        public string TituloCiclo { get; set; }
+        public string UbicacionID { get; set; }
     }
 }

@@ -29,5 +29,6 @@ namespace AppDat
         public string TipoTemaID { get; set; }
         public Nullable<System.DateTime> Fecha { get; set; }
         public string MotivoFeriado { get; set; }
+        public string ColorID { get; set; }
     }
 }

@@ -4,5 +4,8 @@ namespace AppDat
     
     public partial class uspGetHorarioDisponibilidadMateria_Result
     {
+        public int DocenteID { get; set; }
+        public int HorarioDisponibilidadMateriaID { get; set; }
+        public string NombreDocente { get; set; }
     }
 }

@@ -11,9 +11,9 @@ namespace AppDat
         public Nullable<int> DiaID { get; set; }
         public Nullable<byte> SesionID { get; set; }
         public Nullable<int> PeriodoID { get; set; }
-        public Nullable<System.DateTime> HoraInicio { get; set; }
-        public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<int> DisponibilidadHorarioID { get; set; }
+        public System.TimeSpan HoraInicio { get; set; }
+        public System.TimeSpan HoraFin { get; set; }
+        public int DisponibilidadHorarioID { get; set; }
         public Nullable<short> MateriaID { get; set; }
         public string NombreMateria { get; set; }
         public Nullable<int> AulaID { get; set; }

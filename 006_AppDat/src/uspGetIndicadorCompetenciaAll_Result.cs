@@ -9,5 +9,6 @@ namespace AppDat
         public Nullable<int> PadreID { get; set; }
         public string TipoID { get; set; }
         public bool Seleccionado { get; set; }
+        public short MateriaID { get; set; }
     }
 }

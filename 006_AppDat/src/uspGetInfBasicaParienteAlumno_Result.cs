@@ -4,5 +4,7 @@ namespace AppDat
     
     public partial class uspGetInfBasicaParienteAlumno_Result
     {
+        public string Email { get; set; }
+        public string TipoPersonaID { get; set; }
     }
 }

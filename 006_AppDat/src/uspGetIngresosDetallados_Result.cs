@@ -26,5 +26,13 @@ namespace AppDat
         public int TurnoID { get; set; }
         public Nullable<System.DateTime> Fecha { get; set; }
         public string NumeroRecibo { get; set; }
+        public int Anulado { get; set; }
+        public string CodOperacion { get; set; }
+        public int FondoID { get; set; }
+        public int IngresoID { get; set; }
+        public string NumeroDoc { get; set; }
+        public string SerieDoc { get; set; }
+        public Nullable<int> TasaInteresID { get; set; }
+        public int TipoDocumentoID { get; set; }
     }
 }

@@ -4,9 +4,10 @@ namespace AppDat
     
     public partial class uspGetInventarioActivoXSucursal_Result
     {
-        public Nullable<int> ProcesoInventarioID { get; set; }
-        public Nullable<int> InventarioID { get; set; }
-        public Nullable<int> AlmacenID { get; set; }
+        public string ProcesoInventarioID { get; set; }
+        public short InventarioID { get; set; }
+        public short AlmacenID { get; set; }
         public Nullable<short> SucursalID { get; set; }
+        public string Descripcion { get; set; }
     }
 }

@@ -35,5 +35,10 @@ namespace AppDat
         public string TelefonoFijo { get; set; }
         public string TelefonoMovil { get; set; }
         public string UbigeoID { get; set; }
+        public int CriterioID { get; set; }
+        public Nullable<decimal> NotaAlumno { get; set; }
+        public int Nro { get; set; }
+        public int RegNotaDetalleID { get; set; }
+        public Nullable<int> RegistroNotaID { get; set; }
     }
 }

@@ -13,5 +13,11 @@ namespace AppDat
         public string PideNroTarjeta { get; set; }
         public Nullable<bool> PideNroVoucher { get; set; }
         public Nullable<int> Codigo { get; set; }
+        public bool BoolAfectaBanco { get; set; }
+        public bool BoolPideNroTarjeta { get; set; }
+        public bool BoolPideNroVoucher { get; set; }
+        public string CtaCnt { get; set; }
+        public bool Editable { get; set; }
+        public string NombreCuenta { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppDat
     
     public partial class uspGetMovimientoMaterial_Result
     {
+        public int MovimientoMaterialID { get; set; }
     }
 }

@@ -11,5 +11,6 @@ namespace AppDat
         public Nullable<bool> Nublica { get; set; }
         public Nullable<int> SemestreMateriaID { get; set; }
         public string TipoMateriaID { get; set; }
+        public string NombreMateria { get; set; }
     }
 }

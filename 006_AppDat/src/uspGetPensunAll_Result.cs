@@ -19,5 +19,7 @@ namespace AppDat
         public int PlanCurricularID { get; set; }
         public short SemestreID { get; set; }
         public Nullable<int> TipoDuracionID { get; set; }
+        public int TotalCreditos { get; set; }
+        public Nullable<decimal> TotalModulos { get; set; }
     }
 }

@@ -4,5 +4,6 @@ namespace AppDat
     
     public partial class uspGetPensunDetalleCicloXCarreraYSemestre_Result
     {
+        public string Titulo { get; set; }
     }
 }

@@ -13,5 +13,8 @@ namespace AppDat
         public short PensunID { get; set; }
         public int PlanCurricularID { get; set; }
         public int SemestreID { get; set; }
+        public string Mencion { get; set; }
+        public bool PeriodoActivo { get; set; }
+        public decimal TotalCreditos { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AppDat
         public string EmpresaID { get; set; }
         public string NombrePeriodo { get; set; }
         public short PeriodoID { get; set; }
-        public Nullable<int> AnioPeriodo { get; set; }
+        public int AnioPeriodo { get; set; }
         public Nullable<bool> ConsiderarAsistencias { get; set; }
         public string EstadoID { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
@@ -15,6 +15,6 @@ namespace AppDat
         public Nullable<byte> TardanzasXFaltas { get; set; }
         public string TipoNotaRec { get; set; }
         public Nullable<byte> UnidadRecuperacion { get; set; }
-        public Nullable<bool> XDefecto { get; set; }
+        public bool XDefecto { get; set; }
     }
 }

@@ -29,5 +29,8 @@ namespace AppDat
         public int TurnoID { get; set; }
         public bool Seleccionado { get; set; }
         public byte OrdenRegistro { get; set; }
+        public string PlanEstudiosDetalleID { get; set; }
+        public short SemestreCodigo { get; set; }
+        public short SucursalID { get; set; }
     }
 }

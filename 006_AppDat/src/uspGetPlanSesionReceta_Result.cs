@@ -36,5 +36,6 @@ namespace AppDat
         public int PedidoID { get; set; }
         public System.DateTime FechaHoraProgramada { get; set; }
         public System.DateTime FechaPedido { get; set; }
+        public string TipoRecetaID { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace AppDat
     
     public partial class uspGetPolizaSeguro_Result
     {
-        public Nullable<int> PolizaID { get; set; }
+        public short PolizaID { get; set; }
         public string AseguradoraID { get; set; }
         public string NroPoliza { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }

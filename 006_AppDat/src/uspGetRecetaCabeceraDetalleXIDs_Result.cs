@@ -10,5 +10,6 @@ namespace AppDat
         public string DescriUnidadMedida { get; set; }
         public string NombreArticulo { get; set; }
         public Nullable<int> RecetaID { get; set; }
+        public decimal Precio { get; set; }
     }
 }

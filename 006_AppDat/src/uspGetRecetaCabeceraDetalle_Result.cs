@@ -8,5 +8,9 @@ namespace AppDat
         public string DescriGrupo { get; set; }
         public Nullable<decimal> PrecioXUnidadMedida { get; set; }
         public string Borrado { get; set; }
+        public int ArticuloID { get; set; }
+        public int PersonalIDAutor { get; set; }
+        public int RecetaDetalleID { get; set; }
+        public int RecetaID { get; set; }
     }
 }

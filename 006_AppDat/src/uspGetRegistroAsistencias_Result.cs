@@ -51,5 +51,6 @@ namespace AppDat
         public string TipoFechaID { get; set; }
         public byte TurnoID { get; set; }
         public byte UnidadID { get; set; }
+        public string FechaHoraCierreSesion { get; set; }
     }
 }

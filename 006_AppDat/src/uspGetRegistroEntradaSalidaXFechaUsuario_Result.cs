@@ -9,5 +9,6 @@ namespace AppDat
         public string HoraEntrada { get; set; }
         public string HoraSalida { get; set; }
         public string Comentario { get; set; }
+        public int hab { get; set; }
     }
 }

@@ -15,5 +15,8 @@ namespace AppDat
         public string EstadoMateriaID { get; set; }
         public string SeccionID { get; set; }
         public byte TurnoID { get; set; }
+        public int MatriculaDetalleID { get; set; }
+        public string Observaciones { get; set; }
+        public Nullable<int> RegistroNotasConvalidacionID { get; set; }
     }
 }

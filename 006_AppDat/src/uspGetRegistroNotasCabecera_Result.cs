@@ -4,5 +4,7 @@ namespace AppDat
     
     public partial class uspGetRegistroNotasCabecera_Result
     {
+        public Nullable<System.DateTime> FechaFin { get; set; }
+        public Nullable<System.DateTime> FechaInicio { get; set; }
     }
 }

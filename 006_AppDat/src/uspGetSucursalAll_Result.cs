@@ -21,5 +21,6 @@ namespace AppDat
         public string SunatSolUsuario { get; set; }
         public string SunatUbigeo { get; set; }
         public string Telefono { get; set; }
+        public string EstadoID { get; set; }
     }
 }

@@ -10,5 +10,7 @@ namespace AppDat
         public string EstadoID { get; set; }
         public int TasaEducativaTipoID { get; set; }
         public Nullable<int> Codigo { get; set; }
+        public string TasaNombre { get; set; }
+        public int TipoTasaID { get; set; }
     }
 }

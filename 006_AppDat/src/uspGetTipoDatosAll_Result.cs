@@ -6,5 +6,7 @@ namespace AppDat
     {
         public string Descripcion { get; set; }
         public int TipoDatosID { get; set; }
+        public short PadreID { get; set; }
+        public string TipoID { get; set; }
     }
 }

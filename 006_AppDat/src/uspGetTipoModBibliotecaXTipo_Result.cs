@@ -6,5 +6,7 @@ namespace AppDat
     {
         public string Nombre { get; set; }
         public string PaisOrigen { get; set; }
+        public string Observacion { get; set; }
+        public int TipoModBibliotecaID { get; set; }
     }
 }

@@ -17,5 +17,11 @@ namespace AppDat
         public Nullable<bool> GenNroDeTabla { get; set; }
         public Nullable<bool> HabilitadoCaja { get; set; }
         public string TipoDocumentoGob { get; set; }
+        public bool BoolGenNumeracionEgreso { get; set; }
+        public bool BoolGenNumeracionIngreso { get; set; }
+        public short Codigo { get; set; }
+        public string CtaCnt { get; set; }
+        public string NombreCuenta { get; set; }
+        public string NombreDocumento { get; set; }
     }
 }

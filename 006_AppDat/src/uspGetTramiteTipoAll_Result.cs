@@ -7,5 +7,7 @@ namespace AppDat
         public string Codigo { get; set; }
         public string Descripcion { get; set; }
         public string Requisitos { get; set; }
+        public short TramiteTipoID { get; set; }
+        public string Web { get; set; }
     }
 }

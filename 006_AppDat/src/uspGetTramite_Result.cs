@@ -19,5 +19,16 @@ namespace AppDat
         public Nullable<int> PersonaIDEncargada { get; set; }
         public string TipoDocumentoID { get; set; }
         public int TramiteID { get; set; }
+        public string AprobadoDenegado { get; set; }
+        public string DescripcionAnotacion { get; set; }
+        public string EmailAlumno { get; set; }
+        public Nullable<System.DateTime> FechaTramite { get; set; }
+        public int MatriculaID { get; set; }
+        public string NombreArchivoSustento { get; set; }
+        public string NombresCompletosAlumno { get; set; }
+        public string NroDocumento { get; set; }
+        public string NumeroDoc { get; set; }
+        public string Observacion { get; set; }
+        public string SerieDoc { get; set; }
     }
 }

@@ -5,5 +5,6 @@ namespace AppDat
     public partial class uspGetUnificarArticulosValidacion_Result
     {
         public string NombreReceta { get; set; }
+        public int Cantidad { get; set; }
     }
 }
