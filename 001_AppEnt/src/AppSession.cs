@@ -27,6 +27,10 @@ namespace AppEnt
         /// Same value as CodEmpresa; the windows set and read the company under this name.
         /// </summary>
         public string EmpresaID { get => CodEmpresa; set => CodEmpresa = value; }
+        /// <summary>
+        /// Same value as CodEmpresa, under the name the cash windows use.
+        /// </summary>
+        public string pCodigoEmpresa { get => CodEmpresa; set => CodEmpresa = value; }
         public string LogoEmpresa { get; set; }
         public string UrlStorage { get; set; }
         public short SucursalID { get; set; }

@@ -16,7 +16,7 @@ namespace AppEnt
         public Nullable<int> PresentacionID { get; set; }
         public Nullable<int> ProveedorID { get; set; }
         public int TasaEducativaID { get; set; }
-        public Nullable<int> TipoArticuloID { get; set; }
+        public string TipoArticuloID { get; set; }
         public Nullable<int> UnidadMedidaID { get; set; }
         public Nullable<int> UnidadMedidaIDCompra { get; set; }
         public string DescriMarca { get; set; }

@@ -6,5 +6,9 @@ namespace AppEnt
     {
         public int CuentaID { get; set; }
         public int LibroContableID { get; set; }
+        public Nullable<int> CombinacionID { get; set; }
+        public bool Debe { get; set; }
+        public bool Haber { get; set; }
+        public decimal Porcentaje { get; set; }
     }
 }

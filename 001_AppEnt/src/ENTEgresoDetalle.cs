@@ -16,7 +16,7 @@ namespace AppEnt
         public Nullable<decimal> MonAPagarPrecio { get; set; }
         public Nullable<decimal> MontoExonerado { get; set; }
         public decimal MontoIgv { get; set; }
-        public int MontoPagado { get; set; }
+        public Nullable<decimal> MontoPagado { get; set; }
         public short NroCuota { get; set; }
         public string NumeroDoc { get; set; }
         public int PlanPagoID { get; set; }

@@ -20,7 +20,7 @@ namespace AppEnt
         public int GrupoAlumnoID { get; set; }
         public short MateriaID { get; set; }
         public bool MatriculaLibre { get; set; }
-        public Nullable<int> ModoEstudioID { get; set; }
+        public string ModoEstudioID { get; set; }
         public string Nombramiento { get; set; }
         public bool Retirado { get; set; }
         public string TelefonoFijo { get; set; }

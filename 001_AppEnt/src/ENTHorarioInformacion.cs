@@ -9,7 +9,7 @@ namespace AppEnt
         public Nullable<int> ReunionID { get; set; }
         public string UrlGrabacion { get; set; }
         public string AliasSeccion { get; set; }
-        public short CarreraID { get; set; }
+        public int CarreraID { get; set; }
         public string EstadoHorarioID { get; set; }
         public System.DateTime Fecha { get; set; }
         public System.DateTime FechaHoraFin { get; set; }
@@ -31,11 +31,11 @@ namespace AppEnt
         public string NombrePeriodo { get; set; }
         public string NombreTema { get; set; }
         public string NombreTurno { get; set; }
-        public short PeriodoID { get; set; }
+        public int PeriodoID { get; set; }
         public string SeccionID { get; set; }
-        public byte SemestreID { get; set; }
+        public string SemestreID { get; set; }
         public string Titulo { get; set; }
-        public byte TurnoID { get; set; }
+        public int TurnoID { get; set; }
         public string UrlReunion { get; set; }
     }
 }

@@ -16,7 +16,7 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public string Titulo { get; set; }
         public int TurnoID { get; set; }
-        public string CantMatriculas { get; set; }
+        public int CantMatriculas { get; set; }
         public string lRetiro { get; set; }
     }
 }

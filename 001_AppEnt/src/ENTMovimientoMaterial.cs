@@ -5,8 +5,8 @@ namespace AppEnt
     public partial class ENTMovimientoMaterial
     {
         public byte Cantidad { get; set; }
-        public Nullable<int> EstadoMaterialIDAlquiler { get; set; }
-        public Nullable<int> EstadoMaterialIDEntrega { get; set; }
+        public string EstadoMaterialIDAlquiler { get; set; }
+        public string EstadoMaterialIDEntrega { get; set; }
         public Nullable<System.DateTime> FechaAEntregar { get; set; }
         public Nullable<System.DateTime> FechaMovimiento { get; set; }
         public int MaterialID { get; set; }

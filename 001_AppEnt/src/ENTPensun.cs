@@ -10,7 +10,7 @@ namespace AppEnt
         public System.DateTime FechaInicio { get; set; }
         public short PensunID { get; set; }
         public int PlanCurricularID { get; set; }
-        public Nullable<int> TipoDuracionID { get; set; }
+        public string TipoDuracionID { get; set; }
         public string TituloPensum { get; set; }
         public decimal TotalCreditos { get; set; }
     }

@@ -9,7 +9,7 @@ namespace AppEnt
         public string ClienteEmail { get; set; }
         public string ClienteNombre { get; set; }
         public string ClienteNroDocumento { get; set; }
-        public Nullable<int> ClientePersonaID { get; set; }
+        public int ClientePersonaID { get; set; }
         public string ClienteTipoDocumentoID { get; set; }
         public string EmpresaDireccion { get; set; }
         public string EmpresaNombre { get; set; }
@@ -53,5 +53,7 @@ namespace AppEnt
         public string TotalInafecta { get; set; }
         public string TotalPorIgv { get; set; }
         public string TicketProvPerResponsable { get; set; }
+        public string TicketNombreCentroCosto { get; set; }
+        public string TicketMedioPago { get; set; }
     }
 }

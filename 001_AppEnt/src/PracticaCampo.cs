@@ -12,7 +12,7 @@ namespace AppEnt
         public Nullable<System.DateTime> HoraInicio { get; set; }
         public string LugarPractica { get; set; }
         public Nullable<int> MaquinariaID { get; set; }
-        public int MontoXHora { get; set; }
+        public decimal MontoXHora { get; set; }
         public int NroSecuencia { get; set; }
         public string Observacion { get; set; }
         public int PeriodoID { get; set; }
@@ -21,7 +21,7 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public int TipoActividadID { get; set; }
         public Nullable<decimal> TotalAPagar { get; set; }
-        public int TotalHorasProg { get; set; }
+        public decimal TotalHorasProg { get; set; }
         public Nullable<decimal> TotalHorasReal { get; set; }
         public int TurnoID { get; set; }
     }

@@ -5,10 +5,10 @@ namespace AppEnt
     public partial class RecetaDetalle
     {
         public int ArticuloID { get; set; }
-        public int Cantidad { get; set; }
+        public decimal Cantidad { get; set; }
         public string Observaciones { get; set; }
         public string PorUtilizable { get; set; }
-        public int Precio { get; set; }
+        public decimal Precio { get; set; }
         public int RecetaDetalleID { get; set; }
         public int RecetaID { get; set; }
     }

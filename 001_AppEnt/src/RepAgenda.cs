@@ -67,5 +67,8 @@ namespace AppEnt
         public int PersonalID { get; set; }
         public Nullable<int> SecSeccionID { get; set; }
         public string Turno { get; set; }
+        public string Grupo { get; set; }
+        public string ParaleloID { get; set; }
+        public Nullable<System.TimeSpan> HoraFin { get; set; }
     }
 }

@@ -10,9 +10,9 @@ namespace AppEnt
         public short MedioPagoID { get; set; }
         public string MonedaID { get; set; }
         public Nullable<decimal> MontoEntregado { get; set; }
-        public int MontoSaldo { get; set; }
-        public int SaldoFinal { get; set; }
-        public int SaldoInicial { get; set; }
+        public decimal MontoSaldo { get; set; }
+        public decimal SaldoFinal { get; set; }
+        public decimal SaldoInicial { get; set; }
         public int TipoCambio { get; set; }
         public string TipoFondoID { get; set; }
     }

@@ -14,7 +14,7 @@ namespace AppEnt
         public string NombrePeriodo { get; set; }
         public decimal NotaFinalSemestre { get; set; }
         public string PeriodoFin { get; set; }
-        public int PeriodoID { get; set; }
+        public short PeriodoID { get; set; }
         public string PeriodoInicio { get; set; }
         public string PorcentajeAsistencia { get; set; }
         public int SemestreID { get; set; }

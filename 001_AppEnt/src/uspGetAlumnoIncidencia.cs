@@ -23,7 +23,7 @@ namespace AppEnt
         public short GrupoID { get; set; }
         public string NombresAlumno { get; set; }
         public string TipoAtencionID { get; set; }
-        public string UsuarioAltaID { get; set; }
-        public string id { get; set; }
+        public int UsuarioAltaID { get; set; }
+        public int id { get; set; }
     }
 }

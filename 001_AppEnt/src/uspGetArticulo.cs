@@ -24,5 +24,6 @@ namespace AppEnt
         public Nullable<int> PresentacionID { get; set; }
         public Nullable<int> ProveedorID { get; set; }
         public string TipoArticuloID { get; set; }
+        public string DescriMarca { get; set; }
     }
 }

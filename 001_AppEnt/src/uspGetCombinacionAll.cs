@@ -5,8 +5,8 @@ namespace AppEnt
     public partial class uspGetCombinacionAll
     {
         public Nullable<int> ColumnaID { get; set; }
-        public Nullable<int> CombinacionDetalleID { get; set; }
-        public Nullable<int> CombinacionID { get; set; }
+        public int CombinacionDetalleID { get; set; }
+        public int CombinacionID { get; set; }
         public string CtaCnt { get; set; }
         public int CuentaBancoID { get; set; }
         public int CuentaID { get; set; }
@@ -23,6 +23,6 @@ namespace AppEnt
         public decimal Porcentaje { get; set; }
         public Nullable<int> RefAsientoID { get; set; }
         public string TipoComprasVentasID { get; set; }
-        public string TileItemElementColumnIndexForTileVisualizationMode { get; set; }
+        public int TileItemElementColumnIndexForTileVisualizationMode { get; set; }
     }
 }

@@ -22,6 +22,6 @@ namespace AppEnt
         public decimal TotalEgresos { get; set; }
         public decimal TotalIngresos { get; set; }
         public string EstadoID { get; set; }
-        public Nullable<int> cCajaID { get; set; }
+        public string cCajaID { get; set; }
     }
 }

@@ -21,7 +21,7 @@ namespace AppEnt
         public decimal MontoReportado { get; set; }
         public string NombresCompletosAlumno { get; set; }
         public string NroOperacion { get; set; }
-        public string PlanPagoID { get; set; }
+        public int PlanPagoID { get; set; }
         public int RecursoID { get; set; }
         public string TipoDeclaracionID { get; set; }
         public Nullable<int> TipoDocID { get; set; }

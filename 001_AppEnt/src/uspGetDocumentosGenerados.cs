@@ -9,5 +9,6 @@ namespace AppEnt
         public string EstadoID { get; set; }
         public string NroDocumento { get; set; }
         public string SerieDocumento { get; set; }
+        public string NombreBanco { get; set; }
     }
 }

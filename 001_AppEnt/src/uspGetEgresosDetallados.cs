@@ -12,13 +12,13 @@ namespace AppEnt
         public string EstadoID { get; set; }
         public Nullable<bool> ExonIgv { get; set; }
         public Nullable<System.DateTime> FechaDocumento { get; set; }
-        public int Importe { get; set; }
+        public decimal Importe { get; set; }
         public Nullable<bool> IncluyeIgv { get; set; }
         public short MedioPagoID { get; set; }
         public string MonedaID { get; set; }
         public Nullable<decimal> MontoExonerado { get; set; }
         public decimal MontoIgv { get; set; }
-        public int MontoPagado { get; set; }
+        public decimal MontoPagado { get; set; }
         public decimal MontoTotal { get; set; }
         public string NumeroDoc { get; set; }
         public int PersonaID { get; set; }

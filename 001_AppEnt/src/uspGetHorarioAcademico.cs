@@ -28,7 +28,7 @@ namespace AppEnt
         public byte SemanaID { get; set; }
         public int Dia { get; set; }
         public string EstadoAulaID { get; set; }
-        public string IdHorarioAcademico { get; set; }
+        public int IdHorarioAcademico { get; set; }
         public Nullable<short> MateriaID { get; set; }
         public string NombreTurno { get; set; }
         public int PlanEstudiosDetalleID { get; set; }

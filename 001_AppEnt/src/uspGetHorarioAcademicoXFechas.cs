@@ -49,5 +49,11 @@ namespace AppEnt
         public Nullable<System.DateTime> FechaHoraInicioMarcacion { get; set; }
         public bool Laborable { get; set; }
         public string UrlReunion { get; set; }
+        public Nullable<int> EstructuraCabeceraID { get; set; }
+        public Nullable<System.DateTime> FechaDictadoFin { get; set; }
+        public Nullable<int> HorarioDiaDocenteID { get; set; }
+        public Nullable<int> TMComponenteID { get; set; }
+        public Nullable<int> ModalidadID { get; set; }
+        public Nullable<int> SemanaAcademica { get; set; }
     }
 }

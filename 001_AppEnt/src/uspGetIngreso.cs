@@ -34,7 +34,7 @@ namespace AppEnt
         public string SerieDoc { get; set; }
         public string SerieNumero { get; set; }
         public short SucursalID { get; set; }
-        public Nullable<int> TipoDocumentoCliente { get; set; }
+        public short TipoDocumentoCliente { get; set; }
         public short TipoDocumentoID { get; set; }
         public string TipoOpeElectronica { get; set; }
         public string TipoPersonaID { get; set; }

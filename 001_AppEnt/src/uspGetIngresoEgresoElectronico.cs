@@ -20,7 +20,7 @@ namespace AppEnt
         public decimal MontoIgv { get; set; }
         public Nullable<decimal> MontoIgvDetalle { get; set; }
         public decimal MontoTotal { get; set; }
-        public Nullable<int> MovimientoID { get; set; }
+        public int MovimientoID { get; set; }
         public string NombreCliente { get; set; }
         public string NroDocumentoCliente { get; set; }
         public string NumeroDoc { get; set; }
@@ -43,5 +43,8 @@ namespace AppEnt
         public bool NubeFactPendientes { get; set; }
         public byte ProveedorFacturacion { get; set; }
         public string TipoIngresoID { get; set; }
+        public bool EsBoletaFacturaElectronica { get; set; }
+        public bool SiPagado { get; set; }
+        public bool IsBoleta { get; set; }
     }
 }

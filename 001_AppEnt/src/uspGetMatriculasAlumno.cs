@@ -27,5 +27,9 @@ namespace AppEnt
         public short SucursalID { get; set; }
         public string TipoCarreraID { get; set; }
         public string Titulo { get; set; }
+        public Nullable<int> SedeID { get; set; }
+        public Nullable<int> ProgramaEstudiosID { get; set; }
+        public int Ciclo { get; set; }
+        public string ProgramaEstudiosNombre { get; set; }
     }
 }

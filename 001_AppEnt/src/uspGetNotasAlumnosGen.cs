@@ -84,6 +84,6 @@ namespace AppEnt
         public int TotalRetirados { get; set; }
         public int TurnoID { get; set; }
         public byte UnidadID { get; set; }
-        public string CicloNroOrden { get; set; }
+        public int CicloNroOrden { get; set; }
     }
 }

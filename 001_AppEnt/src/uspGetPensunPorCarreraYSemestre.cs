@@ -9,7 +9,7 @@ namespace AppEnt
         public Nullable<int> MateriaPreRequisitoID { get; set; }
         public string NombreMateria { get; set; }
         public int Orden { get; set; }
-        public Nullable<int> PensunDetalleID { get; set; }
+        public int PensunDetalleID { get; set; }
         public short PensunID { get; set; }
         public int PlanCurricularID { get; set; }
         public int SemestreID { get; set; }

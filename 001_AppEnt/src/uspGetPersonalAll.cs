@@ -39,5 +39,7 @@ namespace AppEnt
         public int TipoDocumentoID { get; set; }
         public string UltimoTitulo { get; set; }
         public int UsuarioID { get; set; }
+        public string NombresCompletosPersonal { get; set; }
+        public byte EstadoPersonal { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace AppEnt
         public string NombreMateria { get; set; }
         public string NombreReceta { get; set; }
         public string NombreSucursal { get; set; }
-        public string NroSesion { get; set; }
+        public byte NroSesion { get; set; }
         public int PlanSesionRecetaID { get; set; }
         public string Preparacion { get; set; }
         public string PreparacionPreliminar { get; set; }

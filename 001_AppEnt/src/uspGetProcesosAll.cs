@@ -5,5 +5,7 @@ namespace AppEnt
     public partial class uspGetProcesosAll
     {
         public string NombreProceso { get; set; }
+        public Nullable<int> ProcesoID { get; set; }
+        public string DescripcionProceso { get; set; }
     }
 }

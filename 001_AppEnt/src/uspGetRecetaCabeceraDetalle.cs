@@ -11,5 +11,13 @@ namespace AppEnt
         public int PersonalIDAutor { get; set; }
         public int RecetaDetalleID { get; set; }
         public int RecetaID { get; set; }
+        public string NombreArticulo { get; set; }
+        public short GrupoID { get; set; }
+        public string DescriCategoria { get; set; }
+        public int MarcaID { get; set; }
+        public string DescriMarca { get; set; }
+        public string UnidadMedidaID { get; set; }
+        public string DescriUnidadMedida { get; set; }
+        public decimal Precio { get; set; }
     }
 }

@@ -31,7 +31,7 @@ namespace AppEnt
         public string Justificacion { get; set; }
         public short MateriaID { get; set; }
         public short MateriaId { get; set; }
-        public Nullable<int> ModoEstudioID { get; set; }
+        public string ModoEstudioID { get; set; }
         public string NombreMes { get; set; }
         public string NombresCompletosAlumno { get; set; }
         public string NombresCompletosDocente { get; set; }

@@ -30,5 +30,6 @@ namespace AppEnt
         public string NumeroDoc { get; set; }
         public string Observacion { get; set; }
         public string SerieDoc { get; set; }
+        public string TipoOrigenID { get; set; }
     }
 }

@@ -30,6 +30,14 @@ namespace AppNeg
         }
 
         /// <summary>
+        /// Same session as appSession, under the name the windows read.
+        /// </summary>
+        public AppSession pAppSession
+        {
+            get { return _appSession; }
+        }
+
+        /// <summary>
         /// Each call opens a context on the connection chosen by appSession.CodEmpresa, so results
         /// are scoped to the session's company.
         /// </summary>

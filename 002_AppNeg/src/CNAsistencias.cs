@@ -1484,7 +1484,12 @@ namespace AppNeg
         public enum enDesdeFormularioOReporte
         {
             enFormulario,
-            enReporte
+            enReporte,
+            SoloAuxiliarAsistencia,
+            Formulario = enFormulario,
+            Reporte = enReporte,
+            reporte = enReporte,
+            eDesdeReporte = enReporte
         }
 
 

@@ -39,13 +39,12 @@ namespace AppNeg
         }
         /// <summary>
         /// The career's pass mark, read from its CNFNotaMinimaAprobatoria setting; 0 when the career
-        /// is not found or the setting is not a number.
+        /// is not found.
         /// </summary>
         public int mpObtenerNotaMinimaAprobatoria(int _CarreraID)
         {
             ENTGetCarrera_Result _Carrera = mpObtenerCarreraXIDBD((short)_CarreraID);
-            int _Nota;
-            return _Carrera != null && int.TryParse(_Carrera.CNFNotaMinimaAprobatoria, out _Nota) ? _Nota : 0;
+            return _Carrera != null ? _Carrera.CNFNotaMinimaAprobatoria : 0;
         }
         public List<ENTGetCarrera_Result> mpObtenerCarrerasXIDBD(short _CarreraID)
         {

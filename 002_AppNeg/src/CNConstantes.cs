@@ -100,6 +100,10 @@ namespace AppNeg
     public static class Mensajes
     {
         public const string NOVEDAD_TITULO_VACIO = "NOVEDAD_TITULO_VACIO";
+        public const string ADVERTENCIA = "ADVERTENCIA";
+        public const string EL_HORARIO_ADMINISTRATIVO_FUE_CORRECTAMENTE = "EL_HORARIO_ADMINISTRATIVO_FUE_CORRECTAMENTE";
+        public const string HORAINICIAL_MENOR_HORAFINAL = "HORAINICIAL_MENOR_HORAFINAL";
+        public const string POR_FAVOR_ESPERE = "POR_FAVOR_ESPERE";
     }
 
     /// <summary>

@@ -340,7 +340,7 @@ namespace AppNeg
         {
             enConsulta, enAgregacion, enModificacion, enEliminacion,
             Actualizar, Agregar, E, Edit, Editar, Eliminar, enAdd, enEdicion, enEditarRegistro, enNuevoRegistro, FormNew, Insertar, kEdicion,
-            me02Editar, meAdicionarNuevo, mEditar, meEliminar, mNuevo, Modificar, N, nuevo, Nuevo, pModificar
+            me02Editar, meAdicionarNuevo, mEditar, meEliminar, mNuevo, Modificar, N, nuevo, Nuevo, pModificar, Creando, Actualizando
         }
         public enum enTiposModBiblioteca
         {
@@ -414,7 +414,7 @@ namespace AppNeg
             enBrowser, enEditar, enEditarGrabar, enEditarGrabarLocalizar, enEditarLocalizar, enLocalizar
         }
         public enum enEstadoCaja { Apertura, Cierre, ABIERTO, CERRADO }
-        public enum enEstadoFormulario { Inicio, Nuevo, Modificar, Consulta, Consultar, Anular, Insert, imp }
+        public enum enEstadoFormulario { Inicio, Nuevo, Modificar, Consulta, Consultar, Anular, Insert, imp, Guardado }
         public enum enFiltroTipoTasaEducativa { Todas, Todos, enTodos, enTOTAL, FiltroAll, TipoTasa, SoloCuotaPensiones, SinMatriculaNiCuota, Otros, Cartas, mNoAplica }
         public enum enGenero { Femenino }
         public enum enImprimirExportar

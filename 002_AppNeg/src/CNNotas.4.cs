@@ -11,11 +11,23 @@ namespace AppNeg
     {
         public List<ENTGetNotasAlumnosGen_Result> mpObtenerNotasGeneralesCalculadas(Int16 _PeriodoID, byte _SemestreID, Int16 _CarreraID, Int16 _MateriaID, byte _TurnoID, string _SeccionID, int _AlumnoID, byte _UnidadID, List<ENTGetRegistroAsistencias_Result> _RegistroAsistencias, List<ENTGetNotasAlumnosGen_Result> _RegistroNotasCompleto, List<ENTGetRegistroNotasSubsanacion_Result> _RegistroNotasSubsanacion, List<ENTGetRegistroNotaConvalidacion_Result> _RegistroNotasConvalidacion, CNEnumeraciones.enTipoReporte _TipoReporte, List<ENTPeriodo> _DatosPeriodo)
         {
+            return mpObtenerNotasGeneralesCalculadas(_PeriodoID, _SemestreID, _CarreraID, _MateriaID, _TurnoID, _SeccionID, _AlumnoID, _UnidadID, _RegistroAsistencias, _RegistroNotasCompleto, _RegistroNotasSubsanacion, _RegistroNotasConvalidacion, _TipoReporte, _DatosPeriodo, null, 0);
+        }
+
+        /// <summary>
+        /// The pass mark is _NotaMinimaAprobatoria when above 0, else the programme's in _DatosCarrera,
+        /// else the system setting.
+        /// </summary>
+        public List<ENTGetNotasAlumnosGen_Result> mpObtenerNotasGeneralesCalculadas(Int16 _PeriodoID, byte _SemestreID, Int16 _CarreraID, Int16 _MateriaID, byte _TurnoID, string _SeccionID, int _AlumnoID, byte _UnidadID, List<ENTGetRegistroAsistencias_Result> _RegistroAsistencias, List<ENTGetNotasAlumnosGen_Result> _RegistroNotasCompleto, List<ENTGetRegistroNotasSubsanacion_Result> _RegistroNotasSubsanacion, List<ENTGetRegistroNotaConvalidacion_Result> _RegistroNotasConvalidacion, CNEnumeraciones.enTipoReporte _TipoReporte, List<ENTPeriodo> _DatosPeriodo, List<ENTGetCarrera_Result> _DatosCarrera, int _NotaMinimaAprobatoria)
+        {
             var cofPeriodoID = _PeriodoID;
             CNReportes objReportes = new CNReportes(appSession);
             CNAsistencias objAsistencias = new CNAsistencias(appSession);
             CNCarrera objCarre= new CNCarrera(appSession);
             CNSistema objSis = new CNSistema(appSession);
+            ENTGetCarrera_Result objCarreraDatos = _DatosCarrera == null ? null : _DatosCarrera.FirstOrDefault(c => c.CarreraID == _CarreraID);
+            string notaMinimaAprobatoria = _NotaMinimaAprobatoria > 0 ? _NotaMinimaAprobatoria.ToString()
+                : objCarreraDatos != null ? objCarreraDatos.CNFNotaMinimaAprobatoria.ToString() : objSis.cgNotaAprobatoriaMinima;
             CNNotasDetalle objDetalle = new CNNotasDetalle(appSession);
 
             CNMatricula objMatri = new CNMatricula(appSession);
@@ -606,7 +618,7 @@ namespace AppNeg
                                     // The pass mark is rounded to a whole number with banker's
                                     // rounding. For example, a setting of 10.5 rounds to 10, and
                                     // 11.5 rounds to 12.
-                                    if (cobjRedondeoNotaFinal >= Math.Round(Convert.ToDecimal(objSis.cgNotaAprobatoriaMinima), 0))
+                                    if (cobjRedondeoNotaFinal >= Math.Round(Convert.ToDecimal(notaMinimaAprobatoria), 0))
                                     {
                                         cocoNotaFinal.Condicion = "APROBADO";
                                     }
@@ -826,7 +838,7 @@ namespace AppNeg
             {
                 // Convert.ToInt32 rounds the pass mark to the nearest even whole number on a
                 // midpoint.
-                itemCal3.NotaMinimaAprobatoria = Convert.ToInt32(objSis.cgNotaAprobatoriaMinima);
+                itemCal3.NotaMinimaAprobatoria = Convert.ToInt32(notaMinimaAprobatoria);
                 itemCal3.NombreUnidad = objSis.cgNombreUnidad + " " + itemCal3.UnidadID.ToString();
 
                 itemCal3.NombreCarrera = itemCal3.NombreCarrera;
@@ -882,7 +894,7 @@ namespace AppNeg
                     }
                     else
                     {
-                        if (Convert.ToDecimal(cocoNotasAlumnos.NotaFinal) >= Math.Round(Convert.ToDecimal(objSis.cgNotaAprobatoriaMinima), 0))
+                        if (Convert.ToDecimal(cocoNotasAlumnos.NotaFinal) >= Math.Round(Convert.ToDecimal(notaMinimaAprobatoria), 0))
                         {
                             cocoNotasAlumnos.Condicion = "APROBADO";
                         }
@@ -938,6 +950,20 @@ namespace AppNeg
             }
 
             return cofNotasAlumnos;
+        }
+
+        /// <summary>Final grade of the student in the course, from the calculated list; empty when absent.</summary>
+        public static string mpObtenerNotasXMateriaYAlumno(Int16 _MateriaID, int _AlumnoID, List<ENTGetNotasAlumnosGen_Result> _NotasAlumnos)
+        {
+            ENTGetNotasAlumnosGen_Result objNota = _NotasAlumnos.FirstOrDefault(x => x.MateriaID == _MateriaID && x.AlumnoID == _AlumnoID);
+            return objNota == null || objNota.NotaFinal == null ? string.Empty : objNota.NotaFinal.Trim();
+        }
+
+        /// <summary>Attendance percentage of the student in the course, from the calculated list; "&nbsp;" when absent.</summary>
+        public static string mpObtenerAsistenciasXMateriaYAlumno(Int16 _MateriaID, int _AlumnoID, List<ENTGetNotasAlumnosGen_Result> _NotasAlumnos)
+        {
+            ENTGetNotasAlumnosGen_Result objNota = _NotasAlumnos.FirstOrDefault(x => x.MateriaID == _MateriaID && x.AlumnoID == _AlumnoID);
+            return objNota == null || string.IsNullOrEmpty(objNota.PorcentajeAsistencia) ? "&nbsp;" : objNota.PorcentajeAsistencia.Trim();
         }
     }
 }

@@ -17,6 +17,14 @@ namespace AppNeg
 
         public static short gPeriodo;
         public static short gDocente;
+
+        /// <summary>
+        /// Name of the signed-in user, as CNLogin holds it.
+        /// </summary>
+        public static string pNombreUsuario
+        {
+            get { return CNLogin.pNombreUsuario; }
+        }
         private AppSession csq;
 
         public enum enTipoPersonal

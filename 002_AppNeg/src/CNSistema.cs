@@ -24,6 +24,7 @@ namespace AppNeg
             public readonly string clLicenciamiento_SEDE = "SEDE";
         }
         public static ConstantesSistema Constantes() { return new ConstantesSistema(); }
+        public const string MensajeGuardar = "MensajeGuardar";
 
         /// <summary>Valor de Nublica que deben tener las materias aprobadas que se muestran.</summary>
         public bool cgNublica
@@ -3464,6 +3465,62 @@ namespace AppNeg
                 CNFunciones fun = new CNFunciones(appSession);
                 // Key 00234 is not used by any property here. This one reads 00235.
                 return fun.mpDevolverValorParametro("00235", appSession.CodEmpresa);
+            }
+        }
+        public string cgBloqueaIngresoNotas
+        {
+            get
+            {
+                CNFunciones fun = new CNFunciones(appSession);
+                return fun.mpDevolverValorParametro("00237", appSession.CodEmpresa);
+            }
+        }
+        public string cgCodigoTipoDocumentoNotaCreditoDeCompra
+        {
+            get
+            {
+                CNFunciones fun = new CNFunciones(appSession);
+                return fun.mpDevolverValorParametro("00238", appSession.CodEmpresa);
+            }
+        }
+        public string cgEmiteGravada
+        {
+            get
+            {
+                CNFunciones fun = new CNFunciones(appSession);
+                return fun.mpDevolverValorParametro("00239", appSession.CodEmpresa);
+            }
+        }
+        public string cgPedirIngresoEnMatricula
+        {
+            get
+            {
+                CNFunciones fun = new CNFunciones(appSession);
+                return fun.mpDevolverValorParametro("00240", appSession.CodEmpresa);
+            }
+        }
+        public string cgPideGrupoSolo1erSem
+        {
+            get
+            {
+                CNFunciones fun = new CNFunciones(appSession);
+                return fun.mpDevolverValorParametro("00241", appSession.CodEmpresa);
+            }
+        }
+        public string cgSunatServicioProduccion
+        {
+            get
+            {
+                CNFunciones fun = new CNFunciones(appSession);
+                return fun.mpDevolverValorParametro("00242", appSession.CodEmpresa);
+            }
+        }
+        public string cgSunatServicioPrueba
+        {
+            get
+            {
+                CNFunciones fun = new CNFunciones(appSession);
+                return fun.mpDevolverValorParametro("00243", appSession.CodEmpresa);
             }
         }
 

@@ -538,7 +538,7 @@ namespace AppNeg
         /// <summary>
         /// Returns the new or existing request ID, or 0 when validation fails.
         /// </summary>
-        public int mpGrabarTramite(ENTTramite tramite, CNEnumeraciones.enProcesos _Proceso)
+        public int mpGrabarTramite(ENTTramite tramite, CNEnumeraciones.enProcesos _Proceso = default(CNEnumeraciones.enProcesos))
         {
             int TramiteID = 0;
             if (mlValidarDatos(tramite) == true)

@@ -82,6 +82,11 @@ namespace AppNeg
         public const string gMsgSerieNoIngresada = "gMsgSerieNoIngresada";
         public const string gMsgTipoCambio0 = "gMsgTipoCambio0";
         public const string gMsgTipoDocumentoNoIngresado = "gMsgTipoDocumentoNoIngresado";
+        public const string gcMSGMovimientoNoCorrespondeAlAlumno = "gcMSGMovimientoNoCorrespondeAlAlumno";
+        public const string gcMSGMovimientoNoEncontrado = "gcMSGMovimientoNoEncontrado";
+        public const string gcMSGMovmientoNoIngresado = "gcMSGMovmientoNoIngresado";
+        public const string gcMSGRegistradoConExito = "gcMSGRegistradoConExito";
+        public const string gcMensajeValidacion = "gcMensajeValidacion";
         #endregion
     }
 }

@@ -91,7 +91,7 @@ public sealed class AacForm : XtraFormRibbonBase
 	}
 	public void OpenAddDialog()
 	{
-		mm ucPDA = new mm();
+		WarehouseEditor ucPDA = new WarehouseEditor();
 		if (DialogHelper.ShowFlyoutDialog(this, ucPDA) == DialogResult.OK)
 		{
 			this.LoadAlmacenes();
@@ -108,7 +108,7 @@ public sealed class AacForm : XtraFormRibbonBase
 		{
 			return;
 		}
-		mm ucPDA = new mm(new ENTAlmacen
+		WarehouseEditor ucPDA = new WarehouseEditor(new ENTAlmacen
 		{
 			AlmacenID = (short)Convert.ToByte(rowAlmacen.AlmacenID),
 			NombreAlmacen = Convert.ToString(rowAlmacen.NombreAlmacen),

@@ -505,7 +505,7 @@ public sealed class AcademicReportForm : XtraFormRibbonBase
         this.cboSpecialty.Properties.NullText = "";
         this.cboSpecialty.Properties.ValueMember = "Codigo";
         this.cboSpecialty.pSeleccionarTodos = false;
-        this.cboSpecialty.pTabla = AppNeg.enTabla.Framework_ENTPeriodo;
+        this.cboSpecialty.pTabla = AppNeg.enTabla.Periodo;
         this.cboSpecialty.pTextoTodos = "(TODOS)";
         this.cboSpecialty.pUbicarPrimerItem = true;
         this.cboSpecialty.pValueMember = null;
@@ -529,7 +529,7 @@ public sealed class AcademicReportForm : XtraFormRibbonBase
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.cboStudyPlan.Properties.NullText = "";
         this.cboStudyPlan.pSeleccionarTodos = true;
-        this.cboStudyPlan.pTabla = AppNeg.enTabla.Framework_ENTCarrera;
+        this.cboStudyPlan.pTabla = AppNeg.enTabla.CarreraAll;
         this.cboStudyPlan.pTextoTodos = "(TODOS)";
         this.cboStudyPlan.pUbicarPrimerItem = false;
         this.cboStudyPlan.pValueMember = null;

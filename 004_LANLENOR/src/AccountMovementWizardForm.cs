@@ -1275,6 +1275,14 @@ public sealed partial class AccountMovementWizardForm : XtraFormSimpleBase
 		/// </summary>
 		public static KeyEventHandler CachedKeyUpHandler;
 		public static readonly KeyUpHandlerHolder Instance = new KeyUpHandlerHolder();
+
+		/// <summary>
+		/// The wizard's own pages handle their keys; the form-level KeyUp does nothing, as in
+		/// EnrollmentWizardForm3.
+		/// </summary>
+		internal void OnFormKeyUp(object sender, KeyEventArgs e)
+		{
+		}
 	}
 
 }

@@ -10,6 +10,7 @@ public sealed partial class AdmissionPivotForm : AppBase.XtraFormRibbonBase
 {
     private short i;
     private ViewState viewState;
+    private sealed class ViewState { }
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
     private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;

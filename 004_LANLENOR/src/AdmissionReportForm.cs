@@ -21,6 +21,7 @@ public sealed partial class AdmissionReportForm : XtraFormRibbonBase {
     /// </summary>
     CNSistema systemService = new CNSistema(WinAppSession.pAppSession);
     FilterState filterState;
+    sealed class FilterState { }
     CNPostulante applicantService = new CNPostulante(WinAppSession.pAppSession);
 
     List<ENTGetAlumnosEgresadosTitulados_Result> graduatesList = new List<ENTGetAlumnosEgresadosTitulados_Result>();

@@ -96,7 +96,7 @@ public sealed class AgendaForm : XtraFormRibbonBase
     {
         AppEnt.ENTGetAgenda_Result oAgenda = (ENTGetAgenda_Result)mspGridView.GetFocusedRow();
         int RowHandle = mspGridView.FocusedRowHandle;
-        if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new AgendaItemForm(oAgenda)) == DialogResult.OK)
+        if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new IXLANOR.Operaciones.NO.WeekHoursEditor(oAgenda)) == DialogResult.OK)
         {
             mspLoadData();
             mspGridView.FocusedRowHandle = RowHandle;

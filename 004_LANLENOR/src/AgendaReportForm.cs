@@ -11,6 +11,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using static AppNeg.CNEnumeraciones;
+using enTabla = AppNeg.enTabla;
 
 /// <summary>
 /// Report screen that shows one of three viewers, chosen once in the constructor. The filters are

@@ -506,7 +506,7 @@ public sealed class ArticleInventoryForm : AppBase.XtraFormRibbonBase
     /// </summary>
     private void btnBuscarInventario_ItemClick(object sender, ItemClickEventArgs e)
     {
-        InventoryAdjustmentForm frmInventarioActual = new InventoryAdjustmentForm(0, WinAppSession.pAppSession.SucursalID);
+        InventoryForm frmInventarioActual = new InventoryForm(0, WinAppSession.pAppSession.SucursalID);
         frmInventarioActual.ShowDialog();
         ConsultarInformacionGeneral();
     }

@@ -163,7 +163,7 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
     ArticleMovementDialog _su = new ArticleMovementDialog(this.inventoryId, this.warehouseId);
     if (DialogHelper.ShowOverlaySplash(_su) == DialogResult.OK)
     {
-      this.movement = _su.ENTMABO;
+      this.movement = _su.objMovimientoArticulo;
       // Reason 2 is the only one that shows a supplier, series and number and keeps the header
       // editable through editButtonPanel.
       if (this.movement.MotivoMovimientoID == 2)
@@ -173,9 +173,9 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
         this.numberLabel.Text = "Número";
         // articleType decides which articles the picker in addButton_ItemClick offers.
         this.articleType = enTipoArticulos.ProductosParaLaVenta;
-        this.supplierValueLabel.Text = _su.ENTMABO.NombreProveedor;
-        this.seriesValueLabel.Text = _su.ENTMABO.Serie;
-        this.numberValueLabel.Text = _su.ENTMABO.Numero.ToString();
+        this.supplierValueLabel.Text = _su.objMovimientoArticulo.NombreProveedor;
+        this.seriesValueLabel.Text = _su.objMovimientoArticulo.Serie;
+        this.numberValueLabel.Text = _su.objMovimientoArticulo.Numero.ToString();
         this.editButtonPanel.Visible = true;
       }
       else
@@ -192,8 +192,8 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
         this.stockColumn.Visible = false;
         this.editButtonPanel.Visible = false;
       }
-      this.typeValueLabel.Text = _su.ENTMABO.DescriTipoMovimiento;
-      this.reasonValueLabel.Text = _su.ENTMABO.DescriMotivo;
+      this.typeValueLabel.Text = _su.objMovimientoArticulo.DescriTipoMovimiento;
+      this.reasonValueLabel.Text = _su.objMovimientoArticulo.DescriMotivo;
       // New stays disabled while a movement is open, so the header can only be replaced through
       // Cancel, Save or the edit panel.
       this.newButton.Enabled = false;
@@ -225,7 +225,7 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
       {
         lENTMODetallet = new List<ENTMovimientoArticuloDetalle>();
       }
-      foreach (ENTGetArticulo_Result itemArt in i.SelectedArticles)
+      foreach (ENTGetArticulo_Result itemArt in i.LstArticulo)
       {
         var iArt = new ENTMovimientoArticuloDetalle();
         iArt.ArticuloID = itemArt.ArticuloID;
@@ -267,15 +267,15 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
     {
       // This handler leaves articleType and editButtonPanel as they are; only labels and column
       // visibility follow the new reason.
-      this.movement = _su.ENTMABO;
+      this.movement = _su.objMovimientoArticulo;
       if (this.movement.MotivoMovimientoID == 2)
       {
         this.documentLabel.Text = "Documento";
         this.seriesLabel.Text = "Serie";
         this.numberLabel.Text = "Número";
-        this.supplierValueLabel.Text = _su.ENTMABO.NombreProveedor;
-        this.seriesValueLabel.Text = _su.ENTMABO.Serie;
-        this.numberValueLabel.Text = _su.ENTMABO.Numero.ToString();
+        this.supplierValueLabel.Text = _su.objMovimientoArticulo.NombreProveedor;
+        this.seriesValueLabel.Text = _su.objMovimientoArticulo.Serie;
+        this.numberValueLabel.Text = _su.objMovimientoArticulo.Numero.ToString();
       }
       else
       {
@@ -288,8 +288,8 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
         this.warehouseColumn.Visible = false;
         this.stockColumn.Visible = false;
       }
-      this.typeValueLabel.Text = _su.ENTMABO.DescriTipoMovimiento;
-      this.reasonValueLabel.Text = _su.ENTMABO.DescriMotivo;
+      this.typeValueLabel.Text = _su.objMovimientoArticulo.DescriTipoMovimiento;
+      this.reasonValueLabel.Text = _su.objMovimientoArticulo.DescriMotivo;
       this.newButton.Enabled = false;
       this.addButton.Enabled = true;
       this.removeButton.Enabled = true;

@@ -27,7 +27,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
         {
             case 0:
                 {
-                    SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+                    SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
                     SplashScreenManager.Default.SetWaitFormCaption("NOTAS");
                     SplashScreenManager.Default.SetWaitFormDescription("Recuperando registro de notas");
 
@@ -146,7 +146,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     break;
                 }
 
-                SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+                SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption("CARGA ACADÉMICA");
                 SplashScreenManager.Default.SetWaitFormDescription("Recuperando registro de notas");
                 
@@ -172,7 +172,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     break;
                 }
 
-                SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+                SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption("CARGA ACADÉMICA");
                 SplashScreenManager.Default.SetWaitFormDescription("Recuperando registro de notas");
 
@@ -196,7 +196,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     break;
                 }
 
-                SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+                SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption("REGISTRO DE AUXILIARES");
                 SplashScreenManager.Default.SetWaitFormDescription("Recuperando registro de notas");
 
@@ -229,7 +229,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     break;
                 }
 
-                SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+                SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption("REGISTRO DE AUXILIARES DE ASISTENCIAS");
                 SplashScreenManager.Default.SetWaitFormDescription("Recuperando registro de asistencias");
 
@@ -327,7 +327,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     break;
                 }
 
-                SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+                SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption("REGISTRO DE NOTAS");
                 SplashScreenManager.Default.SetWaitFormDescription("Recuperando registro de notas");
 
@@ -365,7 +365,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 var wf = new DatePickerDialog(Convert.ToDateTime(row.FechaCierreGrupo));
                 if (DialogHelper.ShowFlyoutDialog(this, wf) == DialogResult.OK)
                 {
-                    SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+                    SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
                     SplashScreenManager.Default.SetWaitFormCaption("FECHAS CIERRE DE GRUPO");
                     SplashScreenManager.Default.SetWaitFormDescription("Recuperando registro de notas");
 

@@ -25,6 +25,65 @@ public sealed class DialogHelper
     }
 
     /// <summary>
+    /// Shows the panel as a popup flyout over the main form, dimmed by an overlay.
+    /// </summary>
+    public static DialogResult ShowOverlaySplash(XtraUserControlBase ucContenido)
+    {
+        return ShowFlyoutDialogOverlayOnMainForm(ucContenido);
+    }
+
+    /// <summary>
+    /// Shows the panel as a popup flyout over the given form, dimmed by an overlay. A panel built on
+    /// XtraUserControlBase closes the overlay when it loads; for any other control it is closed when
+    /// the flyout returns.
+    /// </summary>
+    public static DialogResult ShowOverlaySplash(Form frmPropietario, Control ucContenido)
+    {
+        OverlayWindowOptions oOpciones = new OverlayWindowOptions(opacity: 100 / 255d);
+        IOverlaySplashScreenHandle oSplash = SplashScreenManager.ShowOverlayForm(frmPropietario, oOpciones);
+        XtraUserControlBase ucBase = ucContenido as XtraUserControlBase;
+        if (ucBase != null)
+            ucBase.pSplash = oSplash;
+        FlyoutAction oAccion = new FlyoutAction();
+        FlyoutProperties oPropiedades = new FlyoutProperties();
+        oPropiedades.Style = FlyoutStyle.Popup;
+        DialogResult oResultado = FlyoutDialog.Show(frmPropietario, ucContenido, oAccion, oPropiedades);
+        if (ucBase == null)
+            oSplash.Close();
+        return oResultado;
+    }
+
+    /// <summary>
+    /// Shows the form modally over the given form, dimmed by an overlay while it is open.
+    /// </summary>
+    public static DialogResult ShowOverlaySplash(Form frmPropietario, XtraForm frmContenido)
+    {
+        OverlayWindowOptions oOpciones = new OverlayWindowOptions(opacity: 100 / 255d);
+        IOverlaySplashScreenHandle oSplash = SplashScreenManager.ShowOverlayForm(frmPropietario, oOpciones);
+        DialogResult oResultado = frmContenido.ShowDialog(frmPropietario);
+        oSplash.Close();
+        return oResultado;
+    }
+
+    /// <summary>
+    /// Places the report panel in the main form's backstage view tab.
+    /// </summary>
+    public static void ShowOverlaySplash(XtraUserControl ucContenido)
+    {
+        ShowInBackstageTab(ucContenido);
+    }
+
+    /// <summary>
+    /// Places the report panel in the backstage tab for eTipo (view, print or export), as
+    /// ShowInBackstageTabByKind does for a ReportViewerForm.
+    /// </summary>
+    public static void ShowOverlaySplash(ReportPreviewHost ucReporte, CNEnumeraciones.enImprimirExportar eTipo)
+    {
+        ucReporte.ApplyMode(eTipo);
+        mlMostrarEnPestana(ucReporte, eTipo);
+    }
+
+    /// <summary>
     /// Shows the content as a popup flyout with no dimming overlay.
     /// </summary>
     public static DialogResult ShowFlyoutDialog(Form frmPropietario, XtraUserControlBase ucContenido)
@@ -97,13 +156,18 @@ public sealed class DialogHelper
 
     public static void ShowInBackstageTabByKind(ReportViewerForm ucReporte, CNEnumeraciones.enImprimirExportar eTipo)
     {
+        ucReporte.ApplyMode(eTipo);
+        mlMostrarEnPestana(ucReporte, eTipo);
+    }
+
+    private static void mlMostrarEnPestana(XtraUserControl ucReporte, CNEnumeraciones.enImprimirExportar eTipo)
+    {
         ucReporte.Dock = DockStyle.Fill;
         // All three containers are emptied first so the report appears in one tab only. An eTipo
         // outside the three cases leaves them all empty and does not open the backstage.
         MainForm.GetBackstageContainer().Controls.Clear();
         MainForm.GetPrintContainer().Controls.Clear();
         MainForm.GetExportContainer().Controls.Clear();
-        ucReporte.ApplyMode(eTipo);
         switch (eTipo)
         {
             case CNEnumeraciones.enImprimirExportar.Visualizar:

@@ -103,8 +103,8 @@ public sealed partial class EducationalRateTypeControl : XtraUserControlBase
                 mfraCuenta = new AccountPickerForm(CNEnumeraciones.enTipoCuenta.CONTABL);
                 if (DialogHelper.ShowOverlaySplash(mfraCuenta) == System.Windows.Forms.DialogResult.OK)
                 {
-                    lbCuenta.Tag = mfraCuenta.xCuentaID;
-                    lbCuenta.EditValue = mfraCuenta.xCuCodigo;
+                    lbCuenta.Tag = mfraCuenta.wmm;
+                    lbCuenta.EditValue = mfraCuenta.wmn;
                     this.bindingSourceBase.EndEdit();
                 }
                 break;

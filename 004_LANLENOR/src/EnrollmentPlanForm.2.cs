@@ -23,7 +23,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
     public void ResetFormState()
     {
         // Limpiar
-        this.enrollmentDetailGrid.DataSource = null;
+        this.nonDebtorsGridControl.DataSource = null;
         this.subjectsGrid.Rows.Clear();
         this.enrollmentTree.Nodes.Clear();
 
@@ -42,13 +42,13 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         this.enrollmentIdEdit.EditValue = string.Empty;
 
         this.enrollmentOptionsButton.Enabled = false;
-        this.editEnrollmentButton.Enabled = false;
+        this.closeBarButton.Enabled = false;
         this.searchButton.Enabled = false;
-        this.editObservationsButton.Enabled = false;
-        this.studentInfoButton.Enabled = false;
-        this.affidavitButton.Enabled = false;
-        this.changeCareerButton.Enabled = false;
-        this.restructurePlanButton.Enabled = false;
+        this.refreshButton.Enabled = false;
+        this.liftBlockButton.Enabled = false;
+        this.cancelPaymentsButton.Enabled = false;
+        this.copyBarButton.Enabled = false;
+        this.returnBarButton.Enabled = false;
 
         // The handlers that open student details check this for null before doing anything.
         this.currentStudent = null;
@@ -136,7 +136,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
                                                                                                         && x.SucursalID == selectedEnrollment.SucursalID).ToList();
 
             this.enrollmentOptionsButton.Enabled = true;
-            this.editEnrollmentButton.Enabled = true;
+            this.closeBarButton.Enabled = true;
 
             for (int index = 0; index < matchingEnrollments.Count; index++)
             {
@@ -187,7 +187,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
                     }
                 }
 
-                this.mainTabPane.SelectedPage = this.enrollmentPage;
+                this.mainTabPane.SelectedPage = this.nonDebtorsPage;
                 break;
             }
 
@@ -199,11 +199,11 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
             this.UpdatePaymentButtonState();
 
             this.searchButton.Enabled = true;
-            this.editObservationsButton.Enabled = true;
-            this.studentInfoButton.Enabled = true;
-            this.affidavitButton.Enabled = true;
-            this.changeCareerButton.Enabled = true;
-            this.restructurePlanButton.Enabled = true;
+            this.refreshButton.Enabled = true;
+            this.liftBlockButton.Enabled = true;
+            this.cancelPaymentsButton.Enabled = true;
+            this.copyBarButton.Enabled = true;
+            this.returnBarButton.Enabled = true;
 
             this.downloadDocumentButton.Enabled = true;  // Descarga
             this.uploadDocumentButton.Enabled = true;  // Subir
@@ -225,16 +225,16 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
             this.notesMemo.Text = string.Empty;
             this.searchTextBox.Text = string.Empty;
             this.subjectsGrid.Rows.Clear();
-            this.enrollmentDetailGrid.DataSource = null;
+            this.nonDebtorsGridControl.DataSource = null;
 
             this.academicPlan = null;
-            this.editEnrollmentButton.Enabled = false;
+            this.closeBarButton.Enabled = false;
             this.searchButton.Enabled = false;
-            this.editObservationsButton.Enabled = false;
-            this.studentInfoButton.Enabled = false;
-            this.affidavitButton.Enabled = false;
-            this.changeCareerButton.Enabled = false;
-            this.restructurePlanButton.Enabled = false;
+            this.refreshButton.Enabled = false;
+            this.liftBlockButton.Enabled = false;
+            this.cancelPaymentsButton.Enabled = false;
+            this.copyBarButton.Enabled = false;
+            this.returnBarButton.Enabled = false;
 
             this.downloadDocumentButton.Enabled = false;  // Descarga
             this.uploadDocumentButton.Enabled = false;  // Subir
@@ -250,7 +250,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
     {
         // Precondition: currentStudent is not null, because its AlumnoID is used for the lookup.
         List<AppEnt.ENTMatriculaDetalle> enrollmentDetails = new CNMatricula(WinAppSession.pAppSession).mpObtenerDetalleMatricula(this.currentStudent.AlumnoID, matriculaID);
-        this.enrollmentDetailGrid.DataSource = enrollmentDetails;
+        this.nonDebtorsGridControl.DataSource = enrollmentDetails;
     }
 
     private void LoadPaymentPlan(int matriculaID)
@@ -499,15 +499,15 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
 
         if (this.subjectsGrid.Rows.Count == 0)
         {
-            this.deleteEnrollmentButton.Enabled = true;
+            this.generateWithOverdueButton.Enabled = true;
         }
         else if (canDelete == false)
         {
-            this.deleteEnrollmentButton.Enabled = false;
+            this.generateWithOverdueButton.Enabled = false;
         }
         else
         {
-            this.deleteEnrollmentButton.Enabled = true;
+            this.generateWithOverdueButton.Enabled = true;
         }
 
     }
@@ -718,7 +718,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         if (pcForm.ShowDialog() == DialogResult.OK)
         {
             this.LoadEnrollmentForNode(this.selectedTreeNode);
-            this.mainTabPane.SelectedPage = this.enrollmentPage;
+            this.mainTabPane.SelectedPage = this.nonDebtorsPage;
         }
     }
 

@@ -316,7 +316,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
     private bool LoadEnrollmentTree()
     {
         enrollmentTree.Nodes.Clear();
-        gridControl1.DataSource = null;
+        nonDebtorsGridControl.DataSource = null;
         subjectsGrid.Rows.Clear();
 
         studentEnrollments = enrollmentService.mpMatriculasAlumno(currentStudentId, 0, 0);

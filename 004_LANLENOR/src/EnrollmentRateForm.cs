@@ -103,7 +103,7 @@ public sealed partial class EnrollmentRateForm : AppBase.XtraFormRibbonBase
             entRepTasaRetencionBindingSource.DataSource = objCNReportes.mpDHBTasaMatricula(objTasaMatricula, objPeriodos);
 
             string rdlc = @"AppRep.Externos.RepInternoTasaRetencion.rdlc";
-            objRepReporte = DialogHelper.ShowOverlaySplash("RepPersonalizadoCabecera", rdlc, entRepTasaRetencionBindingSource);
+            objRepReporte = DialogHelper.CreateReportViewer("RepPersonalizadoCabecera", rdlc, entRepTasaRetencionBindingSource);
 
             objRepReporte.SetDisplayMode(DisplayMode.PrintLayout);
             objRepReporte.ZoomMode = ZoomMode.PageWidth;

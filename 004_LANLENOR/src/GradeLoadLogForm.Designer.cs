@@ -146,7 +146,7 @@ public sealed partial class GradeLoadLogForm
         this.pelreNorComboAutoFill1.pMensajeError = "Seleccione Información.";
         this.pelreNorComboAutoFill1.pPrimerItemBlanco = false;
         this.pelreNorComboAutoFill1.pSeleccionarTodos = false;
-        this.pelreNorComboAutoFill1.pTabla = AppNeg.enTabla.EstadoSINO;
+        this.pelreNorComboAutoFill1.pTabla = AppNeg.enTabla.SiNo;
         this.pelreNorComboAutoFill1.pTextoPrimerItem = StringResources.Get(87490778);
         this.pelreNorComboAutoFill1.Size = new System.Drawing.Size(141, 20);
         this.pelreNorComboAutoFill1.TabIndex = 383;
@@ -291,7 +291,7 @@ public sealed partial class GradeLoadLogForm
         this.pelreNorComboAutoFill2.pMensajeError = "Seleccione Información.";
         this.pelreNorComboAutoFill2.pPrimerItemBlanco = false;
         this.pelreNorComboAutoFill2.pSeleccionarTodos = false;
-        this.pelreNorComboAutoFill2.pTabla = AppNeg.enTabla.CicloAcademico;
+        this.pelreNorComboAutoFill2.pTabla = AppNeg.enTabla.Periodo;
         this.pelreNorComboAutoFill2.pTextoPrimerItem = "Seleccione...";
         this.pelreNorComboAutoFill2.Size = new System.Drawing.Size(285, 21);
         this.pelreNorComboAutoFill2.TabIndex = 1;

@@ -334,7 +334,7 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
             ReportViewer2 ctrlMuestraReporte = new ReportViewer2();
             ctrlMuestraReporte.mpCargarReporte(xrep);
             ctrlMuestraReporte.Dock = DockStyle.Fill;
-            pnl.AddControl(ctrlMuestraReporte);
+            pnl.Controls.Add(ctrlMuestraReporte);
         }
     }
 

@@ -33,7 +33,7 @@ public sealed class GroupSelectionPanel : System.Windows.Forms.UserControl
     private byte _PageSize;
     private string _ReportTitle;
     private short _SemestreId2;
-    private int _PeriodoId;
+    private string _PeriodoId;
     private string _PeriodoName;
     private string _CarreraName;
     private string _TurnoName;
@@ -72,7 +72,7 @@ public sealed class GroupSelectionPanel : System.Windows.Forms.UserControl
     public byte PageSize { get { return this._PageSize; } set { this._PageSize = value; } }
     public string ReportTitle { get { return this._ReportTitle; } set { this._ReportTitle = value; } }
     public short SemestreId2 { get { return this._SemestreId2; } set { this._SemestreId2 = value; } }
-    public int PeriodoId { get { return this._PeriodoId; } set { this._PeriodoId = value; } }
+    public string PeriodoId { get { return this._PeriodoId; } set { this._PeriodoId = value; } }
     public string PeriodoName { get { return this._PeriodoName; } set { this._PeriodoName = value; } }
     public string CarreraName { get { return this._CarreraName; } set { this._CarreraName = value; } }
     public string TurnoName { get { return this._TurnoName; } set { this._TurnoName = value; } }
@@ -201,7 +201,7 @@ public sealed class GroupSelectionPanel : System.Windows.Forms.UserControl
                 {
                     cboSucursal.EditValue = SucursalFilterId;
                     // For this one EmpresaID the branch combo keeps its designer Enabled state.
-                    if (WinAppSession.pAppSession.EmpresaID != 58940) cboSucursal.Enabled = EnableBranchCombo;
+                    if (WinAppSession.pAppSession.EmpresaID != "58940") cboSucursal.Enabled = EnableBranchCombo;
                 }
                 if (this.ExpandAllOnFilter)
                 {
@@ -250,7 +250,7 @@ public sealed class GroupSelectionPanel : System.Windows.Forms.UserControl
         // for an empty combo, and the grid then keeps whatever it showed before.
         if (periodoID != 0 && semestre != string.Empty && sucursalID != 0)
         {
-            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.Instance, typeof(CaptionedWaitForm), true, true, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption(StringLookup.Get(91656116));
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription(StringLookup.Get(91656145));
 

@@ -192,7 +192,7 @@ public sealed class HkForm : XtraFormRibbonInit
         CNSucursal odminSucursal = new CNSucursal(WinAppSession.pAppSession);
         CNFuncionesBase CNFuncionesBase = new CNFuncionesBase();
 
-        List<ENTTipoDocumentoPersonaEmpresa> rlistaTiposDocumentos = new HardData().mpObtenerTipoDocumentoPersona();
+        List<ENTTGEN> rlistaTiposDocumentos = new HardData().mpObtenerTipoDocumentoPersona();
         odminSucursal.mpObtenerSucursalXID(rcodigo_sede);
 
         List<ENTGetTiposDocumentoAll_Result> rlistaTipoDoc = odmintipoDoc.mpObtenerTiposDocumento(0);
@@ -215,7 +215,7 @@ public sealed class HkForm : XtraFormRibbonInit
         DateTime rdesde = fdesde.DateTime;
         DateTime rhasta = fhasta.DateTime;
 
-        List<ENTGetIngresoEgresoElectronicoFechaDoc_Result> rLista = c.mpObtenerIngresosDetalladosSunatFechaDoc(0, rdesde, rhasta, string.Empty);
+        List<ENTGetIngresoEgresoElectronicoFechaDoc_Result> rLista = c.mpObtenerIngresosDetalladosSunatFechaDoc(0, rdesde, rhasta);
         // The query can return several rows per IngresoID. Only the first row of each is kept, so
         // each document gives one line, in document-date order.
         rLista = rLista.GroupBy(o => new { o.IngresoID }).Select(x => x.First()).OrderBy(x => x.FechaDocumento).ToList();
@@ -581,7 +581,7 @@ public sealed class HkForm : XtraFormRibbonInit
         this.cmbSucursal.Properties.NullText = "";
         this.cmbSucursal.Properties.NullValuePrompt = "Todos...";
         this.cmbSucursal.pSeleccionarTodos = false;
-        this.cmbSucursal.pTabla = AppNeg.enTabla.Sucursal;
+        this.cmbSucursal.pTabla = AppNeg.enTabla.Sucursales;
         this.cmbSucursal.pTextoTodos = "Todos...";
         this.cmbSucursal.pUbicarPrimerItem = false;
         this.cmbSucursal.pValueMember = "tdoc_codigo";

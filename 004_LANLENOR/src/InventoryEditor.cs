@@ -87,7 +87,7 @@ public sealed class InventoryEditor : XtraUserControlBase
         objEnt.SucursalID = Convert.ToInt16(lkpSucursal.EditValue);
         objEnt.EstadoID = Convert.ToString(lkpEstado.EditValue);
 
-        objEnt.ProcesoInventarioID = Convert.ToString(lkpProceso.EditValue);
+        objEnt.ProcesoInventarioID = Convert.ToInt32(lkpProceso.EditValue);
 
         if (objNeg.mpGrabarInventario(objEnt, CNEnumeraciones.enProcesos.InventarioFisico))
         {

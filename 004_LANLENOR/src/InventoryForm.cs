@@ -81,7 +81,7 @@ public sealed class InventoryForm : XtraFormRibbonBase
     {
         // Uses lMVR as LoadInventory last set it, so a new inventory goes to the branch's first
         // warehouse.
-        InventoryDetailForm form = new InventoryDetailForm(new ENTGetInventarioAll_Result { SucursalID = lSuc, AlmacenID = lMVR, FechaInventario = System.DateTime.Today, ProcesoInventarioID = "1" });
+        InventoryEditor form = new InventoryEditor(new ENTGetInventarioAll_Result { SucursalID = lSuc, AlmacenID = lMVR, FechaInventario = System.DateTime.Today, ProcesoInventarioID = "1" });
         DialogResult d = DialogHelper.ShowFlyoutDialog(this, form);
         if (d == System.Windows.Forms.DialogResult.OK)
         {
@@ -98,7 +98,7 @@ public sealed class InventoryForm : XtraFormRibbonBase
         // The cast assumes the grid holds ENTGetInventarioAll_Result rows, as LoadInventory binds
         // them.
         ENTGetInventarioAll_Result item = (ENTGetInventarioAll_Result)gridview.GetFocusedRow();
-        InventoryDetailForm form = new InventoryDetailForm(item);
+        InventoryEditor form = new InventoryEditor(item);
         DialogResult d = DialogHelper.ShowFlyoutDialog(this, form);
         // Only an OK result reloads, so a cancelled dialog keeps the current rows and focus.
         if(d == System.Windows.Forms.DialogResult.OK)

@@ -225,6 +225,126 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		}
 	}
 
+	/// <summary>What the lookup lists; the kinds the panel loads are named in mvLoad.</summary>
+	public enum SearchKind
+	{
+		Carreras,
+		CarrerasXPRIROTEC,
+		Materias,
+		Proveedores,
+		Personal,
+		Instituciones,
+		Materia = Materias,
+		Subject = Materias,
+		Proveedor = Proveedores,
+		Supplier = Proveedores,
+		Staff = Personal,
+		Institucion = Instituciones,
+		AbrirVentana,
+		Af1Registro,
+		AllStaff,
+		Alumno,
+		AlumnoCarrera,
+		Alumnos,
+		BIBLIOTECA,
+		Cliente,
+		Consulta,
+		Docente,
+		ENTE_Nacimiento,
+		MateriasPorMatricula,
+		NuevoCertificado,
+		PersonalID,
+		PorRegistros,
+		ProveedorCliente,
+		RegistroNotasDocentes,
+		ReportePorUsuario,
+		Simple,
+		SinItemTodos,
+		Student,
+		UnAlumno,
+		docentesPlanEstudios,
+		eSingleConDependencia,
+		enCliente,
+		enGeneral,
+		nuevosGruposPlanEstudios,
+		pNoEditar,
+		percatangrupdocente
+	}
+
+	/// <summary>Where the lookup is opened from; Seleccionar loads the rows, any other only sets the captions.</summary>
+	public enum SearchSource
+	{
+		Default,
+		Seleccionar,
+		enSeleccionar = Seleccionar,
+		Admision,
+		AlumnosMatriculados,
+		Buscar,
+		Busqueda,
+		Catalog,
+		Codigo,
+		Consulta,
+		ENTE_PERSONA,
+		Egresado,
+		General,
+		Inicial,
+		MateriasCarreraMallaCurricular,
+		MultiSeleccion,
+		No,
+		Nombre,
+		None,
+		Normal,
+		PRESTAMO,
+		Pensum,
+		Personal,
+		Razonsocial,
+		SoloPersonal,
+		Standard,
+		Students,
+		Subjects,
+		Todos,
+		TodosAlumno,
+		Transfer,
+		buEmpleados,
+		buMaterias,
+		docenteunico,
+		eTodos,
+		enInicioMN,
+		gencarreraac,
+		pTodos
+	}
+
+	/// <summary>
+	/// Keeps the row chosen in the grid: the lists hold their rows in the grid's order, so the
+	/// row's index picks the career, subject or institution. Closes the flyout with OK.
+	/// </summary>
+	private void btOk_Click(object sender, EventArgs e)
+	{
+		int indice = gridView.GetDataSourceRowIndex(gridView.FocusedRowHandle);
+		SearchText = txtSearch.Text.Trim();
+		if (indice >= 0 && indice < searchResults.Count)
+		{
+			SearchCode = searchResults[indice].ID.ToString();
+			if (indice < Careers.Count)
+				Career = Careers[indice];
+			if (indice < Subjects.Count)
+				Subject = Subjects[indice];
+			if (indice < Institutions.Count)
+				Institution = new ENTInstitucionEducativa { InstitucionID = Institutions[indice].InstitucionID, NombreInstitucion = Institutions[indice].NombreInstitucion };
+		}
+		Form parent = this.ParentForm;
+		if (parent != null)
+		{
+			parent.DialogResult = DialogResult.OK;
+			parent.Close();
+		}
+	}
+
+	private void gridView_DoubleClick(object sender, EventArgs e)
+	{
+		btOk_Click(sender, e);
+	}
+
 	protected override void Dispose(bool disposing) {
 		if (disposing && components != null) {
 			components.Dispose();

@@ -307,7 +307,7 @@ partial class LqForm
         this.cboSucursal.Properties.NullText = "";
         this.cboSucursal.Properties.NullValuePrompt = "";
         this.cboSucursal.pSeleccionarTodos = false;
-        this.cboSucursal.pTabla = AppNeg.enTabla.Sucursal;
+        this.cboSucursal.pTabla = AppNeg.enTabla.Sucursales;
         this.cboSucursal.pTextoTodos = "";
         this.cboSucursal.pUbicarPrimerItem = false;
         this.cboSucursal.pValueMember = "";
@@ -328,7 +328,7 @@ partial class LqForm
         this.cboMes.Properties.NullText = "";
         this.cboMes.Properties.NullValuePrompt = "";
         this.cboMes.pSeleccionarTodos = false;
-        this.cboMes.pTabla = AppNeg.enTabla.Mes;
+        this.cboMes.pTabla = AppNeg.enTabla.Meses;
         this.cboMes.pTextoTodos = "";
         this.cboMes.pUbicarPrimerItem = true;
         this.cboMes.pValueMember = null;
@@ -350,7 +350,7 @@ partial class LqForm
         this.cboAnio.Properties.NullText = "";
         this.cboAnio.Properties.NullValuePrompt = "";
         this.cboAnio.pSeleccionarTodos = false;
-        this.cboAnio.pTabla = AppNeg.enTabla.Anio;
+        this.cboAnio.pTabla = AppNeg.enTabla.Anios;
         this.cboAnio.pTextoTodos = "";
         this.cboAnio.pUbicarPrimerItem = true;
         this.cboAnio.pValueMember = null;

@@ -43,7 +43,7 @@ public sealed partial class LqForm : XtraFormRibbonInit
 
         CNSucursal cnSucursal = new CNSucursal(WinAppSession.pAppSession);
         CNFuncionesBase cnFuncionesBase = new CNFuncionesBase();
-        ENTSucursal entSucursal = cnSucursal.mpObtenerSucursalXID(shrSucursalID);
+        ENTGetSucursalAll_Result entSucursal = cnSucursal.mpObtenerSucursalXID(shrSucursalID);
         var _TiposDocumento = cnTipoDocumento.mpObtenerTiposDocumento(0);
 
         SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
@@ -203,7 +203,7 @@ public sealed partial class LqForm : XtraFormRibbonInit
         CNTipoDocumento cnTipoDocumento = new CNTipoDocumento(WinAppSession.pAppSession);
         CNSucursal cnSucursal = new CNSucursal(WinAppSession.pAppSession);
         CNFuncionesBase cnFuncionesBase = new CNFuncionesBase();
-        ENTSucursal entSucursal = cnSucursal.mpObtenerSucursalXID(shrSucursalID);
+        ENTGetSucursalAll_Result entSucursal = cnSucursal.mpObtenerSucursalXID(shrSucursalID);
         HardData hardData = new HardData();
         var _TiposDocumento = cnTipoDocumento.mpObtenerTiposDocumento(0);
         var _TipoDocumentoPersona = hardData.mpObtenerTipoDocumentoPersona();
@@ -224,7 +224,7 @@ public sealed partial class LqForm : XtraFormRibbonInit
         var fechaFin = deFinMes.DateTime;
 
         // Grouped on the series ID alone, with no date, so each document appears once.
-        var _EgresosDetallados = (from p in (from p in cnReporte.mpObtenerIngresosDetalladosSunatFechaDoc(0, fechaInicio, fechaFin, string.Empty)
+        var _EgresosDetallados = (from p in (from p in cnReporte.mpObtenerIngresosDetalladosSunatFechaDoc(0, fechaInicio, fechaFin)
                                              group p by new { p.SucursalSerieDocumentoProveedorID }
                                              into linq
                                              select linq.First())

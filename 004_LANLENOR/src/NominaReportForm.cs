@@ -91,7 +91,7 @@ public sealed class NominaReportForm : XtraFormRibbonBase
 
     private void _biParametros_ItemClick(object sender, ItemClickEventArgs e)
     {
-        SystemParametersForm loParametros = new SystemParametersForm();
+        LANLENOR.SystemParametersForm loParametros = new LANLENOR.SystemParametersForm();
         loParametros.ShowDialog();
     }
 
@@ -206,7 +206,7 @@ public sealed class NominaReportForm : XtraFormRibbonBase
 
                     if (lsData.Count > 0)
                     {
-                        oItem.OrdenRegistro = (short)lsData[0].Orden;
+                        oItem.OrdenRegistro = (byte)lsData[0].Orden;
                     }
                 }
 

@@ -231,7 +231,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
 			if (movementService.mpGrabarDatosMovimientoDespacho(movements))
 			{
 				XtraMessageBox.Show(StringLookup.GetString(91521385), StringLookup.GetString(91653212), MessageBoxButtons.OK, MessageBoxIcon.Information);
-				pyr();
+				LoadOrders();
 			}
 			else
 				XtraMessageBox.Show(CNSistema.mpShowErrors(movementService.appSession.ErrorMsg), StringLookup.GetString(91653212), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -240,7 +240,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
 
     private void RefreshButtonClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        pyr();
+        LoadOrders();
     }
 
     private void ApplyPriceChange(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -269,7 +269,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
                 focusedDetail.Precio = 0;
             else
             {
-                pyr();
+                LoadOrders();
                 DetailGrid.RefreshDataSource();
             }
         }
@@ -315,9 +315,9 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
             ArticleEditForm editForm = new ArticleEditForm(focusedDetail.ArticuloID, CNEnumeraciones.enModoEdicion.Editar, false);
             if (DialogHelper.ShowFlyoutDialog(this, editForm) == System.Windows.Forms.DialogResult.OK)
             {
-                // The focus is saved before pyr() reloads the grids and restored afterwards.
+                // The focus is saved before LoadOrders() reloads the grids and restored afterwards.
                 System.Int32 rowHandle = DetailView.FocusedRowHandle;
-                pyr();
+                LoadOrders();
                 DetailView.FocusedRowHandle = rowHandle;
                 DetailView.SelectRow(rowHandle);
             }
@@ -326,16 +326,16 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
 
     private void CancelDispatch(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        DispatchCancelForm cancelForm = new DispatchCancelForm();
+        DispatchSelectionForm cancelForm = new DispatchSelectionForm();
         // Both the flyout and the confirmation must return OK or Yes before SelectedDispatch is
         // read.
         if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(cancelForm) == DialogResult.OK && Convert.ToInt32(XtraMessageBox.Show(StringLookup.GetString(91521664), StringLookup.GetString(91635763), MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == (int)DialogResult.Yes)
         {
             CNMovimientoArticulo movementService = new CNMovimientoArticulo(WinAppSession.pAppSession);
-            if (movementService.mpAnularDespacho(cancelForm.SelectedDispatch.DespachoID, InventoryResult.InventarioID))
+            if (movementService.mpAnularDespacho(cancelForm.SelectedDespacho.DespachoID, InventoryResult.InventarioID))
             {
                 XtraMessageBox.Show(StringLookup.GetString(91521753), StringLookup.GetString(91653212), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                pyr();
+                LoadOrders();
             }
             else
                 XtraMessageBox.Show(CNSistema.mpShowErrors(movementService.appSession.ErrorMsg), StringLookup.GetString(91653212), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -376,13 +376,13 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
         // Loads only while the scheduled tab is showing.
         if (TabPane.SelectedPageIndex == 1)
         {
-            // The focused scheduled row is kept in pop.
-            pop = (ENTGetPedido_Result)MatriculatedView.GetFocusedRow();
+            // The focused scheduled row is kept in CurrentPedido.
+            CurrentPedido = (ENTGetPedido_Result)MatriculatedView.GetFocusedRow();
 
-            if (pop != null)
+            if (CurrentPedido != null)
             {
                 // Scheduled details keep only PuntoVentaID 1 rows and are not reordered.
-                var orderDetails = MatriculatedOrders.Where(ped => ped.PedidoID == pop.PedidoID).ToList();
+                var orderDetails = MatriculatedOrders.Where(ped => ped.PedidoID == CurrentPedido.PedidoID).ToList();
                 orderDetails = orderDetails.Where(ped => ped.PuntoVentaID == 1).ToList();
                 DetailGrid.DataSource = orderDetails;
                 DetailView.ExpandAllGroups();

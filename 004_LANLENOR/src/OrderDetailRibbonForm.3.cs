@@ -7,7 +7,7 @@ public sealed partial class OrderDetailRibbonForm : AppBase.XtraFormRibbonBase
     {
         if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new OrderSearchForm()) == System.Windows.Forms.DialogResult.OK)
         {
-            GetPedidos();
+            LoadOrders();
         }
     }
 
@@ -23,7 +23,7 @@ public sealed partial class OrderDetailRibbonForm : AppBase.XtraFormRibbonBase
         RecipeLookupForm frmBuscaReceta = new RecipeLookupForm(AppNeg.CNEnumeraciones.enTipoBusquedaReceta.Pedidos);
         if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(frmBuscaReceta) == System.Windows.Forms.DialogResult.OK)
         {
-            System.Collections.Generic.List<AppEnt.ENTGetReceta_Result> resultPedidos = frmBuscaReceta.pPedidos;
+            System.Collections.Generic.List<AppEnt.ENTGetReceta_Result> resultPedidos = frmBuscaReceta.SelectedRecipes;
 
             foreach (AppEnt.ENTGetReceta_Result item in resultPedidos)
             {
@@ -50,9 +50,9 @@ public sealed partial class OrderDetailRibbonForm : AppBase.XtraFormRibbonBase
                     foreach (AppEnt.ENTGetRecetaCabeceraDetalleXIDs_Result dr in lReceta.Where(x => x.RecetaID == item.RecetaID).ToList())
                     {
                         ePedidoRecetaArticuloDetalle = new AppEnt.ENTPedidoRecetaArticuloDetalle();
-                        // Every line takes its order ID from pop, the same object that is passed
+                        // Every line takes its order ID from CurrentPedido, the same object that is passed
                         // to the save call.
-                        ePedidoRecetaArticuloDetalle.PedidoID = pop.PedidoID;
+                        ePedidoRecetaArticuloDetalle.PedidoID = CurrentPedido.PedidoID;
                         ePedidoRecetaArticuloDetalle.RecetaID = item.RecetaID;
                         // The Convert calls turn a null value into 0 rather than throwing.
                         ePedidoRecetaArticuloDetalle.ArticuloID = System.Convert.ToInt32(dr.ArticuloID);
@@ -65,10 +65,10 @@ public sealed partial class OrderDetailRibbonForm : AppBase.XtraFormRibbonBase
 
                 // The grids are reloaded only after a successful save; on failure the session's
                 // error messages are shown instead.
-                if (nePedido.mpGrabarPedidoDetalle(pop, lPedidoRecetaArticuloDetalle))
+                if (nePedido.mpGrabarPedidoDetalle(CurrentPedido, lPedidoRecetaArticuloDetalle))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(czz.dad, czz.dae, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                    GetPedidos();
+                    LoadOrders();
                 }
                 else
                 {
@@ -119,7 +119,7 @@ public sealed partial class OrderDetailRibbonForm : AppBase.XtraFormRibbonBase
                     if (nePedido.mpEliminarPedidoDetalle(pedidoDetalleRow.PedidoID, row.RecetaID, string.Empty))
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(czz.dj, czz.drk, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                        GetPedidos();
+                        LoadOrders();
                     }
                 }
             }
@@ -142,7 +142,7 @@ public sealed partial class OrderDetailRibbonForm : AppBase.XtraFormRibbonBase
             if (nePedido.mpEliminarPedido(row.PedidoID))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(czz.dj, czz.drk, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                GetPedidos();
+                LoadOrders();
             }
         }
     }

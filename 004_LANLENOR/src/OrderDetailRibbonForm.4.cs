@@ -2173,7 +2173,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
         this.ToggleSwitch1.Properties.OnText = "";
         this.ToggleSwitch1.Size = new System.Drawing.Size(63, 24);
         this.ToggleSwitch1.TabIndex = 386;
-        this.ToggleSwitch1.EditValueChanged += new System.EventHandler(this.ShowCancelledPendingChanged);
+        this.ToggleSwitch1.EditValueChanged += new System.EventHandler(this.simpleGrid_CheckedChanged);
         // 
         // TabPage2
         // 
@@ -2652,7 +2652,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
         this.ToggleSwitchRepository2.Name = "ToggleSwitchRepository2";
         this.ToggleSwitchRepository2.OffText = "No";
         this.ToggleSwitchRepository2.OnText = "Si";
-        this.ToggleSwitchRepository2.EditValueChanged += new System.EventHandler(this.MatriculatedSelectionChanged);
+        this.ToggleSwitchRepository2.EditValueChanged += new System.EventHandler(this.rpAdd_CheckedChanged);
         // 
         // MatriculatedColumn52
         // 

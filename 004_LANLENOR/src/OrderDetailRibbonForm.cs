@@ -578,7 +578,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
         // InventoryResult is fetched for the session's branch and its ProcesoInventarioID is
         // compared with a fixed value. On a match the user is warned and processing is switched
         // off.
-        if (InventoryResult.ProcesoInventarioID == 91682647)
+        if (InventoryResult.ProcesoInventarioID == StringLookup.GetString(91682647))
         {
             DevExpress.XtraEditors.XtraMessageBox.Show("la sucursal ya cuenta con el inventario aprobado", "No se pudo reaizar el dardetaja", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             // Only the process button is disabled. Loading still goes ahead below, so the lists
@@ -604,7 +604,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
     {
         // The wait form stays open during the server refresh and both reads. It is closed only at
         // the end of this method.
-        DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+        DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Espere un momento");
         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("Buscando el pedido");
         // The grids and the backing lists are emptied before the refresh. A reload therefore never

@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using AppNeg;
 using AppRep;
 using System.Linq;
+using LANLENOR;
 
 /// <summary>
 /// Three grids work as a chain from left to right: the curricula by career and term, the subjects
@@ -302,7 +303,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
               AppNeg.CNPensun @cNPensun = new AppNeg.CNPensun(WinAppSession.pAppSession);
               // The mention is trimmed before saving. On success the whole plan is reloaded from
               // the server so the grid shows the stored value.
-              if (@cNPensun.mpActualizarMencion(current.PensunDetalleID, Convert.ToString(mencionInput.Value).Trim()))
+              if (@cNPensun.mpActualizarMencion(Convert.ToInt32(current.PensunDetalleID), Convert.ToString(mencionInput.Value).Trim()))
               {
                   XtraMessageBox.Show("Cambio Realizado", "Restricción", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                   this.CargarPlan();
@@ -348,7 +349,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           nuevoDetalle.SemestreID = pensunMaterias.SemestreID;
           var pensunDetalle = new AppNeg.CNPensunDetalle(WinAppSession.pAppSession);
           // A result of 0 or less counts as a failed save. The plan is reloaded only on success.
-          if (pensunDetalle.mpGrabarPensunDetalle(nuevoDetalle) <= 0)
+          if (pensunDetalle.mpGrabarPensun(nuevoDetalle) <= 0)
           {
               XtraMessageBox.Show(CNSistema.mpShowErrors(pensunDetalle.appSession.ErrorMsg), "Sydero - Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
               return;
@@ -377,7 +378,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           if (DialogHelper.ShowOverlaySplash(lookup) == DialogResult.OK)
           {
               CNPlanEstudios @cNPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
-              if (!@cNPensun.mpActualizarMateriaEnDetalle(Convert.ToInt32(sel.PensunDetalleID), lookup.Subject.MateriaID, "Modificar materia en malla curricular"))
+              if (!@cNPensun.mpActualizarMateriaEnDetalle(Convert.ToInt32(sel.PensunDetalleID), Convert.ToInt16(lookup.Subject.MateriaID), "Modificar materia en malla curricular"))
                   XtraMessageBox.Show(CNSistema.mpShowErrors(@cNPlanEstudios.appSession.ErrorMsg), "Sydero - Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
               // The plan is reloaded whether or not the change succeeded.
               this.CargarPlan();
@@ -395,7 +396,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           // With no subject focused, the method returns and the grid keeps the previous sessions.
           if (materiaSeleccionada == null)
               return;
-          List<AppEnt.ENTGetPlanSesionReceta_Result> sesiones = new CNPlanSesion(WinAppSession.pAppSession).mpObtenerSesiones(pensunMateria.CarreraID, materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, 0);
+          List<AppEnt.ENTGetPlanSesionReceta_Result> sesiones = new CNPlanSesion(WinAppSession.pAppSession).mpObtenerSesiones(Convert.ToInt16(pensunMateria.CarreraID), materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, 0);
           this.sesionGrid.DataSource = sesiones;
           // Groups are expanded before focus is restored so that the saved handle points into
           // visible rows.
@@ -414,7 +415,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           AppEnt.ENTGetPensunPorCarreraYSemestre_Result materiaSeleccionada = (AppEnt.ENTGetPensunPorCarreraYSemestre_Result)this.planView.GetFocusedRow();
           int nroSesion = 0;
           CNPlanSesion cNPlanSesion = new CNPlanSesion(WinAppSession.pAppSession);
-          List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = cNPlanSesion.mpObtenerSesiones(pensunMateria.CarreraID, materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, 0);
+          List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = cNPlanSesion.mpObtenerSesiones(Convert.ToInt16(pensunMateria.CarreraID), materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, 0);
           // The suggested number is one above the highest NroSesion, not the count. Sessions 1, 2
           // and 4 give 5. An empty list gives 1.
           if (ltPlanSesionReceta.Count > 0)
@@ -546,7 +547,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           AppEnt.ENTGetPensunPorCarreraYSemestre_Result materiaSeleccionada = (AppEnt.ENTGetPensunPorCarreraYSemestre_Result)this.planView.GetFocusedRow();
           // The sheet for the whole subject passes 0 where varillas_ItemClick passes the focused
           // session's NroSesion.
-          List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = new AppNeg.CNPlanSesion(WinAppSession.pAppSession).mpObtenerSesionesConDetalleReceta(pensunMateria.CarreraID, materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, 0);
+          List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = new AppNeg.CNPlanSesion(WinAppSession.pAppSession).mpObtenerSesionesConDetalleReceta(Convert.ToInt16(pensunMateria.CarreraID), materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, 0);
           AppRep.XtraPlanSesionReceta xtraPlanSesionReceta = new AppRep.XtraPlanSesionReceta(WinAppSession.pAppSession);
           xtraPlanSesionReceta.DataSource = ltPlanSesionReceta;
           ReportPreviewHost preview = new ReportPreviewHost(xtraPlanSesionReceta);
@@ -561,7 +562,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           AppEnt.ENTGetPlanSesionReceta_Result entGetPlanSesionReceta_Result = (AppEnt.ENTGetPlanSesionReceta_Result)this.sesionView.GetFocusedRow();
           // Only the focused session's number is used to fetch rows. The other sessions that share
           // the subject are fetched only when their number matches.
-          List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = new AppNeg.CNPlanSesion(WinAppSession.pAppSession).mpObtenerSesionesConDetalleReceta(pensunMateria.CarreraID, materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, entGetPlanSesionReceta_Result.NroSesion);
+          List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = new AppNeg.CNPlanSesion(WinAppSession.pAppSession).mpObtenerSesionesConDetalleReceta(Convert.ToInt16(pensunMateria.CarreraID), materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, entGetPlanSesionReceta_Result.NroSesion);
           AppRep.XtraPlanSesionReceta xtraPlanSesionReceta = new AppRep.XtraPlanSesionReceta(WinAppSession.pAppSession);
           xtraPlanSesionReceta.DataSource = ltPlanSesionReceta;
           ReportPreviewHost preview = new ReportPreviewHost(xtraPlanSesionReceta);

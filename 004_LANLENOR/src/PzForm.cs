@@ -142,7 +142,7 @@ public sealed class PzForm : AppBase.XtraFormRibbonInit
         AppNeg.CNTipoDocumento vTT = new AppNeg.CNTipoDocumento(WinAppSession.pAppSession);
         AppNeg.CNSucursal vSu = new AppNeg.CNSucursal(WinAppSession.pAppSession);
         AppBase.CNFuncionesBase vCN = new AppBase.CNFuncionesBase();
-        List<ENTTipoDocumentoPersonaEmpresa> vTiDoPe = new AppNeg.HardData().mpObtenerTipoDocumentoPersona();
+        List<ENTTGEN> vTiDoPe = new AppNeg.HardData().mpObtenerTipoDocumentoPersona();
         //---------------------------------
         short aSucursalID = Convert.ToInt16(this.cboListasSucursal.EditValue);
         //---------------------------------
@@ -165,7 +165,7 @@ public sealed class PzForm : AppBase.XtraFormRibbonInit
 
         // The rows are cut to the first one per Correlativo and then ordered by document date.
         // Rows with the same date keep their grouped order, since OrderBy is stable.
-        var aIngEgrD = vSt.mpObtenerIngresosDetalladosSunatFechaDoc(0, aFecha1, aFecha2, string.Empty);
+        var aIngEgrD = vSt.mpObtenerIngresosDetalladosSunatFechaDoc(0, aFecha1, aFecha2);
 
         //agrupacion por correlativo y ordenacion por fecha
         aIngEgrD = aIngEgrD.GroupBy(c => new { c.Correlativo })
@@ -601,7 +601,7 @@ public sealed class PzForm : AppBase.XtraFormRibbonInit
         this.cboListasSucursal.Properties.NullText = "";
         this.cboListasSucursal.Properties.NullValuePrompt = StringLookup.Get(91730254);
         this.cboListasSucursal.pSeleccionarTodos = false;
-        this.cboListasSucursal.pTabla = AppNeg.enTabla.Sucursal;
+        this.cboListasSucursal.pTabla = AppNeg.enTabla.Sucursales;
         this.cboListasSucursal.pTextoTodos = StringLookup.Get(91663150);
         this.cboListasSucursal.pUbicarPrimerItem = false;
         this.cboListasSucursal.pValueMember = StringLookup.Get(91661253);
@@ -622,7 +622,7 @@ public sealed class PzForm : AppBase.XtraFormRibbonInit
         this.cboListasMes.Properties.NullText = "";
         this.cboListasMes.Properties.NullValuePrompt = StringLookup.Get(91730274);
         this.cboListasMes.pSeleccionarTodos = false;
-        this.cboListasMes.pTabla = AppNeg.enTabla.Mes;
+        this.cboListasMes.pTabla = AppNeg.enTabla.Meses;
         this.cboListasMes.pTextoTodos = StringLookup.Get(91663150);
         this.cboListasMes.pUbicarPrimerItem = true;
         this.cboListasMes.pValueMember = null;
@@ -644,7 +644,7 @@ public sealed class PzForm : AppBase.XtraFormRibbonInit
         this.cboListasAnho.Properties.NullText = "";
         this.cboListasAnho.Properties.NullValuePrompt = StringLookup.Get(91730616);
         this.cboListasAnho.pSeleccionarTodos = false;
-        this.cboListasAnho.pTabla = AppNeg.enTabla.Anho;
+        this.cboListasAnho.pTabla = AppNeg.enTabla.Anios;
         this.cboListasAnho.pTextoTodos = StringLookup.Get(91663150);
         this.cboListasAnho.pUbicarPrimerItem = true;
         this.cboListasAnho.pValueMember = null;

@@ -36,14 +36,14 @@ public sealed partial class RecipeListForm : XtraFormRibbonBase
         var lstRecetas = new CNReceta(WinAppSession.pAppSession).mpObtenerRecetasAll(string.Empty);
         // This replaces the designer's binding source with a sequence ordered by author type and
         // then name; the grid still applies its own grouping and sort on top.
-        gridControl.DataSource = lstRecetas.OrderBy(x => x.TipoPersona).ThenBy(x => x.Nombre);
+        gridControl.DataSource = lstRecetas.OrderBy(x => x.TipoPersona).ThenBy(x => x.NombreReceta);
         // Groups start collapsed, so expanding must follow each new data source.
         gridView.ExpandAllGroups();
     }
     // Metodos de Controles
     private void NewButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        RecipeEditForm mitem = new RecipeEditForm(authorType);
+        RecipeForm mitem = new RecipeForm(authorType);
         // Reload only on OK, so a cancelled dialog leaves the grid and its focus as they were.
         if (mitem.ShowDialog() == DialogResult.OK)
         {
@@ -73,7 +73,7 @@ public sealed partial class RecipeListForm : XtraFormRibbonBase
             entRows.Coccion = rows.Coccion;
             entRows.Decoracion = rows.Decoracion;                
 
-            RecipeEditForm mitem = new RecipeEditForm(authorType,entRows);
+            RecipeForm mitem = new RecipeForm(authorType,entRows);
             if (mitem.ShowDialog() == DialogResult.OK)
             {
                 LoadRecipes();
@@ -121,10 +121,10 @@ public sealed partial class RecipeListForm : XtraFormRibbonBase
         switch (authorType)
         {
             case CNEnumeraciones.TipoAutorReceta.Profesor:
-                reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.Profesor).ToList();
+                reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.Profesor.ToString()).ToList();
                 break;
             case CNEnumeraciones.TipoAutorReceta.Auxiliar:
-                reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.Auxiliar).ToList();
+                reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.Auxiliar.ToString()).ToList();
                 break;    
         }
 
@@ -139,19 +139,19 @@ public sealed partial class RecipeListForm : XtraFormRibbonBase
     {
         var rec = new CNReceta(WinAppSession.pAppSession);
         // The wait form covers only the fetch and is closed before filtering.
-        DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+        DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption(StringLookup.lbz("EgoLDA8pLhodKB0vFRsvKA=="));
         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription(StringLookup.lbz("FCAuLCAdKCguFB8mKyw="));
         var reporte = rec.mpObtenerRecetaCabeceraDetalle(0, string.Empty, string.Empty, 0, WinAppSession.pAppSession.SucursalID);
         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
-        reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.General).ToList();
+        reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.General.ToString()).ToList();
         switch (authorType)
         {
             case CNEnumeraciones.TipoAutorReceta.Profesor:
-                reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.Profesor).ToList();
+                reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.Profesor.ToString()).ToList();
                 break;
             case CNEnumeraciones.TipoAutorReceta.Auxiliar:
-                reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.Auxiliar).ToList();
+                reporte = reporte.Where(x => x.TipoPersona == CNEnumeraciones.TipoAutorReceta.Auxiliar.ToString()).ToList();
                 break;
         }
         var lstReports = new AppRep.XtraRepRecetasCabeceraDetalle(WinAppSession.pAppSession);

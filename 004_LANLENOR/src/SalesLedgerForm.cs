@@ -359,7 +359,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         this.cboSucursal.Properties.NullText = string.Empty;
         this.cboSucursal.Properties.NullValuePrompt = "Seleccione sede";
         this.cboSucursal.pSeleccionarTodos = false;
-        this.cboSucursal.pTabla = AppNeg.enTabla.Sucursal;
+        this.cboSucursal.pTabla = AppNeg.enTabla.Sucursales;
         this.cboSucursal.pTextoTodos = "(Todos)";
         this.cboSucursal.pUbicarPrimerItem = false;
         this.cboSucursal.pValueMember = "SucursalID";
@@ -380,7 +380,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         this.cboMes.Properties.NullText = string.Empty;
         this.cboMes.Properties.NullValuePrompt = "Seleccione mes";
         this.cboMes.pSeleccionarTodos = false;
-        this.cboMes.pTabla = AppNeg.enTabla.Mes;
+        this.cboMes.pTabla = AppNeg.enTabla.Meses;
         this.cboMes.pTextoTodos = "(Todos)";
         this.cboMes.pUbicarPrimerItem = true;
         this.cboMes.pValueMember = null;
@@ -402,7 +402,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         this.cboAño.Properties.NullText = string.Empty;
         this.cboAño.Properties.NullValuePrompt = "Seleccione año";
         this.cboAño.pSeleccionarTodos = false;
-        this.cboAño.pTabla = AppNeg.enTabla.Año;
+        this.cboAño.pTabla = AppNeg.enTabla.Anios;
         this.cboAño.pTextoTodos = "(Todos)";
         this.cboAño.pUbicarPrimerItem = true;
         this.cboAño.pValueMember = null;
@@ -513,7 +513,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         CNSucursal loCNSucursal = new CNSucursal(WinAppSession.pAppSession);
         CNFuncionesBase loCNFuncionesBase = new CNFuncionesBase();
 
-        ENTSucursal locEntSucursal = loCNSucursal.mpObtenerSucursalXID(pintCodigoSucursal);
+        ENTGetSucursalAll_Result locEntSucursal = loCNSucursal.mpObtenerSucursalXID(pintCodigoSucursal);
 
         List<ENTGetTiposDocumentoAll_Result> locEnteDocumentosGob = loCNTipoDocumento.mpObtenerTiposDocumento((Int16)0);
 
@@ -528,7 +528,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
 
         // The query is called with 0 and an empty string. The branch filter runs afterwards on the
         // client side, so the splash closes before it.
-        var loEnts = loCNReportes.mpObtenerIngresosDetalladosSunatFechaDoc(0, ldtFechaInicioNew, ldtFechaFinNew, string.Empty).GroupBy(z => new
+        var loEnts = loCNReportes.mpObtenerIngresosDetalladosSunatFechaDoc(0, ldtFechaInicioNew, ldtFechaFinNew).GroupBy(z => new
         {
             z.ID
         }).Select(z => new ENTGetIngresoEgresoElectronicoFechaDoc_Result
@@ -665,10 +665,10 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         CNSucursal loCNSucursal = new CNSucursal(WinAppSession.pAppSession);
         CNFuncionesBase loCNFuncionesBase = new CNFuncionesBase();
 
-        ENTSucursal locEntSucursal = loCNSucursal.mpObtenerSucursalXID(pintCodigoSucursal);
+        ENTGetSucursalAll_Result locEntSucursal = loCNSucursal.mpObtenerSucursalXID(pintCodigoSucursal);
 
         HardData loHarData = new HardData();
-        List<ENTTipoDocumentoPersonaEmpresa> lstTiposIdentiades = loHarData.mpObtenerTipoDocumentoPersona();
+        List<ENTTGEN> lstTiposIdentiades = loHarData.mpObtenerTipoDocumentoPersona();
 
         List<ENTGetTiposDocumentoAll_Result> locEnteDocumentosGob = loCNTipoDocumento.mpObtenerTiposDocumento((Int16)0);
 
@@ -688,7 +688,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         var ldtFechaInicioNew = dtpFechaGeneralInicio.DateTime;
         var ldtFechaFinNew = dtpFechaGeneralFin.DateTime;
 
-        List<ENTGetIngresoEgresoElectronicoFechaDoc_Result> loEnts = loCNReportes.mpObtenerIngresosDetalladosSunatFechaDoc(0, ldtFechaInicioNew, ldtFechaFinNew, string.Empty);
+        List<ENTGetIngresoEgresoElectronicoFechaDoc_Result> loEnts = loCNReportes.mpObtenerIngresosDetalladosSunatFechaDoc(0, ldtFechaInicioNew, ldtFechaFinNew);
 
         var loEntsTmp = loEnts.GroupBy(z => new
         {

@@ -8,6 +8,11 @@ internal static class StringLookup
         return string.Empty;
     }
 
+    internal static string lbz(string texto)
+    {
+        return string.Empty;
+    }
+
     internal static string Get(int id)
     {
         return string.Empty;

@@ -364,7 +364,7 @@ public sealed class StudentGradesForm2 : XtraFormRibbonBase
         this.cboPeriodo.Properties.NullText = string.Empty;
         this.cboPeriodo.Properties.NullValuePrompt = StringResources.Get(87097478);
         this.cboPeriodo.pSeleccionarTodos = false;
-        this.cboPeriodo.pTabla = AppNeg.enTabla.Ninguno;
+        this.cboPeriodo.pTabla = AppNeg.enTabla.Ninguna;
         this.cboPeriodo.pTextoTodos = StringResources.Get(87248122);
         this.cboPeriodo.pUbicarPrimerItem = true;
         this.cboPeriodo.pValueMember = string.Empty;
@@ -387,7 +387,7 @@ public sealed class StudentGradesForm2 : XtraFormRibbonBase
         this.cboCarrera.Properties.NullText = string.Empty;
         this.cboCarrera.Properties.NullValuePrompt = StringResources.Get(87158501);
         this.cboCarrera.pSeleccionarTodos = false;
-        this.cboCarrera.pTabla = AppNeg.enTabla.Ninguno;
+        this.cboCarrera.pTabla = AppNeg.enTabla.Ninguna;
         this.cboCarrera.pTextoTodos = StringResources.Get(87248122);
         this.cboCarrera.pUbicarPrimerItem = true;
         this.cboCarrera.pValueMember = string.Empty;

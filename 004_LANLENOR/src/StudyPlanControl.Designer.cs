@@ -154,7 +154,7 @@ partial class StudyPlanControl
         this.ccSucursalesAll.Properties.NullText = "";
         this.ccSucursalesAll.Properties.NullValuePrompt = "Buscando ...";
         this.ccSucursalesAll.pSeleccionarTodos = false;
-        this.ccSucursalesAll.pTabla = AppNeg.enTabla.Secciones;
+        this.ccSucursalesAll.pTabla = AppNeg.enTabla.Sucursales;
         this.ccSucursalesAll.pTextoTodos = "(SELECCIONAR TODOS)";
         this.ccSucursalesAll.pUbicarPrimerItem = false;
         this.ccSucursalesAll.pValueMember = "SucursalID";
@@ -493,7 +493,7 @@ partial class StudyPlanControl
         this.ccCarreras.Properties.NullText = "";
         this.ccCarreras.Properties.NullValuePrompt = "Seleccione ...";
         this.ccCarreras.pSeleccionarTodos = false;
-        this.ccCarreras.pTabla = AppNeg.enTabla.Carreras;
+        this.ccCarreras.pTabla = AppNeg.enTabla.Periodo;
         this.ccCarreras.pTextoTodos = "(SELECCIONAR TODOS)";
         this.ccCarreras.pUbicarPrimerItem = false;
         this.ccCarreras.pValueMember = "CarreraID";
@@ -514,7 +514,7 @@ partial class StudyPlanControl
         this.cbTipoCarrera.Properties.NullText = "";
         this.cbTipoCarrera.Properties.NullValuePrompt = "Seleccione ...";
         this.cbTipoCarrera.pSeleccionarTodos = false;
-        this.cbTipoCarrera.pTabla = AppNeg.enTabla.CarrerasTipo;
+        this.cbTipoCarrera.pTabla = AppNeg.enTabla.TipoEspecialidad;
         this.cbTipoCarrera.pTextoTodos = "(SELECCIONAR TODOS)";
         this.cbTipoCarrera.pUbicarPrimerItem = false;
         this.cbTipoCarrera.pValueMember = "TipoCarreraID";

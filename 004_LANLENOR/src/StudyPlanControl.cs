@@ -128,12 +128,12 @@ public sealed partial class StudyPlanControl : UserControl
                 PeriodName = row.NombrePeriodo;
                 CareerId = row.CarreraID;
                 CareerName = row.NombreCarrera;
-                SemesterId = row.SemestreID;
+                SemesterId = row.PeriodoID;
                 Title2 = row.Titulo;
                 SelectedTitle2 = row.Titulo;
-                ShiftId = row.TurnoID;
+                ShiftId = row.CarreraID;
                 ShiftName2 = row.NombreTurno;
-                SectionId = row.SeccionID;
+                SectionId = row.SemestreID;
                 SectionAlias2 = row.AliasSeccion;
                 // FechaInicio and FechaFin must have values here; .Value throws on a row without
                 // one.
@@ -141,10 +141,10 @@ public sealed partial class StudyPlanControl : UserControl
                 EndDate2 = row.FechaFin.Value.ToShortDateString();
                 SubjectId2 = Convert.ToInt16(row.MateriaID);
                 SubjectName2 = row.NombreMateria;
-                CourseCode = row.DocenteID;
+                CourseCode = row.SeccionID;
                 TeacherFullName2 = row.NombresCompletosDocente;
                 PensumId = row.PensunID;
-                TeacherId = row.PlanEstudiosID;
+                TeacherId = row.TurnoID;
             }
         }
         private void ibt_SchedulerId_ButtonClick(Object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)

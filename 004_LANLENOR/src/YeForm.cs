@@ -175,7 +175,7 @@ public sealed class YeForm : AppBase.XtraFormRibbonBase
         }
 
         // Modal, and opened even when no student qualified.
-        ZgForm frm = new ZgForm(lst);
+        DebtEmailForm frm = new DebtEmailForm(lst);
         frm.ShowDialog();
     }
 

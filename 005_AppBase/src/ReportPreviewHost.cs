@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using AppBase;
 using AppEnt;
+using AppNeg;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
@@ -42,6 +43,12 @@ public partial class ReportPreviewHost : XtraUserControl
     public void mpGenerarReporte()
     {
         VisorReportes.mpMostrar(this.mvVisor, this.mvReporte);
+    }
+
+    /// <summary>Shows the report and prints or exports it as eTipo asks (see VisorReportes.mpAplicarModo).</summary>
+    public void ApplyMode(CNEnumeraciones.enImprimirExportar eTipo)
+    {
+        VisorReportes.mpAplicarModo(this, this.mvVisor, this.mvReporte, eTipo);
     }
     #endregion
 

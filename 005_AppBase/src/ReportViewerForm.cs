@@ -44,28 +44,7 @@ public partial class ReportViewerForm : XtraUserControl
     /// </summary>
     public void ApplyMode(CNEnumeraciones.enImprimirExportar eTipo)
     {
-        if (this.mvVisor.DocumentSource == null)
-            this.ShowReport();
-        switch (eTipo)
-        {
-            case CNEnumeraciones.enImprimirExportar.Imprimir:
-            case CNEnumeraciones.enImprimirExportar.ImprimirDirecto:
-            case CNEnumeraciones.enImprimirExportar.TipoImprimir:
-            case CNEnumeraciones.enImprimirExportar.enImprimir:
-                VisorReportes.mpImprimir(this.mvReporte);
-                break;
-            case CNEnumeraciones.enImprimirExportar.Exportar:
-            case CNEnumeraciones.enImprimirExportar.Exportar_PDF:
-            case CNEnumeraciones.enImprimirExportar.GenerarPDF:
-            case CNEnumeraciones.enImprimirExportar.enExportar:
-            case CNEnumeraciones.enImprimirExportar.enArchivoPDF:
-            case CNEnumeraciones.enImprimirExportar.icExportarPDF:
-                VisorReportes.mpExportar(this.FindForm(), this.mvReporte, this.mvReporte.DisplayName, false);
-                break;
-            case CNEnumeraciones.enImprimirExportar.icExportarExcel:
-                VisorReportes.mpExportar(this.FindForm(), this.mvReporte, this.mvReporte.DisplayName, true);
-                break;
-        }
+        VisorReportes.mpAplicarModo(this, this.mvVisor, this.mvReporte, eTipo);
     }
     #endregion
 

@@ -51,6 +51,36 @@ namespace AppBase
                     reporte.ExportToPdf(dialogo.FileName);
             }
         }
+
+        /// <summary>
+        /// Shows the report (if not yet shown) and does what the chosen tab is for: the print
+        /// kinds ask for a printer, the export kinds ask where to save it (PDF, or a workbook for Excel).
+        /// </summary>
+        internal static void mpAplicarModo(Control host, DocumentViewer visor, XtraReport reporte, AppNeg.CNEnumeraciones.enImprimirExportar eTipo)
+        {
+            if (visor.DocumentSource == null)
+                mpMostrar(visor, reporte);
+            switch (eTipo)
+            {
+                case AppNeg.CNEnumeraciones.enImprimirExportar.Imprimir:
+                case AppNeg.CNEnumeraciones.enImprimirExportar.ImprimirDirecto:
+                case AppNeg.CNEnumeraciones.enImprimirExportar.TipoImprimir:
+                case AppNeg.CNEnumeraciones.enImprimirExportar.enImprimir:
+                    mpImprimir(reporte);
+                    break;
+                case AppNeg.CNEnumeraciones.enImprimirExportar.Exportar:
+                case AppNeg.CNEnumeraciones.enImprimirExportar.Exportar_PDF:
+                case AppNeg.CNEnumeraciones.enImprimirExportar.GenerarPDF:
+                case AppNeg.CNEnumeraciones.enImprimirExportar.enExportar:
+                case AppNeg.CNEnumeraciones.enImprimirExportar.enArchivoPDF:
+                case AppNeg.CNEnumeraciones.enImprimirExportar.icExportarPDF:
+                    mpExportar(host.FindForm(), reporte, reporte.DisplayName, false);
+                    break;
+                case AppNeg.CNEnumeraciones.enImprimirExportar.icExportarExcel:
+                    mpExportar(host.FindForm(), reporte, reporte.DisplayName, true);
+                    break;
+            }
+        }
         #endregion
     }
 }

@@ -13267,7 +13267,7 @@ namespace AppDat
             return mlEjecutarComando("uspPlanPagoAlumnoUpdate", planPagoIDParameter, alumnoIDParameter, tipoPagoIDParameter, descripcionPagoParameter, nroCuotaParameter, fechaVencimientoParameter, montoCuotaParameter, saldoCuotaParameter, estadoIDParameter, tasaIDParameter, mesIDParameter, usuarioIDParameter, observacionParameter, codEmpresaParameter);
         }
     
-        public virtual int uspPlanSesionRecetaInsert(Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> MateriaID, string NroSesion, Nullable<int> TipoSesionID, string DescriSesion, Nullable<int> RecetaID, Nullable<int> UsuarioID, Nullable<int> SucursalID, string CodEmpresa)
+        public virtual int uspPlanSesionRecetaInsert(Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> MateriaID, Nullable<byte> NroSesion, Nullable<int> TipoSesionID, string DescriSesion, Nullable<int> RecetaID, Nullable<int> UsuarioID, Nullable<int> SucursalID, string CodEmpresa)
         {
             var carreraIDParameter = CarreraID.HasValue ?
                 new ObjectParameter("CarreraID", CarreraID) :
@@ -13281,9 +13281,9 @@ namespace AppDat
                 new ObjectParameter("MateriaID", MateriaID) :
                 new ObjectParameter("MateriaID", typeof(int));
     
-            var nroSesionParameter = NroSesion != null ?
+            var nroSesionParameter = NroSesion.HasValue ?
                 new ObjectParameter("NroSesion", NroSesion) :
-                new ObjectParameter("NroSesion", typeof(string));
+                new ObjectParameter("NroSesion", typeof(byte));
     
             var tipoSesionIDParameter = TipoSesionID.HasValue ?
                 new ObjectParameter("TipoSesionID", TipoSesionID) :

@@ -6,7 +6,7 @@ namespace AppDat
     {
         public int AlumnoCertificadoID { get; set; }
         public int AlumnoID { get; set; }
-        public int CarreraID { get; set; }
+        public short CarreraID { get; set; }
         public string CodRegInstitucional { get; set; }
         public Nullable<System.DateTime> FechaEntrega { get; set; }
         public string NombreModulo { get; set; }
@@ -18,5 +18,7 @@ namespace AppDat
         public string NombreCarrera { get; set; }
         public string Nombres { get; set; }
         public int NumeroOrden { get; set; }
+        public string NombreIndicadorCompetencia { get; set; }
+        public string NombresCompletosAlumno { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace AppDat
         public string PivotC1Modulo { get; set; }
         public string PivotC20ApellidoMaterno { get; set; }
         public string PivotC21Nombres { get; set; }
-        public string PivotC22ckCorrection { get; set; }
+        public int PivotC22ckCorrection { get; set; }
         public string PivotC4ProveedorNombre { get; set; }
         public string PivotC6MOrigen { get; set; }
     }

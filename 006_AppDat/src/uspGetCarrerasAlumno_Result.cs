@@ -5,7 +5,7 @@ namespace AppDat
     public partial class uspGetCarrerasAlumno_Result
     {
         public int AlumnoID { get; set; }
-        public int CarreraID { get; set; }
+        public short CarreraID { get; set; }
         public string CodigoGrupo { get; set; }
         public string Comentario { get; set; }
         public Nullable<bool> Concluido { get; set; }

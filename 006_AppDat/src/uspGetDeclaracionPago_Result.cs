@@ -13,7 +13,7 @@ namespace AppDat
         public int MetodoPagoID { get; set; }
         public string MotivoRechazo { get; set; }
         public Nullable<decimal> EstadoDeclaracionPago { get; set; }
-        public string PlanPagoID { get; set; }
+        public int PlanPagoID { get; set; }
         public int AlumnoID { get; set; }
         public string ConceptoPagoCodigo { get; set; }
         public int CuentaBancariaID { get; set; }

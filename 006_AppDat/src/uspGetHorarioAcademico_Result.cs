@@ -51,7 +51,7 @@ namespace AppDat
         public Nullable<int> TurnoID { get; set; }
         public int Dia { get; set; }
         public string EstadoAulaID { get; set; }
-        public string IdHorarioAcademico { get; set; }
+        public int IdHorarioAcademico { get; set; }
         public int PlanEstudiosDetalleID { get; set; }
         public short SucursalID { get; set; }
         public string TituloCiclo { get; set; }

@@ -46,5 +46,7 @@ namespace AppDat
         public decimal TotalGeneral { get; set; }
         public decimal TotalIgv { get; set; }
         public decimal TotalInafecto { get; set; }
+        public int TipoDocumentoIDProveedor { get; set; }
+        public short SucursalID { get; set; }
     }
 }

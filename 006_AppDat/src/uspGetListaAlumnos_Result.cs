@@ -29,7 +29,7 @@ namespace AppDat
         public int GrupoAlumnoID { get; set; }
         public short MateriaID { get; set; }
         public bool MatriculaLibre { get; set; }
-        public Nullable<int> ModoEstudioID { get; set; }
+        public string ModoEstudioID { get; set; }
         public string Nombramiento { get; set; }
         public bool Retirado { get; set; }
         public string TelefonoFijo { get; set; }

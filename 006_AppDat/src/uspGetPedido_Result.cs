@@ -23,7 +23,7 @@ namespace AppDat
         public string Materia { get; set; }
         public string MateriaDescripcion { get; set; }
         public short MateriaID { get; set; }
-        public Nullable<int> PedidoID { get; set; }
+        public int PedidoID { get; set; }
         public string PlanEstudioDetalle { get; set; }
         public Nullable<int> PlanEstudioDetalleID { get; set; }
         public Nullable<int> PlanEstudioID { get; set; }
@@ -44,7 +44,7 @@ namespace AppDat
         public int AreaID { get; set; }
         public int ArticuloID { get; set; }
         public string CodigoPedido { get; set; }
-        public bool EstadoPedidoID { get; set; }
+        public string EstadoPedidoID { get; set; }
         public Nullable<int> GradoID { get; set; }
         public Nullable<int> LocalidadID { get; set; }
         public Nullable<int> MesaID { get; set; }

@@ -6,7 +6,7 @@ namespace AppDat
     {
         public string Abreviatura { get; set; }
         public int CantidadSemestres { get; set; }
-        public int CarreraID { get; set; }
+        public short CarreraID { get; set; }
         public string DescriCiclo { get; set; }
         public short MateriaID { get; set; }
         public string Mencion { get; set; }

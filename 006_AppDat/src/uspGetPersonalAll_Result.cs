@@ -38,5 +38,7 @@ namespace AppDat
         public int TipoDocumentoID { get; set; }
         public string UltimoTitulo { get; set; }
         public int UsuarioID { get; set; }
+        public string NombresCompletosPersonal { get; set; }
+        public byte EstadoPersonal { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace AppDat
     public partial class uspGetPlantillaPlanPagoDetalle_Result
     {
         public string Descripcion { get; set; }
-        public Nullable<System.DateTime> FechaPagoProp { get; set; }
+        public System.DateTime FechaPagoProp { get; set; }
         public int MesID { get; set; }
         public Nullable<decimal> Monto { get; set; }
         public int TasaEducativaID { get; set; }

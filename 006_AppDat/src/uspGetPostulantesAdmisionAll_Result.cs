@@ -29,7 +29,7 @@ namespace AppDat
         public string Sexo { get; set; }
         public string TelefonoAlternativo { get; set; }
         public string TelefonoMovil { get; set; }
-        public int TipoDocumentoID { get; set; }
+        public short TipoDocumentoID { get; set; }
         public string UbigeoIDDireccion { get; set; }
         public System.DateTime FechaHoraRegistro { get; set; }
         public int Contar { get; set; }

@@ -16,7 +16,7 @@ namespace AppDat
         public Nullable<System.DateTime> Fecha { get; set; }
         public string LugarPractica { get; set; }
         public Nullable<int> MaquinariaID { get; set; }
-        public int MontoXHora { get; set; }
+        public decimal MontoXHora { get; set; }
         public string NombreEmpresa { get; set; }
         public string NombreTurno { get; set; }
         public string NombresCompletosDocente { get; set; }
@@ -27,7 +27,7 @@ namespace AppDat
         public byte SemestreID { get; set; }
         public int TipoActividadID { get; set; }
         public string TituloModulo { get; set; }
-        public int TotalHorasProg { get; set; }
+        public decimal TotalHorasProg { get; set; }
         public byte TurnoID { get; set; }
     }
 }

@@ -5,5 +5,7 @@ namespace AppDat
     public partial class uspGetProcesosAll_Result
     {
         public string NombreProceso { get; set; }
+        public Nullable<int> ProcesoID { get; set; }
+        public string DescripcionProceso { get; set; }
     }
 }

@@ -39,7 +39,7 @@ namespace LANLENOR
             DialogResult result = DialogHelper.ShowOverlaySplash(parentForm, frm);
             if (result == DialogResult.OK)
             {
-                List<ENTGetArticulo_Result> list = frm.tdp;
+                List<ENTGetArticulo_Result> list = frm.LstArticulo;
                 // Only the first selected article is used; Tag keeps its ID for the merge and
                 // EditValue its name for messages.
                 btnArticuloDestino.Tag = list[0].ArticuloID;

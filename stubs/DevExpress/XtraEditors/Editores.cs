@@ -20,6 +20,9 @@ namespace DevExpress.Utils.Menu
 
 namespace DevExpress.XtraEditors
 {
+    /// <summary>Gives editors a shared look (the layout control and the style controller).</summary>
+    public partial interface IStyleController { }
+
     /// <summary>
     /// Base of every editor: a control hosting one WinForms control (Interno), holding EditValue and the
     /// Properties (repository item) that keep its settings and events.
@@ -144,6 +147,7 @@ namespace DevExpress.XtraEditors
 
         #region Plain settings
         public bool EnterMoveNextControl { get; set; }
+        public IStyleController StyleController { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }

@@ -54,7 +54,7 @@ namespace DevExpress.XtraLayout
     public partial class LayoutControlGroup : BaseLayoutItem
     {
         public LayoutItemCollection Items { get; } = new LayoutItemCollection();
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DevExpress.Utils.DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; } = true;
 
         internal IEnumerable<(LayoutControlItem item, Point offset)> mpControlItems(Point offset)
@@ -74,7 +74,7 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>Places each item's control at the item's bounds (after its caption width when the caption shows).</summary>
-    public partial class LayoutControl : Panel, System.ComponentModel.ISupportInitialize
+    public partial class LayoutControl : Panel, System.ComponentModel.ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         public void BeginInit() { }
         public void EndInit() { }

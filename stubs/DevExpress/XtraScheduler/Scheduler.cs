@@ -446,6 +446,7 @@ namespace DevExpress.XtraScheduler
             }
         }
 
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public SchedulerViewRepository Views { get; } = new SchedulerViewRepository();
         public DayView DayView => Views.DayView;
         public WorkWeekView WorkWeekView => Views.WorkWeekView;
