@@ -8,11 +8,14 @@ export MONO_IOMAP=all
 dotnet build LANLENOR.sln -nologo -v q -clp:ErrorsOnly
 if [ -x scripts/services.sh ] || [ -f scripts/services.sh ]; then bash scripts/services.sh start; fi
 pkgs=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
-runner="$pkgs/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 out=tests/LANLENOR.Tests/bin/Debug/net48
+# The runner runs in the tests' own domain (the windows read the entry assembly), so it sits beside them with
+# their configuration (blob storage setting, EF provider, binding redirects) as its own.
+cp -n "$pkgs"/xunit.runner.console/2.9.3/tools/net472/*.dll "$pkgs"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe "$out"/
+cp "$out"/LANLENOR.Tests.dll.config "$out"/xunit.console.exe.config
 log=$(mktemp)
 set +e
-(cd "$out" && xvfb-run -a mono "$runner" LANLENOR.Tests.dll -noshadow -parallel none) 2>&1 | tee "$log"
+(cd "$out" && xvfb-run -a mono xunit.console.exe LANLENOR.Tests.dll -noshadow -noappdomain -parallel none) 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 set -e
 total=$(grep -Eo 'Total: [0-9]+' "$log" | awk '{s+=$2} END {print s+0}')

@@ -5,7 +5,7 @@ namespace AppEnt
     public partial class ENTCarrera
     {
         public Nullable<int> CantUnidadesXDefecto { get; set; }
-        public int CarreraID { get; set; }
+        public short CarreraID { get; set; }
         public Nullable<int> CodigoUniversitario { get; set; }
         public string DescriTipoCarrera { get; set; }
         public System.DateTime FechaAutCarrera { get; set; }

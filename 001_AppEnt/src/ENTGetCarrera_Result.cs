@@ -5,7 +5,7 @@ namespace AppEnt
     public partial class ENTGetCarrera_Result : uspGetCarrera
     {
         public Nullable<int> CantUnidadesXDefecto { get; set; }
-        public int CarreraID { get; set; }
+        public short CarreraID { get; set; }
         public string DescriTipoCarrera { get; set; }
         public string DescriTipoPlanAux { get; set; }
         public System.DateTime FechaAutCarrera { get; set; }

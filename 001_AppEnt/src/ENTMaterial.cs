@@ -10,12 +10,12 @@ namespace AppEnt
         public int CarreraID { get; set; }
         public string CodigoMaterial { get; set; }
         public Nullable<int> EditorialID { get; set; }
-        public Nullable<int> GeneroID { get; set; }
+        public string GeneroID { get; set; }
         public int MaterialID { get; set; }
         public string Observaciones { get; set; }
         public string PaisOrigenID { get; set; }
         public string Tags { get; set; }
-        public Nullable<int> TipoMaterialID { get; set; }
+        public string TipoMaterialID { get; set; }
         public string TituloMaterial { get; set; }
         public string UbicacionID { get; set; }
         public string UrlMaterial { get; set; }

@@ -11,7 +11,7 @@ namespace AppEnt
         public string EstadoID { get; set; }
         public Nullable<System.DateTime> FechaMatricula { get; set; }
         public int MatriculaID { get; set; }
-        public Nullable<int> ModoEstudioID { get; set; }
+        public string ModoEstudioID { get; set; }
         public string Observaciones { get; set; }
         public int PensunID { get; set; }
         public int PeriodoID { get; set; }

@@ -14,10 +14,10 @@ namespace AppEnt
         public int Numero { get; set; }
         public string Observaciones { get; set; }
         public Nullable<int> PedidoID { get; set; }
-        public int ProveedorClienteID { get; set; }
+        public Nullable<int> ProveedorClienteID { get; set; }
         public string Serie { get; set; }
         public int TipoDocumentoID { get; set; }
-        public Nullable<int> TipoMovimientoID { get; set; }
+        public string TipoMovimientoID { get; set; }
         public string DescriMotivo { get; set; }
         public string DescriTipoMovimiento { get; set; }
         public int MovimientoID { get; set; }

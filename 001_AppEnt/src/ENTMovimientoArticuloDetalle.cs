@@ -5,10 +5,10 @@ namespace AppEnt
     public partial class ENTMovimientoArticuloDetalle
     {
         public int ArticuloID { get; set; }
-        public int Cantidad { get; set; }
-        public int CantidadReal { get; set; }
+        public decimal Cantidad { get; set; }
+        public decimal CantidadReal { get; set; }
         public string DescriArticulo { get; set; }
-        public int FactorUMedida { get; set; }
+        public decimal FactorUMedida { get; set; }
         public decimal Precio { get; set; }
         public Nullable<int> PedidoID { get; set; }
         public string DescriUnidadMedida { get; set; }

@@ -8,7 +8,7 @@ namespace AppEnt
         public int CantAluGrupo { get; set; }
         public decimal CantReal { get; set; }
         public decimal Cantidad { get; set; }
-        public int Precio { get; set; }
+        public decimal Precio { get; set; }
         public int RecetaID { get; set; }
         public string TipoSesionID { get; set; }
         public Nullable<int> PedidoID { get; set; }

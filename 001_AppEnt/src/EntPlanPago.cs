@@ -16,5 +16,6 @@ namespace AppEnt
         public int TurnoID { get; set; }
         public string EstadoID { get; set; }
         public decimal Saldo { get; set; }
+        public Nullable<int> IngresoID { get; set; }
     }
 }

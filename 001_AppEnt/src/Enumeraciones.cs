@@ -16,5 +16,12 @@ namespace AppEnt
         {
             Anulado = 3
         }
+
+        // Códigos de sistema (SunatTipoProceso) y de operación electrónica (TipoOpeElectronica).
+        public const string pkSunatTipoProcesoPrueba = "D";
+        public const string pkSunatTipoProcesoHomologacion = "B";
+        public const string pkSunatTipoProcesoProduccion = "P";
+        public const string pkIgvInafectoIGV = "02";
+        public const string pkIgvExoneradoIGV = "20";
     }
 }

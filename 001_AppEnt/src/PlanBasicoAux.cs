@@ -12,7 +12,7 @@ namespace AppEnt
         public int DocenteID { get; set; }
         public short MateriaID { get; set; }
         public int MatriculaID { get; set; }
-        public Nullable<int> ModoEstudioID { get; set; }
+        public string ModoEstudioID { get; set; }
         public Nullable<int> MotivoRetiroID { get; set; }
         public string NombreCarrera { get; set; }
         public string NombrePeriodo { get; set; }

@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class TasaEducativa
     {
-        public int CostoTasa { get; set; }
+        public decimal CostoTasa { get; set; }
         public int CuentaID { get; set; }
         public string EstadoTasaID { get; set; }
         public string MonedaID { get; set; }
@@ -12,6 +12,6 @@ namespace AppEnt
         public string NombreTasa { get; set; }
         public int TasaEducativaID { get; set; }
         public int TipoTasaID { get; set; }
-        public string Web { get; set; }
+        public Nullable<bool> Web { get; set; }
     }
 }

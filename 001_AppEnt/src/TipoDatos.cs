@@ -7,7 +7,7 @@ namespace AppEnt
         public string Descripcion { get; set; }
         public Nullable<int> PadreID { get; set; }
         public int TipoDatosID { get; set; }
-        public Nullable<int> TipoGrupoID { get; set; }
+        public string TipoGrupoID { get; set; }
         public string TipoID { get; set; }
     }
 }

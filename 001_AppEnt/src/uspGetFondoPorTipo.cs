@@ -6,6 +6,7 @@ namespace AppEnt
     {
         public int BancoID { get; set; }
         public string CtaCte { get; set; }
+        public Nullable<int> CuentaBancoID { get; set; }
         public string EstadoID { get; set; }
         public int FondoID { get; set; }
         public string MonedaID { get; set; }

@@ -44,10 +44,10 @@ namespace AppNeg
             return true;
         }
 
-        public List<uspGetCantidadDocumentosAlumno_Result> mpObtenerCantidadDocumentosEntregadosCarreraXAlumno(int alumnoID, short carreraID)
+        public List<ENTGetCantidadDocumentosAlumno_Result> mpObtenerCantidadDocumentosEntregadosCarreraXAlumno(int alumnoID, short carreraID)
         {
             BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
-            var datos = db.uspGetCantidadDocumentosAlumno(alumnoID, carreraID, appSession.CodEmpresa).ToList();
+            var datos = db.uspGetCantidadDocumentosAlumno(alumnoID, carreraID, appSession.CodEmpresa).ToList().Adapt<List<ENTGetCantidadDocumentosAlumno_Result>>();
             return datos;
         }
 

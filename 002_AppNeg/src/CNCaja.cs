@@ -74,6 +74,29 @@ namespace AppNeg
                 return false;
         }
 
+        /// <summary>
+        /// Electronic-invoicing provider registered for the series; 0 when the series has none.
+        /// </summary>
+        public byte mpObtenerProveedorFacturacionElectronica(string serieDoc)
+        {
+            using (BDSIAEntities dbContext = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+            {
+                return Convert.ToByte(dbContext.uspGetProveedorFacturacionElectronica(serieDoc, appSession.CodEmpresa).FirstOrDefault());
+            }
+        }
+
+        /// <summary>
+        /// Whether the cash box lets the cashier choose the tax affectation of a receipt. A box
+        /// that is not found does not.
+        /// </summary>
+        public bool PermiteSeleccionarTipoAfectacion(short cajaID)
+        {
+            using (BDSIAEntities dbContext = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+            {
+                return Convert.ToBoolean(dbContext.uspGetCajaPermiteSeleccionarTipoAfectacion(cajaID, appSession.CodEmpresa).FirstOrDefault());
+            }
+        }
+
         public List<ENTGetCajasAll_Result> mpObtenerCajasAll(short _CajaID)
         {
             using (BDSIAEntities dbContext = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
@@ -419,6 +442,17 @@ namespace AppNeg
         /// Builds a full balance grid of fund type × currency × payment method for the box. The
         /// values depend on the box state and on the calling form.
         /// </summary>
+        /// <summary>
+        /// Fecha de proceso de la caja abierta: la de su primera fila de saldos; sin filas, la fecha de hoy.
+        /// </summary>
+        public FechasAux ObtenerFechaProcesoCajaAbierta(short cajaID)
+        {
+            using (BDSIAEntities dbContext = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+            {
+                var saldo = dbContext.uspGetDatosSaldosCaja(cajaID, appSession.SucursalID, "A", null, appSession.CodEmpresa).FirstOrDefault();
+                return new FechasAux { Fecha = saldo != null && saldo.FechaProceso != null ? Convert.ToDateTime(saldo.FechaProceso) : DateTime.Today };
+            }
+        }
         public List<ENTGetDatosSaldosCaja_Result> mpObtenerUltimaCajaAbiertaConSaldos(DateTime? _Fecha, short _CajaID, short _SucursalID, CNEnumeraciones.enFormuarioReporte _OrigenLlamada)
         {
             appSession.ErrorMsg.Clear();

@@ -450,7 +450,7 @@ namespace AppNeg
         public enum enTipoFormularioNomina { ipw }
         public enum enTipoInicio { Normal, AdministracionLanleNor, fDeclaracionRDB }
         public enum enTipoInicioFormEleccionTasa { Normal, Manual, Matricula, Cobranza, Desembolso, CalculoPlanes, Proyeccion, FORMULARIO, enIngresoDirecto, enInicioMenu, mEditarTasaInicio }
-        public enum enTipoInterna_Contable_Cuenta { C }
+        public enum enTipoInterna_Contable_Cuenta { C = 2 }
         public enum enTipoLlamadaAdmision { Editar, Autorizacion }
         public enum enTipoPedido { Mesa, Llevar, TEC }
         public enum enTipoReporteAgenda { Todas, AgendaAcademica, AgendaAcademicaDeta, ipy, iqe, iqo }

@@ -547,6 +547,44 @@ namespace AppNeg
             }
         }
         /// <summary>
+        /// Records the provider's reply to a void (code, message, hash and receipt link). There is
+        /// no ticket number in that reply, so none is stored.
+        /// </summary>
+        public bool mpActualizarEstadoAnulacionComprobante(int ingresoID, string codRespuesta, string msjRespuesta, string codigoHash, string enlaceCdr)
+        {
+            return mpAnularIngresoElectronico(ingresoID, codRespuesta, msjRespuesta, codigoHash, enlaceCdr, string.Empty);
+        }
+        /// <summary>
+        /// Records the provider's reply to a send: code, message, hash and the links to the
+        /// authority's receipt and to the XML. Errors give false with the message in ErrorMsg.
+        /// </summary>
+        public bool mpActualizarEstadoEnvioFacturacionElectronica(int ingresoID, string codRespuesta, string msjRespuesta, string codigoHash, string enlaceCdr, string enlaceXml)
+        {
+            try
+            {
+                var entities = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                entities.uspIngresoUpdateFacturacionElectronica(ingresoID, codRespuesta, msjRespuesta, codigoHash, enlaceCdr, enlaceXml, appSession.CodEmpresa);
+                entities.Dispose();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                var errorMsg = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
+                this.appSession.ErrorMsg.Add(errorMsg);
+                return false;
+            }
+        }
+        /// <summary>
+        /// Tax affectation a receipt of the series takes by default.
+        /// </summary>
+        public string mpRetornaTipoAfectacionXDefectoSegunSerie(string serieDoc)
+        {
+            using (BDSIAEntities entities = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+            {
+                return entities.uspGetTipoAfectacionXSerie(serieDoc, appSession.CodEmpresa).FirstOrDefault();
+            }
+        }
+        /// <summary>
         /// Runs the command built from Constantes.Limpieza_Ing followed by the id. The id is an
         /// int, so only digits are appended.
         /// </summary>

@@ -84,6 +84,14 @@ namespace AppNeg
             return lstMaterias;
         }
         /// <summary>
+        /// METODO PARA OBTENER UNA MATERIA POR SU ID
+        /// </summary>
+        public ENTMateria mpObtenerMateriasXID(short materiaID)
+        {
+            // Null when the subject does not belong to the company.
+            return mpObtenerMateriasAll().FirstOrDefault(m => m.MateriaID == materiaID);
+        }
+        /// <summary>
         /// METODO PARA OBTENER LAS MATERIAS
         /// </summary>
         public List<ENTGetMateriasXIDMultiple_Result> mpObtenerMateriasXIDMultiple(string listaMateriasID)

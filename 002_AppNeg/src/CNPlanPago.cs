@@ -130,6 +130,30 @@ namespace AppNeg
             return planPago;
         }
         /// <summary>
+        /// Aplica al plan en memoria el monto cobrado en el ingreso: cubre las cuotas en orden de
+        /// vencimiento, deja en Saldo lo que falta pagar de cada una y marca con IngresoID las que el
+        /// ingreso cubre. Sin ingreso, cada Saldo es el monto de la cuota.
+        /// </summary>
+        public List<AppEnt.EntPlanPago> mpSetearPlanPagoSegunIngreso(int _IngresoID, List<AppEnt.EntPlanPago> _PlanPago)
+        {
+            CNIngreso _CNIngreso = new CNIngreso(appSession);
+            List<ENTGetIngreso_Result> _Ingreso = _CNIngreso.mpBuscarIngresoXID(_IngresoID, string.Empty);
+            decimal _MontoDisponible = (_Ingreso == null || _Ingreso.Count == 0) ? 0 : _Ingreso[0].MontoTotal;
+
+            foreach (EntPlanPago _item in _PlanPago.OrderBy(x => x.FechaCuota))
+            {
+                decimal _MontoAplicado = Math.Min(_MontoDisponible, _item.MontoAPagar);
+                _MontoDisponible -= _MontoAplicado;
+                _item.Saldo = _item.MontoAPagar - _MontoAplicado;
+                _item.EstadoID = enEstadoPlanPago.enGenerado;
+                if (_MontoAplicado > 0)
+                {
+                    _item.IngresoID = _IngresoID;
+                }
+            }
+            return _PlanPago;
+        }
+        /// <summary>
         /// Adds a single fee to an in-memory plan. An empty plan starts type-2 numbering at 1.
         /// </summary>
         public List<AppEnt.EntPlanPago> mlAgregarPagoPlanPago(List<AppEnt.EntPlanPago> _PlanPago, AppEnt.ENTGetTasaEducativa_Result _TasaEducativa, System.DateTime _FechaPropuesta, byte _MesID)

@@ -353,6 +353,15 @@ namespace AppNeg
             return lstGetIngresoEgresoElectronico;
         }
 
+        /// <summary>
+        /// The same rows, kept to one state when _EstadoID is given; an empty state keeps them all.
+        /// </summary>
+        public List<ENTGetIngresoEgresoElectronico_Result> mpObtenerIngresosDetalladosSunat(Int32 ingresoID, DateTime _FechaInicio, DateTime _FechaFin, string _EstadoID)
+        {
+            List<ENTGetIngresoEgresoElectronico_Result> lstGetIngresoEgresoElectronico = mpObtenerIngresosDetalladosSunat(ingresoID, _FechaInicio, _FechaFin);
+            return string.IsNullOrEmpty(_EstadoID) ? lstGetIngresoEgresoElectronico : lstGetIngresoEgresoElectronico.Where(a => a.EstadoID == _EstadoID).ToList();
+        }
+
         public List<ENTGetIngresoEgresoElectronico_Result> mpObtenerIngresosDetalladosSunatXIDIngreso(Int32 ingresoID)
         {
             BDSIAEntities Conexion = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));

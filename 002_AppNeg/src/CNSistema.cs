@@ -124,6 +124,15 @@ namespace AppNeg
         #endregion
 
         #region Clases de Tablas
+        public List<ENTConfiguracionSistema> mpCargarParametrosDeSistemaxXGrupo(string _GrupoID)
+        {
+            using (BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+            {
+                short grupoID = Convert.ToInt16(_GrupoID);
+                return db.uspGetConfiguracionSistema(appSession.CodEmpresa).ToList().Where(c => c.GrupoID == grupoID).ToList().Adapt<List<ENTConfiguracionSistema>>();
+            }
+        }
+
         public List<Pais> mpCargarPaises()
         {
             using (BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
@@ -649,6 +658,19 @@ namespace AppNeg
                 return false;
             }
 
+        }
+
+        /// <summary>
+        /// A user always sees the movements of the cash desk of the session. Another desk, or 0
+        /// (every desk), needs the Consulta right on the cash-desk income process.
+        /// </summary>
+        public bool mpUsuarioPuedeVisualizarTodasCajas(short cajaID)
+        {
+            if (cajaID != 0 && cajaID == appSession.CajaID)
+            {
+                return true;
+            }
+            return mpVerificarSiTienePermiso(CNEnumeraciones.enProcesos.procCajaIngresos);
         }
 
         /// <summary>

@@ -1026,6 +1026,45 @@ namespace AppNeg
             }
             await _CPEAsincrono.mpEnviarSunatApiNotaCredito(tipoProceso, _DatosCliente, dataDetalle[0], listDetalle, tipoAfectacionGeneral);
         }
+
+        #region Nubefact
+        // The Nubefact service cannot be reached from here: nothing is sent, and every answer says
+        // the document was not sent (the same code and message as CPE.Transmitir), so callers store
+        // that state.
+        public Respuesta mpEnviarIngresoSunatNubefact(int ingresoID)
+        {
+            return mlRespuestaNoEnviada();
+        }
+
+        public Respuesta mpEnviarNotaCreditoSunatNubefact(int egresoID)
+        {
+            return mlRespuestaNoEnviada();
+        }
+
+        public Respuesta mpAnularComprobanteNubefact(int tipoDocumentoID, string serieDoc, int numeroDoc)
+        {
+            return mlRespuestaNoEnviada();
+        }
+
+        public Respuesta mpValidarComprobanteNubefact(int tipoDocumentoID, string serieDoc, int numeroDoc)
+        {
+            return mlRespuestaNoEnviada();
+        }
+
+        private Respuesta mlRespuestaNoEnviada()
+        {
+            return new Respuesta
+            {
+                aceptada_por_proveedor = false,
+                aceptada_por_sunat = false,
+                sunat_responsecode = CPE.Transmitir.cgCodigoNoEnviado,
+                mensaje_respuesta_sunat = CPE.Transmitir.cgMensajeNoEnviado,
+                codigo_hash = string.Empty,
+                enlace_del_cdr = string.Empty,
+                enlace_del_xml = string.Empty
+            };
+        }
+        #endregion
     }
 
 }

@@ -169,7 +169,7 @@ public sealed class ClientDataDialog : XtraUserControlBase
         switch (_TipoPago)
         {
             case AppNeg.CNEnumeraciones.enPersonaNaturalOJuridica.Natural:
-                AppEnt.ENTAlumno ENTAlumno = new AppNeg.CNAlumno(WinAppSession.pAppSession).mpObtenerAlumnosPorIDDT(System.Convert.ToInt32(_ENTAlumno.AlumnoID), _ENTAlumno.TipoDocumentoID, _ENTAlumno.NroDocumento);
+                AppEnt.ENTAlumno ENTAlumno = new AppNeg.CNAlumno(WinAppSession.pAppSession).mpObtenerAlumnosPorIDDT(System.Convert.ToInt32(_ENTAlumno.AlumnoID), System.Convert.ToInt16(_ENTAlumno.TipoDocumentoID), _ENTAlumno.NroDocumento);
                 // Null fields become empty strings, so the Trim calls on save never see null text.
                 this.edRazonSocial.EditValue = ENTAlumno.NombresCompletosAlumno == null ? string.Empty : ENTAlumno.NombresCompletosAlumno;
                 this.edtNroDocumento.EditValue = ENTAlumno.NroDocumento == null ? string.Empty : ENTAlumno.NroDocumento;

@@ -42,12 +42,12 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             if (plan != null)
             {
                 string descripcionTipoPago = plan.DescripcionTipoPago;
-                string tipoPagoId = plan.TipoPagoID;
-                int matriculaId = plan.MatriculaID;
-                short tasaId = plan.TasaID;
+                string tipoPagoId = Convert.ToString(plan.TipoPagoID);
+                int matriculaId = Convert.ToInt32(plan.MatriculaID);
+                short tasaId = Convert.ToInt16(plan.TasaID);
                 int planPagoId = plan.PlanPagoID;
                 string descripcionPago = plan.DescripcionPago;
-                byte nroCuota = plan.NroCuota;
+                byte nroCuota = Convert.ToByte(plan.NroCuota);
                 DateTime fechaVencimiento = plan.FechaVencimiento;
                 decimal saldoCuota = plan.SaldoCuota;
                 byte monedaId = plan.MonedaID;
@@ -197,10 +197,10 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
     }
 
     /// <summary>
-    /// Adds the plan instalment with the given quota number, recording monto as the amount paid
+    /// Adds the plan instalment with the given plan id, recording monto as the amount paid
     /// against its full balance.
     /// </summary>
-    private void AddPlanItemByQuota(int nroCuotaBuscada, int matriculaBuscada, decimal monto)
+    private void AddPlanItemByPlanId(int planPagoIdBuscado, int declaracionPagoId, decimal monto)
     {
         List<AppEnt.ENTCobranzaDetalle> detalles = this.detailGrid.DataSource as List<AppEnt.ENTCobranzaDetalle>;
         if (detalles == null)
@@ -208,9 +208,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             detalles = new List<AppEnt.ENTCobranzaDetalle>();
         }
 
-        // SingleOrDefault throws if two plan rows share the quota number. If no row matches, the
+        // SingleOrDefault throws if two plan rows share the plan id. If no row matches, the
         // method returns without adding anything.
-        AppEnt.ENTPlanPagoAlumno plan = (this.planGrid.DataSource as List<AppEnt.ENTPlanPagoAlumno>).Where(x => x.NroCuota == nroCuotaBuscada).SingleOrDefault();
+        AppEnt.ENTPlanPagoAlumno plan = (this.planGrid.DataSource as List<AppEnt.ENTPlanPagoAlumno>).Where(x => x.PlanPagoID == planPagoIdBuscado).SingleOrDefault();
         AppNeg.CNEmpresa empresa = new AppNeg.CNEmpresa(WinAppSession.pAppSession);
         AppNeg.CNSistema sistema = new AppNeg.CNSistema(WinAppSession.pAppSession);
         if (plan == null)
@@ -218,12 +218,12 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             return;
         }
 
-        string tipoPagoId = plan.TipoPagoID;
-        int matriculaId = plan.MatriculaID;
-        short tasaId = plan.TasaID;
+        string tipoPagoId = Convert.ToString(plan.TipoPagoID);
+        int matriculaId = Convert.ToInt32(plan.MatriculaID);
+        short tasaId = Convert.ToInt16(plan.TasaID);
         int planPagoId = plan.PlanPagoID;
         string descripcionPago = plan.DescripcionPago;
-        byte nroCuota = plan.NroCuota;
+        byte nroCuota = Convert.ToByte(plan.NroCuota);
         DateTime fechaVencimiento = plan.FechaVencimiento;
         // A zero or negative amount is clamped to 0, so -5 is recorded as 0.
         decimal montoPagado = monto <= decimal.Zero ? decimal.Zero : monto;
@@ -363,11 +363,11 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         if (sistema.cgSeleccionaMatriculaEnCobranza == "1")
         {
             // matriculaId stays 0 when the setting is off or the dialog is not confirmed with OK.
-            EnrollmentChoiceForm eleccionMatricula = new EnrollmentChoiceForm((short)0, (short)0, personId, AppNeg.CNEnumeraciones.enEstadoMatricula.Reservada);
+            SectionPickerControl eleccionMatricula = new SectionPickerControl((short)0, (short)0, personId, AppNeg.CNEnumeraciones.enEstadoMatricula.Reservada);
 
-            if (DialogHelper.ShowFlyoutDialog((System.Windows.Forms.Form)MainForm.abyd(), eleccionMatricula) == System.Windows.Forms.DialogResult.OK)
+            if (DialogHelper.ShowFlyoutDialog(MainForm.GetInstance(), eleccionMatricula) == System.Windows.Forms.DialogResult.OK)
             {
-                matriculaId = eleccionMatricula.aaki.MatriculaID;
+                matriculaId = eleccionMatricula.SelectedPlan.MatriculaID;
             }
         }
 
@@ -384,13 +384,13 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             filtro = AppNeg.CNEnumeraciones.enFiltroTipoTasaEducativa.SoloCuotaPensiones;
         }
 
-        TuitionChoiceForm eleccionTasa = new TuitionChoiceForm(AppNeg.CNEnumeraciones.enTipoInicioFormEleccionTasa.Cobranza, filtro);
+        EducationalRateForm eleccionTasa = new EducationalRateForm(AppNeg.CNEnumeraciones.enTipoInicioFormEleccionTasa.Cobranza, filtro);
 
         if (eleccionTasa.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
             // Both ids are compared as strings, so the combo value and the tax's currency id must
             // format identically.
-            if (Convert.ToString(eleccionTasa.jgo.MonedaID) != Convert.ToString(currencyCombo.EditValue))
+            if (Convert.ToString(eleccionTasa.SelectedRate.MonedaID) != Convert.ToString(currencyCombo.EditValue))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("El item marcado tiene moneda diferente al de la cabecera.", "LANLENOR", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return;
@@ -408,17 +408,17 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             {
                 detalle.MatriculaID = matriculaId;
             }
-            detalle.TipoPagoID = Convert.ToString(eleccionTasa.jgo.TipoTasaID);
-            detalle.DescriTipoPago = eleccionTasa.jgo.DescriTipoTasa;
-            detalle.TasaID = Convert.ToInt16(eleccionTasa.jgo.TasaEducativaID);
+            detalle.TipoPagoID = Convert.ToString(eleccionTasa.SelectedRate.TipoTasaID);
+            detalle.DescriTipoPago = eleccionTasa.SelectedRate.DescriTipoTasa;
+            detalle.TasaID = Convert.ToInt16(eleccionTasa.SelectedRate.TasaEducativaID);
             detalle.Cantidad = Convert.ToInt16(1);
-            detalle.DescripcionPago = eleccionTasa.jgo.NombreTasa;
-            detalle.PrecioUnitarioCobranza = eleccionTasa.jgo.CostoTasa;
-            detalle.MontoAPagarCobranza = eleccionTasa.jgo.CostoTasa;
-            detalle.MontoPagadoCobranza = eleccionTasa.jgo.CostoTasa;
+            detalle.DescripcionPago = eleccionTasa.SelectedRate.NombreTasa;
+            detalle.PrecioUnitarioCobranza = eleccionTasa.SelectedRate.CostoTasa;
+            detalle.MontoAPagarCobranza = eleccionTasa.SelectedRate.CostoTasa;
+            detalle.MontoPagadoCobranza = eleccionTasa.SelectedRate.CostoTasa;
             // MontoEditable is copied from the tax, letting the amount be edited per line.
-            detalle.MontoEditable = eleccionTasa.jgo.MontoEditable;
-            detalle.MonedaID = Convert.ToByte(eleccionTasa.jgo.MonedaID);
+            detalle.MontoEditable = eleccionTasa.SelectedRate.MontoEditable;
+            detalle.MonedaID = Convert.ToByte(eleccionTasa.SelectedRate.MonedaID);
 
             detalles.Add(detalle);
             this.detailGrid.DataSource = detalles;
@@ -444,7 +444,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         DocumentSearchForm busqueda = new DocumentSearchForm(Convert.ToInt16(documentTypeCombo2.EditValue), AppNeg.CNEnumeraciones.enTipoBusquedaDocumentos.Cobranza);
         if (busqueda.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         {
-            AppEnt.ENTGetDocumentosGenerados_Result documento = busqueda.zau;
+            AppEnt.ENTGetDocumentosGenerados_Result documento = busqueda.SelectedDocument;
             documentSeriesLookUp.Text = documento.SerieDocumento;
             documentNumberEdit.Text = documento.NroDocumento;
         }
@@ -560,8 +560,8 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
 
     private void SearchReceiptItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        ReceiptSearchForm busqueda = new ReceiptSearchForm();
-        if (DialogHelper.ShowFlyoutDialog((System.Windows.Forms.Form)MainForm.abyd(), busqueda) == System.Windows.Forms.DialogResult.OK)
+        IncomeReceiptSearchControl busqueda = new IncomeReceiptSearchControl();
+        if (DialogHelper.ShowFlyoutDialog(MainForm.GetInstance(), busqueda) == System.Windows.Forms.DialogResult.OK)
         {
             List<AppEnt.ENTGetTasaEducativaTipoAll_Result> tiposTasa = new AppNeg.CNTasaEducativaTipo(WinAppSession.pAppSession).mpObtenerTiposTasas((short)0);
 
@@ -571,48 +571,48 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
 
             // When the search returns rows from more than one income id, type "08" rows are
             // dropped from the result.
-            var groupListBolEdu = busqueda.gul().GroupBy(x => new { x.IngresoID }).Select(grupo => grupo.First()).OrderBy(i => i.IngresoID).ToList();
+            var groupListBolEdu = busqueda.GetReceipts().GroupBy(x => new { x.IngresoID }).Select(grupo => grupo.First()).OrderBy(i => i.IngresoID).ToList();
             if (groupListBolEdu.Count > 1)
             {
-                busqueda.gul(busqueda.gul().Where(x => x.TipoTasaID != "08").ToList());
+                busqueda.SetReceipts(busqueda.GetReceipts().Where(x => x.TipoTasaID != 8).ToList());
             }
 
             // detailCount is taken after that filtering.
-            detailCount = busqueda.gul().Count;
+            detailCount = busqueda.GetReceipts().Count;
 
             // The search is assumed to return at least one row. Row 0 supplies every header field.
-            incomeNumberEdit.Text = Convert.ToString(busqueda.gul()[0].IngresoID);
-            documentTypeCombo2.EditValue = Convert.ToString(busqueda.gul()[0].TipoDocumentoID).Trim();
-            LoadDocumentSeries(busqueda.gul()[0].CajaID, busqueda.gul()[0].TipoDocumentoID, busqueda.gul()[0].SucursalID);
+            incomeNumberEdit.Text = Convert.ToString(busqueda.GetReceipts()[0].IngresoID);
+            documentTypeCombo2.EditValue = Convert.ToString(busqueda.GetReceipts()[0].TipoDocumentoID).Trim();
+            LoadDocumentSeries(busqueda.GetReceipts()[0].CajaID, busqueda.GetReceipts()[0].TipoDocumentoID, busqueda.GetReceipts()[0].SucursalID);
 
             // A SerieNumero with no '-' is shown under series "I" with the whole value as number.
             // Otherwise the separate series and number fields are used.
-            if (busqueda.gul()[0].SerieNumero.IndexOf('-', 0) < 0)
+            if (busqueda.GetReceipts()[0].SerieNumero.IndexOf('-', 0) < 0)
             {
                 documentSeriesLookUp.EditValue = "I";
-                documentNumberEdit.EditValue = busqueda.gul()[0].SerieNumero;
+                documentNumberEdit.EditValue = busqueda.GetReceipts()[0].SerieNumero;
             }
             else
             {
-                string serie = busqueda.gul()[0].SerieDoc;
-                string numero = busqueda.gul()[0].NumeroDoc;
+                string serie = busqueda.GetReceipts()[0].SerieDoc;
+                string numero = busqueda.GetReceipts()[0].NumeroDoc;
                 documentSeriesLookUp.EditValue = serie;
                 documentNumberEdit.EditValue = numero;
             }
 
-            dateEdit.EditValue = Convert.ToDateTime(busqueda.gul()[0].FechaDocumento);
+            dateEdit.EditValue = Convert.ToDateTime(busqueda.GetReceipts()[0].FechaDocumento);
 
-            receiptNumberEdit.Text = Convert.ToString(busqueda.gul()[0].PersonaID).Trim();
+            receiptNumberEdit.Text = Convert.ToString(busqueda.GetReceipts()[0].PersonaID).Trim();
 
             // An empty person id becomes -1.
             personId = Convert.ToInt32(receiptNumberEdit.Text.Trim() == "" ? "-1" : receiptNumberEdit.Text.Trim());
 
-            customerNameLabel.Text = busqueda.gul()[0].NombrePersona;
-            currencyCombo.EditValue = busqueda.gul()[0].MonedaID;
-            paymentMethodCombo2.EditValue = Convert.ToString(busqueda.gul()[0].MedioPagoID).Trim();
-            if (busqueda.gul()[0].BancoID != null)
+            customerNameLabel.Text = busqueda.GetReceipts()[0].NombrePersona;
+            currencyCombo.EditValue = busqueda.GetReceipts()[0].MonedaID;
+            paymentMethodCombo2.EditValue = Convert.ToString(busqueda.GetReceipts()[0].MedioPagoID).Trim();
+            if (busqueda.GetReceipts()[0].BancoID != null)
             {
-                bankCombo.EditValue = busqueda.gul()[0].BancoID;
+                bankCombo.EditValue = busqueda.GetReceipts()[0].BancoID;
             }
 
             List<AppEnt.ENTCobranzaDetalle> detalles = this.detailGrid.DataSource as List<AppEnt.ENTCobranzaDetalle>;
@@ -626,7 +626,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                 detalles.Clear();
             }
 
-            foreach (AppEnt.ENTGetBoletaIngreso_Result boleta in busqueda.gul())
+            foreach (AppEnt.ENTGetBoletaIngreso_Result boleta in busqueda.GetReceipts())
             {
                 AppEnt.ENTCobranzaDetalle data = new AppEnt.ENTCobranzaDetalle();
                 data.TipoPagoID = Convert.ToString(boleta.TipoTasaID);
@@ -669,9 +669,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             UpdateTotal();
             UpdateBalance();
 
-            statusLabelControl.Text = busqueda.gul()[0].EstadoDocumento;
+            statusLabelControl.Text = busqueda.GetReceipts()[0].EstadoDocumento;
             // Only status "04" allows cancelling the receipt.
-            if (busqueda.gul()[0].EstadoID == "04")
+            if (busqueda.GetReceipts()[0].EstadoID == "04")
             {
                 statusLabelControl.ForeColor = Color.Green;
                 cancelItem.Enabled = true;
@@ -685,8 +685,8 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             deleteItem.Enabled = true;
             // New is disabled while an issued receipt is displayed.
             newItem.Enabled = false;
-            checkNumberEdit.EditValue = Convert.ToString(busqueda.gul()[0].NroCheque).Trim();
-            noteEdit.EditValue = Convert.ToString(busqueda.gul()[0].NroDocRef == null ? string.Empty : busqueda.gul()[0].NroDocRef).Trim();
+            checkNumberEdit.EditValue = Convert.ToString(busqueda.GetReceipts()[0].NroCheque).Trim();
+            noteEdit.EditValue = Convert.ToString(busqueda.GetReceipts()[0].NroDocRef == null ? string.Empty : busqueda.GetReceipts()[0].NroDocRef).Trim();
         }
     }
     #endregion

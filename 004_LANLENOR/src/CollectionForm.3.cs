@@ -120,7 +120,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
 
             if (lIngresosBLPendientes.Count > 0)
             {
-                IncomeReportForm oFormReenviarFacturacion = new IncomeReportForm(lIngresosBLPendientes);
+                ElectronicReceiptsForm oFormReenviarFacturacion = new ElectronicReceiptsForm(lIngresosBLPendientes);
                 // This is modal, so visibility is refreshed only after the review window closes.
                 oFormReenviarFacturacion.ShowDialog();
                 UpdateReportVisibility();
@@ -136,16 +136,16 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         // Only declarations for this cash box pass the filter. They must also have a payment plan
         // and TipoDocID 1, and their state and entry flags must match MSG_APP_122.
         List<ENTGetDeclaracionPago_Result> listaDeclaracionPago = new CNDeclaracionPago(WinAppSession.pAppSession).mpObtenerDeclaracionPagoPendienteXCajaID(WinAppSession.pAppSession.CajaID).Where
-            (a => a.Estado == AppMsg.tMsg(mpMSG_APP.MSG_APP_122) &&
+            (a => Convert.ToString(a.Estado) == AppMsg.tMsg(mpMSG_APP.MSG_APP_122) &&
              a.DigitacionCompleta == AppMsg.tMsg(mpMSG_APP.MSG_APP_122) &&
              a.ConceptoPagoCodigo != AppMsg.tMsg(mpMSG_APP.MSG_APP_123) &&
-             a.PlanPagoID != String.Empty &&
+             a.PlanPagoID != 0 &&
              Convert.ToInt16(a.TipoDocID) == 1).ToList();
 
-        DeclarationSelectionForm _winfnCobranzaDeclaracionPagoGridLookUpEdit1 = new DeclarationSelectionForm(listaDeclaracionPago, false);
+        PendingPaymentsControl _winfnCobranzaDeclaracionPagoGridLookUpEdit1 = new PendingPaymentsControl(listaDeclaracionPago, false);
         if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(_winfnCobranzaDeclaracionPagoGridLookUpEdit1) == DialogResult.OK)
         {
-            _fnDeclaracionPagoSeleccionada = _winfnCobranzaDeclaracionPagoGridLookUpEdit1.pDeclaracionPagoSeleccionada();
+            _fnDeclaracionPagoSeleccionada = _winfnCobranzaDeclaracionPagoGridLookUpEdit1.GetSelectedRows();
             // Null means nothing was picked. A non-null list is read at index 0, so it must hold
             // at least one row.
             if (_fnDeclaracionPagoSeleccionada != null)
@@ -177,7 +177,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
 
                     // The amount must be taken from what remains before this subtraction, so these
                     // two lines keep this order.
-                    mp_V04_PoblarConceptosPago(_DeclaracionPagoDetalle.DeclaracionPagoDetallePlanPagoID, _DeclaracionPagoDetalle.DeclaracionPagoID, _MontoADescontar);
+                    AddPlanItemByPlanId(Convert.ToInt32(_DeclaracionPagoDetalle.DeclaracionPagoDetallePlanPagoID), _DeclaracionPagoDetalle.DeclaracionPagoID, _MontoADescontar);
                     _MontoConceptos = _MontoConceptos - _MontoADescontar;
                 }
 
@@ -344,13 +344,13 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
                 // customer and resets the document type to 0.
                 if (Convert.ToString(this.documentTypeCombo2.EditValue) == AppMsg.tMsg(mpMSG_APP.MSG_APP_081))
                 {
-                    CustomerSearchForm form = new CustomerSearchForm(CNEnumeraciones.enModoFormulario.consulta);
+                    ProviderSelectionForm form = new ProviderSelectionForm(CNEnumeraciones.enModoFormulario.consulta);
 
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        this.studentNameEdit.Text = form.Proveedor.ProveedorClienteID.ToString();
-                        selectedCustomer = form.Proveedor;
-                        this.customerNameLabel.Text = form.Proveedor.RazonSocial.ToString();
+                        this.studentNameEdit.Text = form.selectedItem.ProveedorClienteID.ToString();
+                        selectedCustomer = form.selectedItem;
+                        this.customerNameLabel.Text = form.selectedItem.RazonSocial.ToString();
                     }
                     else
                     {
@@ -409,7 +409,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
 
     private void OpenSecondaryView(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        SecondaryUserControl _fnMostrarVentanaTrackingDocumentosPendientes1 = new SecondaryUserControl();
+        DocumentReferenceControl _fnMostrarVentanaTrackingDocumentosPendientes1 = new DocumentReferenceControl();
         DialogHelper.ShowFlyoutDialogWithOverlay(this, _fnMostrarVentanaTrackingDocumentosPendientes1);
     }
     protected override void Dispose(bool disposing)

@@ -518,7 +518,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         searchButton.TabIndex = 12;
         searchButton.UseVisualStyleBackColor = true;
         searchButton.Visible = false;
-        searchButton.Click += new System.EventHandler(SearchButtonClick);
+        searchButton.Click += new System.EventHandler(SearchDocument);
         // 
         // receiptNumberEdit
         // 
@@ -638,7 +638,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         refreshButton.Name = "refreshButton";
         refreshButton.Size = new System.Drawing.Size(102, 41);
         refreshButton.Text = "&Imprimir";
-        refreshButton.Click += new System.EventHandler(PrintButtonClick);
+        refreshButton.Click += new System.EventHandler(AddTuitionFee);
         // 
         // documentTypeCombo
         // 
@@ -694,7 +694,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         newItem.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("kns.ImageOptions.SvgImage");
         newItem.Name = "newItem";
         newItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        newItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(ConsultClick);
+        newItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(NewItemClick);
         // 
         // editItem
         // 
@@ -703,7 +703,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         editItem.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("knt.ImageOptions.SvgImage");
         editItem.Name = "editItem";
         editItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        editItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(PrintClick);
+        editItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(SaveItemClick);
         // 
         // deleteItem
         // 
@@ -712,7 +712,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         deleteItem.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("knu.ImageOptions.SvgImage");
         deleteItem.Name = "deleteItem";
         deleteItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        deleteItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(ViewReceiptClick);
+        deleteItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(CancelPaymentItemClick);
         // 
         // printItem
         // 
@@ -721,7 +721,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         printItem.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("koi.ImageOptions.SvgImage");
         printItem.Name = "printItem";
         printItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        printItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(CancelClick);
+        printItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(CloseItemClick);
         // 
         // payItem
         // 
@@ -730,7 +730,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         payItem.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("kol.ImageOptions.SvgImage");
         payItem.Name = "payItem";
         payItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        payItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(OpenCashBoxClick);
+        payItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(PrintReceiptItemClick);
         // 
         // cancelItem
         // 
@@ -748,7 +748,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         saveItem.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("kon.ImageOptions.SvgImage");
         saveItem.Name = "saveItem";
         saveItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        saveItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(ViewAccountingClick);
+        saveItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(SearchReceiptItemClick);
         // 
         // reportItem
         // 
@@ -1209,7 +1209,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         planGridView.OptionsView.ShowGroupPanel = false;
         planGridView.OptionsView.ShowIndicator = false;
         planGridView.RowHeight = 25;
-        planGridView.DoubleClick += new System.EventHandler(PlanGridDoubleClick);
+        planGridView.DoubleClick += new System.EventHandler(AddPlanItemFromGrid);
         // 
         // detailColumn01
         // 

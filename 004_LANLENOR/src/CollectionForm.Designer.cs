@@ -57,20 +57,20 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             cgenTramite = null;
             if ((sistema.cgTramiteEnCobranza == "S") && (cgcodTipoDoc == (short)AppNeg.CNEnumeraciones.enDocumentosComerciales.fcOrdenTrabajo))
             {
-                TramiteSelectionForm frm;
-                frm = new TramiteSelectionForm(new AppEnt.ENTGetTramite_Result()
+                ProcedureEditControl frm;
+                frm = new ProcedureEditControl(new AppEnt.ENTGetTramite_Result()
                 {
                     TipoOrigenID = "01",
                     AlumnoID = personId,
                     NombresCompletosAlumno = customerNameLabel.Text.Trim(),
                     NroDocumento = documentSeriesLookUp.Text.Trim() + "-" + documentNumberEdit.Text.Trim(),
                     SerieDoc = documentSeriesLookUp.Text.Trim(),
-                    NumeroDoc = Convert.ToInt32(documentNumberEdit.Text.Trim() == string.Empty ? "0" : documentNumberEdit.Text.Trim()),
+                    NumeroDoc = Convert.ToString(Convert.ToInt32(documentNumberEdit.Text.Trim() == string.Empty ? "0" : documentNumberEdit.Text.Trim())),
                     EstadoTramiteID = "1"
                 });
-                if (DialogHelper.ShowFlyoutDialog(MainForm.abyd(), frm) == DialogResult.OK)
+                if (DialogHelper.ShowFlyoutDialog(MainForm.GetInstance(), frm) == DialogResult.OK)
                 {
-                    cgenTramite = frm.zzq;
+                    cgenTramite = frm.ValidatedProcedure;
                 }
                 else
                 {
@@ -120,7 +120,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             switch (cgtipodoc)
                             {
                                 case 2:
-                                    _ = SendInvoiceAsync(installmentCount);
+                                    _ = mpEnviarIngresoSunatNubefact(installmentCount);
                                     break;
                                 case 3:
 
@@ -183,7 +183,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         string cgtipoDocumento = "A4";
         AppNeg.CNSistema cgcnsistema = new AppNeg.CNSistema(WinAppSession.pAppSession);
 
-        ReceiptOptionsForm imprimir = new ReceiptOptionsForm(cgdocu, cgtipoDocumento);
+        ExportChoiceForm imprimir = new ExportChoiceForm(cgdocu, cgtipoDocumento);
         if (imprimir.ShowDialog() == DialogResult.OK)
         {
 
@@ -202,7 +202,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             documentSeriesLookUp.Text.Trim(), " ",
                             documentNumberEdit.Text.Trim()
                 };
-                switch (imprimir.wlh())
+                switch (imprimir.GetSelectedAction())
                 {
                     case AppNeg.CNEnumeraciones.enImprimirExportar.TipoImprimir:
                         short cgcodTipoDoc;
@@ -299,11 +299,11 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             short cgcodTipoDoc = Convert.ToInt16(documentTypeCombo2.EditValue);
             if (cgcodTipoDoc == (short)AppNeg.CNEnumeraciones.enDocumentosComerciales.fcBoleta)
             {
-                CustomerDataForm frm = new CustomerDataForm(AppNeg.CNEnumeraciones.enPersonaNaturalOJuridica.cgPersonaNatural, selectedStudent,
+                ClientDataDialog frm = new ClientDataDialog(AppNeg.CNEnumeraciones.enPersonaNaturalOJuridica.cgPersonaNatural, selectedStudent,
                     customerNameLabel.Text, documentTypeCombo2.Text.Trim(), cgserieNroDoc, paymentMethodCombo2.Text, Convert.ToDecimal(modeLabel.Text));
                 if (DialogHelper.ShowFlyoutDialog(this, frm) == DialogResult.OK)
                 {
-                    return frm.mnl;
+                    return frm.ClientData;
                 }
 
                 return null;
@@ -312,11 +312,11 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             {
                 if (cgcodTipoDoc == (short)AppNeg.CNEnumeraciones.enDocumentosComerciales.fcFactura)
                 {
-                    CustomerDataForm frm = new CustomerDataForm(AppNeg.CNEnumeraciones.enPersonaNaturalOJuridica.cgPersonaJuridica, selectedCustomer,
+                    ClientDataDialog frm = new ClientDataDialog(AppNeg.CNEnumeraciones.enPersonaNaturalOJuridica.cgPersonaJuridica, selectedCustomer,
                         customerNameLabel.Text, documentTypeCombo2.Text.Trim(), cgserieNroDoc, paymentMethodCombo2.Text, Convert.ToDecimal(modeLabel.Text));
                     if (DialogHelper.ShowFlyoutDialog(this, frm) == DialogResult.OK)
                     {
-                        return frm.mnl;
+                        return frm.ClientData;
                     }
 
                     return null;
@@ -327,7 +327,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                 }
             }
         }
-        ClientInfoPanel frm1; frm1 = new ClientInfoPanel(customerNameLabel.Text,
+        CustomerEntryDialog frm1; frm1 = new CustomerEntryDialog(customerNameLabel.Text,
                 documentTypeCombo2.Text.Trim(),
                 cgserieNroDoc,
                 paymentMethodCombo2.Text,
@@ -335,7 +335,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
 
         if (DialogHelper.ShowFlyoutDialog(this, frm1) == DialogResult.OK)
         {
-            return frm1.clientData;
+            return frm1.qgc;
         }
         return null;
     }
@@ -428,7 +428,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         {
             cgingresoDetalle = new AppEnt.ENTIngresoDetalle();
             cgingresoDetalle.PlanPagoID = item.PlanPagoID;
-            cgingresoDetalle.TipoCobranzaID = item.TipoPagoID;
+            cgingresoDetalle.TipoCobranzaID = Convert.ToInt32(item.TipoPagoID);
             cgingresoDetalle.TasaID = item.TasaID;
             cgingresoDetalle.Descripcion = item.DescripcionPago;
             cgingresoDetalle.Cantidad = item.Cantidad;
@@ -483,8 +483,8 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                 if (Series[0].SerieDoc == "00" || string.IsNullOrEmpty(Series[0].SerieDoc))
                 {
                     documentSeriesLookUp.Enabled = false;
-                    DocumentTypeForm2 frm;
-                    frm = new DocumentTypeForm2(new ENTGetCajaTipoDocumento_Result()
+                    DocumentTypeEditor2 frm;
+                    frm = new DocumentTypeEditor2(new ENTGetCajaTipoDocumento_Result()
                     {
                         CajaID = WinAppSession.pAppSession.CajaID,
                         TipoDocumentoID = Convert.ToInt16(documentTypeCombo2.EditValue)

@@ -217,7 +217,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         }
 
         planGrid.DataSource = listaDetalle;
-        BindPlanGrid(true);
+        LoadWithdrawnPlans(true);
     }
 
     private void ResetFormFields()

@@ -50,7 +50,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                         XtraMessageBox.Show(objEnt.Msg, "Registro de Notas", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         if (objEnt.CantidadNotas > 0 || objEnt.CantidadAsistencias > 0)
                         {
-                            var wf1 = new NotesAttendanceForm(objEnt, objRow, obj);
+                            var wf1 = new GradesAttendanceReportControl(objEnt, objRow, obj);
                             DialogHelper.ShowFlyoutDialog(this, wf1);
                         }
                         break;
@@ -78,7 +78,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 }
                 break;
             case 1:
-                var planDetail = new PlanDetailForm(objRow, obj);
+                var planDetail = new GradeCriteriaForm(objRow, obj);
                 planDetail.ShowDialog();
                 break;
         }
@@ -357,7 +357,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
             case 6:
                 // Year 1 means the group's close date was never set (DateTime's default value), so
                 // the picker starts from the plan-level close date instead.
-                if (row.FechaCierreGrupo.Year == 1)
+                if (row.FechaCierreGrupo.GetValueOrDefault().Year == 1)
                     row.FechaCierreGrupo = Convert.ToDateTime(objConsolidadoNotas.FechaCierreGrupo);
 
                 // The date dialog opens with the stored or fallback date. Cancelling skips the
@@ -391,7 +391,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     break;
                 }
 
-                DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new TeacherDetailForm(objConsolidadoNotas, row));
+                DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new SubjectDatesControl(objConsolidadoNotas, row));
 
                 break;
 

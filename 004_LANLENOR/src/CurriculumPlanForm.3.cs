@@ -62,7 +62,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
 
         if (ENTNotasAsistencias.CantidadNotas > 0 || ENTNotasAsistencias.CantidadAsistencias > 0)
         {
-          var notesForm = new NotesAttendanceForm(ENTNotasAsistencias, plan, focusedDetail);
+          var notesForm = new GradesAttendanceReportControl(ENTNotasAsistencias, plan, focusedDetail);
             DialogHelper.ShowFlyoutDialog(this, notesForm);
         }
       }
@@ -124,7 +124,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
 
     private void OpenPlanSettings(object sender, ItemClickEventArgs e)
       {
-      var settingsDialog = new PlanSettingsDialog();
+      var settingsDialog = new RegularPlanControl();
         // OK reruns the normal load through the load button so the new settings take effect.
         if (DialogHelper.ShowFlyoutDialog(MainForm.GetInstance(), settingsDialog) == DialogResult.OK)
           loadButton.PerformClick();
@@ -132,7 +132,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
 
     private void OpenDetailSettings(object sender, ItemClickEventArgs e)
       {
-      var settingsDialog     = new DetailSettingsDialog();
+      var settingsDialog     = new PlanAdicionalControl();
 
       if (DialogHelper.ShowFlyoutDialog(MainForm.GetInstance(), settingsDialog) == DialogResult.OK)
         loadButton.PerformClick();
@@ -145,7 +145,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
     }
 
     private void OpenSecondaryDialog(object sender, ItemClickEventArgs e) {
-      var dialog = new SecondaryDialog();
+      var dialog = new RemedialDatesWizard();
       dialog.ShowDialog();
     }
 
@@ -187,17 +187,17 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
       // does nothing.
       switch (e.Button.Index)  {
         case 0: {
-            var datesDialog = new PlanDatesDialog(Convert.ToDateTime(row.FechaInicio), Convert.ToDateTime(row.FechaFin), Convert.ToDateTime(row.FechaCierreGrupo));
+            var datesDialog = new DateRangeDialog3(Convert.ToDateTime(row.FechaInicio), Convert.ToDateTime(row.FechaFin), Convert.ToDateTime(row.FechaCierreGrupo));
             if (DialogHelper.ShowFlyoutDialog(this, datesDialog) == DialogResult.OK) {
               var CNPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
               var plan = new ENTPlanEstudios();
               plan.PlanEstudiosID = row.PlanEstudiosID;
-              plan.FechaInicio = datesDialog.FechaInicio;
-              plan.FechaFin = datesDialog.FechaFin;
-              plan.FechaCierreGrupo = datesDialog.FechaCierreGrupo;
+              plan.FechaInicio = datesDialog.FromDate;
+              plan.FechaFin = datesDialog.StartDate;
+              plan.FechaCierreGrupo = datesDialog.DueDate;
               if (CNPlanEstudios.mpActualizarFechasPlanEstudios(plan)) {
-                startDateEdit.DateTime = datesDialog.FechaInicio;
-                endDateEdit.DateTime = datesDialog.FechaFin;
+                startDateEdit.DateTime = datesDialog.FromDate;
+                endDateEdit.DateTime = datesDialog.StartDate;
 
                   XtraMessageBox.Show("¡Las fechas se actualizaron correctamente!", "Información",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -214,7 +214,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
             break;
           }
         case 1: {
-            var editDialog = new PlanEditDialog(row.PlanEstudiosID, section);
+            var editDialog = new AppRep.SectionAliasEditor(row.PlanEstudiosID, section);
             var result = DialogHelper.ShowFlyoutDialogOverlayOnMainForm(editDialog);
             if (result == DialogResult.OK) {
               LoadRooms();
@@ -267,7 +267,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
       row.MateriaID             = Convert.ToInt16(detail.MateriaID);
       try
       {
-        var editor = new DetailEditorDialog(row, detail, classrooms);
+        var editor = new ClassSchedulerForm(row, detail, classrooms);
         editor.ShowDialog();
       }
       catch (Exception ex) {
@@ -277,7 +277,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
 
     private void OpenLookupDialog(object sender, ItemClickEventArgs e)
       {
-      var dialog = new LookupDialog();
+      var dialog = new CatalogForm();
       dialog.ShowDialog();
     }
 
@@ -326,7 +326,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
 
     private void OpenScheduleDialog(object sender, ItemClickEventArgs e)
       {
-      var dialog = new ScheduleDialog();
+      var dialog = new LANLENOR.AutomaticRecordsWizard();
       dialog.ShowDialog();
     }
 
@@ -349,7 +349,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
     }
 
     private void OpenMdiForm(object sender, ItemClickEventArgs e) {
-      var mdiForm = new MdiPlanForm {
+      var mdiForm = new ScheduleExportForm {
         MdiParent = MainForm.GetInstance()
       };
       mdiForm.Show();
@@ -410,12 +410,12 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
       {
       var row = (ENTGetPlanEstudiosPorPeriodo_Result)planView.GetFocusedRow();
 
-      var gradeDialog = new GradeDialog(row, row.TipoCarreraID, row.SucursalID);
+      var gradeDialog = new ResultsForm(row, row.TipoCarreraID, row.SucursalID);
       gradeDialog.ShowDialog();
     }
 
     private void OpenSummaryDialog(object sender, ItemClickEventArgs e) {
-      var summaryDialog = new PlanSummaryDialog();
+      var summaryDialog = new GradeLockSettingsControl();
       DialogHelper.ShowFlyoutDialog(this, summaryDialog);
     }
 

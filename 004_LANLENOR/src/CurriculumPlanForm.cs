@@ -376,7 +376,7 @@ public sealed partial class CurriculumPlanForm : AppBase.XtraFormRibbonBase
         Int16 perId = System.Convert.ToInt16(periodCombo.EditValue);
 
         List<AppEnt.ENTGetPlanEstudiosPorPeriodo_Result> plans = planService.mpObtenerPlanesSegunPeriodo(perId, 0, carreraId).ToList();
-        plans = plans.Where(IsPlanListed).ToList();
+        plans = plans.Where(IsSameBranch).ToList();
         // Keeps the first row per PlanEstudiosID, in order of first appearance, so a plan returned
         // several times is listed once. Rows with IDs 5, 5, 7 become 5, 7.
         plans = plans.GroupBy(x => x.PlanEstudiosID).Select(x => x.FirstOrDefault()).ToList();

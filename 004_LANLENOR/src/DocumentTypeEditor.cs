@@ -39,7 +39,7 @@ public sealed partial class DocumentTypeEditor : XtraUserControlBase
         entGetTiposDocumentoAllResultBindingSource.DataSource = this.ordenEntrada;
 
         // Read-only rows lock the name, side, table, legal/internal and numbering inputs.
-        if (!this.ordenEntrada.Editable)
+        if (this.ordenEntrada.Editable == false)
         {
             AppCbLadoCuenta.Enabled = false;
             appComboEdit1.Enabled = false;

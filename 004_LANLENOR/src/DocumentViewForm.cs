@@ -117,7 +117,7 @@ public sealed class DocumentViewForm : AppBase.XtraFormRibbonBase
         
         // The download below runs synchronously on the UI thread, so the wait form covers it.
         // CloseForm at the end of this method closes it.
-        DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainForm.mmObtenertPaisMaestro(), typeof(CaptionedWaitForm), true, true, false);
+        DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Obteniendo archivo adjunto...");
         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("por favor espere..");
 

@@ -81,7 +81,7 @@ public sealed partial class EducationalRateTypeControl : XtraUserControlBase
         List<ENTCuenta> xmENTCuenta = new List<ENTCuenta>();
         CNCuenta xmCNCuenta = new CNCuenta(WinAppSession.pAppSession);
         xmENTCuenta = xmCNCuenta.mpObtenerCuentasAll(CNEnumeraciones.enIngresoEgreso.C).Where(
-               a => a.TipoInternaContable == CNEnumeraciones.enTipoInterna_Contable_Cuenta.C).ToList();
+               a => a.TipoInternaContable == (int)CNEnumeraciones.enTipoInterna_Contable_Cuenta.C).ToList();
         // Adds a placeholder with CuentaID 0 and name "..."; the edit button treats a match on it
         // as no account.
         ENTCuenta xmENTCuenta2 = new ENTCuenta();
@@ -127,7 +127,7 @@ public sealed partial class EducationalRateTypeControl : XtraUserControlBase
                     ENTCuenta xmENTCuentaU;
                     // The list is reloaded so an account just saved or renamed in the sub-dialog
                     // is found.
-                    xmENTCuentaU = mpGetListCuentasId().Where(x => x.CuentaID == mfraCuenta2.cCuentaID).SingleOrDefault();
+                    xmENTCuentaU = mpGetListCuentasId().Where(x => x.CuentaID == mfraCuenta2.SavedId).SingleOrDefault();
                     lbCuenta.Tag = xmENTCuentaU.CuentaID;
                     lbCuenta.EditValue = xmENTCuentaU.NombreCuenta;
                 }
@@ -140,7 +140,7 @@ public sealed partial class EducationalRateTypeControl : XtraUserControlBase
                 if (DialogHelper.ShowOverlaySplash(mfraCuenta3) == System.Windows.Forms.DialogResult.OK)
                 {
                     ENTCuenta xmENTCuentaU2;
-                    xmENTCuentaU2 = mpGetListCuentasId().Where(x => x.CuentaID == mfraCuenta3.cCuentaID).SingleOrDefault();
+                    xmENTCuentaU2 = mpGetListCuentasId().Where(x => x.CuentaID == mfraCuenta3.SavedId).SingleOrDefault();
                     lbCuenta.Tag = xmENTCuentaU2.CuentaID;
                     lbCuenta.EditValue = xmENTCuentaU2.NombreCuenta;
                 }

@@ -14,6 +14,7 @@ using AppEnt;
 using static AppEnt.Enumeracion;
 using static AppBase.WinAppSession;
 using CPE;
+using Enumeraciones = CPE.Enumeraciones;
 
 
 public sealed partial class ElectronicReceiptsForm : XtraFormRibbonBase {
@@ -183,17 +184,17 @@ public sealed partial class ElectronicReceiptsForm : XtraFormRibbonBase {
         // An unrecognised process setting falls back to the test environment.
         switch (sunatTipoProceso)
         {
-            case Enumeraciones.pkSunatTipoProcesoPrueba:
+            case AppEnt.Enumeraciones.pkSunatTipoProcesoPrueba:
                 {
                     tipoProceso = Enumeraciones.TipoProceso.enPrueba;
                     break;
                 }
-            case Enumeraciones.pkSunatTipoProcesoHomologacion:
+            case AppEnt.Enumeraciones.pkSunatTipoProcesoHomologacion:
                 {
                     tipoProceso = Enumeraciones.TipoProceso.enHomologacion;
                     break;
                 }
-            case Enumeraciones.pkSunatTipoProcesoProduccion:
+            case AppEnt.Enumeraciones.pkSunatTipoProcesoProduccion:
                 {
                     tipoProceso = Enumeraciones.TipoProceso.enProduccion;
                     break;
@@ -210,12 +211,12 @@ public sealed partial class ElectronicReceiptsForm : XtraFormRibbonBase {
         Enumeraciones.TipoAfectacionGeneral TipoGravada = Enumeraciones.TipoAfectacionGeneral.enNoAplica;
         switch(tipotransaccion)
         {
-            case Enumeraciones.pkIgvInafectoIGV:
+            case AppEnt.Enumeraciones.pkIgvInafectoIGV:
             {
                 TipoGravada = Enumeraciones.TipoAfectacionGeneral.enInafectoIVG;
                 break; 
             }
-            case Enumeraciones.pkIgvExoneradoIGV :
+            case AppEnt.Enumeraciones.pkIgvExoneradoIGV :
             {
                 TipoGravada = Enumeraciones.TipoAfectacionGeneral.enExoneradoIGV;
                 break; 
@@ -370,17 +371,17 @@ public sealed partial class ElectronicReceiptsForm : XtraFormRibbonBase {
 
                 switch (sunatTipoProceso)
                 {
-                    case Enumeraciones.pkSunatTipoProcesoPrueba:
+                    case AppEnt.Enumeraciones.pkSunatTipoProcesoPrueba:
                     {
                         tipoProceso = Enumeraciones.TipoProceso.enPrueba;
                         break;
                     }
-                    case Enumeraciones.pkSunatTipoProcesoHomologacion:
+                    case AppEnt.Enumeraciones.pkSunatTipoProcesoHomologacion:
                     {
                         tipoProceso = Enumeraciones.TipoProceso.enHomologacion;
                         break;
                     }
-                    case Enumeraciones.pkSunatTipoProcesoProduccion:
+                    case AppEnt.Enumeraciones.pkSunatTipoProcesoProduccion:
                     {
                         tipoProceso = Enumeraciones.TipoProceso.enProduccion;
                         break;
@@ -461,7 +462,7 @@ public sealed partial class ElectronicReceiptsForm : XtraFormRibbonBase {
                         // rpta.
                         switch (rowfocus.TipoOpeElectronica)
                         {
-                            case Enumeraciones.pkIgvInafectoIGV:
+                            case AppEnt.Enumeraciones.pkIgvInafectoIGV:
                             {
                                 switch (data[0].TipoDocumentoID)
                                 {

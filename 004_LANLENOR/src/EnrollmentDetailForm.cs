@@ -33,7 +33,7 @@ public sealed partial class EnrollmentDetailForm : XtraFormSimpleBase
 
     #region Local
     private readonly PlanBasicoAux _objInformacionBasicaAlumno;
-    private readonly ParentForm ObjRecibosUC;
+    private readonly EnrollmentPlanForm ObjRecibosUC;
     private int _nRegistro;
     private short _nMateria;
     private int _nColumnas = 8;
@@ -48,7 +48,7 @@ public sealed partial class EnrollmentDetailForm : XtraFormSimpleBase
     /// This constructor leaves eEnumeracionTramite at its default value, so the ExamenAporte rules
     /// in Load never apply.
     /// </summary>
-    public EnrollmentDetailForm(PlanBasicoAux plan, ParentForm parentForm) : base()
+    public EnrollmentDetailForm(PlanBasicoAux plan, EnrollmentPlanForm parentForm) : base()
     {
         _objInformacionBasicaAlumno = plan;
         ObjRecibosUC = parentForm;
@@ -362,7 +362,7 @@ public sealed partial class EnrollmentDetailForm : XtraFormSimpleBase
         {
             // Shift 0 and an empty section ask the search for every section of the row's subject
             // within the student's plan.
-            var mallaCurricular = new PlanBasicoSearchForm(
+            var mallaCurricular = new PlanSubjectPicker(
                 new PlanBasicoAux()
                 {
                     AlumnoID = _objInformacionBasicaAlumno.AlumnoID,

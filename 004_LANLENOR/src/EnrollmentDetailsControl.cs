@@ -158,18 +158,14 @@ public sealed partial class EnrollmentDetailsControl : XtraUserControlBase
     {
         // An EditValue that matches none of these cases leaves Status unchanged, which on a new
         // control is the enum's default.
-        switch (Convert.ToString(this.cmbCarreraProfesionalByPeriodo.EditValue))
-        {
-            case strings.Str_OpcionRetirarEstudiante:
-                Status = CNEnumeraciones.enEstadoEstadoMatricula.Retirado;
-                break;
-            case strings.str_BotonNuevo:
-                Status = CNEnumeraciones.enEstadoEstadoMatricula.Pendiente;
-                break;
-            case strings.Str_OpcionRetornarPostergacion:
-                Status = CNEnumeraciones.enEstadoEstadoMatricula.Vigente;
-                break;
-        }
+        // The option texts are hidden (not constants), so the values are compared in order.
+        string opcion = Convert.ToString(this.cmbCarreraProfesionalByPeriodo.EditValue);
+        if (opcion == strings.Str_OpcionRetirarEstudiante)
+            Status = CNEnumeraciones.enEstadoEstadoMatricula.Retirado;
+        else if (opcion == strings.str_BotonNuevo)
+            Status = CNEnumeraciones.enEstadoEstadoMatricula.Pendiente;
+        else if (opcion == strings.Str_OpcionRetornarPostergacion)
+            Status = CNEnumeraciones.enEstadoEstadoMatricula.Vigente;
         // Every value is copied again on each selection, so what remains is the state of the last
         // pick.
         this.Year = lookUpCarreraByPeriodoControl.GetPeriodId();

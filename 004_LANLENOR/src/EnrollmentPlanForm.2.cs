@@ -66,6 +66,23 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         this.documentsPage.ImageOptions.Image = this.statusImages.Images[1];
     }
 
+    /// <summary>
+    /// Career of the loaded enrollment; EnrollmentDetailForm passes it back to
+    /// mpActualizarInformacionMatricula after it removes a subject.
+    /// </summary>
+    public short CarreraID
+    {
+        get { return this.academicPlan == null ? (short)0 : this.academicPlan.CarreraID; }
+    }
+
+    /// <summary>
+    /// Reloads the selected enrollment, as the other dialogs of this form do after an OK.
+    /// </summary>
+    public void mpActualizarInformacionMatricula(short carreraID)
+    {
+        this.LoadEnrollmentForNode(this.selectedTreeNode);
+    }
+
     #endregion
 
     #region @EVENTOS
@@ -329,7 +346,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
     {
         if (this.currentStudent != null)
         {
-            StudentDetailForm2 detailForm = new StudentDetailForm2(this.currentStudent);
+            PaymentPlanForm detailForm = new PaymentPlanForm(this.currentStudent);
             detailForm.ShowDialog();
         }
     }
@@ -519,17 +536,17 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
 
     private void EditObservations( object sender, EventArgs e )
     {
-        ObservationEditForm kaForm = new ObservationEditForm(this.notesMemo.Text.Trim());
+        LANLENOR.MemoInputDialog kaForm = new LANLENOR.MemoInputDialog(this.notesMemo.Text.Trim());
         if (kaForm.ShowDialog() == DialogResult.OK)
         {
             // The memo shows the new text before the save runs, and it keeps that text even when
             // the save reports an error.
-            this.notesMemo.Text = kaForm.jas;
+            this.notesMemo.Text = kaForm.Value;
 
             CNMatricula cn = new CNMatricula(WinAppSession.pAppSession);
             // Precondition: academicPlan is set, which only happens after a level-4 node is
             // loaded.
-            if (cn.mlMatriculaObservacionesActualizar(this.academicPlan.MatriculaID, kaForm.jas))
+            if (cn.mlMatriculaObservacionesActualizar(this.academicPlan.MatriculaID, kaForm.Value))
             {
                 XtraMessageBox.Show(CNAppMensajesUsuario.amMigracionPromedioAcumGM, CNAppMensajesUsuario.amValidacionTit,
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -571,7 +588,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
 
         // The restructure form receives zero for both the numeric and the decimal amounts. The
         // reason, direction and caller values tell it that this screen is the one calling.
-        PaymentPlanRestructureForm restructureForm = new PaymentPlanRestructureForm(this.currentStudentId, 0, this.academicPlan.MatriculaID, planData, 0, (decimal)0,
+        PaymentPlanForm2 restructureForm = new PaymentPlanForm2(this.currentStudentId, 0, this.academicPlan.MatriculaID, planData, 0, (decimal)0,
                                                            (AppNeg.CNEnumeraciones.enMotivoTramite)AppNeg.CNEnumeraciones.enMotivoTramite.mtAddAlumnobSinPlanPagoxGM,
                                                            (AppNeg.CNEnumeraciones.enIncrementarDisminuir)AppNeg.CNEnumeraciones.enIncrementarDisminuir.id00Disminuir,
                                                            CNAppMensajesUsuario.amMarcacionDocumento,
@@ -612,7 +629,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
 
         // The edit form receives this form as well as a copy of the plan keys, so changes made
         // there do not alter academicPlan directly.
-        EnrollmentEditForm pcForm = new EnrollmentEditForm(planData,this);
+        EnrollmentDetailForm pcForm = new EnrollmentDetailForm(planData,this);
         if (pcForm.ShowDialog() == DialogResult.OK)
         {
             this.LoadEnrollmentForNode(this.selectedTreeNode);
@@ -675,7 +692,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         planData.SeccionID = this.academicPlan.SeccionID;
         planData.CondicionIDMatricula = this.academicPlan.CondicionIDMatricula;
 
-        PaymentPlanRestructureForm restructureForm = new PaymentPlanRestructureForm(this.currentStudentId, 0, this.academicPlan.MatriculaID, planData, 0, (decimal)0,
+        PaymentPlanForm2 restructureForm = new PaymentPlanForm2(this.currentStudentId, 0, this.academicPlan.MatriculaID, planData, 0, (decimal)0,
                                                        (AppNeg.CNEnumeraciones.enMotivoTramite)AppNeg.CNEnumeraciones.enMotivoTramite.mtAddAlumnobSinPlanPagoxGM,
                                                        (AppNeg.CNEnumeraciones.enIncrementarDisminuir)AppNeg.CNEnumeraciones.enIncrementarDisminuir.id00Disminuir,
                                                        CNAppMensajesUsuario.amMarcacionDocumento,
@@ -714,7 +731,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         planData.SucursalID = this.academicPlan.SucursalID;
         planData.CondicionIDMatricula = this.academicPlan.CondicionIDMatricula;
 
-        EnrollmentEditForm pcForm = new EnrollmentEditForm(planData,this);
+        EnrollmentDetailForm pcForm = new EnrollmentDetailForm(planData,this);
         if (pcForm.ShowDialog() == DialogResult.OK)
         {
             this.LoadEnrollmentForNode(this.selectedTreeNode);
@@ -739,6 +756,23 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
     private void OnRibbonPageChanged( object sender, DevExpress.XtraBars.Navigation.SelectedPageChangedEventArgs e )
     {
         string caption = e.Page.Caption;
+    }
+
+    // The designer wires these four buttons, but no code of this form says what they do.
+    private void OnSearchButtonClick( object sender, EventArgs e )
+    {
+    }
+
+    private void OnGenerateFirstPayersClick( object sender, EventArgs e )
+    {
+    }
+
+    private void OnDeleteLetterClick( object sender, EventArgs e )
+    {
+    }
+
+    private void OnMoveToAdvancesClick( object sender, EventArgs e )
+    {
     }
 
     private void DeleteDocument( object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e )

@@ -37,7 +37,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase {
         plan.TurnoID = Convert.ToByte(academicPlan.TurnoID);
         plan.SeccionID = Convert.ToString(academicPlan).Trim();
 
-        IncidenceEditForm editor = new IncidenceEditForm(incidence, plan, CNEnumeraciones.enModoEdicion.Agregar);
+        StudentIncidentEditor editor = new StudentIncidentEditor(incidence, plan, CNEnumeraciones.enModoEdicion.Agregar);
         // Only an OK result reloads the form for this student; a cancelled editor changes nothing.
         if (DialogHelper.ShowFlyoutDialogWithOverlay(this, editor) == DialogResult.OK) {
             InitializeComponent(studentId);
@@ -154,7 +154,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase {
         ENTGetAlumnosAll_Result student = new ENTGetAlumnosAll_Result();
         student.AlumnoID = currentStudentId;
         student.NombresCompletos = currentStudent.NombresCompletosAlumno;
-        DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new StudentDetailForm(student));
+        DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new LANLENOR.StudentCareerGroupForm(student));
     }
     void RefreshIncidences(Object sender, ButtonPressedEventArgs e) { }
 }

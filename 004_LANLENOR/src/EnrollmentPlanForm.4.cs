@@ -126,6 +126,7 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		this.helpPageGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
 		this.returnBarButton = new DevExpress.XtraBars.BarButtonItem();
 		this.closeBarButton = new DevExpress.XtraBars.BarButtonItem();
+		this.enrollmentOptionsButton = new DevExpress.XtraBars.BarSubItem();
 		this.paymentRightsHeaderPanel = new System.Windows.Forms.Panel();
 		this.committedLabel = new System.Windows.Forms.Label();
 		this.committedColorPanel = new System.Windows.Forms.Panel();
@@ -247,6 +248,8 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		this.periodComboBox = new AppBase.AppComboEdit();
 		this.fromTextBox = new DevExpress.XtraEditors.TextEdit();
 		this.toTextBox = new DevExpress.XtraEditors.TextEdit();
+		this.semesterEdit = new DevExpress.XtraEditors.TextEdit();
+		this.enrollmentIdEdit = new DevExpress.XtraEditors.TextEdit();
 		this.dateEdit = new DevExpress.XtraEditors.DateEdit();
 		this.rightSplitter = new DevExpress.XtraEditors.SplitterControl();
 		this.secondaryBarManager = new DevExpress.XtraBars.BarManager(this.components);
@@ -334,6 +337,14 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		this.incidenceEditButtonEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
 		this.documentsPage = new DevExpress.XtraBars.Navigation.TabNavigationPage();
 		this.documentsGridControl = new DevExpress.XtraGrid.GridControl();
+		this.documentsButtonsPanel = new System.Windows.Forms.Panel();
+		this.downloadDocumentButton = new DevExpress.XtraEditors.SimpleButton();
+		this.uploadDocumentButton = new DevExpress.XtraEditors.SimpleButton();
+		this.viewDocumentButton = new DevExpress.XtraEditors.SimpleButton();
+		this.deleteDocumentButton = new DevExpress.XtraEditors.SimpleButton();
+		this.changePlanButton = new DevExpress.XtraEditors.SimpleButton();
+		this.refreshDocumentsButton = new DevExpress.XtraEditors.SimpleButton();
+		this.sendEmailButton = new DevExpress.XtraEditors.SimpleButton();
 		this.documentsBindingSource = new System.Windows.Forms.BindingSource(this.components);
 		this.documentsView = new DevExpress.XtraGrid.Views.Grid.GridView();
 		this.documentIdColumn = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -389,6 +400,8 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		((System.ComponentModel.ISupportInitialize)(this.periodComboBox.Properties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.fromTextBox.Properties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.toTextBox.Properties)).BeginInit();
+		((System.ComponentModel.ISupportInitialize)(this.semesterEdit.Properties)).BeginInit();
+		((System.ComponentModel.ISupportInitialize)(this.enrollmentIdEdit.Properties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties.CalendarTimeProperties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.secondaryBarManager)).BeginInit();
@@ -415,6 +428,7 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		((System.ComponentModel.ISupportInitialize)(this.incidenceDetailMemo)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.incidenceEditButtonEdit)).BeginInit();
 		this.documentsPage.SuspendLayout();
+		this.documentsButtonsPanel.SuspendLayout();
 		((System.ComponentModel.ISupportInitialize)(this.documentsGridControl)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.documentsBindingSource)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.documentsView)).BeginInit();
@@ -726,9 +740,12 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
             this.generateAllBarButton,
             this.generateOneBarButton,
             this.scheduleDateBarButton,
-            this.waiveLateFeesBarButton});
+            this.waiveLateFeesBarButton,
+            this.returnBarButton,
+            this.closeBarButton,
+            this.enrollmentOptionsButton});
 		this.ribbonControl.Location = new System.Drawing.Point(0, 0);
-		this.ribbonControl.MaxItemId = 17;
+		this.ribbonControl.MaxItemId = 18;
 		this.ribbonControl.Name = "rbcLANLENOR";
 		this.ribbonControl.PageCategories.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageCategory[] {
             this.actionsPageCategory});
@@ -809,7 +826,7 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		this.printButton.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("yrs.ImageOptions.LargeImage")));
 		this.printButton.Name = "bbiConfigurar";
 		this.printButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-		this.printButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintButtonItemClick);
+		this.printButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ItemClickNoOp);
 		// 
 		// generateSubItem
 		// 
@@ -865,6 +882,14 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		this.waiveLateFeesBarButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
 		this.waiveLateFeesBarButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ShowStudentDetail2);
 		// 
+		// enrollmentOptionsButton
+		// 
+		this.enrollmentOptionsButton.Id = 17;
+		this.enrollmentOptionsButton.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.closeBarButton),
+            new DevExpress.XtraBars.LinkPersistInfo(this.returnBarButton)});
+		this.enrollmentOptionsButton.Name = "bsiOpcionesMatricula";
+		// 
 		// actionsPageCategory
 		// 
 		this.actionsPageCategory.Name = "rpcAccionesLANLENOR";
@@ -898,6 +923,7 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		this.actionsPageGroup.ItemLinks.Add(this.printButton);
 		this.actionsPageGroup.ItemLinks.Add(this.scheduleDateBarButton);
 		this.actionsPageGroup.ItemLinks.Add(this.waiveLateFeesBarButton);
+		this.actionsPageGroup.ItemLinks.Add(this.enrollmentOptionsButton);
 		this.actionsPageGroup.Name = "rpgAcciones";
 		this.actionsPageGroup.Text = "Acciones";
 		// 
@@ -1948,6 +1974,8 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		this.criteriaGroup.Controls.Add(this.studentNameLabel);
 		this.criteriaGroup.Controls.Add(this.nameLabel);
 		this.criteriaGroup.Controls.Add(this.usdLabel);
+		this.criteriaGroup.Controls.Add(this.semesterEdit);
+		this.criteriaGroup.Controls.Add(this.enrollmentIdEdit);
 		this.criteriaGroup.Dock = System.Windows.Forms.DockStyle.Top;
 		this.criteriaGroup.GroupStyle = DevExpress.Utils.GroupStyle.Light;
 		this.criteriaGroup.Location = new System.Drawing.Point(0, 0);
@@ -2188,6 +2216,22 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		this.fromTextBox.Properties.Appearance.Options.UseFont = true;
 		this.fromTextBox.Size = new System.Drawing.Size(105, 20);
 		this.fromTextBox.TabIndex = 333;
+		// 
+		// semesterEdit
+		// 
+		this.semesterEdit.Enabled = false;
+		this.semesterEdit.Location = new System.Drawing.Point(230, 27);
+		this.semesterEdit.Name = "txtSemestre";
+		this.semesterEdit.Size = new System.Drawing.Size(100, 20);
+		this.semesterEdit.TabIndex = 208;
+		// 
+		// enrollmentIdEdit
+		// 
+		this.enrollmentIdEdit.Enabled = false;
+		this.enrollmentIdEdit.Location = new System.Drawing.Point(230, 49);
+		this.enrollmentIdEdit.Name = "txtMatriculaID";
+		this.enrollmentIdEdit.Size = new System.Drawing.Size(100, 20);
+		this.enrollmentIdEdit.TabIndex = 209;
 		// 
 		// toTextBox
 		// 
@@ -3007,12 +3051,84 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		// 
 		this.documentsPage.Caption = "Carpeta";
 		this.documentsPage.Controls.Add(this.documentsGridControl);
+		this.documentsPage.Controls.Add(this.documentsButtonsPanel);
 		this.documentsPage.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
 		this.documentsPage.ItemShowMode = DevExpress.XtraBars.Navigation.ItemShowMode.ImageAndText;
 		this.documentsPage.Name = "tnPpaCarpeta";
 		this.documentsPage.PageText = "";
 		this.documentsPage.Properties.ShowMode = DevExpress.XtraBars.Navigation.ItemShowMode.ImageAndText;
 		this.documentsPage.Size = new System.Drawing.Size(576, 485);
+		// 
+		// documentsButtonsPanel
+		// 
+		this.documentsButtonsPanel.Controls.Add(this.sendEmailButton);
+		this.documentsButtonsPanel.Controls.Add(this.refreshDocumentsButton);
+		this.documentsButtonsPanel.Controls.Add(this.changePlanButton);
+		this.documentsButtonsPanel.Controls.Add(this.deleteDocumentButton);
+		this.documentsButtonsPanel.Controls.Add(this.viewDocumentButton);
+		this.documentsButtonsPanel.Controls.Add(this.uploadDocumentButton);
+		this.documentsButtonsPanel.Controls.Add(this.downloadDocumentButton);
+		this.documentsButtonsPanel.Dock = System.Windows.Forms.DockStyle.Top;
+		this.documentsButtonsPanel.Location = new System.Drawing.Point(0, 0);
+		this.documentsButtonsPanel.Name = "pnlDocumentos";
+		this.documentsButtonsPanel.Size = new System.Drawing.Size(576, 30);
+		this.documentsButtonsPanel.TabIndex = 1;
+		// 
+		// downloadDocumentButton
+		// 
+		this.downloadDocumentButton.Location = new System.Drawing.Point(3, 3);
+		this.downloadDocumentButton.Name = "btnDescargar";
+		this.downloadDocumentButton.Size = new System.Drawing.Size(80, 24);
+		this.downloadDocumentButton.TabIndex = 0;
+		this.downloadDocumentButton.Text = "Descarga";
+		// 
+		// uploadDocumentButton
+		// 
+		this.uploadDocumentButton.Location = new System.Drawing.Point(85, 3);
+		this.uploadDocumentButton.Name = "btnSubir";
+		this.uploadDocumentButton.Size = new System.Drawing.Size(80, 24);
+		this.uploadDocumentButton.TabIndex = 1;
+		this.uploadDocumentButton.Text = "Subir";
+		// 
+		// viewDocumentButton
+		// 
+		this.viewDocumentButton.Location = new System.Drawing.Point(167, 3);
+		this.viewDocumentButton.Name = "btnVer";
+		this.viewDocumentButton.Size = new System.Drawing.Size(80, 24);
+		this.viewDocumentButton.TabIndex = 2;
+		this.viewDocumentButton.Text = "Ver";
+		// 
+		// deleteDocumentButton
+		// 
+		this.deleteDocumentButton.Location = new System.Drawing.Point(249, 3);
+		this.deleteDocumentButton.Name = "btnEliminar";
+		this.deleteDocumentButton.Size = new System.Drawing.Size(80, 24);
+		this.deleteDocumentButton.TabIndex = 3;
+		this.deleteDocumentButton.Text = "Eliminar";
+		// 
+		// changePlanButton
+		// 
+		this.changePlanButton.Location = new System.Drawing.Point(331, 3);
+		this.changePlanButton.Name = "btnCambioPlan";
+		this.changePlanButton.Size = new System.Drawing.Size(80, 24);
+		this.changePlanButton.TabIndex = 4;
+		this.changePlanButton.Text = "Cambio plan";
+		// 
+		// refreshDocumentsButton
+		// 
+		this.refreshDocumentsButton.Location = new System.Drawing.Point(413, 3);
+		this.refreshDocumentsButton.Name = "btnActualizar";
+		this.refreshDocumentsButton.Size = new System.Drawing.Size(80, 24);
+		this.refreshDocumentsButton.TabIndex = 5;
+		this.refreshDocumentsButton.Text = "Actualizar";
+		// 
+		// sendEmailButton
+		// 
+		this.sendEmailButton.Location = new System.Drawing.Point(495, 3);
+		this.sendEmailButton.Name = "btnCorreo";
+		this.sendEmailButton.Size = new System.Drawing.Size(80, 24);
+		this.sendEmailButton.TabIndex = 6;
+		this.sendEmailButton.Text = "Correo";
 		// 
 		// documentsGridControl
 		// 
@@ -3263,6 +3379,8 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		((System.ComponentModel.ISupportInitialize)(this.periodComboBox.Properties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.fromTextBox.Properties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.toTextBox.Properties)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.semesterEdit.Properties)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.enrollmentIdEdit.Properties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties.CalendarTimeProperties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.secondaryBarManager)).EndInit();
@@ -3289,6 +3407,7 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 		((System.ComponentModel.ISupportInitialize)(this.incidenceGridView)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.incidenceDetailMemo)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.incidenceEditButtonEdit)).EndInit();
+		this.documentsButtonsPanel.ResumeLayout(false);
 		this.documentsPage.ResumeLayout(false);
 		((System.ComponentModel.ISupportInitialize)(this.documentsGridControl)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.documentsBindingSource)).EndInit();
@@ -3538,4 +3657,15 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
 	private DevExpress.XtraGrid.Columns.GridColumn documentViewColumn;
 	private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit documentViewButtonEdit;
 	private DevExpress.XtraBars.Navigation.TabNavigationPage fieldPracticePage;
+	private DevExpress.XtraBars.BarSubItem enrollmentOptionsButton;
+	private DevExpress.XtraEditors.TextEdit semesterEdit;
+	private DevExpress.XtraEditors.TextEdit enrollmentIdEdit;
+	private System.Windows.Forms.Panel documentsButtonsPanel;
+	private DevExpress.XtraEditors.SimpleButton downloadDocumentButton;
+	private DevExpress.XtraEditors.SimpleButton uploadDocumentButton;
+	private DevExpress.XtraEditors.SimpleButton viewDocumentButton;
+	private DevExpress.XtraEditors.SimpleButton deleteDocumentButton;
+	private DevExpress.XtraEditors.SimpleButton changePlanButton;
+	private DevExpress.XtraEditors.SimpleButton refreshDocumentsButton;
+	private DevExpress.XtraEditors.SimpleButton sendEmailButton;
 }

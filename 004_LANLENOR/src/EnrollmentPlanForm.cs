@@ -307,7 +307,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         subjectsGrid.DataError += ((sender, e) => { });
         screenType = pTipoPantalla;
         subjectsGrid.SelectionMode = DataGridViewSelectionMode.CellSelect;
-        simpleButton2.Enabled = false;
+        generateWithOverdueButton.Enabled = false;
     }
     /// <summary>
     /// Rebuilds the tree period &gt; career &gt; semester &gt; shift &gt; section from the

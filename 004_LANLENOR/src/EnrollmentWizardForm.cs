@@ -157,7 +157,7 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
         zlkGrupoCarrera.Focus();
 
         List<ENTGetCarrerasAlumno_Result> entListaCarreraAlumno;
-        entListaCarreraAlumno = cnAsc.ObtenerCarrerasAlumno(Convert.ToInt32(zcBuscarAlumno.Tag), Convert.ToInt16(wucCarreraPeriodo.GetCareerId()), string.Empty, string.Empty);
+        entListaCarreraAlumno = cnAsc.ObtenerCarrerasAlumno(Convert.ToInt32(zcBuscarAlumno.Tag), Convert.ToInt16(wucCarreraPeriodo.GetCareerId()), string.Empty);
 
         // A group already stored for the student in this career is forced and locked. Otherwise
         // the system settings decide whether the group can be chosen.
@@ -284,7 +284,7 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
             byte wwSemestreID = Convert.ToByte(wucCarreraPeriodo.GetSectionId());
             int wwAlumnoID = Convert.ToInt32(zcBuscarAlumno.Tag);
 
-            List<ENTGetNotasMateriasAlumnoHistorico_Result> wwHistorico = cnMatricula.mpObtenerMateriasCargoParaMatricular(wwAlumnoID, wwCarreraID);
+            List<ENTGetNotasMateriasAlumnoHistorico_Result> wwHistorico = cnMatricula.mpObtenerMateriasCargoParaMatricular(wwAlumnoID);
             // The second overload narrows the first result using career, semester and student.
             wwHistorico = cnMatricula.mpObtenerMateriasCargoParaMatricular(wwCarreraID, wwSemestreID, wwAlumnoID, wwHistorico);
 
@@ -352,7 +352,7 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
             }
 
             ENTGetMateriasParaMatricular_Result wwNueva = new ENTGetMateriasParaMatricular_Result();
-            wwNueva.MateriaID = sx.Subject.MateriaID;
+            wwNueva.MateriaID = Convert.ToInt16(sx.Subject.MateriaID);
             wwNueva.NombreMateria = sx.Subject.NombreMateria;
 
             if (gwCondicionID == StringResources.Get(87277908))
@@ -411,7 +411,7 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
     {
         CNPlantillaPlanPago v_CNPlantillaPlanPago = new CNPlantillaPlanPago(WinAppSession.pAppSession);
         List<ENTGetPlantillaPlanPago_Result> wwPlanPago;
-        wwPlanPago = v_CNPlantillaPlanPago.mpObtenerPlantillaPlanPago(Convert.ToInt16(wucCarreraPeriodo.GetCareerId()), CNEnumeraciones.enTipoLlamadaPlantilla.TipoLista);
+        wwPlanPago = v_CNPlantillaPlanPago.mpObtenerPlantillaPlanPago(Convert.ToInt16(wucCarreraPeriodo.GetCareerId()));
 
         wwPlanPago = (from Plantilla in wwPlanPago
                       where Plantilla.Activo == true
@@ -453,8 +453,7 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
         ,   Convert.ToInt16(wucCarreraPeriodo.GetCareerId())
         ,   Convert.ToByte(gbTurnoID)
         ,   Convert.ToByte(wucCarreraPeriodo.GetShiftId())
-        ,   gwCodigoPeriodoReferencia
-        ,   wIngresoID);
+        ,   gwCodigoPeriodoReferencia);
 
         wlsgPlanPagos.DataSource = v_ListaPlanPagoCalculado;
     }
@@ -537,7 +536,7 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
             x = new ENTPlanPagoAlumno();
 
             x.AlumnoID = Convert.ToInt32(zcBuscarAlumno.Tag);
-            x.TipoPagoID = Convert.ToString(item.TipoTasaID);
+            x.TipoPagoID = item.TipoTasaID;
             x.TasaID = item.TasaID;
             // NroCuota must fit in a byte (0–255), or Convert.ToByte throws OverflowException.
             x.NroCuota = Convert.ToByte(item.NroCuota);
@@ -558,7 +557,7 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
         lblProcesando.Visible = true;
 
         CNMatricula cnMatricula = new CNMatricula(WinAppSession.pAppSession);
-        gbAlumnoID = cnMatricula.mpGrabarDatos(gcObtenerMatricula(), gwModoEstudioID, gcObtenerDetalleMatricula(), gcProcesarPagoAlumno(), AppBase.WinAppSession.pAppSession.EmpresaID);
+        gbAlumnoID = cnMatricula.mpGrabarDatos(gcObtenerMatricula(), gwModoEstudioID, gcObtenerDetalleMatricula(), gcProcesarPagoAlumno(), Convert.ToString(zlkGrupoCarrera.EditValue).Trim(), AppBase.WinAppSession.pAppSession.EmpresaID);
 
         // mpGrabarDatos returns a positive value on success. Anything else is a failure, and the
         // error text is read from the session's ErrorMsg.
@@ -898,6 +897,11 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
     #endregion
 
     #region Pantalla de Resultado
+    private void sbButtOpcionResultado_Click(object sender, EventArgs e)
+    {
+        // The button's text is hidden and nothing in the code says what it does, so it does nothing.
+    }
+
     private void sbButtSalirResultado_Click(object sender, EventArgs e)
     {
         this.Close();

@@ -130,7 +130,7 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 
     void btnBuscar_Click(object sender, ItemClickEventArgs e)
     {
-        AttendanceReportForm planeva = new AttendanceReportForm(this, CNEnumeraciones.enNotasOAsistencias.Notas);
+        AnDialog planeva = new AnDialog(this, CNEnumeraciones.enNotasOAsistencias.Notas);
         if (planeva.ShowDialog() == DialogResult.OK)
         {
             if (planeva.PlanItems.Count > 0)

@@ -113,7 +113,7 @@ public sealed partial class LibraryTypeEditor : XtraUserControlBase
 
     private void llenaPaisOrigen()
     {
-        List<ENTPais> lista = new CNUbigeo(WinAppSession.pAppSession).mpObtenerPaisesVisiblesEInvisibles();
+        List<Pais> lista = CNUbigeo.mpObtenerPaisesVisiblesEInvisibles();
         cbPaisOrigen.DisplayMember = StringResources.Get(87074046);
         cbPaisOrigen.ValueMember = StringResources.Get(87188381);
         cbPaisOrigen.DataSource = lista;

@@ -488,7 +488,7 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenMvForm(object sender, ItemClickEventArgs e)
 	{
-		HolidayListForm holidayListForm = new HolidayListForm();
+		LANLENOR.HolidayListForm holidayListForm = new LANLENOR.HolidayListForm();
 		CargarFormularioMenu(enTypeOpenForm.enMDI, holidayListForm, null, wuj);
 	}
 

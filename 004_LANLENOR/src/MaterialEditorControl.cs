@@ -54,7 +54,7 @@ public sealed partial class MaterialEditorControl : XtraUserControlBase
     void llenarpais()
     {
         // Hidden countries are loaded too, so a stored country that is now hidden still resolves.
-        List<ENTPais> Pais = new CNUbigeo(WinAppSession.pAppSession).mpObtenerPaisesVisiblesEInvisibles();
+        List<Pais> Pais = CNUbigeo.mpObtenerPaisesVisiblesEInvisibles();
         this.txtPaisOrigen.Properties.DataSource = Pais;
     }
     void lnkURL_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -136,12 +136,12 @@ public sealed class MaterialLibraryForm : AppBase.XtraFormRibbonBase {
     }
     
     private void NewLoanButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-        MaterialTypeForm frm = new MaterialTypeForm(AppNeg.CNEnumeraciones.enTiposModBiblioteca.MODALIDAD_MANUAL);
+        LANLENOR.LibraryTypeForm frm = new LANLENOR.LibraryTypeForm(AppNeg.CNEnumeraciones.enTiposModBiblioteca.MODALIDAD_MANUAL);
         frm.ShowDialog();
     }
     
     private void EditBookButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-        MaterialTypeForm frm = new MaterialTypeForm(AppNeg.CNEnumeraciones.enTiposModBiblioteca.MODALIDAD_EDITAR);
+        LANLENOR.LibraryTypeForm frm = new LANLENOR.LibraryTypeForm(AppNeg.CNEnumeraciones.enTiposModBiblioteca.MODALIDAD_EDITAR);
         frm.ShowDialog();
     }
     

@@ -53,7 +53,7 @@ public sealed class NominaReportForm : XtraFormRibbonBase
     List<ENTGetPlanEstudiosDetalleXCamposTodos_Result> mpListaPlanEstudiosAll = new List<ENTGetPlanEstudiosDetalleXCamposTodos_Result>();
 
     //BASICOS
-    PlanPickerForm datosConfigaracionBasicos = new PlanPickerForm();
+    ValueEntryDialog datosConfigaracionBasicos = new ValueEntryDialog();
     PlanBasicoAux mpoPlanBasicoAux = new PlanBasicoAux();
 
     #endregion
@@ -106,7 +106,7 @@ public sealed class NominaReportForm : XtraFormRibbonBase
     /// </summary>
     private void mpConfigurarListaNomina()
     {
-        PlanPickerForm formList = new PlanPickerForm();
+        ValueEntryDialog formList = new ValueEntryDialog();
 
         if (DialogHelper.ShowOverlaySplash(this, formList) == DialogResult.OK)
         {
@@ -117,19 +117,19 @@ public sealed class NominaReportForm : XtraFormRibbonBase
             datosConfigaracionBasicos = formList;
             // Kept in fields as well as in mpoPlanBasicoAux, because the nomina query below reads
             // the fields.
-            piPeriodoID = formList.bcCentro_Estudios_Academico.pePeriodo_eaID;
-            piSemestreID = formList.bcCentro_Estudios_Academico.paAcademico_enSemestreAcademicoAlID;
-            piCarreraID = formList.bcCentro_Estudios_Academico.paAcademico_enProgramaEstudioAlID;
-            piTurnoID = formList.bcCentro_Estudios_Academico.paAcademico_enTurnoAlID;
-            psSeccionID = formList.bcCentro_Estudios_Academico.paAcademico_enSeccionAl;
+            piPeriodoID = formList.GetSelectedEditor().PeriodoFilter;
+            piSemestreID = formList.GetSelectedEditor().PageIndex;
+            piCarreraID = formList.GetSelectedEditor().SemestreFilter;
+            piTurnoID = formList.GetSelectedEditor().PageSize;
+            psSeccionID = formList.GetSelectedEditor().PeriodoId;
 
             //Info
-            string lsAlias = formList.bcCentro_Estudios_Academico.sAliasSeccion;
+            string lsAlias = formList.GetSelectedEditor().CicloName2;
             // Parsed with the current culture. A null string gives DateTime.MinValue, and text
             // that is not a date throws FormatException.
-            DateTime ldFechaInicio = Convert.ToDateTime(formList.bcCentro_Estudios_Academico.sFechaInicio);
-            DateTime ldFechaFin = Convert.ToDateTime(formList.bcCentro_Estudios_Academico.sFechaFin);
-            Int16 liTipoGestion = formList.bcCentro_Estudios_Academico.paTipoGestionID;
+            DateTime ldFechaInicio = Convert.ToDateTime(formList.GetSelectedEditor().StartDateText2);
+            DateTime ldFechaFin = Convert.ToDateTime(formList.GetSelectedEditor().EndDateText2);
+            string liTipoGestion = formList.GetSelectedEditor().GestionType2;
 
             //
             mpoPlanBasicoAux = new PlanBasicoAux();
@@ -139,10 +139,10 @@ public sealed class NominaReportForm : XtraFormRibbonBase
             mpoPlanBasicoAux.TurnoID = piTurnoID;
             mpoPlanBasicoAux.SeccionID = psSeccionID;
 
-            mpoPlanBasicoAux.NombrePeriodo = formList.bcCentro_Estudios_Academico.sNombrePeriodo;
-            mpoPlanBasicoAux.NombreSemestre = formList.bcCentro_Estudios_Academico.sNombreSemestre;
-            mpoPlanBasicoAux.NombreCarrera = formList.bcCentro_Estudios_Academico.sNombreCarrera;
-            mpoPlanBasicoAux.NombreTurno = formList.bcCentro_Estudios_Academico.sNombreTurno;
+            mpoPlanBasicoAux.NombrePeriodo = formList.GetSelectedEditor().PeriodoName;
+            mpoPlanBasicoAux.NombreSemestre = formList.GetSelectedEditor().PageIndex.ToString();
+            mpoPlanBasicoAux.NombreCarrera = formList.GetSelectedEditor().CarreraName;
+            mpoPlanBasicoAux.NombreTurno = formList.GetSelectedEditor().SeccionName2;
             mpoPlanBasicoAux.AliasSeccion = lsAlias;
 
             mpoPlanBasicoAux.FechaInicio = ldFechaInicio;

@@ -5,7 +5,7 @@ public sealed partial class OrderDetailRibbonForm : AppBase.XtraFormRibbonBase
     #region Events
     private void ShowSearchAndRefresh(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new OrderSearchForm()) == System.Windows.Forms.DialogResult.OK)
+        if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(new LANLENOR.NewOrderControl()) == System.Windows.Forms.DialogResult.OK)
         {
             LoadOrders();
         }

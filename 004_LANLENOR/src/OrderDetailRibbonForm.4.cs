@@ -2677,7 +2677,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, editorButtonImageOptions3, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject13, serializableAppearanceObject14, serializableAppearanceObject15, serializableAppearanceObject16, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
         this.ButtonEditRepository3.Name = "ButtonEditRepository3";
         this.ButtonEditRepository3.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
-        this.ButtonEditRepository3.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.AddMatriculatedOrder);
+        this.ButtonEditRepository3.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btnEliminarPedido_Click);
         // 
         // PanelControl2
         // 

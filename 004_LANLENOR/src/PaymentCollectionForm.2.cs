@@ -59,12 +59,12 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         byte monedaid;
 
         var descriTipoPagoID = ldrFila.DescripcionTipoPago;
-        tipoPagoID = ldrFila.TipoPagoID;
-        matriculaID = ldrFila.MatriculaID;
-        tasaID = ldrFila.TasaID;
+        tipoPagoID = Convert.ToString(ldrFila.TipoPagoID);
+        matriculaID = Convert.ToInt32(ldrFila.MatriculaID);
+        tasaID = Convert.ToInt16(ldrFila.TasaID);
         planPagoID = ldrFila.PlanPagoID;
         descripcionPago = ldrFila.DescripcionPago;
-        nroCuota = ldrFila.NroCuota;
+        nroCuota = Convert.ToByte(ldrFila.NroCuota);
         fechaVencimiento = ldrFila.FechaVencimiento;
         saldoCuota = ldrFila.SaldoCuota;
         monedaid = ldrFila.MonedaID;
@@ -239,18 +239,18 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             return;
         }
 
-        string tipoPagoID = ldrFila.TipoPagoID;
-        int matriculaID = ldrFila.MatriculaID;
+        string tipoPagoID = Convert.ToString(ldrFila.TipoPagoID);
+        int matriculaID = Convert.ToInt32(ldrFila.MatriculaID);
         string descripcionPago;
         decimal montoPagado;
         bool saco;
         bool hayDatosPrevios;
         int diasAtraso;
         decimal vdecMora;
-        short tasaID = ldrFila.TasaID;
+        short tasaID = Convert.ToInt16(ldrFila.TasaID);
         planPagoID = ldrFila.PlanPagoID;
         descripcionPago = ldrFila.DescripcionPago;
-        nroCuota = ldrFila.NroCuota;
+        nroCuota = Convert.ToByte(ldrFila.NroCuota);
         DateTime fechaVencimiento = ldrFila.FechaVencimiento;
         montoPagado = 0;
         string descriTipoPagoID;

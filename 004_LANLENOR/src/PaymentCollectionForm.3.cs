@@ -115,8 +115,8 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase {
       var mlDeclaracionPago = new AppNeg.CNDeclaracionPago(AppBase.WinAppSession.pAppSession);
       var lstDeclaracionPago = mlDeclaracionPago.mpObtenerDeclaracionPagoPendienteXCajaID(WinAppSession.pAppSession.CajaID);
 
-      // Only declarations in state "PP" are offered for selection.
-      PendingPaymentsControl mlSocio = new PendingPaymentsControl(lstDeclaracionPago.Where(d => d.Estado == "PP").ToList(), false);
+      // Only pending declarations (Estado true) are offered for selection.
+      PendingPaymentsControl mlSocio = new PendingPaymentsControl(lstDeclaracionPago.Where(d => d.Estado).ToList(), false);
       if (DialogHelper.ShowOverlaySplash(mlSocio) == DialogResult.OK) {
          AppNeg.CNSistema mlSistema = new AppNeg.CNSistema(AppBase.WinAppSession.pAppSession);
          var mlDeclaracionPagoPlanPago = mlSocio.GetSelectedRows();
@@ -147,7 +147,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase {
                } else {
                   mlMontoAbonar = mlPlan.Monto;
                }
-               this.AddPaymentDetail(mlPlan.DeclaracionPagoDetallePlanPagoID, mlPlan.DeclaracionPagoID, mlMontoAbonar);
+               this.AddPlanPagoDetail(Convert.ToInt32(mlPlan.DeclaracionPagoDetallePlanPagoID), mlPlan.DeclaracionPagoID, mlMontoAbonar);
                mlSaldoAbonar = mlSaldoAbonar - mlMontoAbonar;
             }
    

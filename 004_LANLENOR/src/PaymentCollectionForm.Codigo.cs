@@ -57,7 +57,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 NombresCompletosAlumno = PersonNameLabel.Text.Trim(),
                 NroDocumento = seriesLookUp.Text.Trim() + StringResources.Get(87265224) + DocumentNumberEdit.Text.Trim(),
                 SerieDoc = seriesLookUp.Text.Trim(),
-                NumeroDoc = Convert.ToInt32(DocumentNumberEdit.Text.Trim() == string.Empty ? StringResources.Get(87229859) : DocumentNumberEdit.Text.Trim()),
+                NumeroDoc = Convert.ToInt32(DocumentNumberEdit.Text.Trim() == string.Empty ? StringResources.Get(87229859) : DocumentNumberEdit.Text.Trim()).ToString(),
                 EstadoTramiteID = StringResources.Get(87277908)
             });
             if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), oNC) == DialogResult.OK)
@@ -120,7 +120,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                             case 3:
                                 break;
                             case 2:
-                                SetToolbarStateAsync(pageIndex);
+                                _ = mtEnviarFacturacionElectronicaInteligenteAsync(pageIndex);
                                 break;
                         }
                     }
@@ -420,8 +420,8 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         {
             oENTIngresoDetalle = new ENTIngresoDetalle();
             // Always has a value here, because the source field is a plain int.
-            oENTIngresoDetalle.PlanPagoID = new int?(oCobDetalle.PlanPagoID);
-            oENTIngresoDetalle.TipoCobranzaID = oCobDetalle.TipoPagoID;
+            oENTIngresoDetalle.PlanPagoID = oCobDetalle.PlanPagoID;
+            oENTIngresoDetalle.TipoCobranzaID = Convert.ToInt32(oCobDetalle.TipoPagoID);
             oENTIngresoDetalle.TasaID = oCobDetalle.TasaID;
             oENTIngresoDetalle.Descripcion = oCobDetalle.DescripcionPago;
             oENTIngresoDetalle.Cantidad = oCobDetalle.Cantidad;

@@ -207,7 +207,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             aa = aa.GroupBy(abq => abq.FichaPagoID).Select(abq => abq.First()).OrderBy(abq => abq.FechaVencimiento).ThenBy(abq => abq.EstadoPago).ToList();
         }
         PlanPagoGrid.DataSource = aa;
-        krt(true);
+        mpObtenerCobranzasRetiradas(true);
     }
     private void ResetDefaults()
     {

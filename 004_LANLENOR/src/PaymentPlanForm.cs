@@ -201,7 +201,7 @@ public sealed class PaymentPlanForm : XtraFormSimpleBase
                 return false;
             }
 
-            MemoInputDialog frmBeca = new MemoInputDialog(lsObservacion);
+            LANLENOR.MemoInputDialog frmBeca = new LANLENOR.MemoInputDialog(lsObservacion);
             if (frmBeca.ShowDialog() == DialogResult.OK)
             {
                 gridPlanPagos.Rows[gridPlanPagos.CurrentRow.Index].Cells["colObservacion"].Value = frmBeca.Value;
@@ -234,7 +234,7 @@ public sealed class PaymentPlanForm : XtraFormSimpleBase
             {
                 return false;
             }
-            MemoInputDialog frmPenalidad = new MemoInputDialog(lsObservacion);
+            LANLENOR.MemoInputDialog frmPenalidad = new LANLENOR.MemoInputDialog(lsObservacion);
             if (frmPenalidad.ShowDialog() == DialogResult.OK)
             {
                 gridPlanPagos.Rows[gridPlanPagos.CurrentRow.Index].Cells["colObservacion"].Value = frmPenalidad.Value;
@@ -282,7 +282,7 @@ public sealed class PaymentPlanForm : XtraFormSimpleBase
         loPlanPagosAlumno.PlanPagoID = Convert.ToInt32(gridPlanPagos.Rows[i].Cells["colPlanPagoID"].Value);
         loPlanPagosAlumno.AlumnoID = alumno.AlumnoID;
         loPlanPagosAlumno.TasaID = Convert.ToInt16(gridPlanPagos.Rows[i].Cells["colTasaID"].Value);
-        loPlanPagosAlumno.TipoPagoID = Convert.ToString(gridPlanPagos.Rows[i].Cells["colTipoPagoID"].Value).Trim();
+        loPlanPagosAlumno.TipoPagoID = Convert.ToInt32(gridPlanPagos.Rows[i].Cells["colTipoPagoID"].Value);
         loPlanPagosAlumno.NroCuota = Convert.ToByte(gridPlanPagos.Rows[i].Cells["colNroCuota"].Value);
         loPlanPagosAlumno.DescripcionPago = Convert.ToString(gridPlanPagos.Rows[i].Cells["colDescripcionPago"].Value);
         loPlanPagosAlumno.FechaVencimiento = Convert.ToDateTime(gridPlanPagos.Rows[i].Cells["colFechaVencimiento"].Value);            

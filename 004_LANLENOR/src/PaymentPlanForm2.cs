@@ -678,7 +678,7 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 				studentPlanRow.MatriculaID = EnrollmentId;
 				studentPlanRow.AlumnoID = studentPlan.AlumnoID;
 				studentPlanRow.TasaID = Convert.ToInt16(gridPlans.Rows[i].Cells[nameof(colTasaId)].Value);
-				studentPlanRow.TipoPagoID = Convert.ToString(gridPlans.Rows[i].Cells[nameof(colTipoPago)].Value).Trim();
+				studentPlanRow.TipoPagoID = Convert.ToInt32(gridPlans.Rows[i].Cells[nameof(colTipoPago)].Value);
 				studentPlanRow.NroCuota = Convert.ToByte(gridPlans.Rows[i].Cells[nameof(colNroCuota)].Value);
 				studentPlanRow.TasaID = Convert.ToInt16(gridPlans.Rows[i].Cells[nameof(colTasaId)].Value);
 				studentPlanRow.DescripcionPago = Convert.ToString(gridPlans.Rows[i].Cells[nameof(colDescripcion)].Value);

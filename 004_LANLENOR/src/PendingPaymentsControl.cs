@@ -111,7 +111,7 @@ public sealed class PendingPaymentsControl : XtraUserControlBase
         // Each tag matches the Tag given to a button in InitializeComponent.
         if (tag == StringResources.Get(87062713))
         {
-            DeclarationDetailForm form = new DeclarationDetailForm(row);
+            DocumentViewForm form = new DocumentViewForm(row);
             form.ShowDialog();
         }
         else if (tag == StringResources.Get(87064392))

@@ -277,8 +277,8 @@ public sealed class PensumForm2 : XtraFormRibbonBase
     private void verMateria_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
       {
           AppEnt.ENTGetPensunPorCarreraYSemestre_Result materia = (AppEnt.ENTGetPensunPorCarreraYSemestre_Result)this.planView.GetFocusedRow();
-          SubjectDetailForm subjectForm = new SubjectDetailForm(materia);
-          subjectForm.ShowDialog();
+          SubjectEditor subjectForm = new SubjectEditor(materia.MateriaID);
+          DialogHelper.ShowOverlaySplash(subjectForm);
       }
 
     private void actualizarMencion_ItemClick(object sender, ItemClickEventArgs e)

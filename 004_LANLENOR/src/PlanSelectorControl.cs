@@ -311,7 +311,7 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
             #region Progress Bar
             // The wait form is closed only by CloseForm at the end of this block, so any exit
             // between the two leaves it on screen.
-            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption(StringLookup.lbz(91656116));
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription(StringLookup.lbz(91656145));
             #endregion Progress Bar

@@ -15,9 +15,9 @@ using System.Drawing;
 /// </summary>
 public sealed class ReportFilterForm : XtraUserControlBase
 {
-    private PlanEstudiosPanel _record;
+    private GroupSelectionPanel _record;
     private IContainer components = null;
-    private PlanEstudiosPanel planEstudiosPanel;
+    private GroupSelectionPanel planEstudiosPanel;
 
     public ReportFilterForm()
     {
@@ -27,12 +27,12 @@ public sealed class ReportFilterForm : XtraUserControlBase
         SetRecord(planEstudiosPanel);
     }
 
-    public PlanEstudiosPanel GetRecord()
+    public GroupSelectionPanel GetRecord()
     {
         return _record;
     }
 
-    public void SetRecord(PlanEstudiosPanel record)
+    public void SetRecord(GroupSelectionPanel record)
     {
         _record = record;
     }
@@ -63,7 +63,7 @@ public sealed class ReportFilterForm : XtraUserControlBase
     private void InitializeComponent()
     {
         ComponentResourceManager resources = new ComponentResourceManager(typeof(ReportFilterForm));
-        this.planEstudiosPanel = new PlanEstudiosPanel();
+        this.planEstudiosPanel = new GroupSelectionPanel();
         ((ISupportInitialize)(this.separatorControl2Base)).BeginInit();
         ((ISupportInitialize)(this.separatorControl1Base)).BeginInit();
         ((ISupportInitialize)(this.panelControl2Base)).BeginInit();
@@ -132,30 +132,30 @@ public sealed class ReportFilterForm : XtraUserControlBase
         // 
         this.planEstudiosPanel.Location = new Point(14, 87);
         this.planEstudiosPanel.Name = StringLookup.lbz(91604831);
-        this.planEstudiosPanel.nvv((short)0);
-        this.planEstudiosPanel.nvw((string)null);
-        this.planEstudiosPanel.nvu(0);
-        this.planEstudiosPanel.nwb((string)null);
-        this.planEstudiosPanel.nwd((string)null);
-        this.planEstudiosPanel.nwc((string)null);
-        this.planEstudiosPanel.nvw((short)0);
-        this.planEstudiosPanel.nwa((string)null);
-        this.planEstudiosPanel.nwe(string.Empty);
-        this.planEstudiosPanel.nvx((short)0);
-        this.planEstudiosPanel.nvu((short)0);
-        this.planEstudiosPanel.nvv((string)null);
-        this.planEstudiosPanel.nvv(false);
-        this.planEstudiosPanel.nvv(0);
-        this.planEstudiosPanel.nvu((string)null);
-        this.planEstudiosPanel.nvz((string)null);
-        this.planEstudiosPanel.nvu((byte)0);
-        this.planEstudiosPanel.nvx((string)null);
-        this.planEstudiosPanel.nvv((byte)0);
-        this.planEstudiosPanel.nvy((string)null);
-        this.planEstudiosPanel.nvu(true);
+        this.planEstudiosPanel.SemestreFilter = (short)0;
+        this.planEstudiosPanel.CarreraName = null;
+        this.planEstudiosPanel.PeriodoId = null;
+        this.planEstudiosPanel.StatusText2 = null;
+        this.planEstudiosPanel.EndDateText2 = null;
+        this.planEstudiosPanel.StartDateText2 = null;
+        this.planEstudiosPanel.SemestreId2 = (short)0;
+        this.planEstudiosPanel.PlanName2 = null;
+        this.planEstudiosPanel.SearchText2 = string.Empty;
+        this.planEstudiosPanel.TurnoId = (short)0;
+        this.planEstudiosPanel.PeriodoFilter = (short)0;
+        this.planEstudiosPanel.PeriodoName = null;
+        this.planEstudiosPanel.UseAutoFilter2 = false;
+        this.planEstudiosPanel.SeccionId = 0;
+        this.planEstudiosPanel.ReportTitle = null;
+        this.planEstudiosPanel.CicloName2 = null;
+        this.planEstudiosPanel.PageIndex = (byte)0;
+        this.planEstudiosPanel.TurnoName = null;
+        this.planEstudiosPanel.PageSize = (byte)0;
+        this.planEstudiosPanel.SeccionName2 = null;
+        this.planEstudiosPanel.AllowCellEditing2 = true;
         this.planEstudiosPanel.Size = new Size(436, 429);
         this.planEstudiosPanel.TabIndex = 437;
-        this.planEstudiosPanel.nvu(new EventHandler(this.planEstudiosPanel_Aceptar));
+        this.planEstudiosPanel.SelectionChanged += new EventHandler(this.planEstudiosPanel_Aceptar);
         // 
         // ReportFilterForm
         // 

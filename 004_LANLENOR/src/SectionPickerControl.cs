@@ -100,7 +100,7 @@ public sealed partial class SectionPickerControl : XtraUserControlBase
             getItem.MateriaID = varItem.MateriaID;
             getItem.NombreMateria = varItem.NombreMateria;
             getItem.PrecioMateria = varItem.PrecioMateria;
-            getItem.EstadoMateriaID = varItem.EstadoMateriaID;
+            getItem.EstadoMateriaID = Convert.ToByte(varItem.EstadoMateriaID);
             getItem.DescipcionEstadoMateria = varItem.DescipcionEstadoMateria;
             getItem.NombrePeriodo = varItem.NombrePeriodo;
             getItem.Titulo = varItem.Titulo;

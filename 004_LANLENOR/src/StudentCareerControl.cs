@@ -101,6 +101,21 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         alumnoCarrera = entAlumnoCarrera;
     }
 
+    /// <summary>
+    /// Opens the given career record, or when none is given, the student's record for that career
+    /// (a new one carrying the student and career when the student has none yet).
+    /// </summary>
+    public StudentCareerControl(int alumnoID, AppEnt.ENTGetCarrerasAlumno_Result entAlumnoCarrera, string nombreAlumno, short carreraID)
+        : this(entAlumnoCarrera ?? mlObtenerCarreraAlumno(alumnoID, nombreAlumno, carreraID))
+    {
+    }
+
+    private static AppEnt.ENTGetCarrerasAlumno_Result mlObtenerCarreraAlumno(int alumnoID, string nombreAlumno, short carreraID)
+    {
+        AppEnt.ENTGetCarrerasAlumno_Result carrera = new CNAlumnoCarrera(AppBase.WinAppSession.pAppSession).ObtenerCarrerasAlumno(alumnoID, carreraID, string.Empty).FirstOrDefault();
+        return carrera ?? new AppEnt.ENTGetCarrerasAlumno_Result { AlumnoID = alumnoID, NombresAlumno = nombreAlumno, CarreraID = carreraID };
+    }
+
     public override void mvLoad()
     {
         base.mvLoad();

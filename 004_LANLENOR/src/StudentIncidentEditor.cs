@@ -151,7 +151,7 @@ public sealed class StudentIncidentEditor : XtraUserControlBase
         incident.MateriaID = this.basicPlan.MateriaID;
         incident.TurnoID = this.basicPlan.TurnoID;
         incident.SeccionID = this.basicPlan.SeccionID;
-        if (incidentLogic.mpGrabarAlumnoIncidencia(incident))
+        if (incidentLogic.mpGrabarAlumnoIncidencia(incident, AppNeg.CNEnumeraciones.enProcesos.registro_de_notificacion_de_incidencia) != null)
         {
             XtraMessageBox.Show("Información guardada correctamente.", "Guardar", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // The control must sit directly inside a FlyoutDialog. The dialog's result is set to

@@ -494,7 +494,7 @@ public sealed partial class StudentListForm : XtraFormRibbonBase
 	private void OnCareerGroupItemClick(object sender, ItemClickEventArgs e)
 	{
 		var ent = (ENTGetAlumnosAll_Result) gridView.GetFocusedRow();
-		var fc = new StudentCareerGroupForm(ent);
+		var fc = new LANLENOR.StudentCareerGroupForm(ent);
 		DialogHelper.ShowOverlaySplash(fc);
 	}
 

@@ -72,7 +72,7 @@ public sealed class StudentReportForm : XtraFormRibbonBase
         // it gives null and the credits line is left out on both sheets.
         ENTMateria L_ent = listaMaterias.Where(L => L.MateriaID == materiaID && L.PensunID == pensunID && L.MallaCurricularMateriaID == mallaCurricularMateriaID).SingleOrDefault();
         var l_alumnos_matriculados = L_cnMatricula.mpTraerListaAlumnosMatricula(tipoSistemaID, semestreID, materiaID, pensunID, mallaCurricularMateriaID, materialID, enEstadoMatricula.Activo);
-        var l_asistencias = L_cnAsistencia.mpObtenerRegistroAsistenciasConPorcentaje(tipoSistemaID, semestreID, materiaID, pensunID, mallaCurricularMateriaID, materialID, 0);
+        var l_asistencias = L_cnAsistencia.mpObtenerRegistroAsistenciasConPorcentaje(tipoSistemaID, semestreID, materiaID, pensunID, mallaCurricularMateriaID, materialID, 0, null, CNAsistencias.enDesdeFormularioOReporte.enReporte);
         // With no enrolled students, nothing is written. The caller still shows the freshly loaded
         // template, so the user sees an empty sheet.
         if (l_alumnos_matriculados.Count <= 0)
@@ -134,7 +134,7 @@ public sealed class StudentReportForm : XtraFormRibbonBase
             libroExcel.Worksheets[L_hoja].Cells[L_numeroFila, 2].SetValueFromText(l_alumnos_matriculados[i].NombresAlumno);
             // Active students get their state text in column index 49 (AX). Every other student is
             // checked against the attendance records instead.
-            if (l_alumnos_matriculados[i].EstadoMatriculaID == Convert.ToInt16(CNEnumeraciones.enEstadoEstadoMatricula.Activo))
+            if (l_alumnos_matriculados[i].EstadoMatriculaID == Convert.ToString(Convert.ToInt16(CNEnumeraciones.enEstadoEstadoMatricula.Activo)))
             {
                 libroExcel.Worksheets[L_hoja].Cells[L_numeroFila, 49].SetValueFromText(l_alumnos_matriculados[i].DescripcionEstadoMatricula);
             }
@@ -183,14 +183,14 @@ public sealed class StudentReportForm : XtraFormRibbonBase
         ReportFilterForm L_frmseleccionarDatos = new ReportFilterForm();
         if (DialogHelper.ShowFlyoutDialog(this, L_frmseleccionarDatos) == DialogResult.OK)
         {
-            tipoSistemaID = L_frmseleccionarDatos.celdasPropiedades.TipoSistemaID;
-            semestreID = L_frmseleccionarDatos.celdasPropiedades.SemestreID;
-            materiaID = L_frmseleccionarDatos.celdasPropiedades.MateriaID;
-            mallaCurricularMateriaID = L_frmseleccionarDatos.celdasPropiedades.MallaCurricularMateriaID;
-            materialID = L_frmseleccionarDatos.celdasPropiedades.MaterialID;
-            pensunID = L_frmseleccionarDatos.celdasPropiedades.PensunID;
-            aulaAgregadaID = L_frmseleccionarDatos.celdasPropiedades.AulaAgregadaID;
-            paraleloID = L_frmseleccionarDatos.celdasPropiedades.ParaleloID;
+            tipoSistemaID = L_frmseleccionarDatos.GetRecord().PeriodoFilter;
+            semestreID = L_frmseleccionarDatos.GetRecord().PageIndex;
+            materiaID = L_frmseleccionarDatos.GetRecord().SemestreFilter;
+            mallaCurricularMateriaID = L_frmseleccionarDatos.GetRecord().PageSize;
+            materialID = L_frmseleccionarDatos.GetRecord().PeriodoId;
+            pensunID = L_frmseleccionarDatos.GetRecord().SelectedPlan.MateriaID;
+            aulaAgregadaID = L_frmseleccionarDatos.GetRecord().SeccionId;
+            paraleloID = L_frmseleccionarDatos.GetRecord().TurnoId;
             // When no pensum row matches, mencion keeps the value from the previous generation,
             // because it is a field.
             var l_pensun = listaPensum.Where(p => p.PensunID == paraleloID && p.SemestreID == semestreID && !string.IsNullOrEmpty(p.Mencion)).ToList();
@@ -199,13 +199,13 @@ public sealed class StudentReportForm : XtraFormRibbonBase
                 mencion = l_pensun[0].Mencion;
             }
 
-            nombreDocente = L_frmseleccionarDatos.celdasPropiedades.NombreDocente;
-            tipoSistemaNombre = L_frmseleccionarDatos.celdasPropiedades.TipoSistemaNombre;
-            paraleloNombre = L_frmseleccionarDatos.celdasPropiedades.ParaleloNombre;
-            modalidad = L_frmseleccionarDatos.celdasPropiedades.Modalidad;
-            carrera = L_frmseleccionarDatos.celdasPropiedades.Carrera;
-            periodo = L_frmseleccionarDatos.celdasPropiedades.Periodo;
-            parcial = L_frmseleccionarDatos.celdasPropiedades.Profesores;
+            nombreDocente = L_frmseleccionarDatos.GetRecord().SelectedPlan.NombresCompletosDocente;
+            tipoSistemaNombre = L_frmseleccionarDatos.GetRecord().SeccionName2;
+            paraleloNombre = L_frmseleccionarDatos.GetRecord().CicloName2;
+            modalidad = L_frmseleccionarDatos.GetRecord().SelectedPlan.NombrePlanCurricular;
+            carrera = L_frmseleccionarDatos.GetRecord().CarreraName;
+            periodo = L_frmseleccionarDatos.GetRecord().PeriodoName;
+            parcial = L_frmseleccionarDatos.GetRecord().TurnoName;
 
             // The control stays hidden while the template loads and fills, and it is shown again
             // only after mvCargarDatos returns.
@@ -220,7 +220,7 @@ public sealed class StudentReportForm : XtraFormRibbonBase
             functionExcel.mpCrearExcelApartirDePlantilla(CNFunciones.mlCrearPlantillaAPartirDeBytes(ResourceAccessor.GetBytes29().ToArray()), lcRutaPlantilla);
             // Loading replaces the control's whole document, so each click starts from a clean
             // template and discards earlier edits.
-            libroExcel.LoadDocument(lcRutaPlantilla, DocumentFormat.Xlsx);
+            libroExcel.LoadDocument(lcRutaPlantilla, DevExpress.Spreadsheet.DocumentFormat.Xlsx);
             var loverlayOptions = new DevExpress.XtraSplashScreen.OverlayWindowOptions(opacity: 0.39215686274509803D);
             var overlayHandle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(this, loverlayOptions);
 

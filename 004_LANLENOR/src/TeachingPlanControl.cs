@@ -569,7 +569,7 @@ public sealed class TeachingPlanControl : UserControl
             SetTitleText(planEstu.Titulo);
             SetSectionId(planEstu.TurnoID);
             SetTurnName(planEstu.NombreTurno);
-            SetPeriodId(planEstu.SeccionID);
+            SetCarreraCode(planEstu.SeccionID);
             SetSectionAlias(planEstu.AliasSeccion);
             SetStartDate(planEstu.FechaInicio.Value.ToShortDateString());
             SetEndDate(planEstu.FechaFin.Value.ToShortDateString());

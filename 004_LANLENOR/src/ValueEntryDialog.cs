@@ -23,14 +23,14 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
 
         // Applied after InitializeComponent so these values replace the designer defaults set on
         // wo.
-        wo.kaw(paBoResumir);
-        wo.kba(paBoPdf);
-        wo.kbg(paSTipoDocumento);
-        wo.kay(paShAltoPDF);
-        wo.kaz(paShAnchoPDF);
-        wo.kbb(paShTamañoFuente);
-        wo.kay(true);
-        wo.kaz(true);
+        wo.FilterEnabled = paBoResumir;
+        wo.ExpandAllOnFilter = paBoPdf;
+        wo.TurnoFilterText2 = paSTipoDocumento;
+        wo.CarreraFilterId = paShAltoPDF;
+        wo.CarreraId = paShAnchoPDF;
+        wo.SucursalFilterId = paShTamañoFuente;
+        wo.EnableShiftCombo = true;
+        wo.EnableCareerCombo = true;
     }
 
     #endregion Constructor
@@ -189,28 +189,28 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
         // 
         this.wo.Location = new System.Drawing.Point(10, 88);
         this.wo.Name = "wo";
-        this.wo.kav(((short)(0)));
-        this.wo.kav((string)(null));
-        this.wo.kat(0);
-        this.wo.kba((string)null);
-        this.wo.kbc((string)null);
-        this.wo.kbb((string)null);
-        this.wo.kaw(((short)(0)));
-        this.wo.kaz((string)null);
-        this.wo.kbd(string.Empty);
-        this.wo.kau(((short)(0)));
-        this.wo.kau((string)null);
-        this.wo.kav(false);
-        this.wo.kat((string)null);
-        this.wo.kay((string)null);
-        this.wo.kat((byte)(0));
-        this.wo.kaw((string)null);
-        this.wo.kau((byte)(0));
-        this.wo.kax((string)null);
-        this.wo.kat(true);
+        this.wo.SemestreFilter = ((short)(0));
+        this.wo.CarreraName = null;
+        this.wo.PeriodoId = null;
+        this.wo.StatusText2 = null;
+        this.wo.EndDateText2 = null;
+        this.wo.StartDateText2 = null;
+        this.wo.SemestreId2 = ((short)(0));
+        this.wo.PlanName2 = null;
+        this.wo.SearchText2 = string.Empty;
+        this.wo.TurnoId = ((short)(0));
+        this.wo.PeriodoName = null;
+        this.wo.UseAutoFilter2 = false;
+        this.wo.ReportTitle = null;
+        this.wo.CicloName2 = null;
+        this.wo.PageIndex = ((byte)(0));
+        this.wo.TurnoName = null;
+        this.wo.PageSize = ((byte)(0));
+        this.wo.SeccionName2 = null;
+        this.wo.AllowCellEditing2 = true;
         this.wo.Size = new System.Drawing.Size(441, 429);
         this.wo.TabIndex = 437;
-        this.wo.kat(new System.EventHandler(this.wo_Finally));
+        this.wo.SelectionChanged += new System.EventHandler(this.wo_Finally);
         // 
         // ValueEntryDialog
         // 

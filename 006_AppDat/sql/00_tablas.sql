@@ -263,6 +263,7 @@ CREATE TABLE IF NOT EXISTS dbo.MedioPago (
     PideNroTarjeta          varchar(1)   NOT NULL DEFAULT 'N',
     CampoRelacionado        varchar(1),
     CuentaID                integer      NOT NULL DEFAULT 0,
+    Editable                boolean      NOT NULL DEFAULT true,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -270,6 +271,7 @@ CREATE TABLE IF NOT EXISTS dbo.MedioPago (
 -- GeneraNumI / GeneraNumE: cómo se numera el documento en ingresos y egresos ("NINGUNO" = no se numera).
 CREATE TABLE IF NOT EXISTS dbo.TipoDocumento (
     TipoDocumentoID         smallserial  PRIMARY KEY,
+    Codigo                  smallint,
     Descripcion             varchar(100) NOT NULL,
     IngresoEgreso           varchar(1),
     LegalInterno            varchar(1),
@@ -642,7 +644,7 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
     MonedaID                varchar(3),
     CuentaID                integer,
     MontoEditable           boolean      NOT NULL DEFAULT false,
-    Web                     varchar(1)   NOT NULL DEFAULT 'N',
+    Web                     boolean      NOT NULL DEFAULT false,
     EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -934,5 +936,22 @@ CREATE TABLE IF NOT EXISTS dbo.PlanSesionReceta (
     PlanSesionID            integer,
     RecetaID                integer      NOT NULL,
     Cantidad                numeric(10,2),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Plan de cuentas (medios de pago y tipos de documento la nombran por CuentaID)
+-- ============================================================================================
+CREATE TABLE IF NOT EXISTS dbo.Cuenta (
+    CuentaID                serial       PRIMARY KEY,
+    CtaCnt                  varchar(20)  NOT NULL,
+    CtaSis                  varchar(20),
+    NombreCuenta            varchar(150) NOT NULL,
+    ClaseID                 integer      NOT NULL DEFAULT 0,
+    GrupoID                 smallint     NOT NULL DEFAULT 0,
+    TipoCuentaContableID    integer,
+    TipoInternaContable     integer      NOT NULL DEFAULT 0,
+    Visible                 integer      NOT NULL DEFAULT 1,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -36,11 +36,11 @@ CREATE OR REPLACE FUNCTION dbo.uspGetCajasAll(p_CajaID integer, p_EmpresaID varc
 RETURNS TABLE ("CajaID" integer, "Codigo" integer, "NombreCaja" varchar, "SucursalID" integer, "TipoCajaID" varchar,
                "Principal" boolean, "Acumulativa" boolean, "NroAutImpresora" varchar, "ModeloImpresora" varchar,
                "MensajeImpresora" varchar, "RutaArchivosSunat" varchar, "SunatRutaCertificado" varchar,
-               "SunatRutaProduccion" varchar, "EstadoID" varchar)
+               "SunatRutaProduccion" varchar, "EstadoID" varchar, "CobranzaWeb" boolean)
 LANGUAGE sql STABLE AS $$
     SELECT c.CajaID::integer, c.Codigo, c.NombreCaja, c.SucursalID::integer, c.TipoCajaID, c.Principal, c.Acumulativa,
            c.NroAutImpresora, c.ModeloImpresora, c.MensajeImpresora, c.RutaArchivosSunat, c.SunatRutaCertificado,
-           c.SunatRutaProduccion, c.EstadoID
+           c.SunatRutaProduccion, c.EstadoID, c.CobranzaWeb
       FROM dbo.Caja c
      WHERE c.EmpresaID = p_EmpresaID
        AND (COALESCE(p_CajaID, 0) = 0 OR c.CajaID = p_CajaID)

@@ -101,11 +101,14 @@ $$;
 CREATE OR REPLACE FUNCTION dbo.uspGetMedioPagoAll(p_MedioPagoID integer, p_EmpresaID varchar)
 RETURNS TABLE ("MedioPagoID" smallint, "Codigo" integer, "Descripcion" varchar, "AfectaBanco" varchar,
                "PideNroCheque" boolean, "PideNroVoucher" boolean, "PideNroTarjeta" varchar,
-               "CuentaID" integer, "EstadoID" varchar)
+               "CuentaID" integer, "EstadoID" varchar, "BoolAfectaBanco" boolean, "BoolPideNroTarjeta" boolean,
+               "BoolPideNroVoucher" boolean, "CtaCnt" varchar, "Editable" boolean, "NombreCuenta" varchar)
 LANGUAGE sql STABLE AS $$
     SELECT m.MedioPagoID, m.Codigo, m.Descripcion, m.AfectaBanco, m.PideNroCheque, m.PideNroVoucher,
-           m.PideNroTarjeta, m.CuentaID, m.EstadoID
+           m.PideNroTarjeta, m.CuentaID, m.EstadoID, m.AfectaBanco = 'S', m.PideNroTarjeta = 'S', m.PideNroVoucher,
+           m.CuentaID::varchar, m.Editable, cu.NombreCuenta
       FROM dbo.MedioPago m
+      LEFT JOIN dbo.Cuenta cu ON cu.CuentaID = m.CuentaID AND cu.EmpresaID = m.EmpresaID
      WHERE m.EmpresaID = p_EmpresaID
        AND (COALESCE(p_MedioPagoID, 0) = 0 OR m.MedioPagoID = p_MedioPagoID)
      ORDER BY m.MedioPagoID;
@@ -116,11 +119,15 @@ CREATE OR REPLACE FUNCTION dbo.uspGetTiposDocumentoAll(p_TipoDocumentoID integer
 RETURNS TABLE ("TipoDocumentoID" smallint, "Descripcion" varchar, "IngresoEgreso" varchar, "LegalInterno" varchar,
                "Impresora" varchar, "GeneraNumI" varchar, "GeneraNumE" varchar, "GenNroDeTabla" boolean,
                "TipoDocumentoGob" varchar, "HabilitadoCaja" boolean, "CuentaID" integer, "Editable" boolean,
-               "EstadoID" varchar)
+               "EstadoID" varchar, "BoolGenNumeracionEgreso" boolean, "BoolGenNumeracionIngreso" boolean,
+               "Codigo" smallint, "CtaCnt" varchar, "NombreCuenta" varchar, "NombreDocumento" varchar)
 LANGUAGE sql STABLE AS $$
     SELECT t.TipoDocumentoID, t.Descripcion, t.IngresoEgreso, t.LegalInterno, t.Impresora, t.GeneraNumI,
-           t.GeneraNumE, t.GenNroDeTabla, t.TipoDocumentoGob, t.HabilitadoCaja, t.CuentaID, t.Editable, t.EstadoID
+           t.GeneraNumE, t.GenNroDeTabla, t.TipoDocumentoGob, t.HabilitadoCaja, t.CuentaID, t.Editable, t.EstadoID,
+           t.GeneraNumE <> 'NINGUNO', t.GeneraNumI <> 'NINGUNO', COALESCE(t.Codigo, t.TipoDocumentoID),
+           t.CuentaID::varchar, cu.NombreCuenta, t.Descripcion
       FROM dbo.TipoDocumento t
+      LEFT JOIN dbo.Cuenta cu ON cu.CuentaID = t.CuentaID AND cu.EmpresaID = t.EmpresaID
      WHERE t.EmpresaID = p_EmpresaID
        AND (COALESCE(p_TipoDocumentoID, 0) = 0 OR t.TipoDocumentoID = p_TipoDocumentoID)
      ORDER BY t.Orden NULLS LAST, t.TipoDocumentoID;

@@ -681,7 +681,7 @@ namespace AppDat
             return mlEjecutarComando("uspAlumnoCarreraInsertAux", codEmpresaParameter);
         }
     
-        public virtual int uspAlumnoCarreraUpdate(Nullable<int> AlumnoID, Nullable<int> CarreraID, Nullable<int> PeriodoIDIngreso, Nullable<int> PeriodoIDEgreso, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, string NroTituloInstitucion, string NroConstanciaEgreso, Nullable<decimal> NroTotalCreditos, Nullable<decimal> NroTotalModulos, string ModalidadServicioID, Nullable<int> TipoSustentacionID, Nullable<int> NivelFormativoID, Nullable<int> ModalidadSustentacionID, Nullable<System.DateTime> FechaTitulacion, string UbigeoInstitucion, string DireccionInstitucion, string DocumentoAReemplazar, string Idioma, string EstadoID, string Promocion, string NombreProyecto, string Comentario, Nullable<bool> Concluido, string TituladoSiNo, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspAlumnoCarreraUpdate(Nullable<int> AlumnoID, Nullable<int> CarreraID, Nullable<int> PeriodoIDIngreso, Nullable<int> PeriodoIDEgreso, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, string NroTituloInstitucion, string NroConstanciaEgreso, Nullable<decimal> NroTotalCreditos, Nullable<decimal> NroTotalModulos, string ModalidadServicioID, Nullable<int> TipoSustentacionID, Nullable<int> NivelFormativoID, Nullable<int> ModalidadSustentacionID, Nullable<System.DateTime> FechaTitulacion, string UbigeoInstitucion, string DireccionInstitucion, string DocumentoAReemplazar, string Idioma, string EstadoID, string Promocion, string NombreProyecto, string Comentario, string Concluido, string TituladoSiNo, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
                 new ObjectParameter("AlumnoID", AlumnoID) :
@@ -775,9 +775,9 @@ namespace AppDat
                 new ObjectParameter("Comentario", Comentario) :
                 new ObjectParameter("Comentario", typeof(string));
     
-            var concluidoParameter = Concluido.HasValue ?
+            var concluidoParameter = Concluido != null ?
                 new ObjectParameter("Concluido", Concluido) :
-                new ObjectParameter("Concluido", typeof(bool));
+                new ObjectParameter("Concluido", typeof(string));
     
             var tituladoSiNoParameter = TituladoSiNo != null ?
                 new ObjectParameter("TituladoSiNo", TituladoSiNo) :
@@ -1889,7 +1889,7 @@ namespace AppDat
             return mlEjecutarComando("uspArticuloDelete", articuloIDParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspArticuloInsert(string TipoArticuloID, Nullable<int> GrupoID, Nullable<int> CategoriaID, Nullable<int> UnidadMedidaID, Nullable<int> UnidadMedidaIDCompra, Nullable<int> FactorUMedida, Nullable<int> PresentacionID, Nullable<int> MarcaID, Nullable<int> ProveedorID, string NombreArticulo, Nullable<bool> Perecedero, Nullable<int> CantidadMinima, Nullable<decimal> PrecioXUnidadMedida, Nullable<int> TasaEducativaID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspArticuloInsert(string TipoArticuloID, Nullable<int> GrupoID, Nullable<int> CategoriaID, string UnidadMedidaID, string UnidadMedidaIDCompra, Nullable<decimal> FactorUMedida, Nullable<int> PresentacionID, Nullable<int> MarcaID, Nullable<int> ProveedorID, string NombreArticulo, string Perecedero, Nullable<decimal> CantidadMinima, Nullable<decimal> PrecioXUnidadMedida, Nullable<int> TasaEducativaID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var tipoArticuloIDParameter = TipoArticuloID != null ?
                 new ObjectParameter("TipoArticuloID", TipoArticuloID) :
@@ -1903,17 +1903,17 @@ namespace AppDat
                 new ObjectParameter("CategoriaID", CategoriaID) :
                 new ObjectParameter("CategoriaID", typeof(int));
     
-            var unidadMedidaIDParameter = UnidadMedidaID.HasValue ?
+            var unidadMedidaIDParameter = UnidadMedidaID != null ?
                 new ObjectParameter("UnidadMedidaID", UnidadMedidaID) :
-                new ObjectParameter("UnidadMedidaID", typeof(int));
+                new ObjectParameter("UnidadMedidaID", typeof(string));
     
-            var unidadMedidaIDCompraParameter = UnidadMedidaIDCompra.HasValue ?
+            var unidadMedidaIDCompraParameter = UnidadMedidaIDCompra != null ?
                 new ObjectParameter("UnidadMedidaIDCompra", UnidadMedidaIDCompra) :
-                new ObjectParameter("UnidadMedidaIDCompra", typeof(int));
+                new ObjectParameter("UnidadMedidaIDCompra", typeof(string));
     
             var factorUMedidaParameter = FactorUMedida.HasValue ?
                 new ObjectParameter("FactorUMedida", FactorUMedida) :
-                new ObjectParameter("FactorUMedida", typeof(int));
+                new ObjectParameter("FactorUMedida", typeof(decimal));
     
             var presentacionIDParameter = PresentacionID.HasValue ?
                 new ObjectParameter("PresentacionID", PresentacionID) :
@@ -1931,13 +1931,13 @@ namespace AppDat
                 new ObjectParameter("NombreArticulo", NombreArticulo) :
                 new ObjectParameter("NombreArticulo", typeof(string));
     
-            var perecederoParameter = Perecedero.HasValue ?
+            var perecederoParameter = Perecedero != null ?
                 new ObjectParameter("Perecedero", Perecedero) :
-                new ObjectParameter("Perecedero", typeof(bool));
+                new ObjectParameter("Perecedero", typeof(string));
     
             var cantidadMinimaParameter = CantidadMinima.HasValue ?
                 new ObjectParameter("CantidadMinima", CantidadMinima) :
-                new ObjectParameter("CantidadMinima", typeof(int));
+                new ObjectParameter("CantidadMinima", typeof(decimal));
     
             var precioXUnidadMedidaParameter = PrecioXUnidadMedida.HasValue ?
                 new ObjectParameter("PrecioXUnidadMedida", PrecioXUnidadMedida) :
@@ -1995,7 +1995,7 @@ namespace AppDat
             return mlEjecutarComando("uspArticuloPrecioUpdate", listaPedidosParameter, articuloIDParameter, almacenIDParameter, inventarioIDParameter, sucursalIDParameter, precioParameter, codEmpresaParameter);
         }
     
-        public virtual int uspArticuloUpdate(string TipoArticuloID, Nullable<int> ArticuloID, Nullable<int> GrupoID, Nullable<int> CategoriaID, Nullable<int> UnidadMedidaID, Nullable<int> UnidadMedidaIDCompra, Nullable<int> FactorUMedida, Nullable<int> PresentacionID, Nullable<int> MarcaID, Nullable<int> ProveedorID, string NombreArticulo, Nullable<bool> Perecedero, Nullable<int> CantidadMinima, Nullable<decimal> PrecioXUnidadMedida, Nullable<int> TasaEducativaID, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspArticuloUpdate(string TipoArticuloID, Nullable<int> ArticuloID, Nullable<int> GrupoID, Nullable<int> CategoriaID, string UnidadMedidaID, string UnidadMedidaIDCompra, Nullable<decimal> FactorUMedida, Nullable<int> PresentacionID, Nullable<int> MarcaID, Nullable<int> ProveedorID, string NombreArticulo, string Perecedero, Nullable<decimal> CantidadMinima, Nullable<decimal> PrecioXUnidadMedida, Nullable<int> TasaEducativaID, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var tipoArticuloIDParameter = TipoArticuloID != null ?
                 new ObjectParameter("TipoArticuloID", TipoArticuloID) :
@@ -2013,17 +2013,17 @@ namespace AppDat
                 new ObjectParameter("CategoriaID", CategoriaID) :
                 new ObjectParameter("CategoriaID", typeof(int));
     
-            var unidadMedidaIDParameter = UnidadMedidaID.HasValue ?
+            var unidadMedidaIDParameter = UnidadMedidaID != null ?
                 new ObjectParameter("UnidadMedidaID", UnidadMedidaID) :
-                new ObjectParameter("UnidadMedidaID", typeof(int));
+                new ObjectParameter("UnidadMedidaID", typeof(string));
     
-            var unidadMedidaIDCompraParameter = UnidadMedidaIDCompra.HasValue ?
+            var unidadMedidaIDCompraParameter = UnidadMedidaIDCompra != null ?
                 new ObjectParameter("UnidadMedidaIDCompra", UnidadMedidaIDCompra) :
-                new ObjectParameter("UnidadMedidaIDCompra", typeof(int));
+                new ObjectParameter("UnidadMedidaIDCompra", typeof(string));
     
             var factorUMedidaParameter = FactorUMedida.HasValue ?
                 new ObjectParameter("FactorUMedida", FactorUMedida) :
-                new ObjectParameter("FactorUMedida", typeof(int));
+                new ObjectParameter("FactorUMedida", typeof(decimal));
     
             var presentacionIDParameter = PresentacionID.HasValue ?
                 new ObjectParameter("PresentacionID", PresentacionID) :
@@ -2041,13 +2041,13 @@ namespace AppDat
                 new ObjectParameter("NombreArticulo", NombreArticulo) :
                 new ObjectParameter("NombreArticulo", typeof(string));
     
-            var perecederoParameter = Perecedero.HasValue ?
+            var perecederoParameter = Perecedero != null ?
                 new ObjectParameter("Perecedero", Perecedero) :
-                new ObjectParameter("Perecedero", typeof(bool));
+                new ObjectParameter("Perecedero", typeof(string));
     
             var cantidadMinimaParameter = CantidadMinima.HasValue ?
                 new ObjectParameter("CantidadMinima", CantidadMinima) :
-                new ObjectParameter("CantidadMinima", typeof(int));
+                new ObjectParameter("CantidadMinima", typeof(decimal));
     
             var precioXUnidadMedidaParameter = PrecioXUnidadMedida.HasValue ?
                 new ObjectParameter("PrecioXUnidadMedida", PrecioXUnidadMedida) :
@@ -4505,6 +4505,19 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", typeof(string));
     
             return mlEjecutarFuncion<uspGetBoletaMatricula_Result>("uspGetBoletaMatricula", matriculaIDParameter, codEmpresaParameter);
+        }
+    
+        public virtual ObjectResult<Nullable<bool>> uspGetCajaPermiteSeleccionarTipoAfectacion(Nullable<short> CajaID, string CodEmpresa)
+        {
+            var cajaIDParameter = CajaID.HasValue ?
+                new ObjectParameter("CajaID", CajaID) :
+                new ObjectParameter("CajaID", typeof(short));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<Nullable<bool>>("uspGetCajaPermiteSeleccionarTipoAfectacion", cajaIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<uspGetCajaPersonaAll_Result> uspGetCajaPersonaAll(string CodEmpresa)
@@ -7522,6 +7535,19 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetProveedorCliente_Result>("uspGetProveedorCliente", proveedorClienteIDParameter, tipoDocumentoIDParameter, nroDocumentoParameter, codEmpresaParameter);
         }
     
+        public virtual ObjectResult<Nullable<byte>> uspGetProveedorFacturacionElectronica(string SerieDoc, string CodEmpresa)
+        {
+            var serieDocParameter = SerieDoc != null ?
+                new ObjectParameter("SerieDoc", SerieDoc) :
+                new ObjectParameter("SerieDoc", typeof(string));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<Nullable<byte>>("uspGetProveedorFacturacionElectronica", serieDocParameter, codEmpresaParameter);
+        }
+    
         public virtual ObjectResult<uspGetQuiz_Result> uspGetQuiz(Nullable<int> CuestionarioID, Nullable<int> LeccionID, Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<short> SemestreID, Nullable<int> MateriaID, Nullable<int> TurnoID, string SeccionID, string CodEmpresa)
         {
             var cuestionarioIDParameter = CuestionarioID.HasValue ?
@@ -8731,6 +8757,19 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetTasaEducativaTipoAll_Result>("uspGetTasaEducativaTipoAll", tasaEducativaTipoIDParameter, codEmpresaParameter);
         }
     
+        public virtual ObjectResult<string> uspGetTipoAfectacionXSerie(string SerieDoc, string CodEmpresa)
+        {
+            var serieDocParameter = SerieDoc != null ?
+                new ObjectParameter("SerieDoc", SerieDoc) :
+                new ObjectParameter("SerieDoc", typeof(string));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<string>("uspGetTipoAfectacionXSerie", serieDocParameter, codEmpresaParameter);
+        }
+    
         public virtual ObjectResult<uspGetTipoDatosAll_Result> uspGetTipoDatosAll(string CodEmpresa, string TipoID, Nullable<int> GrupoID)
         {
             var codEmpresaParameter = CodEmpresa != null ?
@@ -9681,6 +9720,39 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspIngresoInsert", cajaIDParameter, tipoFondoIDParameter, medioPagoIDParameter, nroDocRefParameter, monedaIDParameter, bancoIDParameter, cuentaBancoIDParameter, tipoCambioParameter, nroChequeParameter, tipoIngresoIDParameter, tipoDocumentoIDParameter, serieDocParameter, numeroDocParameter, tipoTarjetaIDParameter, nroTarjetaParameter, tipoPersonaIDParameter, personaIDParameter, fechaProcesoParameter, fechaDocumentoParameter, fechaCancelacionParameter, estadoIDParameter, incluyeIgvParameter, baseImponibleParameter, montoIgvParameter, montoTotalParameter, porIgvParameter, tipoOpeElectronicaParameter, proveedorClienteIDParameter, solicitudIDParameter, usuarioIDParameter, sucursalIDParameter, empresaIDParameter);
         }
     
+        public virtual int uspIngresoUpdateFacturacionElectronica(Nullable<int> IngresoID, string Cod_sunat, string Msj_sunat, string Hash_cpe, string Enlace_cdr, string Enlace_xml, string CodEmpresa)
+        {
+            var ingresoIDParameter = IngresoID.HasValue ?
+                new ObjectParameter("IngresoID", IngresoID) :
+                new ObjectParameter("IngresoID", typeof(int));
+    
+            var cod_sunatParameter = Cod_sunat != null ?
+                new ObjectParameter("Cod_sunat", Cod_sunat) :
+                new ObjectParameter("Cod_sunat", typeof(string));
+    
+            var msj_sunatParameter = Msj_sunat != null ?
+                new ObjectParameter("Msj_sunat", Msj_sunat) :
+                new ObjectParameter("Msj_sunat", typeof(string));
+    
+            var hash_cpeParameter = Hash_cpe != null ?
+                new ObjectParameter("Hash_cpe", Hash_cpe) :
+                new ObjectParameter("Hash_cpe", typeof(string));
+    
+            var enlace_cdrParameter = Enlace_cdr != null ?
+                new ObjectParameter("Enlace_cdr", Enlace_cdr) :
+                new ObjectParameter("Enlace_cdr", typeof(string));
+    
+            var enlace_xmlParameter = Enlace_xml != null ?
+                new ObjectParameter("Enlace_xml", Enlace_xml) :
+                new ObjectParameter("Enlace_xml", typeof(string));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarComando("uspIngresoUpdateFacturacionElectronica", ingresoIDParameter, cod_sunatParameter, msj_sunatParameter, hash_cpeParameter, enlace_cdrParameter, enlace_xmlParameter, codEmpresaParameter);
+        }
+    
         public virtual int uspIngresoUpdateSunat(Nullable<int> IngresoID, string Cod_sunat, string Msj_sunat, string Hash_cpe, string Hash_cdr, string CodEmpresa)
         {
             var ingresoIDParameter = IngresoID.HasValue ?
@@ -10300,7 +10372,7 @@ namespace AppDat
             return mlEjecutarComando("uspMaterialAutorInsert", materialIDParameter, autorIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspMaterialInsert(string CodigoMaterial, string TituloMaterial, Nullable<int> TipoMaterialID, Nullable<int> EditorialID, Nullable<int> GeneroID, string PaisOrigenID, string UbicacionID, Nullable<int> CantidadPaginas, Nullable<int> AnioEdicion, Nullable<int> CarreraID, string Tags, string Observaciones, Nullable<int> CantidadActual, string UrlMaterial, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspMaterialInsert(string CodigoMaterial, string TituloMaterial, string TipoMaterialID, Nullable<int> EditorialID, string GeneroID, string PaisOrigenID, string UbicacionID, Nullable<int> CantidadPaginas, Nullable<int> AnioEdicion, Nullable<int> CarreraID, string Tags, string Observaciones, Nullable<int> CantidadActual, string UrlMaterial, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var codigoMaterialParameter = CodigoMaterial != null ?
                 new ObjectParameter("CodigoMaterial", CodigoMaterial) :
@@ -10310,17 +10382,17 @@ namespace AppDat
                 new ObjectParameter("TituloMaterial", TituloMaterial) :
                 new ObjectParameter("TituloMaterial", typeof(string));
     
-            var tipoMaterialIDParameter = TipoMaterialID.HasValue ?
+            var tipoMaterialIDParameter = TipoMaterialID != null ?
                 new ObjectParameter("TipoMaterialID", TipoMaterialID) :
-                new ObjectParameter("TipoMaterialID", typeof(int));
+                new ObjectParameter("TipoMaterialID", typeof(string));
     
             var editorialIDParameter = EditorialID.HasValue ?
                 new ObjectParameter("EditorialID", EditorialID) :
                 new ObjectParameter("EditorialID", typeof(int));
     
-            var generoIDParameter = GeneroID.HasValue ?
+            var generoIDParameter = GeneroID != null ?
                 new ObjectParameter("GeneroID", GeneroID) :
-                new ObjectParameter("GeneroID", typeof(int));
+                new ObjectParameter("GeneroID", typeof(string));
     
             var paisOrigenIDParameter = PaisOrigenID != null ?
                 new ObjectParameter("PaisOrigenID", PaisOrigenID) :
@@ -10390,7 +10462,7 @@ namespace AppDat
             return mlEjecutarComando("uspMaterialStockUpdate", materialIDParameter, cantidadParameter, codEmpresaParameter);
         }
     
-        public virtual int uspMaterialUpdate(Nullable<int> MaterialID, string CodigoMaterial, string TituloMaterial, Nullable<int> TipoMaterialID, Nullable<int> EditorialID, Nullable<int> GeneroID, string PaisOrigenID, string UbicacionID, Nullable<int> CantidadPaginas, Nullable<int> AnioEdicion, Nullable<int> CarreraID, string Tags, string Observaciones, string UrlMaterial, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspMaterialUpdate(Nullable<int> MaterialID, string CodigoMaterial, string TituloMaterial, string TipoMaterialID, Nullable<int> EditorialID, string GeneroID, string PaisOrigenID, string UbicacionID, Nullable<int> CantidadPaginas, Nullable<int> AnioEdicion, Nullable<int> CarreraID, string Tags, string Observaciones, string UrlMaterial, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var materialIDParameter = MaterialID.HasValue ?
                 new ObjectParameter("MaterialID", MaterialID) :
@@ -10404,17 +10476,17 @@ namespace AppDat
                 new ObjectParameter("TituloMaterial", TituloMaterial) :
                 new ObjectParameter("TituloMaterial", typeof(string));
     
-            var tipoMaterialIDParameter = TipoMaterialID.HasValue ?
+            var tipoMaterialIDParameter = TipoMaterialID != null ?
                 new ObjectParameter("TipoMaterialID", TipoMaterialID) :
-                new ObjectParameter("TipoMaterialID", typeof(int));
+                new ObjectParameter("TipoMaterialID", typeof(string));
     
             var editorialIDParameter = EditorialID.HasValue ?
                 new ObjectParameter("EditorialID", EditorialID) :
                 new ObjectParameter("EditorialID", typeof(int));
     
-            var generoIDParameter = GeneroID.HasValue ?
+            var generoIDParameter = GeneroID != null ?
                 new ObjectParameter("GeneroID", GeneroID) :
-                new ObjectParameter("GeneroID", typeof(int));
+                new ObjectParameter("GeneroID", typeof(string));
     
             var paisOrigenIDParameter = PaisOrigenID != null ?
                 new ObjectParameter("PaisOrigenID", PaisOrigenID) :
@@ -10866,7 +10938,7 @@ namespace AppDat
             return mlEjecutarComando("uspMatriculaEstadoIDUpdate", matriculaIDParameter, estadoIDParameter, motivoRetiroIDParameter, observacionParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspMatriculaInsert(Nullable<int> TipoMatriculaID, Nullable<int> AlumnoID, Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> TurnoID, string SeccionID, string CodigoGrupoCarrera, Nullable<System.DateTime> FechaMatricula, string CondicionID, Nullable<int> PlanEstudiosID, Nullable<int> PensunID, string Observaciones, Nullable<int> UsuarioID, Nullable<int> SucursalID, string CodEmpresa, Nullable<int> ModoEstudioID)
+        public virtual ObjectResult<Nullable<decimal>> uspMatriculaInsert(Nullable<int> TipoMatriculaID, Nullable<int> AlumnoID, Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> TurnoID, string SeccionID, string CodigoGrupoCarrera, Nullable<System.DateTime> FechaMatricula, string CondicionID, Nullable<int> PlanEstudiosID, Nullable<int> PensunID, string Observaciones, Nullable<int> UsuarioID, Nullable<int> SucursalID, string CodEmpresa, string ModoEstudioID)
         {
             var tipoMatriculaIDParameter = TipoMatriculaID.HasValue ?
                 new ObjectParameter("TipoMatriculaID", TipoMatriculaID) :
@@ -10932,9 +11004,9 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", CodEmpresa) :
                 new ObjectParameter("CodEmpresa", typeof(string));
     
-            var modoEstudioIDParameter = ModoEstudioID.HasValue ?
+            var modoEstudioIDParameter = ModoEstudioID != null ?
                 new ObjectParameter("ModoEstudioID", ModoEstudioID) :
-                new ObjectParameter("ModoEstudioID", typeof(int));
+                new ObjectParameter("ModoEstudioID", typeof(string));
     
             return mlEjecutarFuncion<Nullable<decimal>>("uspMatriculaInsert", tipoMatriculaIDParameter, alumnoIDParameter, periodoIDParameter, carreraIDParameter, semestreIDParameter, turnoIDParameter, seccionIDParameter, codigoGrupoCarreraParameter, fechaMatriculaParameter, condicionIDParameter, planEstudiosIDParameter, pensunIDParameter, observacionesParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter, modoEstudioIDParameter);
         }
@@ -11129,15 +11201,15 @@ namespace AppDat
             return mlEjecutarComando("uspMedioPagoUpdate", medioPagoIDParameter, descripcionParameter, afectaBancoParameter, pideNroChequeParameter, pideNroVoucherParameter, pideNroTarjetaParameter, cuentaIDParameter, estadoIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspModalidadEstudioUpdate(Nullable<int> MatriculaID, Nullable<int> ModoEstudioID, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspModalidadEstudioUpdate(Nullable<int> MatriculaID, string ModoEstudioID, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var matriculaIDParameter = MatriculaID.HasValue ?
                 new ObjectParameter("MatriculaID", MatriculaID) :
                 new ObjectParameter("MatriculaID", typeof(int));
     
-            var modoEstudioIDParameter = ModoEstudioID.HasValue ?
+            var modoEstudioIDParameter = ModoEstudioID != null ?
                 new ObjectParameter("ModoEstudioID", ModoEstudioID) :
-                new ObjectParameter("ModoEstudioID", typeof(int));
+                new ObjectParameter("ModoEstudioID", typeof(string));
     
             var usuarioIDParameter = UsuarioID.HasValue ?
                 new ObjectParameter("UsuarioID", UsuarioID) :
@@ -11188,7 +11260,7 @@ namespace AppDat
             return mlEjecutarComando("uspMovimientoAnularDespacho", despachoIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspMovimientoArticuloDetalleInsert(Nullable<int> MovimientoArticuloID, Nullable<short> SucursalID, Nullable<int> AlmacenID, Nullable<int> InventarioID, Nullable<int> PedidoID, Nullable<int> ArticuloID, Nullable<int> CantidadReal, Nullable<decimal> Precio)
+        public virtual int uspMovimientoArticuloDetalleInsert(Nullable<int> MovimientoArticuloID, Nullable<short> SucursalID, Nullable<int> AlmacenID, Nullable<int> InventarioID, Nullable<int> PedidoID, Nullable<int> ArticuloID, Nullable<decimal> CantidadReal, Nullable<decimal> Precio)
         {
             var movimientoArticuloIDParameter = MovimientoArticuloID.HasValue ?
                 new ObjectParameter("MovimientoArticuloID", MovimientoArticuloID) :
@@ -11216,7 +11288,7 @@ namespace AppDat
     
             var cantidadRealParameter = CantidadReal.HasValue ?
                 new ObjectParameter("CantidadReal", CantidadReal) :
-                new ObjectParameter("CantidadReal", typeof(int));
+                new ObjectParameter("CantidadReal", typeof(decimal));
     
             var precioParameter = Precio.HasValue ?
                 new ObjectParameter("Precio", Precio) :
@@ -11225,11 +11297,11 @@ namespace AppDat
             return mlEjecutarComando("uspMovimientoArticuloDetalleInsert", movimientoArticuloIDParameter, sucursalIDParameter, almacenIDParameter, inventarioIDParameter, pedidoIDParameter, articuloIDParameter, cantidadRealParameter, precioParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspMovimientoArticuloInsert(Nullable<int> TipoMovimientoID, Nullable<byte> MotivoMovimientoID, Nullable<int> PedidoID, Nullable<int> EgresoID, Nullable<int> ProveedorClienteID, Nullable<short> TipoDocumentoID, string Serie, Nullable<int> Numero, Nullable<System.DateTime> FechaDocumento, Nullable<int> InventarioID, Nullable<int> AlmacenID, Nullable<int> MovimientoDespachoID, string Observaciones, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspMovimientoArticuloInsert(string TipoMovimientoID, Nullable<byte> MotivoMovimientoID, Nullable<int> PedidoID, Nullable<int> EgresoID, Nullable<int> ProveedorClienteID, Nullable<short> TipoDocumentoID, string Serie, Nullable<int> Numero, Nullable<System.DateTime> FechaDocumento, Nullable<int> InventarioID, Nullable<int> AlmacenID, Nullable<int> MovimientoDespachoID, string Observaciones, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
-            var tipoMovimientoIDParameter = TipoMovimientoID.HasValue ?
+            var tipoMovimientoIDParameter = TipoMovimientoID != null ?
                 new ObjectParameter("TipoMovimientoID", TipoMovimientoID) :
-                new ObjectParameter("TipoMovimientoID", typeof(int));
+                new ObjectParameter("TipoMovimientoID", typeof(string));
     
             var motivoMovimientoIDParameter = MotivoMovimientoID.HasValue ?
                 new ObjectParameter("MotivoMovimientoID", MotivoMovimientoID) :
@@ -14743,7 +14815,7 @@ namespace AppDat
             return mlEjecutarComando("uspRecetaDetalleDelete", recetaDetalleIDParameter);
         }
     
-        public virtual int uspRecetaDetalleInsert(Nullable<int> RecetaID, Nullable<int> ArticuloID, Nullable<decimal> Cantidad, Nullable<decimal> Precio, string PorUtilizable, string Observaciones, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspRecetaDetalleInsert(Nullable<int> RecetaID, Nullable<int> ArticuloID, Nullable<decimal> Cantidad, Nullable<decimal> Precio, Nullable<byte> PorUtilizable, string Observaciones, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var recetaIDParameter = RecetaID.HasValue ?
                 new ObjectParameter("RecetaID", RecetaID) :
@@ -14761,9 +14833,9 @@ namespace AppDat
                 new ObjectParameter("Precio", Precio) :
                 new ObjectParameter("Precio", typeof(decimal));
     
-            var porUtilizableParameter = PorUtilizable != null ?
+            var porUtilizableParameter = PorUtilizable.HasValue ?
                 new ObjectParameter("PorUtilizable", PorUtilizable) :
-                new ObjectParameter("PorUtilizable", typeof(string));
+                new ObjectParameter("PorUtilizable", typeof(byte));
     
             var observacionesParameter = Observaciones != null ?
                 new ObjectParameter("Observaciones", Observaciones) :
@@ -14784,7 +14856,7 @@ namespace AppDat
             return mlEjecutarComando("uspRecetaDetalleInsert", recetaIDParameter, articuloIDParameter, cantidadParameter, precioParameter, porUtilizableParameter, observacionesParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspRecetaDetalleUpdate(Nullable<int> RecetaDetalleID, Nullable<int> RecetaID, Nullable<int> ArticuloID, Nullable<decimal> Cantidad, Nullable<decimal> Precio, string PorUtilizable, string Observaciones, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspRecetaDetalleUpdate(Nullable<int> RecetaDetalleID, Nullable<int> RecetaID, Nullable<int> ArticuloID, Nullable<decimal> Cantidad, Nullable<decimal> Precio, Nullable<byte> PorUtilizable, string Observaciones, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var recetaDetalleIDParameter = RecetaDetalleID.HasValue ?
                 new ObjectParameter("RecetaDetalleID", RecetaDetalleID) :
@@ -14806,9 +14878,9 @@ namespace AppDat
                 new ObjectParameter("Precio", Precio) :
                 new ObjectParameter("Precio", typeof(decimal));
     
-            var porUtilizableParameter = PorUtilizable != null ?
+            var porUtilizableParameter = PorUtilizable.HasValue ?
                 new ObjectParameter("PorUtilizable", PorUtilizable) :
-                new ObjectParameter("PorUtilizable", typeof(string));
+                new ObjectParameter("PorUtilizable", typeof(byte));
     
             var observacionesParameter = Observaciones != null ?
                 new ObjectParameter("Observaciones", Observaciones) :
@@ -16457,7 +16529,7 @@ namespace AppDat
             return mlEjecutarComando("uspTasaEducativaDelete", tasaEducativaIDParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspTasaEducativaInsert(Nullable<int> TipoTasaID, string NombreTasa, string MonedaID, Nullable<decimal> CostoTasa, Nullable<short> CuentaID, Nullable<bool> MontoEditable, string Web, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspTasaEducativaInsert(Nullable<int> TipoTasaID, string NombreTasa, string MonedaID, Nullable<decimal> CostoTasa, Nullable<short> CuentaID, Nullable<bool> MontoEditable, Nullable<bool> Web, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var tipoTasaIDParameter = TipoTasaID.HasValue ?
                 new ObjectParameter("TipoTasaID", TipoTasaID) :
@@ -16483,9 +16555,9 @@ namespace AppDat
                 new ObjectParameter("MontoEditable", MontoEditable) :
                 new ObjectParameter("MontoEditable", typeof(bool));
     
-            var webParameter = Web != null ?
+            var webParameter = Web.HasValue ?
                 new ObjectParameter("Web", Web) :
-                new ObjectParameter("Web", typeof(string));
+                new ObjectParameter("Web", typeof(bool));
     
             var usuarioIDParameter = UsuarioID.HasValue ?
                 new ObjectParameter("UsuarioID", UsuarioID) :
@@ -16560,7 +16632,7 @@ namespace AppDat
             return mlEjecutarComando("uspTasaEducativaTipoUpdate", tasaEducativaTipoIDParameter, descripcionParameter, editableParameter, cuentaIDParameter, estadoIDParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspTasaEducativaUpdate(Nullable<int> TasaEducativaID, string NombreTasa, Nullable<decimal> CostoTasa, Nullable<short> CuentaID, Nullable<bool> MontoEditable, string Web, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspTasaEducativaUpdate(Nullable<int> TasaEducativaID, string NombreTasa, Nullable<decimal> CostoTasa, Nullable<short> CuentaID, Nullable<bool> MontoEditable, Nullable<bool> Web, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var tasaEducativaIDParameter = TasaEducativaID.HasValue ?
                 new ObjectParameter("TasaEducativaID", TasaEducativaID) :
@@ -16582,9 +16654,9 @@ namespace AppDat
                 new ObjectParameter("MontoEditable", MontoEditable) :
                 new ObjectParameter("MontoEditable", typeof(bool));
     
-            var webParameter = Web != null ?
+            var webParameter = Web.HasValue ?
                 new ObjectParameter("Web", Web) :
-                new ObjectParameter("Web", typeof(string));
+                new ObjectParameter("Web", typeof(bool));
     
             var usuarioIDParameter = UsuarioID.HasValue ?
                 new ObjectParameter("UsuarioID", UsuarioID) :
@@ -16597,7 +16669,7 @@ namespace AppDat
             return mlEjecutarComando("uspTasaEducativaUpdate", tasaEducativaIDParameter, nombreTasaParameter, costoTasaParameter, cuentaIDParameter, montoEditableParameter, webParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspTipoDatosInsert(Nullable<int> PadreID, string TipoID, Nullable<int> TipoGrupoID, string Descripcion, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspTipoDatosInsert(Nullable<int> PadreID, string TipoID, string TipoGrupoID, string Descripcion, Nullable<short> SucursalID, string CodEmpresa)
         {
             var padreIDParameter = PadreID.HasValue ?
                 new ObjectParameter("PadreID", PadreID) :
@@ -16607,9 +16679,9 @@ namespace AppDat
                 new ObjectParameter("TipoID", TipoID) :
                 new ObjectParameter("TipoID", typeof(string));
     
-            var tipoGrupoIDParameter = TipoGrupoID.HasValue ?
+            var tipoGrupoIDParameter = TipoGrupoID != null ?
                 new ObjectParameter("TipoGrupoID", TipoGrupoID) :
-                new ObjectParameter("TipoGrupoID", typeof(int));
+                new ObjectParameter("TipoGrupoID", typeof(string));
     
             var descripcionParameter = Descripcion != null ?
                 new ObjectParameter("Descripcion", Descripcion) :

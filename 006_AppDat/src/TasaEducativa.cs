@@ -11,7 +11,7 @@ namespace AppDat
         public Nullable<int> CuentaID { get; set; }
         public string MonedaID { get; set; }
         public Nullable<bool> MontoEditable { get; set; }
-        public string Web { get; set; }
+        public Nullable<bool> Web { get; set; }
         public string EstadoTasaID { get; set; }
         public string EmpresaID { get; set; }
     }

@@ -6,7 +6,7 @@ namespace AppDat
     {
         public string TipoCarreraID { get; set; }
         public Nullable<int> CantUnidadesXDefecto { get; set; }
-        public int CarreraID { get; set; }
+        public short CarreraID { get; set; }
         public string DescriTipoCarrera { get; set; }
         public string DescriTipoPlanAux { get; set; }
         public System.DateTime FechaAutCarrera { get; set; }

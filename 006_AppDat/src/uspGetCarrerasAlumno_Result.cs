@@ -8,7 +8,7 @@ namespace AppDat
         public short CarreraID { get; set; }
         public string CodigoGrupo { get; set; }
         public string Comentario { get; set; }
-        public Nullable<bool> Concluido { get; set; }
+        public string Concluido { get; set; }
         public string DescriModalidadServicio { get; set; }
         public string DescriModalidadSustentacion { get; set; }
         public string DescriNivelFormativo { get; set; }

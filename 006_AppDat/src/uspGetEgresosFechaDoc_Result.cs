@@ -26,5 +26,7 @@ namespace AppDat
         public decimal TotalGeneral { get; set; }
         public decimal TotalIgv { get; set; }
         public decimal TotalInafecto { get; set; }
+        public decimal MontoTotalVan { get; set; }
+        public decimal MontoTotalVienen { get; set; }
     }
 }

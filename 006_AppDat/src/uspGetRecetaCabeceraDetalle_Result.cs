@@ -13,7 +13,7 @@ namespace AppDat
         public int RecetaDetalleID { get; set; }
         public int RecetaID { get; set; }
         public string NombreArticulo { get; set; }
-        public short GrupoID { get; set; }
+        public int GrupoID { get; set; }
         public string DescriCategoria { get; set; }
         public int MarcaID { get; set; }
         public string DescriMarca { get; set; }

@@ -27,7 +27,7 @@ namespace LANLENOR.Tests
                 Assert.Equal(DialogResult.OK, login.DialogResult);
                 Assert.Equal(1, WinAppSession.pAppSession.UsuarioID);
                 Assert.Equal(BaseDatosLocal.Empresa, WinAppSession.pAppSession.CodEmpresa);
-                Assert.Equal("ADMINISTRADOR", WinAppSession.pAppSession.NombreRol);
+                Assert.Equal("CAJA PRINCIPAL", WinAppSession.pAppSession.NombreCaja);
             }
         }
     }

@@ -20,8 +20,6 @@ using AppEnt;
 using AppRep;
 using DevExpress.XtraEditors.ViewInfo;
 
-namespace LANLENOR
-{
 	public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
 	{
 		private bool IsSameBranch(ENTGetPlanEstudiosPorPeriodo_Result @as)
@@ -31,4 +29,3 @@ namespace LANLENOR
 			return @as.SucursalID == Convert.ToInt16(branchCombo.EditValue);
 		}
 	}
-}

@@ -102,7 +102,7 @@ namespace LANLENOR
             switch (_tipo)
             {
                 case AppNeg.CNEnumeraciones.enTiposModBiblioteca.Autores:
-                    List = nBTMBiblioteca.mpTipoModBibliotecaAutorAll("'Texto'", 0);
+                    List = nBTMBiblioteca.mpTipoModBibliotecaAutorAll();
                     break;
                 case AppNeg.CNEnumeraciones.enTiposModBiblioteca.Editoriales:
                     List = nBTMBiblioteca.mpTipoModBibliotecaEditorialAll();
@@ -145,17 +145,17 @@ namespace LANLENOR
         #region Botones
         private void BarraNuevo_ItemClick(object sender, ItemClickEventArgs e)
         {
-            LibraryTypeEditForm frm;
+            LibraryTypeEditor frm;
             switch (_tipo)
             {
                 case AppNeg.CNEnumeraciones.enTiposModBiblioteca.Autores:
-                    frm = new LibraryTypeEditForm(AppNeg.CNEnumeraciones.enTiposModBiblioteca.Autores, null);
+                    frm = new LibraryTypeEditor(AppNeg.CNEnumeraciones.enTiposModBiblioteca.Autores, null);
                     break;
                 case AppNeg.CNEnumeraciones.enTiposModBiblioteca.Editoriales:
-                    frm = new LibraryTypeEditForm(AppNeg.CNEnumeraciones.enTiposModBiblioteca.Editoriales, null);
+                    frm = new LibraryTypeEditor(AppNeg.CNEnumeraciones.enTiposModBiblioteca.Editoriales, null);
                     break;
                 case AppNeg.CNEnumeraciones.enTiposModBiblioteca.Ubicaciones:
-                    frm = new LibraryTypeEditForm(AppNeg.CNEnumeraciones.enTiposModBiblioteca.Ubicaciones, null);
+                    frm = new LibraryTypeEditor(AppNeg.CNEnumeraciones.enTiposModBiblioteca.Ubicaciones, null);
                     break;
                 default:
                     frm = null;
@@ -174,7 +174,7 @@ namespace LANLENOR
             // The focused row is the entry handed to the edit form. A new entry is passed null
             // instead.
             AppEnt.ENTGetTipoModBibliotecaXTipo_Result EBTPTArea = (AppEnt.ENTGetTipoModBibliotecaXTipo_Result)_gridView.GetFocusedRow();
-            LibraryTypeEditForm frm = new LibraryTypeEditForm(_tipo, EBTPTArea);
+            LibraryTypeEditor frm = new LibraryTypeEditor(_tipo, EBTPTArea);
             // This dialog is owned by the main form, while the new-entry dialog is owned by this
             // window.
             if (DialogHelper.ShowFlyoutDialog(MainForm.GetInstance(), frm) == DialogResult.OK)

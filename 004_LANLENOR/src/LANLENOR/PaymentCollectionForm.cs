@@ -1,6 +1,5 @@
 #pragma warning disable IDE1006
 
-namespace LANLENOR {
     using System.Threading.Tasks;
     using AppBase;
     using AppNeg;
@@ -25,6 +24,5 @@ namespace LANLENOR {
             }
         }
     }
-}
 
 #pragma warning restore IDE1006

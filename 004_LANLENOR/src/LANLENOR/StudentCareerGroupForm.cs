@@ -55,7 +55,7 @@ namespace LANLENOR
             // An ID of 0 leaves the screen unfilled.
             if (Id == 0) return;
 
-            List<ENTGetCarrerasAlumno_Result> lsCarrerasAlumno =new CNAlumnoCarrera(WinAppSession.pAppSession).ObtenerCarrerasAlumno(Id, 0, string.Empty, string.Empty);
+            List<ENTGetCarrerasAlumno_Result> lsCarrerasAlumno =new CNAlumnoCarrera(WinAppSession.pAppSession).ObtenerCarrerasAlumno(Id, 0, string.Empty);
 
 
             // With no program, every input and Save is disabled, so nothing can be saved for this

@@ -87,6 +87,9 @@ namespace DevExpress.XtraBars
 
         internal virtual BarItemLink CrearLink() => new BarItemLink(this);
 
+        /// <summary>The item's links, so removing the item from Items drops them.</summary>
+        internal readonly List<BarItemLink> Vinculos = new List<BarItemLink>();
+
         #region Views
         /// <summary>Makes the ToolStripItem that shows the item in a bar (or in a menu).</summary>
         internal ToolStripItem CrearVista(BarItemLink link, bool enMenu)
@@ -242,7 +245,7 @@ namespace DevExpress.XtraBars
     public partial class BarItemLink
     {
         private bool _visible = true;
-        internal BarItemLink(BarItem item) { Item = item; }
+        internal BarItemLink(BarItem item) { Item = item; item.Vinculos.Add(this); }
         public BarItem Item { get; }
         internal string UserCaption { get; set; }
         public string Caption { get => string.IsNullOrEmpty(UserCaption) ? Item.Caption : UserCaption; set => UserCaption = value; }
@@ -327,6 +330,13 @@ namespace DevExpress.XtraBars
         internal BarItems(BarManager manager) { _manager = manager; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, BarItem item) { if (item != null && _manager != null) item.Manager = _manager; base.InsertItem(index, item); }
+        /// <summary>Removing an item also removes its links from bars, groups and menus.</summary>
+        protected override void RemoveItem(int index)
+        {
+            var item = this[index];
+            base.RemoveItem(index);
+            if (item != null) foreach (var l in item.Vinculos.ToArray()) { l.Coleccion?.Remove(l); item.Vinculos.Remove(l); }
+        }
     }
     #endregion
 

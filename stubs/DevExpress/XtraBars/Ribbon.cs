@@ -385,7 +385,11 @@ namespace DevExpress.XtraBars.Ribbon
         internal BackstageViewControl Owner { get; set; }
     }
 
-    public partial class BackstageViewItem : BackstageViewItemBase { }
+    public partial class BackstageViewItem : BackstageViewItemBase
+    {
+        public event BackstageViewItemEventHandler ItemPressed;
+        internal void RaiseItemPressed(BackstageViewItemEventArgs e) => ItemPressed?.Invoke(this, e);
+    }
 
     public partial class BackstageViewButtonItem : BackstageViewItem
     {
@@ -448,6 +452,14 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         public event BackstageViewItemEventHandler ItemClick;
+        /// <summary>Raised when the view is hidden.</summary>
+        public event EventHandler Hidden;
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible) Hidden?.Invoke(this, EventArgs.Empty);
+        }
 
         internal void Construir()
         {
@@ -461,6 +473,7 @@ namespace DevExpress.XtraBars.Ribbon
                     var it = (BackstageViewItemBase)((Control)s).Tag;
                     if (it is BackstageViewTabItem tab) SelectedTab = tab;
                     var args = new BackstageViewItemEventArgs(it);
+                    (it as BackstageViewItem)?.RaiseItemPressed(args);
                     (it as BackstageViewButtonItem)?.RaiseItemClick(args);
                     ItemClick?.Invoke(this, args);
                 };

@@ -360,7 +360,7 @@ namespace DevExpress.XtraEditors.Repository
         private PictureSizeMode _sizeMode;
         public PictureSizeMode SizeMode { get => _sizeMode; set { _sizeMode = value; OnPropertiesChanged(); } }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public int ZoomPercent { get; set; } = 100;
+        public double ZoomPercent { get; set; } = 100;
         public override BaseEdit CreateEditor() => new PictureEdit();
     }
 

@@ -25,6 +25,14 @@ namespace DevExpress.XtraRichEdit
 
         public void LoadDocument(string path, DocumentFormat format) => LoadDocument(path);
 
+        /// <summary>Shows a stream holding RTF; other formats leave the viewer empty.</summary>
+        public void LoadDocument(Stream stream)
+        {
+            mvFile = null;
+            try { LoadFile(stream, RichTextBoxStreamType.RichText); }
+            catch (System.ArgumentException) { Text = string.Empty; }
+        }
+
         public void SaveDocumentAs()
         {
             using (var dialog = new SaveFileDialog { FileName = mvFile == null ? string.Empty : Path.GetFileName(mvFile) })

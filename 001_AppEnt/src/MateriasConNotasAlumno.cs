@@ -1,0 +1,8 @@
+using System;
+
+namespace AppEnt
+{
+    public partial class MateriasConNotasAlumno
+    {
+    }
+}
