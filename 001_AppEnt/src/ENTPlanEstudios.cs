@@ -19,7 +19,7 @@ namespace AppEnt
         public string SeccionID { get; set; }
         public int SemestreID { get; set; }
         public short SucursalID { get; set; }
-        public Nullable<int> TipoPlanEstdID { get; set; }
+        public string TipoPlanEstdID { get; set; }
         public string TipoTiempo { get; set; }
         public int TurnoID { get; set; }
         public byte CantidadMaximaAlumnos { get; set; }

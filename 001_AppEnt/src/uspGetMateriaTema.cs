@@ -4,5 +4,6 @@ namespace AppEnt
 {
     public partial class uspGetMateriaTema
     {
+        public int TemaID { get; set; }
     }
 }

@@ -31,7 +31,7 @@ namespace AppEnt
         public short SucursalID { get; set; }
         public string TipoCarreraID { get; set; }
         public string TipoGestionID { get; set; }
-        public Nullable<int> TipoPlanEstdID { get; set; }
+        public string TipoPlanEstdID { get; set; }
         public string Titulo { get; set; }
         public string UsuarioCreador { get; set; }
     }

@@ -22,7 +22,7 @@ namespace AppEnt
         public int RecetaID { get; set; }
         public int SemestreID { get; set; }
         public short SucursalID { get; set; }
-        public Nullable<int> TipoSesionID { get; set; }
+        public string TipoSesionID { get; set; }
         public string TipoRecetaID { get; set; }
     }
 }

@@ -100,6 +100,24 @@ namespace AppNeg
             }
         }
 
+        /// <summary>
+        /// Valor guardado de PERMITIR_INGRESAR_NOTAS_MATERIAS_LIBERADAS ("true" o "false"); false si no está.
+        /// </summary>
+        public Boolean mpObtenerEstadoBloqueoIngresoNotas()
+        {
+            using (var db = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+            {
+                foreach (var item in db.uspGetConfiguracionSistema(appSession.CodEmpresa))
+                {
+                    if (Convert.ToString(item.Codigo).Trim() == "PERMITIR_INGRESAR_NOTAS_MATERIAS_LIBERADAS")
+                    {
+                        return Convert.ToString(item.Valor).Trim() == "true";
+                    }
+                }
+            }
+            return false;
+        }
+
         public Boolean mpGrabarDatos(List<ENTConfiguracionSistema> _ConfiguracionSistema)
         {
             if (mlValidarDatos(_ConfiguracionSistema))

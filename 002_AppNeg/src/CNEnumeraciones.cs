@@ -431,7 +431,7 @@ namespace AppNeg
         public enum enModoSeleccion { Simple, TodosLosDocentes, ModoSeleccionPersonal }
         public enum enNotasOAsistencias { Notas, fpr }
         public enum enNumero { Singular }
-        public enum enPersonaNaturalOJuridica { Natural, Juridica, cgPersonaNatural, cgPersonaJuridica, enNatural, enJuridico }
+        public enum enPersonaNaturalOJuridica { Natural, Juridica, cgPersonaNatural = Natural, cgPersonaJuridica = Juridica, enNatural = Natural, enJuridico = Juridica }
         public enum enProveedorFE : byte { Nubefact = 1, SapiSunat, FacturaCo }
         public enum enProveedorFacturacionElectronica : byte { Nubefact = 1 }
         public enum enRestablecerDocumento { Salida, Admision, MetodoAleatorio, MetodoDocumento }

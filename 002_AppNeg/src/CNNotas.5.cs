@@ -417,5 +417,41 @@ namespace AppNeg
                 return false;
             }
         }
+
+        /// <summary>
+        /// Cabeceras de la unidad del grupo (una por registro de notas) con sus fechas de inicio y fin.
+        /// </summary>
+        public List<ENTGetRegistroNotasCabecera_Result> mpObtenerFechasUnidad(short periodoID, short carreraID, byte semestreID, short materiaID, byte turnoID, string seccionID, byte unidadID)
+        {
+            using (BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+            {
+                return db.uspGetRegistroNotasCabecera(periodoID, carreraID, semestreID, materiaID, turnoID, seccionID, unidadID,
+                    appSession.CodEmpresa).ToList().Adapt<List<ENTGetRegistroNotasCabecera_Result>>();
+            }
+        }
+
+        /// <summary>
+        /// Pone las fechas dadas en cada cabecera de la unidad del grupo; el peso y la descripción de la
+        /// unidad se conservan.
+        /// </summary>
+        public bool mpModificarFechasUnidad(short periodoID, short carreraID, byte semestreID, short materiaID, byte turnoID, string seccionID, byte unidadID, DateTime fechaInicio, DateTime fechaFin)
+        {
+            try
+            {
+                using (BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+                {
+                    foreach (var _C in db.uspGetRegistroNotasCabecera(periodoID, carreraID, semestreID, materiaID, turnoID, seccionID, unidadID, appSession.CodEmpresa).ToList())
+                    {
+                        db.uspRegistroNotaUpdate(_C.RegistroNotasID, _C.PesoUnidad, fechaInicio, fechaFin, appSession.UsuarioID, _C.DescripcionUnidad, appSession.CodEmpresa);
+                    }
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                appSession.ErrorMsg.Add("No se pudo guardar en la base de datos. Error: " + (ex.InnerException == null ? ex.Message : ex.InnerException.Message));
+                return false;
+            }
+        }
     }
 }

@@ -699,6 +699,48 @@ namespace AppNeg
         }
 
         /// <summary>
+        /// Pasa la matrícula _Destino.MatriculaID al grupo de _Destino (periodo, carrera, semestre, turno
+        /// y sección) y borra las notas (TipoID 1) y asistencias (TipoID 2) del grupo anterior, como el
+        /// cambio de sección de CNTramite. Una lista nula no borra nada.
+        /// </summary>
+        public Boolean mpMigrarAlumnosDeUnGrupoAOtro(PlanBasicoAux _Destino, List<RegNotaAsistenciasIDAux> _NotasAsistencias)
+        {
+            try
+            {
+                using (var Result = new TransactionScope())
+                {
+                    var contextoDatos = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+
+                    contextoDatos.uspMatriculaSemestreTurnoSeccionUpdate(_Destino.MatriculaID, _Destino.PeriodoID, _Destino.CarreraID, _Destino.SemestreID,
+                        _Destino.TurnoID, _Destino.SeccionID, true, appSession.UsuarioID, appSession.CodEmpresa);
+
+                    if (_NotasAsistencias != null)
+                    {
+                        string strCadNota = string.Join(",", _NotasAsistencias.Where(x => x.TipoID == 1).Select(x => x.ID.ToString()));
+                        if (strCadNota != "")
+                        {
+                            contextoDatos.uspMateriasConNotasAlumnoDelete(strCadNota, appSession.UsuarioID);
+                        }
+                        string strCadAsistencia = string.Join(",", _NotasAsistencias.Where(x => x.TipoID == 2).Select(x => x.ID.ToString()));
+                        if (strCadAsistencia != "")
+                        {
+                            contextoDatos.uspMateriasConAsistenciasAlumnoDelete(strCadAsistencia, appSession.UsuarioID);
+                        }
+                    }
+
+                    Result.Complete();
+                    ((IDisposable)contextoDatos).Dispose();
+                }
+                return true;
+            }
+            catch (Exception err)
+            {
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
+                return false;
+            }
+        }
+
+        /// <summary>
         /// Inserts one detail row with teacher, credits and state "A", using the session's branch.
         /// </summary>
         public Boolean mpPlanEstudiosDetalleInsert(int _PlanEstudiosIDCabecera, short _MateriaID,

@@ -245,6 +245,55 @@ namespace AppNeg
             }
         }
 
+        /// <summary>
+        /// Links a saved template to a study plan.
+        /// </summary>
+        public bool mpGrabarPlantillaPlanPagoPlanEstudios(AppEnt.ENTPlantillaPlanPagoPlanEstudios _PlantillaPlanEstudios)
+        {
+            try
+            {
+                var wkEntidades = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                wkEntidades.uspPlantillaPlanPagoPlanEstudiosInsert(_PlantillaPlanEstudios.PlantillaID, _PlantillaPlanEstudios.PlanEstudiosID, appSession.UsuarioID, appSession.CodEmpresa);
+                wkEntidades.Dispose();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Saves a new template header and links it to the study plan, both in one TransactionScope.
+        /// </summary>
+        public bool mpGrabarPlantilla(AppEnt.ENTPlantillaPlanPago _PlantillaCabecera, AppEnt.ENTPlantillaPlanPagoPlanEstudios _PlantillaPlanEstudios)
+        {
+            if (!mlValidarDatos(_PlantillaCabecera, null))
+            {
+                return false;
+            }
+
+            try
+            {
+                using (TransactionScope wkTrans = new TransactionScope())
+                {
+                    var wkEntidades = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                    _PlantillaPlanEstudios.PlantillaID = Convert.ToInt32(wkEntidades.uspPlantillaPlanPagoInsert(_PlantillaCabecera.CarreraID, _PlantillaCabecera.TurnoID, _PlantillaCabecera.NombrePlantilla, appSession.UsuarioID,
+                        appSession.SucursalID, appSession.CodEmpresa).SingleOrDefault());
+                    wkEntidades.uspPlantillaPlanPagoPlanEstudiosInsert(_PlantillaPlanEstudios.PlantillaID, _PlantillaPlanEstudios.PlanEstudiosID, appSession.UsuarioID, appSession.CodEmpresa);
+                    wkTrans.Complete();
+                    wkEntidades.Dispose();
+                }
+
+                return true;
+            }
+            catch (Exception wkEx)
+            {
+                this.appSession.ErrorMsg.Add(wkEx.Message);
+                return false;
+            }
+        }
+
 
 
         #endregion

@@ -15,10 +15,11 @@ namespace AppNeg
         public const string gUnidadSemestre = "UNISEM";
 
         /// <summary>
-        /// Tipos de nota de TORMETO y JALLETEC: sus listas propias no están en el código, así que
+        /// Tipos de nota de TORMETO, JALLETEC y Selriren: sus listas propias no están en el código, así que
         /// dan los tipos de la lista PCA. Telrelix no tiene tipos.
         /// </summary>
         public List<AppEnt.ENTTGEN> mpObtenerTipoNotaTORMETO() { return mpObtenerTipoNotaPCA(); }
+        public List<AppEnt.ENTTGEN> mpObtenerTipoNotaPCASelriren() { return mpObtenerTipoNotaPCA(); }
         public List<AppEnt.ENTTGEN> mpObtenerTipoNotaJALLETEC() { return mpObtenerTipoNotaPCA(); }
         public List<AppEnt.ENTTGEN> mpObtenerTipoNotaTelrelix() { return new List<AppEnt.ENTTGEN>(); }
 

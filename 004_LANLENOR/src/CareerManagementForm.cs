@@ -180,35 +180,29 @@ public sealed partial class CareerManagementForm : XtraFormRibbonBase {
     }
 
     void xuCambiarGestion(object oSender, ItemClickEventArgs oE) {
-        PlanPickerForm frmGestion = new PlanPickerForm();
+        ValueEntryDialog frmGestion = new ValueEntryDialog();
         if (DialogHelper.ShowOverlaySplash(this, frmGestion) == DialogResult.OK) {
             new CNPensun(WinAppSession.pAppSession).mpObtenerMallaCurricularAll(0);
             AppEnt.PlanBasicoAux objPlanBasicoAux = new AppEnt.PlanBasicoAux();
 
-            frmGestion.abso().abpp();
-            frmGestion.abso().abpl();
-            frmGestion.abso().abpu();
-            frmGestion.abso().abpq();
-            frmGestion.abso().abpm();
-            
-            Int16 iPensunID = Convert.ToInt16(frmGestion.abso().abqa());
+            Int16 iPensunID = Convert.ToInt16(frmGestion.GetSelectedEditor().TurnoId);
             
             // PensunID, the IDs and the display names are all read from the picker after it
             // returned OK.
-            objPlanBasicoAux.PensunID = frmGestion.abso().abqa();
-            objPlanBasicoAux.FechaInicio = Convert.ToDateTime(frmGestion.abso().kbb());
-            objPlanBasicoAux.FechaFin = Convert.ToDateTime(frmGestion.abso().kbc());
-            objPlanBasicoAux.PeriodoID = frmGestion.abso().abpp();
-            objPlanBasicoAux.SemestreID = frmGestion.abso().abpl();
-            objPlanBasicoAux.CarreraID = frmGestion.abso().abpu();
-            objPlanBasicoAux.TurnoID = frmGestion.abso().abpq();
-            objPlanBasicoAux.SeccionID = frmGestion.abso().abpm();
-            objPlanBasicoAux.NombrePeriodo = frmGestion.abso().abpr();
-            objPlanBasicoAux.NombreSemestre = frmGestion.abso().abpy();
-            objPlanBasicoAux.NombreCarrera = frmGestion.abso().abpv();
-            objPlanBasicoAux.NombreTurno = frmGestion.abso().kax();
-            objPlanBasicoAux.AliasSeccion = frmGestion.abso().kay();
-            objPlanBasicoAux.TipoGestionID = frmGestion.abso().kbf();
+            objPlanBasicoAux.PensunID = frmGestion.GetSelectedEditor().TurnoId;
+            objPlanBasicoAux.FechaInicio = Convert.ToDateTime(frmGestion.GetSelectedEditor().StartDateText2);
+            objPlanBasicoAux.FechaFin = Convert.ToDateTime(frmGestion.GetSelectedEditor().EndDateText2);
+            objPlanBasicoAux.PeriodoID = frmGestion.GetSelectedEditor().PeriodoFilter;
+            objPlanBasicoAux.SemestreID = frmGestion.GetSelectedEditor().PageIndex;
+            objPlanBasicoAux.CarreraID = frmGestion.GetSelectedEditor().SemestreFilter;
+            objPlanBasicoAux.TurnoID = frmGestion.GetSelectedEditor().PageSize;
+            objPlanBasicoAux.SeccionID = frmGestion.GetSelectedEditor().PeriodoId;
+            objPlanBasicoAux.NombrePeriodo = frmGestion.GetSelectedEditor().PeriodoName;
+            objPlanBasicoAux.NombreSemestre = frmGestion.GetSelectedEditor().PageIndex.ToString();
+            objPlanBasicoAux.NombreCarrera = frmGestion.GetSelectedEditor().CarreraName;
+            objPlanBasicoAux.NombreTurno = frmGestion.GetSelectedEditor().SeccionName2;
+            objPlanBasicoAux.AliasSeccion = frmGestion.GetSelectedEditor().CicloName2;
+            objPlanBasicoAux.TipoGestionID = frmGestion.GetSelectedEditor().GestionType2;
 
             EnrollmentRosterControl frmAsignarGrupo = new EnrollmentRosterControl(objPlanBasicoAux, CNEnumeraciones.enTipoInicio.AdministracionLanleNor);
             if (DialogHelper.ShowOverlaySplash(frmAsignarGrupo) == DialogResult.OK) {

@@ -264,10 +264,10 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
     private void barButtonItem10_ItemClick(object sender, ItemClickEventArgs e)
     {
         var sched = schedulerDataStorage1.Appointments.DataSource as List<ENTGetHorarioAcademico_Result>;
-        TopicSelectionForm frmListaTemas = new TopicSelectionForm(lstTemas, sched, entPlanEstudiosDetalle.PlanEstudiosDetalleID);
+        TopicPickerDialog frmListaTemas = new TopicPickerDialog(lstTemas, sched, entPlanEstudiosDetalle.PlanEstudiosDetalleID);
         if (DialogHelper.ShowOverlaySplash(this, frmListaTemas) == DialogResult.OK)
         {
-            if (new CNHorarioAcademico(WinAppSession.pAppSession).mpActualizarTema(appointmentId, frmListaTemas.entSelectTemas.TemaID) == true)
+            if (new CNHorarioAcademico(WinAppSession.pAppSession).mpActualizarTema(appointmentId, frmListaTemas.SelectedTopic.TemaID) == true)
                 mpConsultarEventos(entPlanEstudios.PlanEstudiosID, entPlanEstudiosDetalle.PlanEstudiosDetalleID);
         }
 
@@ -279,14 +279,14 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
     /// </summary>
     private void barButtonItem9_ItemClick(object sender, ItemClickEventArgs e)
     {
-        ClassroomPicker frmLista = new ClassroomPicker(lstSchedulerAulas);
+        LANLENOR.ClassroomPicker frmLista = new LANLENOR.ClassroomPicker(lstSchedulerAulas);
         FlyoutAction action = new FlyoutAction();
         FlyoutProperties props = new FlyoutProperties();
         props.Style = FlyoutStyle.Popup;
 
         if (FlyoutDialog.Show(MainFormProvider.GetMainForm(), frmLista, action, props) == DialogResult.OK)
         {
-            if (new CNHorarioAcademico(WinAppSession.pAppSession).mpActualizarAula(appointmentId, frmLista.GetSelectedClassroom().AulaID) == true)
+            if (new CNHorarioAcademico(WinAppSession.pAppSession).mpActualizarAula(appointmentId, Convert.ToInt16(frmLista.GetSelectedClassroom().AulaID)) == true)
                 mpConsultarEventos(entPlanEstudios.PlanEstudiosID, entPlanEstudiosDetalle.PlanEstudiosDetalleID);
         }
     }
@@ -366,8 +366,8 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
                     HorarioAcademicoID = entHorarioAcademico.HorarioAcademicoID,
                     FechaHoraInicio = e.EditedAppointment.Start,
                     FechaHoraFin = e.EditedAppointment.End,
-                    HoraInicio = e.EditedAppointment.Start.TimeOfDay,
-                    HoraFin = e.EditedAppointment.End.TimeOfDay,
+                    HoraInicio = e.EditedAppointment.Start.TimeOfDay.ToString(),
+                    HoraFin = e.EditedAppointment.End.TimeOfDay.ToString(),
                     Fecha = e.EditedAppointment.Start.Date
                 };
 
@@ -391,8 +391,8 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
                     HorarioAcademicoID = entHorarioAcademico.HorarioAcademicoID,
                     FechaHoraInicio = eService.EditedAppointment.Start,
                     FechaHoraFin = eService.EditedAppointment.End,
-                    HoraInicio = eService.EditedAppointment.Start.TimeOfDay,
-                    HoraFin = eService.EditedAppointment.End.TimeOfDay,
+                    HoraInicio = eService.EditedAppointment.Start.TimeOfDay.ToString(),
+                    HoraFin = eService.EditedAppointment.End.TimeOfDay.ToString(),
                     Fecha = eService.EditedAppointment.Start.Date
                 };
 

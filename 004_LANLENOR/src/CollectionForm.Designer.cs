@@ -204,7 +204,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                 };
                 switch (imprimir.GetSelectedAction())
                 {
-                    case AppNeg.CNEnumeraciones.enImprimirExportar.TipoImprimir:
+                    case AppNeg.CNEnumeraciones.enImprimirExportar.icPreView:
                         short cgcodTipoDoc;
                         cgcodTipoDoc = Convert.ToInt16(documentTypeCombo2.EditValue);
                         if ((cgcodTipoDoc == (short)AppNeg.CNEnumeraciones.enDocumentosComerciales.fcBoleta)
@@ -229,7 +229,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             DialogHelper.ShowInBackstageTab(cgPrint);
                         }
                         break;
-                    case AppNeg.CNEnumeraciones.enImprimirExportar.Exportar_PDF:
+                    case AppNeg.CNEnumeraciones.enImprimirExportar.icExportarPDF:
                         if ((Convert.ToInt32(documentTypeCombo2.EditValue) == (int)AppNeg.CNEnumeraciones.enDocumentosComerciales.fcBoleta) || (Convert.ToInt32(documentTypeCombo2.EditValue) == (int)AppNeg.CNEnumeraciones.enDocumentosComerciales.fcFactura))
                         {
                             AppRep.XtraComprobanteBoletaFactura cgrep = new AppRep.XtraComprobanteBoletaFactura(WinAppSession.pAppSession);
@@ -238,7 +238,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             cgPrint.xrj(cgList[0]);
                             cgrep.DataSource = cgList;
                             cgPrint.xrm();
-                            DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.Exportar_PDF);
+                            DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.icExportarPDF);
                         }
                         else
                         {
@@ -248,10 +248,10 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             cgPrint.xrj(cgList[0]);
                             cgrep.DataSource = cgList;
                             cgPrint.xrm();
-                            DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.Exportar_PDF);
+                            DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.icExportarPDF);
                         }
                         break;
-                    case AppNeg.CNEnumeraciones.enImprimirExportar.Exportar_HTML:
+                    case AppNeg.CNEnumeraciones.enImprimirExportar.icExportarExcel:
                         if ((Convert.ToInt32(documentTypeCombo2.EditValue) == (int)AppNeg.CNEnumeraciones.enDocumentosComerciales.fcBoleta) || (Convert.ToInt32(documentTypeCombo2.EditValue) == (int)AppNeg.CNEnumeraciones.enDocumentosComerciales.fcFactura))
                         {
                             AppRep.XtraComprobanteBoletaFactura cgrep = new AppRep.XtraComprobanteBoletaFactura(WinAppSession.pAppSession);
@@ -260,7 +260,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             cgPrint.xrj(cgList[0]);
                             cgrep.DataSource = cgList;
                             cgPrint.xrm();
-                            DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.Exportar_HTML);
+                            DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.icExportarExcel);
                         }
                         else
                         {
@@ -270,7 +270,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             cgPrint.xrj(cgList[0]);
                             cgrep.DataSource = cgList;
                             cgPrint.xrm();
-                            DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.Exportar_HTML);
+                            DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.icExportarExcel);
                         }
                         break;
                     default:

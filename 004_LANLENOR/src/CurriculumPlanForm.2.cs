@@ -66,14 +66,14 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     // ToList forces the lazy Select to run. Without it the lambda never executes
                     // and no row gets the new subject. Every row with the old subject changes, not
                     // just the focused one.
-                    details.Where(detail => detail.MateriaID == selectedDetail.MateriaID).Select(n => { n.MateriaID = cnPlantilla.otp.MateriaID; return n; }).ToList();
+                    details.Where(detail => detail.MateriaID == selectedDetail.MateriaID).Select(n => { n.MateriaID = Convert.ToInt16(cnPlantilla.otp.MateriaID); return n; }).ToList();
                     
                     detailGrid.DataSource = details;
                     detailView.FocusedRowHandle = iPlanEstudioID;
 
                     var objNegPlanEstudio = new AppNeg.CNPlanEstudios(AppBase.WinAppSession.pAppSession);
 
-                    if (!objNegPlanEstudio.mpActualizarMateriaPlanEstudiosDetalle(selectedDetail.PlanEstudiosDetalleID, cnPlantilla.otp.MateriaID))
+                    if (!objNegPlanEstudio.mpActualizarMateriaPlanEstudiosDetalle(selectedDetail.PlanEstudiosDetalleID, Convert.ToInt16(cnPlantilla.otp.MateriaID)))
                         XtraMessageBox.Show(AppNeg.CNSistema.mpShowErrors(objNegPlanEstudio.appSession.ErrorMsg), "Registro de Persona", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 break;

@@ -312,7 +312,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
         if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(teacherLookup) == DialogResult.OK) {
           var CNPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
           // Convert.ToByte throws OverflowException if the subject's credits are above 255.
-          if (CNPlanEstudios.mpPlanEstudiosDetalleInsert(selectedPlan.PlanEstudiosID, subjectLookup.SelectedSubject.MateriaID, teacherLookup.SelectedPersonnel.PersonalID, Convert.ToByte(subjectLookup.SelectedSubject.Creditos))) {
+          if (CNPlanEstudios.mpPlanEstudiosDetalleInsert(selectedPlan.PlanEstudiosID, Convert.ToInt16(subjectLookup.SelectedSubject.MateriaID), teacherLookup.SelectedPersonnel.PersonalID, Convert.ToByte(subjectLookup.SelectedSubject.Creditos))) {
               XtraMessageBox.Show("¡La operación se realizó con éxito!", "Información",
                 MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Details are reloaded by plan id so the new row comes from the data source.

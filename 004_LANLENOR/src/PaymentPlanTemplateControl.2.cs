@@ -21,14 +21,14 @@ public sealed partial class PaymentPlanTemplateControl : AppBase.XtraUserControl
 
         // A null selection becomes 0, and values outside -32768..32767 throw OverflowException
         // before anything is saved.
-        lEntidad.CarreraID = Convert.ToInt16(uxPlanEstudios.AUADatosPlanEstudios_ID());
+        lEntidad.CarreraID = Convert.ToInt16(uxPlanEstudios.SemestreFilter);
         // A null edit value becomes an empty string, so Trim never sees null and a blank name is
         // passed on as empty.
         lEntidad.NombrePlantilla = Convert.ToString(txtNombrePlan.EditValue).Trim();
 
         ENTPlantillaPlanPagoPlanEstudios lEntidadPlanEstudios = new ENTPlantillaPlanPagoPlanEstudios();
 
-        lEntidadPlanEstudios.PlanEstudiosID = Convert.ToInt16(uxPlanEstudios.AUADatosEstudios_ID());
+        lEntidadPlanEstudios.PlanEstudiosID = Convert.ToInt16(uxPlanEstudios.SeccionId);
 
         if(lNegocio.mpGrabarPlantilla(lEntidad, lEntidadPlanEstudios))
             XtraMessageBox.Show("Se ha grabado la plantilla de pagos correctamente", "Plantilla de pago para plan de estudios", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -370,7 +370,7 @@ public sealed class PaymentPlanTemplateForm2 : XtraFormRibbonBase
         CNPeriodo negPeriodo = new CNPeriodo(WinAppSession.pAppSession);
         ENTPeriodo entPeriodo = negPeriodo.mpCargarPeriodoActivo();
 
-        PlanPickerForm frm_ = new PlanPickerForm(true, true, ltsEntCabecera.TipoCarreraID, entPeriodo.PeriodoID, ltsEntCabecera.CarreraID, WinAppSession.pAppSession.SucursalID);
+        ValueEntryDialog frm_ = new ValueEntryDialog(true, true, ltsEntCabecera.TipoCarreraID, entPeriodo.PeriodoID, ltsEntCabecera.CarreraID, WinAppSession.pAppSession.SucursalID);
         if (DialogHelper.ShowOverlaySplash(this, frm_) == DialogResult.OK)
         {
             if (ltsEntCabecera == null)
@@ -382,7 +382,7 @@ public sealed class PaymentPlanTemplateForm2 : XtraFormRibbonBase
 
             entPlantillaPlanPagoPlanEstudios = new ENTPlantillaPlanPagoPlanEstudios();
             entPlantillaPlanPagoPlanEstudios.PlantillaID = ltsEntCabecera.PlantillaID;
-            entPlantillaPlanPagoPlanEstudios.PlanEstudiosID = frm_.GetSeleccionCarreraPlan().GetPlanEstudiosID();
+            entPlantillaPlanPagoPlanEstudios.PlanEstudiosID = frm_.GetSelectedEditor().SeccionId;
 
             // On success only the plans grid reloads, because the fee lines are not affected. On
             // failure the session's error messages are shown.

@@ -51,21 +51,21 @@ public sealed class PlanSubjectPicker : AppBase.XtraUserControlBase
 	{
 		// Without preset filters, the filters stay hidden and keep the zero and null defaults from
 		// InitializeComponent.
-		groupSelectionPanel.FiltersVisible = presetFilters;
+		groupSelectionPanel.FilterEnabled = presetFilters;
 		if (presetFilters)
 		{
-			groupSelectionPanel.PeriodId = SelectedPlan.PeriodoID;
-			groupSelectionPanel.CareerId = SelectedPlan.CarreraID;
-			groupSelectionPanel.SemesterId = (short)SelectedPlan.SemestreID;
-			groupSelectionPanel.ShiftId = (short)SelectedPlan.TurnoID;
-			groupSelectionPanel.CareerTypeId = SelectedPlan.TipoCarreraID;
-			groupSelectionPanel.BranchId = SelectedPlan.SucursalID;
+			groupSelectionPanel.CarreraFilterId = SelectedPlan.PeriodoID;
+			groupSelectionPanel.CarreraId = SelectedPlan.CarreraID;
+			groupSelectionPanel.SemestreFilterId = (short)SelectedPlan.SemestreID;
+			groupSelectionPanel.TurnoFilterId = (short)SelectedPlan.TurnoID;
+			groupSelectionPanel.TurnoFilterText2 = SelectedPlan.TipoCarreraID;
+			groupSelectionPanel.SucursalFilterId = SelectedPlan.SucursalID;
 		}
 	}
 
 	private void OnGroupSelected(object sender, EventArgs e)
 	{
-		var group = groupSelectionPanel.GetSelectedGroup();
+		var group = groupSelectionPanel.SelectedPlan;
 		SelectedPlan.PeriodoID = group.PeriodoID;
 		SelectedPlan.CarreraID = group.CarreraID;
 		SelectedPlan.SemestreID = group.SemestreID;
@@ -203,39 +203,39 @@ public sealed class PlanSubjectPicker : AppBase.XtraUserControlBase
 		// 
 		groupSelectionPanel.Location = new System.Drawing.Point(12, 62);
 		groupSelectionPanel.Name = StringLookup.GetString(91668456);
-		groupSelectionPanel.AccessLevel = 0;
-		groupSelectionPanel.SectionId = null;
-		groupSelectionPanel.GroupId = 0;
-		groupSelectionPanel.SemesterName = null;
-		groupSelectionPanel.ShiftName = null;
-		groupSelectionPanel.BranchName = null;
-		groupSelectionPanel.CareerId = 0;
-		groupSelectionPanel.PeriodId = 0;
-		groupSelectionPanel.FiltersVisible = false;
-		groupSelectionPanel.SemesterId = 0;
-		groupSelectionPanel.BranchId = 0;
-		groupSelectionPanel.CareerTypeId = null;
-		groupSelectionPanel.ShiftId = 0;
-		groupSelectionPanel.SearchMode = 0;
-		groupSelectionPanel.CareerName = null;
-		groupSelectionPanel.FilterText = string.Empty;
-		groupSelectionPanel.SelectionType = 0;
-		groupSelectionPanel.LevelId = 0;
-		groupSelectionPanel.SectionAlias = null;
-		groupSelectionPanel.AllowMultipleSelection = false;
-		groupSelectionPanel.PlanId = 0;
+		groupSelectionPanel.SemestreId2 = 0;
+		groupSelectionPanel.PeriodoId = null;
+		groupSelectionPanel.SeccionId = 0;
+		groupSelectionPanel.PlanName2 = null;
+		groupSelectionPanel.SeccionName2 = null;
+		groupSelectionPanel.StatusText2 = null;
+		groupSelectionPanel.CarreraId = 0;
+		groupSelectionPanel.CarreraFilterId = 0;
+		groupSelectionPanel.FilterEnabled = false;
+		groupSelectionPanel.SemestreFilterId = 0;
+		groupSelectionPanel.SucursalFilterId = 0;
+		groupSelectionPanel.TurnoFilterText2 = null;
+		groupSelectionPanel.TurnoFilterId = 0;
+		groupSelectionPanel.TurnoId = 0;
+		groupSelectionPanel.CarreraName = null;
+		groupSelectionPanel.SearchText2 = string.Empty;
+		groupSelectionPanel.PeriodoFilter = 0;
+		groupSelectionPanel.PageIndex = 0;
+		groupSelectionPanel.CicloName2 = null;
+		groupSelectionPanel.UseAutoFilter2 = false;
+		groupSelectionPanel.SemestreFilter = 0;
 		groupSelectionPanel.SelectedPlan = null;
-		groupSelectionPanel.Title = null;
-		groupSelectionPanel.PeriodName = null;
-		groupSelectionPanel.ShowSections = true;
-		groupSelectionPanel.ModalityId = 0;
-		groupSelectionPanel.ShiftCode = null;
-		groupSelectionPanel.StatusId = 0;
-		groupSelectionPanel.CareerTypeName = null;
-		groupSelectionPanel.ReadOnlyMode = false;
+		groupSelectionPanel.TurnoName = null;
+		groupSelectionPanel.PeriodoName = null;
+		groupSelectionPanel.AllowCellEditing2 = true;
+		groupSelectionPanel.PageSize = 0;
+		groupSelectionPanel.ReportTitle = null;
+		groupSelectionPanel.SucursalId = 0;
+		groupSelectionPanel.CareerType2 = null;
+		groupSelectionPanel.ConfirmOnDoubleClick2 = false;
 		groupSelectionPanel.Size = new System.Drawing.Size(469, 498);
 		groupSelectionPanel.TabIndex = 364;
-		groupSelectionPanel.GroupSelected += new System.EventHandler(OnGroupSelected);
+		groupSelectionPanel.SelectionChanged += new System.EventHandler(OnGroupSelected);
 		// 
 		// PlanSubjectPicker
 		// 

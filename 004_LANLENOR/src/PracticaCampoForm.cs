@@ -183,17 +183,17 @@ public sealed partial class PracticaCampoForm
 			XtraMessageBox.Show(StringResources.Get(87515187), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			return;
 		}
-		PlanBasicoSearchForm formPlan = new PlanBasicoSearchForm(plan_aux, CNEnumeraciones.enTipoBusquedaPlan.Basico, true);
+		PlanSubjectPicker formPlan = new PlanSubjectPicker(plan_aux, CNEnumeraciones.enTipoBusquedaPlan.Basico, true);
 		if (DialogHelper.ShowOverlaySplash(this, formPlan) == DialogResult.OK) {
-			cboPeriodo.EditValue = Convert.ToInt16(formPlan.PlanSeleccionado.PeriodoID);
-			txtModulo.Tag = formPlan.PlanSeleccionado.SemestreID;
-			txtModulo.EditValue = formPlan.PlanSeleccionado.Titulo.ToString();
-			cboCarrera.EditValue = Convert.ToInt16(formPlan.PlanSeleccionado.CarreraID);
+			cboPeriodo.EditValue = Convert.ToInt16(formPlan.SelectedPlan.PeriodoID);
+			txtModulo.Tag = formPlan.SelectedPlan.SemestreID;
+			txtModulo.EditValue = formPlan.SelectedPlan.Titulo.ToString();
+			cboCarrera.EditValue = Convert.ToInt16(formPlan.SelectedPlan.CarreraID);
 			// Turn and section Tags are stored as strings here, and the save converts them back.
-			txtTurno.Tag = formPlan.PlanSeleccionado.TurnoID.ToString();
-			txtTurno.EditValue = formPlan.PlanSeleccionado.NombreTurno.ToString();
-			txtSeccion.Tag = formPlan.PlanSeleccionado.SeccionID.ToString();
-			txtSeccion.EditValue = formPlan.PlanSeleccionado.AliasSeccion.ToString();
+			txtTurno.Tag = formPlan.SelectedPlan.TurnoID.ToString();
+			txtTurno.EditValue = formPlan.SelectedPlan.NombreTurno.ToString();
+			txtSeccion.Tag = formPlan.SelectedPlan.SeccionID.ToString();
+			txtSeccion.EditValue = formPlan.SelectedPlan.AliasSeccion.ToString();
 		}
     }
 

@@ -125,7 +125,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
             vENTPlanEstudios.FechaFin = edFechaFin.DateTime;
             vENTPlanEstudios.FechaCierreGrupo = edFechaCierreGrupo.DateTime;
 
-            if (vNCNPlanEstudios.mpGrabarDatosPlanRegular(vENTPlanEstudios) == true)
+            if (vNCNPlanEstudios.mpGrabarDatosPlanRegular(new List<ENTPlanEstudios> { vENTPlanEstudios }, CNEnumeraciones.enModoEdicion.enAgregacion, CNEnumeraciones.enProcesos.Alta) == true)
             {
                 XtraMessageBox.Show("Creado con Éxito", "Aula Virtual", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
 

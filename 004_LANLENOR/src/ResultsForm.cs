@@ -78,11 +78,11 @@ public sealed partial class ResultsForm : AppBase.XtraFormRibbonBase
                 {
                     // Only "N" and "A" set their own flags, while any record at all sets the
                     // combined flag. Flags are only ever set to true here.
-                    if (item2.TipoID == "N")
+                    if (item2.TipoID == 1)
                     {
                         item.NotasCargadas = true;
                     }
-                    if (item2.TipoID == "A")
+                    if (item2.TipoID == 2)
                     {
                         item.AsistenciasCargadas = true;
                     }

@@ -63,7 +63,7 @@ using DevExpress.XtraEditors;
 				ProveedorClienteID = (int)(Convert.ToInt16((txtProveedorClienteID.Text.Trim() == string.Empty) ? "0" : txtProveedorClienteID.Text.Trim())),
 				RazonSocial = txtRazonSocial.Text.Trim(),
 				Direccion = txtDireccion.Text.Trim(),
-				TipoDocumentoID = Convert.ToInt32(cboPrqTipoDocumento.EditValue),
+				TipoDocumentoID = Convert.ToInt32((Convert.ToString(cboPrqTipoDocumento.EditValue).Trim() == string.Empty) ? "0" : Convert.ToString(cboPrqTipoDocumento.EditValue).Trim()),
 				NroDocumento = txtNroDocumento.Text.Trim(),
 				Telefono1 = txtTelefono1.Text.Trim(),
 				Telefono2 = txtTelefono2.Text.Trim(),

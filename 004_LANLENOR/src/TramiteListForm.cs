@@ -559,7 +559,7 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
 
                         PaymentPlanForm2 frmPlanPago;
                         IncrementDecrementDialog frmIncrementarDisminuir;
-                        PlanBasicoSearchForm frmMostrarPlanPago;
+                        PlanSubjectPicker frmMostrarPlanPago;
 
                         #region "Generar Plan de Pago"
                         // Each motive gathers its own data here and sets Confirmacion only when
@@ -658,7 +658,7 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                                 objPlanBasicoAux.SeccionID = string.Empty;
                                 pActionBuscarPlan = enTipoBusquedaPlan.CarreraSemestre;
 
-                                frmMostrarPlanPago = new PlanBasicoSearchForm(objPlanBasicoAux, pActionBuscarPlan, true);
+                                frmMostrarPlanPago = new PlanSubjectPicker(objPlanBasicoAux, pActionBuscarPlan, true);
                                 if (DialogHelper.ShowOverlaySplash(this, frmMostrarPlanPago) == DialogResult.OK)
                                 {
                                     // MatriculaID and CarreraID come from the current enrolment;
@@ -666,11 +666,11 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                                     // save for this motive uses objPlanBasicoNuevo, not
                                     // objPlanBasicoAux.
                                     objPlanBasicoNuevo.MatriculaID = frmAlumnoPeriodo.SelectedPlan.MatriculaID;
-                                    objPlanBasicoNuevo.PeriodoID = frmMostrarPlanPago.GetInformation.PeriodoID;
+                                    objPlanBasicoNuevo.PeriodoID = frmMostrarPlanPago.SelectedPlan.PeriodoID;
                                     objPlanBasicoNuevo.CarreraID = frmAlumnoPeriodo.SelectedPlan.CarreraID;
-                                    objPlanBasicoNuevo.SemestreID = frmMostrarPlanPago.GetInformation.SemestreID;
-                                    objPlanBasicoNuevo.TurnoID = frmMostrarPlanPago.GetInformation.TurnoID;
-                                    objPlanBasicoNuevo.SeccionID = frmMostrarPlanPago.GetInformation.SeccionID;
+                                    objPlanBasicoNuevo.SemestreID = frmMostrarPlanPago.SelectedPlan.SemestreID;
+                                    objPlanBasicoNuevo.TurnoID = frmMostrarPlanPago.SelectedPlan.TurnoID;
+                                    objPlanBasicoNuevo.SeccionID = frmMostrarPlanPago.SelectedPlan.SeccionID;
 
                                     // Picking exactly the plan the student already has (same
                                     // period, semester, turn and section) is refused. The action
@@ -738,17 +738,17 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                                     pActionBuscarPlanSecciones = enTipoBusquedaPlan.CarreraAnioPeriodoSemestreTurno;
                                 }
 
-                                frmMostrarPlanPago = new PlanBasicoSearchForm(objPlanBasicoAux, pActionBuscarPlanSecciones, true);
+                                frmMostrarPlanPago = new PlanSubjectPicker(objPlanBasicoAux, pActionBuscarPlanSecciones, true);
                                 if (DialogHelper.ShowOverlaySplash(this, frmMostrarPlanPago) == DialogResult.OK)
                                 {
                                     objPlanBasicoNuevo.MatriculaID = frmAlumnoPeriodo.SelectedPlan.MatriculaID;
                                     // PeriodoID is never cleared for these motives, so the new
                                     // plan always keeps the current period.
                                     objPlanBasicoNuevo.PeriodoID = objPlanBasicoAux.PeriodoID;
-                                    objPlanBasicoNuevo.CarreraID = frmMostrarPlanPago.GetInformation.CarreraID;
-                                    objPlanBasicoNuevo.SemestreID = frmMostrarPlanPago.GetInformation.SemestreID;
-                                    objPlanBasicoNuevo.TurnoID = frmMostrarPlanPago.GetInformation.TurnoID;
-                                    objPlanBasicoNuevo.SeccionID = frmMostrarPlanPago.GetInformation.SeccionID;
+                                    objPlanBasicoNuevo.CarreraID = frmMostrarPlanPago.SelectedPlan.CarreraID;
+                                    objPlanBasicoNuevo.SemestreID = frmMostrarPlanPago.SelectedPlan.SemestreID;
+                                    objPlanBasicoNuevo.TurnoID = frmMostrarPlanPago.SelectedPlan.TurnoID;
+                                    objPlanBasicoNuevo.SeccionID = frmMostrarPlanPago.SelectedPlan.SeccionID;
 
                                     // Period is left out of this comparison because it cannot
                                     // change here. Same semester, turn and section means nothing

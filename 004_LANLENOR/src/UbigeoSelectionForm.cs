@@ -70,7 +70,7 @@ public sealed class UbigeoSelectionForm: XtraFormSimpleBase
         // Convert.ToString turns a null SelectedValue into "", so an empty list queries with an
         // empty code instead of throwing.
         string text = Convert.ToString(countryCombo.SelectedValue).Trim();
-        List<Departamento> departamentos = cNUbigeo.mpObtenerDepartamentos(text);
+        List<Departamento> departamentos = CNUbigeo.mpObtenerDepartamentos(text);
         departmentCombo.DisplayMember = "DescBus";
         departmentCombo.ValueMember = "CodBus";
         departmentCombo.DataSource = departamentos;
@@ -82,7 +82,7 @@ public sealed class UbigeoSelectionForm: XtraFormSimpleBase
         string text = Convert.ToString(countryCombo.SelectedValue).Trim();
         string text2 = Convert.ToString(departmentCombo.SelectedValue).Trim();
         // Province lookup takes the country and department codes together.
-        List<Provincia> provincias = cNUbigeo.mpObtenerProvincias(text, text2);
+        List<Provincia> provincias = CNUbigeo.mpObtenerProvincias(text, text2);
         provinceCombo.DisplayMember = "DescBus";
         provinceCombo.ValueMember = "CodBus";
         provinceCombo.DataSource = provincias;
@@ -94,7 +94,7 @@ public sealed class UbigeoSelectionForm: XtraFormSimpleBase
         string text = Convert.ToString(countryCombo.SelectedValue).Trim();
         string text2 = Convert.ToString(departmentCombo.SelectedValue).Trim();
         string text3 = Convert.ToString(provinceCombo.SelectedValue).Trim();
-        List<Distrito> distritos = cNUbigeo.mpObtenerDistritos(text, text2, text3);
+        List<Distrito> distritos = CNUbigeo.mpObtenerDistritos(text, text2, text3);
         districtCombo.DisplayMember = "DescDis";
         districtCombo.ValueMember = "CodDis";
         districtCombo.DataSource = distritos;

@@ -462,7 +462,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudios (
     SeccionID               varchar(2),
     AliasSeccion            varchar(30),
     SucursalID              smallint,
-    TipoPlanEstdID          integer,
+    TipoPlanEstdID          varchar(3),
     FechaInicio             timestamp,
     FechaFin                timestamp,
     FechaCierreGrupo        timestamp,

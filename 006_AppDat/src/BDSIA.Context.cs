@@ -12920,11 +12920,11 @@ namespace AppDat
             return mlEjecutarComando("uspPlanEstudiosDetalleInsert", planEstudiosIDCabeceraParameter, materiaIDParameter, docenteIDParameter, aulaIDParameter, docenteIDAltParameter, horasSemanaParameter, horasSemestreParameter, horasSesionParameter, minutosSesionParameter, creditosParameter, estadoIDParameter, colorMateriaParameter, fechaCierreGrupoParameter, cierreAutomaticoParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspPlanEstudiosInsert(Nullable<int> TipoPlanEstdID, Nullable<int> PensunID, Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<short> SemestreID, string SeccionID, Nullable<byte> TurnoID, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<System.DateTime> FechaCierreGrupo, Nullable<int> CantHoras, Nullable<int> CantModulos, Nullable<int> CantTiempo, string TipoTiempo, Nullable<int> CantidadAlumnos, string AliasSeccion, string CodEmpresa, Nullable<int> SucursalID, Nullable<int> UsuarioID)
+        public virtual ObjectResult<Nullable<decimal>> uspPlanEstudiosInsert(string TipoPlanEstdID, Nullable<int> PensunID, Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<short> SemestreID, string SeccionID, Nullable<byte> TurnoID, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaFin, Nullable<System.DateTime> FechaCierreGrupo, Nullable<int> CantHoras, Nullable<int> CantModulos, Nullable<int> CantTiempo, string TipoTiempo, Nullable<int> CantidadAlumnos, string AliasSeccion, string CodEmpresa, Nullable<int> SucursalID, Nullable<int> UsuarioID)
         {
-            var tipoPlanEstdIDParameter = TipoPlanEstdID.HasValue ?
+            var tipoPlanEstdIDParameter = TipoPlanEstdID != null ?
                 new ObjectParameter("TipoPlanEstdID", TipoPlanEstdID) :
-                new ObjectParameter("TipoPlanEstdID", typeof(int));
+                new ObjectParameter("TipoPlanEstdID", typeof(string));
     
             var pensunIDParameter = PensunID.HasValue ?
                 new ObjectParameter("PensunID", PensunID) :
@@ -13339,7 +13339,7 @@ namespace AppDat
             return mlEjecutarComando("uspPlanPagoAlumnoUpdate", planPagoIDParameter, alumnoIDParameter, tipoPagoIDParameter, descripcionPagoParameter, nroCuotaParameter, fechaVencimientoParameter, montoCuotaParameter, saldoCuotaParameter, estadoIDParameter, tasaIDParameter, mesIDParameter, usuarioIDParameter, observacionParameter, codEmpresaParameter);
         }
     
-        public virtual int uspPlanSesionRecetaInsert(Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> MateriaID, Nullable<byte> NroSesion, Nullable<int> TipoSesionID, string DescriSesion, Nullable<int> RecetaID, Nullable<int> UsuarioID, Nullable<int> SucursalID, string CodEmpresa)
+        public virtual int uspPlanSesionRecetaInsert(Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> MateriaID, Nullable<byte> NroSesion, string TipoSesionID, string DescriSesion, Nullable<int> RecetaID, Nullable<int> UsuarioID, Nullable<int> SucursalID, string CodEmpresa)
         {
             var carreraIDParameter = CarreraID.HasValue ?
                 new ObjectParameter("CarreraID", CarreraID) :
@@ -13357,9 +13357,9 @@ namespace AppDat
                 new ObjectParameter("NroSesion", NroSesion) :
                 new ObjectParameter("NroSesion", typeof(byte));
     
-            var tipoSesionIDParameter = TipoSesionID.HasValue ?
+            var tipoSesionIDParameter = TipoSesionID != null ?
                 new ObjectParameter("TipoSesionID", TipoSesionID) :
-                new ObjectParameter("TipoSesionID", typeof(int));
+                new ObjectParameter("TipoSesionID", typeof(string));
     
             var descriSesionParameter = DescriSesion != null ?
                 new ObjectParameter("DescriSesion", DescriSesion) :
@@ -13515,6 +13515,27 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", typeof(string));
     
             return mlEjecutarFuncion<Nullable<decimal>>("uspPlantillaPlanPagoInsert", carreraIDParameter, turnoIDParameter, nombrePlantillaParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
+        }
+    
+        public virtual int uspPlantillaPlanPagoPlanEstudiosInsert(Nullable<int> PlantillaID, Nullable<int> PlanEstudiosID, Nullable<int> UsuarioID, string CodEmpresa)
+        {
+            var plantillaIDParameter = PlantillaID.HasValue ?
+                new ObjectParameter("PlantillaID", PlantillaID) :
+                new ObjectParameter("PlantillaID", typeof(int));
+    
+            var planEstudiosIDParameter = PlanEstudiosID.HasValue ?
+                new ObjectParameter("PlanEstudiosID", PlanEstudiosID) :
+                new ObjectParameter("PlanEstudiosID", typeof(int));
+    
+            var usuarioIDParameter = UsuarioID.HasValue ?
+                new ObjectParameter("UsuarioID", UsuarioID) :
+                new ObjectParameter("UsuarioID", typeof(int));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarComando("uspPlantillaPlanPagoPlanEstudiosInsert", plantillaIDParameter, planEstudiosIDParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
         public virtual int uspPlantillaPlanPagoUpdate(Nullable<int> PlantillaID, Nullable<int> CarreraID, Nullable<int> TurnoID, string NombrePlantilla, string EstadoID, Nullable<int> UsuarioID, string CodEmpresa)

@@ -16,7 +16,7 @@ namespace AppDat
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaCierreGrupo { get; set; }
         public Nullable<int> CantidadAlumnos { get; set; }
-        public Nullable<int> TipoPlanEstdID { get; set; }
+        public string TipoPlanEstdID { get; set; }
         public Nullable<int> CantHoras { get; set; }
         public Nullable<int> CantModulos { get; set; }
         public Nullable<int> CantTiempo { get; set; }

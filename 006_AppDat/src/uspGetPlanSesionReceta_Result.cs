@@ -22,7 +22,7 @@ namespace AppDat
         public int RecetaID { get; set; }
         public int SemestreID { get; set; }
         public short SucursalID { get; set; }
-        public Nullable<int> TipoSesionID { get; set; }
+        public string TipoSesionID { get; set; }
         public int RecetaDetalleID { get; set; }
         public int ArticuloID { get; set; }
         public string NombreArticulo { get; set; }

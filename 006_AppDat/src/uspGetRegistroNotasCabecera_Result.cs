@@ -4,7 +4,10 @@ namespace AppDat
     
     public partial class uspGetRegistroNotasCabecera_Result
     {
+        public string DescripcionUnidad { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
+        public Nullable<decimal> PesoUnidad { get; set; }
+        public int RegistroNotasID { get; set; }
     }
 }

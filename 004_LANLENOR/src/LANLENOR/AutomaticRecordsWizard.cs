@@ -41,11 +41,11 @@ namespace LANLENOR
             var NegPlanEstudios = new CNPlanEstudios(AppBase.WinAppSession.pAppSession);
             var HardData = new HardData();
 
-            // All plan details for the chosen campus are loaded. The zero and empty arguments
-            // apply no other criteria, and the semester filter is applied afterwards in memory.
-            var Filtros = NegPlanEstudios.mpObtenerDetallePlanEstudiosTodosCampos(SedeID: Convert.ToInt16(luSede.EditValue), PlanEstudiosFuente: 0, PlanEstudiosFuenteID: 0, PlanEstudiosDestino: 0, PlanEstudiosDestinoID: 0, AsignaturaCodigo: String.Empty).ToList();
+            // All plan details are loaded. The zero and empty arguments apply no criteria, and the
+            // campus and semester filters are applied afterwards in memory.
+            var Filtros = NegPlanEstudios.mpObtenerDetallePlanEstudiosTodosCampos(0, 0, 0, 0, 0, String.Empty).ToList();
 
-            Filtros = Filtros.Where(i => i.SemestreCodigo == Convert.ToInt16(luSemestreAcademico.EditValue)).ToList();
+            Filtros = Filtros.Where(i => i.SucursalID == Convert.ToInt16(luSede.EditValue) && i.SemestreCodigo == Convert.ToInt16(luSemestreAcademico.EditValue)).ToList();
 
             gvDatosPrincipal.DataSource = Filtros.ToList();
             // Grouped rows are shown expanded down to group level 2.
@@ -69,7 +69,7 @@ namespace LANLENOR
                     break;
                 case "18":
                     listaNotas = HardData.mpObtenerTipoNotaPCA();
-                    listaNotas = listaNotas.Where(e => e.CampoID == 2).ToList();
+                    listaNotas = listaNotas.Where(e => e.CampoID == "2").ToList();
                     break;
                 case "17":
                     listaNotas = HardData.mpObtenerTipoNotaPCA();
@@ -115,7 +115,7 @@ namespace LANLENOR
             // of the checked values.
             for (int p = 0; p <  cgList.Properties.GetItems().GetCheckedValues().Count; p++)
             {
-                var Selectedcampo = SelectedDataCampos.Where(i => i.CampoID == Convert.ToInt32(cgList.Properties.GetItems().GetCheckedValues()[p])).SingleOrDefault();
+                var Selectedcampo = SelectedDataCampos.Where(i => i.CampoID == Convert.ToString(cgList.Properties.GetItems().GetCheckedValues()[p])).SingleOrDefault();
 
                 Selectedcampo.CampoID = Selectedcampo.CampoID;
                 Selectedcampo.Descripcion = Selectedcampo.Descripcion;

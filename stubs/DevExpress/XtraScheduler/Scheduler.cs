@@ -553,8 +553,8 @@ namespace DevExpress.XtraScheduler
         public SchedulerControl SchedulerControl { get => mvScheduler; set => mvScheduler = value; }
         public DateTime DateTime { get => SelectionStart; set => SetDate(value); }
         public object EditValue { get => SelectionStart; set { if (value is DateTime d) SetDate(d); } }
-        public new Day FirstDayOfWeek { get => base.FirstDayOfWeek; set => base.FirstDayOfWeek = value; }
-        public int CellPadding { get; set; }
+        public new DayOfWeek FirstDayOfWeek { get => (DayOfWeek)(((int)base.FirstDayOfWeek + 1) % 7); set => base.FirstDayOfWeek = (Day)(((int)value + 6) % 7); }
+        public System.Windows.Forms.Padding CellPadding { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit CalendarTimeProperties { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemTimeEdit();
         public DateNavigatorCalendarAppearance CalendarAppearance { get; } = new DateNavigatorCalendarAppearance();
     }
