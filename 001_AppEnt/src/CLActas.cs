@@ -7,9 +7,9 @@ namespace AppEnt
     {
         public string AnioPeriodo { get; set; }
         public int CantMatriculados { get; set; }
-        public Nullable<System.DateTime> FechaFinGrupo { get; set; }
+        public System.DateTime FechaFinGrupo { get; set; }
         public Nullable<System.DateTime> FechaFinPeriodo { get; set; }
-        public Nullable<System.DateTime> FechaInicioGrupo { get; set; }
+        public System.DateTime FechaInicioGrupo { get; set; }
         public Nullable<System.DateTime> FechaInicioPeriodo { get; set; }
         public List<ENTGetNominaAcademica_Result> ListaAlumnos { get; set; }
         public List<CLAluNotaAsis> ListaAlumnosNotaAsistencia { get; set; }

@@ -4,5 +4,7 @@ namespace AppEnt
 {
     public partial class ENTCargo
     {
+        public int CargoID { get; set; }
+        public string NombreCargo { get; set; }
     }
 }

@@ -19,7 +19,7 @@ namespace AppEnt
         public Nullable<decimal> MontoPagado { get; set; }
         public short NroCuota { get; set; }
         public string NumeroDoc { get; set; }
-        public int PlanPagoID { get; set; }
+        public Nullable<int> PlanPagoID { get; set; }
         public Nullable<decimal> PorDscto { get; set; }
         public int ProveedorClienteID { get; set; }
         public string SerieDoc { get; set; }

@@ -16,6 +16,6 @@ namespace AppEnt
         public int SaldoInicial { get; set; }
         public short SucursalID { get; set; }
         public string TipoFondoID { get; set; }
-        public string Web { get; set; }
+        public bool Web { get; set; }
     }
 }

@@ -19,7 +19,7 @@ namespace AppEnt
         public decimal MontoCobrado { get; set; }
         public decimal MontoIgv { get; set; }
         public short NroCuota { get; set; }
-        public int PlanPagoID { get; set; }
+        public Nullable<int> PlanPagoID { get; set; }
         public decimal PrecioSinIgv { get; set; }
         public Nullable<int> TasaID { get; set; }
         public Nullable<int> TipoCobranzaID { get; set; }

@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class ENTPermisosTramite
     {
-        public string ApruebaSN { get; set; }
+        public bool ApruebaSN { get; set; }
         public string CodigoTramite { get; set; }
         public int PersonalID { get; set; }
     }

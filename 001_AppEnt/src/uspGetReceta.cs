@@ -16,5 +16,6 @@ namespace AppEnt
         public string PreparacionPreliminar { get; set; }
         public int RecetaID { get; set; }
         public string TipoRecetaID { get; set; }
+        public string TipoPersona { get; set; }
     }
 }

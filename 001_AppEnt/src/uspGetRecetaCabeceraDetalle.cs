@@ -19,5 +19,6 @@ namespace AppEnt
         public string UnidadMedidaID { get; set; }
         public string DescriUnidadMedida { get; set; }
         public decimal Precio { get; set; }
+        public string TipoPersona { get; set; }
     }
 }

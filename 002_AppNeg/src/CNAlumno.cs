@@ -1202,6 +1202,27 @@ namespace AppNeg
                 return false;
             }
         }
+        /// <summary>
+        /// Pone el estado a un alumno, o a todos los de la empresa cuando alumnoID es 0.
+        /// </summary>
+        public bool HabilitarInhabilitarAlumnosTodos(string estadoID, int alumnoID)
+        {
+            try
+            {
+                using (var db = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa)))
+                {
+                    foreach (var alumno in db.Alumno.Where(x => x.EmpresaID == appSession.CodEmpresa && (alumnoID == 0 || x.AlumnoID == alumnoID)))
+                        alumno.EstadoID = estadoID;
+                    db.SaveChanges();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
+                return false;
+            }
+        }
         public bool mpActualizarNroDocumento(int alumnoID, string nuevoNroDoc)
         {
             try

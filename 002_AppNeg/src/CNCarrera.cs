@@ -46,6 +46,29 @@ namespace AppNeg
             ENTGetCarrera_Result _Carrera = mpObtenerCarreraXIDBD((short)_CarreraID);
             return _Carrera != null ? _Carrera.CNFNotaMinimaAprobatoria : 0;
         }
+        /// <summary>
+        /// Careers of a curricular plan: those with a pensum in it, one row per career.
+        /// </summary>
+        public List<ENTGetPlanCurricularCarrerasAll> mpObtenerCarrerasXPlanCurricular(short _PlanCurricularID)
+        {
+            var db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            List<ENTGetPlanCurricularCarrerasAll> _Carreras = db.uspGetPensunAll(0, _PlanCurricularID, appSession.CodEmpresa).ToList()
+                .GroupBy(x => x.CarreraID)
+                .Select(g => new ENTGetPlanCurricularCarrerasAll { CarreraID = g.Key, NombreCarrera = g.First().NombreCarrera })
+                .ToList();
+            db.Dispose();
+            return _Carreras;
+        }
+        /// <summary>
+        /// Criterion types the career grades by, with their order.
+        /// </summary>
+        public List<ENTGetCarreraTiposCriterio_Result> mpObtenerTiposCriterioXCarrera(short _CarreraID)
+        {
+            var db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            List<ENTGetCarreraTiposCriterio_Result> _Tipos = Mapster.TypeAdapter.Adapt<List<ENTGetCarreraTiposCriterio_Result>>(db.uspGetCarreraTiposCriterio(_CarreraID, appSession.CodEmpresa).ToList());
+            db.Dispose();
+            return _Tipos;
+        }
         public List<ENTGetCarrera_Result> mpObtenerCarrerasXIDBD(short _CarreraID)
         {
             CNSistema _Sistema = new CNSistema(appSession);
@@ -303,6 +326,34 @@ namespace AppNeg
         #endregion
 
         #region Escritura
+        /// <summary>
+        /// Saves the career's grading settings and replaces its criterion types with _Criterios,
+        /// in one transaction. On failure the reason is left in appSession.ErrorMsg.
+        /// </summary>
+        public bool mpActualizarConfiguracionesCarrera(short _CarreraID, byte _CantUnidadesXDefecto, byte _NotaMinimaAprobatoria, byte _CantPerXGrupoPedido, bool _ControlaConsistenciaEnHorario, List<ENTTipoCriterioNota> _Criterios)
+        {
+            appSession.ErrorMsg.Clear();
+            try
+            {
+                using (TransactionScope scope = new TransactionScope())
+                using (var db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+                {
+                    db.uspCarreraUpdateConfiguracion(_CarreraID, _CantUnidadesXDefecto, _NotaMinimaAprobatoria, _CantPerXGrupoPedido, _ControlaConsistenciaEnHorario, appSession.UsuarioID, appSession.CodEmpresa);
+                    db.uspCarreraTipoCriterioDelete(_CarreraID, appSession.CodEmpresa);
+                    foreach (ENTTipoCriterioNota _Criterio in _Criterios)
+                    {
+                        db.uspCarreraTipoCriterioInsert(_CarreraID, _Criterio.TipoCriterioID, _Criterio.OrdenID, appSession.UsuarioID, appSession.SucursalID, appSession.CodEmpresa);
+                    }
+                    scope.Complete();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
+                return false;
+            }
+        }
         public bool mpGrabarCarrera(ENTCarrera _Carrera, CNEnumeraciones.enModoEdicion _Accion, CNEnumeraciones.enProcesos _Proceso)
         {
             // Nothing is written unless validation passes. On failure, the reasons are left in

@@ -381,6 +381,26 @@ namespace AppNeg
         /// Updates only the descriptions of existing detail rows, stored uppercased. Nothing is
         /// written unless the whole list validates.
         /// </summary>
+        /// <summary>
+        /// Stores the electronic-invoicing answer for a credit note (egreso), as CNIngreso does for receipts.
+        /// </summary>
+        public bool mpActualizarEstadoEnvioFacturacionElectronica(int egresoID, string codRespuesta, string msjRespuesta, string codigoHash, string enlaceCdr, string enlaceXml)
+        {
+            try
+            {
+                var entities = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+                entities.uspEgresoUpdateFacturacionElectronica(egresoID, codRespuesta, msjRespuesta, codigoHash, enlaceCdr, enlaceXml, appSession.CodEmpresa);
+                entities.Dispose();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                var errorMsg = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
+                this.appSession.ErrorMsg.Add(errorMsg);
+                return false;
+            }
+        }
+
         public bool mpActualizarDescripcionEgresoDetalle(List<AppEnt.ENTEgresoDetalle> _ListaEgresoDetalle)
         {
             bool lbRetorno;
@@ -722,9 +742,10 @@ namespace AppNeg
 
         /// <summary>
         /// Voids an egreso by id. The cash desk must be open, and document type 13 is always
-        /// refused. The void and any solicitud status update run in one transaction.
+        /// refused. The void and any solicitud status update run in one transaction. nroAnulacion is the
+        /// caller's void count for the document; the correlative sent is read from the day's voids.
         /// </summary>
-        public bool mpAnularEgresoXID(int _NroDocLocal, int solicitudID, string tipoEgreso, int proveedorID, short tipoDocumentoID, string serieNumero)
+        public bool mpAnularEgresoXID(int _NroDocLocal, int solicitudID, string tipoEgreso, int proveedorID, short tipoDocumentoID, string serieNumero, int nroAnulacion = 1)
         {
             bool lbRetorno;
             CNReportes _CNReporte = new CNReportes(this.appSession);
@@ -919,6 +940,38 @@ namespace AppNeg
             }
 
             return lbRetorno;
+        }
+
+        /// <summary>
+        /// Registra la nota de crédito de una compra: un egreso de tipo NotaDeCredito con el
+        /// documento, caja, sucursal y fecha indicados, por los importes de la compra, que queda
+        /// como documento de referencia.
+        /// </summary>
+        public bool mpEmitirNotaCreditoCompra(int egresoID, short tipoDocumentoID, string serieDoc, string numeroDoc, short cajaID, short sucursalID, DateTime fechaProceso)
+        {
+            List<AppEnt.ENTGetEgreso_Result> compra = mpBuscarEgresoXID(egresoID);
+            if (compra.Count == 0)
+            {
+                appSession.ErrorMsg.Clear();
+                appSession.ErrorMsg.Add("No se encontró el egreso de la compra");
+                return false;
+            }
+            var medioPago = CNLogin.pMedioMovimiento.FirstOrDefault(f => f.Descripcion == compra[0].DescriMedioPago);
+            ENTEgreso cabe = new ENTEgreso
+            {
+                CajaID = cajaID, SucursalID = sucursalID, TipoDocumentoID = tipoDocumentoID, SerieDoc = serieDoc, NumeroDoc = numeroDoc,
+                FechaProceso = fechaProceso, FechaDocumento = fechaProceso, TipoEgresoID = CNEnumeraciones.enTipoEgreso.NotaDeCredito,
+                TipoDocRefID = compra[0].TipoDocumentoID, NroDocRef = compra[0].SerieNumero, PersonaID = compra[0].PersonaID,
+                MedioPagoID = medioPago == null ? (short)0 : medioPago.MedioPagoID, MonedaID = compra[0].MonedaID,
+                BaseImponible = compra[0].BaseImponible, MontoIgv = Convert.ToDecimal(compra[0].MontoIgv), MontoTotal = compra[0].MontoTotal
+            };
+            // The purchase rows carry only its totals, so the note holds one line for the whole amount.
+            List<ENTEgresoDetalle> lineas = new List<ENTEgresoDetalle> { new ENTEgresoDetalle
+            {
+                CuentaID = compra[0].CuentaID, Descripcion = compra[0].Descripcion, Cantidad = 1, BaseImponible = cabe.BaseImponible,
+                MontoIgv = cabe.MontoIgv, MonAPagarPrecio = cabe.MontoTotal, MontoPagado = cabe.MontoTotal
+            } };
+            return mpGrabarEgreso(cabe, lineas, appSession.CodEmpresa) > 0;
         }
 
         /// <summary>

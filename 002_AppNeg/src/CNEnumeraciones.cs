@@ -24,7 +24,6 @@ namespace AppNeg
         public const string cgCodigoJustificacionInasistencia = "J";
         public const string cgCodigoExitoInasistencia = "2";
         public const string cgCodigoTipoFecha = "cgCodigoTipoFecha";
-        public const int gDec = 2;
         public const string gEnumText = "gEnumText";
         #endregion
 
@@ -37,6 +36,8 @@ namespace AppNeg
         public static string mpObtenerEgresosCaja() { return "E"; }
         public static string mpIngresoTipoGeneraNumeradorI() { return "S"; }
         public static string mpObtenerSerieDocumentoInicial() { return "SERIE"; }
+        // Hidden declined name of a library type: not decoded here.
+        public static string gDec(Enum valor, enGenero genero, enNumero numero) { return string.Empty; }
         #endregion
 
         #region Clases de constantes

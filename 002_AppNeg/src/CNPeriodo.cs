@@ -324,7 +324,7 @@ namespace AppNeg
         /// <summary>
         /// Insertar o actualizar registro en la tabla Periodo.
         /// </summary>
-        public bool mpGrabarPeriodo(ENTPeriodo _Periodo, CNEnumeraciones.enProcesos _Proceso)
+        public bool mpGrabarPeriodo(ENTPeriodo _Periodo, CNEnumeraciones.enProcesos _Proceso = default(CNEnumeraciones.enProcesos))
         {
             if (mlValidarDatos(_Periodo))
             {

@@ -47,6 +47,22 @@ namespace AppNeg
 
         #region MÉTODOS PARA EL ADMINISTRATIVO
 
+        public List<ENTCargo> mpObtenerCargos()
+        {
+            BDSIAEntities lanlenor = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            List<ENTCargo> datos = lanlenor.uspGetCargo(appSession.CodEmpresa).ToList().Adapt<List<ENTCargo>>();
+            lanlenor.Dispose();
+            return datos;
+        }
+
+        public List<ENTArea> mpObtenerAreas()
+        {
+            BDSIAEntities lanlenor = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            List<ENTArea> datos = lanlenor.uspGetArea(appSession.CodEmpresa).ToList().Adapt<List<ENTArea>>();
+            lanlenor.Dispose();
+            return datos;
+        }
+
         public List<ENTGetPersonalAll_Result> mpObtenerPersonalAll()
         {
             BDSIAEntities lanlenor = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));

@@ -304,6 +304,18 @@ namespace AppNeg
             }
         }
 
+        /// <summary>
+        /// Instalments of every student enrolled in the group, with each one's deadline and last
+        /// change.
+        /// </summary>
+        public List<ENTGetPlanPagoAlumnoXGrupo_Result> mpObtenerPlanPagoAlumnoXGrupo(PlanBasicoAux _Parametros)
+        {
+            BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            List<ENTGetPlanPagoAlumnoXGrupo_Result> lista = Mapster.TypeAdapter.Adapt<List<ENTGetPlanPagoAlumnoXGrupo_Result>>(db.uspGetPlanPagoAlumnoXGrupo(_Parametros.PeriodoID, _Parametros.CarreraID, _Parametros.SemestreID, _Parametros.TurnoID, _Parametros.SeccionID, appSession.CodEmpresa).ToList());
+            db.Dispose();
+            return lista;
+        }
+
         #region "Calculo de Pagos Realizados";
         /// <summary>
         /// Sums MontoCuota only for rows in state "1" with no outstanding balance. Partly paid

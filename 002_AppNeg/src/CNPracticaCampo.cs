@@ -142,6 +142,22 @@ namespace AppNeg
             return Listar;
         }
         /// <summary>
+        /// Detail rows of every session of the group (period, career, semester, shift, section),
+        /// optionally only the sessions of one student (0 = all).
+        /// </summary>
+        public List<ENTGetPracticaCampoDetalle_Result> mpObtenerPracticasCampoDetalle(short _PeriodoID, short _CarreraID, byte _SemestreID, byte _TurnoID, string _SeccionID, int _AlumnoID)
+        {
+            BDSIAEntities oDatos = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
+            List<int> lstPracticas = oDatos.uspGetPracticaCampo(0, _PeriodoID, _SemestreID, _CarreraID, _TurnoID, _SeccionID, _AlumnoID, null, null, string.Empty, appSession.CodEmpresa).Select(x => x.PracticaCampoID).Distinct().ToList();
+            List<ENTGetPracticaCampoDetalle_Result> Listar = new List<ENTGetPracticaCampoDetalle_Result>();
+            foreach (int lnPracticaCampoID in lstPracticas)
+            {
+                Listar.AddRange(oDatos.uspGetPracticaCampoDetalle(lnPracticaCampoID, appSession.CodEmpresa).ToList().Adapt<List<ENTGetPracticaCampoDetalle_Result>>());
+            }
+            oDatos.Dispose();
+            return Listar;
+        }
+        /// <summary>
         /// Closing writes the real hours, start and end time and the amount to pay, and sets the
         /// state to "CER". After that, delete, student removal and detail saves are refused.
         /// </summary>

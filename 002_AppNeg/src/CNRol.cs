@@ -68,6 +68,15 @@ namespace AppNeg
             }
 
             /// <summary>
+            /// Obtiene la lista de Roles que se pueden asignar a un usuario (los roles de la empresa)
+            /// </summary>
+            /// <returns>Lista de Objetos ENTRol</returns>
+            public List<ENTRol> mpObtenerRolesPublicos()
+            {
+                return mpObtenerRoles();
+            }
+
+            /// <summary>
             /// Obtiene la lista de Roles del sistema por usuario
             /// </summary>
             /// <returns>Lista de Objetos ENTRol</returns>

@@ -39,6 +39,15 @@ namespace AppNeg
             return this.mpObtenerGrupoCategoriaAll("CAR", grupoID);
         }
 
+        /// <summary>
+        /// Every data type of the company: no type code and group 0 (MachineEditor filters brands
+        /// and models from this list itself).
+        /// </summary>
+        public List<ENTGetTipoDatosAll_Result> mpObtenerTipoDatosAll()
+        {
+            return this.mpObtenerGrupoCategoriaAll(string.Empty, 0);
+        }
+
         public List<ENTGetTipoDatosAll_Result> mpObtenerGrupoCategoriaAll(string tipoID,short grupoID)
         {
             BDSIAEntities _db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));

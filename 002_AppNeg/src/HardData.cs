@@ -22,6 +22,8 @@ namespace AppNeg
         public List<AppEnt.ENTTGEN> mpObtenerTipoNotaPCASelriren() { return mpObtenerTipoNotaPCA(); }
         public List<AppEnt.ENTTGEN> mpObtenerTipoNotaJALLETEC() { return mpObtenerTipoNotaPCA(); }
         public List<AppEnt.ENTTGEN> mpObtenerTipoNotaTelrelix() { return new List<AppEnt.ENTTGEN>(); }
+        /// <summary>Tipos de criterio de nota que una carrera puede usar: la lista por defecto (JALLETEC).</summary>
+        public List<AppEnt.ENTTGEN> mpObtenerTiposCriterio() { return mpObtenerTipoNotaJALLETEC(); }
 
         /// <summary>
         /// Currency options, in the order given by OrdenID 1 and 2. The same two code arguments are

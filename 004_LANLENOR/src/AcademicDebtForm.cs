@@ -316,7 +316,7 @@ public sealed class AcademicDebtForm : XtraFormRibbonBase
     /// </summary>
     private void barBtnCarga_ItemClick(object sender, ItemClickEventArgs e)
     {
-        CycleSelectionForm frmCaAlPe = new CycleSelectionForm();
+        PeriodSelectorDialog frmCaAlPe = new PeriodSelectorDialog();
         if (DialogHelper.ShowOverlaySplash(frmCaAlPe) == DialogResult.OK)
         {
             SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
@@ -337,7 +337,7 @@ public sealed class AcademicDebtForm : XtraFormRibbonBase
             // Stage names must be loaded first: the second report call combines them with the raw
             // debts and payments for the chosen cycle.
             List<ENTGetPensunDetalleCicloAll_Result> lstPeDeCiAll = cnDCiclo.mpObtenerNombreEtapaAll();
-            List<ENTGetDeudasAcademicasCalendario_Result> entGetDeuAcadCaelendariosDeudasYPagos = cnRepo.mpObtenerDatosDeudasYPagosAlumno(frmCaAlPe.jjs);
+            List<ENTGetDeudasAcademicasCalendario_Result> entGetDeuAcadCaelendariosDeudasYPagos = cnRepo.mpObtenerDatosDeudasYPagosAlumno(frmCaAlPe.SelectedPeriodIds);
             List<ENTGetDeudasAcademicasCalendario_Result> entGetDeuAcadCaelendariosDeudas = cnRepo.mpObtenerAPagarPagadoYSaldoAlumnosConTituloModulo(entGetDeuAcadCaelendariosDeudasYPagos, lstPeDeCiAll);
             lstCalenDesc = entGetDeuAcadCaelendariosDeudas;
             // After a load all four check items are cleared, because ByTituloYCiclos does not set

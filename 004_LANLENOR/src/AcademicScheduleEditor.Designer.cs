@@ -172,9 +172,9 @@ public sealed partial class AcademicScheduleEditor : XtraUserControlBase
             horario.DocenteID = studyPlan.DocenteID;
             horario.Fecha = fecha;
             on = StartTimeEdit.Time;
-            horario.HoraInicio = on.TimeOfDay;
+            horario.HoraInicio = on.TimeOfDay.ToString();
             on = EndTimeEdit.Time;
-            horario.HoraFin = on.TimeOfDay;
+            horario.HoraFin = on.TimeOfDay.ToString();
             horario.SucursalID = studyPlan.SucursalID;
             horario.SemanaID = Convert.ToByte(CNFunciones.mpObtenerNroSemana(fecha, StartDateEdit.DateTime, RecurrenceEndDateEdit.DateTime));
             switch (CNFunciones.mpDiaDeSemana(fecha.Day, fecha.Month, fecha.Year))

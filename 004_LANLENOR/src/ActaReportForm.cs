@@ -56,7 +56,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
         CNSistema objNSistema = new CNSistema(WinAppSession.pAppSession);
 
         //Completar Notas
-        CLActas objDatosEncabezadoFilial = objNProAca.mlGenerarActaOficial(cod_sede, cod_turno, cod_carrera, cod_periodo, nombreTurno, estado, AppNeg.CNEnumeraciones.enTiposActa.Regular);
+        CLActas objDatosEncabezadoFilial = objNProAca.mlGenerarActaOficial(cod_periodo, cod_sede, cod_carrera, cod_turno, nombreTurno, estado, AppNeg.CNEnumeraciones.enEFSRT.Todas);
         // A null record shows the warning and returns before any cell is written. The control then
         // shows the freshly loaded, unfilled template.
         if (objDatosEncabezadoFilial == null)
@@ -192,7 +192,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
 
                 // Picks the one grade row for this student and subject. SingleOrDefault throws if
                 // the service returns two rows for the same pair.
-                AppNeg.CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID
+                CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID
                                                                             && x.MateriaID == objDatosEncabezadoFilial.ListaMaterias[k].MateriaID).SingleOrDefault();
 
                 objLibro.Worksheets[w].Cells[f, j].SetValueFromText(objBuscarAlumnoNotaMateria.NotaFinal);
@@ -201,7 +201,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
             }
             // Remarks come from the student's first grade row, whatever subject that row belongs
             // to. A student with no grade rows leaves the remarks cell as the template has it.
-            List<AppNeg.CLAluNotaAsis> objBuscarAlumnoNota = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID).ToList();
+            List<CLAluNotaAsis> objBuscarAlumnoNota = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID).ToList();
 
             if (objBuscarAlumnoNota.Count > 0)
             {
@@ -230,7 +230,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
         int notaMinimaAprobatoria = new CNCarrera(WinAppSession.pAppSession).mpObtenerNotaMinimaAprobatoria(cod_carrera);
 
         //Completar Notas
-        CLActas objDatosEncabezadoFilial = objNProAca.mlGenerarActaOficial(cod_sede, cod_turno, cod_carrera, cod_periodo, nombreTurno, estado, AppNeg.CNEnumeraciones.enTiposActa.Blanco);
+        CLActas objDatosEncabezadoFilial = objNProAca.mlGenerarActaOficial(cod_periodo, cod_sede, cod_carrera, cod_turno, nombreTurno, estado, AppNeg.CNEnumeraciones.enEFSRT.Todas);
 
         if (objDatosEncabezadoFilial == null)
         {
@@ -299,14 +299,14 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
                 // written on sheet 1.
                 objLibro.Worksheets[0].Cells[2, j].SetValueFromText(objDatosEncabezadoFilial.ListaMaterias[k].NombreMateria);
 
-                AppNeg.CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID
+                CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID
                                                                             && x.MateriaID == objDatosEncabezadoFilial.ListaMaterias[k].MateriaID).SingleOrDefault();
 
                 objLibro.Worksheets[w].Cells[f, j].SetValueFromText(objBuscarAlumnoNotaMateria.NotaFinal);
                 j = j + 1;
             }
 
-            List<AppNeg.CLAluNotaAsis> objBuscarAlumnoNota = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID).ToList();
+            List<CLAluNotaAsis> objBuscarAlumnoNota = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID).ToList();
 
             if (objBuscarAlumnoNota.Count > 0)
             {
@@ -387,7 +387,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
         CNSistema objNSistema = new CNSistema(WinAppSession.pAppSession);
 
         //Completar Notas
-        CLActas objDatosEncabezadoConta = objNProAca.mlGenerarActaOficial(cod_sede, cod_turno, cod_carrera, cod_periodo, nombreTurno, estado, AppNeg.CNEnumeraciones.enTiposActa.Contabilidad);
+        CLActas objDatosEncabezadoConta = objNProAca.mlGenerarActaOficial(cod_periodo, cod_sede, cod_carrera, cod_turno, nombreTurno, estado, AppNeg.CNEnumeraciones.enEFSRT.Todas);
 
         if (objDatosEncabezadoConta == null)
         {
@@ -456,7 +456,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
                 // row.
                 objLibro.Worksheets[0].Cells[15, j].SetValueFromText(objDatosEncabezadoConta.ListaMaterias[k].NombreMateria);
 
-                AppNeg.CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoConta.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoConta.ListaAlumnos[i].AlumnoID
+                CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoConta.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoConta.ListaAlumnos[i].AlumnoID
                                                                             && x.MateriaID == objDatosEncabezadoConta.ListaMaterias[k].MateriaID).SingleOrDefault();
 
                 objLibro.Worksheets[w].Cells[f, j].SetValueFromText(objBuscarAlumnoNotaMateria.NotaFinal);
@@ -484,7 +484,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
         CNEmpresa objNEmpresa = new CNEmpresa(WinAppSession.pAppSession);
         CNSistema objNSistema = new CNSistema(WinAppSession.pAppSession);
 
-        CLActas objDatosEncabezadoFilial = objNProAca.mlGenerarActaOficial(cod_sede, cod_turno, cod_carrera, cod_periodo, nombreTurno, estado, AppNeg.CNEnumeraciones.enTiposActa.CFilialesSinEDI);
+        CLActas objDatosEncabezadoFilial = objNProAca.mlGenerarActaOficial(cod_periodo, cod_sede, cod_carrera, cod_turno, nombreTurno, estado, AppNeg.CNEnumeraciones.enEFSRT.Todas);
 
 
         if (objDatosEncabezadoFilial == null)
@@ -542,7 +542,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
 
                 objLibro.Worksheets[0].Cells[15, j].SetValueFromText(objDatosEncabezadoFilial.ListaMaterias[k].NombreMateria);
 
-                AppNeg.CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID
+                CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID
                                                                             && x.MateriaID == objDatosEncabezadoFilial.ListaMaterias[k].MateriaID).SingleOrDefault();
 
                 objLibro.Worksheets[w].Cells[f, j].SetValueFromText(objBuscarAlumnoNotaMateria.NotaFinal);
@@ -566,7 +566,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
         CNEmpresa objNEmpresa = new CNEmpresa(WinAppSession.pAppSession);
         CNSistema objNSistema = new CNSistema(WinAppSession.pAppSession);
 
-        CLActas objDatosEncabezadoFilial = objNProAca.mlGenerarActaOficial(cod_sede, cod_turno, cod_carrera, cod_periodo, nombreTurno, estado, AppNeg.CNEnumeraciones.enTiposActa.CFilialesSinEDIS);
+        CLActas objDatosEncabezadoFilial = objNProAca.mlGenerarActaOficial(cod_periodo, cod_sede, cod_carrera, cod_turno, nombreTurno, estado, AppNeg.CNEnumeraciones.enEFSRT.Todas);
         if (objDatosEncabezadoFilial == null)
         {
             XtraMessageBox.Show(AppNeg.CNMensajesSistema.lbmCaptionError, AppNeg.CNConstantesGenerales.cgTituloSistemaVacio,
@@ -621,7 +621,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
 
                 objLibro.Worksheets[0].Cells[15, j].SetValueFromText(objDatosEncabezadoFilial.ListaMaterias[k].NombreMateria);
 
-                AppNeg.CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID
+                CLAluNotaAsis objBuscarAlumnoNotaMateria = objDatosEncabezadoFilial.ListaAlumnosNotaAsistencia.Where(x => x.AlumnoID == objDatosEncabezadoFilial.ListaAlumnos[i].AlumnoID
                                                                             && x.MateriaID == objDatosEncabezadoFilial.ListaMaterias[k].MateriaID).SingleOrDefault();
 
                 objLibro.Worksheets[w].Cells[f, j].SetValueFromText(objBuscarAlumnoNotaMateria.NotaFinal);
@@ -651,7 +651,7 @@ public sealed partial class ActaReportForm : XtraFormRibbonBase
     /// </summary>
     private void barButtonRemplazarCaracteredInvalidos_ItemClick(object sender, ItemClickEventArgs e)
     {
-        SystemParametersForm objfrmCaracteresInvalidos = new SystemParametersForm();
+        LANLENOR.SystemParametersForm objfrmCaracteresInvalidos = new LANLENOR.SystemParametersForm();
         objfrmCaracteresInvalidos.ShowDialog();
     }
 

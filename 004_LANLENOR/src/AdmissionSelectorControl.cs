@@ -102,7 +102,7 @@ public sealed class AdmissionSelectorControl : XtraUserControlBase
     {
         // The list is reloaded only when the editor returns OK, so cancelled edits leave the grid
         // as it was.
-        if (DialogHelper.ShowOverlaySplash(new AdmissionEditorControl((ENTGetAdmisionAll_Result)gridView1.GetFocusedRow())) == System.Windows.Forms.DialogResult.OK)
+        if (DialogHelper.ShowOverlaySplash(new LANLENOR.AdmissionEditorControl((ENTGetAdmisionAll_Result)gridView1.GetFocusedRow())) == System.Windows.Forms.DialogResult.OK)
         {
             mpBuscarSolicitudes();
         }

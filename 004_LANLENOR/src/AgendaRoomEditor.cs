@@ -85,7 +85,7 @@ public sealed class AgendaRoomEditor : XtraUserControlBase
     void btOk_Click(object sender, System.EventArgs e)
     {
         AppEnt.RepAgenda agenda = new AppEnt.RepAgenda();
-        agenda.AgendaDetalleDiaID = AgendaInfo.AgendaDetalleDiaID;
+        agenda.AgendaDetalleDiaID = AgendaInfo.AgendaDetalleDiaID.ToString();
         // A null selection converts to 0.
         agenda.AulaID = System.Convert.ToInt16(cboAula.SelectedValue);
         // Convert.ToString turns a null value into an empty string, so Trim never sees null.

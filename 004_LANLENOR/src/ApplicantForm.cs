@@ -287,7 +287,7 @@ public sealed class ApplicantForm : XtraFormRibbonBase
             }
 
             var clsAlumno = new CNAlumno(WinAppSession.pAppSession);
-            var objAlumno = clsAlumno.mpObtenerAlumnosPorIDDT(0, entPostulante.TipoDocumentoID, entPostulante.NroDocumento);
+            var objAlumno = clsAlumno.mpObtenerAlumnosPorIDDT(0, (short)entPostulante.TipoDocumentoID, entPostulante.NroDocumento);
             // A matching student record takes precedence. Its data is copied into a fresh
             // ENTPostulante, and the method returns before the national ID query runs. The data
             // controls and bbiGrabar stay enabled.
@@ -315,7 +315,7 @@ public sealed class ApplicantForm : XtraFormRibbonBase
                         withBlock12.UbigeoIDDireccion = objAlumno.UbigeoID;
                         // beUbigeo has its text editor disabled and shows the description field,
                         // so the description must be filled here along with the id.
-                        withBlock12.DescriUbigeoDireccion = clsUbigeo.mpDevolverDescripcionUbigeoCompleto(objAlumno.UbigeoID);
+                        withBlock12.DescriUbigeoDireccion = CNFunciones.mpDevolverDescripcionUbigeoCompleto(objAlumno.UbigeoID);
                         withBlock12.InstitucionProcedenciaID = objAlumno.InstitucionProcedenciaID;
                     }
 

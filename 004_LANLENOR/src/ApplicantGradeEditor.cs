@@ -40,7 +40,7 @@ public sealed class ApplicantGradeEditor : XtraUserControlBase {
         }
         // Values outside 0–255 make Convert.ToByte throw. The applicant keeps the new grade even
         // if the save fails.
-        applicant.Nota = Convert.ToByte(tbEstado.EditValue);
+        applicant.Nota = Convert.ToByte(tbEstado.EditValue).ToString();
 
         if (oNegocio.mpActualizarNotaPostulante(applicant)) {
             // Stops only on success; after a failed save the timer keeps ticking while the user

@@ -70,7 +70,7 @@ public sealed partial class AttendanceJustificationForm : XtraFormSimpleBase
                         List<ENTGetMateriasConAusenciaPorAlumnoFecha_Result> materias = new List<ENTGetMateriasConAusenciaPorAlumnoFecha_Result>();
                         // The round trip through ToShortDateString drops the time of day from the
                         // period bounds, so the query gets midnight of each day.
-                        materias = cnJustificacion.mpObtenerMateriasConAusenciasParaJustificar(alumnoId, idGrupo, Convert.ToDateTime(periodo.FechaInicio.ToShortDateString()), Convert.ToDateTime(periodo.FechaFin.ToShortDateString()));
+                        materias = cnJustificacion.mpObtenerMateriasConAusenciasParaJustificar(alumnoId, idGrupo, Convert.ToDateTime(periodo.FechaInicio.Value.ToShortDateString()), Convert.ToDateTime(periodo.FechaFin.Value.ToShortDateString()));
 
                         // Drops sessions missing a date or start or end time, then keeps only the
                         // first session of each date, so this page shows one row per day. For

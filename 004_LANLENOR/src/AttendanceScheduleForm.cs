@@ -42,7 +42,7 @@ public sealed partial class AttendanceScheduleForm : AppBase.XtraFormRibbonBase
     #region Eventos del Form
     private void btnAsistenciasTomadas_ItemClick(object sender, ItemClickEventArgs e)
     {
-        DateFlyoutDialog dlgFecha = new DateFlyoutDialog();
+        DatePickerPanel dlgFecha = new DatePickerPanel();
         if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), dlgFecha) == DialogResult.OK)
         {
             AppEnt.RepParam objParametros = new AppEnt.RepParam();
@@ -105,7 +105,7 @@ public sealed partial class AttendanceScheduleForm : AppBase.XtraFormRibbonBase
             {
                 // A year of 1 is DateTime.MinValue, meaning no close mark was recorded. Any later
                 // year counts as a recorded close and replaces the status with the resource value.
-                if (objHorarioInfo.FechaHoraFinMarcacion.Year > 1)
+                if (objHorarioInfo.FechaHoraFinMarcacion.GetValueOrDefault().Year > 1)
                 {
                     objHorarioInfo.EstadoHorarioID = StringResources.Get(87261913);
                 }
@@ -165,8 +165,8 @@ public sealed partial class AttendanceScheduleForm : AppBase.XtraFormRibbonBase
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
         // The query uses the date picked in the dialog, not the focused session's own Fecha.
         List<AppEnt.ENTGetRegistroAsistencias_Result> lstReportes = new AppNeg.CNAsistencias(AppBase.WinAppSession.pAppSession).mpTraerRegistroAsistenciasCabeceraDetalle(
-            objHorarioSesion.PeriodoID, objHorarioSesion.SemestreID, objHorarioSesion.CarreraID,
-            objHorarioSesion.MateriaID, objHorarioSesion.TurnoID, objHorarioSesion.SeccionID, 0, fechaAsistencia, StringResources.Get(87292295));
+            Convert.ToInt16(objHorarioSesion.PeriodoID), Convert.ToByte(objHorarioSesion.SemestreID), Convert.ToInt16(objHorarioSesion.CarreraID),
+            objHorarioSesion.MateriaID, Convert.ToByte(objHorarioSesion.TurnoID), objHorarioSesion.SeccionID, 0, fechaAsistencia, StringResources.Get(87292295));
         if (lstReportes.Count > 0)
         {
             // The header labels use only the first record. The same prefixes are restored when the

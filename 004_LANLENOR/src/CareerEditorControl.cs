@@ -108,7 +108,7 @@ public sealed class CareerEditorControl : AppBase.XtraUserControlBase
         carrera.NroAutCarrera = txtNroAutCarrera.Text.Trim();
 
         // On failure the dialog stays open so the user can correct the fields and retry.
-        if (cnCarrera.mpGrabarCarrera(carrera))
+        if (cnCarrera.mpGrabarCarrera(carrera, carrera.CarreraID == 0 ? CNEnumeraciones.enModoEdicion.enAgregacion : CNEnumeraciones.enModoEdicion.enModificacion, CNEnumeraciones.enProcesos.Maestro))
         {
             XtraMessageBox.Show(StringResources.Get(87241748),
             StringResources.Get(87234316), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

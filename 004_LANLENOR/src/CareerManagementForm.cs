@@ -140,7 +140,7 @@ public sealed partial class CareerManagementForm : XtraFormRibbonBase {
 
         // Passes 0 in the first position and the chosen career in the second. The new-career path
         // at 222 passes the student and 0 instead.
-        List<ENTGetCarrerasAlumno_Result> lAlumnos = objCNAlumnoCarrera.ObtenerCarrerasAlumno(0, iCarreraID, StringResources.Get(87251298), string.Empty);
+        List<ENTGetCarrerasAlumno_Result> lAlumnos = objCNAlumnoCarrera.ObtenerCarrerasAlumno(0, iCarreraID, StringResources.Get(87251298));
         this.gvxBase.DataSource = lAlumnos;
 
         SplashScreenManager.CloseForm();
@@ -160,7 +160,7 @@ public sealed partial class CareerManagementForm : XtraFormRibbonBase {
     void xuImprimiAdicionales(object oSender, ItemClickEventArgs oE) {
         // Filters the rows currently bound to the grid through the cached predicate. ToList hands
         // the new form its own list, so filtering there does not change the grid's list.
-        CareerListForm2 frmAdiciones = new CareerListForm2((this.gvxBase.DataSource as List<ENTGetCarrerasAlumno_Result>).Where(PredicateCache.CareerFilter ?? (PredicateCache.CareerFilter = PredicateCache.Instance.Matches)).ToList());
+        CareerRecordsSpreadsheetForm frmAdiciones = new CareerRecordsSpreadsheetForm((this.gvxBase.DataSource as List<ENTGetCarrerasAlumno_Result>).Where(PredicateCache.CareerFilter ?? (PredicateCache.CareerFilter = PredicateCache.Instance.Matches)).ToList());
         frmAdiciones.ShowDialog();
     }
 
@@ -170,7 +170,7 @@ public sealed partial class CareerManagementForm : XtraFormRibbonBase {
         DialogResult frmResult = DialogHelper.ShowOverlaySplash(this, ctlGrupos);
 
         if (frmResult == DialogResult.OK) {
-            List<ENTGetCarrerasAlumno_Result> lCarrerasAlumno = new CNAlumnoCarrera(WinAppSession.pAppSession).ObtenerCarrerasAlumno(ctlGrupos.SelectedRow.AlumnoID, ctlGrupos.SelectedRow.CarreraID, string.Empty, string.Empty);
+            List<ENTGetCarrerasAlumno_Result> lCarrerasAlumno = new CNAlumnoCarrera(WinAppSession.pAppSession).ObtenerCarrerasAlumno(Convert.ToInt32(ctlGrupos.SelectedRow.AlumnoID), Convert.ToInt16(ctlGrupos.SelectedRow.CarreraID), string.Empty);
             // Only the first row returned for the chosen student and career is opened in the
             // editor.
             if (DialogHelper.ShowOverlaySplash(new StudentCareerControl(lCarrerasAlumno[0])) == DialogResult.OK) {
@@ -241,7 +241,7 @@ public sealed partial class CareerManagementForm : XtraFormRibbonBase {
             CNAlumnoCarrera objCNAlumnoCarrera = new CNAlumnoCarrera(WinAppSession.pAppSession);
             // Career ID 0 is passed together with the student ID to fetch this student's career
             // rows.
-            List<ENTGetCarrerasAlumno_Result> lCarrerasAlumno = objCNAlumnoCarrera.ObtenerCarrerasAlumno(iAlumnoID, 0, string.Empty, string.Empty);
+            List<ENTGetCarrerasAlumno_Result> lCarrerasAlumno = objCNAlumnoCarrera.ObtenerCarrerasAlumno(iAlumnoID, 0, string.Empty);
             List<ENTGetMatriculasAlumno_Result> lMatriculas = new List<ENTGetMatriculasAlumno_Result>();
 
             // Builds a list of the careers the student already has, carrying only ID and name, for
@@ -1043,5 +1043,10 @@ public sealed partial class CareerManagementForm : XtraFormRibbonBase {
         public static Func<ENTGetCarrerasAlumno_Result, bool> CareerFilter;
         public static Func<RepMatriculadosXGrupo, bool> MatriculaFilter;
         public static readonly PredicateCache Instance = new PredicateCache();
+
+        /// <summary>Solo pasan las filas marcadas en la nómina del grupo.</summary>
+        public bool Matches(RepMatriculadosXGrupo fila) {
+            return fila.Seleccionado;
+        }
     }
 }

@@ -63,7 +63,7 @@ public sealed class CashAdvanceControl : XtraUserControlBase
 
 	// SingleOrDefault throws if two accounts share the code. With no match the description stays
 	// empty, but Tag still gets the code.
-	cuenta = CNCuenta.gListaCuentas.Where(s => s.CuentaID == lsCodigoEntregasXRendir).SingleOrDefault();
+	cuenta = CNCuenta.gListaCuentas.Where(s => s.CuentaID.ToString() == lsCodigoEntregasXRendir).SingleOrDefault();
 	if (cuenta != null)
 	{
 	    CuentaDescripcion = cuenta.NombreCuenta;

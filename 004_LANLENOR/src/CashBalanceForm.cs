@@ -96,7 +96,7 @@ public sealed class CashBalanceForm : XtraFormSimpleBase
                     // Keeps the remainder as final balance minus the amount handed over. An
                     // accumulative register hands over nothing, so 350.00 stays 350.00. Any other
                     // register hands over everything, leaving 0.00.
-                    obj.MontoSaldo = obj.SaldoFinal - obj.MontoEntregado;
+                    obj.MontoSaldo = obj.SaldoFinal - obj.MontoEntregado.GetValueOrDefault();
                 }
 
                 break;
@@ -141,7 +141,7 @@ public sealed class CashBalanceForm : XtraFormSimpleBase
         ENTGetDatosSaldosCaja_Result obj = (ENTGetDatosSaldosCaja_Result)viewSaldosEntregar.GetFocusedRow();
         // Recomputes the remainder of the focused row after any cell edit. For example, 500.00
         // final with 120.00 handed over leaves 380.00.
-        obj.MontoSaldo = obj.SaldoFinal - obj.MontoEntregado;
+        obj.MontoSaldo = obj.SaldoFinal - obj.MontoEntregado.GetValueOrDefault();
     }
 
     private void mpCancelaCambios(object sender, EventArgs e)

@@ -354,7 +354,7 @@ public sealed class CashBoxForm : AppBase.XtraFormRibbonBase
 
     private void btnActualizarSaldos_ItemClick(object sender, ItemClickEventArgs e)
     {
-        abto();
+        mpCargarSaldos(AppNeg.CNEnumeraciones.enFormuarioReporte.ResumenCaja);
     }
 
     private void btnResumenCaja_ItemClick(object sender, ItemClickEventArgs e)

@@ -109,6 +109,21 @@ public sealed partial class CashRegisterClosingForm : XtraFormSimpleBase
 		ShowClosingReport();
 	}
 
+	/// <summary>
+	/// Loads the closing data of the chosen register, branch and date into the report's binding sources.
+	/// </summary>
+	private void ShowClosingReport()
+	{
+		CNReportes reportLogic = new CNReportes(WinAppSession.pAppSession);
+		short cashRegisterId = Convert.ToInt16(((ListControl)cashRegisterComboBox).SelectedValue);
+		short branchId = Convert.ToInt16(((ListControl)branchComboBox).SelectedValue);
+		DateTime date = dateEdit.DateTime;
+		incomeByDocumentBindingSource.DataSource = reportLogic.mpObtenerCierreCajaIngresoXDocumento(date, branchId, cashRegisterId);
+		incomeByPaymentMethodBindingSource.DataSource = reportLogic.mpObtenerCierreCajaIngresoXMedioPago(cashRegisterId, branchId, date);
+		expenseByAccountBindingSource.DataSource = reportLogic.mpObtenerCierreCajaEgresoXCuenta(cashRegisterId, branchId, date);
+		closingTotalsBindingSource.DataSource = reportLogic.mpObtenerCierreCajaTotalEstructura(date, branchId, cashRegisterId, CNEnumeraciones.enTotalesDetalladosCierreCajaEstructura.enMostrarTotalesAgrupados, CNEnumeraciones.enFormuarioReporte.ResumenCaja);
+	}
+
 	[DebuggerNonUserCode]
 	protected override void Dispose(bool disposing)
 	{

@@ -101,7 +101,7 @@ public sealed partial class CertificateManagerForm : XtraFormRibbonBase
         SplashScreenManager.Default.SetWaitFormDescription("Cargando datos...");
         _listCertificado.Clear();
 
-        var listCertificados = new CNAlumnoCertificado(WinAppSession.pAppSession).mpObtenerAlumnoCertificado(0, 0, 0, Convert.ToInt16(luEditCarreraId.EditValue));
+        var listCertificados = new CNAlumnoCertificado(WinAppSession.pAppSession).mpObtenerAlumnoCertificado(0, Convert.ToInt16(luEditCarreraId.EditValue));
 
         _listCertificado.AddRange(listCertificados);
 
@@ -163,8 +163,8 @@ public sealed partial class CertificateManagerForm : XtraFormRibbonBase
         // that row's own career, whatever the filter career is.
         CertificateSpreadsheetForm form = new CertificateSpreadsheetForm(
             certificadoN.mpObtenerAlumnoCertificado(
-                certificado.AlumnoCertificadoID, 0, 0, carreraID)
-            .Where(o => o.CarreraID == certificado.CarreraID)
+                certificado.AlumnoID, carreraID)
+            .Where(o => o.AlumnoCertificadoID == certificado.AlumnoCertificadoID && o.CarreraID == certificado.CarreraID)
             .ToList());
         form.ShowDialog();
     }

@@ -138,7 +138,7 @@ public sealed class CertificateSpreadsheetForm : AppBase.XtraFormRibbonBase
     }
     private void cgConfigPagina(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        SystemParametersForm objFormim = new SystemParametersForm();
+        LANLENOR.SystemParametersForm objFormim = new LANLENOR.SystemParametersForm();
         objFormim.ShowDialog();
     }
     private void cgCerrarFormulario(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -46,14 +46,13 @@ public sealed class ClassScheduleForm : XtraFormSimpleBase
         foreach (ENTHorasClases loEntidad in new CNAgenda(WinAppSession.pAppSession).mpObtenerHorasClases())
         {
             gridSchedule.Rows.Add();
-            // The first five characters keep hours and minutes, so "07:30:00" shows as "07:30".
-            // Shorter text makes Substring throw.
-            gridSchedule.Rows[gridSchedule.Rows.Count - 1].Cells[0].Value = loEntidad.HoraInicio.ToString().Substring(0, 5) + StringLookup.lbz(91683236) + loEntidad.HoraFin.ToString().Substring(0, 5);
+            // Only hours and minutes are shown, e.g. "07:30".
+            gridSchedule.Rows[gridSchedule.Rows.Count - 1].Cells[0].Value = loEntidad.HoraInicio?.ToString("HH:mm") + StringLookup.lbz(91683236) + loEntidad.HoraFin?.ToString("HH:mm");
             // The row keeps its period entity so the click handler can read it back.
             gridSchedule.Rows[gridSchedule.Rows.Count - 1].Tag = loEntidad;
             // Break rows are only styled as read-only. CellClick still fires on them, so the
             // handler checks again.
-            if (loEntidad.Receso == StringLookup.lbz(91668150))
+            if (loEntidad.Receso)
             {
                 gridSchedule.Rows[gridSchedule.Rows.Count - 1].ReadOnly = true;
                 gridSchedule.Rows[gridSchedule.Rows.Count - 1].DefaultCellStyle.BackColor = Color.Red;
@@ -79,17 +78,17 @@ public sealed class ClassScheduleForm : XtraFormSimpleBase
         loEntHorario.DiaID = Convert.ToByte(gridSchedule.CurrentCell.ColumnIndex);
         ENTHorasClases loEntidad = (ENTHorasClases)gridSchedule.Rows[gridSchedule.CurrentRow.Index].Tag;
         // Break periods are never saved.
-        if (loEntidad.Receso == StringLookup.lbz(91668150))
+        if (loEntidad.Receso)
         {
             return;
         }
-        loEntHorario.HoraInicio = TimeSpan.Parse(loEntidad.HoraInicio.ToString());
-        loEntHorario.HoraFin = TimeSpan.Parse(loEntidad.HoraFin.ToString());
+        loEntHorario.HoraInicio = loEntidad.HoraInicio;
+        loEntHorario.HoraFin = loEntidad.HoraFin;
         loEntHorario.SesionID = loEntidad.SesionID;
         // Grabar los datos de el horario disponible
         if (ltCNHorarioDisponibilidad.mpGrabarDatos(loEntHorario) != null)
         {
-            parentView.sxj();
+            parentView.RefreshSchedule();
         }
         else
         {

@@ -189,7 +189,7 @@ public sealed class CollectionPosControl : XtraUserControlBase {
         foreach (ENTIngresoDetalle item in cmListDetalles) {
             oDetalle = new ENTIngresoDetalle();
             oDetalle.PlanPagoID = item.PlanPagoID;
-            oDetalle.TipoCobranzaID = cnSistema.cgCodTipoTasaVentas;
+            oDetalle.TipoCobranzaID = Convert.ToInt32(cnSistema.cgCodTipoTasaVentas);
             oDetalle.TasaID = item.TasaID;
             oDetalle.Descripcion = item.Descripcion;
             oDetalle.Cantidad = item.Cantidad;

@@ -2,6 +2,7 @@ using AppBase;
 using AppEnt;
 using AppNeg;
 using DevExpress.XtraEditors;
+using DevExpress.DataAccess.Sql;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

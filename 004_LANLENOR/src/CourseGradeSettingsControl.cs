@@ -439,10 +439,21 @@ public sealed partial class CourseGradeSettingsControl : AppBase.XtraUserControl
         public PredicateCache()
         {
         }
+
+        // Only ticked criterion types are saved.
+        internal bool IsIncluded(AppEnt.ENTTipoCriterioNota c)
+        {
+            return c.Seleccionado;
+        }
     }
 
     sealed partial class CriterionHolder
     {
         public AppEnt.ENTTGEN criterion;
+
+        internal bool Matches(AppEnt.ENTGetCarreraTiposCriterio_Result c)
+        {
+            return c.TipoCriterioID == criterion.CampoID;
+        }
     }
 }

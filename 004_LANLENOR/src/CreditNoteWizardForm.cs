@@ -134,7 +134,7 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         // whose caja, type, serie and branch have no configured series is refused.
         if (sistema.cgSunatFacturacionElectronica == StringResources.Get(87238021))
         {
-            List<ENTGetCajaTipoDocumento_Result> cajaDocumentos = caja.mpObtenerCajaTiposDocumentosSeries(items[0].CajaID, items[0].TipoDocumentoID, items[0].SerieDoc, items[0].SucursalID);
+            List<ENTGetCajaTipoDocumento_Result> cajaDocumentos = caja.mpObtenerCajaTiposDocumentosSeries(items[0].CajaID, items[0].TipoDocumentoID, items[0].SerieDoc);
             if (cajaDocumentos.Count == 0)
             {
                 XtraMessageBox.Show(StringResources.Get(87130333), StringResources.Get(87253896), MessageBoxButtons.OK,

@@ -157,6 +157,14 @@ public sealed partial class CreditTransferGradesForm : AppBase.XtraFormRibbonBas
         }
     }
 
+    /// <summary>
+    /// Empty on purpose: it stops the grid from showing its default error dialog when a bound
+    /// value cannot be displayed.
+    /// </summary>
+    private void OnGridDataError(object sender, DataGridViewDataErrorEventArgs e)
+    {
+    }
+
     private void OnGridCellClick(object sender, DataGridViewCellEventArgs e)
     {
         // Header clicks arrive with RowIndex -1 and must not index into Rows.

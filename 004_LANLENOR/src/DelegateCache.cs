@@ -30,3 +30,30 @@ public sealed partial class StudentCareerEditor
         }
     }
 }
+
+public sealed partial class OrderDetailRibbonForm
+{
+    /// <summary>
+    /// Filtros y claves de las dos grillas de pedidos. Las claves de agrupación son los campos con
+    /// que el reporte simplificado empareja cada fila de grilla con sus detalles; los filtros 5 a 7
+    /// son los del reporte por evento (estado pendiente, filas marcadas). El código no dice la regla
+    /// de los filtros 1 y 4: no quitan filas.
+    /// </summary>
+    private static class DelegateCache
+    {
+        internal static readonly Func<ENTGetPedido_Result, bool> PedidoPredicate1 = x => true;
+        /// <summary>Los pedidos por localidad van a la primera grilla; los de un representante, a la de matriculados.</summary>
+        internal static readonly Func<ENTGetPedido_Result, bool> PedidoPredicate2 = x => x.RepresentanteID == null || x.RepresentanteID == 0;
+        internal static readonly Func<ENTGetPedido_Result, bool> PedidoPredicate3 = x => x.RepresentanteID != null && x.RepresentanteID != 0;
+        internal static readonly Func<ENTGetPedido_Result, bool> PedidoPredicate4 = x => true;
+        internal static readonly Func<ENTGetPedido_Result, bool> PedidoPredicate5 = x => x.PedidoDetalleStatusID != (int)ENGrid.EstadoArticulo.Preparado && x.PedidoDetalleStatusID != (int)ENGrid.EstadoArticulo.PreparadoImpreso;
+        internal static readonly Func<ENTGetPedido_Result, bool> PedidoPredicate6 = x => x.Seleccionado == true;
+        internal static readonly Func<ENTGetPedido_Result, bool> PedidoPredicate7 = x => x.Seleccionado == true;
+        internal static readonly Func<ENTGetPedido_Result, (string, int?, string, int, string, int?)> PedidoCompositeKeySelector = x => (x.TipoPedidoID, x.GradoID, x.Seccion, x.AreaID, x.EstadoPedidoID, x.LocalidadID);
+        internal static readonly Func<IGrouping<(string, int?, string, int, string, int?), ENTGetPedido_Result>, ENTGetPedido_Result> CompositeKeyGroupSelector = grupo => grupo.First();
+        internal static readonly Func<ENTGetPedido_Result, int?> PedidoByteSelector = x => x.GradoID;
+        internal static readonly Func<ENTGetPedido_Result, (int?, int, int?, string, string, string)> PedidoKeySelector1 = x => (x.RepresentanteID, x.AreaID, x.GradoID, x.Seccion, x.TipoPedidoID, x.EstadoPedidoID);
+        internal static readonly Func<IGrouping<(int?, int, int?, string, string, string), ENTGetPedido_Result>, ENTGetPedido_Result> KeyGroupSelector1 = grupo => grupo.First();
+        internal static readonly Func<ENTGetPedido_Result, int> PedidoIntSelector1 = x => x.PedidoID;
+    }
+}

@@ -153,7 +153,7 @@ public sealed class EgresosForm : XtraFormRibbonBase
 		List<ENTGetEgresosDetallados_Result> source = cNReportes.mpObtenerEgresosDetalladosPorFecha(cadCon, fechaInicio, fechaFin, 0, Convert.ToInt16(WinAppSession.pAppSession.SucursalID), 0, Convert.ToInt16(WinAppSession.pAppSession.CajaID), string.Empty, cadFiltro, 0, CNEnumeraciones.enOrdenReproteEgresoDetallado.Ninguno);
 		// Only records whose EstadoID is in this set are kept, so a null or any other status is
 		// dropped. The newest SolicitudID comes first.
-		source = source.Where((ENTGetEgresosDetallados_Result p3) => new int?[5] { 1, 2, 4, 5, 6 }.Contains(p3.EstadoID)).OrderByDescending((ENTGetEgresosDetallados_Result p2) => p2.SolicitudID).ToList();
+		source = source.Where((ENTGetEgresosDetallados_Result p3) => new string[5] { "1", "2", "4", "5", "6" }.Contains(p3.EstadoID)).OrderByDescending((ENTGetEgresosDetallados_Result p2) => p2.SolicitudID).ToList();
 		gridControlEgresos.DataSource = source;
 	}
 
@@ -179,13 +179,13 @@ public sealed class EgresosForm : XtraFormRibbonBase
 
 	private void OnDateRangeItemClick(object sender, ItemClickEventArgs e)
 	{
-		DateRangeDialog2 dateRangeDialog = new DateRangeDialog2();
+		DateRangeDialog dateRangeDialog = new DateRangeDialog();
 		if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), dateRangeDialog) == DialogResult.OK)
 		{
 			LoadEgresos(new RepParam
 			{
-				FechaInicio = dateRangeDialog.bud(),
-				FechaFin = dateRangeDialog.bue()
+				FechaInicio = dateRangeDialog.GetStartDate(),
+				FechaFin = dateRangeDialog.GetEndDate()
 			});
 		}
 	}

@@ -387,10 +387,10 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                     else
                         pvAferRet = TipoProceso.enPrueba;
 
-                    // The first configuration row matching box, type, series and branch supplies
+                    // The first configuration row matching box, type and series supplies
                     // the company data. With none, a message is shown and nothing is sent.
                     pvGCTD = new ENTGetCajaTipoDocumento_Result();
-                    List<ENTGetCajaTipoDocumento_Result> oCajaTipoDocumento = pvNegCAJA.mpObtenerCajaTiposDocumentosSeries(lstIngresoDetalle[0].CajaID, lstIngresoDetalle[0].TipoDocumentoID, lstIngresoDetalle[0].SerieDoc, lstIngresoDetalle[0].SucursalID);
+                    List<ENTGetCajaTipoDocumento_Result> oCajaTipoDocumento = pvNegCAJA.mpObtenerCajaTiposDocumentosSeries(lstIngresoDetalle[0].CajaID, lstIngresoDetalle[0].TipoDocumentoID, lstIngresoDetalle[0].SerieDoc);
                     if (oCajaTipoDocumento.Count == 0)
                     {
                         System.Windows.Forms.MessageBox.Show(StringResources.Get(87130333), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -590,7 +590,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                     string tipoProceso = pvNegSis.cgSunatTipoProceso;
 
                     pvGCTD = new ENTGetCajaTipoDocumento_Result();
-                    List<ENTGetCajaTipoDocumento_Result> oCajaTipoDocumento = pvNegCAJA.mpObtenerCajaTiposDocumentosSeries(lstIngresoDetalle[0].CajaID, lstIngresoDetalle[0].TipoDocumentoID, lstIngresoDetalle[0].SerieDoc, lstIngresoDetalle[0].SucursalID);
+                    List<ENTGetCajaTipoDocumento_Result> oCajaTipoDocumento = pvNegCAJA.mpObtenerCajaTiposDocumentosSeries(lstIngresoDetalle[0].CajaID, lstIngresoDetalle[0].TipoDocumentoID, lstIngresoDetalle[0].SerieDoc);
                     if (oCajaTipoDocumento.Count == 0)
                     {
                         System.Windows.Forms.MessageBox.Show(StringResources.Get(87130333), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -956,7 +956,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                                 pvAferRet = TipoProceso.enPrueba;
 
                             pvGCTD = new ENTGetCajaTipoDocumento_Result();
-                            List<ENTGetCajaTipoDocumento_Result> oCajaTipoDocumento = pvNegCAJA.mpObtenerCajaTiposDocumentosSeries(lstIngresoDetalle[0].CajaID, lstIngresoDetalle[0].TipoDocumentoID, lstIngresoDetalle[0].SerieDoc, lstIngresoDetalle[0].SucursalID);
+                            List<ENTGetCajaTipoDocumento_Result> oCajaTipoDocumento = pvNegCAJA.mpObtenerCajaTiposDocumentosSeries(lstIngresoDetalle[0].CajaID, lstIngresoDetalle[0].TipoDocumentoID, lstIngresoDetalle[0].SerieDoc);
                             if (oCajaTipoDocumento.Count == 0)
                             {
                                 System.Windows.Forms.MessageBox.Show(StringResources.Get(87130333), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -22,6 +22,7 @@ public sealed partial class EnrollmentReportForm : XtraFormRibbonBase
     CNPostulante cn = new CNPostulante(WinAppSession.pAppSession);
     private short TIPO_CONSULTA;
     private ReportState reportState;
+    sealed class ReportState { }
 
     private System.ComponentModel.IContainer components = null;
     private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
@@ -113,4 +114,96 @@ public sealed partial class EnrollmentReportForm : XtraFormRibbonBase
         }
         base.Dispose(disposing);
     }
+
+    #region Código generado por el Diseñador de Windows Forms
+
+    private void InitializeComponent()
+    {
+        this.components = new System.ComponentModel.Container();
+        this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+        this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+        this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+        this.ribbonPageCategory1 = new DevExpress.XtraBars.Ribbon.RibbonPageCategory();
+        this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
+        this.ribbonPageGroup1 = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+        this.splitContainerControl = new DevExpress.XtraEditors.SplitContainerControl();
+        this.pivotGridControl = new DevExpress.XtraPivotGrid.PivotGridControl();
+        this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
+        ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl)).BeginInit();
+        this.splitContainerControl.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize)(this.pivotGridControl)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
+        this.SuspendLayout();
+        // 
+        // ribbonControl
+        // 
+        this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barButtonItem1,
+            this.barButtonItem2});
+        this.ribbonControl.Location = new System.Drawing.Point(0, 0);
+        this.ribbonControl.Name = "ribbonControl";
+        this.ribbonControl.PageCategories.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageCategory[] {
+            this.ribbonPageCategory1});
+        this.ribbonControl.Size = new System.Drawing.Size(1000, 140);
+        // 
+        // barButtonItem1
+        // 
+        this.barButtonItem1.Name = "barButtonItem1";
+        // 
+        // barButtonItem2
+        // 
+        this.barButtonItem2.Name = "barButtonItem2";
+        // 
+        // ribbonPageCategory1
+        // 
+        this.ribbonPageCategory1.Name = "ribbonPageCategory1";
+        this.ribbonPageCategory1.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
+            this.ribbonPage1});
+        // 
+        // ribbonPage1
+        // 
+        this.ribbonPage1.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
+            this.ribbonPageGroup1});
+        this.ribbonPage1.Name = "ribbonPage1";
+        // 
+        // ribbonPageGroup1
+        // 
+        this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem1);
+        this.ribbonPageGroup1.ItemLinks.Add(this.barButtonItem2);
+        this.ribbonPageGroup1.Name = "ribbonPageGroup1";
+        // 
+        // splitContainerControl
+        // 
+        this.splitContainerControl.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.splitContainerControl.Location = new System.Drawing.Point(0, 140);
+        this.splitContainerControl.Name = "splitContainerControl";
+        this.splitContainerControl.Panel2.Controls.Add(this.pivotGridControl);
+        this.splitContainerControl.Size = new System.Drawing.Size(1000, 460);
+        this.splitContainerControl.SplitterPosition = 0;
+        // 
+        // pivotGridControl
+        // 
+        this.pivotGridControl.DataSource = this.bindingSource;
+        this.pivotGridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+        this.pivotGridControl.Name = "pivotGridControl";
+        // 
+        // EnrollmentReportForm
+        // 
+        this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.ClientSize = new System.Drawing.Size(1000, 600);
+        this.Controls.Add(this.splitContainerControl);
+        this.Controls.Add(this.ribbonControl);
+        this.Name = "EnrollmentReportForm";
+        this.Ribbon = this.ribbonControl;
+        ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl)).EndInit();
+        this.splitContainerControl.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize)(this.pivotGridControl)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+        this.ResumeLayout(false);
+    }
+
+    #endregion
 }

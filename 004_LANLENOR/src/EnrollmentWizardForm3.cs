@@ -300,7 +300,7 @@ public sealed class EnrollmentWizardForm3 : AppBase.XtraFormSimpleBase
           ENTPlanPagoAlumno entPlanPagoAlumno = new ENTPlanPagoAlumno();
 
           entPlanPagoAlumno.AlumnoID = planInfo.AlumnoID;
-          entPlanPagoAlumno.TipoPagoID = Convert.ToString(this.paymentGrid.Rows[row].Cells["TipoPagoID"].Value);
+          entPlanPagoAlumno.TipoPagoID = Convert.ToInt32(this.paymentGrid.Rows[row].Cells["TipoPagoID"].Value);
           entPlanPagoAlumno.TasaID = Convert.ToInt16(this.paymentGrid.Rows[row].Cells["ColTasaID"].Value);
           entPlanPagoAlumno.DescripcionPago = Convert.ToString(this.paymentGrid.Rows[row].Cells["Pago"].Value);
           entPlanPagoAlumno.NroCuota = Convert.ToByte(this.paymentGrid.Rows[row].Cells["Cuota"].Value);
@@ -468,7 +468,7 @@ public sealed class EnrollmentWizardForm3 : AppBase.XtraFormSimpleBase
 
 			entTempPlantilla = new List<AppEnt.ENTGetPlantillaPlanPago_Result>();
 
-		    entPlantilla = entPlantillaPlanPago.mpObtenerPlantillaPlanPago(carreraID, AppNeg.CNEnumeraciones.enTipoLlamadaPlantilla.Matricula);
+		    entPlantilla = entPlantillaPlanPago.mpObtenerPlantillaPlanPago(carreraID);
 
 			if (entPlantilla.Count > 0)
 			{		

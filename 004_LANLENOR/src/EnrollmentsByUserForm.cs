@@ -56,7 +56,7 @@ public sealed class EnrollmentsByUserForm : AppBase.XtraFormRibbonBase
             this.btnPersonal.Tag = StringResources.Get(87229859);
 
         AppRep.XtraReportMatriculadosXUsuario x;
-        int? intOpE;
+        short intOpE;
         int intPersonalID;
         // A null group selection converts to 0, so intOpE is never null here.
         intOpE = Convert.ToInt16(this.lkeGrupoEscolar.EditValue);

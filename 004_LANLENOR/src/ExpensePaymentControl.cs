@@ -106,7 +106,7 @@ public sealed class ExpensePaymentControl : XtraUserControlBase
             // previous document type.
             txtSerieDoc.Text = string.Empty;
             txtNumeroDoc.Text = string.Empty;
-            CNIngreso loIngreso = new CNIngreso(appSession: WinAppSession.pAppSession);
+            CNIngreso loIngreso = new CNIngreso(sessionApp: WinAppSession.pAppSession);
 
             string vlTipoDocumento = Convert.ToString(cboDocumento.SelectedValue);
 
@@ -114,7 +114,7 @@ public sealed class ExpensePaymentControl : XtraUserControlBase
             // 112 both skip the lookup, leaving series and number blank for typing.
             if (vlTipoDocumento != string.Empty && vlTipoDocumento != "112")
             {
-                ENTDocumento ltDocumento = loIngreso.mpRetornarSerieYNroDocumento(documentoID: Convert.ToString(vlTipoDocumento).Trim(), enMovimiento: CNEnumeraciones.enIngresoEgreso.I);
+                ENTDocumento ltDocumento = loIngreso.mpRetornarSerieYNroDocumento(_TipoDocumentoID: Convert.ToString(vlTipoDocumento).Trim(), ingresoEgreso: CNEnumeraciones.enIngresoEgreso.I);
 
                 if (ltDocumento != null)
                 {
@@ -154,8 +154,8 @@ public sealed class ExpensePaymentControl : XtraUserControlBase
                 decimal vlTotalDoc = Convert.ToDecimal(txtTotalDoc.Text.Trim() == string.Empty ? "0.0" : txtTotalDoc.Text.Trim());
                 // Each result goes through Math.Round with its default banker's rounding, so a
                 // midpoint goes to the even cent: 12.345 becomes 12.34 and 12.355 becomes 12.36.
-                txtFacturables.Text = Convert.ToString(Math.Round(Convert.ToDecimal(vxFunciones.mpDevolverTotalSubtotalIgvDcto(tpDevolver: CNEnumeraciones.enTotalBaseImponibleIgvDcto.eBIVenta, tmTotal: Convert.ToDecimal(vlTotalDoc), igv: rdbIgvIncluido.Checked)), 2)).Trim();
-                txtExonerados.Text = Convert.ToString(Math.Round(Convert.ToDecimal(vxFunciones.mpDevolverTotalSubtotalIgvDcto(tpDevolver: CNEnumeraciones.enTotalBaseImponibleIgvDcto.eIgvVenta, tmTotal: Convert.ToDecimal(vlTotalDoc), igv: rdbIgvIncluido.Checked)), 2)).ToString().Trim();
+                txtFacturables.Text = Convert.ToString(Math.Round(Convert.ToDecimal(vxFunciones.mpDevolverTotalSubtotalIgvDcto(_Opcion: CNEnumeraciones.enTotalBaseImponibleIgvDcto.eBIVenta, _Monto: Convert.ToDecimal(vlTotalDoc), _IncluirIgv: rdbIgvIncluido.Checked)), 2)).Trim();
+                txtExonerados.Text = Convert.ToString(Math.Round(Convert.ToDecimal(vxFunciones.mpDevolverTotalSubtotalIgvDcto(_Opcion: CNEnumeraciones.enTotalBaseImponibleIgvDcto.eIgvVenta, _Monto: Convert.ToDecimal(vlTotalDoc), _IncluirIgv: rdbIgvIncluido.Checked)), 2)).ToString().Trim();
                 txtFacturables.Enabled = false;
                 txtTotalDoc.Enabled = true;
             }
@@ -169,8 +169,8 @@ public sealed class ExpensePaymentControl : XtraUserControlBase
             else
             {
                 decimal vlFacturables = Convert.ToDecimal(txtFacturables.Text.Trim() == string.Empty ? "0.0" : txtFacturables.Text.Trim());
-                txtFacturables.Text = Convert.ToString(Math.Round(Convert.ToDecimal(vxFunciones.mpDevolverTotalSubtotalIgvDcto(tpDevolver: CNEnumeraciones.enTotalBaseImponibleIgvDcto.eBIVenta, tmTotal: Convert.ToDecimal(vlFacturables), igv: rdbIgvIncluido.Checked)), 2)).Trim();
-                txtExonerados.Text = Convert.ToString(Math.Round(Convert.ToDecimal(vxFunciones.mpDevolverTotalSubtotalIgvDcto(tpDevolver: CNEnumeraciones.enTotalBaseImponibleIgvDcto.eIgvVenta, tmTotal: Convert.ToDecimal(vlFacturables), igv: rdbIgvIncluido.Checked)), 2)).ToString().Trim();
+                txtFacturables.Text = Convert.ToString(Math.Round(Convert.ToDecimal(vxFunciones.mpDevolverTotalSubtotalIgvDcto(_Opcion: CNEnumeraciones.enTotalBaseImponibleIgvDcto.eBIVenta, _Monto: Convert.ToDecimal(vlFacturables), _IncluirIgv: rdbIgvIncluido.Checked)), 2)).Trim();
+                txtExonerados.Text = Convert.ToString(Math.Round(Convert.ToDecimal(vxFunciones.mpDevolverTotalSubtotalIgvDcto(_Opcion: CNEnumeraciones.enTotalBaseImponibleIgvDcto.eIgvVenta, _Monto: Convert.ToDecimal(vlFacturables), _IncluirIgv: rdbIgvIncluido.Checked)), 2)).ToString().Trim();
                 txtFacturables.Enabled = true;
                 txtTotalDoc.Enabled = false;
             }
@@ -261,7 +261,7 @@ public sealed class ExpensePaymentControl : XtraUserControlBase
         }
         else
         {
-            XtraMessageBox.Show(text: CNSistema.mpShowErrors(errorMsg: loEgreso.appSession.ErrorMsg), caption: "Mensaje del Sistema", buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Warning);
+            XtraMessageBox.Show(text: CNSistema.mpShowErrors(listaErrores: loEgreso.appSession.ErrorMsg), caption: "Mensaje del Sistema", buttons: MessageBoxButtons.OK, icon: MessageBoxIcon.Warning);
         }
 
         #endregion

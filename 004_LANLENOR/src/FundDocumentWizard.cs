@@ -71,7 +71,7 @@ public sealed partial class FundDocumentWizard : XtraFormSimpleBase
         {
             docu = new ENTDocumento();
             docu.FondoID = this.fondo.FondoID;
-            docu.BancoID = this.fondo.BancoID;
+            docu.BancoID = Convert.ToString(this.fondo.BancoID);
             docu.SerieDocumento = this.txtSerie.Text.Trim();
 
             // Stores the whole cell text, series prefix included, as the document number.

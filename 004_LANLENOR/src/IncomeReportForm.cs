@@ -113,10 +113,10 @@ public sealed partial class IncomeReportForm : AppBase.XtraFormRibbonBase
     /// </summary>
     private void ribbonControl_SearchEditItemChanged(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        DateRangeDialog2 objForm = new DateRangeDialog2();
+        DateRangeDialog objForm = new DateRangeDialog();
         if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), objForm) == DialogResult.OK)
         {
-            RepParam objRepFiltros = new RepParam() { FechaInicio = objForm.mpObtenerFechaInicio(), FechaFin = objForm.mpObtenerFechaFin() };
+            RepParam objRepFiltros = new RepParam() { FechaInicio = objForm.GetStartDate(), FechaFin = objForm.GetEndDate() };
             mpLlenarIngresos(objRepFiltros);
         }
     }

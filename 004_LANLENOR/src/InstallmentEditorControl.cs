@@ -84,7 +84,7 @@ public sealed class InstallmentEditorControl : XtraUserControlBase
         installment.AlumnoID = this.basicPlan.AlumnoID;
         // The Tag holds the picked ID as a string, and an ID outside the Int16 range throws here.
         installment.TasaID = Convert.ToInt16(rateButtonEdit.Tag);
-        installment.TipoPagoID = Convert.ToString(this.paymentTypeTextBox.Text).Trim();
+        installment.TipoPagoID = Convert.ToInt32(this.paymentTypeTextBox.Text.Trim());
         installment.NroCuota = 0;
         installment.DescripcionPago = rateButtonEdit.Text.Trim();
         installment.FechaVencimiento = Convert.ToDateTime(dueDatePicker.Value);

@@ -96,7 +96,7 @@ public sealed class LibraryTypeSelectorForm : XtraFormSimpleBase {
         // Any other enum value binds the empty list, so the grid shows no rows.
         switch (this._enTM) {
             case CNEnumeraciones.enTiposModBiblioteca.FormularioAutor:
-                listado = cnTipoModBiblioteca.mpTipoModBibliotecaAutorAll(CNEnumeraciones.gEnumText(this._enTM), 0);
+                listado = cnTipoModBiblioteca.mpTipoModBibliotecaAutorAll();
                 break;
 
             case CNEnumeraciones.enTiposModBiblioteca.FormularioEditorial:

@@ -88,7 +88,7 @@ public sealed class OrderDialog : XtraFormSimpleBase
 		orderHeader.FechaHoraProgramada = System.Convert.ToDateTime(orderDatePicker.Value.ToShortDateString() + StringResources.Get(87235925) + Convert.ToString(timeCombo.Text).Trim());
 		
 		// Any result other than Actualizacion_Falla counts as saved.
-		if (orderService.mpGrabarPedidoCabecera(orderHeader) != CNEnumeraciones.enRetorno.Actualizacion_Falla)
+		if (orderService.mpGrabarPedidoCabecera(orderHeader) != (int)CNEnumeraciones.enRetorno.Actualizacion_Falla)
 		{
 			XtraMessageBox.Show(StringResources.Get(87243727), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			DialogResult = DialogResult.OK;

@@ -91,11 +91,11 @@ public sealed class PaymentMethodEditor : AppBase.XtraUserControlBase
 
         if (Convert.ToBoolean(toggleSwitch2.EditValue))
         {
-            medioPago.PideNroVoucher = StringResources.Get(87251298);
+            medioPago.PideNroVoucher = true;
         }
         else
         {
-            medioPago.PideNroVoucher = StringResources.Get(87292295);
+            medioPago.PideNroVoucher = false;
         }
 
         if (Convert.ToBoolean(toggleSwitch3.EditValue))

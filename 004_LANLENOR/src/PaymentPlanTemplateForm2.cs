@@ -303,7 +303,7 @@ public sealed class PaymentPlanTemplateForm2 : XtraFormRibbonBase
         // Only Yes deletes; No or closing the box leaves the line in place.
         if (Convert.ToInt32(XtraMessageBox.Show("Está seguro de eliminar el detalle seleccionado", "Información", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == (int)DialogResult.Yes)
         {
-            if (new CNPlantillaPlanPago(WinAppSession.pAppSession).mpEliminarDetalle(ltsEntDetalle.PlantillaDetalleID))
+            if (new CNPlantillaPlanPago(WinAppSession.pAppSession).mpBorrarItemPlantilla(ltsEntDetalle.PlantillaDetalleID))
             {
                 mLlenarDetalle();
             }

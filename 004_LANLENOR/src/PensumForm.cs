@@ -42,7 +42,7 @@ public sealed class PensumForm : XtraFormRibbonBase
 
         var _ENTGetPensunAll_Result = rCNPensun.mpObtenerMallaCurricularAll(tIDePlanCurricular);
 
-        gridControlPensum.DataSource = rCNPensun.mpObtenerMallaCurricularSemestres(_ENTGetPensunAll_Result, AppNeg.CNEnumeraciones.enEstadoSINO.No);
+        gridControlPensum.DataSource = rCNPensun.mpObtenerMallaCurricularSemestres(_ENTGetPensunAll_Result);
 
         // The pensum view groups by two columns. Only the outer level is expanded.
         gridViewPensum.ExpandGroupLevel(0);
@@ -137,7 +137,7 @@ public sealed class PensumForm : XtraFormRibbonBase
         AppEnt.ENTGetPensunAll_Result rENTGetPensunAll_Result = (AppEnt.ENTGetPensunAll_Result)gridViewPensum.GetFocusedRow();
         if (rENTGetPensunAll_Result != null)
         {
-            int pensunID = rENTGetPensunAll_Result.PensunID;
+            short pensunID = rENTGetPensunAll_Result.PensunID;
             int idCarrera = Convert.ToInt32(rENTGetPensunAll_Result.CarreraID);
             int semestreID = Convert.ToInt32(rENTGetPensunAll_Result.SemestreID);
             AppNeg.CNPensun rCNPensun = new AppNeg.CNPensun(WinAppSession.pAppSession);
@@ -188,7 +188,7 @@ public sealed class PensumForm : XtraFormRibbonBase
 
             // The save counts as done only when it returns a value above zero. Otherwise the
             // session's error messages are shown.
-            if (rCNPensunDetalle.mpGrabarPensunDetalle(xENTPensunDetalle) > 0)
+            if (rCNPensunDetalle.mpGrabarPensun(xENTPensunDetalle) > 0)
             {
                 CargarMalla();
             }
@@ -207,8 +207,8 @@ public sealed class PensumForm : XtraFormRibbonBase
 
     private void DetalleMateria_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
     {
-        SubjectDetailForm subjectDetailForm = new SubjectDetailForm((AppEnt.ENTGetPensunPorCarreraYSemestre_Result)gridViewMalla.GetFocusedRow());
-        subjectDetailForm.ShowDialog();
+        SubjectEditor subjectDetailForm = new SubjectEditor(((AppEnt.ENTGetPensunPorCarreraYSemestre_Result)gridViewMalla.GetFocusedRow()).MateriaID);
+        DialogHelper.ShowOverlaySplash(subjectDetailForm);
     }
 
     private void CicloDetalle_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -308,7 +308,7 @@ public sealed class PensumForm : XtraFormRibbonBase
             {
                 AppNeg.CNPlanEstudios rCNPlanEstudios = new AppNeg.CNPlanEstudios(WinAppSession.pAppSession);
 
-                if (!oCNPensun.mpActualizarMateriaEnDetalle(Convert.ToInt32(ent.PensunDetalleID), ((LookupListControl)a).Subject.MateriaID, StringResources.Get(87235965)))
+                if (!oCNPensun.mpActualizarMateriaEnDetalle(Convert.ToInt32(ent.PensunDetalleID), Convert.ToInt16(((LookupListControl)a).Subject.MateriaID), StringResources.Get(87235965)))
                 {
                     _ = XtraMessageBox.Show(AppNeg.CNSistema.mpShowErrors(rCNPlanEstudios.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 

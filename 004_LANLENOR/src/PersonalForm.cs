@@ -209,7 +209,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                 if (meDatosDNI != null) {
                     mePersonal.PersonalID = 0;
-                    mePersonal.TipoDocumentoID = Convert.ToString(TipoDocumentoID).Trim();
+                    mePersonal.TipoDocumentoID = TipoDocumentoID;
                     mePersonal.NroDocumento = NroDocumento;
                     mePersonal.ApellidoPaterno = meDatosDNI.ApellidoPaterno;
                     mePersonal.ApellidoMaterno = meDatosDNI.ApellidoMaterno;
@@ -225,7 +225,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
                     this.btnGrabar.Enabled = true;
                 }
             } else {
-                mePersonal.TipoDocumentoID = Convert.ToString(TipoDocumentoID).Trim();
+                mePersonal.TipoDocumentoID = TipoDocumentoID;
                 mePersonal.NroDocumento = NroDocumento;
                 mePersonal.FechaNacimiento = System.DateTime.Today;
                 mePersonal.FechaEntrada = System.DateTime.Today;

@@ -336,7 +336,7 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
         entPersonal.PersonalID = vEntPersonal.PersonalID;
         entPersonal.NombresPersonal = vEntPersonal.NombreCompletoPersonal;
 
-        DialogHelper.ShowOverlaySplash(this, new PersonalSalaryForm(entPersonal));
+        DialogHelper.ShowOverlaySplash(this, new LANLENOR.PersonalSalaryForm(entPersonal));
     }
 
     private void mnuImprimir_Click(object sender, ItemClickEventArgs e)
@@ -437,7 +437,7 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
         {
             return;
         }
-        RoleAssignmentControl vAsignacionRol = new RoleAssignmentControl(vPersonalSelected.PersonalID);
+        LANLENOR.RoleAssignmentControl vAsignacionRol = new LANLENOR.RoleAssignmentControl(vPersonalSelected.PersonalID);
         if (DialogHelper.ShowOverlaySplash(this, vAsignacionRol) == DialogResult.OK)
         {
             LoadData();

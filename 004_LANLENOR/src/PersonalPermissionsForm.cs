@@ -126,7 +126,7 @@ public sealed class PersonalPermissionsForm : XtraFormRibbonInit
     }
     private void barBtnNewTramite_ItemClick(object sender, ItemClickEventArgs e)
     {
-        if (DialogHelper.ShowOverlaySplash(new TramiteRequirementsControl((ENTGetTramiteTipoAll_Result)gvAsignacion.GetFocusedRow())) == DialogResult.OK)
+        if (DialogHelper.ShowOverlaySplash(new RequisitoEditor((ENTGetTramiteTipoAll_Result)gvAsignacion.GetFocusedRow())) == DialogResult.OK)
         {
             // LoadData rebinds the grid and loses focus. Focus is restored by row position, not by
             // record, so it lands on whatever row now sits at that handle.

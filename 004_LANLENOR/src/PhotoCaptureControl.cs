@@ -17,7 +17,7 @@ public sealed partial class PhotoCaptureControl : XtraUserControlBase
     private AForge.Video.DirectShow.VideoCaptureDevice FinalCamara;
     private System.Drawing.Image imgBitmap;
     private AppEnt.PersonaAux pEntidad;
-    private CaptureSettings flag;
+    private bool flag;
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.ToolStrip toolStrip1;
     private System.Windows.Forms.ToolStripComboBox toolStripComboBox1;

@@ -15,8 +15,8 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
     private int carreraId;
     private short semestreId;
     private short turnoId;
-    private byte seccionId;
-    private byte planEstudiosId;
+    private string seccionId;
+    private int planEstudiosId;
     private string comment;
     private short materiaId;
     private int pensumId;
@@ -102,22 +102,22 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
         turnoId = value;
     }
 
-    public byte SeccionId()
+    public string SeccionId()
     {
         return seccionId;
     }
 
-    public void SeccionId(byte value)
+    public void SeccionId(string value)
     {
         seccionId = value;
     }
 
-    public byte PlanEstudiosId()
+    public int PlanEstudiosId()
     {
         return planEstudiosId;
     }
 
-    public void PlanEstudiosId(byte value)
+    public void PlanEstudiosId(int value)
     {
         planEstudiosId = value;
     }
@@ -326,7 +326,7 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
                 // Rows that share period, career, semester, section id and section name collapse
                 // to the first one in service order, and the newest start date comes first. For
                 // example, three subjects taught in the same section give one row here.
-                List<ENTGetPlanEstudiosPorPeriodo_Result> loDatos = lsAA.Where(loFilter.sbn)
+                List<ENTGetPlanEstudiosPorPeriodo_Result> loDatos = lsAA.Where(loFilter.EsDeSucursal)
                     .GroupBy(x => new
                     {
                         x.PeriodoID,
@@ -339,7 +339,7 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
                 gridPlan.DataSource = loDatos;
 
                 // Segun Semestre
-                List<ENTGetPlanEstudiosPorPeriodo_Result> lsDD = lsAA.Where(loFilter.sbo)
+                List<ENTGetPlanEstudiosPorPeriodo_Result> lsDD = lsAA.Where(loFilter.EsDeSucursal)
                     .GroupBy(x => new
                     {
                         x.PeriodoID,
@@ -357,7 +357,7 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
                     lsPeriodoID, 0, string.Empty, StringLookup.lbz(91668150));
 
                 // Segun Plan
-                List<ENTGetPlanEstudiosPorPeriodo_Result> loDatos = lsAA.Where(loFilter.sbp)
+                List<ENTGetPlanEstudiosPorPeriodo_Result> loDatos = lsAA.Where(loFilter.EsDeSucursal)
                     .GroupBy(x => new
                     {
                         x.PeriodoID,
@@ -371,7 +371,7 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
                 gridPlan.DataSource = loDatos;
 
                 // Segun Semestre
-                List<ENTGetPlanEstudiosPorPeriodo_Result> lsDD = lsAA.Where(loFilter.sbq)
+                List<ENTGetPlanEstudiosPorPeriodo_Result> lsDD = lsAA.Where(loFilter.EsDeSucursal)
                     .GroupBy(x => new
                     {
                         x.PeriodoID,
@@ -537,6 +537,11 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
     private sealed partial class PlanFilter
     {
         public short MateriaId;
+
+        public bool EsDeSucursal(ENTGetPlanEstudiosPorPeriodo_Result x)
+        {
+            return x.SucursalID == MateriaId;
+        }
     }
 
     #endregion Clases

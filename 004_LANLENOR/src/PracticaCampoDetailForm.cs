@@ -98,14 +98,14 @@ public sealed class PracticaCampoDetailForm : XtraFormRibbonBase
                     laNuevo.AlumnoID = item.AlumnoID;
                     laNuevo.NombresCompletosAlumno = item.NombresAlumno;
                     laNuevo.NroSecuencia = practicaCampo.NroSecuencia;
-                    laNuevo.AsistioSN = true;
+                    laNuevo.AsistioSN = "S";
                     laListaExcluyente2.Add(laNuevo);
                 }
             }
 
             // Only for EmpresaID 2 or 4 is the list reordered by payment time. Every other company
             // gets the rows in the order they were fetched.
-            if (WinAppSession.pAppSession.EmpresaID == 4 || WinAppSession.pAppSession.EmpresaID == 2)
+            if (WinAppSession.pAppSession.EmpresaID == "4" || WinAppSession.pAppSession.EmpresaID == "2")
             {
                 ne_seNombre.Visible = false;
                 ne_seCodigoBarras.Visible = false;
@@ -142,7 +142,7 @@ public sealed class PracticaCampoDetailForm : XtraFormRibbonBase
                             // fall into the Orden 99 group.
                             if (laPlanPagos.Where(p => p.FechaLimite < fecha).ToList().Count > 0)
                             {
-                                item.AsistioSN = false;
+                                item.AsistioSN = "N";
                             }
                             else
                             {
@@ -154,7 +154,7 @@ public sealed class PracticaCampoDetailForm : XtraFormRibbonBase
                                     var laSeleccions = laListaExcluyente.Where(p => p.AlumnoID == item.AlumnoID).ToList();
                                     if (laSeleccions.Count > 0)
                                     {
-                                        item.AsistioSN = false;
+                                        item.AsistioSN = "N";
                                     }
                                     else
                                     {

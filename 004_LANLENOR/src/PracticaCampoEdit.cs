@@ -95,8 +95,8 @@ public sealed partial class PracticaCampoEdit : AppBase.XtraUserControlBase
             var ENTPracticaCampo = new ENTPracticaCampo();
 
             ENTPracticaCampo.PracticaCampoID = Convert.ToInt32(txtPracticaCampoID.EditValue);
-            ENTPracticaCampo.HoraInicio = Convert.ToDateTime(timeHoraInicio.EditValue).TimeOfDay;
-            ENTPracticaCampo.HoraFin = Convert.ToDateTime(timeHoraFin.EditValue).TimeOfDay;
+            ENTPracticaCampo.HoraInicio = Convert.ToDateTime(timeHoraInicio.EditValue);
+            ENTPracticaCampo.HoraFin = Convert.ToDateTime(timeHoraFin.EditValue);
             // Stores the displayed hours.minutes value rounded to a whole number, so 7.30 is saved
             // as 7.
             ENTPracticaCampo.TotalHorasReal = Convert.ToByte(spinTotalHoras.EditValue);

@@ -60,7 +60,7 @@ public sealed class RoomAssignmentControl : XtraUserControlBase
     private void OnOkClick(object objS, EventArgs oa)
     {
         RepAgenda s_RepAgenda = new RepAgenda();
-        s_RepAgenda.AgendaDetalleDiaID = AgendaInfo.AgendaDetalleDiaID;
+        s_RepAgenda.AgendaDetalleDiaID = Convert.ToString(AgendaInfo.AgendaDetalleDiaID);
         // A null selection converts to 0; values outside the Int16 range throw.
         s_RepAgenda.AulaID = Convert.ToInt16(cbAula.SelectedValue);
         s_RepAgenda.ReferenciaAula = Convert.ToString(txReferencia.EditValue).Trim();

@@ -78,7 +78,7 @@ public sealed class ScheduleAvailabilityForm : XtraFormRibbonBase
 
             // A null list means the save failed; the session's error messages are shown and the
             // grid keeps its current rows.
-            List<ENTHorarioDisponibilidadMateria> lsLista = cnHorarioDisponibilidadMateria.mpGrabarDatos(entHorarioDisponibilidadMateria);
+            ENTHorarioDisponibilidadMateria lsLista = cnHorarioDisponibilidadMateria.mpGrabarDatos(entHorarioDisponibilidadMateria);
             if (lsLista != null)
             {
                 // Reloads the whole grid from the source instead of using the returned list.

@@ -245,7 +245,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
             // Recess rows become read-only and red, and their Tag is replaced by a marker string.
             // Clearing, the holiday loops and the double-click handler compare the row Tag to that
             // marker, so it must stay the same resource.
-            if (item.Receso == StringResources.Get(87251298))// si se agregan mas dias de RECESO seria mejor mostrar dichas semanas como Filas Bloqueadas 
+            if (Convert.ToString(item.Receso) == StringResources.Get(87251298))// si se agregan mas dias de RECESO seria mejor mostrar dichas semanas como Filas Bloqueadas 
             {
                 dgvDisponibilidad.Rows[dgvDisponibilidad.Rows.Count - 1].ReadOnly = true;
                 dgvDisponibilidad.Rows[dgvDisponibilidad.Rows.Count - 1].DefaultCellStyle.BackColor = Color.Red;
@@ -333,7 +333,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
         // become the week combo items.
         var groupIDSemestre = (from item in lLstAgenda
                                group item by item.SemanaID into g
-                               select g).ToList<IGrouping<byte, ENTGetAgenda_Result>>();
+                               select g).ToList<IGrouping<int, ENTGetAgenda_Result>>();
 
         var lstIDSemestre = from item in groupIDSemestre
                             select item.FirstOrDefault<ENTGetAgenda_Result>();
@@ -396,7 +396,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
             dgvAgenda.Rows[dgvAgenda.Rows.Count - 1].Cells[StringResources.Get(87236339)].Value = item.SesionID;
             dgvAgenda.Rows[dgvAgenda.Rows.Count - 1].Cells[StringResources.Get(87236151)].Value = item.HoraInicio.ToString().Substring(0, 5) + " - " + item.HoraFin.ToString().Substring(0, 5);
 
-            if (item.Receso == StringResources.Get(87251298))
+            if (Convert.ToString(item.Receso) == StringResources.Get(87251298))
             {
                 dgvAgenda.Rows[dgvAgenda.Rows.Count - 1].ReadOnly = true;
                 dgvAgenda.Rows[dgvAgenda.Rows.Count - 1].Tag = StringResources.Get(87236159);
@@ -601,7 +601,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
                 // A holiday is painted only if its date has a column in the shown week, its
                 // EstadoSesionID equals the marker that flags recess hours, and its row is not a
                 // recess row. Recess rows keep their red colour.
-                if (mbolencontrado && item.EstadoSesionID == StringResources.Get(87251298) && Convert.ToString(dgvDisponibilidad.Rows[Convert.ToInt32(item.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
+                if (mbolencontrado && Convert.ToString(item.EstadoSesionID) == StringResources.Get(87251298) && Convert.ToString(dgvDisponibilidad.Rows[Convert.ToInt32(item.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
                 {
                     dgvDisponibilidad.Rows[Convert.ToInt32(item.SesionID - 1)].Cells[item.FechaFeriado.Value.ToShortDateString()].Style.BackColor = Color.Silver;
                     dgvDisponibilidad.Rows[Convert.ToInt32(item.SesionID - 1)].Cells[item.FechaFeriado.Value.ToShortDateString()].Tag = StringResources.Get(87235941);
@@ -682,7 +682,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
                     break;
                 }
             }
-            if (mbolencontrado && item.EstadoSesionID == StringResources.Get(87251298) && Convert.ToString(dgvAgenda.Rows[Convert.ToInt32(item.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
+            if (mbolencontrado && Convert.ToString(item.EstadoSesionID) == StringResources.Get(87251298) && Convert.ToString(dgvAgenda.Rows[Convert.ToInt32(item.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
             {
                 lACNSSS = new AgendaInformacion();
                 lACNSSS.DocenteNombre = item.MotivoFeriado;
@@ -974,24 +974,24 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
     /// </summary>
     private void bbiConfigurar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        ScheduleSettingsDialog lDialogo = new ScheduleSettingsDialog();
+        StudyPlanPickerForm lDialogo = new StudyPlanPickerForm();
         if (lDialogo.ShowDialog() == DialogResult.OK)
         {
             mPrLimpiarBusqueda();
             mPrLlenarTemas1(true);
-            bsiDato1.Caption = StringResources.Get(87235679) + lDialogo.Texto1;
-            bsiDato2.Caption = StringResources.Get(87235695) + lDialogo.Texto2;
-            bsiDato3.Caption = StringResources.Get(87235709) + lDialogo.Texto3;
-            bsiDato4.Caption = StringResources.Get(87235594) + lDialogo.Texto4;
-            bsiDato5.Caption = StringResources.Get(87235608) + lDialogo.Texto5;
+            bsiDato1.Caption = StringResources.Get(87235679) + lDialogo.CareerName;
+            bsiDato2.Caption = StringResources.Get(87235695) + lDialogo.PlanTitle;
+            bsiDato3.Caption = StringResources.Get(87235709) + lDialogo.ShiftName;
+            bsiDato4.Caption = StringResources.Get(87235594) + lDialogo.SectionAlias;
+            bsiDato5.Caption = StringResources.Get(87235608) + lDialogo.PeriodText;
 
             CNHorarioDisponibilidadColor lACNHorarioDisponibilidadColor = new CNHorarioDisponibilidadColor(WinAppSession.pAppSession);
-            mlstHorarioDisponibilidadColores = lACNHorarioDisponibilidadColor.mpObtenerHorarioDisponibilidadColor(lDialogo.PeriodoID, 0);
+            mlstHorarioDisponibilidadColores = lACNHorarioDisponibilidadColor.mpObtenerHorarioDisponibilidadColor(lDialogo.PeriodId, 0);
 
-            mPrLlenarPlanEstudios(lDialogo.PlanEstudiosID);
-            mShrAgendaPeriodoID = lDialogo.PeriodoID;
-            mShrPeriodoID = lDialogo.Anio;
-            mPlanBasicoAux = lDialogo.PlanBasico;
+            mPrLlenarPlanEstudios(lDialogo.PlanId);
+            mShrAgendaPeriodoID = lDialogo.PeriodId;
+            mShrPeriodoID = lDialogo.SelectedRowId;
+            mPlanBasicoAux = lDialogo.basicPlan;
 
             CNFeriado lACNFeriado = new CNFeriado(WinAppSession.pAppSession);
             mlstFeriados.Clear();
@@ -999,7 +999,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
 
             // Holidays must be loaded before this call and the next, which paint them. Columns
             // must exist before the lesson pass, because lessons find cells by date column name.
-            mPrLlenarFechas(lDialogo.PeriodoID);
+            mPrLlenarFechas(lDialogo.PeriodId);
             mPrLlenarGrillaPlanificacionInformacion();
         }
     }

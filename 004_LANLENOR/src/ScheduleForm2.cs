@@ -190,7 +190,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
             availabilityGrid.Rows[availabilityGrid.Rows.Count - 1].Tag = hour;
             // Break rows become read-only and red, and their Tag is replaced by a marker string.
             // Later code compares row Tags with this marker to leave break rows untouched.
-            if (hour.Receso == StringResources.Get(87251298))
+            if (Convert.ToString(hour.Receso) == StringResources.Get(87251298))
             {
                 availabilityGrid.Rows[availabilityGrid.Rows.Count - 1].ReadOnly = true;
                 availabilityGrid.Rows[availabilityGrid.Rows.Count - 1].DefaultCellStyle.BackColor = Color.Red;
@@ -299,7 +299,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
             agendaGrid.Rows.Add();
             agendaGrid.Rows[agendaGrid.Rows.Count - 1].Cells[StringResources.Get(87236339)].Value = hour.SesionID;
             agendaGrid.Rows[agendaGrid.Rows.Count - 1].Cells[StringResources.Get(87236151)].Value = hour.HoraInicio.ToString().Substring(0, 5) + StringResources.Get(87236208) + hour.HoraFin.ToString().Substring(0, 5);
-            if (hour.Receso == StringResources.Get(87251298))
+            if (Convert.ToString(hour.Receso) == StringResources.Get(87251298))
             {
                 agendaGrid.Rows[agendaGrid.Rows.Count - 1].ReadOnly = true;
                 agendaGrid.Rows[agendaGrid.Rows.Count - 1].Tag = StringResources.Get(87236159);
@@ -414,7 +414,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
             teacherId = Convert.ToInt16(e.Node.Parent.Name);
             teacherName = Convert.ToString(e.Node.Parent.Text);
             teacherValueLabel.Text = teacherName;
-            PlanEstudiosDetalle detail = (PlanEstudiosDetalle)e.Node.Tag;
+            ENTPlanEstudiosDetalle detail = (ENTPlanEstudiosDetalle)e.Node.Tag;
             if (detail != null)
             {
                 planDetailId = detail.PlanEstudiosDetalleID;
@@ -500,7 +500,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
                 // Holidays are painted after availability so they override the green marking. Only
                 // dates that have a column in the shown week are painted, and break rows are
                 // skipped so they keep their red style.
-                if (found && holiday.EstadoSesionID == StringResources.Get(87251298) && Convert.ToString(availabilityGrid.Rows[Convert.ToInt32(holiday.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
+                if (found && Convert.ToString(holiday.EstadoSesionID) == StringResources.Get(87251298) && Convert.ToString(availabilityGrid.Rows[Convert.ToInt32(holiday.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
                 {
                     availabilityGrid.Rows[Convert.ToInt32(holiday.SesionID - 1)].Cells[holiday.FechaFeriado.Value.ToShortDateString()].Style.BackColor = Color.Silver;
                     availabilityGrid.Rows[Convert.ToInt32(holiday.SesionID - 1)].Cells[holiday.FechaFeriado.Value.ToShortDateString()].Tag = StringResources.Get(87235941);
@@ -516,7 +516,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
 
     private void selectPlanButton_Click(object sender, EventArgs e)
     {
-        ScheduleSettingsDialog dialog = new ScheduleSettingsDialog();
+        StudyPlanPickerForm dialog = new StudyPlanPickerForm();
         if (dialog.ShowDialog() == DialogResult.OK)
         {
             // Clears the previous teacher, topic and classroom so nothing from the old plan is
@@ -524,18 +524,18 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
             ClearSelection();
             SetInfoLabelsVisible(true);
             careerInfoLabel.Text = StringResources.Get(87235679) + dialog.CareerName;
-            semesterInfoLabel.Text = StringResources.Get(87235695) + dialog.SemesterName;
+            semesterInfoLabel.Text = StringResources.Get(87235695) + dialog.PlanTitle;
             shiftInfoLabel.Text = StringResources.Get(87235709) + dialog.ShiftName;
-            sectionInfoLabel.Text = StringResources.Get(87235594) + dialog.SectionName;
-            periodInfoLabel.Text = StringResources.Get(87235608) + dialog.PeriodName;
+            sectionInfoLabel.Text = StringResources.Get(87235594) + dialog.SectionAlias;
+            periodInfoLabel.Text = StringResources.Get(87235608) + dialog.PeriodText;
             CNHorarioDisponibilidadColor colorService = new CNHorarioDisponibilidadColor(WinAppSession.pAppSession);
             // Colours must be loaded before LoadTeachers, because tree nodes are coloured as they
             // are added.
             availabilityColors = colorService.mpObtenerHorarioDisponibilidadColor(dialog.PeriodId, 0);
             LoadTeachers(dialog.PlanId);
             periodId = dialog.PeriodId;
-            holidayYear = dialog.Year;
-            basicPlan = dialog.BasicPlan;
+            holidayYear = dialog.SelectedRowId;
+            basicPlan = dialog.basicPlan;
             CNFeriado holidayService = new CNFeriado(WinAppSession.pAppSession);
             holidays.Clear();
             // Holidays and the agenda columns must both exist before LoadAgendaInformation, which
@@ -605,7 +605,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
                     break;
                 }
             }
-            if (found && holiday.EstadoSesionID == StringResources.Get(87251298) && Convert.ToString(agendaGrid.Rows[Convert.ToInt32(holiday.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
+            if (found && Convert.ToString(holiday.EstadoSesionID) == StringResources.Get(87251298) && Convert.ToString(agendaGrid.Rows[Convert.ToInt32(holiday.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
             {
                 holidayInfo = new AppEnt.AgendaInformacion();
                 // Holiday cells also get a Tag, whose only set field carries the holiday reason

@@ -165,7 +165,7 @@ public sealed class StudentAccessPanel : XtraUserControlBase
         var password = string.Empty;
 
         // Mostrar el formulario para elegir el método de restablecimiento
-        var frm = new RestoreChoiceForm();
+        var frm = new LANLENOR.RestoreChoiceForm();
 
         if (frm.ShowDialog() == DialogResult.OK)
         {
@@ -468,7 +468,7 @@ public sealed class StudentAccessPanel : XtraUserControlBase
         // 
         tabPage1.Location = new System.Drawing.Point(4, 19);
         tabPage1.Name = StringResources.Get(87235731);
-        tabPage1.Padding = new Padding(3);
+        tabPage1.Padding = new System.Windows.Forms.Padding(3);
         tabPage1.Size = new System.Drawing.Size(192, 77);
         tabPage1.TabIndex = 0;
         tabPage1.Text = StringResources.Get(87235724);
@@ -478,7 +478,7 @@ public sealed class StudentAccessPanel : XtraUserControlBase
         // 
         tabPage2.Location = new System.Drawing.Point(4, 19);
         tabPage2.Name = StringResources.Get(87241880);
-        tabPage2.Padding = new Padding(3);
+        tabPage2.Padding = new System.Windows.Forms.Padding(3);
         tabPage2.Size = new System.Drawing.Size(192, 77);
         tabPage2.TabIndex = 1;
         tabPage2.Text = StringResources.Get(87241903);

@@ -7,6 +7,7 @@ using AppBase;
 using AppEnt;
 using AppNeg;
 using AppRep;
+using DevExpress.DataAccess.Sql;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 
@@ -97,7 +98,7 @@ public sealed class StudentCertificateControl : XtraUserControlBase
         try
         {
             CNAlumnoCertificado cnalumnoCertificado = new CNAlumnoCertificado(WinAppSession.pAppSession);
-            ENTAlumnoCertificado datasource = this.certificateBindingSource.DataSource as ENTAlumnoCertificado;
+            ENTGetAlumnoCertificado_Result datasource = this.certificateBindingSource.DataSource as ENTGetAlumnoCertificado_Result;
             // An empty selection converts to 0. An ID above 32767 throws, and the catch below
             // reports it.
             datasource.PlanCurricularID = Convert.ToInt16(this.cboCurriculumPlan.EditValue);
@@ -173,14 +174,14 @@ public sealed class StudentCertificateControl : XtraUserControlBase
         this.separatorControl1Base.BeginInit();
         this.panelControl2Base.BeginInit();
         this.txtReference.Properties.BeginInit();
-        this.certificateBindingSource.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)this.certificateBindingSource).BeginInit();
         this.dateCertificate.Properties.BeginInit();
         this.dateCertificate.Properties.CalendarTimeProperties.BeginInit();
         this.spinNumber.Properties.BeginInit();
         this.spinCredits.Properties.BeginInit();
         this.txtDescription.Properties.BeginInit();
         this.cboCurriculumPlan.Properties.BeginInit();
-        this.curriculumPlanBindingSource.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)this.curriculumPlanBindingSource).BeginInit();
         this.SuspendLayout();
         this.lblTituloBase.Appearance.Font = new Font(StringResources.Get(87250321), 16f);
         this.lblTituloBase.Appearance.ForeColor = Color.FromArgb(74, 74, 74);
@@ -421,14 +422,14 @@ public sealed class StudentCertificateControl : XtraUserControlBase
         this.separatorControl1Base.EndInit();
         this.panelControl2Base.EndInit();
         this.txtReference.Properties.EndInit();
-        this.certificateBindingSource.EndInit();
+        ((System.ComponentModel.ISupportInitialize)this.certificateBindingSource).EndInit();
         this.dateCertificate.Properties.CalendarTimeProperties.EndInit();
         this.dateCertificate.Properties.EndInit();
         this.spinNumber.Properties.EndInit();
         this.spinCredits.Properties.EndInit();
         this.txtDescription.Properties.EndInit();
         this.cboCurriculumPlan.Properties.EndInit();
-        this.curriculumPlanBindingSource.EndInit();
+        ((System.ComponentModel.ISupportInitialize)this.curriculumPlanBindingSource).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
     }

@@ -56,7 +56,7 @@ public sealed partial class StudentCompanyEdit : XtraUserControlBase
         if (id == 0)
             return;
 
-        var lista = new CNAlumnoCarrera(WinAppSession.pAppSession).ObtenerCarrerasAlumno(id, 0, string.Empty, string.Empty);
+        var lista = new CNAlumnoCarrera(WinAppSession.pAppSession).ObtenerCarrerasAlumno(id, 0, string.Empty);
         cboCarrera.Properties.DataSource = lista;
         cboCarrera.Properties.DisplayMember = "NombreCarrera";
         cboCarrera.Properties.ValueMember = "CarreraID";

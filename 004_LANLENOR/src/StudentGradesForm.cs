@@ -342,7 +342,7 @@ public sealed class StudentGradesForm : XtraFormRibbonBase
         List<ENTGetRegistroDetalleNotasGen_Result> registroNotasDetalle =
             vgCNNotasDetalle.mpObtenerRegistroDetalleNotaGen(criterio.RegistroNotasID, Convert.ToInt32(criterio.CriterioID));
 
-        int editarNotas = vgCNSistema.cgModificarNotasDocente;
+        string editarNotas = vgCNSistema.cgModificarNotasDocente;
         var AlumnoCont = 0;
         int _inicio = 1;
 

@@ -89,7 +89,7 @@ public sealed partial class StudentIncidentForm : XtraFormRibbonBase
         CNAlumnoIncidencia grupoDocenteAlumnoInci = new CNAlumnoIncidencia(pAppSession);
         // The query runs before the section check below, so an empty section still costs one
         // query.
-        var object_ = grupoDocenteAlumnoInci.mpObtenerIncidenciaXAlumno(aux);
+        var object_ = grupoDocenteAlumnoInci.mpObtenerIncidenciaXGrupo(aux);
 
         //verificacion de acceso de docente 
         if (!cn.mpVerificarSiPersonaEsDocente(pAppSession.UsuarioID))

@@ -235,7 +235,7 @@ public sealed partial class StudentListForm : XtraFormRibbonBase
 			Email = selRows.Email,
 			CodReferencia = selRows.CodReferencia
 		};
-		var xtraUcDatosPostulacionAlumno = new PaymentCodeControl(ent);
+		var xtraUcDatosPostulacionAlumno = new LANLENOR.PaymentCodeControl(ent);
 		var action = new FlyoutAction();
 		var props = new FlyoutProperties { Style = FlyoutStyle.Popup };
 		// Unlike the access flyout, this one reloads only when it returns OK.
@@ -408,7 +408,7 @@ public sealed partial class StudentListForm : XtraFormRibbonBase
 			return;
 		}
 
-		var datosControl = new se(selRows.AlumnoID,
+		var datosControl = new StudentCareerControl(selRows.AlumnoID,
 			null,
 			selRows.NombresCompletos,
 			0);
@@ -802,7 +802,7 @@ public sealed partial class StudentListForm : XtraFormRibbonBase
 		btnEdit.ImageOptions.SvgImage = (SvgImage) resources.GetObject(StringResources.Get(87237750));
 		btnEdit.Name = StringResources.Get(87237678);
 		btnEdit.RibbonStyle = RibbonItemStyles.Large;
-		btnEdit.ItemClick += new ItemClickEventHandler(OnEditItemClick);
+		btnEdit.ItemClick += new ItemClickEventHandler(OnGridViewDoubleClick);
 		// 
 		// btnPhoto
 		// 

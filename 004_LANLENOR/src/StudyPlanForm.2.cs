@@ -66,7 +66,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
                 // Enumerable.ToList forces the lazy Select to run; without it the lambda never
                 // executes and no row changes. Every row whose MateriaID equals the focused row's
                 // gets the new subject, not only the focused row.
-                Enumerable.ToList(listDetalle.Where(g => g.MateriaID == selectedDetalle.MateriaID).Select(f => { f.MateriaID = SelectMateria.Subject.MateriaID; return f; }));
+                Enumerable.ToList(listDetalle.Where(g => g.MateriaID == selectedDetalle.MateriaID).Select(f => { f.MateriaID = Convert.ToInt16(SelectMateria.Subject.MateriaID); return f; }));
                 // Rebinding to a new list instance makes the grid reload. The row objects are the
                 // same ones it already held, so the edits made above are what it shows.
                 SubjectsGrid.DataSource = listDetalle;
@@ -74,7 +74,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
                 // back.
                 SubjectsView.FocusedRowHandle = focusMateria;
                 pNegPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
-                if (!pNegPlanEstudios.mpActualizarMateriaPlanEstudiosDetalle(planDetalle.PlanEstudiosDetalleID, SelectMateria.Subject.MateriaID))
+                if (!pNegPlanEstudios.mpActualizarMateriaPlanEstudiosDetalle(planDetalle.PlanEstudiosDetalleID, Convert.ToInt16(SelectMateria.Subject.MateriaID)))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(CNSistema.mpShowErrors(pNegPlanEstudios.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     break;
@@ -211,7 +211,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
                 SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
                 SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
-                listRegistroAsistencias = pNegAsistencias.mpObtenerRegistroAsistenciasConPorcentaje(Convert.ToInt16(SelectedPlan.PeriodoID), Convert.ToByte(SelectedPlan.SemestreID), Convert.ToInt16(SelectedPlan.CarreraID), Convert.ToInt16(planDetalle.MateriaID), Convert.ToByte(SelectedPlan.TurnoID), SelectedPlan.SeccionID);
+                listRegistroAsistencias = pNegAsistencias.mpObtenerRegistroAsistenciasConPorcentaje(Convert.ToInt16(SelectedPlan.PeriodoID), Convert.ToByte(SelectedPlan.SemestreID), Convert.ToInt16(SelectedPlan.CarreraID), Convert.ToInt16(planDetalle.MateriaID), Convert.ToByte(SelectedPlan.TurnoID), SelectedPlan.SeccionID, 0, null, CNAsistencias.enDesdeFormularioOReporte.SoloAuxiliarAsistencia);
                 listAlumnos = negMatricula.mpTraerListaAlumnosMatricula(Convert.ToInt16(SelectedPlan.PeriodoID), Convert.ToByte(SelectedPlan.SemestreID), Convert.ToInt16(SelectedPlan.CarreraID), Convert.ToInt16(planDetalle.MateriaID), Convert.ToByte(SelectedPlan.TurnoID), SelectedPlan.SeccionID, CNEnumeraciones.enEstadoMatricula.Inscrito);
 
                 if (listAlumnos.Count <= 0)
@@ -300,25 +300,25 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
                 // Year 1 is DateTime's default value, meaning the row has no closing date of its
                 // own. The plan's group closing date is used instead. If that is null,
                 // Convert.ToDateTime gives DateTime.MinValue.
-                if (planDetalle.FechaCierreGrupo.Year == 1)
+                if (planDetalle.FechaCierreGrupo.GetValueOrDefault().Year == 1)
                 {
                     planDetalle.FechaCierreGrupo = Convert.ToDateTime(selectedCarrera.FechaCierreGrupo);
                 }
 
-                var xepFecha = new ClosingDateForm(Convert.ToDateTime(planDetalle.FechaCierreGrupo));
+                var xepFecha = new DatePickerDialog(Convert.ToDateTime(planDetalle.FechaCierreGrupo));
                 if (DialogHelper.ShowOverlaySplash(this, xepFecha) == DialogResult.OK)
                 {
                     SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
                     SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87271332));
                     SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
-                    var resultFecha = pNegPlanEstudios.mpActualizarFechaCierreGrupoDetalle(planDetalle.PlanEstudiosDetalleID, xepFecha.FechaCierreGrupo);
+                    var resultFecha = pNegPlanEstudios.mpActualizarFechaCierreGrupoDetalle(planDetalle.PlanEstudiosDetalleID, xepFecha.SelectedDate);
                     SplashScreenManager.CloseForm();
                     if (resultFecha)
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.Get(87100469), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // The row object is updated only after the save succeeds, so it never
                         // holds a date the database refused.
-                        planDetalle.FechaCierreGrupo = xepFecha.FechaCierreGrupo;
+                        planDetalle.FechaCierreGrupo = xepFecha.SelectedDate;
                     }
                     else
                     {
@@ -381,14 +381,14 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
             var materiaID = Convert.ToInt16(selectedDetalle.MateriaID);
             // The selector receives the current teacher's name and the subject for the selected
             // period, so it can offer the teachers scheduled for that subject.
-            var agendaSelector = new AgendaTeacherSelectorForm(0, periodoID, materiaID, descrPersona, enModoSeleccion.ModoSeleccionPersonal);
+            var agendaSelector = new TeacherSelectionForm(0, periodoID, materiaID, descrPersona, enModoSeleccion.ModoSeleccionPersonal);
 
             if (agendaSelector.ShowDialog() == DialogResult.OK)
             {
                 var pNegPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
                 // The chosen agenda teacher replaces the main teacher through the same update used
                 // for direct assignment, not the alternate.
-                if (!pNegPlanEstudios.mpActualizarDocenteIDPlanEstudiosDetalle(selectedDetalle.PlanEstudiosDetalleID, agendaSelector.selPersonaMateriaPeriodo.PersonalID))
+                if (!pNegPlanEstudios.mpActualizarDocenteIDPlanEstudiosDetalle(selectedDetalle.PlanEstudiosDetalleID, agendaSelector.SelectedTeacher.PersonalID))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(CNSistema.mpShowErrors(pNegPlanEstudios.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -396,7 +396,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
 
                 Enumerable.ToList(listDetalle.Where(g => g.PlanEstudiosDetalleID == selectedDetalle.PlanEstudiosDetalleID).Select(f =>
                 {
-                    f.DocenteID = agendaSelector.selPersonaMateriaPeriodo.PersonalID; return f;
+                    f.DocenteID = agendaSelector.SelectedTeacher.PersonalID; return f;
                 }));
 
                 SubjectsGrid.DataSource = listDetalle;

@@ -43,7 +43,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87100743));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
 
-        var rNotasAsistencia = nt.mpObtenerNotasAsistencias(periodoid, semestreid, carreraid, materiaid, turnoid, seccionid);
+        var rNotasAsistencia = nt.mpObtenerNotasAsistencias(periodoid, semestreid, carreraid, materiaid, turnoid, seccionid, 0);
         // The splash is closed before any message box so it never stays over a dialog.
         SplashScreenManager.CloseForm();
         // A non-empty message means the subject cannot be deleted. When grades or attendance
@@ -71,10 +71,9 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
             CNPlanEstudios cnPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
             if (cnPlanEstudios.mpEliminarMateriaPlan(periodoid, semestreid, carreraid, turnoid, seccionid, materiaid))
             {
-                var matcher = new DetalleMatcher { Detalle = rNota };
                 // The local copy is pruned instead of reloading from the database. ToList made a
                 // new list, so the grid must get it back as its DataSource.
-                lstPlanes.RemoveAll(matcher.MatchesDetalle);
+                lstPlanes.RemoveAll(t => t.MateriaID == rNota.MateriaID);
                 this.SubjectsGrid.DataSource = lstPlanes;
 
                 XtraMessageBox.Show(StringResources.Get(87100549), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -317,7 +316,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
             {
                 // Convert.ToByte throws OverflowException when credits exceed 255.
                 var materia = new CNPlanEstudios(WinAppSession.pAppSession).mpPlanEstudiosDetalleInsert(SelectedPlan.PlanEstudiosID,
-                       frm.Subject.MateriaID, pfm.Staff.PersonalID, Convert.ToByte(frm.Subject.Creditos));
+                       Convert.ToInt16(frm.Subject.MateriaID), pfm.Staff.PersonalID, Convert.ToByte(frm.Subject.Creditos));
 
                 if (materia)
                 {
@@ -333,7 +332,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
     }
     private void OnAutomaticRecordsItemClick(object sender, ItemClickEventArgs e)
     {
-        var ob = new AutomaticRecordsWizard();
+        var ob = new LANLENOR.AutomaticRecordsWizard();
         ob.ShowDialog();
     }
     private void OnPlanScheduleReportItemClick(object sender, ItemClickEventArgs e)
@@ -345,7 +344,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         var repHorarioPlan = new XtraRepHorarioAcademicoGrupo(WinAppSession.pAppSession);
 
         // The schedule is loaded by the selected plan's PlanEstudiosID.
-        List<ENTGetHorarioAcademico_Result> ghr = htp.mpObtenerHorarioPorPlanEstudiosDetalleID(SelectedPlan.PlanEstudiosID);
+        List<ENTGetHorarioAcademico_Result> ghr = htp.mpObtenerHorarioPorPlanEstudiosDetalleID(SelectedPlan.PlanEstudiosID, 0, string.Empty, string.Empty, null, null);
         repHorarioPlan.DataSource = ghr;
         var pry = new ReportPreviewHost(repHorarioPlan);
         pry.xrm();
@@ -376,17 +375,15 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
     }
     private void LoadPlansList()
     {
-        var filtro = new PlanFilterState();
         SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
         var intPeriodoID = Convert.ToInt16(this.PeriodCombo.EditValue);
         // The CareerCombo value is used as the SucursalId filter.
-        filtro.SucursalId = Convert.ToInt16(this.CareerCombo.EditValue);
-        var periodos = this.PlanService.mpObtenerPlanesSegunPeriodo(intPeriodoID);
+        var periodos = this.PlanService.mpObtenerPlanesSegunPeriodo(intPeriodoID, 0, string.Empty);
 
         // Only plans that match the chosen sucursal are listed. Groups start expanded.
-        PlansGrid.DataSource = periodos.Where(filtro.MatchesSucursal).ToList();
+        PlansGrid.DataSource = periodos.Where(MatchesSelectedSucursal).ToList();
         this.PlansListView.ExpandAllGroups();
         SplashScreenManager.CloseForm();
     }

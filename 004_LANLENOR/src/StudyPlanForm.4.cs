@@ -547,7 +547,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.DatesItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87188664))));
         this.DatesItem.Name = StringResources.Get(87190352);
         this.DatesItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.DatesItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDatesItemClick);
+        this.DatesItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDeletePlanItemClick);
         // 
         // reportsSubItem
         // 
@@ -569,7 +569,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.exportItem.ItemAppearance.Normal.Font = new System.Drawing.Font(StringResources.Get(87250153), 8.25F, System.Drawing.FontStyle.Bold);
         this.exportItem.ItemAppearance.Normal.Options.UseFont = true;
         this.exportItem.Name = StringResources.Get(87109724);
-        this.exportItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportItemClick);
+        this.exportItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnNewRegularPlanItemClick);
         // 
         // refreshItem
         // 
@@ -579,7 +579,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.refreshItem.ItemAppearance.Normal.Font = new System.Drawing.Font(StringResources.Get(87250153), 8.25F, System.Drawing.FontStyle.Bold);
         this.refreshItem.ItemAppearance.Normal.Options.UseFont = true;
         this.refreshItem.Name = StringResources.Get(87109664);
-        this.refreshItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnRefreshItemClick);
+        this.refreshItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnNewAdditionalPlanItemClick);
         // 
         // configItem
         // 
@@ -588,7 +588,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.configItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87109840))));
         this.configItem.Name = StringResources.Get(87109771);
         this.configItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.configItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnConfigItemClick);
+        this.configItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnRemedialDatesItemClick);
         // 
         // infoActionItem
         // 
@@ -604,7 +604,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.printPreviewItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87109776))));
         this.printPreviewItem.Name = StringResources.Get(87111501);
         this.printPreviewItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.printPreviewItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintPreviewItemClick);
+        this.printPreviewItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnCatalogItemClick);
         // 
         // closeUnitItem
         // 
@@ -613,7 +613,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.closeUnitItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87111527))));
         this.closeUnitItem.Name = StringResources.Get(87111442);
         this.closeUnitItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.closeUnitItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnCloseUnitItemClick);
+        this.closeUnitItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnAutomaticRecordsItemClick);
         // 
         // lockGradesItem
         // 
@@ -622,7 +622,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.lockGradesItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87111632))));
         this.lockGradesItem.Name = StringResources.Get(87111575);
         this.lockGradesItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.lockGradesItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnLockGradesItemClick);
+        this.lockGradesItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGradeLockItemClick);
         // 
         // ribbonCategory
         // 
@@ -714,7 +714,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.cancelButton.Size = new System.Drawing.Size(36, 30);
         this.cancelButton.TabIndex = 1;
         this.cancelButton.ToolTip = StringResources.Get(87234649);
-        this.cancelButton.Click += new System.EventHandler(this.OnCancelButtonClick);
+        this.cancelButton.Click += new System.EventHandler(this.OnExpandPlansClick);
         // 
         // saveButton
         // 
@@ -728,7 +728,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.saveButton.Size = new System.Drawing.Size(36, 30);
         this.saveButton.TabIndex = 2;
         this.saveButton.ToolTip = StringResources.Get(87234578);
-        this.saveButton.Click += new System.EventHandler(this.OnSaveButtonClick);
+        this.saveButton.Click += new System.EventHandler(this.OnCollapsePlansClick);
         // 
         // infoGrid
         // 
@@ -814,8 +814,8 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.infoColumn36, DevExpress.Data.ColumnSortOrder.Ascending),
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.infoColumn29, DevExpress.Data.ColumnSortOrder.Ascending),
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.infoColumn25, DevExpress.Data.ColumnSortOrder.Ascending)});
-        this.PlansView.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.OnPlansRowCellClick);
-        this.PlansView.FocusedRowObjectChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowObjectChangedEventHandler(this.OnPlansFocusedRowObjectChanged);
+        this.PlansView.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.OnPlanRowCellClick);
+        this.PlansView.FocusedRowObjectChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowObjectChangedEventHandler(this.OnPlanFocusedRowObjectChanged);
         // 
         // infoColumn39
         // 
@@ -1034,7 +1034,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, statusImageOptions, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), statusAppearance1, statusAppearance2, statusAppearance3, statusAppearance4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)});
         this.statusActionEdit.Name = StringResources.Get(87111408);
         this.statusActionEdit.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-        this.statusActionEdit.DoubleClick += new System.EventHandler(this.OnStatusEditDoubleClick);
+        this.statusActionEdit.DoubleClick += new System.EventHandler(this.OnResultsClick);
         // 
         // infoColumn36
         // 
@@ -1081,7 +1081,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, infoAction1ImageOptions2, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), infoAction1Appearance5, infoAction1Appearance6, infoAction1Appearance7, infoAction1Appearance8, "", null, infoAction1ToolTip2, DevExpress.Utils.ToolTipAnchor.Default)});
         this.infoActionEdit1.Name = StringResources.Get(87110940);
         this.infoActionEdit1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
-        this.infoActionEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnInfoActionEdit1ButtonPressed);
+        this.infoActionEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPlanButtonPressed);
         // 
         // searchGroupBox
         // 
@@ -1536,7 +1536,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, detailAction1ImageOptions, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), detailAction1Appearance1, detailAction1Appearance2, detailAction1Appearance3, detailAction1Appearance4, "", null, detailAction1ToolTip, DevExpress.Utils.ToolTipAnchor.Default)});
         this.detailActionEdit1.Name = StringResources.Get(87243872);
         this.detailActionEdit1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-        this.detailActionEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnDetailActionEdit1ButtonPressed);
+        this.detailActionEdit1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnDeleteSubjectButtonPressed);
         // 
         // detailColumn21
         // 
@@ -1706,7 +1706,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, infoAction2ImageOptions, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), infoAction2Appearance1, infoAction2Appearance2, infoAction2Appearance3, infoAction2Appearance4, "", null, infoAction2ToolTip, DevExpress.Utils.ToolTipAnchor.Default)});
         this.infoActionEdit2.Name = StringResources.Get(87112918);
         this.infoActionEdit2.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-        this.infoActionEdit2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnInfoActionEdit2ButtonPressed);
+        this.infoActionEdit2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnScheduleButtonPressed);
         // 
         // infoColumn40
         // 
@@ -1733,7 +1733,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.colorEdit2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.colorEdit2.Name = StringResources.Get(87112928);
-        this.colorEdit2.EditValueChanged += new System.EventHandler(this.OnColorEdit2EditValueChanged);
+        this.colorEdit2.EditValueChanged += new System.EventHandler(this.OnSubjectColorChanged);
         // 
         // colorEdit1
         // 
@@ -1917,7 +1917,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.ScheduleItem.Id = 1;
         this.ScheduleItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87106522))));
         this.ScheduleItem.Name = StringResources.Get(87106446);
-        this.ScheduleItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnScheduleItemClick);
+        this.ScheduleItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPlanScheduleReportItemClick);
         // 
         // standaloneDock
         // 
@@ -1978,7 +1978,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.printButtonItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87180679))));
         this.printButtonItem.Name = StringResources.Get(87180728);
         this.printButtonItem.Size = new System.Drawing.Size(0, 34);
-        this.printButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintButtonItemClick);
+        this.printButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnRefreshPlansListItemClick);
         // 
         // exportButtonItem
         // 
@@ -1986,7 +1986,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.exportButtonItem.Id = 3;
         this.exportButtonItem.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87106452))));
         this.exportButtonItem.Name = StringResources.Get(87106112);
-        this.exportButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportButtonItemClick);
+        this.exportButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintPlansListItemClick);
         // 
         // importItem
         // 
@@ -1998,7 +1998,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         importToolTipItem.Text = StringResources.Get(87234649);
         importSuperTip.Items.Add(importToolTipItem);
         this.importItem.SuperTip = importSuperTip;
-        this.importItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnImportItemClick);
+        this.importItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExpandPlansListItemClick);
         // 
         // previewItem
         // 
@@ -2010,7 +2010,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         previewToolTipItem.Text = StringResources.Get(87234578);
         previewSuperTip.Items.Add(previewToolTipItem);
         this.previewItem.SuperTip = previewSuperTip;
-        this.previewItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPreviewItemClick);
+        this.previewItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnCollapsePlansListItemClick);
         // 
         // statusItem
         // 
@@ -2035,7 +2035,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.tabPane3.Size = new System.Drawing.Size(670, 554);
         this.tabPane3.TabIndex = 376;
         this.tabPane3.Text = StringResources.Get(87105886);
-        this.tabPane3.SelectedPageChanged += new DevExpress.XtraBars.Navigation.SelectedPageChangedEventHandler(this.OnTabPane3SelectedPageChanged);
+        this.tabPane3.SelectedPageChanged += new DevExpress.XtraBars.Navigation.SelectedPageChangedEventHandler(this.OnTabSelectedPageChanged);
         // 
         // tabPage3
         // 
@@ -2489,7 +2489,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.Name = StringResources.Get(87105742);
         this.Ribbon = this.ribbonControl;
         this.Text = StringResources.Get(87218330);
-        this.Shown += new System.EventHandler(this.OnFormFirstShown);
+        this.Shown += new System.EventHandler(this.OnActivePeriodClick);
         ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.tabPane)).EndInit();
         this.tabPane.ResumeLayout(false);

@@ -385,7 +385,7 @@ public sealed partial class StudyPlanPanel : System.Windows.Forms.UserControl
                 SetFilterText(entgetplanestudiosporperiodo.Titulo);
                 SetShiftId(entgetplanestudiosporperiodo.TurnoID);
                 SetSectionName(entgetplanestudiosporperiodo.NombreTurno);
-                SetSectionId(entgetplanestudiosporperiodo.SeccionID);
+                SetSectionId(Convert.ToByte(entgetplanestudiosporperiodo.SeccionID));
                 SetSectionAlias(entgetplanestudiosporperiodo.AliasSeccion);
                 // Both dates are read through Value, so every data row is expected to carry them.
                 // A null date throws here.

@@ -10,7 +10,6 @@ using Microsoft.Win32;
 using DevExpress.XtraReports.Localization;
 using DevExpress.XtraReports.Native;
 using DevExpress.XtraReports.UI;
-using System.Reflection.Emit;
 using System.Drawing;
 using System.ComponentModel;
 using System.Data;

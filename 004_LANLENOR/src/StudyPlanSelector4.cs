@@ -25,7 +25,7 @@ public sealed partial class StudyPlanSelector4 : UserControl
     private Int16 mpPeriodoID;
 
     private Byte mpTipoCarreraID;
-    private Byte mpCarreraID;
+    private Int16 mpCarreraID;
 
     private string mpNombreCarrera;
 
@@ -111,12 +111,12 @@ public sealed partial class StudyPlanSelector4 : UserControl
         mpTipoCarreraID = value;
     }
 
-    public Byte GetCarreraByteValue()
+    public Int16 GetCarreraByteValue()
     {
         return mpCarreraID;
     }
 
-    public void SetCarreraByteValue(Byte value)
+    public void SetCarreraByteValue(Int16 value)
     {
         mpCarreraID = value;
     }

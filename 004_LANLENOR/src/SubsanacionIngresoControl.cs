@@ -92,7 +92,7 @@ public sealed class SubsanacionIngresoControl : XtraUserControlBase
 
 
         // Convert.ToString turns an unset campus into an empty string instead of throwing.
-        List<ENTGetBoletaIngreso_Result> lENTGetBoletaIngreso_Results = nCNReportes.mpCargarBoletaIngreso(Convert.ToString(luSede.EditValue).Trim(), nroCorrelativo, nroMovimiento, gcSI);
+        List<ENTGetBoletaIngreso_Result> lENTGetBoletaIngreso_Results = nCNReportes.mpCargarBoletaIngreso(Convert.ToString(luSede.EditValue).Trim(), nroCorrelativo, nroMovimiento, StringResources.Get(87264841));
         if (lENTGetBoletaIngreso_Results != null && lENTGetBoletaIngreso_Results.Count > 0)
         {
             SetBoletaResults(lENTGetBoletaIngreso_Results);
@@ -103,7 +103,7 @@ public sealed class SubsanacionIngresoControl : XtraUserControlBase
             // Only the first returned row's IngresoID is used. It becomes the admission saved by
             // Accept and is kept until the next successful lookup.
             AdmissionId = Convert.ToInt32(GetBoletaResults()[0].IngresoID);
-            lEntImpresionComprobante = nCNReportess.mpObtenerComprobanteIngreso(AdmissionId, gcSI);
+            lEntImpresionComprobante = nCNReportess.mpObtenerComprobanteIngreso(AdmissionId, StringResources.Get(87264841));
 
             if (lEntImpresionComprobante.Count > 0)
             {

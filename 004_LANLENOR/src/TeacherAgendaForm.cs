@@ -164,7 +164,7 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
             if (cboPeriodo.Text.Trim() != string.Empty)
             {
                 var neg = new CNPersonal(WinAppSession.pAppSession);
-                DataTable dt = neg.mpCarrerasDeDocenteXPeriodo(programacionCurricularDocente, Convert.ToInt16(cboPeriodo.SelectedValue));
+                DataTable dt = neg.mpCarrerasDeDocenteXPeriodo(Convert.ToInt16(cboPeriodo.SelectedValue));
                 if (dt.Rows.Count > 0)
                 {
                     cboCicloLectivo.DataSource = dt;
@@ -187,7 +187,7 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
         try
         {
             var neg = new CNPersonal(WinAppSession.pAppSession);
-            DataTable dt = neg.mpSemestresDeDocenteXPeriodoCarrera(programacionCurricularDocente, Convert.ToInt16(cboPeriodo.SelectedValue), Convert.ToInt16(cboCicloLectivo.SelectedValue));
+            DataTable dt = neg.mpSemestresDeDocenteXPeriodoCarrera(Convert.ToInt16(cboPeriodo.SelectedValue), Convert.ToInt16(cboCicloLectivo.SelectedValue));
             // A null table leaves cboCarrera untouched, while an empty one clears it.
             if (dt == null)
             {
@@ -218,7 +218,7 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
             // Both upper selections must show text. Otherwise cboMateria keeps its previous list.
             if (cboCarrera.Text.Trim() != string.Empty && cboCicloLectivo.Text.Trim() != string.Empty)
             {
-                DataTable dt = CNPersonal.mpMateriasDeDocente(programacionCurricularDocente, Convert.ToInt16(cboPeriodo.SelectedValue), Convert.ToInt32(cboCarrera.SelectedValue), Convert.ToInt32(cboCicloLectivo.SelectedValue));
+                DataTable dt = CNPersonal.mpMateriasDeDocente(Convert.ToInt16(cboPeriodo.SelectedValue), Convert.ToInt32(cboCarrera.SelectedValue), Convert.ToInt32(cboCicloLectivo.SelectedValue));
                 if (dt.Rows.Count > 0)
                 {
                     cboMateria.DataSource = dt;
@@ -244,7 +244,7 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
             // Needs every level above it selected. It leaves cboTurno unchanged otherwise.
             if (cboCarrera.Text.Trim() != string.Empty && cboCicloLectivo.Text.Trim() != string.Empty && cboMateria.Text.Trim() != string.Empty)
             {
-                DataTable dt = CNPersonal.mpTurnosDeDocente(programacionCurricularDocente, Convert.ToInt16(cboPeriodo.SelectedValue), Convert.ToInt32(cboCarrera.SelectedValue), Convert.ToInt32(cboCicloLectivo.SelectedValue), Convert.ToInt32(cboMateria.SelectedValue));
+                DataTable dt = CNPersonal.mpTurnosDeDocente(Convert.ToInt16(cboPeriodo.SelectedValue), Convert.ToInt32(cboCarrera.SelectedValue), Convert.ToInt32(cboCicloLectivo.SelectedValue), Convert.ToInt32(cboMateria.SelectedValue));
                 if (dt.Rows.Count > 0)
                 {
                     cboTurno.DataSource = dt;
@@ -269,7 +269,7 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
             // Needs every level above it selected. It leaves cboParalelo unchanged otherwise.
             if (cboCarrera.Text.Trim() != string.Empty && cboCicloLectivo.Text.Trim() != string.Empty && cboMateria.Text.Trim() != string.Empty && cboTurno.Text.Trim() != string.Empty)
             {
-                DataTable dt = CNPersonal.mpSeccionesDeDocente(programacionCurricularDocente, Convert.ToInt16(cboPeriodo.SelectedValue), Convert.ToInt32(cboCarrera.SelectedValue), Convert.ToInt32(cboCicloLectivo.SelectedValue), Convert.ToInt32(cboMateria.SelectedValue), Convert.ToInt32(cboTurno.SelectedValue));
+                DataTable dt = CNPersonal.mpSeccionesDeDocente(Convert.ToInt16(cboPeriodo.SelectedValue), Convert.ToInt32(cboCarrera.SelectedValue), Convert.ToInt32(cboCicloLectivo.SelectedValue), Convert.ToInt32(cboMateria.SelectedValue), Convert.ToInt32(cboTurno.SelectedValue));
                 if (dt.Rows.Count > 0)
                 {
                     cboParalelo.DataSource = dt;
@@ -541,10 +541,10 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
                 // The editor gets every raw row of the session from the unfiltered result, matched
                 // on seven keys. The grid shows only the first row of each group built in
                 // fBuscarAgenda.
-                var frmEditarAgenda = new AgendaEditorForm(listaAgendaCompleta.Where(eo => eo.PeriodoID == filaSeleccionada.PeriodoID && eo.PerLectivoID == filaSeleccionada.PerLectivoID && eo.PerTurnoID == filaSeleccionada.PerTurnoID && eo.MateriaOficialID == filaSeleccionada.MateriaOficialID && eo.Fecha == filaSeleccionada.Fecha && eo.SecSeccionID == filaSeleccionada.SecSeccionID && eo.PerSemID == filaSeleccionada.PerSemID).ToList(), CNEnumeraciones.enEstadoFormulario.Nuevo);
+                var frmEditarAgenda = new AgendaRoomForm(listaAgendaCompleta.Where(eo => eo.PeriodoID == filaSeleccionada.PeriodoID && eo.PerLectivoID == filaSeleccionada.PerLectivoID && eo.PerTurnoID == filaSeleccionada.PerTurnoID && eo.MateriaOficialID == filaSeleccionada.MateriaOficialID && eo.Fecha == filaSeleccionada.Fecha && eo.SecSeccionID == filaSeleccionada.SecSeccionID && eo.PerSemID == filaSeleccionada.PerSemID).ToList(), CNEnumeraciones.enEstadoFormulario.Nuevo);
                 if (frmEditarAgenda.ShowDialog() == DialogResult.OK)
                 {
-                    foreach (RepAgenda agendaRow in frmEditarAgenda.mqu)
+                    foreach (RepAgenda agendaRow in frmEditarAgenda.agendaItems)
                     {
                         foreach (RepAgenda item in listaAgenda.Where(el => el.PeriodoID == agendaRow.PeriodoID && el.PerLectivoID == agendaRow.PerLectivoID && el.PerTurnoID == agendaRow.PerTurnoID && el.MateriaOficialID == agendaRow.MateriaOficialID && el.Fecha == agendaRow.Fecha && el.SecSeccionID == agendaRow.SecSeccionID && el.PerSemID == agendaRow.PerSemID))
                         {

@@ -32,7 +32,7 @@ public sealed partial class TeacherArrivalTimeDialog : XtraUserControlBase
         {
 
             invento = lst[0];
-            this.CALTIME.EditValue = lst[0].FechaHoraMarcacionDocente.ToShortTimeString();
+            this.CALTIME.EditValue = lst[0].FechaHoraMarcacionDocente.GetValueOrDefault().ToShortTimeString();
         }
 
 
@@ -44,7 +44,7 @@ public sealed partial class TeacherArrivalTimeDialog : XtraUserControlBase
         // The date comes from the loaded entry and only the time from the editor, so the original
         // day is kept. Both sides round-trip through short culture strings, which drops seconds:
         // 08:05:30 is saved as 08:05.
-        string date = invento.FechaHoraMarcacionDocente.ToShortDateString();
+        string date = invento.FechaHoraMarcacionDocente.GetValueOrDefault().ToShortDateString();
         string times =Convert.ToDateTime(CALTIME.EditValue).ToShortTimeString();
 
         string dateout = date + " " + times;

@@ -173,7 +173,7 @@ public sealed class TramiteAssignmentForm : XtraUserControlBase
                         // The request is reloaded by ID so the email uses the stored record rather
                         // than the row passed to the constructor. If the list is empty, no email
                         // is sent, but the success message still follows.
-                        pListaTramite = pTramiteCN.mpObtenerTramiteXID(Convert.ToInt32(pTramite.TramiteID));
+                        pListaTramite = pTramiteCN.mpObtenerTramiteXID(Convert.ToInt32(pTramite.TramiteID), null, null);
 
                         if (pListaTramite.Count > 0)
                         {

@@ -354,7 +354,7 @@ public sealed class TuitionPaymentForm : AppBase.XtraFormRibbonBase
             {
                 ENTIngresoDetalle detalle = new ENTIngresoDetalle();
 
-                detalle.TipoCobranzaID = StringResources.Get(87276671);
+                detalle.TipoCobranzaID = System.Convert.ToInt32(StringResources.Get(87276671));
                 detalle.TasaID = System.Convert.ToInt16(grillaDetalle.Rows[fila].Cells[StringResources.Get(87276841)].Value);
                 // Convert.ToInt16 throws OverflowException for quantities outside the short range.
                 detalle.Cantidad = System.Convert.ToInt16(grillaDetalle.Rows[fila].Cells[StringResources.Get(87276853)].Value);
@@ -410,12 +410,13 @@ public sealed class TuitionPaymentForm : AppBase.XtraFormRibbonBase
     private void barButtonBuscar_ItemClick(object sender, ItemClickEventArgs e)
     {
 
-        LookupDialog busqueda = new LookupDialog();
+        IncomeReceiptSearchControl busqueda = new IncomeReceiptSearchControl();
         if (DialogHelper.ShowOverlaySplash(this, busqueda) == DialogResult.OK)
         {
-            CargarDocumento(System.Convert.ToString(busqueda.aajs),
-                 busqueda.aajt,
-                 busqueda.aaju);
+            ENTGetBoletaIngreso_Result boleta = busqueda.GetReceipts()[0];
+            CargarDocumento(System.Convert.ToString(boleta.TipoDocumentoID),
+                 boleta.SerieDoc,
+                 boleta.NumeroDoc);
         }
     }
     private void CargarDocumento(string filtro1,

@@ -2625,6 +2625,48 @@ namespace AppDat
             return mlEjecutarComando("uspCarreraUpdate", carreraIDParameter, nombreCarreraParameter, tipoCarreraIDParameter, tipoPlanIDParameter, nroAutCarreraParameter, fechaAutCarreraParameter, tipoGestionIDParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
+        public virtual int uspCarreraTipoCriterioDelete(Nullable<int> CarreraID, string CodEmpresa)
+        {
+            var carreraIDParameter = CarreraID.HasValue ?
+                new ObjectParameter("CarreraID", CarreraID) :
+                new ObjectParameter("CarreraID", typeof(int));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarComando("uspCarreraTipoCriterioDelete", carreraIDParameter, codEmpresaParameter);
+        }
+    
+        public virtual int uspCarreraTipoCriterioInsert(Nullable<int> CarreraID, string TipoCriterioID, Nullable<byte> OrdenID, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        {
+            var carreraIDParameter = CarreraID.HasValue ?
+                new ObjectParameter("CarreraID", CarreraID) :
+                new ObjectParameter("CarreraID", typeof(int));
+    
+            var tipoCriterioIDParameter = TipoCriterioID != null ?
+                new ObjectParameter("TipoCriterioID", TipoCriterioID) :
+                new ObjectParameter("TipoCriterioID", typeof(string));
+    
+            var ordenIDParameter = OrdenID.HasValue ?
+                new ObjectParameter("OrdenID", OrdenID) :
+                new ObjectParameter("OrdenID", typeof(byte));
+    
+            var usuarioIDParameter = UsuarioID.HasValue ?
+                new ObjectParameter("UsuarioID", UsuarioID) :
+                new ObjectParameter("UsuarioID", typeof(int));
+    
+            var sucursalIDParameter = SucursalID.HasValue ?
+                new ObjectParameter("SucursalID", SucursalID) :
+                new ObjectParameter("SucursalID", typeof(short));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarComando("uspCarreraTipoCriterioInsert", carreraIDParameter, tipoCriterioIDParameter, ordenIDParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
+        }
+    
         public virtual int uspCarreraUpdateCantUnidades(Nullable<int> CarreraID, Nullable<int> CantUnidades, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var carreraIDParameter = CarreraID.HasValue ?
@@ -2648,6 +2690,39 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", typeof(string));
     
             return mlEjecutarComando("uspCarreraUpdateCantUnidades", carreraIDParameter, cantUnidadesParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
+        }
+    
+        public virtual int uspCarreraUpdateConfiguracion(Nullable<int> CarreraID, Nullable<byte> CantUnidadesXDefecto, Nullable<byte> CNFNotaMinimaAprobatoria, Nullable<byte> CantPerXGrupoPedido, Nullable<bool> CNFControlaConsistenciaEnHorario, Nullable<int> UsuarioID, string CodEmpresa)
+        {
+            var carreraIDParameter = CarreraID.HasValue ?
+                new ObjectParameter("CarreraID", CarreraID) :
+                new ObjectParameter("CarreraID", typeof(int));
+    
+            var cantUnidadesXDefectoParameter = CantUnidadesXDefecto.HasValue ?
+                new ObjectParameter("CantUnidadesXDefecto", CantUnidadesXDefecto) :
+                new ObjectParameter("CantUnidadesXDefecto", typeof(byte));
+    
+            var cNFNotaMinimaAprobatoriaParameter = CNFNotaMinimaAprobatoria.HasValue ?
+                new ObjectParameter("CNFNotaMinimaAprobatoria", CNFNotaMinimaAprobatoria) :
+                new ObjectParameter("CNFNotaMinimaAprobatoria", typeof(byte));
+    
+            var cantPerXGrupoPedidoParameter = CantPerXGrupoPedido.HasValue ?
+                new ObjectParameter("CantPerXGrupoPedido", CantPerXGrupoPedido) :
+                new ObjectParameter("CantPerXGrupoPedido", typeof(byte));
+    
+            var cNFControlaConsistenciaEnHorarioParameter = CNFControlaConsistenciaEnHorario.HasValue ?
+                new ObjectParameter("CNFControlaConsistenciaEnHorario", CNFControlaConsistenciaEnHorario) :
+                new ObjectParameter("CNFControlaConsistenciaEnHorario", typeof(bool));
+    
+            var usuarioIDParameter = UsuarioID.HasValue ?
+                new ObjectParameter("UsuarioID", UsuarioID) :
+                new ObjectParameter("UsuarioID", typeof(int));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarComando("uspCarreraUpdateConfiguracion", carreraIDParameter, cantUnidadesXDefectoParameter, cNFNotaMinimaAprobatoriaParameter, cantPerXGrupoPedidoParameter, cNFControlaConsistenciaEnHorarioParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
         public virtual int uspCombinacionCopiarPegar(Nullable<int> CombinacionID, Nullable<int> TasaEducativaTipoID, Nullable<int> CuentaID, Nullable<int> MedioPagoID, Nullable<int> CuentaBancoID, Nullable<int> TipoDocumentoID, Nullable<int> UsuarioID, string CodEmpresa)
@@ -3265,6 +3340,39 @@ namespace AppDat
             return mlEjecutarComando("uspEgresoProveedorIDUpdate", egresoIDParameter, proveedorIDParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
+        public virtual int uspEgresoUpdateFacturacionElectronica(Nullable<int> EgresoID, string Cod_sunat, string Msj_sunat, string Hash_cpe, string Enlace_cdr, string Enlace_xml, string CodEmpresa)
+        {
+            var egresoIDParameter = EgresoID.HasValue ?
+                new ObjectParameter("EgresoID", EgresoID) :
+                new ObjectParameter("EgresoID", typeof(int));
+    
+            var cod_sunatParameter = Cod_sunat != null ?
+                new ObjectParameter("Cod_sunat", Cod_sunat) :
+                new ObjectParameter("Cod_sunat", typeof(string));
+    
+            var msj_sunatParameter = Msj_sunat != null ?
+                new ObjectParameter("Msj_sunat", Msj_sunat) :
+                new ObjectParameter("Msj_sunat", typeof(string));
+    
+            var hash_cpeParameter = Hash_cpe != null ?
+                new ObjectParameter("Hash_cpe", Hash_cpe) :
+                new ObjectParameter("Hash_cpe", typeof(string));
+    
+            var enlace_cdrParameter = Enlace_cdr != null ?
+                new ObjectParameter("Enlace_cdr", Enlace_cdr) :
+                new ObjectParameter("Enlace_cdr", typeof(string));
+    
+            var enlace_xmlParameter = Enlace_xml != null ?
+                new ObjectParameter("Enlace_xml", Enlace_xml) :
+                new ObjectParameter("Enlace_xml", typeof(string));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarComando("uspEgresoUpdateFacturacionElectronica", egresoIDParameter, cod_sunatParameter, msj_sunatParameter, hash_cpeParameter, enlace_cdrParameter, enlace_xmlParameter, codEmpresaParameter);
+        }
+    
         public virtual int uspEgresoUpdateSunat(Nullable<int> MovimientoID, string Cod_sunat, string Hash_cpe, string Hash_cdr, string CodEmpresa)
         {
             var movimientoIDParameter = MovimientoID.HasValue ?
@@ -3812,7 +3920,7 @@ namespace AppDat
             return mlEjecutarComando("uspFinalizacionReunionHorario", horarioAcademicoIDParameter, tieneGrabacionParameter, registroAsistenciaIDParameter, usuarioIDParameter);
         }
     
-        public virtual ObjectResult<Nullable<decimal>> uspFondoInsert(string TipoFondoID, string MonedaID, Nullable<int> SucursalID, Nullable<int> BancoID, string NombreFondo, string CtaCte, string Web, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual ObjectResult<Nullable<decimal>> uspFondoInsert(string TipoFondoID, string MonedaID, Nullable<int> SucursalID, Nullable<int> BancoID, string NombreFondo, string CtaCte, Nullable<bool> Web, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var tipoFondoIDParameter = TipoFondoID != null ?
                 new ObjectParameter("TipoFondoID", TipoFondoID) :
@@ -3838,9 +3946,9 @@ namespace AppDat
                 new ObjectParameter("CtaCte", CtaCte) :
                 new ObjectParameter("CtaCte", typeof(string));
     
-            var webParameter = Web != null ?
+            var webParameter = Web.HasValue ?
                 new ObjectParameter("Web", Web) :
-                new ObjectParameter("Web", typeof(string));
+                new ObjectParameter("Web", typeof(bool));
     
             var usuarioIDParameter = UsuarioID.HasValue ?
                 new ObjectParameter("UsuarioID", UsuarioID) :
@@ -3853,7 +3961,7 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<decimal>>("uspFondoInsert", tipoFondoIDParameter, monedaIDParameter, sucursalIDParameter, bancoIDParameter, nombreFondoParameter, ctaCteParameter, webParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspFondoUpdate(Nullable<int> FondoID, string MonedaID, Nullable<int> SucursalID, Nullable<int> BancoID, string NombreFondo, string CtaCte, string Web, string EstadoID, Nullable<int> UsuarioID, string CodEmpresa)
+        public virtual int uspFondoUpdate(Nullable<int> FondoID, string MonedaID, Nullable<int> SucursalID, Nullable<int> BancoID, string NombreFondo, string CtaCte, Nullable<bool> Web, string EstadoID, Nullable<int> UsuarioID, string CodEmpresa)
         {
             var fondoIDParameter = FondoID.HasValue ?
                 new ObjectParameter("FondoID", FondoID) :
@@ -3879,9 +3987,9 @@ namespace AppDat
                 new ObjectParameter("CtaCte", CtaCte) :
                 new ObjectParameter("CtaCte", typeof(string));
     
-            var webParameter = Web != null ?
+            var webParameter = Web.HasValue ?
                 new ObjectParameter("Web", Web) :
-                new ObjectParameter("Web", typeof(string));
+                new ObjectParameter("Web", typeof(bool));
     
             var estadoIDParameter = EstadoID != null ?
                 new ObjectParameter("EstadoID", EstadoID) :
@@ -4419,6 +4527,15 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetArticulo_Result>("uspGetArticulo", articuloIDParameter, grupoIDParameter, categoriaIDParameter, sucursalIDParameter, nombreArticuloParameter, codEmpresaParameter);
         }
     
+        public virtual ObjectResult<uspGetArea_Result> uspGetArea(string CodEmpresa)
+        {
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<uspGetArea_Result>("uspGetArea", codEmpresaParameter);
+        }
+    
         public virtual ObjectResult<uspGetAula_Result> uspGetAula(Nullable<int> AulaID, Nullable<int> SucursalID, string CodEmpresa)
         {
             var aulaIDParameter = AulaID.HasValue ?
@@ -4675,6 +4792,15 @@ namespace AppDat
             return mlEjecutarFuncion<Nullable<int>>("uspGetCantidadPeriodosXDefecto", codEmpresaParameter);
         }
     
+        public virtual ObjectResult<uspGetCargo_Result> uspGetCargo(string CodEmpresa)
+        {
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<uspGetCargo_Result>("uspGetCargo", codEmpresaParameter);
+        }
+    
         public virtual ObjectResult<uspGetCarrera_Result> uspGetCarrera(Nullable<int> CarreraID, string CodEmpresa)
         {
             var carreraIDParameter = CarreraID.HasValue ?
@@ -4686,6 +4812,19 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", typeof(string));
     
             return mlEjecutarFuncion<uspGetCarrera_Result>("uspGetCarrera", carreraIDParameter, codEmpresaParameter);
+        }
+    
+        public virtual ObjectResult<uspGetCarreraTiposCriterio_Result> uspGetCarreraTiposCriterio(Nullable<int> CarreraID, string CodEmpresa)
+        {
+            var carreraIDParameter = CarreraID.HasValue ?
+                new ObjectParameter("CarreraID", CarreraID) :
+                new ObjectParameter("CarreraID", typeof(int));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<uspGetCarreraTiposCriterio_Result>("uspGetCarreraTiposCriterio", carreraIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<uspGetCarrerasAlumno_Result> uspGetCarrerasAlumno(Nullable<int> AlumnoID, Nullable<int> CarreraID, string TituladoSN, string CodEmpresa)
@@ -7237,6 +7376,35 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", typeof(string));
     
             return mlEjecutarFuncion<uspGetPlanPagoAlumnoSinMatricula_Result>("uspGetPlanPagoAlumnoSinMatricula", alumnoIDParameter, codEmpresaParameter);
+        }
+    
+        public virtual ObjectResult<uspGetPlanPagoAlumnoXGrupo_Result> uspGetPlanPagoAlumnoXGrupo(Nullable<int> PeriodoID, Nullable<int> CarreraID, Nullable<int> SemestreID, Nullable<int> TurnoID, string SeccionID, string CodEmpresa)
+        {
+            var periodoIDParameter = PeriodoID.HasValue ?
+                new ObjectParameter("PeriodoID", PeriodoID) :
+                new ObjectParameter("PeriodoID", typeof(int));
+    
+            var carreraIDParameter = CarreraID.HasValue ?
+                new ObjectParameter("CarreraID", CarreraID) :
+                new ObjectParameter("CarreraID", typeof(int));
+    
+            var semestreIDParameter = SemestreID.HasValue ?
+                new ObjectParameter("SemestreID", SemestreID) :
+                new ObjectParameter("SemestreID", typeof(int));
+    
+            var turnoIDParameter = TurnoID.HasValue ?
+                new ObjectParameter("TurnoID", TurnoID) :
+                new ObjectParameter("TurnoID", typeof(int));
+    
+            var seccionIDParameter = SeccionID != null ?
+                new ObjectParameter("SeccionID", SeccionID) :
+                new ObjectParameter("SeccionID", typeof(string));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<uspGetPlanPagoAlumnoXGrupo_Result>("uspGetPlanPagoAlumnoXGrupo", periodoIDParameter, carreraIDParameter, semestreIDParameter, turnoIDParameter, seccionIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<uspGetPlanPagoXIDMultiple_Result> uspGetPlanPagoXIDMultiple(string CodEmpresa, string ListaPlanPago)
@@ -12348,7 +12516,7 @@ namespace AppDat
             return mlEjecutarComando("uspPeriodoUpdateXDefectoFalse", periodoIDParameter, codEmpresaParameter);
         }
     
-        public virtual int uspPermisosTramiteInsertUpdate(string CodigoTramite, Nullable<int> PersonalID, string ApruebaSN, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
+        public virtual int uspPermisosTramiteInsertUpdate(string CodigoTramite, Nullable<int> PersonalID, Nullable<bool> ApruebaSN, Nullable<int> UsuarioID, Nullable<short> SucursalID, string CodEmpresa)
         {
             var codigoTramiteParameter = CodigoTramite != null ?
                 new ObjectParameter("CodigoTramite", CodigoTramite) :
@@ -12358,9 +12526,9 @@ namespace AppDat
                 new ObjectParameter("PersonalID", PersonalID) :
                 new ObjectParameter("PersonalID", typeof(int));
     
-            var apruebaSNParameter = ApruebaSN != null ?
+            var apruebaSNParameter = ApruebaSN.HasValue ?
                 new ObjectParameter("ApruebaSN", ApruebaSN) :
-                new ObjectParameter("ApruebaSN", typeof(string));
+                new ObjectParameter("ApruebaSN", typeof(bool));
     
             var usuarioIDParameter = UsuarioID.HasValue ?
                 new ObjectParameter("UsuarioID", UsuarioID) :
@@ -15615,6 +15783,43 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", typeof(string));
     
             return mlEjecutarComando("uspRegistroNotaDetalleGenInsert", periodoIDParameter, semestreIDParameter, carreraIDParameter, materiaIDParameter, turnoIDParameter, seccionIDParameter, registroNotasIDParameter, criterioIDParameter, alumnoIDParameter, notaParameter, usuarioIDParameter, sucursalIDParameter, codEmpresaParameter);
+        }
+    
+        public virtual int uspRegistroNotaDetalleUpdateNota(Nullable<int> RegistroNotasID, Nullable<int> RegNotaDetalleID, Nullable<int> CriterioID, Nullable<int> AlumnoID, Nullable<decimal> NotaAnterior, Nullable<decimal> Nota, Nullable<int> UsuarioID, string CodEmpresa)
+        {
+            var registroNotasIDParameter = RegistroNotasID.HasValue ?
+                new ObjectParameter("RegistroNotasID", RegistroNotasID) :
+                new ObjectParameter("RegistroNotasID", typeof(int));
+    
+            var regNotaDetalleIDParameter = RegNotaDetalleID.HasValue ?
+                new ObjectParameter("RegNotaDetalleID", RegNotaDetalleID) :
+                new ObjectParameter("RegNotaDetalleID", typeof(int));
+    
+            var criterioIDParameter = CriterioID.HasValue ?
+                new ObjectParameter("CriterioID", CriterioID) :
+                new ObjectParameter("CriterioID", typeof(int));
+    
+            var alumnoIDParameter = AlumnoID.HasValue ?
+                new ObjectParameter("AlumnoID", AlumnoID) :
+                new ObjectParameter("AlumnoID", typeof(int));
+    
+            var notaAnteriorParameter = NotaAnterior.HasValue ?
+                new ObjectParameter("NotaAnterior", NotaAnterior) :
+                new ObjectParameter("NotaAnterior", typeof(decimal));
+    
+            var notaParameter = Nota.HasValue ?
+                new ObjectParameter("Nota", Nota) :
+                new ObjectParameter("Nota", typeof(decimal));
+    
+            var usuarioIDParameter = UsuarioID.HasValue ?
+                new ObjectParameter("UsuarioID", UsuarioID) :
+                new ObjectParameter("UsuarioID", typeof(int));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarComando("uspRegistroNotaDetalleUpdateNota", registroNotasIDParameter, regNotaDetalleIDParameter, criterioIDParameter, alumnoIDParameter, notaAnteriorParameter, notaParameter, usuarioIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<Nullable<decimal>> uspRegistroNotaInsert(Nullable<int> PeriodoID, Nullable<int> DocenteID, Nullable<int> SemestreID, Nullable<int> CarreraID, Nullable<int> MateriaID, Nullable<int> TurnoID, string SeccionID, Nullable<int> UnidadID, Nullable<int> UsuarioID, Nullable<decimal> PesoUnidad, string DescripcionUnidad, Nullable<System.DateTime> FechaInicio, Nullable<System.DateTime> FechaTermino, Nullable<short> SucursalID, string CodEmpresa)

@@ -18,6 +18,7 @@ namespace AppDat
         public Nullable<System.DateTime> FechaInicio { get; set; }
         public short MateriaID { get; set; }
         public string NombreCarrera { get; set; }
+        public string NombreSeccion { get; set; }
         public string NombreMateria { get; set; }
         public string NombrePeriodo { get; set; }
         public string NombrePlanCurricular { get; set; }

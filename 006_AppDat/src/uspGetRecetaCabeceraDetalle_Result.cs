@@ -20,5 +20,6 @@ namespace AppDat
         public string UnidadMedidaID { get; set; }
         public string DescriUnidadMedida { get; set; }
         public decimal Precio { get; set; }
+        public string TipoPersona { get; set; }
     }
 }

@@ -19,5 +19,6 @@ namespace AppDat
         public string PreparacionPreliminar { get; set; }
         public int RecetaID { get; set; }
         public string TipoRecetaID { get; set; }
+        public string TipoPersona { get; set; }
     }
 }

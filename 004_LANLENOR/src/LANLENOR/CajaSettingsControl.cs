@@ -14,6 +14,9 @@ namespace LANLENOR {
         private System.ComponentModel.IContainer components;
         // La caja actual
         private ENTGetCajasAll_Result cajaActual;
+        // Textos ocultos del mensaje de grabación: cadenas vacías.
+        private static string lbM06000011 { get { return string.Empty; } }
+        private static string lbMsgTituloGrabar { get { return string.Empty; } }
         public CajaSettingsControl(ENTGetCajasAll_Result cajaActual) {
             InitializeComponent();
             this.cajaActual = cajaActual;

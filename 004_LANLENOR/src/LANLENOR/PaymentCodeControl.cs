@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.DataAccess.Sql;
 using AppBase;
 using AppEnt;
 using AppNeg;

@@ -33,6 +33,20 @@ namespace LANLENOR
             this.LoadRanking();
         }
 
+        /// <summary>
+        /// Reads the ranking of the group chosen in the plan panel into the binding source; with no
+        /// group chosen it does nothing.
+        /// </summary>
+        private void LoadRanking()
+        {
+            ENTGetPlanEstudiosPorPeriodo_Result plan = this.studyPlanPanel.GetSelectedPlan();
+            if (plan == null)
+            {
+                return;
+            }
+            this.rankingBindingSource.DataSource = new AppNeg.CNReportes(WinAppSession.pAppSession).mpObtenerRankingXSeccion(plan.PeriodoID, plan.CarreraID, plan.SemestreID, plan.TurnoID, plan.SeccionID);
+        }
+
         protected override void Dispose(bool disposing)
         {
             // The binding source is owned by components.

@@ -59,10 +59,10 @@ namespace LANLENOR
             var roleService = new CNRol(WinAppSession.pAppSession);
             var publicRoles = roleService.mpObtenerRolesPublicos();
             var userRoles = roleService.mpObtenerRolesXUsuario(userId);
-            // Roles owned by user 1 stay hidden from every session user except user 1.
+            // Role 1 stays hidden from every session user except user 1.
             if (publicRoles.Count > 0 && WinAppSession.pAppSession.UsuarioID != 1)
             {
-                publicRoles.RemoveAll(candidate => candidate.UsuarioID == 1);
+                publicRoles.RemoveAll(candidate => candidate.RolID == 1);
             }
             foreach (var role in publicRoles)
             {

@@ -460,7 +460,7 @@ namespace DevExpress.XtraGrid.Views.Base
         #endregion
 
         #region Editing
-        public void PostEditor() { var t = Tabla; if (t != null && t.IsCurrentCellDirty) t.CommitEdit(DataGridViewDataErrorContexts.Commit); }
+        public bool PostEditor() { var t = Tabla; return t == null || !t.IsCurrentCellDirty || t.CommitEdit(DataGridViewDataErrorContexts.Commit); }
         public override void CloseEditor() { PostEditor(); Tabla?.EndEdit(); }
         public bool UpdateCurrentRow() { CloseEditor(); return true; }
         #endregion

@@ -1,0 +1,10 @@
+namespace AppDat
+{
+    using System;
+    
+    public partial class uspGetCarreraTiposCriterio_Result
+    {
+        public byte OrdenID { get; set; }
+        public string TipoCriterioID { get; set; }
+    }
+}
