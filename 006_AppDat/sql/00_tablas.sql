@@ -955,3 +955,20 @@ CREATE TABLE IF NOT EXISTS dbo.Cuenta (
     EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
+
+-- ============================================================================================
+-- Marcaciones de entrada y salida (columnas según uspRegistroEntradaSalidaInsert/Update)
+-- ============================================================================================
+CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
+    RegistroEntradaSalidaID serial       PRIMARY KEY,
+    UsuarioID               varchar(20)  NOT NULL,
+    TipoRegistro            varchar(3),
+    Fecha                   timestamp    NOT NULL,
+    HoraEntrada             timestamp,
+    HoraSalida              timestamp,
+    Temperatura             numeric(5,2),
+    Comentario              varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
+    SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
