@@ -499,6 +499,7 @@ CREATE TABLE IF NOT EXISTS dbo.Alumno (
     AlumnoIDReferencia      integer,
     CodigoAlumno            varchar(20),
     CodigoPago              varchar(20),
+    CodReferencia           varchar(20),
     TipoDocumentoID         integer,
     NroDocumento            varchar(20)  NOT NULL,
     ApellidoPaterno         varchar(60)  NOT NULL DEFAULT '',
@@ -523,7 +524,7 @@ CREATE TABLE IF NOT EXISTS dbo.Alumno (
     InstitucionProcedenciaID integer     REFERENCES dbo.InstitucionEducativa,
     ParentescoTutor         varchar(50),
     ObservacionesSalud      varchar(250),
-    Discapacidad            varchar(100),
+    Discapacidad            boolean      NOT NULL DEFAULT false,
     TallaID                 integer,
     TallaPantalon           smallint,
     NroPolizaCertificado    varchar(30),
@@ -598,10 +599,12 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoHistorico (
     PeriodoID               smallint,
     CarreraID               smallint     NOT NULL,
     SemestreID              smallint,
+    SemestreIDMateria       smallint,
     TurnoID                 smallint,
     SeccionID               varchar(2),
     MateriaID               smallint     NOT NULL,
     NotaFinalSemestre       numeric(5,2),
+    LeidoAprobObs           varchar(3),
     PorAsistencia           smallint,
     EstadoInicial           varchar(3),
     EstadoFinal             varchar(3),
@@ -970,5 +973,256 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
     Comentario              varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
     SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo D: alumnos (carreras y grupos del alumno, documentos entregados, incidencias,
+-- certificados, empresas donde trabaja o practica)
+-- ============================================================================================
+-- Datos de egreso y titulación del alumno en cada carrera; CodigoGrupo es su grupo (promoción).
+CREATE TABLE IF NOT EXISTS dbo.AlumnoCarrera (
+    AlumnoCarreraID         serial       PRIMARY KEY,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    CodigoGrupo             varchar(20),
+    PeriodoIDIngreso        smallint,
+    PeriodoIDEgreso         smallint,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    NroTituloInstitucion    varchar(50),
+    NroConstanciaEgreso     varchar(50),
+    NroTotalCreditos        numeric(7,2),
+    NroTotalModulos         numeric(7,2),
+    ModalidadServicioID     varchar(3),
+    TipoSustentacionID      integer,
+    NivelFormativoID        integer,
+    ModalidadSustentacionID integer,
+    FechaTitulacion         timestamp,
+    UbigeoInstitucion       varchar(10),
+    DireccionInstitucion    varchar(200),
+    DocumentoAReemplazar    varchar(10),
+    Idioma                  varchar(50),
+    Promocion               varchar(50),
+    NombreProyecto          varchar(250),
+    Comentario              varchar(500),
+    Concluido               varchar(2),
+    TituladoSiNo            varchar(2),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, AlumnoID, CarreraID)
+);
+
+-- Grupos (promociones) de cada carrera.
+CREATE TABLE IF NOT EXISTS dbo.GrupoCarrera (
+    GrupoCarreraID          serial       PRIMARY KEY,
+    CodigoGrupo             varchar(20)  NOT NULL,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Documentos y materiales que el alumno entrega (partida, certificados, fotos...).
+CREATE TABLE IF NOT EXISTS dbo.DocumentoMaterial (
+    DocumentoMaterialID     serial       PRIMARY KEY,
+    Descripcion             varchar(150) NOT NULL,
+    Obligatorio             boolean      NOT NULL DEFAULT false,
+    ActualizaAlumno         boolean      NOT NULL DEFAULT false,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Entregas de documentos del alumno por carrera (y matrícula); TipoReEnt: recibido o entregado.
+CREATE TABLE IF NOT EXISTS dbo.AlumnoCarreraDocumento (
+    AlumnoCarreraDocumentoID serial      PRIMARY KEY,
+    MatriculaID             integer,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    CarreraID               smallint     NOT NULL,
+    DocumentoID             integer      NOT NULL REFERENCES dbo.DocumentoMaterial,
+    Cantidad                numeric(7,2) NOT NULL DEFAULT 1,
+    TipoReEnt               varchar(3),
+    FechaRecEnt             timestamp,
+    Observacion             varchar(250),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Incidencias del alumno. GrupoID: la primera incidencia de las que se registraron juntas;
+-- Referencia: el número (Numeros 'Incidencias') de ese registro. EstadoID 'A' vigente.
+CREATE TABLE IF NOT EXISTS dbo.AlumnoIncidencia (
+    AlumnoIncidenciaID      serial       PRIMARY KEY,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    FechaIncidencia         timestamp,
+    TipoIncidenciaID        varchar(3)   NOT NULL,
+    TipoAtencionID          varchar(3),
+    DescripcionIncidencia   varchar(1000) NOT NULL,
+    PersonaEncargadaID      integer,
+    TipoIngresoID           varchar(3),
+    PeriodoID               smallint,
+    SemestreID              smallint,
+    CarreraID               smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    Referencia              integer      NOT NULL DEFAULT 0,
+    GrupoID                 integer,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioAltaID           integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Indicadores de competencia (TipoID 'C' competencia, 'I' indicador de la competencia PadreID).
+CREATE TABLE IF NOT EXISTS dbo.IndicadorCompetencia (
+    IndicadorCompetenciaID  serial       PRIMARY KEY,
+    TipoID                  varchar(3),
+    PadreID                 integer,
+    NombreIndicadorCompetencia varchar(500) NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Certificado de estudios de un módulo (plan curricular) de la carrera, y sus indicadores.
+CREATE TABLE IF NOT EXISTS dbo.AlumnoCertificado (
+    AlumnoCertificadoID     serial       PRIMARY KEY,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    CarreraID               smallint     NOT NULL,
+    PlanCurricularID        integer      NOT NULL,
+    NombreModulo            varchar(250) NOT NULL,
+    TotalCreditos           numeric(7,2) NOT NULL DEFAULT 0,
+    TotalHoras              integer      NOT NULL DEFAULT 0,
+    FechaEntrega            timestamp,
+    CodRegInstitucional     varchar(50),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, AlumnoID, CarreraID, PlanCurricularID)
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AlumnoCertificadoDetalle (
+    AlumnoCertificadoDetalleID serial    PRIMARY KEY,
+    AlumnoCertificadoID     integer      NOT NULL REFERENCES dbo.AlumnoCertificado ON DELETE CASCADE,
+    IndicadorCompetenciaID  integer      NOT NULL REFERENCES dbo.IndicadorCompetencia
+);
+
+-- Empresas (proveedores y clientes); la del alumno en prácticas o en su trabajo.
+CREATE TABLE IF NOT EXISTS dbo.ProveedorCliente (
+    ProveedorClienteID      serial       PRIMARY KEY,
+    RazonSocial             varchar(200) NOT NULL,
+    Direccion               varchar(200),
+    TipoDocumentoID         integer,
+    NroDocumento            varchar(20),
+    Telefono1               varchar(30),
+    Telefono2               varchar(30),
+    Telefono3               varchar(30),
+    Email                   varchar(100),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Alumno en una empresa: practicante (PracticanteSiNo 'SI') o trabajador. EstadoID 'A' vigente,
+-- EnumTipoEstado.FINALIZADO cuando salió.
+CREATE TABLE IF NOT EXISTS dbo.AlumnoEmpresa (
+    AlumnoEmpresaID         serial       PRIMARY KEY,
+    ProveedorClienteID      integer      NOT NULL REFERENCES dbo.ProveedorCliente,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    CarreraID               smallint,
+    PracticanteSiNo         varchar(2),
+    TrabajaEnSuRamoSiNo     varchar(2),
+    CargoAlumno             varchar(100),
+    NombreContacto          varchar(150),
+    CargoContacto           varchar(100),
+    TelefonoContacto        varchar(30),
+    NombreGerenteGeneral    varchar(150),
+    FechaIngreso            timestamp,
+    FechaSalida             timestamp,
+    MotivoSalida            varchar(250),
+    Observaciones           varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Turnos y materias: las incidencias y el historial muestran sus nombres.
+CREATE TABLE IF NOT EXISTS dbo.Turno (
+    TurnoID                 smallserial  PRIMARY KEY,
+    NombreTurno             varchar(50)  NOT NULL,
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Materia (
+    MateriaID               smallserial  PRIMARY KEY,
+    CodigoMateria           varchar(20),
+    NombreMateria           varchar(200) NOT NULL,
+    NombreAbreviado         varchar(50),
+    Creditos                numeric(5,2),
+    TipoMateriaID           varchar(3),
+    CarreraID               smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Materias de cada matrícula (las que lee el historial); SemestreID es el de la materia en el plan.
+CREATE TABLE IF NOT EXISTS dbo.MatriculaDetalle (
+    MatriculaDetalleID      serial       PRIMARY KEY,
+    MatriculaID             integer      NOT NULL REFERENCES dbo.Matricula,
+    MateriaID               smallint     NOT NULL,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    EstadoMateriaID         varchar(3),
+    PrecioMateria           numeric(10,2),
+    Observaciones           varchar(250),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Notas de subsanación y de convalidación por alumno y materia, que el historial toma en cuenta.
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasSubsanacion (
+    RegistroNotasSubsanacionID serial    PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    PlanCurricularID        integer,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    Nota                    integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasConvalidacion (
+    RegistroNotasConvalidacionID serial  PRIMARY KEY,
+    MatriculaDetalleID      integer,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    Nota                    numeric(5,2),
+    Observaciones           varchar(250),
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

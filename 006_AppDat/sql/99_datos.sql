@@ -532,3 +532,13 @@ SELECT 'E45MK', v.c, v.valor, v.d, 'TEXT', true
         ('00235', '', 'BloquearConDpi')
        ) AS v(c, valor, d)
 ON CONFLICT DO NOTHING;
+
+-- Módulo D
+-- Contador con que se numeran las incidencias registradas juntas (CNAlumnoIncidencia).
+INSERT INTO dbo.Numeros (Tipo, Numero, EmpresaID) VALUES ('Incidencias', 0, 'E45MK')
+ON CONFLICT DO NOTHING;
+
+-- Correo: el servidor SMTP de esta máquina (maildev, que inicia scripts/services.sh) y su cuenta de envío.
+UPDATE dbo.ConfiguracionSistema SET Valor = v.valor
+  FROM (VALUES ('00178', '127.0.0.1'), ('00179', 'sistema@lanlenor.local'), ('00181', '25')) AS v(c, valor)
+ WHERE EmpresaID = 'E45MK' AND Codigo = v.c;
