@@ -39,6 +39,7 @@ fi
 if [ "${1:-start}" = stop ]; then
     [ -f "$PGDATA/postmaster.pid" ] && as_pg "$PGBIN/pg_ctl -D '$PGDATA' -m fast stop" >/dev/null || true
     if [ -f "$RUN/azurite.pid" ]; then kill "$(cat "$RUN/azurite.pid")" 2>/dev/null || true; rm -f "$RUN/azurite.pid"; fi
+    for f in "$RUN"/maildev-*.pid; do [ -f "$f" ] && { kill "$(cat "$f")" 2>/dev/null || true; rm -f "$f"; }; done
     echo "services stopped"
     exit 0
 fi
@@ -108,6 +109,26 @@ if ! port_open "$AZPORT"; then
     port_open "$AZPORT" || { echo "Azurite did not start (see $RUN/azurite.log)" >&2; exit 1; }
 fi
 
+# --- Correo: maildev en 127.0.0.1, en los puertos a los que envía el código (25: parámetro EmailSMTP/EmailPuerto;
+# 587: el servidor de soporte de CNEnvioCorreoSMS). Web de lectura en :1080 y :1081. El código envía siempre con SSL
+# (STARTTLS): maildev usa un certificado de esta máquina, que el almacén de confianza de Mono del usuario acepta.
+MAILDIR=$RUN/maildev
+[ -f "$MAILDIR/node_modules/maildev/dist/bin/maildev.js" ] || npm install --prefix "$MAILDIR" --no-audit --no-fund --loglevel=error maildev@3.0.0 >/dev/null
+if [ ! -f "$MAILDIR/smtp.crt" ]; then
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=127.0.0.1/O=LANLENOR maildev $(date +%s)" -addext "subjectAltName=IP:127.0.0.1" \
+        -keyout "$MAILDIR/smtp.key" -out "$MAILDIR/smtp.crt" 2>/dev/null
+    cert-sync --user "$MAILDIR/smtp.crt" >/dev/null
+fi
+for SMTPPORT in 25 587; do
+    port_open "$SMTPPORT" && continue
+    setsid nohup node --tls-min-v1.0 --tls-cipher-list='DEFAULT:@SECLEVEL=0' "$MAILDIR/node_modules/maildev/dist/bin/maildev.js" \
+        --ip 127.0.0.1 -s "$SMTPPORT" --web $((SMTPPORT == 25 ? 1080 : 1081)) --web-ip 127.0.0.1 \
+        --incoming-cert "$MAILDIR/smtp.crt" --incoming-key "$MAILDIR/smtp.key" --silent >"$RUN/maildev-$SMTPPORT.log" 2>&1 < /dev/null &
+    echo $! >"$RUN/maildev-$SMTPPORT.pid"
+    for _ in $(seq 40); do port_open "$SMTPPORT" && break; sleep 0.5; done
+    port_open "$SMTPPORT" || { echo "maildev did not start on $SMTPPORT (see $RUN/maildev-$SMTPPORT.log)" >&2; exit 1; }
+done
+
 # apps.txt names the server as "127.0.0.1,5432": the copy uploaded carries the port and password in use.
 sed "s/127\.0\.0\.1,5432/127.0.0.1,$PORT/g; s/\"PassBd\":\"[^\"]*\"/\"PassBd\":\"$DBPASS\"/g" "$SQL/apps.txt" >"$RUN/apps.txt"
 BLOBCS=$BLOBCS FILE=$RUN/apps.txt NODE_PATH=$AZDIR/node_modules node -e '
@@ -121,4 +142,5 @@ const fs = require("fs");
 })().catch(e => { console.error(e.message); process.exit(1); });'
 
 echo "PostgreSQL: Host=$PGHOST;Port=$PORT;Database=$DB;Username=$DBUSER;Password=$DBPASS  (data $PGDATA)"
+echo "Mail (maildev): SMTP 127.0.0.1:25 and :587, read at http://127.0.0.1:1080 and :1081"
 echo "Blob storage: $BLOBCS  (ent/apps.txt: $(cat "$RUN/apps.txt"))"

@@ -334,7 +334,7 @@ namespace AppNeg
         public enum enOrdenReproteIngresoDetallado { enOrdenarPorFechaDocumento, enOrdenarPorNumeroDocLocal, Fecha, Gestor, Sucursal, TipoFondo }
         public enum enOrdenReproteEgresoDetallado { enFiltrarOrdenarPorFechaProceso, enFiltrarOrdenarPorFechaDocumento, enFiltrarOrdenarPorFechaCancelacion, enSinFiltro, FechaCreadoDesdeMenorAMayor, Ninguno }
         public enum enCopiarPegar { enCortarYPegar, enCopiarYPegar, Agregar, Reemplazar }
-        public enum enTipoPariente { enPadre, enMadre, enTutor, Apoderado, eMadre, ePadre, eTutor, Madre, Padre }
+        public enum enTipoPariente { enPadre, enMadre, enTutor, Apoderado = enTutor, eMadre = enMadre, ePadre = enPadre, eTutor = enTutor, Madre = enMadre, Padre = enPadre }
         public enum enAlumnosNuevosAntiguos { enTodos, enNuevos, enAntiguos }
         public enum enEstadoSINO { enNO, enSI, NO, No, no, SI, si }
         public enum enModoEdicion

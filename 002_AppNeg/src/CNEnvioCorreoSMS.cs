@@ -83,7 +83,7 @@ namespace AppNeg
                 SmtpClient cSmtpServer = new SmtpClient();
                 cSmtpServer.Credentials = new System.Net.NetworkCredential("soporte@correo.example", "<SMTP_PASSWORD>");
                 cSmtpServer.Port = 587;
-                cSmtpServer.Host = "smtp.correo.example";
+                cSmtpServer.Host = System.Configuration.ConfigurationManager.AppSettings["ServidorCorreoSoporte"];
                 cSmtpServer.EnableSsl = false;
                 cSmtpServer.Send(cCorreo);
                 return true;

@@ -39,9 +39,9 @@ namespace AppNeg
         }
         public static class enTipoPariente
         {
-            public const string enPadre = "1";
-            public const string enMadre = "2";
-            public const string enTutor = "3";
+            public const string enPadre = "N";
+            public const string enMadre = "M";
+            public const string enTutor = enTipoPersona.enTutor;
             public const string enOtros = "4";
         }
         public static class enTipoPersona

@@ -108,6 +108,7 @@ public sealed class AlumnoEmpresaRibbonForm : AppBase.XtraFormRibbonBase  {
 		//Cargo los Alumnos
 		lmAlumnos.Clear();
         CNAlumnoEmpresa cnAlumnoEmpresa = new CNAlumnoEmpresa(AppBase.WinAppSession.pAppSession);
+        lmAlumnos.AddRange(cnAlumnoEmpresa.ObtenerEmpresasAlumno(0, 0, 0));
 
         // Binding the list directly replaces the designer's bsAlumnoEmpresa as the grid source.
         gcAlumnos.DataSource = lmAlumnos;

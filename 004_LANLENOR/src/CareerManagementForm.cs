@@ -1044,6 +1044,13 @@ public sealed partial class CareerManagementForm : XtraFormRibbonBase {
         public static Func<RepMatriculadosXGrupo, bool> MatriculaFilter;
         public static readonly PredicateCache Instance = new PredicateCache();
 
+        /// <summary>Solo pasan las filas marcadas en la grilla: su campo de marca es el CheckBoxSelectorField
+        /// de gridViewBase, cuyo nombre es un texto oculto.</summary>
+        public bool Matches(ENTGetCarrerasAlumno_Result fila) {
+            var campo = typeof(ENTGetCarrerasAlumno_Result).GetProperty(StringResources.Get(87266833));
+            return campo != null && Convert.ToBoolean(campo.GetValue(fila));
+        }
+
         /// <summary>Solo pasan las filas marcadas en la nómina del grupo.</summary>
         public bool Matches(RepMatriculadosXGrupo fila) {
             return fila.Seleccionado;

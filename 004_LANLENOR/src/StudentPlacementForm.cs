@@ -149,6 +149,7 @@ public sealed class StudentPlacementForm : XtraFormRibbonBase {
 
 		placements.Clear();
 		CNAlumnoEmpresa loData = new CNAlumnoEmpresa(WinAppSession.pAppSession);
+		placements.AddRange(loData.ObtenerEmpresasAlumno(0, Convert.ToInt32(selectedStudent.AlumnoID), 0));
 		// The source has to be reassigned here because ResetSelection sets it to null. Assigning
 		// it also replaces the designer's binding source.
 		gridControl.DataSource = placements;

@@ -24,6 +24,7 @@ namespace LANLENOR
         public void RefreshPivotGrid()
         {
             var exportar = new CNAlumnoEmpresa(WinAppSession.pAppSession);
+            pivotGridControl.DataSource = exportar.ObtenerEmpresasAlumno(0, 0, 0);
             // Expand before BestFit so that widths are measured against every row, not only the
             // collapsed group totals.
             pivotGridControl.ExpandAll();
