@@ -791,9 +791,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                // InnerException is null when the exception has no inner cause, and then this line
-                // throws inside the catch. mpActualizarCodigPagoAlumno guards against that case.
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -983,7 +981,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return null;
                 }
             }
@@ -1157,7 +1155,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -1180,7 +1178,7 @@ namespace AppNeg
             {
                 // This handler falls back to the outer message when there is no inner exception,
                 // so every failure adds some message to the list.
-                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : (ex.InnerException ?? ex).Message);
                 return false;
             }
 
@@ -1198,7 +1196,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -1219,7 +1217,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : (ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -1236,7 +1234,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -1253,7 +1251,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }

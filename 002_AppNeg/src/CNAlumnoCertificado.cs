@@ -137,7 +137,7 @@ namespace AppNeg
                 {
                     // Only the inner exception's message is recorded; an exception with no inner
                     // exception throws again from here.
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     _db.Dispose();
                     return false;
                 }
@@ -172,7 +172,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     _db.Dispose();
                     return false;
                 }

@@ -225,7 +225,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return false;
                 }
             }

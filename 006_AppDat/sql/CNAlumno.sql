@@ -114,11 +114,11 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Último correlativo de los códigos referenciales del año (dos dígitos): el código es el prefijo
--- de la carrera, el año y el correlativo ("P23041" -> "041").
+-- de la carrera, el año y el correlativo ("P23041" -> "041"); vacío si el año no tiene ninguno.
 CREATE OR REPLACE FUNCTION dbo.uspGetCorrelativoCodReferencialAlumno(p_PeriodoID smallint, p_CodEmpresa varchar)
 RETURNS varchar
 LANGUAGE sql STABLE AS $$
-    SELECT MAX(substr(a.CodReferencia, 4))::varchar
+    SELECT COALESCE(MAX(substr(a.CodReferencia, 4)), '')::varchar
       FROM dbo.Alumno a
      WHERE a.EmpresaID = p_CodEmpresa
        AND substr(a.CodReferencia, 2, 2) = lpad(p_PeriodoID::text, 2, '0')

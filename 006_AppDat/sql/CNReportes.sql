@@ -1,0 +1,24 @@
+-- Procedimientos que llama CNReportes.
+SET search_path = dbo, jet, public;
+
+-- Alumnos de las carreras de la lista ("1,4"; vacía: todas) con los documentos que entregaron: una
+-- fila por documento entregado, o una con DocumentoID nulo si no entregó ninguno (los faltantes los
+-- arma CNReportes.mpAlumnosConDocumentosPendientes). Alumno 0: todos.
+CREATE OR REPLACE FUNCTION dbo.uspGetDocumentosAlumnoPendientes(p_AlumnoID integer, p_ListaCarreras varchar, p_CodEmpresa varchar)
+RETURNS TABLE ("AlumnoID" integer, "CarreraID" integer, "DocumentoID" integer, "EstadoFaltanteOK" varchar,
+               "NombreCarrera" varchar, "NombreDocPendiente" varchar, "NombresCompletosAlumno" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT x.AlumnoID, x.CarreraID::integer, acd.DocumentoID, NULL::varchar, c.NombreCarrera, d.Descripcion,
+           (RTRIM(a.ApellidoPaterno) || ' ' || RTRIM(a.ApellidoMaterno) || ' ' || RTRIM(a.Nombres))::varchar
+      FROM (SELECT m.AlumnoID, m.CarreraID FROM dbo.Matricula m WHERE m.EmpresaID = p_CodEmpresa
+            UNION
+            SELECT ac.AlumnoID, ac.CarreraID FROM dbo.AlumnoCarrera ac WHERE ac.EmpresaID = p_CodEmpresa) x
+      JOIN dbo.Alumno a ON a.AlumnoID = x.AlumnoID
+      JOIN dbo.Carrera c ON c.CarreraID = x.CarreraID
+      LEFT JOIN dbo.AlumnoCarreraDocumento acd ON acd.AlumnoID = x.AlumnoID AND acd.CarreraID = x.CarreraID
+      LEFT JOIN dbo.DocumentoMaterial d ON d.DocumentoMaterialID = acd.DocumentoID
+     WHERE (COALESCE(p_AlumnoID, 0) = 0 OR x.AlumnoID = p_AlumnoID)
+       AND (COALESCE(trim(p_ListaCarreras), '') = ''
+            OR x.CarreraID::text = ANY (string_to_array(replace(p_ListaCarreras, ' ', ''), ',')))
+     ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, x.CarreraID;
+$$;
