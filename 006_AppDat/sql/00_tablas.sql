@@ -630,6 +630,7 @@ CREATE TABLE IF NOT EXISTS dbo.AdmisionPostulante (
     Nota                    varchar(10),
     EstadoID                varchar(3),
     MotivoRetiroID          integer,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -970,5 +971,81 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
     Comentario              varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
     SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo C: admisión (procesos de admisión, postulantes y sus documentos)
+-- ============================================================================================
+-- Activo: false cuando la admisión se cierra (CNAdmision.mpCerrarAdmision, uspAdmisionUpdateEstado).
+CREATE TABLE IF NOT EXISTS dbo.Admision (
+    AdmisionID              serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
+    Descripcion             varchar(150) NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    Activo                  boolean      NOT NULL DEFAULT true,
+    UsuarioID               integer,
+    SucursalID              smallint     NOT NULL REFERENCES dbo.Sucursal,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- AlumnoID: el alumno en que se convirtió al cerrarse la admisión (uspPostulanteUpdateAlumno).
+CREATE TABLE IF NOT EXISTS dbo.Postulante (
+    PostulanteID            serial       PRIMARY KEY,
+    TipoDocumentoID         integer      NOT NULL,
+    NroDocumento            varchar(20)  NOT NULL,
+    ApellidoPaterno         varchar(60)  NOT NULL DEFAULT '',
+    ApellidoMaterno         varchar(60)  NOT NULL DEFAULT '',
+    Nombres                 varchar(80)  NOT NULL DEFAULT '',
+    EstadoCivil             varchar(3),
+    Sexo                    varchar(1),
+    PaisIDNacionalidad      varchar(3),
+    FechaNacimiento         timestamp,
+    LugarNacimiento         varchar(100),
+    TelefonoMovil           varchar(30),
+    TelefonoAlternativo     varchar(30),
+    DireccionDomicilio      varchar(200),
+    InstitucionProcedenciaID integer,
+    IdiomaMaternoID         integer,
+    Email                   varchar(100),
+    MedioComunicacionID     integer,
+    HobbieID                integer,
+    UbigeoIDDireccion       varchar(10),
+    ModalidadAdmisionID     smallint,
+    ModalidadAdmisionExoneracionID smallint,
+    ApoderadoTipoPersonaID  varchar(3),
+    ApoderadoDestriTipoPersona varchar(100),
+    ApoderadoTipoDocumentoID varchar(3),
+    ApoderadoNroDocumento   varchar(20),
+    ApoderadoApellidoPaterno varchar(60),
+    ApoderadoApellidoMaterno varchar(60),
+    ApoderadoNombres        varchar(80),
+    ApoderadoTelefono       varchar(30),
+    AceptaContrato          varchar(3),
+    AlumnoID                integer      REFERENCES dbo.Alumno,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, TipoDocumentoID, NroDocumento)
+);
+
+-- Documentos que entrega el postulante; TipoReEnt: recibido o entregado.
+CREATE TABLE IF NOT EXISTS dbo.PostulanteDocumento (
+    PostulanteDocumentoID   serial       PRIMARY KEY,
+    AdmisionID              integer      REFERENCES dbo.Admision,
+    PostulanteID            integer      NOT NULL REFERENCES dbo.Postulante,
+    CarreraID               integer      NOT NULL,
+    DocumentoID             integer      NOT NULL,
+    Cantidad                numeric(10,2) NOT NULL DEFAULT 0,
+    TipoReEnt               varchar(3),
+    FechaRecEnt             timestamp,
+    Observacion             varchar(250),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
