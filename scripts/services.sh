@@ -36,6 +36,16 @@ if [ "$(id -u)" = 0 ] && ! su postgres -s /bin/sh -c "test -x '$RUN'"; then
     PGDATA=/var/tmp/lanlenor-$(echo "$ROOT" | md5sum | cut -c1-8)/pgdata
 fi
 
+# --- DNI/RUC lookup (stubs/ConsultaRUCDNI, the ConsultaRUCDNIUrl setting) on 127.0.0.1:RUCDNI_PORT (8095) ---
+RUCDNIPORT=${RUCDNI_PORT:-8095}
+if [ "${1:-start}" = stop ]; then
+    if [ -f "$RUN/rucdni.pid" ]; then kill "$(cat "$RUN/rucdni.pid")" 2>/dev/null || true; rm -f "$RUN/rucdni.pid"; fi
+elif ! port_open "$RUCDNIPORT"; then
+    setsid nohup node "$ROOT/stubs/ConsultaRUCDNI/servidor.js" "$RUCDNIPORT" >"$RUN/rucdni.log" 2>&1 < /dev/null &
+    echo $! >"$RUN/rucdni.pid"
+    for _ in $(seq 20); do port_open "$RUCDNIPORT" && break; sleep 0.25; done
+fi
+
 if [ "${1:-start}" = stop ]; then
     [ -f "$PGDATA/postmaster.pid" ] && as_pg "$PGBIN/pg_ctl -D '$PGDATA' -m fast stop" >/dev/null || true
     if [ -f "$RUN/azurite.pid" ]; then kill "$(cat "$RUN/azurite.pid")" 2>/dev/null || true; rm -f "$RUN/azurite.pid"; fi

@@ -13,6 +13,6 @@ namespace AppEnt
         public byte TipoModalidadAdmisionID { get => _TipoModalidadAdmisionID; set => _TipoModalidadAdmisionID = value; }
         public byte TipoModalidadExoneracionID { get => _TipoModalidadExoneracionID; set => _TipoModalidadExoneracionID = value; }
         public string DescriTipoModalidadExoneracion { get => _DescriTipoModalidadExoneracion; set => _DescriTipoModalidadExoneracion = value; }
-        public int ModalidadIdAdmision { get; set; }
+        public int ModalidadIdAdmision { get => _TipoModalidadAdmisionID; set => _TipoModalidadAdmisionID = (byte)value; }
     }
 }

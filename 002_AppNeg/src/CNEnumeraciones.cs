@@ -329,7 +329,7 @@ namespace AppNeg
             PROC_MUESTRA_FMR_RESTRIC, procCajaIngresos, registro_de_notificacion_de_incidencia, t1001C0002P0003, t1001C0002P0029, vtaPOS
         }
         public enum enTipoPlanPago { PlantillaPlanPago, ExtraordinarioMatricula, TitularBD }
-        public enum enBuscarRUCDNI { enDNI, enRUC, DNI, RUC }
+        public enum enBuscarRUCDNI { enDNI, enRUC, DNI = enDNI, RUC = enRUC }
         public enum enTipoFiltroReporteIngresosDetallados { eIngresosCarreras, enFechaProceso, enFechaDocumento, Fecha, PorIngreso, PorRecuperacionCapital }
         public enum enOrdenReproteIngresoDetallado { enOrdenarPorFechaDocumento, enOrdenarPorNumeroDocLocal, Fecha, Gestor, Sucursal, TipoFondo }
         public enum enOrdenReproteEgresoDetallado { enFiltrarOrdenarPorFechaProceso, enFiltrarOrdenarPorFechaDocumento, enFiltrarOrdenarPorFechaCancelacion, enSinFiltro, FechaCreadoDesdeMenorAMayor, Ninguno }

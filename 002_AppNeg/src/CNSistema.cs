@@ -1221,7 +1221,7 @@ namespace AppNeg
 
         #region ConsultarRUCDNI
         /// <summary>
-        /// Looks up a DNI or a RUC on the public apis.net.pe service and maps the result onto
+        /// Looks up a DNI or a RUC on the service at the ConsultaRUCDNIUrl setting and maps the result onto
         /// ENTEnte. It returns null when the request fails, the message is anything other than
         /// "Busqueda exitosa", or any field access throws. Network errors are swallowed, so
         /// responseSql stays empty and JObject.Parse throws, which ends in the outer catch as null.
@@ -1240,7 +1240,7 @@ namespace AppNeg
                 {
                     // nroRUCDNI is appended to the query string without encoding, so it should
                     // hold only digits.
-                    HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create("https://api.apis.net.pe/v1/dni?numero=" + nroRUCDNI + "");
+                    HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["ConsultaRUCDNIUrl"] + "v1/dni?numero=" + nroRUCDNI + "");
                     httpRequest.Method = "GET";
                     httpRequest.ContentType = "application/json";
                     httpRequest.Accept = "application/json";
@@ -1263,7 +1263,7 @@ namespace AppNeg
                 }
                 else
                 {
-                    HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create("https://api.apis.net.pe/v2/sunat/ruc?numero=" + nroRUCDNI + "");
+                    HttpWebRequest httpRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["ConsultaRUCDNIUrl"] + "v2/sunat/ruc?numero=" + nroRUCDNI + "");
                     httpRequest.Method = "GET";
                     httpRequest.ContentType = "application/json";
                     httpRequest.Accept = "application/json";

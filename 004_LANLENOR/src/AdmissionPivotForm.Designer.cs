@@ -36,6 +36,7 @@ sealed partial class AdmissionPivotForm
         // 
         this.biConsultar.Caption = "Consultar";
         this.biConsultar.Name = "biConsultar";
+        this.biConsultar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.biConsultar_ItemClick);
         // 
         // biExportar
         // 

@@ -118,6 +118,21 @@ public sealed partial class AdmissionPivotForm : AppBase.XtraFormRibbonBase
     }
 
     /// <summary>
+    /// Asks for the admission (AdmissionSelectorControl, in its selection mode) and shows its
+    /// applicants in the pivot. Closing the selector without choosing leaves the pivot as it was.
+    /// </summary>
+    private void biConsultar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        AdmissionSelectorControl selector = new AdmissionSelectorControl(CNEnumeraciones.enTipoLlamadaAdmision.Autorizacion);
+        if (DialogHelper.ShowOverlaySplash(selector) != System.Windows.Forms.DialogResult.OK || selector.SelectedAdmission == null)
+        {
+            return;
+        }
+        lPos = cPo.mpObtenerPostulantesAdmision(System.Convert.ToInt16(selector.SelectedAdmission.AdmisionID));
+        bindingSource1.DataSource = lPos;
+    }
+
+    /// <summary>
     /// The designer container is released only on a managed dispose, when disposing is true; a
     /// finalizer call skips it. base.Dispose always runs last, so the base form cleans up after its
     /// child components.

@@ -35,6 +35,7 @@ sealed partial class AdmissionReportForm
         // barButtonItem1
         // 
         this.barButtonItem1.Name = "barButtonItem1";
+        this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
         // 
         // ItemPivotGrid
         // 

@@ -94,6 +94,21 @@ public sealed partial class AdmissionReportForm : XtraFormRibbonBase {
         ItemPivotGrid.Enabled = false;
     }
 
+    /// <summary>
+    /// Asks for the admission (AdmissionSelectorControl, in its selection mode) and shows its
+    /// applicants. Closing the selector without choosing leaves the report as it was.
+    /// </summary>
+    private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        AdmissionSelectorControl selector = new AdmissionSelectorControl(CNEnumeraciones.enTipoLlamadaAdmision.Autorizacion);
+        if (DialogHelper.ShowOverlaySplash(selector) != DialogResult.OK || selector.SelectedAdmission == null)
+        {
+            return;
+        }
+        applicantsList = applicantService.mpObtenerPostulantesAdmision(System.Convert.ToInt16(selector.SelectedAdmission.AdmisionID));
+        bindingSource.DataSource = applicantsList;
+    }
+
     #region TODO SOBRE MI DIALOGO BASE    
     /// <summary>
     /// Designer-generated disposal. Components are released only on an explicit dispose, and the
