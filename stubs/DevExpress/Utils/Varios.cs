@@ -109,10 +109,12 @@ namespace DevExpress.Utils.Animation
 namespace DevExpress.Utils.Behaviors
 {
     /// <summary>Attaches behaviours to controls; none are needed by the stand-in.</summary>
-    public partial class BehaviorManager : Component
+    public partial class BehaviorManager : Component, ISupportInitialize
     {
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
 

@@ -237,6 +237,8 @@ namespace DevExpress.XtraPivotGrid
             set
             {
                 mvDataSource = value;
+                // A binding source given its list later shows that list (the grid rebinds to see its columns).
+                if (value is BindingSource fuente) fuente.DataSourceChanged += (s, e) => { if (mvDataSource != fuente) return; mvGrid.DataSource = null; if (Fields.Count == 0) RetrieveFields(); else mpRefresh(); };
                 if (Fields.Count == 0 && value != null) RetrieveFields();
                 mpRefresh();
             }
