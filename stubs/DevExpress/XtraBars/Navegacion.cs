@@ -115,11 +115,11 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Pages with a row of tab buttons above them.</summary>
-    public partial class TabPane : NavigationFrame
+    public partial class NavigationPane : NavigationFrame
     {
         private readonly ToolStrip _botones = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = true };
 
-        public TabPane() { Controls.Add(_botones); }
+        public NavigationPane() { Controls.Add(_botones); }
 
         public Size RegularSize { get; set; }
         public TabButtonsAppearance AppearanceButton { get; } = new TabButtonsAppearance();
@@ -138,5 +138,5 @@ namespace DevExpress.XtraBars.Navigation
         }
     }
 
-    public partial class NavigationPane : TabPane { }
+    public partial class TabPane : NavigationPane { }
 }
