@@ -487,9 +487,11 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Context menu of item links, shown as a ContextMenuStrip.</summary>
-    public partial class PopupMenu : Component
+    public partial class PopupMenu : Component, System.ComponentModel.ISupportInitialize
     {
         private ContextMenuStrip _menu;
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public PopupMenu() { LinksPersistInfo = new LinksInfo(ItemLinks); }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }

@@ -19,9 +19,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 
     /// <summary>Keeps the rule given for each control.</summary>
-    public partial class DXValidationProvider : Component
+    public partial class DXValidationProvider : Component, ISupportInitialize
     {
         private readonly Dictionary<Control, ValidationRuleBase> _reglas = new Dictionary<Control, ValidationRuleBase>();
+        public void BeginInit() { }
+        public void EndInit() { }
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
         public void SetValidationRule(Control control, ValidationRuleBase rule) { _reglas[control] = rule; }
