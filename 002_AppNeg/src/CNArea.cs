@@ -51,7 +51,7 @@ namespace AppNeg
                     {
                         // Reading the last ID and inserting are separate calls with no
                         // transaction, so two concurrent saves can compute the same ID.
-                        lvCampoID = Convert.ToString(Convert.ToInt32(db.uspGetUltimoIDTablaGenericaINT("Area", appSession.CodEmpresa)) + 1);
+                        lvCampoID = Convert.ToString(Convert.ToInt32(db.uspGetUltimoIDTablaGenericaINT("Area", appSession.CodEmpresa).SingleOrDefault()) + 1);
 
                         db.uspTablaGenericaInsert(_TablaGenerica.CampoTitulo, "Area", lvCampoID, _TablaGenerica.Descripcion.ToUpper(), appSession.SucursalID, appSession.CodEmpresa);
 

@@ -780,9 +780,9 @@ namespace AppNeg
                 if (pDistrito.Count > 0)
                     nombreUbigeo = nombreUbigeo + " - " + pDistrito[0].Nombre;
 
-                // The exact full ID is looked up last. When it is just the 7-character district,
-                // that same name is appended a second time.
-                var pZonaUrbanizacion = CNLogin.pUbigeo.Where(o => o.UbigeoID == _UbigeoID.ToString()).ToList();
+                // The exact full ID is looked up last, only when it goes past the 7-character
+                // district (a zone inside it), so the district is not named twice.
+                var pZonaUrbanizacion = CNLogin.pUbigeo.Where(o => _UbigeoID.Length > 7 && o.UbigeoID == _UbigeoID.ToString()).ToList();
                 if (pZonaUrbanizacion.Count > 0)
                     nombreUbigeo = nombreUbigeo + " - " + pZonaUrbanizacion[0].Nombre;
             }

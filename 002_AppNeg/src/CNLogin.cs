@@ -796,6 +796,7 @@ namespace AppNeg
                 entUbigeo.DistritoID = ubigeo.DistritoID;
                 entUbigeo.Nombre = ubigeo.Nombre;
                 entUbigeo.Visible = Convert.ToInt32(ubigeo.Visible);
+                entUbigeo.UbigeoID = ubigeo.PaisID + ubigeo.DepartamentoID + ubigeo.ProvinciaID + ubigeo.DistritoID;
 
                 pUbigeo.Add(entUbigeo);
             }

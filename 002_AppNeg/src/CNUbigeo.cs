@@ -106,7 +106,7 @@ namespace AppNeg
             // Past this check, pUbigeo must not be null.
             if (!string.IsNullOrEmpty(_PaisID) && _PaisID != application.cNone)
             {
-                foreach (ENTUbigeo oU in CNLogin.pUbigeo.Where(x => x.PaisID == _PaisID))
+                foreach (ENTUbigeo oU in CNLogin.pUbigeo.Where(x => x.PaisID == _PaisID && x.DepartamentoID != "00" && x.ProvinciaID == "00"))
                 {
                     objDepartamento = new Departamento();
                     objDepartamento.DepartamentoID = oU.DepartamentoID;
@@ -122,9 +122,8 @@ namespace AppNeg
             var oProvincias = new List<Provincia>();
             if (!string.IsNullOrEmpty(_PaisID) && !string.IsNullOrEmpty(_DepartamentoID) && _PaisID != application.cNone && _DepartamentoID != application.cNone)
             {
-                // Every ubigeo row under the given department is returned, with no grouping, so
-                // the same province can appear more than once.
-                foreach (ENTUbigeo oU in CNLogin.pUbigeo.Where(x => x.PaisID == _PaisID && x.DepartamentoID == _DepartamentoID))
+                // Only the province rows of the department: their district code is "00".
+                foreach (ENTUbigeo oU in CNLogin.pUbigeo.Where(x => x.PaisID == _PaisID && x.DepartamentoID == _DepartamentoID && x.ProvinciaID != "00" && x.DistritoID == "00"))
                 {
                     objProvincia = new Provincia();
                     objProvincia.ProvinciaID = oU.ProvinciaID;
@@ -144,7 +143,7 @@ namespace AppNeg
                 _PaisID != application.cNone && _DepartamentoID != application.cNone && _ProvinciaID != application.cNone
                 )
             {
-                foreach (ENTUbigeo oU in CNLogin.pUbigeo.Where(x => x.PaisID == _PaisID && x.DepartamentoID == _DepartamentoID && x.ProvinciaID == _ProvinciaID))
+                foreach (ENTUbigeo oU in CNLogin.pUbigeo.Where(x => x.PaisID == _PaisID && x.DepartamentoID == _DepartamentoID && x.ProvinciaID == _ProvinciaID && x.DistritoID != "00"))
                 {
                     objDistrito = new Distrito();
                     objDistrito.DistritoID = oU.DistritoID;

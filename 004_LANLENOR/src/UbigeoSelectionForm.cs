@@ -56,8 +56,8 @@ public sealed class UbigeoSelectionForm: XtraFormSimpleBase
     private void LoadCountries()
     {
        List<ENTPais> lista = new CNUbigeo(WinAppSession.pAppSession).mpObtenerPaisesVisibles();
-        countryCombo.DisplayMember = "DescPais";
-        countryCombo.ValueMember = "CodIDPais";
+        countryCombo.DisplayMember = "Nombre";
+        countryCombo.ValueMember = "PaisID";
         // Bound after DisplayMember and ValueMember so that the SelectedIndexChanged raised by
         // binding already sees codes. That event loads departments, and each level then loads the
         // next one down to districts.
@@ -71,8 +71,8 @@ public sealed class UbigeoSelectionForm: XtraFormSimpleBase
         // empty code instead of throwing.
         string text = Convert.ToString(countryCombo.SelectedValue).Trim();
         List<Departamento> departamentos = CNUbigeo.mpObtenerDepartamentos(text);
-        departmentCombo.DisplayMember = "DescBus";
-        departmentCombo.ValueMember = "CodBus";
+        departmentCombo.DisplayMember = "DepartamentoNombre";
+        departmentCombo.ValueMember = "DepartamentoID";
         departmentCombo.DataSource = departamentos;
     }
     
@@ -83,8 +83,8 @@ public sealed class UbigeoSelectionForm: XtraFormSimpleBase
         string text2 = Convert.ToString(departmentCombo.SelectedValue).Trim();
         // Province lookup takes the country and department codes together.
         List<Provincia> provincias = CNUbigeo.mpObtenerProvincias(text, text2);
-        provinceCombo.DisplayMember = "DescBus";
-        provinceCombo.ValueMember = "CodBus";
+        provinceCombo.DisplayMember = "ProvinciaNombre";
+        provinceCombo.ValueMember = "ProvinciaID";
         provinceCombo.DataSource = provincias;
     }
     
@@ -95,8 +95,8 @@ public sealed class UbigeoSelectionForm: XtraFormSimpleBase
         string text2 = Convert.ToString(departmentCombo.SelectedValue).Trim();
         string text3 = Convert.ToString(provinceCombo.SelectedValue).Trim();
         List<Distrito> distritos = CNUbigeo.mpObtenerDistritos(text, text2, text3);
-        districtCombo.DisplayMember = "DescDis";
-        districtCombo.ValueMember = "CodDis";
+        districtCombo.DisplayMember = "DistritoNombre";
+        districtCombo.ValueMember = "DistritoID";
         districtCombo.DataSource = distritos;
     }
     

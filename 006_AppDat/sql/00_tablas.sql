@@ -972,3 +972,61 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
     SucursalID              smallint     REFERENCES dbo.Sucursal,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
+
+-- ============================================================================================
+-- Módulo B: catálogos y datos maestros (feriados, turnos, aulas, tipos de datos)
+-- ============================================================================================
+-- Un feriado por fecha y sesión (SesionID 0: el día entero); HoraInicio/HoraFin acotan la franja.
+CREATE TABLE IF NOT EXISTS dbo.Feriado (
+    FeriadoID               serial       PRIMARY KEY,
+    FechaFeriado            timestamp    NOT NULL,
+    MotivoFeriado           varchar(200) NOT NULL DEFAULT '',
+    SesionID                smallint     NOT NULL DEFAULT 0,
+    EstadoSesionID          integer,
+    HoraInicio              time,
+    HoraFin                 time,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, FechaFeriado, SesionID)
+);
+
+-- EstadoID 1 activo (application.EstadoActivo); las horas van sobre la fecha fija CNPlantilla.cgValorFecha.
+CREATE TABLE IF NOT EXISTS dbo.Turno (
+    TurnoID                 serial       PRIMARY KEY,
+    NombreTurno             varchar(50)  NOT NULL,
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    EstadoID                integer      NOT NULL DEFAULT 1,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Aula (
+    AulaID                  serial       PRIMARY KEY,
+    NombreAula              varchar(100) NOT NULL,
+    TipoAulaID              varchar(10),
+    UbicacionID             varchar(10),
+    DireccionAula           varchar(200),
+    ColorAula               varchar(20),
+    MultimediaTipo          varchar(50),
+    Practica                boolean      NOT NULL DEFAULT false,
+    QuitadoRomaneo          integer      NOT NULL DEFAULT 0,
+    Activo                  boolean      NOT NULL DEFAULT true,
+    EstadoID                varchar(10)  NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Datos tipificados en una sola tabla: TipoID ("GAR" grupos, "CAR" categorías, "MAR" marcas, "TAR"
+-- presentaciones...) y PadreID, el dato del que cuelga (0 ninguno).
+CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
+    TipoDatosID             serial       PRIMARY KEY,
+    PadreID                 integer      NOT NULL DEFAULT 0,
+    TipoID                  varchar(10)  NOT NULL DEFAULT '',
+    TipoGrupoID             varchar(10),
+    Descripcion             varchar(150) NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);

@@ -532,3 +532,23 @@ SELECT 'E45MK', v.c, v.valor, v.d, 'TEXT', true
         ('00235', '', 'BloquearConDpi')
        ) AS v(c, valor, d)
 ON CONFLICT DO NOTHING;
+
+-- Módulo B
+-- Ubigeo: el país (departamento, provincia y distrito '00'), algunos departamentos (provincia y distrito
+-- '00'), sus provincias (distrito '00') y distritos, con los códigos del INEI. El código completo de un
+-- lugar es país + departamento + provincia + distrito ("1150122"); el selector de lugares lista los
+-- países con Visible = 0 (CNUbigeo.mpObtenerPaisesVisibles).
+INSERT INTO dbo.Ubigeo (PaisID, DepartamentoID, ProvinciaID, DistritoID, Nombre, Visible)
+VALUES ('1', '00', '00', '00', 'PERU', 0),
+       ('1', '04', '00', '00', 'AREQUIPA', 1),
+       ('1', '04', '01', '00', 'AREQUIPA', 1),
+       ('1', '04', '01', '01', 'AREQUIPA', 1),
+       ('1', '08', '00', '00', 'CUSCO', 1),
+       ('1', '08', '01', '00', 'CUSCO', 1),
+       ('1', '08', '01', '01', 'CUSCO', 1),
+       ('1', '15', '00', '00', 'LIMA', 1),
+       ('1', '15', '01', '00', 'LIMA', 1),
+       ('1', '15', '01', '01', 'LIMA', 1),
+       ('1', '15', '01', '22', 'MIRAFLORES', 1),
+       ('1', '15', '01', '31', 'SAN ISIDRO', 1)
+ON CONFLICT DO NOTHING;

@@ -83,7 +83,8 @@ LANGUAGE sql STABLE AS $$
      ORDER BY t.Identificador, t.Orden, t.CampoID;
 $$;
 
--- Ubigeo: cada argumento vacío no filtra ('', '00', '00', '00' da los países).
+-- Ubigeo: cada argumento vacío no filtra ('', '00', '00', '00' da los países); los códigos de nivel se
+-- comparan como números ('0' es '00').
 CREATE OR REPLACE FUNCTION dbo.uspGetUbigeo(p_PaisID varchar, p_DepartamentoID varchar, p_ProvinciaID varchar, p_DistritoID varchar)
 RETURNS TABLE ("PaisID" varchar, "DepartamentoID" varchar, "ProvinciaID" varchar, "DistritoID" varchar,
                "Nombre" varchar, "Visible" integer)
@@ -91,9 +92,9 @@ LANGUAGE sql STABLE AS $$
     SELECT u.PaisID, u.DepartamentoID, u.ProvinciaID, u.DistritoID, u.Nombre, u.Visible
       FROM dbo.Ubigeo u
      WHERE (COALESCE(p_PaisID, '') = '' OR u.PaisID = p_PaisID)
-       AND (COALESCE(p_DepartamentoID, '') = '' OR u.DepartamentoID = p_DepartamentoID)
-       AND (COALESCE(p_ProvinciaID, '') = '' OR u.ProvinciaID = p_ProvinciaID)
-       AND (COALESCE(p_DistritoID, '') = '' OR u.DistritoID = p_DistritoID)
+       AND (COALESCE(p_DepartamentoID, '') = '' OR ltrim(u.DepartamentoID, '0') = ltrim(p_DepartamentoID, '0'))
+       AND (COALESCE(p_ProvinciaID, '') = '' OR ltrim(u.ProvinciaID, '0') = ltrim(p_ProvinciaID, '0'))
+       AND (COALESCE(p_DistritoID, '') = '' OR ltrim(u.DistritoID, '0') = ltrim(p_DistritoID, '0'))
      ORDER BY u.PaisID, u.DepartamentoID, u.ProvinciaID, u.DistritoID;
 $$;
 

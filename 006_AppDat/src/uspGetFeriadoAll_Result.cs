@@ -9,6 +9,5 @@ namespace AppDat
         public Nullable<System.DateTime> FechaFeriado { get; set; }
         public string MotivoFeriado { get; set; }
         public byte SesionID { get; set; }
-        public string FirstOrDefault { get; set; }
     }
 }

@@ -1,0 +1,326 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Transactions;
+using AppEnt;
+using AppNeg;
+using Xunit;
+
+namespace LANLENOR.Tests
+{
+    // Catálogos y datos maestros: tipos de documento, medios de pago, feriados, turnos, períodos, aulas,
+    // sucursales, datos tipificados, instituciones educativas, tablas genéricas y ubigeo, por las
+    // clases CN como las llaman sus pantallas.
+    public class CatalogosTests
+    {
+        private static readonly Random mlAzar = new Random();
+
+        private static string mlUnico(string prefijo)
+        {
+            return prefijo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        // Un día libre, lejos de los datos de las demás pruebas.
+        private static DateTime mlFechaUnica()
+        {
+            return new DateTime(2090, 1, 1).AddDays(mlAzar.Next(0, 3650));
+        }
+
+        [Fact]
+        public void ElTipoDeDocumentoSeGrabaYSeModificaConSuCuenta()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            var cn = new CNTipoDocumento(sesion);
+            string nombre = mlUnico("RECIBO");
+
+            Assert.True(cn.mpGrabarDatos(new ENTGetTiposDocumentoAll_Result { Descripcion = nombre, IngresoEgreso = "I", LegalInterno = "I", CuentaID = 7, Editable = true }));
+            var grabado = cn.mpObtenerTiposDocumento(0).Single(t => t.Descripcion == nombre);
+            Assert.Equal(7, grabado.CuentaID);
+            Assert.Equal("NINGUNO", grabado.GeneraNumI);
+
+            grabado.Descripcion = nombre + " X";
+            grabado.GeneraNumI = "AUTOMATICO";
+            Assert.True(cn.mpGrabarDatos(grabado));
+            var leido = cn.mpObtenerTipoDocumento((short)grabado.TipoDocumentoID);
+            Assert.Equal(nombre + " X", leido.Descripcion);
+            Assert.Equal("AUTOMATICO", leido.GeneraNumI);
+        }
+
+        [Fact]
+        public void UnTipoDeDocumentoSinDescripcionSeRechaza()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+
+            Assert.False(new CNTipoDocumento(sesion).mpGrabarDatos(new ENTGetTiposDocumentoAll_Result { Descripcion = "" }));
+            Assert.Single(sesion.ErrorMsg);
+        }
+
+        [Fact]
+        public void ElMedioDePagoSeGrabaYSeModifica()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            var cn = new CNEstructuraFormaPago(sesion);
+            string nombre = mlUnico("TARJETA");
+
+            Assert.True(cn.mpGrabarFormaPago(new ENTGetMedioPagoAll_Result { Descripcion = nombre, AfectaBanco = "S", PideNroTarjeta = "S", PideNroVoucher = true }));
+            var grabado = cn.mpObtenerEstructuraFormaPagoAll(0).Single(m => m.Descripcion == nombre);
+            Assert.True(grabado.BoolAfectaBanco);
+            Assert.True(grabado.BoolPideNroTarjeta);
+
+            grabado.AfectaBanco = "N";
+            grabado.EstadoID = "I";
+            Assert.True(cn.mpGrabarFormaPago(grabado));
+            var leido = cn.mpObtenerEstructuraFormaPagoAll((short)grabado.MedioPagoID).Single();
+            Assert.False(leido.BoolAfectaBanco);
+            Assert.Equal("I", leido.EstadoID);
+
+            Assert.False(cn.mpGrabarFormaPago(new ENTGetMedioPagoAll_Result { Descripcion = null }));
+        }
+
+        [Fact]
+        public void ElFeriadoSeGrabaConSuFranjaYSeCambiaElMismoDia()
+        {
+            var cn = new CNFeriado(BaseDatosLocal.Sesion());
+            DateTime dia = mlFechaUnica();
+
+            Assert.True(cn.mpGrabarFeriadoSingle(new ENTFeriado { FechaFeriado = dia, MotivoFeriado = "aniversario", HoraInicio = new TimeSpan(8, 0, 0), HoraFin = new TimeSpan(13, 0, 0) }));
+            Assert.True(cn.mpGrabarFeriadoSingle(new ENTFeriado { FechaFeriado = dia, MotivoFeriado = "aniversario local", HoraInicio = new TimeSpan(9, 0, 0), HoraFin = new TimeSpan(12, 0, 0) }));
+
+            var delDia = cn.mpObtenerFeriadosXAnio(dia.Year).Where(f => f.FechaFeriado == dia).ToList();
+            Assert.Single(delDia);
+            Assert.Equal("ANIVERSARIO LOCAL", delDia[0].MotivoFeriado);
+            Assert.Equal(new TimeSpan(9, 0, 0), delDia[0].HoraInicio);
+            Assert.Equal(new TimeSpan(12, 0, 0), delDia[0].HoraFin);
+            Assert.Contains(cn.mpObtenerFeriadosAllDistinct(), f => f.Fecha == dia && f.MotivoFeriado == "ANIVERSARIO LOCAL");
+        }
+
+        [Fact]
+        public void UnFeriadoConLaFranjaAlRevesSeRechaza()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            DateTime dia = mlFechaUnica();
+
+            Assert.False(new CNFeriado(sesion).mpGrabarFeriadoSingle(new ENTFeriado { FechaFeriado = dia, MotivoFeriado = " ", HoraInicio = new TimeSpan(14, 0, 0), HoraFin = new TimeSpan(10, 0, 0) }));
+            Assert.Equal(2, sesion.ErrorMsg.Count);
+            Assert.Empty(new CNFeriado(BaseDatosLocal.Sesion()).mpObtenerFeriadosXFecha(dia));
+        }
+
+        [Fact]
+        public void LasSesionesFeriadasDeUnDiaSeAgreganCambianYBorran()
+        {
+            var cn = new CNFeriado(BaseDatosLocal.Sesion());
+            DateTime dia = mlFechaUnica();
+
+            var filas = cn.mpObtenerFeriadosXFecha(dia).ToList();
+            filas.Add(new ENTFeriado { FechaFeriado = dia, MotivoFeriado = "paro", SesionID = 1, EstadoSesionID = 1 });
+            filas.Add(new ENTFeriado { FechaFeriado = dia, MotivoFeriado = "paro", SesionID = 2, EstadoSesionID = 1 });
+            Assert.True(cn.mpGrabarFeriadoList(filas, CNEnumeraciones.enModoEdicion.Agregar, default(CNEnumeraciones.enProcesos)));
+
+            // Como la grilla, se editan copias de las filas leídas.
+            filas = cn.mpObtenerFeriadosXFecha(dia).Select(f => new ENTFeriado { FechaFeriado = f.FechaFeriado, MotivoFeriado = f.MotivoFeriado, SesionID = f.SesionID, EstadoSesionID = f.EstadoSesionID }).ToList();
+            Assert.Equal(new byte[] { 1, 2 }, filas.Select(f => f.SesionID).ToArray());
+            filas[1].MotivoFeriado = "paro regional";
+            Assert.True(cn.mpGrabarFeriadoList(filas, CNEnumeraciones.enModoEdicion.Modificar, default(CNEnumeraciones.enProcesos)));
+            Assert.Equal("PARO REGIONAL", cn.mpObtenerFeriadosXRangoFechas(dia.AddDays(-1), dia).Single(f => f.SesionID == 2).MotivoFeriado);
+
+            Assert.True(cn.mlEliminarFeriado(dia, default(CNEnumeraciones.enProcesos)));
+            Assert.Empty(cn.mpObtenerFeriadosXFecha(dia));
+        }
+
+        [Fact]
+        public void LosTurnosSeGrabanContraLosLeidosYSeCambianSusHoras()
+        {
+            var cn = new CNTurno(BaseDatosLocal.Sesion());
+            string nombre = mlUnico("NOCHE");
+
+            CNTurno.gFilasOriginales = cn.mpObtenerTurnosAll();
+            var turnos = cn.mpObtenerTurnosAll();
+            turnos.Add(new ENTTurno { TurnoID = 0, NombreTurno = nombre.ToLower(), HoraInicio = DateTime.Today.AddHours(18), HoraFin = DateTime.Today.AddHours(22), EstadoID = "1" });
+            Assert.True(cn.mpGrabarTurno(turnos, default(CNEnumeraciones.enProcesos)));
+
+            CNTurno.gFilasOriginales = cn.mpObtenerTurnosAll();
+            var grabado = CNTurno.gFilasOriginales.Single(t => t.NombreTurno == nombre);
+            Assert.Equal(new TimeSpan(18, 0, 0), grabado.HoraInicio.TimeOfDay);
+
+            turnos = cn.mpObtenerTurnosAll();
+            turnos.Single(t => t.TurnoID == grabado.TurnoID).HoraFin = DateTime.Today.AddHours(23);
+            Assert.True(cn.mpGrabarTurno(turnos, default(CNEnumeraciones.enProcesos)));
+            Assert.Equal(new TimeSpan(23, 0, 0), cn.mpObtenerTurnosAll().Single(t => t.TurnoID == grabado.TurnoID).HoraFin.TimeOfDay);
+            Assert.Equal(grabado.TurnoID, cn.mpDeterminarElTurnoDeMarcacionDocente(cn.mpObtenerTurnosAll().Where(t => t.NombreTurno == nombre).ToList(), DateTime.Today.AddHours(20)).TurnoID);
+        }
+
+        [Fact]
+        public void ElNuevoPeriodoPorDefectoLeQuitaLaMarcaAlAnterior()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            string nombre = mlUnico("PER");
+            // Nada queda: el período y el cambio de la marca se deshacen al final.
+            using (new TransactionScope())
+            {
+                Assert.True(new CNPeriodo(sesion).mpGrabarPeriodo(new ENTPeriodo { NombrePeriodo = nombre, AnioPeriodo = 2091, FechaInicio = new DateTime(2091, 3, 1), FechaFin = new DateTime(2091, 7, 31), XDefecto = true }));
+
+                var porDefecto = new CNPeriodo(sesion).mpObtenerPeriodos().Where(p => p.XDefecto).ToList();
+                Assert.Single(porDefecto);
+                Assert.Equal(nombre, porDefecto[0].NombrePeriodo);
+                Assert.Equal("A", porDefecto[0].EstadoID);
+            }
+        }
+
+        [Fact]
+        public void SinPeriodoPorDefectoNoSeGrabaElCambio()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            var actual = new CNPeriodo(sesion).mpObtenerPeriodos().Single(p => p.XDefecto);
+            actual.XDefecto = false;
+
+            Assert.False(new CNPeriodo(sesion).mpGrabarPeriodo(actual));
+
+            Assert.True(new CNPeriodo(BaseDatosLocal.Sesion()).mpObtenerPeriodoPorID(actual.PeriodoID).XDefecto);
+        }
+
+        [Fact]
+        public void UnPeriodoQueTerminaAntesDeEmpezarSeRechaza()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            string nombre = mlUnico("PER");
+
+            Assert.False(new CNPeriodo(sesion).mpGrabarPeriodo(new ENTPeriodo { NombrePeriodo = nombre, AnioPeriodo = 2091, FechaInicio = new DateTime(2091, 7, 1), FechaFin = new DateTime(2091, 3, 1) }));
+            Assert.Single(sesion.ErrorMsg);
+            Assert.DoesNotContain(new CNPeriodo(sesion).mpObtenerPeriodos(), p => p.NombrePeriodo == nombre);
+        }
+
+        [Fact]
+        public void ElAulaSeGrabaEnSuSucursalYSeModifica()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            var cn = new CNAula(sesion);
+            string nombre = mlUnico("laboratorio");
+
+            Assert.True(cn.mpGrabarAula(new ENTAula { NombreAula = nombre, TipoAulaID = "LAB", UbicacionID = "P1", ColorAula = "FF00FF00", SucursalID = 1 }));
+            var grabada = cn.mpObtenerAulas(0, 1).Single(a => a.NombreAula == nombre.ToUpper());
+            Assert.Equal("LAB", grabada.TipoAulaID);
+
+            Assert.True(cn.mpGrabarAula(new ENTAula { AulaID = grabada.AulaID, NombreAula = nombre, TipoAulaID = "TEO", UbicacionID = "P2", EstadoID = "I", SucursalID = 1 }));
+            var leida = cn.mpObtenerAulas((short)grabada.AulaID, 0).Single();
+            Assert.Equal("TEO", leida.TipoAulaID);
+            Assert.Equal("I", leida.EstadoID);
+
+            Assert.False(cn.mpGrabarAula(new ENTAula { NombreAula = string.Empty, TipoAulaID = "LAB", UbicacionID = "P1" }));
+            Assert.Single(sesion.ErrorMsg);
+        }
+
+        [Fact]
+        public void LaSucursalSeGrabaYSeLeAsignaPersonal()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            var cn = new CNSucursal(sesion);
+            string nombre = mlUnico("sede");
+
+            Assert.True(cn.mpGrabarSucursal(new ENTSucursal { NombreSucursal = nombre, Direccion = "av. sol 123", Telefono = "555", EstadoID = "SUCACTIVO" }, default(CNEnumeraciones.enProcesos)));
+            var grabada = cn.mpObtenerSucursales().Single(s => s.NombreSucursal == nombre.ToUpper());
+            Assert.Equal("AV. SOL 123", grabada.Direccion);
+            Assert.Equal(grabada.SucursalID, grabada.Codigo);
+
+            int personaID = (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO jet.Personal (NroDocumento, EmpresaID) VALUES ({0}, {1}) RETURNING PersonalID", mlUnico("T-SUC"), BaseDatosLocal.Empresa);
+            Assert.True(cn.mpGrabarSucursalPersona(new ENTPersonalSucursal { PersonalID = personaID, SucursalID = grabada.SucursalID }));
+            Assert.Contains(cn.mpObtenerSucursalesUsuario(personaID), s => s.SucursalID == grabada.SucursalID);
+
+            Assert.True(cn.mpGrabarSucursal(new ENTSucursal { SucursalID = grabada.SucursalID, NombreSucursal = nombre, Direccion = "", Telefono = "", EstadoID = "I" }, default(CNEnumeraciones.enProcesos)));
+            Assert.Equal("I", cn.mpObtenerSucursalXID(grabada.SucursalID).EstadoID);
+            Assert.Empty(cn.mpObtenerSucursalesUsuario(personaID));
+
+            Assert.False(cn.mpGrabarSucursal(new ENTSucursal { NombreSucursal = " ", EstadoID = "" }, default(CNEnumeraciones.enProcesos)));
+            Assert.Equal(2, sesion.ErrorMsg.Count);
+        }
+
+        [Fact]
+        public void LosDatosTipificadosSeGrabanBajoSuGrupo()
+        {
+            var cn = new CNTipoDatos(BaseDatosLocal.Sesion());
+            var grupo = cn.mpGrabarTipoDatos(new ENTTipoDatos { TipoID = "GAR", PadreID = 0, Descripcion = mlUnico("LACTEOS") });
+            Assert.NotNull(grupo);
+            var categoria = cn.mpGrabarTipoDatos(new ENTTipoDatos { TipoID = "CAR", PadreID = grupo.TipoDatosID, Descripcion = mlUnico("QUESOS") });
+
+            Assert.Contains(cn.mpObtenerGruposArticulo(), g => g.TipoDatosID == grupo.TipoDatosID);
+            var categorias = cn.mpObtenerCategoriaArticulo((short)grupo.TipoDatosID);
+            Assert.Equal(categoria.TipoDatosID, categorias.Single().TipoDatosID);
+
+            categoria.Descripcion = "QUESOS FRESCOS";
+            Assert.NotNull(cn.mpGrabarTipoDatos(categoria));
+            Assert.Equal("QUESOS FRESCOS", cn.mpObtenerCategoriaArticulo((short)grupo.TipoDatosID).Single().Descripcion);
+
+            Assert.Null(cn.mpGrabarTipoDatos(new ENTTipoDatos { TipoID = "MAR", Descripcion = "  " }));
+        }
+
+        [Fact]
+        public void LaInstitucionEducativaSeGrabaConSuLugar()
+        {
+            CNLogin.pUbigeo = null;
+            new CNLogin(BaseDatosLocal.Sesion()).mpCargarUbigeo();
+            var sesion = BaseDatosLocal.Sesion();
+            var cn = new CNInstitucionEducativa(sesion);
+            string nombre = mlUnico("COLEGIO");
+
+            var grabada = cn.mpGrabarInstitucionEducativa(new ENTInstitucionEducativa { TipoInstitucionID = "COL", TipoGestionID = "PUB", NombreInstitucion = nombre, UbigeoID = "1150122", CodigoModular = "0123456" }, CNEnumeraciones.enProcesos.Alta);
+            Assert.True(grabada.InstitucionID > 0);
+
+            var leida = cn.mpObtenerInstitucionesEducativasAll().Single(i => i.InstitucionID == grabada.InstitucionID);
+            Assert.Equal("LIMA - LIMA - MIRAFLORES", leida.DescriUbigeo);
+
+            leida.NombreInstitucion = nombre + " II";
+            leida.TipoGestionID = "PRI";
+            Assert.NotNull(cn.mpGrabarInstitucionEducativa(leida, CNEnumeraciones.enProcesos.Alta));
+            Assert.Equal("PRI", cn.mpObtenerInstitucionesEducativas().Single(i => i.InstitucionID == grabada.InstitucionID).TipoGestionID);
+
+            Assert.Null(cn.mpGrabarInstitucionEducativa(new ENTInstitucionEducativa { NombreInstitucion = nombre }, CNEnumeraciones.enProcesos.Alta));
+            Assert.Equal(2, sesion.ErrorMsg.Count);
+        }
+
+        [Fact]
+        public void ElNuevoElementoDeLaTablaGenericaTomaElNumeroSiguiente()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            if (CNLogin.pTablaGenerica == null) CNLogin.pTablaGenerica = new List<ENTTablaGenerica>();
+            var cn = new CNTablaGenerica(sesion);
+            string identificador = "B" + mlAzar.Next(1000, 9999);
+
+            cn.mpGrabarTablaGenerica(new ENTTablaGenerica { Identificador = identificador, CampoID = "0", CampoTitulo = "MARCAS", Descripcion = "primera" });
+            cn.mpGrabarTablaGenerica(new ENTTablaGenerica { Identificador = identificador, CampoID = "", CampoTitulo = "MARCAS", Descripcion = "segunda" });
+            cn.mpGrabarTablaGenerica(new ENTTablaGenerica { Identificador = identificador, CampoID = "1", CampoTitulo = "MARCAS", Descripcion = "primera bis" });
+
+            var elementos = cn.mpDevolverDescripcionValorTGBD(identificador);
+            Assert.Equal(new[] { "1", "2" }, elementos.Select(e => e.CampoID).ToArray());
+            Assert.Equal(new[] { "PRIMERA BIS", "SEGUNDA" }, elementos.Select(e => e.Descripcion).ToArray());
+        }
+
+        [Fact]
+        public void ElAreaNuevaSeNumeraDespuesDeLaUltima()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            if (CNLogin.pTablaGenerica == null) CNLogin.pTablaGenerica = new List<ENTTablaGenerica>();
+            var cn = new CNArea(sesion);
+
+            string campoID = cn.mpGrabarArea(new ENTTablaGenerica { CampoID = "AUTO", CampoTitulo = "AREAS", Descripcion = mlUnico("logistica") }, CNEnumeraciones.enModoEdicion.Agregar);
+            string siguiente = cn.mpGrabarArea(new ENTTablaGenerica { CampoID = "AUTO", CampoTitulo = "AREAS", Descripcion = mlUnico("sistemas") }, CNEnumeraciones.enModoEdicion.Agregar);
+
+            Assert.Equal(Convert.ToInt32(campoID) + 1, Convert.ToInt32(siguiente));
+            Assert.Equal(string.Empty, cn.mpGrabarArea(new ENTTablaGenerica { CampoID = "AUTO", Descripcion = " " }, CNEnumeraciones.enModoEdicion.Agregar));
+        }
+
+        [Fact]
+        public void ElSelectorDeLugaresBajaDePaisADistrito()
+        {
+            CNLogin.pUbigeo = null;
+            new CNLogin(BaseDatosLocal.Sesion()).mpCargarUbigeo();
+
+            var pais = new CNUbigeo(BaseDatosLocal.Sesion()).mpObtenerPaisesVisibles().Single(p => p.Nombre == "PERU");
+            var departamentos = CNUbigeo.mpObtenerDepartamentos(pais.PaisID);
+            Assert.Contains(departamentos, d => d.DepartamentoID == "15" && d.DepartamentoNombre == "LIMA");
+            Assert.DoesNotContain(departamentos, d => d.DepartamentoNombre == "MIRAFLORES" || d.DepartamentoNombre == "PERU");
+            Assert.Equal(new[] { "01" }, CNUbigeo.mpObtenerProvincias(pais.PaisID, "15").Select(p => p.ProvinciaID).ToArray());
+            Assert.Equal(new[] { "LIMA", "MIRAFLORES", "SAN ISIDRO" }, CNUbigeo.mpObtenerDistritos(pais.PaisID, "15", "01").Select(d => d.DistritoNombre).ToArray());
+            Assert.Equal("LIMA - LIMA - SAN ISIDRO", CNFunciones.mpDevolverDescripcionUbigeoCompleto("1150131"));
+        }
+    }
+}
