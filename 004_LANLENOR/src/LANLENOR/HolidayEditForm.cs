@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
@@ -68,7 +69,9 @@ namespace LANLENOR
             {
                 // The date is the holiday's key: it is not changed while editing.
                 dteFechaFeriado.Properties.ReadOnly = true;
-                List<ENTFeriado> lstSesiones = new CNFeriado(WinAppSession.pAppSession).mpObtenerFeriadosXFecha(mvFeriado.FechaFeriado.Value);
+                // Only the year's loader carries the time window.
+                List<ENTFeriado> lstSesiones = new CNFeriado(WinAppSession.pAppSession).mpObtenerFeriadosXAnio(mvFeriado.FechaFeriado.Value.Year)
+                    .Where(f => f.FechaFeriado.HasValue && f.FechaFeriado.Value.Date == mvFeriado.FechaFeriado.Value.Date).ToList();
                 if (lstSesiones.Count > 0)
                 {
                     if (lstSesiones[0].HoraInicio.HasValue)
