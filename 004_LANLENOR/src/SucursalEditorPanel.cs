@@ -78,6 +78,19 @@ public sealed class SucursalEditorPanel : XtraUserControlBase
 			Telefono = ((TextEdit)this.txtTelefono).Text.Trim(),
 			EstadoID = Convert.ToString(((ListControl)this.cboEstado).SelectedValue)
 		};
+		// The validation adds to the session's messages without clearing them, so a retry starts clean.
+		SUCURSAL.appSession.ErrorMsg.Clear();
+		if (SUCURSAL.mpGrabarSucursal(sucursalEntidad, CNEnumeraciones.enProcesos.Alta))
+		{
+			XtraMessageBox.Show(StringResources.Get(87243727), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Information);
+			Form form = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
+			form.DialogResult = DialogResult.OK;
+			form.Close();
+		}
+		else
+		{
+			XtraMessageBox.Show(CNSistema.mpShowErrors(SUCURSAL.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+		}
 	}
 
 	protected override void Dispose(bool disposing)
