@@ -8,5 +8,7 @@ namespace AppEnt
         public string NombreAlmacen { get; set; }
         public string EstadoID { get; set; }
         public short SucursalID { get; set; }
+        public string Localidad { get; set; }
+        public string TEstadoID { get; set; }
     }
 }

@@ -118,7 +118,7 @@ public sealed class ArticleEditForm : XtraUserControlBase
         this.mpInicializarDataSourceMarca();
         this.mpInicializarDataSourcesControlesCombo();
 
-        if (this.pModoEdicion == CNEnumeraciones.enModoEdicion.Modificar)
+        if (this.pModoEdicion != CNEnumeraciones.enModoEdicion.Nuevo)
         {
             // Only the first row is used. An empty result leaves every field at its designer
             // default.
@@ -218,7 +218,7 @@ public sealed class ArticleEditForm : XtraUserControlBase
         // Builds a fresh entity from the screen rather than updating the loaded one. Fields not
         // shown here keep their defaults.
         ENTArticulo wENTArticulo = new ENTArticulo();
-        wENTArticulo.TipoArticuloID = "ART";
+        wENTArticulo.TipoArticuloID = ((int)CNEnumeraciones.enTipoArticulos.Materiales).ToString();
         // A blank ID box is replaced by a resource string before conversion, so Convert.ToInt32
         // never receives an empty string here.
         wENTArticulo.ArticuloID = Convert.ToInt32(this.txtIDArticuloAutogenerado.Text.Trim() == string.Empty ? StringResources.Get(87229859) : this.txtIDArticuloAutogenerado.Text.Trim());

@@ -78,7 +78,7 @@ public sealed class ArticuloEditControl : XtraUserControlBase
         // selects items already in the data source.
         CargarGrupos();
 
-        if (modoEdicion == CNEnumeraciones.enModoEdicion.mEditar)
+        if (modoEdicion != CNEnumeraciones.enModoEdicion.Nuevo)
         {
             // Only the first row is used. With no rows every field keeps its designer value.
             List<ENTGetArticulo_Result> articulos = new CNArticulo(WinAppSession.pAppSession).mpObtenerArticuloXID(articuloId, WinAppSession.pAppSession.SucursalID);
@@ -128,7 +128,7 @@ public sealed class ArticuloEditControl : XtraUserControlBase
     {
         ENTArticulo articulo = new ENTArticulo
         {
-            TipoArticuloID = "40"
+            TipoArticuloID = ((int)CNEnumeraciones.enTipoArticulos.Productos).ToString()
         };
         // txtArticuloID is hidden and only filled in edit mode. For a new article it is empty and
         // is replaced with mvDecimalCero before conversion.

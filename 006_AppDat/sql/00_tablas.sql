@@ -972,3 +972,264 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
     SucursalID              smallint     REFERENCES dbo.Sucursal,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
+
+-- ============================================================================================
+-- Módulo K: almacenes, artículos, inventarios, movimientos, recetas y pedidos de insumos
+-- ============================================================================================
+-- Tablas de apoyo que otros módulos también leen (se crean aquí si aún no están).
+-- TipoDatos: grupos ('GAR'), categorías ('CAR', PadreID = grupo), marcas ('MAR') y presentaciones
+-- ('TAR') de artículos (CNTipoDatos).
+CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
+    TipoDatosID             serial       PRIMARY KEY,
+    TipoID                  varchar(3)   NOT NULL,
+    TipoGrupoID             varchar(3),
+    PadreID                 integer,
+    Descripcion             varchar(150) NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.ProveedorCliente (
+    ProveedorClienteID      serial       PRIMARY KEY,
+    TipoDocumentoID         integer,
+    NroDocumento            varchar(20),
+    RazonSocial             varchar(200) NOT NULL,
+    Direccion               varchar(200),
+    Telefono1               varchar(30),
+    Telefono2               varchar(30),
+    Telefono3               varchar(30),
+    Email                   varchar(100),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Materia (
+    MateriaID               smallserial  PRIMARY KEY,
+    CarreraID               smallint,
+    CodigoMateria           varchar(20),
+    NombreMateria           varchar(150) NOT NULL,
+    NombreAbreviado         varchar(50),
+    TipoMateriaID           varchar(3),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Turno (
+    TurnoID                 smallserial  PRIMARY KEY,
+    NombreTurno             varchar(50)  NOT NULL,
+    HoraInicio              time,
+    HoraFin                 time,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Una sesión de clase de un grupo (PlanEstudiosDetalle) en una fecha.
+CREATE TABLE IF NOT EXISTS dbo.HorarioAcademico (
+    HorarioAcademicoID      serial       PRIMARY KEY,
+    PlanEstudiosDetalleID   integer      REFERENCES dbo.PlanEstudiosDetalle,
+    DiaID                   smallint,
+    Fecha                   timestamp,
+    HoraInicio              time,
+    HoraFin                 time,
+    AulaID                  smallint,
+    DocenteID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- EstadoID '1' activo, '0' desactivado (CNEnumeraciones.mpObtenerEstadoActivo / Desactivado).
+CREATE TABLE IF NOT EXISTS dbo.Almacen (
+    AlmacenID               serial       PRIMARY KEY,
+    SucursalID              smallint     NOT NULL REFERENCES dbo.Sucursal,
+    NombreAlmacen           varchar(100) NOT NULL,
+    PersonalIDEncargado     integer,
+    Comentario              varchar(100),
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Un inventario (toma de existencias) de un almacén. EstadoID 'C' cerrado; el inventario activo
+-- de la sucursal es el último que no está cerrado.
+CREATE TABLE IF NOT EXISTS dbo.Inventario (
+    InventarioID            serial       PRIMARY KEY,
+    Descripcion             varchar(150) NOT NULL,
+    AlmacenID               integer      NOT NULL REFERENCES dbo.Almacen,
+    SucursalID              smallint     NOT NULL REFERENCES dbo.Sucursal,
+    FechaInventario         timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT '',
+    ProcesoInventarioID     varchar(3),
+    EsSerie                 boolean      NOT NULL DEFAULT false,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- TipoArticuloID: el número de CNEnumeraciones.enTipoArticulos ('1' productos, '2' materiales).
+-- EstadoID 'E' eliminado. Las unidades de medida van vacías, no nulas (CNArticulo las busca por igualdad).
+CREATE TABLE IF NOT EXISTS dbo.Articulo (
+    ArticuloID              serial       PRIMARY KEY,
+    TipoArticuloID          varchar(3),
+    GrupoID                 integer      NOT NULL DEFAULT 0,
+    CategoriaID             integer      NOT NULL DEFAULT 0,
+    UnidadMedidaID          varchar(10)  NOT NULL DEFAULT '',
+    UnidadMedidaIDCompra    varchar(10)  NOT NULL DEFAULT '',
+    FactorUMedida           numeric(12,4) NOT NULL DEFAULT 1,
+    PresentacionID          integer,
+    MarcaID                 integer      NOT NULL DEFAULT 0,
+    ProveedorID             integer,
+    NombreArticulo          varchar(150) NOT NULL,
+    Perecedero              varchar(1),
+    CantidadMinima          numeric(12,2),
+    PrecioXUnidadMedida     numeric(12,4) NOT NULL DEFAULT 0,
+    TasaEducativaID         integer,
+    SucursalID              smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Existencia de cada artículo en un inventario: la cantidad contada al abrirlo y la actual
+-- (contada + entradas - salidas de los movimientos vigentes).
+CREATE TABLE IF NOT EXISTS dbo.StockArticulo (
+    StockArticuloID         serial       PRIMARY KEY,
+    InventarioID            integer      NOT NULL REFERENCES dbo.Inventario,
+    AlmacenID               integer,
+    SucursalID              smallint,
+    ArticuloID              integer      NOT NULL REFERENCES dbo.Articulo,
+    CantidadInicial         numeric(12,2) NOT NULL DEFAULT 0,
+    CantidadActual          numeric(12,2) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (InventarioID, ArticuloID)
+);
+
+-- TipoMovimientoID 'E' entrada; cualquier otro (salidas, despachos) descuenta existencias.
+-- EstadoID 'V' vigente, 'A' anulado. MovimientoDespachoID: número de despacho (0 si no lo es).
+CREATE TABLE IF NOT EXISTS dbo.MovimientoArticulo (
+    MovimientoArticuloID    serial       PRIMARY KEY,
+    TipoMovimientoID        varchar(3),
+    MotivoMovimientoID      smallint,
+    PedidoID                integer,
+    EgresoID                integer,
+    ProveedorClienteID      integer,
+    TipoDocumentoID         smallint,
+    Serie                   varchar(10),
+    Numero                  integer,
+    FechaDocumento          timestamp,
+    InventarioID            integer      NOT NULL REFERENCES dbo.Inventario,
+    AlmacenID               integer,
+    MovimientoDespachoID    integer      NOT NULL DEFAULT 0,
+    Observaciones           varchar(250),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaProceso            timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Los despachos insertan sus líneas con SQL armado (MovimientoArticuloID, PedidoID, ArticuloID,
+-- Cantidad, Precio): lo demás sale de la cabecera.
+CREATE TABLE IF NOT EXISTS dbo.MovimientoArticuloDetalle (
+    MovimientoArticuloDetalleID serial   PRIMARY KEY,
+    MovimientoArticuloID    integer      NOT NULL REFERENCES dbo.MovimientoArticulo,
+    SucursalID              smallint,
+    AlmacenID               integer,
+    InventarioID            integer,
+    PedidoID                integer,
+    ArticuloID              integer      NOT NULL,
+    Cantidad                numeric(12,2) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0
+);
+
+-- Borrado: la receta se elimina marcándola (CNReceta.mpObtenerRecetasAll deja fuera las borradas).
+CREATE TABLE IF NOT EXISTS dbo.Receta (
+    RecetaID                serial       PRIMARY KEY,
+    TipoRecetaID            varchar(3),
+    PersonalIDAutor         integer      NOT NULL DEFAULT 0,
+    NombreReceta            varchar(200) NOT NULL,
+    Preparacion             text,
+    AporteNutricional       text,
+    PreparacionPreliminar   text,
+    CortesBasicos           text,
+    Coccion                 text,
+    Decoracion              text,
+    CostoReceta             numeric(12,2) NOT NULL DEFAULT 0,
+    PrecioVenta             numeric(12,2) NOT NULL DEFAULT 0,
+    Borrado                 boolean      NOT NULL DEFAULT false,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RecetaDetalle (
+    RecetaDetalleID         serial       PRIMARY KEY,
+    RecetaID                integer      NOT NULL REFERENCES dbo.Receta,
+    ArticuloID              integer      NOT NULL REFERENCES dbo.Articulo,
+    Cantidad                numeric(12,4) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0,
+    PorUtilizable           smallint,
+    Observaciones           varchar(250),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Pedido de insumos de una clase (grupo del plan de estudios y su sesión) o de un evento ('EVE').
+-- EstadoID 'PEN' pendiente, 'D' despachado, 'ANU' anulado.
+CREATE TABLE IF NOT EXISTS dbo.PedidoRecetaArticulo (
+    PedidoID                serial       PRIMARY KEY,
+    TipoPedidoID            varchar(3),
+    DescripcionPedido       varchar(250),
+    AliasPedido             varchar(100),
+    FechaPedido             timestamp,
+    FechaHoraProgramada     timestamp,
+    PersonalIDPedido        integer,
+    CantMultiplicacion      integer      NOT NULL DEFAULT 0,
+    PeriodoID               smallint,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    NroSesion               varchar(10),
+    HorarioAcademicoID      integer,
+    CantAluMatri            integer      NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'PEN',
+    UsuarioIDAlta           integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Las líneas entran con SQL armado por CNPedido (columnas según mpGrabarPedidoDetalle y
+-- mpGrabarPedidoReceta); CodEmpresa solo viene en el primero.
+CREATE TABLE IF NOT EXISTS dbo.PedidoRecetaArticuloDetalle (
+    PedidoRecetaArticuloDetalleID serial PRIMARY KEY,
+    PedidoID                integer      NOT NULL REFERENCES dbo.PedidoRecetaArticulo,
+    PlanEstudiosID          integer,
+    PlanEstudiosDetalleID   integer,
+    TipoSesionID            varchar(3),
+    RecetaID                integer      NOT NULL DEFAULT 0,
+    ArticuloID              integer      NOT NULL,
+    Cantidad                numeric(12,4) NOT NULL DEFAULT 0,
+    CantReal                numeric(12,4) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0,
+    CantAluMatri            integer,
+    CantAluGrupo            integer,
+    Creacion_FechaHora      timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    CodEmpresa              varchar(10)
+);

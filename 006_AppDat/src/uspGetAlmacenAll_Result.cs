@@ -7,6 +7,8 @@ namespace AppDat
         public int AlmacenID { get; set; }
         public string NombreAlmacen { get; set; }
         public short SucursalID { get; set; }
+        public string Localidad { get; set; }
+        public string TEstadoID { get; set; }
         public string EstadoID { get; set; }
     }
 }

@@ -13,14 +13,14 @@ namespace AppDat
         public int GrupoID { get; set; }
         public string UnidadMedidaID { get; set; }
         public string UnidadMedidaIDCompra { get; set; }
-        public int CantidadActual { get; set; }
-        public Nullable<int> CantidadMinima { get; set; }
+        public decimal CantidadActual { get; set; }
+        public Nullable<decimal> CantidadMinima { get; set; }
         public string DescriProveedor { get; set; }
-        public int FactorUMedida { get; set; }
+        public decimal FactorUMedida { get; set; }
         public int MarcaID { get; set; }
         public string NombreArticulo { get; set; }
-        public Nullable<bool> Perecedero { get; set; }
-        public int PrecioXUnidadMedida { get; set; }
+        public string Perecedero { get; set; }
+        public decimal PrecioXUnidadMedida { get; set; }
         public Nullable<int> PresentacionID { get; set; }
         public Nullable<int> ProveedorID { get; set; }
         public string TipoArticuloID { get; set; }

@@ -5,8 +5,8 @@ namespace AppDat
     public partial class uspGetHorarioAcademicoXIDMultiple_Result
     {
         public Nullable<System.DateTime> Fecha { get; set; }
-        public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public Nullable<System.TimeSpan> HoraFin { get; set; }
+        public Nullable<System.TimeSpan> HoraInicio { get; set; }
         public string HorarioAcademicoID { get; set; }
         public string NombreDia { get; set; }
     }

@@ -53,7 +53,7 @@ namespace AppDat
         public Nullable<int> PedidoDetalleID { get; set; }
         public int PedidoDetalleStatusID { get; set; }
         public bool PedidoInsumoTallerEnCurso { get; set; }
-        public int Precio { get; set; }
+        public decimal Precio { get; set; }
         public int PuntoVentaID { get; set; }
         public int RecetaID { get; set; }
         public Nullable<int> RepresentanteID { get; set; }
