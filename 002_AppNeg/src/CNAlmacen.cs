@@ -61,7 +61,8 @@ namespace AppNeg
         public bool mlValidarDatos(ENTAlmacen _Almacen)
         {
             // Throws if NombreAlmacen is null; only empty or whitespace-only names are reported as
-            // missing.
+            // missing. Messages of an earlier attempt are dropped first.
+            appSession.ErrorMsg.Clear();
             if (_Almacen.NombreAlmacen.Trim() == string.Empty)
             {
                 appSession.ErrorMsg.Add(CNMensajes.ARTICULOS_AlmacenObligatorio);
@@ -70,9 +71,7 @@ namespace AppNeg
             {
                 appSession.ErrorMsg.Add(CNMensajes.ARTICULOS_AlmacenSucursalObligatorio);
             }
-            // Counts every message already in the session list, not only the two added above, so
-            // an earlier unrelated error also makes validation fail. Both checks run before
-            // returning, so the user sees every missing field at once.
+            // Both checks run before returning, so the user sees every missing field at once.
             if (appSession.ErrorMsg.Count > 0)
             {
                 return false;

@@ -280,7 +280,7 @@ public sealed class WarehouseEditor : XtraUserControlBase
         // An empty NullText shows a blank box, not placeholder text, while no value is selected.
         this.cboSucursal.Properties.NullText = string.Empty;
         this.cboSucursal.pSeleccionarTodos = false;
-        this.cboSucursal.pTabla = AppNeg.enTabla.Sucursal;
+        this.cboSucursal.pTabla = AppNeg.enTabla.Sucursales;
         this.cboSucursal.pTextoTodos = StringResources.Get(87248122);
         this.cboSucursal.pUbicarPrimerItem = true;
         this.cboSucursal.pValueMember = null;

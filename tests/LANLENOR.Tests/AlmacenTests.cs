@@ -35,12 +35,12 @@ namespace LANLENOR.Tests
         private static int AlmacenDePruebas(AppSession sesion)
         {
             var cnAlmacen = new CNAlmacen(sesion);
-            var almacen = cnAlmacen.mpObtenerAlmacenesXSucursal(sesion.SucursalID).FirstOrDefault();
+            var almacen = cnAlmacen.mpObtenerAlmacenesXSucursal(sesion.SucursalID).OrderBy(a => a.AlmacenID).FirstOrDefault();
             if (almacen == null)
             {
                 Assert.True(cnAlmacen.mpGrabarAlmacen(new ENTAlmacen { NombreAlmacen = "ALMACEN PRUEBAS", SucursalID = sesion.SucursalID },
                     CNEnumeraciones.enProcesos.Maestro));
-                almacen = cnAlmacen.mpObtenerAlmacenesXSucursal(sesion.SucursalID).First();
+                almacen = cnAlmacen.mpObtenerAlmacenesXSucursal(sesion.SucursalID).OrderBy(a => a.AlmacenID).First();
             }
             return almacen.AlmacenID;
         }
@@ -129,12 +129,16 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
-        public void AlmacenSinNombreNiSucursalNoSeGraba()
+        public void AlmacenSinNombreNiSucursalNoSeGrabaYElIntentoCorregidoSi()
         {
             var sesion = Sesion();
 
             Assert.False(new CNAlmacen(sesion).mpGrabarAlmacen(new ENTAlmacen { NombreAlmacen = "  ", SucursalID = 0 }, CNEnumeraciones.enProcesos.Maestro));
             Assert.Equal(new[] { CNMensajes.ARTICULOS_AlmacenObligatorio, CNMensajes.ARTICULOS_AlmacenSucursalObligatorio }, sesion.ErrorMsg);
+
+            // The refused attempt does not block the corrected one in the same session.
+            Assert.True(new CNAlmacen(sesion).mpGrabarAlmacen(new ENTAlmacen { NombreAlmacen = Unico("Almacen"), SucursalID = sesion.SucursalID },
+                CNEnumeraciones.enProcesos.Maestro));
         }
 
         [Fact]
