@@ -112,11 +112,14 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Pages with a row of tab buttons above them.</summary>
-    public partial class TabPane : NavigationFrame
+    public partial class TabPane : NavigationFrame, System.ComponentModel.ISupportInitialize
     {
         private readonly ToolStrip _botones = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = true };
 
         public TabPane() { Controls.Add(_botones); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public Size RegularSize { get; set; }
         public TabButtonsAppearance AppearanceButton { get; } = new TabButtonsAppearance();
