@@ -11,6 +11,8 @@ namespace AppEnt
         public decimal CostoReceta { get; set; }
         public string Decoracion { get; set; }
         public string NombreReceta { get; set; }
+        public string Nombre { get; set; }
+        public decimal Costo { get; set; }
         public Nullable<int> PersonalIDAutor { get; set; }
         public string Preparacion { get; set; }
         public string PreparacionPreliminar { get; set; }

@@ -212,13 +212,18 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Pasa al artículo destino todo lo que nombra al de origen (recetas, movimientos, pedidos y lo
--- contado en cada inventario), recalcula esas existencias y marca eliminado el de origen.
+-- contado en cada inventario), recalcula esas existencias y marca eliminado el de origen. El destino
+-- tiene que ser otro artículo vigente.
 CREATE OR REPLACE FUNCTION dbo.uspUnificarArticulos(p_ArticuloIDOrigen integer, p_ArticuloIDDestino integer)
 RETURNS integer
 LANGUAGE plpgsql AS $$
 DECLARE
     r record;
 BEGIN
+    IF p_ArticuloIDOrigen = p_ArticuloIDDestino
+       OR NOT EXISTS (SELECT 1 FROM dbo.Articulo WHERE ArticuloID = p_ArticuloIDDestino AND EstadoID <> 'E') THEN
+        RAISE EXCEPTION 'No existe el artículo de destino %', p_ArticuloIDDestino;
+    END IF;
     UPDATE dbo.RecetaDetalle SET ArticuloID = p_ArticuloIDDestino WHERE ArticuloID = p_ArticuloIDOrigen;
     UPDATE dbo.MovimientoArticuloDetalle SET ArticuloID = p_ArticuloIDDestino WHERE ArticuloID = p_ArticuloIDOrigen;
     UPDATE dbo.PedidoRecetaArticuloDetalle SET ArticuloID = p_ArticuloIDDestino WHERE ArticuloID = p_ArticuloIDOrigen;

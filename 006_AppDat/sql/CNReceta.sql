@@ -3,13 +3,15 @@ SET search_path = dbo, jet, public;
 
 -- Recetas de la empresa con su costo (suma de sus artículos) y el tipo de autor: 'General' sin
 -- autor, 'Profesor' si el autor dicta algún curso, si no 'Auxiliar'. 0 y vacío no filtran; el
--- nombre filtra por parte. Las marcas de selección empiezan apagadas.
+-- nombre filtra por parte. Las marcas de selección empiezan apagadas. Nombre y Costo repiten
+-- nombre y costo para la grilla de la lista de recetas.
 CREATE OR REPLACE FUNCTION dbo.uspGetReceta(p_RecetaID integer, p_TipoRecetaID varchar, p_NombreReceta varchar,
                                             p_EmpresaID varchar)
 RETURNS TABLE ("RecetaID" integer, "TipoRecetaID" varchar, "NombreReceta" varchar, "PersonalIDAutor" integer,
                "TipoPersona" varchar, "Preparacion" text, "PreparacionPreliminar" text, "AporteNutricional" text,
                "CortesBasicos" text, "Coccion" text, "Decoracion" text, "CostoReceta" numeric, "Borrado" boolean,
-               "SeleccionadoSN" boolean, "SeleccionadoDemoSN" boolean, "SeleccionadoTallerSN" boolean)
+               "SeleccionadoSN" boolean, "SeleccionadoDemoSN" boolean, "SeleccionadoTallerSN" boolean,
+               "Nombre" varchar, "Costo" numeric)
 LANGUAGE sql STABLE AS $$
     SELECT r.RecetaID, r.TipoRecetaID, r.NombreReceta, r.PersonalIDAutor,
            (CASE WHEN r.PersonalIDAutor = 0 THEN 'General'
@@ -17,7 +19,8 @@ LANGUAGE sql STABLE AS $$
                  ELSE 'Auxiliar' END)::varchar,
            r.Preparacion, r.PreparacionPreliminar, r.AporteNutricional, r.CortesBasicos, r.Coccion, r.Decoracion,
            COALESCE((SELECT SUM(d.Cantidad * d.Precio) FROM dbo.RecetaDetalle d WHERE d.RecetaID = r.RecetaID), r.CostoReceta),
-           r.Borrado, false, false, false
+           r.Borrado, false, false, false, r.NombreReceta,
+           COALESCE((SELECT SUM(d.Cantidad * d.Precio) FROM dbo.RecetaDetalle d WHERE d.RecetaID = r.RecetaID), r.CostoReceta)
       FROM dbo.Receta r
      WHERE r.EmpresaID = p_EmpresaID
        AND (COALESCE(p_RecetaID, 0) = 0 OR r.RecetaID = p_RecetaID)

@@ -14,6 +14,8 @@ namespace AppDat
         public decimal CostoReceta { get; set; }
         public string Decoracion { get; set; }
         public string NombreReceta { get; set; }
+        public string Nombre { get; set; }
+        public decimal Costo { get; set; }
         public Nullable<int> PersonalIDAutor { get; set; }
         public string Preparacion { get; set; }
         public string PreparacionPreliminar { get; set; }

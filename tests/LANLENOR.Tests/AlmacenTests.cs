@@ -238,6 +238,10 @@ namespace LANLENOR.Tests
             Assert.Equal(conAmbos, bloqueo.Single().NombreReceta);
             Assert.Equal(2, bloqueo.Single().Cantidad);
 
+            // With no target chosen the screen still calls the merge: it is refused and nothing moves.
+            Assert.False(cnArticulo.mpUnificarArticulos(origen.ArticuloID, 0));
+            Assert.Single(cnArticulo.mpObtenerArticuloXID(origen.ArticuloID, sesion.SucursalID));
+
             Assert.True(cnArticulo.mpUnificarArticulos(origen.ArticuloID, destino.ArticuloID));
             Assert.Empty(cnArticulo.mpObtenerArticuloXID(origen.ArticuloID, sesion.SucursalID));
             Assert.Equal(8, Existencia(sesion, destino.ArticuloID));
