@@ -736,8 +736,8 @@ public sealed partial class MainForm : XtraMainBase
 
     private void entryExitReportButton_ItemClick(object sender, ItemClickEventArgs e)
     {
-        fr frm = new fr();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, entryExitReportButton);
+        EntryExitReportForm frm = new EntryExitReportForm(CNEnumeraciones.enTipoReporteEntradaSalida.PresentarRegistroEntrada);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, entryExitReportButton);
     }
 
     private void AbrirBe_ItemClick(object sender, ItemClickEventArgs e)

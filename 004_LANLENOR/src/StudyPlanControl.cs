@@ -93,9 +93,9 @@ public sealed partial class StudyPlanControl : UserControl
                 SplashScreenManager.Default.SetWaitFormCaption("Buscando datos");
                 SplashScreenManager.Default.SetWaitFormDescription("Filtrando datos");
 
-                // The query gets the career and career type but not the campus; the next line
-                // narrows the rows to the selected campus on the client.
-                enGetRptAvancexCarreraHor = ctrlCarreras.mpObtenerPlanesSegunPeriodo(intCarreraId, 0, strTipoCarrera);
+                // The query gets the period and career type (one row per subject of each group) but
+                // not the campus; the next line narrows the rows to the selected campus on the client.
+                enGetRptAvancexCarreraHor = ctrlCarreras.mpObtenerPlanesSegunPeriodoShowMateria(intCarreraId, 0, strTipoCarrera, "S");
                 enGetRptAvancexCarreraHor = enGetRptAvancexCarreraHor.Where(FiltrarBuscarEntPlanEstudiosPorPeriodo_Result).ToList();
 
                 grdUnidadValorativa.DataSource = enGetRptAvancexCarreraHor;

@@ -1566,3 +1566,157 @@ CREATE TABLE IF NOT EXISTS dbo.PedidoRecetaArticuloDetalle (
     Creacion_FechaHora      timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     CodEmpresa              varchar(10)
 );
+
+-- ============================================================================================
+-- Módulo H: asistencias (registro de cada sesión de clase y su detalle por alumno), trámites de
+-- inasistencia que las justifican; y, para el seguimiento del día y las faltas seguidas, la agenda
+-- de clases y las horas de clase (módulo F2), los títulos de ciclo y temas (módulo F1)
+-- ============================================================================================
+-- Cabecera: una sesión de clase de un grupo (periodo, carrera, ciclo, materia, turno, sección).
+-- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición.
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
+    RegistroAsistenciaID    serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL DEFAULT 0,
+    SemestreID              smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    UnidadID                smallint     NOT NULL DEFAULT 0,
+    FechaSesion             timestamp    NOT NULL,
+    HorasDictadas           varchar(10),
+    Desarrollo              varchar(1000),
+    TipoDesarrolloID        varchar(3),
+    TipoFechaID             varchar(3),
+    EstadoID                varchar(3),
+    FechaHoraInicioMarcacionDocente timestamp,
+    FechaHoraMarcacionDocente timestamp,
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Detalle: la asistencia de cada alumno en la sesión. HorasAsistidas: 'S' asistió, 'N' no asistió,
+-- 'F' falta, 'T' tardanza, 'J' justificada ('A' la marca de asistencia de la puerta). Las
+-- inserciones armadas por CNAsistencias (web) escriben el código de empresa en SucursalID.
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistenciaDetalle (
+    RegistroAsistenciaDetalleID serial   PRIMARY KEY,
+    RegistroAsistenciaID    integer      NOT NULL REFERENCES dbo.RegistroAsistencia ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    HorasAsistidas          varchar(3)   NOT NULL DEFAULT 'N',
+    DescripcionJustificacion varchar(500),
+    FechaHoraMarcacionAlumno timestamp,
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              varchar(10)
+);
+
+-- Días de inasistencia que un trámite (permiso o justificación) cubre; EstadoID 'J' una vez
+-- justificados en el registro de asistencia.
+CREATE TABLE IF NOT EXISTS dbo.TramiteInasistencia (
+    TramiteInasistenciaID   serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL DEFAULT 0,
+    MatriculaID             integer      REFERENCES dbo.Matricula,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    FechaInasistencia       timestamp    NOT NULL,
+    Descripcion             varchar(500),
+    TipoPermisoID           varchar(3),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'P',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Agenda de clases de un periodo (módulo F2): semanas, y cada clase de cada día.
+CREATE TABLE IF NOT EXISTS dbo.Agenda (
+    AgendaID                serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
+    CantSemanas             smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalle (
+    AgendaDetalleID         serial       PRIMARY KEY,
+    AgendaID                integer      NOT NULL REFERENCES dbo.Agenda,
+    SemanaID                smallint     NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    CantHoras               smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Una clase del día: el grupo y la materia (PlanEstudiosDetalleID), la hora (SesionID), el aula, el
+-- docente y el tema. ConfirmadoSN 'N': clase no confirmada.
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDia (
+    AgendaDetalleDiaID      serial       PRIMARY KEY,
+    AgendaDetalleID         integer      REFERENCES dbo.AgendaDetalle,
+    HorarioAcaID            integer,
+    GrupoFechaID            integer,
+    CarreraID               smallint,
+    PlanEstudiosDetalleID   integer      NOT NULL REFERENCES dbo.PlanEstudiosDetalle,
+    PeriodoID               smallint,
+    SemanaID                smallint,
+    DiaID                   smallint,
+    SesionID                smallint     NOT NULL DEFAULT 0,
+    AulaID                  integer,
+    DocenteID               integer,
+    DocenteIDAlt            integer      NOT NULL DEFAULT 0,
+    MateriaID               smallint,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    HoraInicio              time,
+    HoraFin                 time,
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'S',
+    Observaciones           varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horas de clase del día (SesionID 0: horas sin clase, como el receso).
+CREATE TABLE IF NOT EXISTS dbo.HorasClases (
+    HoraID                  serial       PRIMARY KEY,
+    SesionID                smallint     NOT NULL,
+    TurnoID                 integer,
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    Receso                  boolean      NOT NULL DEFAULT false
+);
+
+-- Títulos de ciclo de cada malla y temas de las materias (módulo F1).
+CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
+    PensunDetalleCicloID    serial       PRIMARY KEY,
+    PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
+    EspecialidadID          smallint     NOT NULL,
+    CicloID                 smallint     NOT NULL,
+    Titulo                  varchar(200),
+    NroResolucion           varchar(50),
+    PlanCurricularID        smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
+    TemaID                  serial       PRIMARY KEY,
+    MateriaID               smallint     NOT NULL REFERENCES dbo.Materia,
+    TipoTemaID              varchar(3),
+    PlanCurricularID        smallint,
+    NombreTema              varchar(500) NOT NULL,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);

@@ -22,3 +22,100 @@ LANGUAGE sql STABLE AS $$
             OR x.CarreraID::text = ANY (string_to_array(replace(p_ListaCarreras, ' ', ''), ',')))
      ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, x.CarreraID;
 $$;
+
+-- Asistencia de los alumnos en las sesiones de un grupo (cada filtro en 0 o vacío no filtra; con
+-- fecha, solo ese día; unidad 0: todas), con los datos del alumno, su matrícula en el grupo y los
+-- nombres del grupo. EstadoMatricula 'S' deja fuera a los retirados; otro valor los trae.
+CREATE OR REPLACE FUNCTION dbo.uspGetRegistroAsistencias(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer,
+    p_MateriaID smallint, p_TurnoID integer, p_SeccionID varchar, p_AlumnoID integer, p_UnidadID integer,
+    p_FechaSesion timestamp, p_EstadoMatricula varchar, p_CodEmpresa varchar)
+RETURNS TABLE ("AlumnoID" integer, "CantidadSesionesProgramadas" integer, "CarreraID" smallint, "CodigoAlumno" varchar,
+               "Desarrollo" varchar, "DescriCarrera" varchar, "DescriCiclo" varchar, "DescriMateria" varchar,
+               "DescriPeriodo" varchar, "DescriSeccion" varchar, "DescriTurno" varchar, "DescripcionModoEstudio" varchar,
+               "DocenteID" integer, "EstadoMateriaID" varchar, "EstadoMatriculaID" varchar,
+               "FechaHoraIngresoAlumno" timestamp, "FechaHoraMarcacionDocente" timestamp, "FechaSesion" timestamp,
+               "FotoAlumno" varchar, "FotoSN" boolean, "HoraIngresoAlumno" varchar, "HorasAsistidas" varchar,
+               "HorasDictadas" varchar, "IndicadorAsistenciaID" integer, "Justificacion" varchar, "MateriaID" smallint,
+               "ModoEstudioID" varchar, "NombreMes" varchar, "NombresCompletosAlumno" varchar,
+               "NombresCompletosDocente" varchar, "NroDocumento" varchar, "Orden" integer, "PeriodoID" smallint,
+               "PorcentejaAsistencia" varchar, "PorcentejaInasistencia" varchar, "RegistroAsistenciaDetalleID" integer,
+               "RegistroAsistenciaID" integer, "Retirado" boolean, "SeccionID" varchar, "SemestreAcademicoID" smallint,
+               "SemestreID" smallint, "TipoDesarrolloID" varchar, "TipoFechaID" varchar, "TurnoID" smallint,
+               "UnidadID" smallint, "FechaHoraCierreSesion" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT a."AlumnoID", a."CantidadSesionesProgramadas", a."CarreraID", al.CodigoAlumno, a."Desarrollo", c.NombreCarrera,
+           pe.AliasSeccion, ma.NombreMateria, p.NombrePeriodo, a."SeccionID", t.NombreTurno, m.ModoEstudioID,
+           a."DocenteID", md.EstadoMateriaID, m.EstadoID, a."FechaHoraIngresoAlumno", a."FechaHoraMarcacionDocente",
+           a."FechaSesion", NULL::varchar, al.FlgFoto = 1,
+           CASE WHEN a."FechaHoraIngresoAlumno"::time <> '00:00' THEN to_char(a."FechaHoraIngresoAlumno", 'HH24:MI') END::varchar,
+           a."HorasAsistidas", a."HorasDictadas", NULL::integer, a."Justificacion", a."MateriaID", m.ModoEstudioID,
+           NULL::varchar, a."NombresCompletosAlumno",
+           (RTRIM(d.ApellidoPaterno) || ' ' || RTRIM(d.ApellidoMaterno) || ' ' || RTRIM(d.NombresPersonal))::varchar,
+           al.NroDocumento, 0, a."PeriodoID", NULL::varchar, NULL::varchar, a."RegistroAsistenciaDetalleID",
+           a."RegistroAsistenciaID", COALESCE(m.EstadoID = 'RET' OR md.EstadoMateriaID = 'RET', false), a."SeccionID",
+           a."SemestreID", a."SemestreID", a."TipoDesarrolloID", a."TipoFechaID", a."TurnoID", r.UnidadID, NULL::varchar
+      FROM dbo.uspGetRegistroAsistenciasAll(p_PeriodoID, p_SemestreID, p_CarreraID, p_MateriaID, p_TurnoID, p_SeccionID,
+                                            p_AlumnoID, p_FechaSesion, p_CodEmpresa) a
+      JOIN dbo.RegistroAsistencia r ON r.RegistroAsistenciaID = a."RegistroAsistenciaID"
+      JOIN dbo.Alumno al ON al.AlumnoID = a."AlumnoID"
+      JOIN dbo.Carrera c ON c.CarreraID = a."CarreraID"
+      JOIN dbo.Periodo p ON p.PeriodoID = a."PeriodoID"
+      LEFT JOIN dbo.Materia ma ON ma.MateriaID = a."MateriaID"
+      LEFT JOIN dbo.Turno t ON t.TurnoID = a."TurnoID"
+      LEFT JOIN jet.Personal d ON d.PersonalID = a."DocenteID"
+      LEFT JOIN dbo.Matricula m ON m.AlumnoID = a."AlumnoID" AND m.PeriodoID = a."PeriodoID" AND m.CarreraID = a."CarreraID"
+                               AND m.SemestreID = a."SemestreID" AND m.TurnoID = a."TurnoID" AND m.SeccionID = a."SeccionID"
+      LEFT JOIN dbo.MatriculaDetalle md ON md.MatriculaID = m.MatriculaID AND md.MateriaID = a."MateriaID"
+      LEFT JOIN dbo.PlanEstudios pe ON pe.PlanEstudiosID = m.PlanEstudiosID
+     WHERE (COALESCE(p_UnidadID, 0) = 0 OR r.UnidadID = p_UnidadID)
+       AND (COALESCE(p_EstadoMatricula, '') <> 'S' OR COALESCE(m.EstadoID = 'RET' OR md.EstadoMateriaID = 'RET', false) = false);
+$$;
+
+-- Inasistencias (no vino o faltó) de los alumnos de un periodo entre dos fechas, con su matrícula y la
+-- semana de la agenda del periodo en que cayó la sesión. Materia "0" o vacía y alumno 0 no filtran.
+CREATE OR REPLACE FUNCTION dbo.uspGetRegistroAsistenciasXAlumno(p_PeriodoID integer, p_FechaInicio timestamp,
+    p_FechaFin timestamp, p_MateriaID varchar, p_AlumnoID integer, p_CodEmpresa varchar)
+RETURNS TABLE ("AgendaAcademicaDetalleID" integer, "CarreraID" integer, "DescripcionJustificacion" varchar,
+               "FechaRegistro" timestamp, "FechaSesion" timestamp, "HorasAsistidas" varchar, "MatriculaID" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT (SELECT ad.AgendaDetalleID FROM dbo.AgendaDetalle ad JOIN dbo.Agenda ag ON ag.AgendaID = ad.AgendaID
+             WHERE ag.PeriodoID = r.PeriodoID AND ag.EmpresaID = r.EmpresaID
+               AND r.FechaSesion::date BETWEEN ad.FechaInicio::date AND ad.FechaFin::date
+             ORDER BY ad.AgendaDetalleID LIMIT 1),
+           r.CarreraID::integer, d.DescripcionJustificacion, r.FechaSesion, r.FechaSesion, d.HorasAsistidas,
+           COALESCE(m.MatriculaID, 0)
+      FROM dbo.RegistroAsistencia r
+      JOIN dbo.RegistroAsistenciaDetalle d ON d.RegistroAsistenciaID = r.RegistroAsistenciaID
+      LEFT JOIN dbo.Matricula m ON m.AlumnoID = d.AlumnoID AND m.PeriodoID = r.PeriodoID AND m.CarreraID = r.CarreraID
+                               AND m.SemestreID = r.SemestreID AND m.TurnoID = r.TurnoID AND m.SeccionID = r.SeccionID
+     WHERE r.EmpresaID = p_CodEmpresa
+       AND r.PeriodoID = p_PeriodoID
+       AND r.FechaSesion::date BETWEEN p_FechaInicio::date AND p_FechaFin::date
+       AND (COALESCE(BTRIM(p_MateriaID), '') IN ('', '0') OR r.MateriaID::text = BTRIM(p_MateriaID))
+       AND (COALESCE(p_AlumnoID, 0) = 0 OR d.AlumnoID = p_AlumnoID)
+       AND d.HorasAsistidas IN ('N', 'F')
+     ORDER BY r.FechaSesion, d.AlumnoID;
+$$;
+
+-- Entradas y salidas de un alumno a la institución entre dos fechas (marcadas con su código o
+-- documento), una fila por marcación, con la tardanza respecto del inicio del turno de su última
+-- matrícula.
+CREATE OR REPLACE FUNCTION dbo.uspGetRegistroEntradaSalidaIndividual(p_AlumnoID integer, p_FechaInicio timestamp,
+    p_FechaFin timestamp, p_CodEmpresa varchar)
+RETURNS TABLE ("Fecha" timestamp, "HoraEntrada1" varchar, "HoraSalida1" varchar, "NombreDia" varchar,
+               "Observacion" varchar, "Tardanza" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT date_trunc('day', r.Fecha), to_char(r.HoraEntrada, 'HH24:MI')::varchar,
+           CASE WHEN r.HoraSalida > r.HoraEntrada THEN to_char(r.HoraSalida, 'HH24:MI') END::varchar, NULL::varchar,
+           r.Comentario,
+           CASE WHEN r.HoraEntrada::time > t.HoraInicio::time THEN to_char(r.HoraEntrada::time - t.HoraInicio::time, 'HH24:MI') END::varchar
+      FROM dbo.Alumno a
+      JOIN dbo.RegistroEntradaSalida r ON r.EmpresaID = a.EmpresaID AND r.UsuarioID IN (a.CodigoAlumno, a.NroDocumento)
+      LEFT JOIN LATERAL (SELECT m.TurnoID FROM dbo.Matricula m WHERE m.AlumnoID = a.AlumnoID
+                          ORDER BY m.PeriodoID DESC, m.MatriculaID DESC LIMIT 1) ult ON true
+      LEFT JOIN dbo.Turno t ON t.TurnoID = ult.TurnoID
+     WHERE a.AlumnoID = p_AlumnoID
+       AND a.EmpresaID = p_CodEmpresa
+       AND r.Fecha::date BETWEEN p_FechaInicio::date AND p_FechaFin::date
+     ORDER BY r.Fecha, r.HoraEntrada;
+$$;

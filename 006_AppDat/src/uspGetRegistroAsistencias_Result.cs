@@ -30,7 +30,6 @@ namespace AppDat
         public Nullable<int> IndicadorAsistenciaID { get; set; }
         public string Justificacion { get; set; }
         public short MateriaID { get; set; }
-        public short MateriaId { get; set; }
         public string ModoEstudioID { get; set; }
         public string NombreMes { get; set; }
         public string NombresCompletosAlumno { get; set; }
@@ -38,7 +37,6 @@ namespace AppDat
         public string NroDocumento { get; set; }
         public int Orden { get; set; }
         public short PeriodoID { get; set; }
-        public short PeriodoId { get; set; }
         public string PorcentejaAsistencia { get; set; }
         public string PorcentejaInasistencia { get; set; }
         public int RegistroAsistenciaDetalleID { get; set; }

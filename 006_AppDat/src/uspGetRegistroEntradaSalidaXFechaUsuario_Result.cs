@@ -10,5 +10,8 @@ namespace AppDat
         public string HoraSalida { get; set; }
         public string Comentario { get; set; }
         public int hab { get; set; }
+        public string Usuario { get; set; }
+        public string Horas { get; set; }
+        public string Observacion { get; set; }
     }
 }
