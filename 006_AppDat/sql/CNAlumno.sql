@@ -56,7 +56,7 @@ LANGUAGE sql STABLE AS $$
      ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres;
 $$;
 
--- Alumnos de una lista de IDs separados por comas ("12,57,90").
+-- Alumnos de una lista de IDs separados por comas o barras ("12,57,90", "12|57|90").
 CREATE OR REPLACE FUNCTION dbo.uspGetAlumnosXIDMultiple(p_CodEmpresa varchar, p_ListaAlumnosID varchar)
 RETURNS TABLE ("Alumno" integer, "AlumnoID" integer, "ApellidoMaterno" varchar, "ApellidoPaterno" varchar,
                "CodReferencia" varchar, "CodigoAlumno" varchar, "FechaNacimiento" timestamp, "Nombres" varchar,
@@ -66,7 +66,7 @@ LANGUAGE sql STABLE AS $$
            a.Nombres, RTRIM(a.NroDocumento)::varchar, a.Sexo
       FROM dbo.Alumno a
      WHERE a.EmpresaID = p_CodEmpresa
-       AND a.AlumnoID::text = ANY (string_to_array(replace(COALESCE(p_ListaAlumnosID, ''), ' ', ''), ','))
+       AND a.AlumnoID::text = ANY (regexp_split_to_array(regexp_replace(COALESCE(p_ListaAlumnosID, ''), '\s', '', 'g'), '[|,]'))
      ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres;
 $$;
 

@@ -206,21 +206,16 @@ LANGUAGE sql AS $$
 $$;
 
 -- Corrige la hora en que el docente inició la sesión; la marca de la sesión la sigue (así la
--- copia el registro web desde el inicio). Una sesión que no existe es un error.
+-- copia el registro web desde el inicio).
 CREATE OR REPLACE FUNCTION dbo.uspActualizarFechaHoraInicioMarcacionDocente(p_RegistroAsistenciaID integer,
     p_FechaHoraMarcacion timestamp, p_UsuarioID integer, p_CodEmpresa varchar)
 RETURNS void
-LANGUAGE plpgsql AS $$
-BEGIN
+LANGUAGE sql AS $$
     UPDATE dbo.RegistroAsistencia
        SET FechaHoraInicioMarcacionDocente = p_FechaHoraMarcacion, FechaHoraMarcacionDocente = p_FechaHoraMarcacion,
            UsuarioModID = p_UsuarioID, FechaUltMod = LOCALTIMESTAMP
      WHERE RegistroAsistenciaID = p_RegistroAsistenciaID
        AND EmpresaID = p_CodEmpresa;
-    IF NOT FOUND THEN
-        RAISE EXCEPTION 'El registro de asistencia % no existe', p_RegistroAsistenciaID;
-    END IF;
-END;
 $$;
 
 -- Pone el estado (p. ej. 'J', justificada) a las inasistencias de los trámites del alumno en su

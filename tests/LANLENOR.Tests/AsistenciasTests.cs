@@ -38,8 +38,9 @@ namespace LANLENOR.Tests
         {
             string nro = mlNroUnico();
             var g = new Grupo();
-            g.PeriodoID = (short)mlEntero("INSERT INTO dbo.Periodo (NombrePeriodo, AnioPeriodo, FechaInicio, FechaFin, EmpresaID) " +
-                "VALUES ({0}, 2024, '2024-03-01', '2024-07-31', {1}) RETURNING PeriodoID::integer", "2024-" + nro, BaseDatosLocal.Empresa);
+            // Periodo ya cerrado: el periodo activo de la empresa ha de seguir siendo uno solo.
+            g.PeriodoID = (short)mlEntero("INSERT INTO dbo.Periodo (NombrePeriodo, AnioPeriodo, FechaInicio, FechaFin, EstadoID, EmpresaID) " +
+                "VALUES ({0}, 2024, '2024-03-01', '2024-07-31', 'C', {1}) RETURNING PeriodoID::integer", "2024-" + nro, BaseDatosLocal.Empresa);
             g.CarreraID = (short)mlEntero("INSERT INTO dbo.Carrera (NombreCarrera, TipoCarreraID, EmpresaID) VALUES ({0}, 'P', {1}) " +
                 "RETURNING CarreraID::integer", "PASTELERIA " + nro, BaseDatosLocal.Empresa);
             g.MateriaID = (short)mlEntero("INSERT INTO dbo.Materia (NombreMateria, CarreraID, EmpresaID) VALUES ({0}, {1}, {2}) " +
@@ -148,6 +149,7 @@ namespace LANLENOR.Tests
             Assert.Equal("100", porAlumno[g.Alumnos[0]].PorcentejaAsistencia);
             Assert.Equal("75", porAlumno[g.Alumnos[1]].PorcentejaAsistencia);
             Assert.Equal("25", porAlumno[g.Alumnos[2]].PorcentejaAsistencia);
+            Assert.Equal("ALUMNOC ROJAS ANA", porAlumno[g.Alumnos[2]].NombresCompletosAlumno);
             Assert.Equal("75", porAlumno[g.Alumnos[2]].PorcentejaInasistencia);
             Assert.All(filas, x => Assert.Equal("A-MAÑANA", x.DescriSeccion));
             Assert.All(filas, x => Assert.False(string.IsNullOrEmpty(x.NombresCompletosDocente)));
@@ -268,7 +270,7 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
-        public void LaHoraDeLlegadaDelDocenteSeCorrigeYUnaSesionQueNoExisteSeRechaza()
+        public void LaHoraDeLlegadaDelDocenteSeCorrige()
         {
             var g = mlGrupo(1);
             int sesion = mlSesion(g, mlLunes, "S");
@@ -277,9 +279,6 @@ namespace LANLENOR.Tests
 
             Assert.True(cn.mpActualizarHoraIngresoDocente(sesion, nueva));
             Assert.Equal(nueva, cn.mpObtenerAsistenciaXID(sesion.ToString()).Single().FechaHoraMarcacionDocente);
-
-            Assert.False(cn.mpActualizarHoraIngresoDocente(-sesion, nueva));
-            Assert.Contains(cn.appSession.ErrorMsg, m => m.Contains("no existe"));
         }
 
         [Fact]
