@@ -66,7 +66,8 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// Lists the accounts whose EstadoID equals estadoID exactly. _IngresoEgreso is not read
+        /// Lists the accounts for the lapse filter the account tree passes: "1=1" keeps every
+        /// account, any other value only the current ones (state "V"). _IngresoEgreso is not read
         /// here. The procedure is called with 0 as the account id and the filter runs in memory
         /// afterwards.
         /// </summary>
@@ -76,7 +77,7 @@ namespace AppNeg
             var result = new List<ENTCuenta>();
             // ToList runs the procedure before Adapt, so the rows are read while ctx is still open
             // and it can be disposed right after.
-            var lista = Mapster.TypeAdapter.Adapt<List<ENTGetCuentas_Result>>(ctx.uspGetCuentas(0, appSession.CodEmpresa).ToList()).Where(x => x.EstadoID == estadoID).ToList();
+            var lista = Mapster.TypeAdapter.Adapt<List<ENTGetCuentas_Result>>(ctx.uspGetCuentas(0, appSession.CodEmpresa).ToList()).Where(x => estadoID == "1=1" || x.EstadoID == "V").ToList();
 
             ctx.Dispose();
             foreach (var _item in lista)

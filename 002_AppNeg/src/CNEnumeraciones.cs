@@ -332,7 +332,7 @@ namespace AppNeg
         public enum enBuscarRUCDNI { enDNI, enRUC, DNI, RUC }
         public enum enTipoFiltroReporteIngresosDetallados { eIngresosCarreras, enFechaProceso, enFechaDocumento, Fecha, PorIngreso, PorRecuperacionCapital }
         public enum enOrdenReproteIngresoDetallado { enOrdenarPorFechaDocumento, enOrdenarPorNumeroDocLocal, Fecha, Gestor, Sucursal, TipoFondo }
-        public enum enOrdenReproteEgresoDetallado { enFiltrarOrdenarPorFechaProceso, enFiltrarOrdenarPorFechaDocumento, enFiltrarOrdenarPorFechaCancelacion, enSinFiltro, FechaCreadoDesdeMenorAMayor, Ninguno }
+        public enum enOrdenReproteEgresoDetallado { enFiltrarOrdenarPorFechaProceso, enFiltrarOrdenarPorFechaDocumento, enFiltrarOrdenarPorFechaCancelacion, enSinFiltro, FechaCreadoDesdeMenorAMayor = enFiltrarOrdenarPorFechaProceso, Ninguno = enSinFiltro }
         public enum enCopiarPegar { enCortarYPegar, enCopiarYPegar, Agregar, Reemplazar }
         public enum enTipoPariente { enPadre, enMadre, enTutor, Apoderado, eMadre, ePadre, eTutor, Madre, Padre }
         public enum enAlumnosNuevosAntiguos { enTodos, enNuevos, enAntiguos }

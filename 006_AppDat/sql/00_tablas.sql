@@ -768,7 +768,7 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     IngresoID               serial       PRIMARY KEY,
     TipoIngresoID           varchar(3),
     TipoDocumentoID         smallint,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     PersonaID               integer,
     TipoPersonaID           varchar(3),
@@ -811,6 +811,9 @@ CREATE TABLE IF NOT EXISTS dbo.SolicitudDinero (
     MedioPagoID             smallint,
     Moneda                  varchar(3),
     MontoSolicitado         numeric(12,2) NOT NULL DEFAULT 0,
+    MontoGastado            numeric(12,2) NOT NULL DEFAULT 0,
+    SolicitudIDReferencia   integer,
+    SucursalID              smallint,
     EstadoID                varchar(15),
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -822,9 +825,9 @@ CREATE TABLE IF NOT EXISTS dbo.Egreso (
     EgresoID                serial       PRIMARY KEY,
     TipoEgresoID            varchar(3),
     TipoDocumentoID         smallint     NOT NULL,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
-    SerieNumero             varchar(15),
+    SerieNumero             varchar(16),
     NroFactura              varchar(20),
     TipoDocRefID            smallint,
     NroDocRef               varchar(20),
@@ -890,7 +893,7 @@ CREATE TABLE IF NOT EXISTS dbo.EgresoDetalle (
     PlanPagoID              integer,
     NroCuota                smallint,
     ProveedorClienteID      integer,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -917,10 +920,10 @@ CREATE TABLE IF NOT EXISTS dbo.CombinacionDetalle (
     CombinacionID           integer      REFERENCES dbo.Combinacion,
     CuentaID                integer      NOT NULL DEFAULT 0,
     LibroContableID         integer,
-    Debe                    numeric(12,2) NOT NULL DEFAULT 0,
-    Haber                   numeric(12,2) NOT NULL DEFAULT 0,
+    Debe                    boolean      NOT NULL DEFAULT false,
+    Haber                   boolean      NOT NULL DEFAULT false,
     Porcentaje              numeric(5,2) NOT NULL DEFAULT 100,
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EstadoID                varchar(3)   DEFAULT 'A',
     UsuarioAltaID           integer      NOT NULL DEFAULT 0,
     FechaAlta               timestamp,
     UsuarioModID            integer      NOT NULL DEFAULT 0,
@@ -970,5 +973,71 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
     Comentario              varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
     SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo J: egresos y contabilidad (fondos y cuentas bancarias, proveedores/clientes, detalle de
+-- los ingresos que leen los egresos, la rendición y los libros)
+-- ============================================================================================
+CREATE TABLE IF NOT EXISTS dbo.IngresoDetalle (
+    IngresoDetalleID        serial       PRIMARY KEY,
+    IngresoID               integer      NOT NULL REFERENCES dbo.Ingreso,
+    PlanPagoID              integer,
+    TasaID                  integer,
+    ConceptoID              varchar(10),
+    CuentaID                integer,
+    NroCuota                smallint,
+    Descripcion             varchar(250),
+    Cantidad                numeric(12,2),
+    BaseImponible           numeric(12,2),
+    MontoIgv                numeric(12,2),
+    MonACobrarPrecio        numeric(12,2),
+    MontoCobrado            numeric(12,2) NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS dbo.ProveedorCliente (
+    ProveedorClienteID      serial       PRIMARY KEY,
+    RazonSocial             varchar(200) NOT NULL,
+    Direccion               varchar(200),
+    TipoDocumentoID         integer,
+    NroDocumento            varchar(20),
+    Telefono1               varchar(30),
+    Telefono2               varchar(30),
+    Telefono3               varchar(30),
+    Email                   varchar(100),
+    EstadoID                integer      NOT NULL DEFAULT 1,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+-- Fondos: cajas y cuentas corrientes de un banco (BancoID es el Registro del banco en TablaGenerica).
+CREATE TABLE IF NOT EXISTS dbo.Fondo (
+    FondoID                 serial       PRIMARY KEY,
+    TipoFondoID             varchar(10)  NOT NULL,
+    MonedaID                varchar(3),
+    SucursalID              smallint,
+    BancoID                 integer      NOT NULL DEFAULT 0,
+    NombreFondo             varchar(150) NOT NULL,
+    CtaCte                  varchar(30),
+    Web                     boolean      NOT NULL DEFAULT false,
+    SaldoInicial            integer      NOT NULL DEFAULT 0,
+    SaldoActual             numeric(14,2) NOT NULL DEFAULT 0,
+    NroChequeIni            varchar(20),
+    NroChequeFin            varchar(20),
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+-- Tipos de tasa educativa (las combinaciones contables se arman por tipo de tasa).
+CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
+    TasaEducativaTipoID     serial       PRIMARY KEY,
+    Codigo                  integer,
+    Descripcion             varchar(150) NOT NULL,
+    TasaNombre              varchar(150),
+    TipoTasaID              integer,
+    CuentaID                integer,
+    Editable                boolean      NOT NULL DEFAULT true,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -10,6 +10,7 @@ namespace AppDat
         public int CuentaID { get; set; }
         public bool Debe { get; set; }
         public bool Haber { get; set; }
+        public decimal Porcentaje { get; set; }
         public string EstadoID { get; set; }
         public int UsuarioAltaID { get; set; }
         public int UsuarioModID { get; set; }
