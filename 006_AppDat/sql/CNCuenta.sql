@@ -168,9 +168,9 @@ LANGUAGE sql STABLE AS $$
            AND e.FechaDocumento >= p_FechaIni::date AND e.FechaDocumento < p_FechaF::date + 1)
     SELECT (SELECT c.CombinacionID FROM dbo.Combinacion c
              WHERE c.EmpresaID = x.EmpresaID AND c.TipoDocumentoID = x.TipoDocumentoID AND c.MedioPagoID = x.MedioPagoID
-               AND (c.CuentaBancoID IS NULL OR c.CuentaBancoID = x.CuentaBancoID)
-               AND (c.CuentaID IS NULL OR c.CuentaID = ANY (x.Cuentas))
-             ORDER BY c.CuentaBancoID NULLS LAST, c.CuentaID NULLS LAST, c.CombinacionID LIMIT 1),
+               AND (COALESCE(c.CuentaBancoID, 0) = 0 OR c.CuentaBancoID = x.CuentaBancoID)
+               AND (COALESCE(c.CuentaID, 0) = 0 OR c.CuentaID = ANY (x.Cuentas))
+             ORDER BY COALESCE(c.CuentaBancoID, 0) DESC, COALESCE(c.CuentaID, 0) DESC, c.CombinacionID LIMIT 1),
            x.BancoID, COALESCE(x.CuentaBancoID, 0), t.Descripcion, CASE WHEN x.Anulado THEN 'X' ELSE '27' END::varchar,
            x.FechaDocumento, x.FechaDocumento, COALESCE(x.CuentaBancoID, 0), x.DocID,
            EXTRACT(MONTH FROM x.FechaDocumento)::integer, EXTRACT(MONTH FROM COALESCE(x.FechaProceso, x.FechaDocumento))::integer,

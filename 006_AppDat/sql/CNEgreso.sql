@@ -318,8 +318,8 @@ LANGUAGE sql STABLE AS $$
        AND e.TipoDocumentoID::varchar = TRIM(p_TipoDocumento)
        AND TRIM(e.SerieDoc) = TRIM(p_SerieDoc)
        AND TRIM(e.NumeroDoc) = TRIM(p_NumeroDoc)
-       AND (COALESCE(p_TipoEgreso, '') = '' OR e.TipoEgresoID = p_TipoEgreso)
-       AND (COALESCE(p_ContCred, '') = '' OR e.ConCreID = p_ContCred)
+       AND (COALESCE(TRIM(p_TipoEgreso), '') = '' OR e.TipoEgresoID = TRIM(p_TipoEgreso))
+       AND (COALESCE(TRIM(p_ContCred), '') = '' OR e.ConCreID = TRIM(p_ContCred))
        AND (COALESCE(p_PersonaID, 0) = 0 OR e.PersonaID = p_PersonaID)
        AND e.EstadoID <> 'ANU'
      ORDER BY d.EgresoDetalleID;

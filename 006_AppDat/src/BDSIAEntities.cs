@@ -118,8 +118,9 @@ namespace AppDat
         /// </summary>
         private ObjectResult<T> mlEjecutarFuncion<T>(string _Funcion, params ObjectParameter[] _Parametros)
         {
+            // Leída entera: una fila que nadie lee no deja el lector abierto (PostgreSQL no tiene MARS).
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteStoreQuery<T>(
-                "SELECT * FROM " + mlLlamada(_Funcion, _Parametros), mlParametros(_Parametros));
+                "SELECT * FROM " + mlLlamada(_Funcion, _Parametros), new ExecutionOptions(MergeOption.AppendOnly, false), mlParametros(_Parametros));
         }
 
         /// <summary>
