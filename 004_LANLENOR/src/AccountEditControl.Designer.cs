@@ -136,7 +136,7 @@ sealed partial class AccountEditControl
         // 
         // txCodigo
         // 
-        this.txCodigo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "TipoCuentaID", true));
+        this.txCodigo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "CtaCnt", true));
         this.txCodigo.Location = new System.Drawing.Point(23, 290);
         this.txCodigo.Name = "txCodigo";
         this.txCodigo.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
@@ -175,7 +175,7 @@ sealed partial class AccountEditControl
         // 
         // txNombre
         // 
-        this.txNombre.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "Nombre", true));
+        this.txNombre.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "NombreCuenta", true));
         this.txNombre.Location = new System.Drawing.Point(23, 247);
         this.txNombre.Name = "txNombre";
         this.txNombre.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
@@ -251,16 +251,16 @@ sealed partial class AccountEditControl
         // 
         // SearchLookUpEditPadreID
         // 
-        this.SearchLookUpEditPadreID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "Codigo", true));
+        this.SearchLookUpEditPadreID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "ClaseID", true));
         this.SearchLookUpEditPadreID.Location = new System.Drawing.Point(23, 155);
         this.SearchLookUpEditPadreID.Name = "SearchLookUpEditPadreID";
         this.SearchLookUpEditPadreID.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.SearchLookUpEditPadreID.Properties.DataSource = this.tdeditbs;
-        this.SearchLookUpEditPadreID.Properties.DisplayMember = "Nombre";
+        this.SearchLookUpEditPadreID.Properties.DisplayMember = "NombreCuenta";
         this.SearchLookUpEditPadreID.Properties.NullText = "";
         this.SearchLookUpEditPadreID.Properties.PopupView = this.gridLookUpEdit1View;
-        this.SearchLookUpEditPadreID.Properties.ValueMember = "Codigo";
+        this.SearchLookUpEditPadreID.Properties.ValueMember = "CuentaID";
         this.SearchLookUpEditPadreID.Size = new System.Drawing.Size(404, 20);
         this.SearchLookUpEditPadreID.TabIndex = 0;
         // 
@@ -308,14 +308,14 @@ sealed partial class AccountEditControl
         // gridColumn1
         // 
         this.gridColumn1.Caption = "Nombre";
-        this.gridColumn1.FieldName = "Nombre";
+        this.gridColumn1.FieldName = "NombreCuenta";
         this.gridColumn1.Name = "gridColumn1";
         this.gridColumn1.Visible = true;
         this.gridColumn1.VisibleIndex = 0;
         // 
         // gridColumn2
         // 
-        this.gridColumn2.FieldName = "Codigo";
+        this.gridColumn2.FieldName = "CtaCnt";
         this.gridColumn2.Name = "gridColumn2";
         // 
         // gridColumn3
