@@ -93,7 +93,8 @@ namespace AppNeg
                     NombreCuenta = _item.NombreCuenta,
                     EstadoID = Convert.ToString(_item.EstadoID),
                     Visible = Convert.ToString(_item.Visible),
-                    CtaSis = Convert.ToString(_item.CtaSis)
+                    CtaSis = Convert.ToString(_item.CtaSis),
+                    CuentaPadreFlag = _item.TipoInternaContable == (int)CNEnumeraciones.enTipoCuenta.Padre
                 };
                 result.Add(filaCuenta);
             }
@@ -122,7 +123,8 @@ namespace AppNeg
                     NombreCuenta = _item.NombreCuenta,
                     EstadoID = Convert.ToString(_item.EstadoID),
                     Visible = Convert.ToString(_item.Visible),
-                    CtaSis = Convert.ToString(_item.CtaSis)
+                    CtaSis = Convert.ToString(_item.CtaSis),
+                    CuentaPadreFlag = _item.TipoInternaContable == (int)CNEnumeraciones.enTipoCuenta.Padre
                 };
                 result.Add(filaCuenta);
             }
@@ -152,7 +154,8 @@ namespace AppNeg
                     NombreCuenta = lista[0].NombreCuenta,
                     EstadoID = Convert.ToString(lista[0].EstadoID),
                     Visible = Convert.ToString(lista[0].Visible),
-                    CtaSis = Convert.ToString(lista[0].CtaSis)
+                    CtaSis = Convert.ToString(lista[0].CtaSis),
+                    CuentaPadreFlag = lista[0].TipoInternaContable == (int)CNEnumeraciones.enTipoCuenta.Padre
                 };
                 return filaCuenta;
             }

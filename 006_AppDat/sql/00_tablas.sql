@@ -906,7 +906,7 @@ CREATE TABLE IF NOT EXISTS dbo.Combinacion (
     TasaEducativaTipoID     integer,
     CuentaID                integer,
     CuentaBancoID           integer,
-    TipoComprasVentasID     varchar(3),
+    TipoComprasVentasID     varchar(20),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioAltaID           integer      NOT NULL DEFAULT 0,
     FechaAlta               timestamp,

@@ -76,3 +76,20 @@ BEGIN
     RETURN v_id;
 END;
 $$;
+
+-- ------------------------------------------------------------------------------------------------
+-- De CNTasaEducativaTipo, que lee la pantalla de combinaciones (tipo de tasa) y el libro mayor: se
+-- borra antes de crearla, así queda una sola versión sea cual sea el archivo que la cargue último.
+-- ------------------------------------------------------------------------------------------------
+DROP FUNCTION IF EXISTS dbo.uspGetTasaEducativaTipoAll(integer, varchar);
+CREATE FUNCTION dbo.uspGetTasaEducativaTipoAll(p_TasaEducativaTipoID integer, p_CodEmpresa varchar)
+RETURNS TABLE ("CuentaID" integer, "Descripcion" varchar, "Editable" boolean, "EstadoID" varchar, "TasaEducativaTipoID" integer,
+               "Codigo" integer, "TasaNombre" varchar, "TipoTasaID" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT COALESCE(t.CuentaID, 0), t.Descripcion, t.Editable, t.EstadoID, t.TasaEducativaTipoID, t.Codigo, t.TasaNombre,
+           COALESCE(t.TipoTasaID, 0)
+      FROM dbo.TasaEducativaTipo t
+     WHERE t.EmpresaID = p_CodEmpresa
+       AND (COALESCE(p_TasaEducativaTipoID, 0) = 0 OR t.TasaEducativaTipoID = p_TasaEducativaTipoID)
+     ORDER BY t.Descripcion;
+$$;

@@ -195,3 +195,25 @@ LANGUAGE sql STABLE AS $$
       LEFT JOIN jet.Personal pe ON NOT x.EsProveedorCliente AND COALESCE(x.TipoPersonaID, '') <> 'A' AND pe.PersonalID = x.PersonaID
      ORDER BY x.FechaDocumento, x.TipoMovimiento DESC, x.DocID;
 $$;
+
+-- ------------------------------------------------------------------------------------------------
+-- De CNSucursal, que leen los registros de ventas y compras (datos de la sucursal): se borra antes de
+-- crearla, así queda una sola versión sea cual sea el archivo que la cargue último.
+-- ------------------------------------------------------------------------------------------------
+DROP FUNCTION IF EXISTS dbo.uspGetSucursalAll(integer, varchar);
+CREATE FUNCTION dbo.uspGetSucursalAll(p_SucursalID integer, p_CodEmpresa varchar)
+RETURNS TABLE ("Codigo" smallint, "Direccion" varchar, "EmpresaID" varchar, "NombreSucursal" varchar, "SucursalID" smallint,
+               "SunatDepartamento" varchar, "SunatDireccionEmpresa" varchar, "SunatDistrito" varchar, "SunatNombreComercial" varchar,
+               "SunatProvincia" varchar, "SunatRUC" varchar, "SunatRazonSocial" varchar, "SunatSolPassword" varchar,
+               "SunatSolPasswordCertDig" varchar, "SunatSolUsuario" varchar, "SunatUbigeo" varchar, "Telefono" varchar,
+               "EstadoID" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT CASE WHEN s.Codigo ~ '^[0-9]+$' THEN s.Codigo::smallint ELSE s.SucursalID END, s.Direccion, s.EmpresaID, s.NombreSucursal,
+           s.SucursalID, s.SunatDepartamento, s.SunatDireccionEmpresa, s.SunatDistrito, s.SunatNombreComercial, s.SunatProvincia,
+           s.SunatRUC, s.SunatRazonSocial, s.SunatSolPassword, s.SunatSolPasswordCertDig, s.SunatSolUsuario, s.SunatUbigeo,
+           s.Telefono, s.EstadoID
+      FROM dbo.Sucursal s
+     WHERE s.EmpresaID = p_CodEmpresa
+       AND (COALESCE(p_SucursalID, 0) = 0 OR s.SucursalID = p_SucursalID)
+     ORDER BY s.SucursalID;
+$$;

@@ -487,3 +487,17 @@ BEGIN
     RETURN v_id;
 END;
 $$;
+
+-- De CNCaja, que leen la lista y el reporte de egresos (cajas de la sucursal, con el estado de su
+-- último día): se borra antes de crearla por la misma razón. Cero no filtra.
+DROP FUNCTION IF EXISTS dbo.uspGetCajasPorSucursal(smallint, smallint, varchar);
+CREATE FUNCTION dbo.uspGetCajasPorSucursal(p_SucursalID smallint, p_CajaID smallint, p_CodEmpresa varchar)
+RETURNS TABLE ("TipoCajaID" varchar, "CajaID" smallint, "EstadoCajaID" varchar, "NombreCaja" varchar, "SucursalID" smallint)
+LANGUAGE sql STABLE AS $$
+    SELECT c.TipoCajaID, c.CajaID, dbo.uspGetEstadoCaja(c.CajaID, c.EmpresaID), c.NombreCaja, c.SucursalID
+      FROM dbo.Caja c
+     WHERE c.EmpresaID = p_CodEmpresa
+       AND (COALESCE(p_SucursalID, 0) = 0 OR c.SucursalID = p_SucursalID)
+       AND (COALESCE(p_CajaID, 0) = 0 OR c.CajaID = p_CajaID)
+     ORDER BY c.CajaID;
+$$;
