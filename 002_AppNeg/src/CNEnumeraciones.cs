@@ -351,7 +351,7 @@ namespace AppNeg
         }
         public enum enOpcionesCaja { MC, AC, AJ, IC, IJ }
         public enum enFormuarioReporte { Usuario, General, ResumenCaja }
-        public enum enIngresoEgreso { Ingreso, Egreso, IngresoEgreso, AmbosIngresoYEgreso, C, cgIngreso, E, enIngreso, I, INGRESO_EGRESO, Todos }
+        public enum enIngresoEgreso { Ingreso, Egreso, IngresoEgreso, AmbosIngresoYEgreso, C, cgIngreso, E, enIngreso, INGRESO_EGRESO, Todos, I = Ingreso }
         public enum enTipoEdicionMovCuentas { Principal, E, I = Principal }
         public enum enTipoEdicionMovCuentasEnIngEgr { Ingreso, Egreso, CuentaPrincipal }
         public enum enTiposContenidoEvento { VOUCHER, ArchivoFull, ArchivoMini, MINI }
