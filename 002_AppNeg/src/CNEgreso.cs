@@ -359,11 +359,10 @@ namespace AppNeg
 
             AppDat.BDSIAEntities enti = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             // The duplicate-number check runs only when the egreso already has stored details. It
-            // counts any non-"ANU" egreso with the same serie, number and person, which includes
-            // the egreso being edited.
+            // counts the other non-"ANU" egresos with the same serie, number and person.
             if (enti.EgresoDetalle.Where(f => f.EgresoID == _egresoID).Count() > 0)
             {
-                if (enti.Egreso.Where(f => f.SerieDoc == _SerieDoc && f.NumeroDoc == _NumeroDoc && f.PersonaID == _ProveedorClienteID && f.EstadoID != "ANU").Count() > 0)
+                if (enti.Egreso.Where(f => f.SerieDoc == _SerieDoc && f.NumeroDoc == _NumeroDoc && f.PersonaID == _ProveedorClienteID && f.EstadoID != "ANU" && f.EgresoID != _egresoID).Count() > 0)
                 {
                     appSession.ErrorMsg.Add("Ya se ha listado otros egresos con el mismo proveedor y numeracion, ingrese otra numeracion");
                 }

@@ -446,7 +446,7 @@ namespace AppNeg
         public enum enTipoCarreraOCursosYOtros { Carrera, CARRERAS, CURSOS, DIPLOMATURAS }
         public enum enTipoCuenta : byte { Ninguno = 0, Padre = 1, CONTABL = 2, Auxiliar = 3, Activo, AfectaCaja, Ahorro, Eg, PlazaLugar, Todas, Todos }
         public enum enTipoDatosTipoGrupo { TipoDatos, Grupo, M, N, mGrupo, TablaMinedu2022 }
-        public enum enTipoDetalleCompra { General, Producto, RegistroCompra, RegistroCompraYVenta, Generico, Especifico }
+        public enum enTipoDetalleCompra { General, Producto, RegistroCompra = General, RegistroCompraYVenta = Producto, Generico = General, Especifico = Producto }
         public enum enTipoEdicionNotasAsistencias { }
         public enum enTipoFormularioNomina { ipw }
         public enum enTipoInicio { Normal, AdministracionLanleNor, fDeclaracionRDB }

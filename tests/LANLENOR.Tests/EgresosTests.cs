@@ -239,6 +239,27 @@ namespace LANLENOR.Tests
             Assert.Equal("HONORARIOS DE MARZO", egreso[0].Descripcion);
             Assert.False(cnEgreso.mpActualizarProveedorEgreso(egresoID, 0));
         }
+
+        [Fact]
+        public void LasLineasDeUnEgresoSeReemplazanYUnNumeroRepetidoSeRechaza()
+        {
+            AppSession sesion = mlSesionConCaja();
+            int egresoID = mlEgresoPagado(sesion, out short tipoDoc, out ENTProveedorCliente proveedor);
+            int cuentaID = mlCuenta("Limpieza");
+            Func<int, List<ENTEgresoDetalle>> lineas = id => new[] { 40m, 60m }.Select(monto => new ENTEgresoDetalle
+            {
+                EgresoID = id, SerieDoc = "E001", NumeroDoc = "1", ProveedorClienteID = proveedor.ProveedorClienteID, CuentaID = cuentaID,
+                Descripcion = "Parte " + monto, Cantidad = 1, MonAPagarPrecio = monto, MontoPagado = monto
+            }).ToList();
+
+            Assert.True(new CNEgreso(sesion).mpGrabarEgresoDetalle(lineas(egresoID), sesion.SucursalID, sesion.CodEmpresa), string.Join("; ", sesion.ErrorMsg));
+            Assert.Equal(new[] { "Parte 40", "Parte 60" }, new CNEgreso(sesion).mpBuscarEgresoXID(egresoID).Select(x => x.Descripcion));
+
+            int otroID = new CNEgreso(sesion).mpGrabarEgreso(mlPagoProveedor(sesion, tipoDoc, "E001", "1", proveedor.ProveedorClienteID, 100m),
+                mlLinea(cuentaID, "Duplicado", 100m), sesion.CodEmpresa);
+            Assert.False(new CNEgreso(sesion).mpGrabarEgresoDetalle(lineas(otroID), sesion.SucursalID, sesion.CodEmpresa));
+            Assert.Contains("Ya se ha listado otros egresos con el mismo proveedor y numeracion, ingrese otra numeracion", sesion.ErrorMsg);
+        }
         #endregion
 
         #region Solicitudes de dinero y su rendición
