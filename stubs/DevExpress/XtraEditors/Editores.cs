@@ -185,12 +185,12 @@ namespace DevExpress.XtraEditors
             return decimal.TryParse(texto, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)d : texto;
         }
 
-        /// <summary>Text shown for a value: DisplayFormat, else a numeric edit mask, else the plain text.</summary>
+        /// <summary>Text shown for a value: DisplayFormat, else a numeric edit mask used as display format, else the plain text.</summary>
         protected virtual string TextoDe(object v)
         {
             if (EsNulo(v)) return string.Empty;
             if (!string.IsNullOrEmpty(Properties.DisplayFormat.FormatString)) return Properties.DisplayFormat.GetDisplayText(v);
-            if (EsNumerica && v is IFormattable f && !string.IsNullOrEmpty(Properties.Mask.EditMask))
+            if ((Properties.UseMaskAsDisplayFormat || Properties.Mask.UseMaskAsDisplayFormat) && EsNumerica && v is IFormattable f && !string.IsNullOrEmpty(Properties.Mask.EditMask))
             {
                 try { return f.ToString(Properties.Mask.EditMask, CultureInfo.CurrentCulture); } catch (FormatException) { }
             }
