@@ -106,14 +106,3 @@ LANGUAGE sql STABLE AS $$
                AND e.TipoDocumentoID = p_TipoDocumentoID) d
      ORDER BY d.Serie, d.Orden;
 $$;
-
--- Ejecuta el script SQL que arma el código (lo comparten muchas clases: se borra antes de crearlo).
-DROP FUNCTION IF EXISTS dbo.uspEsquemaTablaSQL(varchar);
-CREATE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
-RETURNS integer
-LANGUAGE plpgsql AS $$
-BEGIN
-    EXECUTE p_Script;
-    RETURN 1;
-END;
-$$;

@@ -92,38 +92,3 @@ LANGUAGE sql STABLE AS $$
              WHERE i.EstadoID <> 'X') m
      ORDER BY m.SolicitudID, m.Orden, m.DocID;
 $$;
-
--- Personal (todos con 0, o uno) con su rol principal; lo comparte CNPersonal: se borra antes de crearlo.
-DROP FUNCTION IF EXISTS dbo.uspGetPersonalAll(integer, varchar);
-CREATE FUNCTION dbo.uspGetPersonalAll(p_PersonalID integer, p_CodEmpresa varchar)
-RETURNS TABLE ("ApellidoPaterno" varchar, "ColorPersona" varchar, "EstadoID" varchar, "NombreCompletoPersonal" varchar,
-               "NroDocumento" varchar, "PersonalID" integer, "RolID" integer, "ApellidoMaterno" varchar, "NombresPersonal" varchar,
-               "AniosExperiencia" integer, "ApellidosNombresCompletos" varchar, "AreaID" integer, "CargoID" integer,
-               "CodigoRoles" varchar, "Direccion" varchar, "Email" varchar, "EstadoCivil" varchar,
-               "ExcluirCotejoConAgenda" boolean, "FechaEntrada" timestamp, "FechaNacimiento" timestamp, "FotoSN" boolean,
-               "Nivel" integer, "NombreCarrera" varchar, "PersonaCajaID" integer, "ProfesionID" integer,
-               "ReferenciaDireccion" varchar, "RolUsuario" smallint, "Sexo" varchar, "SucursalID" smallint,
-               "TelefonoFijo" varchar, "TelefonoMovil" varchar, "TipoDocumentoID" integer, "UltimoTitulo" varchar,
-               "UsuarioID" integer, "NombresCompletosPersonal" varchar, "EstadoPersonal" smallint)
-LANGUAGE sql STABLE AS $$
-    SELECT p.ApellidoPaterno, p.Color, p.EstadoID,
-           TRIM(COALESCE(p.NombresPersonal, '') || ' ' || COALESCE(p.ApellidoPaterno, '') || ' ' || COALESCE(p.ApellidoMaterno, '')),
-           p.NroDocumento, p.PersonalID, COALESCE(r.RolID, 0), p.ApellidoMaterno, p.NombresPersonal,
-           p.AniosExperiencia,
-           TRIM(COALESCE(p.ApellidoPaterno, '') || ' ' || COALESCE(p.ApellidoMaterno, '') || ' ' || COALESCE(p.NombresPersonal, '')),
-           COALESCE(p.AreaID, 0), NULL::integer, r.Roles, p.Direccion, p.Email, p.EstadoCivil,
-           COALESCE(p.ExcluirCotejoConAgenda, false), p.FechaEntrada, p.FechaNacimiento, COALESCE(p.FlgFoto, 0) = 1,
-           0, NULL::varchar, COALESCE((SELECT MIN(cp.CajaID) FROM dbo.CajaPersona cp WHERE cp.PersonaID = p.PersonalID), 0)::integer,
-           COALESCE(p.ProfesionID, 0),
-           p.ReferenciaDireccion, COALESCE(r.RolID, 0)::smallint, p.Sexo, COALESCE(p.SucursalID, 0)::smallint,
-           p.TelefonoFijo, p.TelefonoMovil, COALESCE(p.TipoDocumentoID, 0), p.UltimoTitulo,
-           p.PersonalID,
-           TRIM(COALESCE(p.ApellidoPaterno, '') || ' ' || COALESCE(p.ApellidoMaterno, '') || ' ' || COALESCE(p.NombresPersonal, '')),
-           CASE WHEN p.EstadoID = 'A' THEN 1 ELSE 0 END::smallint
-      FROM jet.Personal p
-      LEFT JOIN LATERAL (SELECT MIN(pr.RolID)::integer AS RolID, string_agg(pr.RolID::varchar, ',' ORDER BY pr.RolID)::varchar AS Roles
-                           FROM dbo.PersonalRol pr WHERE pr.PersonalID = p.PersonalID) r ON true
-     WHERE p.EmpresaID = p_CodEmpresa
-       AND (COALESCE(p_PersonalID, 0) = 0 OR p.PersonalID = p_PersonalID)
-     ORDER BY p.ApellidoPaterno, p.ApellidoMaterno, p.NombresPersonal;
-$$;
