@@ -373,7 +373,7 @@ namespace AppNeg
         public enum enTotalesDetalladosCierreCajaEstructura { enMostrarTotalesAgrupados }
         public enum enAsistenciasAlumnoConFiltroRetirados { enIncluirRetiradosDesdeOrigen, enExcluirRetiradosDesdeOrigen, ConRetirados, Matriculados, SinRetirados, Todos }
         public enum enAplicacion { enSistemaAdministrativo = 1, enSistemaDocentes, enMarcacionPorHuella, enMarcacionPorTeclado, enWebAlumnos, enWebDocentes, enDispositivoAlumnos, enDispositivoDocentes }
-        public enum enPermisosFormularios { enAgregar, enModificar, enBorrar, enConsultar, enControlTotal, enQuitarPermisos, Edicion }
+        public enum enPermisosFormularios { enAgregar, enModificar, enBorrar, enConsultar, enControlTotal, enQuitarPermisos, Edicion = enControlTotal }
         public enum enMotivoTramite
         {
             enReingreso, enRetiroCursoCargo, enDescuentoXPromedio, enPostergacionFecha, enDescuentoXPromocion, enDescuentoEspecial, enDescuentoParentesco,

@@ -90,6 +90,33 @@ namespace AppNeg
 
 
             /// <summary>
+            /// Crea el rol (RolID 0) o le cambia el nombre en la sucursal de la sesion.
+            /// Retorna el rol grabado con su RolID, o null con el motivo en ErrorMsg.
+            /// </summary>
+            public ENTRol mpGrabarRol(ENTRol rol)
+            {
+                appSession.ErrorMsg.Clear();
+                if (rol == null || string.IsNullOrWhiteSpace(rol.NombreRol))
+                {
+                    appSession.ErrorMsg.Add("Ingrese el nombre del Rol.");
+                    return null;
+                }
+                try
+                {
+                    using (BDSIAEntities _bdLanlenor = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa)))
+                    {
+                        rol.RolID = Convert.ToByte(_bdLanlenor.uspRolInsertUpdate(rol.RolID, rol.NombreRol, appSession.SucursalID, appSession.CodEmpresa).SingleOrDefault());
+                    }
+                    return rol;
+                }
+                catch (Exception e)
+                {
+                    appSession.ErrorMsg.Add((e.InnerException ?? e).Message);
+                    return null;
+                }
+            }
+
+            /// <summary>
             /// Elimina un rol de la Base de Datos y lo inhabilita.
             /// Retorna un valor booleano para indicar si la operacion se pudo realizar 
             /// </summary>

@@ -175,11 +175,12 @@ public sealed partial class MainForm : XtraMainBase
             // returned.
             if (caja != null)
             {
-                // An empty or null path on the till record falls back to the fixed default folder
-                // on drive C.
-                string sSunatRutaCertificado = string.IsNullOrEmpty(caja.SunatRutaCertificado) ? @"C:\SUNAT_ARCHIVOS\sfs\certificate": caja.SunatRutaCertificado,
+                // An empty or null path on the till record falls back to the default folders under
+                // the SunatArchivosCarpeta setting (App.config).
+                string sSunatArchivos = System.Configuration.ConfigurationManager.AppSettings["SunatArchivosCarpeta"];
+                string sSunatRutaCertificado = string.IsNullOrEmpty(caja.SunatRutaCertificado) ? sSunatArchivos + @"\sfs\certificate": caja.SunatRutaCertificado,
                     sSunatRutaProduccion;
-                sSunatRutaProduccion = string.IsNullOrEmpty(caja.SunatRutaProduccion) ? @"C:\SUNAT_ARCHIVOS\sfs\REPOSITORIO\xml\firmados\"  : caja.SunatRutaProduccion;
+                sSunatRutaProduccion = string.IsNullOrEmpty(caja.SunatRutaProduccion) ? sSunatArchivos + @"\sfs\REPOSITORIO\xml\firmados\"  : caja.SunatRutaProduccion;
                 // A separator is appended even to the default production path, which already ends
                 // with one. CrearArchivo receives the folder with a trailing separator.
                 sSunatRutaCertificado += @"\";

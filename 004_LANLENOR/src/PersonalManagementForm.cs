@@ -523,7 +523,7 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
     private void repositoryItemButtonEditHorario_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
     {
         ENTGetPersonalAll_Result vRolSelected = (ENTGetPersonalAll_Result)grvPersonal.GetFocusedRow();
-        PersonalPasswordControl vt = new PersonalPasswordControl(MainFormProvider.GetMainForm().abxy(), vRolSelected.PersonalID);
+        ScheduleEditor vt = new ScheduleEditor(vRolSelected.PersonalID);
         DialogHelper.ShowOverlaySplash(this, vt);
     }
     private void gcRoles_DoubleClick(object sender, EventArgs e)

@@ -83,6 +83,7 @@ CREATE TABLE IF NOT EXISTS jet.Personal (
     UltimoTitulo            varchar(150),
     AniosExperiencia        integer,
     AreaID                  integer      REFERENCES dbo.Area,
+    CargoID                 integer,
     CuentaID                integer,
     Color                   varchar(20),
     ExcluirCotejoConAgenda  boolean      NOT NULL DEFAULT false,
@@ -406,6 +407,11 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     NroAutCarrera           varchar(50),
     FechaAutCarrera         timestamp,
     CantUnidadesXDefecto    smallint,
+    CantPerXGrupoPedido     smallint     NOT NULL DEFAULT 0,
+    CNFNotaMinimaAprobatoria smallint    NOT NULL DEFAULT 0,
+    CNFControlaConsistenciaEnHorario boolean NOT NULL DEFAULT false,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -970,5 +976,71 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
     Comentario              varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
     SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo A: personal, usuarios, roles, permisos y parámetros del sistema
+-- ============================================================================================
+-- Sueldo del personal: EstadoID 'A' vigente.
+CREATE TABLE IF NOT EXISTS dbo.PersonalSueldo (
+    PersonalSueldoID        serial       PRIMARY KEY,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    RolID                   smallint,
+    TipoSueldoID            varchar(5),
+    TipoCondicionID         varchar(5),
+    MontoSueldo             numeric(12,2) NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horario administrativo: un tramo por día de la semana (DiaID 1 = domingo ... 7 = sábado).
+CREATE TABLE IF NOT EXISTS jet.HorarioAdministrativo (
+    HorarioAdministrativoID serial       PRIMARY KEY,
+    PersonaID               integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioCre              integer,
+    FechaCre                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tipos de trámite: Web 'true'/'false' = se pide también desde la web.
+CREATE TABLE IF NOT EXISTS dbo.TramiteTipo (
+    TramiteTipoID           smallserial  PRIMARY KEY,
+    Codigo                  varchar(10)  NOT NULL,
+    Descripcion             varchar(150) NOT NULL,
+    Requisitos              varchar(1000),
+    Web                     varchar(5)   NOT NULL DEFAULT 'false',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, Codigo)
+);
+
+-- Personal que aprueba cada tipo de trámite (ApruebaSN).
+CREATE TABLE IF NOT EXISTS dbo.PermisosTramite (
+    PermisosTramiteID       serial       PRIMARY KEY,
+    CodigoTramite           varchar(10)  NOT NULL,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    ApruebaSN               boolean      NOT NULL DEFAULT false,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, CodigoTramite, PersonalID)
+);
+
+-- Tipos de criterio de nota con que califica cada carrera, en su orden.
+CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
+    CarreraTipoCriterioID   serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    TipoCriterioID          varchar(5)   NOT NULL,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    UsuarioID               integer,
+    SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

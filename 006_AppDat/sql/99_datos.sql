@@ -532,3 +532,9 @@ SELECT 'E45MK', v.c, v.valor, v.d, 'TEXT', true
         ('00235', '', 'BloquearConDpi')
        ) AS v(c, valor, d)
 ON CONFLICT DO NOTHING;
+
+-- Módulo A
+-- Parámetro que leen y graban GradeLockSettingsControl y CNConfiguracionSistema por su código.
+INSERT INTO dbo.ConfiguracionSistema (EmpresaID, Codigo, Valor, Descripcion, TipoControl, Visualizado)
+VALUES ('E45MK', 'PERMITIR_INGRESAR_NOTAS_MATERIAS_LIBERADAS', 'false', 'PermitirIngresarNotasMateriasLiberadas', 'BOOL', false)
+ON CONFLICT DO NOTHING;

@@ -16135,6 +16135,27 @@ namespace AppDat
             return mlEjecutarComando("uspRolDelete", rolIDParameter);
         }
     
+        public virtual ObjectResult<Nullable<short>> uspRolInsertUpdate(Nullable<short> RolID, string NombreRol, Nullable<short> SucursalID, string CodEmpresa)
+        {
+            var rolIDParameter = RolID.HasValue ?
+                new ObjectParameter("RolID", RolID) :
+                new ObjectParameter("RolID", typeof(short));
+    
+            var nombreRolParameter = NombreRol != null ?
+                new ObjectParameter("NombreRol", NombreRol) :
+                new ObjectParameter("NombreRol", typeof(string));
+    
+            var sucursalIDParameter = SucursalID.HasValue ?
+                new ObjectParameter("SucursalID", SucursalID) :
+                new ObjectParameter("SucursalID", typeof(short));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<Nullable<short>>("uspRolInsertUpdate", rolIDParameter, nombreRolParameter, sucursalIDParameter, codEmpresaParameter);
+        }
+    
         public virtual int uspSaldosCajaInsert(Nullable<short> CajaID, string TipoFondoID, Nullable<short> MedioPagoID, Nullable<int> UsuarioID, string MonedaID, Nullable<System.DateTime> FechaProceso, Nullable<decimal> SaldoInicial, Nullable<decimal> TipoCambio, Nullable<int> SucursalID, string ComentarioInicial, Nullable<int> UsuarioID2, string CodEmpresa)
         {
             var cajaIDParameter = CajaID.HasValue ?

@@ -5,7 +5,7 @@ namespace AppDat
     public partial class uspGetSueldoPersonal_Result
     {
         public string EstadoID { get; set; }
-        public int MontoSueldo { get; set; }
+        public decimal MontoSueldo { get; set; }
         public int PersonalID { get; set; }
         public int PersonalSueldoID { get; set; }
         public byte RolID { get; set; }

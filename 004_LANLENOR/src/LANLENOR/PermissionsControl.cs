@@ -76,7 +76,7 @@ namespace LANLENOR
         private void fpDevolverPermisos()
         {
             // Permissions for the role are loaded once and matched per screen below.
-            List<AppEnt.ENTGetPermisosPorRolPersona_Result> listPermisos = new CNAdministracion(WinAppSession.pAppSession).mpDevolverPermisosPorRolConEsctructura((Int16)0, this.pRolID);
+            List<AppEnt.ENTGetPermisosPorRolPersona_Result> listPermisos = new CNAdministracion(WinAppSession.pAppSession).mpDevolverPermisosPorRolConEsctructura((Int16)this.pRolID, 0);
             List<RibbonEstructura> listEstructura = new List<RibbonEstructura>();            
 
             try
@@ -146,7 +146,7 @@ namespace LANLENOR
             CNSistema cnSistema = new CNSistema(WinAppSession.pAppSession);
             AppEnt.RibbonEstructura rolPermisoFormulario = (AppEnt.RibbonEstructura)this.gvDatos.GetFocusedRow();
             // Each toggle is saved at once with the row's current AccesoTotal for this role.
-            if (!cnSistema.mpActualizarPermisosAcceso(rolPermisoFormulario.FormularioRolID, Convert.ToByte(0), this.pRolID, AppNeg.CNEnumeraciones.enPermisosFormularios.Edicion, rolPermisoFormulario.AccesoTotal))
+            if (!cnSistema.mpActualizarPermisosAcceso(rolPermisoFormulario.FormularioRolID, Convert.ToByte(this.pRolID), 0, AppNeg.CNEnumeraciones.enPermisosFormularios.Edicion, rolPermisoFormulario.AccesoTotal))
             {
                 // On a failed save, the toggle is set off and the user is warned.
                 edit.EditValue = false;

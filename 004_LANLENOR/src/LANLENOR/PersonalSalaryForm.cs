@@ -76,9 +76,9 @@ namespace LANLENOR
         {
             CNPersonalSueldo negocio = new CNPersonalSueldo(WinAppSession.pAppSession);
             ENTPersonalSueldo sueldo = new ENTPersonalSueldo();
-            // With no loaded record the hidden ID is empty and 1 is sent as the ID. Non-numeric
-            // text throws FormatException.
-            sueldo.PersonalSueldoID    = Convert.ToInt32(txbID.Text.Trim() == string.Empty ? "1" : txbID.Text.Trim());
+            // With no loaded record the hidden ID is empty and 0 is sent, so a new salary is
+            // inserted. Non-numeric text throws FormatException.
+            sueldo.PersonalSueldoID    = Convert.ToInt32(txbID.Text.Trim() == string.Empty ? "0" : txbID.Text.Trim());
             sueldo.PersonalID          = personal.PersonalID;
             sueldo.TipoCondicionID     = Convert.ToString(cbTipoCondicion.EditValue).Trim();
             sueldo.TipoSueldoID        = Convert.ToString(cbTipoSueldo.EditValue).Trim();
