@@ -177,7 +177,7 @@ public sealed partial class MainForm : XtraMainBase
             {
                 // An empty or null path on the till record falls back to the default folders under
                 // the SunatArchivosCarpeta setting (App.config).
-                string sSunatArchivos = System.Configuration.ConfigurationManager.AppSettings["SunatArchivosCarpeta"];
+                string sSunatArchivos = Path.GetFullPath(System.Configuration.ConfigurationManager.AppSettings["SunatArchivosCarpeta"]);
                 string sSunatRutaCertificado = string.IsNullOrEmpty(caja.SunatRutaCertificado) ? sSunatArchivos + @"\sfs\certificate": caja.SunatRutaCertificado,
                     sSunatRutaProduccion;
                 sSunatRutaProduccion = string.IsNullOrEmpty(caja.SunatRutaProduccion) ? sSunatArchivos + @"\sfs\REPOSITORIO\xml\firmados\"  : caja.SunatRutaProduccion;
