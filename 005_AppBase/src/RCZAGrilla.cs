@@ -39,6 +39,16 @@ namespace AppBase
             get { return this._pNoRepetirValorEnColumna; }
             set { this._pNoRepetirValorEnColumna = value ?? string.Empty; }
         }
+
+        /// <summary>
+        /// Null leaves the alternating rows without a style of their own, as DataGridView does on
+        /// .NET (Mono's grid cannot paint with a null style).
+        /// </summary>
+        public new DataGridViewCellStyle AlternatingRowsDefaultCellStyle
+        {
+            get { return base.AlternatingRowsDefaultCellStyle; }
+            set { base.AlternatingRowsDefaultCellStyle = value ?? new DataGridViewCellStyle(); }
+        }
         #endregion
 
         #region Metodos

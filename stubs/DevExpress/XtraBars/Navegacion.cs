@@ -56,11 +56,14 @@ namespace DevExpress.XtraBars.Navigation
     public delegate void SelectedPageChangedEventHandler(object sender, SelectedPageChangedEventArgs e);
 
     /// <summary>Holds pages and shows the selected one filling the control.</summary>
-    public partial class NavigationFrame : Control
+    public partial class NavigationFrame : Control, System.ComponentModel.ISupportInitialize
     {
         private NavigationPageBase _seleccion;
 
         public NavigationFrame() { Pages = new NavigationPageCollection(this); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public NavigationPageCollection Pages { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
