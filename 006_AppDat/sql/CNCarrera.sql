@@ -13,7 +13,7 @@ RETURNS TABLE ("CarreraID" smallint, "Codigo" integer, "NombreCarrera" varchar, 
 LANGUAGE sql STABLE AS $$
     SELECT c.CarreraID, NULL::integer, c.NombreCarrera, c.TipoCarreraID, NULL::varchar, c.TipoPlanID, NULL::varchar,
            c.NroAutCarrera, COALESCE(c.FechaAutCarrera, TIMESTAMP '1900-01-01'), c.TipoGestionID::varchar,
-           c.CantUnidadesXDefecto::integer, c.CantPerXGrupoPedido, c.CNFNotaMinimaAprobatoria,
+           COALESCE(c.CantUnidadesXDefecto, 0)::integer, c.CantPerXGrupoPedido, c.CNFNotaMinimaAprobatoria,
            c.CNFControlaConsistenciaEnHorario, COALESCE(c.SucursalID, 0::smallint)
       FROM dbo.Carrera c
      WHERE c.EmpresaID = p_EmpresaID

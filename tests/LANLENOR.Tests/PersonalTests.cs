@@ -259,6 +259,8 @@ namespace LANLENOR.Tests
                 new ENTTipoCriterioNota { TipoCriterioID = "EF", OrdenID = 1 }
             };
 
+            // A career never configured still loads into the settings screen's spin editors.
+            Assert.Equal((int?)0, cnCarrera.mpObtenerCarrerasXIDBD(carreraID).Single().CantUnidadesXDefecto);
             Assert.True(cnCarrera.mpActualizarConfiguracionesCarrera(carreraID, 4, 11, 3, true, criterios));
             Assert.True(cnCarrera.mpActualizarConfiguracionesCarrera(carreraID, 5, 13, 2, true, criterios.Take(1).ToList()));
 
