@@ -127,6 +127,28 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LaGestionDePersonalFiltraAlPersonalPorSuRol()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            WinAppSession.pAppSession = sesion;
+            ENTPersonal personal = mlPersonalNuevo(new CNPersonal(sesion));
+            ENTRol rol = mlRolNuevo();
+            Assert.True(new CNAdministracion(sesion).mpCambiarRolDeUsuario(personal.PersonalID, rol.RolID, true));
+
+            using (var gestion = new PersonalManagementForm())
+            {
+                gestion.mvLoad();
+                var roles = (List<ENTRol>)((DevExpress.XtraGrid.GridControl)typeof(PersonalManagementForm).GetField("gcRoles", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(gestion)).DataSource;
+                Assert.Equal("TODOS", roles[0].NombreRol);
+                Assert.Contains(roles, r => r.RolID == rol.RolID);
+
+                typeof(PersonalManagementForm).GetMethod("pfFiltrarPersonalPorRol", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gestion, new object[] { (short)rol.RolID });
+                var personalDelRol = (List<ENTGetPersonalAll_Result>)((DevExpress.XtraGrid.GridControl)typeof(PersonalManagementForm).GetField("gcPersonal", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(gestion)).DataSource;
+                Assert.Equal(personal.PersonalID, personalDelRol.Single().PersonalID);
+            }
+        }
+
+        [Fact]
         public void ElPersonalSinDatosOConDocumentoRepetidoNoSeGraba()
         {
             var cnPersonal = new CNPersonal(BaseDatosLocal.Sesion());
