@@ -562,3 +562,9 @@ VALUES ('1', '00', '00', '00', 'PERU', 0),
        ('1', '15', '01', '22', 'MIRAFLORES', 1),
        ('1', '15', '01', '31', 'SAN ISIDRO', 1)
 ON CONFLICT DO NOTHING;
+
+-- Módulo A
+-- Parámetro que leen y graban GradeLockSettingsControl y CNConfiguracionSistema por su código.
+INSERT INTO dbo.ConfiguracionSistema (EmpresaID, Codigo, Valor, Descripcion, TipoControl, Visualizado)
+VALUES ('E45MK', 'PERMITIR_INGRESAR_NOTAS_MATERIAS_LIBERADAS', 'false', 'PermitirIngresarNotasMateriasLiberadas', 'BOOL', false)
+ON CONFLICT DO NOTHING;
