@@ -65,9 +65,6 @@ namespace DevExpress.XtraBars.Navigation
 
         public NavigationFrame() { Pages = new NavigationPageCollection(this); }
 
-        public void BeginInit() { }
-        public void EndInit() { }
-
         public NavigationPageCollection Pages { get; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
