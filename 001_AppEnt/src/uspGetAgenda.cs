@@ -10,5 +10,6 @@ namespace AppEnt
         public int SemestreID { get; set; }
         public int AgendaDetalleID { get; set; }
         public string NombrePeriodo { get; set; }
+        public Nullable<int> CantHoras { get; set; }
     }
 }

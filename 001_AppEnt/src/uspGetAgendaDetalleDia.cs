@@ -18,8 +18,8 @@ namespace AppEnt
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
         public Nullable<System.DateTime> FechaMaximaAgenda { get; set; }
-        public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public Nullable<System.TimeSpan> HoraFin { get; set; }
+        public Nullable<System.TimeSpan> HoraInicio { get; set; }
         public short MateriaID { get; set; }
         public int MesID { get; set; }
         public string NombreAula { get; set; }

@@ -9,8 +9,8 @@ namespace AppEnt
         public string ColorMateria { get; set; }
         public int DocenteID { get; set; }
         public Nullable<System.DateTime> Fecha { get; set; }
-        public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public Nullable<System.TimeSpan> HoraFin { get; set; }
+        public Nullable<System.TimeSpan> HoraInicio { get; set; }
         public string HorarioAcademicoID { get; set; }
         public string NombreAula { get; set; }
         public string NombreCarrera { get; set; }

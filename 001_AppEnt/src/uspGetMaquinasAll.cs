@@ -10,5 +10,6 @@ namespace AppEnt
         public Nullable<int> MarcaID { get; set; }
         public Nullable<int> ModeloID { get; set; }
         public string NombreMaquina { get; set; }
+        public string cModelo { get; set; }
     }
 }

@@ -1303,3 +1303,301 @@ CREATE TABLE IF NOT EXISTS dbo.PostulanteDocumento (
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
+
+-- ============================================================================================
+-- Módulo F2: horarios académicos, disponibilidad docente, agenda de prácticas, prácticas de
+-- campo con máquinas y pólizas de seguro
+-- ============================================================================================
+-- Horas de clase (sesiones) de cada turno; Receso: la hora es de descanso y no se programa.
+CREATE TABLE IF NOT EXISTS dbo.HorasClases (
+    HoraID                  serial       PRIMARY KEY,
+    TurnoID                 smallint,
+    SesionID                smallint     NOT NULL,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    Receso                  boolean      NOT NULL DEFAULT false
+);
+
+-- Aulas y talleres (catálogo); las sesiones de los horarios y de la agenda las nombran.
+CREATE TABLE IF NOT EXISTS dbo.Aula (
+    AulaID                  smallserial  PRIMARY KEY,
+    NombreAula              varchar(100) NOT NULL,
+    TipoAulaID              varchar(3),
+    UbicacionID             varchar(3),
+    DireccionAula           varchar(250),
+    Referencia              varchar(150),
+    ColorAula               varchar(20),
+    MultimediaTipo          varchar(50),
+    Practica                boolean      NOT NULL DEFAULT false,
+    Activo                  boolean      NOT NULL DEFAULT true,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Temas de cada materia en un plan curricular; TipoTemaID: teoría o práctica.
+CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
+    TemaID                  serial       PRIMARY KEY,
+    MateriaID               smallint     NOT NULL,
+    PlanCurricularID        integer,
+    NombreTema              varchar(250) NOT NULL,
+    TipoTemaID              varchar(3),
+    Orden                   smallint     NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Títulos de los ciclos (etapas) de cada semestre del pensum.
+CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
+    PensunDetalleCicloID    serial       PRIMARY KEY,
+    PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
+    CarreraID               smallint,
+    PlanCurricularID        smallint,
+    SemestreID              smallint     NOT NULL,
+    CicloID                 smallint,
+    PeriodoID               smallint,
+    Titulo                  varchar(150) NOT NULL,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Feriados: el día entero, o sólo las sesiones (SesionID) que no se dictan.
+CREATE TABLE IF NOT EXISTS dbo.Feriado (
+    FeriadoID               serial       PRIMARY KEY,
+    FechaFeriado            timestamp    NOT NULL,
+    MotivoFeriado           varchar(200) NOT NULL,
+    SesionID                smallint     NOT NULL DEFAULT 0,
+    EstadoSesionID          integer,
+    HoraInicio              time,
+    HoraFin                 time,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horas en que el docente puede dictar, por día de la semana; PeriodoID 0: en todo período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidad (
+    DisponibilidadHorarioID serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL DEFAULT 0,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    SesionID                smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Materias que el docente puede dictar en el período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidadMateria (
+    HorarioDisponibilidadMateriaID serial PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL REFERENCES jet.Personal,
+    MateriaID               smallint     NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, PeriodoID, DocenteID, MateriaID)
+);
+
+-- Sesiones del horario académico (calendario) de cada materia del plan de estudios; CNHorarioAcademico
+-- las inserta con SQL propio. ConfirmadoSN 'S': el docente confirmó aula, referencia y dirección.
+CREATE TABLE IF NOT EXISTS PlanEstudios.HorarioAcademico (
+    HorarioAcademicoID      serial       PRIMARY KEY,
+    PlanCurricularID        integer,
+    PensunID                smallint,
+    PlanEstudiosID          integer,
+    PlanEstudiosDetalleID   integer      NOT NULL,
+    PeriodoID               smallint,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    DocenteID               integer,
+    AulaID                  smallint,
+    SemanaID                smallint,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    DiaID                   smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
+    Referencia              varchar(150),
+    DireccionAulaAux        varchar(250),
+    Observaciones           varchar(250),
+    UsuarioCreacionID       integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModificacionID   integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Agenda de prácticas de un período: sus semanas (AgendaDetalle) y las sesiones de cada día
+-- (AgendaDetalleDia). ConfirmadoSN 'S': el docente confirmó aula, referencia y dirección; cada
+-- confirmación queda en AgendaDetalleDiaLog.
+CREATE TABLE IF NOT EXISTS dbo.Agenda (
+    AgendaID                serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
+    CantSemanas             smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalle (
+    AgendaDetalleID         serial       PRIMARY KEY,
+    AgendaID                integer      NOT NULL REFERENCES dbo.Agenda,
+    SemanaID                smallint     NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    CantHoras               integer,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDia (
+    AgendaDetalleDiaID      serial       PRIMARY KEY,
+    AgendaDetalleID         integer      REFERENCES dbo.AgendaDetalle,
+    HorarioAcaID            integer,
+    GrupoFechaID            integer,
+    CarreraID               smallint,
+    PlanEstudiosDetalleID   integer      NOT NULL REFERENCES dbo.PlanEstudiosDetalle,
+    PeriodoID               smallint     NOT NULL,
+    SemanaID                smallint,
+    DiaID                   smallint,
+    SesionID                smallint     NOT NULL,
+    AulaID                  smallint,
+    DocenteID               integer,
+    MateriaID               smallint     NOT NULL,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    HoraInicio              time,
+    HoraFin                 time,
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDiaLog (
+    AgendaDetalleDiaLogID   serial       PRIMARY KEY,
+    AgendaDetalleDiaID      integer      NOT NULL REFERENCES dbo.AgendaDetalleDia ON DELETE CASCADE,
+    AulaID                  smallint,
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    UsuarioID               integer,
+    FechaLog                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tipos de datos agrupados (marcas y, con PadreID, los modelos de cada marca...).
+CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
+    TipoDatosID             serial       PRIMARY KEY,
+    TipoID                  varchar(10)  NOT NULL,
+    PadreID                 smallint     NOT NULL DEFAULT 0,
+    Descripcion             varchar(150) NOT NULL,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Máquinas de las prácticas de campo; marca y modelo son filas de TipoDatos.
+CREATE TABLE IF NOT EXISTS dbo.Maquina (
+    MaquinaID               serial       PRIMARY KEY,
+    NombreMaquina           varchar(100) NOT NULL,
+    MarcaID                 integer,
+    ModeloID                integer,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Práctica de campo de un grupo (período, carrera, semestre, turno, sección) con una empresa,
+-- una máquina y un docente; EstadoID 'ACT' abierta, 'CER' cerrada (horas reales y monto a pagar).
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampo (
+    PracticaCampoID         serial       PRIMARY KEY,
+    Fecha                   timestamp,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    ClienteProveedorID      integer,
+    MaquinariaID            integer,
+    TipoActividadID         integer,
+    DocenteID               integer,
+    LugarPractica           varchar(250),
+    NroSecuencia            integer      NOT NULL DEFAULT 0,
+    MontoXHora              numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasProg          numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasReal          numeric(10,2),
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    TotalAPagar             numeric(10,2),
+    Observacion             varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'ACT',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Alumnos de la práctica: ticket pagado, asistencia y nota.
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampoDetalle (
+    PracticaCampoDetalleID  serial       PRIMARY KEY,
+    PracticaCampoID         integer      NOT NULL REFERENCES dbo.PracticaCampo ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    TicketNro               varchar(20),
+    Nota                    integer,
+    AsistioSN               varchar(1),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PracticaCampoID, AlumnoID)
+);
+
+-- Pólizas de seguro y los alumnos asegurados en cada una (su número de certificado y vigencia);
+-- PolizaAceptada: el alumno aceptó la póliza.
+CREATE TABLE IF NOT EXISTS dbo.PolizaSeguro (
+    PolizaID                smallserial  PRIMARY KEY,
+    AseguradoraID           varchar(10)  NOT NULL,
+    NroPoliza               varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PolizaAlumno (
+    PolizaAlumnoID          serial       PRIMARY KEY,
+    PolizaID                smallint     NOT NULL REFERENCES dbo.PolizaSeguro,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    NroCertificado          varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    Observaciones           varchar(250),
+    PolizaAceptada          boolean      NOT NULL DEFAULT true,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);

@@ -22,3 +22,26 @@ LANGUAGE sql STABLE AS $$
             OR x.CarreraID::text = ANY (string_to_array(replace(p_ListaCarreras, ' ', ''), ',')))
      ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, x.CarreraID;
 $$;
+
+-- Log de confirmación de prácticas: cada vez que un docente confirmó aula, referencia y dirección de
+-- una sesión de la agenda, entre dos fechas de confirmación; docente 0: todos.
+CREATE OR REPLACE FUNCTION dbo.uspGetAgendaDetalleDiaLog(p_FechaInicio timestamp, p_FechaFin timestamp, p_DocenteID smallint,
+    p_CodEmpresa varchar)
+RETURNS TABLE ("AgendaDetalleDiaID" integer, "FechaLog" timestamp, "Fecha" timestamp, "HoraInicio" time, "HoraFin" time,
+               "DocenteID" integer, "NombreDocente" varchar, "NombreCarrera" varchar, "AliasSeccion" varchar,
+               "NombreMateria" varchar, "NombreAula" varchar, "ReferenciaAula" varchar, "DireccionAula" varchar,
+               "Observaciones" varchar, "NombreUsuario" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT l.AgendaDetalleDiaID, l.FechaLog, a.Fecha, a.HoraInicio, a.HoraFin, COALESCE(a.DocenteID, 0), a.NombreDocente,
+           a.NombreCarrera, a.AliasSeccion, a.NombreMateria, au.NombreAula, l.ReferenciaAula, l.DireccionAula, l.Observaciones,
+           (u.ApellidoPaterno || ' ' || u.ApellidoMaterno || ' ' || u.NombresPersonal)::varchar
+      FROM dbo.AgendaDetalleDiaLog l
+      JOIN dbo.fnAgendaDetalleDia() a ON a.AgendaDetalleDiaID = l.AgendaDetalleDiaID
+      LEFT JOIN dbo.Aula au ON au.AulaID = l.AulaID
+      LEFT JOIN jet.Personal u ON u.PersonalID = l.UsuarioID
+     WHERE l.EmpresaID = p_CodEmpresa
+       AND l.FechaLog >= date_trunc('day', p_FechaInicio)
+       AND l.FechaLog < date_trunc('day', p_FechaFin) + interval '1 day'
+       AND (COALESCE(p_DocenteID, 0) = 0 OR a.DocenteID = p_DocenteID)
+     ORDER BY l.FechaLog, l.AgendaDetalleDiaLogID;
+$$;

@@ -61,3 +61,13 @@ BEGIN
     RETURN v_id;
 END;
 $$;
+
+-- Orden de día, mes y año en que el servidor lee las fechas escritas como texto (su DateStyle):
+-- 'ddMMaaaa', 'MMddaaaa' o 'aaaaMMdd', como los nombra CNSistema.mlObtenerFormatoFechaServidor.
+CREATE OR REPLACE FUNCTION dbo.uspGetDateFormat()
+RETURNS TABLE ("Formato" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT (CASE WHEN current_setting('DateStyle') ILIKE '%DMY%' THEN 'ddMMaaaa'
+                 WHEN current_setting('DateStyle') ILIKE '%YMD%' THEN 'aaaaMMdd'
+                 ELSE 'MMddaaaa' END)::varchar;
+$$;

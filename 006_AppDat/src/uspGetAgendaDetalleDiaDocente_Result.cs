@@ -17,8 +17,8 @@ namespace AppDat
         public Nullable<System.DateTime> Fecha { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
-        public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public Nullable<System.TimeSpan> HoraFin { get; set; }
+        public Nullable<System.TimeSpan> HoraInicio { get; set; }
         public short MateriaID { get; set; }
         public string NombreAula { get; set; }
         public string NombreCarrera { get; set; }

@@ -18,8 +18,8 @@ namespace AppDat
         public Nullable<System.DateTime> Fecha { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
-        public Nullable<System.DateTime> HoraFin { get; set; }
-        public Nullable<System.DateTime> HoraInicio { get; set; }
+        public Nullable<System.TimeSpan> HoraFin { get; set; }
+        public Nullable<System.TimeSpan> HoraInicio { get; set; }
         public string HorarioAcademicoID { get; set; }
         public short MateriaID { get; set; }
         public string NombreAula { get; set; }
@@ -46,14 +46,5 @@ namespace AppDat
         public string TipoTemaID { get; set; }
         public string TituloCiclo { get; set; }
         public int TurnoID { get; set; }
-        public int RegistroAsistenciaID { get; set; }
-        public string DocenteIDString { get; set; }
-        public System.DateTime FechaHoraInicio { get; set; }
-        public System.DateTime FechaHoraFin { get; set; }
-        public string DescripcionHorario { get; set; }
-        public string DescripcionHorarioDocente { get; set; }
-        public string DescripcionHorarioDocenteSimplificado { get; set; }
-        public string DescripcionHorarioPorGrupo { get; set; }
-        public string HoraInicioFin { get; set; }
     }
 }

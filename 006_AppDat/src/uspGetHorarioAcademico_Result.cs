@@ -26,15 +26,6 @@ namespace AppDat
         public string Observaciones { get; set; }
         public string Referencia { get; set; }
         public byte SemanaID { get; set; }
-        public string DocenteIDString { get; set; }
-        public System.DateTime FechaHoraInicio { get; set; }
-        public System.DateTime FechaHoraFin { get; set; }
-        public string DescripcionHorario { get; set; }
-        public string DescripcionHorarioDocente { get; set; }
-        public string DescripcionHorarioDocenteSimplificado { get; set; }
-        public string DescripcionHorarioPorGrupo { get; set; }
-        public string DescripcionHorarioAlumno { get; set; }
-        public string HoraInicioFin { get; set; }
         public Nullable<int> CarreraID { get; set; }
         public string ConfirmadoSN { get; set; }
         public Nullable<short> MateriaID { get; set; }

@@ -4,9 +4,6 @@ namespace AppDat
     
     public partial class uspGetHorarioDisponibilidad_Result
     {
-        public Nullable<System.DateTime> FechaInicio { get; set; }
-        public Nullable<System.DateTime> FechaFin { get; set; }
-        public Nullable<int> SemanaID { get; set; }
         public Nullable<int> PersonalID { get; set; }
         public Nullable<int> DiaID { get; set; }
         public Nullable<byte> SesionID { get; set; }
@@ -14,22 +11,5 @@ namespace AppDat
         public System.TimeSpan HoraInicio { get; set; }
         public System.TimeSpan HoraFin { get; set; }
         public int DisponibilidadHorarioID { get; set; }
-        public Nullable<short> MateriaID { get; set; }
-        public string NombreMateria { get; set; }
-        public Nullable<int> AulaID { get; set; }
-        public string MultimediaTipo { get; set; }
-        public Nullable<bool> Receso { get; set; }
-        public Nullable<int> DocenteID { get; set; }
-        public string NombrePersona { get; set; }
-        public string FirstOrDefault { get; set; }
-        public Nullable<System.DateTime> FechaFeriado { get; set; }
-        public Nullable<int> EstadoSesionID { get; set; }
-        public string AgendaDetalleDiaID { get; set; }
-        public string NombreDocente { get; set; }
-        public string NombreTema { get; set; }
-        public string NombreAula { get; set; }
-        public string TipoTemaID { get; set; }
-        public Nullable<System.DateTime> Fecha { get; set; }
-        public string MotivoFeriado { get; set; }
     }
 }

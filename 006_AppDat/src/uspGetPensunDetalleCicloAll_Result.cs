@@ -7,7 +7,6 @@ namespace AppDat
         public short CarreraID { get; set; }
         public byte CicloID { get; set; }
         public int PensunDetalleCicloID { get; set; }
-        public Nullable<int> PensunDetalleIDConsultado { get; set; }
         public short PensunID { get; set; }
         public int PeriodoID { get; set; }
         public short PlanCurricularID { get; set; }

@@ -9,7 +9,5 @@ namespace AppDat
         public string NroPoliza { get; set; }
         public Nullable<System.DateTime> FechaInicio { get; set; }
         public Nullable<System.DateTime> FechaFin { get; set; }
-        public string Aseguradora { get; set; }
-        public string Vigente { get; set; }
     }
 }

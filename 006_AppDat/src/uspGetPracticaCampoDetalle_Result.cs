@@ -10,7 +10,6 @@ namespace AppDat
         public int PracticaCampoDetalleID { get; set; }
         public int PracticaCampoID { get; set; }
         public string TicketNro { get; set; }
-        public Nullable<System.DateTime> FechaHoraPago { get; set; }
         public string NombresCompletosAlumno { get; set; }
         public int NroSecuencia { get; set; }
         public int Orden { get; set; }

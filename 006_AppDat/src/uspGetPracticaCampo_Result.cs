@@ -7,8 +7,6 @@ namespace AppDat
         public string EstadoID { get; set; }
         public Nullable<decimal> Nota { get; set; }
         public int PracticaCampoID { get; set; }
-        public decimal Promedio { get; set; }
-        public string FirstOrDefault { get; set; }
         public string AliasSeccion { get; set; }
         public short CarreraID { get; set; }
         public int ClienteProveedorID { get; set; }

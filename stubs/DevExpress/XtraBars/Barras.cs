@@ -487,7 +487,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Context menu of item links, shown as a ContextMenuStrip.</summary>
-    public partial class PopupMenu : Component
+    public partial class PopupMenu : Component, ISupportInitialize
     {
         private ContextMenuStrip _menu;
 
@@ -508,6 +508,9 @@ namespace DevExpress.XtraBars
             _menu.Items.AddRange(BarItemLinkCollection.CrearVistas(ItemLinks, true));
             _menu.Show(screenPoint);
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
     #endregion
 }
