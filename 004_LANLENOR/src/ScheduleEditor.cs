@@ -366,7 +366,7 @@ public sealed class ScheduleEditor : XtraUserControlBase
         // 
         this.cbxJUEVES.Location = new System.Drawing.Point(264, 26);
         this.cbxJUEVES.Name = "cbxJUEVES";
-        this.cbxJUEVES.Properties.Caption = "Sabado";
+        this.cbxJUEVES.Properties.Caption = "Domingo";
         this.cbxJUEVES.Size = new System.Drawing.Size(38, 18);
         this.cbxJUEVES.TabIndex = 457;
         this.cbxJUEVES.Tag = "SABADO";
@@ -375,7 +375,7 @@ public sealed class ScheduleEditor : XtraUserControlBase
         // 
         this.cbxVIERNES.Location = new System.Drawing.Point(222, 26);
         this.cbxVIERNES.Name = "cbxVIERNES";
-        this.cbxVIERNES.Properties.Caption = "Viernes";
+        this.cbxVIERNES.Properties.Caption = "Sabado";
         this.cbxVIERNES.Size = new System.Drawing.Size(38, 18);
         this.cbxVIERNES.TabIndex = 456;
         this.cbxVIERNES.Tag = "VIERNES";
@@ -384,7 +384,7 @@ public sealed class ScheduleEditor : XtraUserControlBase
         // 
         this.cbxSABADO.Location = new System.Drawing.Point(180, 26);
         this.cbxSABADO.Name = "cbxSABADO";
-        this.cbxSABADO.Properties.Caption = "Jueves";
+        this.cbxSABADO.Properties.Caption = "Viernes";
         this.cbxSABADO.Size = new System.Drawing.Size(38, 18);
         this.cbxSABADO.TabIndex = 455;
         this.cbxSABADO.Tag = "JUEVES";

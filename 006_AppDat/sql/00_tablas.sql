@@ -1387,6 +1387,20 @@ CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidad (
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
+-- Horario administrativo del personal: horas de entrada y salida por día de la semana
+-- (CNPersonal.mpGrabarHorarioAdministrativo las inserta con SQL propio).
+CREATE TABLE IF NOT EXISTS jet.HorarioAdministrativo (
+    HorarioAdministrativoID serial       PRIMARY KEY,
+    PersonaID               integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioCre              integer,
+    FechaCre                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
 -- Materias que el docente puede dictar en el período.
 CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidadMateria (
     HorarioDisponibilidadMateriaID serial PRIMARY KEY,
@@ -1396,8 +1410,7 @@ CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidadMateria (
     UsuarioID               integer,
     SucursalID              smallint,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
-    UNIQUE (EmpresaID, PeriodoID, DocenteID, MateriaID)
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
 -- Sesiones del horario académico (calendario) de cada materia del plan de estudios; CNHorarioAcademico

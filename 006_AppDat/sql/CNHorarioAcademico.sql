@@ -3,13 +3,14 @@
 SET search_path = dbo, jet, public;
 
 -- Ejecuta el SQL que arma el código (INSERT por lotes, UPDATE de una sesión) escrito para SQL Server:
--- nombres entre corchetes, GETDATE() y la fecha de alta en la forma convert(DateTime,'getdate',103).
+-- nombres entre corchetes, GETDATE() y la fecha de alta en la forma convert(DateTime,'getdate',103), que
+-- CNSQL.mpArmarCadenaInsertSQL deja como convert(DateTime.'getdate'.103) al cambiar las comas de los valores.
 CREATE OR REPLACE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
 RETURNS void
 LANGUAGE plpgsql AS $$
 BEGIN
     EXECUTE regexp_replace(regexp_replace(regexp_replace(p_Script,
-        'convert\s*\(\s*DateTime\s*,\s*''(getdate|sysdate)''\s*,\s*103\s*\)', 'LOCALTIMESTAMP', 'gi'),
+        'convert\s*\(\s*DateTime\s*[,.]\s*''(getdate|sysdate)''\s*[,.]\s*103\s*\)', 'LOCALTIMESTAMP', 'gi'),
         'getdate\s*\(\s*\)', 'LOCALTIMESTAMP', 'gi'),
         '\[([^\]]*)\]', '\1', 'g');
 END;

@@ -21,27 +21,15 @@ LANGUAGE sql AS $$
     DELETE FROM dbo.HorarioDisponibilidad WHERE DisponibilidadHorarioID = p_HorarioDisponibilidadID;
 $$;
 
--- Registra una hora disponible del docente; si ya la tenía ese día y período, no la repite.
--- Devuelve el código del registro.
+-- Registra una hora disponible del docente; devuelve el código del registro.
 CREATE OR REPLACE FUNCTION dbo.uspHorarioDisponibilidadInsert(p_PeriodoID integer, p_DiaID integer, p_PersonalID integer,
     p_HoraInicio timestamp, p_HoraFin timestamp, p_SesionID integer, p_UsuarioID integer, p_SucursalID smallint,
     p_CodEmpresa varchar)
 RETURNS TABLE ("DisponibilidadHorarioID" numeric)
-LANGUAGE plpgsql AS $$
-DECLARE
-    v_ID integer;
-BEGIN
-    SELECT h.DisponibilidadHorarioID INTO v_ID
-      FROM dbo.HorarioDisponibilidad h
-     WHERE h.EmpresaID = p_CodEmpresa AND h.PersonalID = p_PersonalID AND h.PeriodoID = p_PeriodoID
-       AND h.DiaID = p_DiaID AND h.HoraInicio = p_HoraInicio::time AND h.HoraFin = p_HoraFin::time;
-    IF v_ID IS NULL THEN
-        INSERT INTO dbo.HorarioDisponibilidad (PeriodoID, DiaID, PersonalID, HoraInicio, HoraFin, SesionID, UsuarioID,
-                                               SucursalID, EmpresaID)
-        VALUES (p_PeriodoID, p_DiaID, p_PersonalID, p_HoraInicio::time, p_HoraFin::time, p_SesionID, p_UsuarioID,
-                p_SucursalID, p_CodEmpresa)
-        RETURNING DisponibilidadHorarioID INTO v_ID;
-    END IF;
-    RETURN QUERY SELECT v_ID::numeric;
-END;
+LANGUAGE sql AS $$
+    INSERT INTO dbo.HorarioDisponibilidad (PeriodoID, DiaID, PersonalID, HoraInicio, HoraFin, SesionID, UsuarioID, SucursalID,
+                                           EmpresaID)
+    VALUES (p_PeriodoID, p_DiaID, p_PersonalID, p_HoraInicio::time, p_HoraFin::time, p_SesionID, p_UsuarioID, p_SucursalID,
+            p_CodEmpresa)
+    RETURNING DisponibilidadHorarioID::numeric;
 $$;

@@ -18,13 +18,12 @@ LANGUAGE sql STABLE AS $$
      ORDER BY m.NombreMateria;
 $$;
 
--- Agrega la materia a las del docente en el período (una sola vez); devuelve su código.
+-- Agrega la materia a las del docente en el período; devuelve su código.
 CREATE OR REPLACE FUNCTION dbo.uspHorarioDisponibilidadMateriaInsert(p_PeriodoID integer, p_DocenteID integer, p_MateriaID integer,
     p_UsuarioID integer, p_SucursalID smallint, p_CodEmpresa varchar)
 RETURNS TABLE ("HorarioDisponibilidadMateriaID" numeric)
 LANGUAGE sql AS $$
     INSERT INTO dbo.HorarioDisponibilidadMateria (PeriodoID, DocenteID, MateriaID, UsuarioID, SucursalID, EmpresaID)
     VALUES (p_PeriodoID, p_DocenteID, p_MateriaID, p_UsuarioID, p_SucursalID, p_CodEmpresa)
-    ON CONFLICT (EmpresaID, PeriodoID, DocenteID, MateriaID) DO UPDATE SET UsuarioID = EXCLUDED.UsuarioID
     RETURNING HorarioDisponibilidadMateriaID::numeric;
 $$;

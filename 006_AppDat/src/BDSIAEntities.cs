@@ -1,6 +1,7 @@
 using System;
 using System.Data.Common;
 using System.Data.Entity;
+using System.Data.Entity.Core;
 using System.Data.Entity.Core.EntityClient;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Infrastructure;
@@ -118,8 +119,15 @@ namespace AppDat
         /// </summary>
         private ObjectResult<T> mlEjecutarFuncion<T>(string _Funcion, params ObjectParameter[] _Parametros)
         {
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteStoreQuery<T>(
-                "SELECT * FROM " + mlLlamada(_Funcion, _Parametros), mlParametros(_Parametros));
+            try
+            {
+                return ((IObjectContextAdapter)this).ObjectContext.ExecuteStoreQuery<T>(
+                    "SELECT * FROM " + mlLlamada(_Funcion, _Parametros), mlParametros(_Parametros));
+            }
+            catch (DbException ex)
+            {
+                throw mlErrorDeComando(ex);
+            }
         }
 
         /// <summary>
@@ -127,8 +135,24 @@ namespace AppDat
         /// </summary>
         private int mlEjecutarComando(string _Funcion, params ObjectParameter[] _Parametros)
         {
-            return ((IObjectContextAdapter)this).ObjectContext.ExecuteStoreCommand(
-                "SELECT " + mlLlamada(_Funcion, _Parametros), mlParametros(_Parametros));
+            try
+            {
+                return ((IObjectContextAdapter)this).ObjectContext.ExecuteStoreCommand(
+                    "SELECT " + mlLlamada(_Funcion, _Parametros), mlParametros(_Parametros));
+            }
+            catch (DbException ex)
+            {
+                throw mlErrorDeComando(ex);
+            }
+        }
+
+        /// <summary>
+        /// El error de la base llega envuelto, como en las importaciones de función del modelo: el
+        /// código lee su texto en InnerException.
+        /// </summary>
+        private static Exception mlErrorDeComando(DbException ex)
+        {
+            return new EntityCommandExecutionException("An error occurred while executing the command definition. See the inner exception for details.", ex);
         }
 
         private static string mlLlamada(string _Funcion, ObjectParameter[] _Parametros)

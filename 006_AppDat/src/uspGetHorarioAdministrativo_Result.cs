@@ -8,6 +8,5 @@ namespace AppDat
         public Nullable<int> DiaID { get; set; }
         public Nullable<System.DateTime> HoraFin { get; set; }
         public Nullable<System.DateTime> HoraInicio { get; set; }
-        public System.DateTime Fecha { get; set; }
     }
 }
