@@ -157,7 +157,7 @@ LANGUAGE sql STABLE AS $$
     SELECT * FROM dbo.fnHorarioAcademicoDocente(p_DocenteID, NULL, NULL, p_CodEmpresa) WHERE p_DocenteID <> 0;
 $$;
 
--- Horario del docente entre dos fechas; docente 0: de todos.
+-- Horario del docente entre dos fechas; docente 0: de todos. Laborable: el día no es feriado.
 CREATE OR REPLACE FUNCTION dbo.uspGetHorarioAcademicoXFechas(p_DocenteID integer, p_FechaInicio timestamp, p_FechaFin timestamp,
     p_CodEmpresa varchar)
 RETURNS TABLE ("AliasSeccion" varchar, "AulaID" integer, "CarreraID" integer, "ColorAula" varchar, "ColorMateria" varchar,
@@ -168,7 +168,7 @@ RETURNS TABLE ("AliasSeccion" varchar, "AulaID" integer, "CarreraID" integer, "C
                "NombreTema" varchar, "NombreTurno" varchar, "Observaciones" varchar, "PeriodoID" integer,
                "PlanCurricularID" integer, "PlanEstudiosDetalleID" integer, "PlanEstudiosID" integer, "Referencia" varchar,
                "SeccionID" varchar, "SemanaID" integer, "SemestreID" varchar, "TemaID" integer, "TipoAulaID" varchar,
-               "TipoPlanID" varchar, "TipoTemaID" varchar, "TituloCiclo" varchar, "TurnoID" integer)
+               "TipoPlanID" varchar, "TipoTemaID" varchar, "TituloCiclo" varchar, "TurnoID" integer, "Laborable" boolean)
 LANGUAGE sql STABLE AS $$
     SELECT h."AliasSeccion", h."AulaID", h."CarreraID", h."ColorAula", h."ColorMateria", h."ConfirmadoSN", h."DiaID",
            h."DireccionAula", h."DireccionAulaAux", h."DocenteID", h."EstadoHorarioID", h."Fecha", h."FechaFin",
@@ -176,7 +176,10 @@ LANGUAGE sql STABLE AS $$
            h."NombreCarrera", h."NombreCompletoDocente", h."NombreMateria", h."NombrePeriodo", h."NombreTema",
            h."NombreTurno", h."Observaciones", h."PeriodoID", h."PlanCurricularID", h."PlanEstudiosDetalleID",
            h."PlanEstudiosID", h."Referencia", h."SeccionID", h."SemanaID", h."SemestreID"::varchar, h."TemaID",
-           h."TipoAulaID", h."TipoPlanID", h."TipoTemaID", h."TituloCiclo", h."TurnoID"
+           h."TipoAulaID", h."TipoPlanID", h."TipoTemaID", h."TituloCiclo", h."TurnoID",
+           -- Laborable: el día no es feriado (un feriado de todo el día tiene SesionID 0).
+           NOT EXISTS (SELECT 1 FROM dbo.Feriado f WHERE f.EmpresaID = p_CodEmpresa AND f.SesionID = 0
+                                                     AND f.FechaFeriado::date = h."Fecha"::date)
       FROM dbo.fnHorarioAcademicoDocente(p_DocenteID, p_FechaInicio, p_FechaFin, p_CodEmpresa) h;
 $$;
 

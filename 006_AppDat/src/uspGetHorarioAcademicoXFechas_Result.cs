@@ -44,5 +44,6 @@ namespace AppDat
         public string TipoTemaID { get; set; }
         public string TituloCiclo { get; set; }
         public int TurnoID { get; set; }
+        public bool Laborable { get; set; }
     }
 }

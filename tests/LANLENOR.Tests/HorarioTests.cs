@@ -188,6 +188,7 @@ namespace LANLENOR.Tests
             var semana = cn.mpObtenerHorarioPorDocenteYRangoFechas(g.DocenteID, g.Inicio, g.Inicio.AddDays(6));
             var fila = Assert.Single(semana);
             Assert.Equal("S", fila.ConfirmadoSN);
+            Assert.True(fila.Laborable);
             Assert.Equal("AV. SOL 250", fila.DireccionAula);
             Assert.Equal("FRENTE AL MERCADO", fila.Referencia);
             Assert.Equal(g.Inicio.AddDays(1).AddHours(11), fila.FechaHoraFin);
