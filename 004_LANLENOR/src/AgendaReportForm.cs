@@ -153,7 +153,7 @@ public sealed class AgendaReportForm : XtraFormRibbonBase
                 rvwAgendaAcademicaTodas.LocalReport.SetParameters(new ReportParameter[] { rprTituloReporte, rprColor, rprPagina });
                 // All three viewers share this binding source, so assigning it feeds whichever
                 // viewer is visible. The sort is deferred and runs when the report reads the data.
-                rprAgendaBindingSource.DataSource = agenda.OrderBy(x => x.HoraInicial);
+                rprAgendaBindingSource.DataSource = agenda.OrderBy(x => x.HoraInicial).ToList();
                 rvwAgendaAcademicaTodas.SetDisplayMode(DisplayMode.PrintLayout);
                 rvwAgendaAcademicaTodas.ZoomMode = ZoomMode.PageWidth;
                 rvwAgendaAcademicaTodas.RefreshReport();
@@ -165,7 +165,7 @@ public sealed class AgendaReportForm : XtraFormRibbonBase
                 // HoraInicial, then HoraFin, ParaleloID, Grupo and Seccion. For example, two rows
                 // both starting at 08:00 and ending at 09:30 fall back to ParaleloID.
                 List<RepAgenda> agendaOrdenada = agenda.Where(x => x.Bloque == true).OrderBy(x => x.Seccion).OrderBy(x => x.Grupo).OrderBy(x => x.ParaleloID).OrderBy(x => x.HoraFin).ToList();
-                rprAgendaBindingSource.DataSource = agendaOrdenada.OrderBy(x => x.HoraInicial);
+                rprAgendaBindingSource.DataSource = agendaOrdenada.OrderBy(x => x.HoraInicial).ToList();
                 rpvAgendaAcademica.SetDisplayMode(DisplayMode.PrintLayout);
                 rpvAgendaAcademica.ZoomMode = ZoomMode.PageWidth;
                 rpvAgendaAcademica.RefreshReport();
@@ -174,7 +174,7 @@ public sealed class AgendaReportForm : XtraFormRibbonBase
                 rvwAgendaAcademicaDeta.LocalReport.SetParameters(new ReportParameter[] { rprTituloReporte, rprColor, rprPagina, rprAgruparPor });
                 // Only block rows go into the hour count.
                 List<RepAgenda> agendaBloques = agenda.Where(x => x.Bloque == true).ToList();
-                rprAgendaBindingSource.DataSource = cnReportes.mpObtenerAgendaReporteConteHoras(agendaBloques).OrderBy(x => x.HoraInicial);
+                rprAgendaBindingSource.DataSource = cnReportes.mpObtenerAgendaReporteConteHoras(agendaBloques).OrderBy(x => x.HoraInicial).ToList();
                 rvwAgendaAcademicaDeta.SetDisplayMode(DisplayMode.PrintLayout);
                 rvwAgendaAcademicaDeta.ZoomMode = ZoomMode.PageWidth;
                 rvwAgendaAcademicaDeta.RefreshReport();

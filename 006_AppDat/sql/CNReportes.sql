@@ -24,7 +24,9 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Log de confirmación de prácticas: cada vez que un docente confirmó aula, referencia y dirección de
--- una sesión de la agenda, entre dos fechas de confirmación; docente 0: todos.
+-- una sesión de la agenda, entre dos fechas de confirmación; docente 0: todos. Una fecha vacía (la
+-- pantalla la manda como el 1 de enero del año 1) no limita: "si los campos están vacíos, se mostrarán
+-- todos los registros".
 CREATE OR REPLACE FUNCTION dbo.uspGetAgendaDetalleDiaLog(p_FechaInicio timestamp, p_FechaFin timestamp, p_DocenteID smallint,
     p_CodEmpresa varchar)
 RETURNS TABLE ("AgendaDetalleDiaID" integer, "FechaLog" timestamp, "Fecha" timestamp, "HoraInicio" time, "HoraFin" time,
@@ -40,8 +42,8 @@ LANGUAGE sql STABLE AS $$
       LEFT JOIN dbo.Aula au ON au.AulaID = l.AulaID
       LEFT JOIN jet.Personal u ON u.PersonalID = l.UsuarioID
      WHERE l.EmpresaID = p_CodEmpresa
-       AND l.FechaLog >= date_trunc('day', p_FechaInicio)
-       AND l.FechaLog < date_trunc('day', p_FechaFin) + interval '1 day'
+       AND (p_FechaInicio IS NULL OR p_FechaInicio < DATE '1900-01-01' OR l.FechaLog >= date_trunc('day', p_FechaInicio))
+       AND (p_FechaFin IS NULL OR p_FechaFin < DATE '1900-01-01' OR l.FechaLog < date_trunc('day', p_FechaFin) + interval '1 day')
        AND (COALESCE(p_DocenteID, 0) = 0 OR a.DocenteID = p_DocenteID)
      ORDER BY l.FechaLog, l.AgendaDetalleDiaLogID;
 $$;
