@@ -1179,6 +1179,10 @@ CREATE TABLE IF NOT EXISTS dbo.Materia (
     Creditos                numeric(5,2),
     TipoMateriaID           varchar(3),
     CarreraID               smallint,
+    ColorMateria            varchar(20),
+    NombreCapacidadTerminal varchar(250),
+    ResumenObjetivo         varchar(500),
+    ObjetivoCapacidad       varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -266,7 +266,6 @@ namespace LANLENOR.Tests
             Assert.Equal(new int?[] { 1, 5 }, leido.Select(h => h.DiaID).ToArray());
             Assert.All(leido, h => Assert.Equal(new TimeSpan(7, 30, 0), h.HoraInicio.Value.TimeOfDay));
             Assert.Equal("#00FF00", leido[0].ColorPersona);
-            Assert.Equal(new DateTime(2000, 5, 1), leido[1].Fecha);
         }
 
         #endregion

@@ -137,7 +137,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A thin line across the middle of the control.</summary>
     public partial class SeparatorControl : Control, ISupportInitialize
     {
-        public SeparatorControl() { SetStyle(ControlStyles.Selectable, false); TabStop = false; }
+        public SeparatorControl() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.SupportsTransparentBackColor, true); TabStop = false; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public Orientation LineOrientation { get; set; } = Orientation.Horizontal;
         public Color LineColor { get; set; } = Color.Empty;
