@@ -136,6 +136,9 @@ namespace LANLENOR.Tests
             };
             Assert.True(cn.mpActualizarItemHorario(movida));
             Assert.True(cn.mpActualizarAula(Convert.ToInt32(primera.HorarioAcademicoID), mlAula("AULA 2")));
+            int tema = mlInsertar("INSERT INTO dbo.MateriaTema (MateriaID, NombreTema, TipoTemaID, EmpresaID) VALUES ({0}, 'MASA MADRE', 'P', {1}) RETURNING TemaID", g.MateriaID, BaseDatosLocal.Empresa);
+            Assert.Equal(tema, Assert.Single(new CNMateriaTema(BaseDatosLocal.Sesion()).mpObtenerTemasXAsignatura(g.MateriaID, 0)).TemaID);
+            Assert.True(cn.mpActualizarTema(Convert.ToInt32(primera.HorarioAcademicoID), tema));
             leidas = cn.mpObtenerHorarioPorPlanEstudiosDetalleID(0, g.PlanEstudiosDetalleID, "", "", null, null);
             var leida = leidas.Single(s => s.HorarioAcademicoID == primera.HorarioAcademicoID);
             Assert.Equal(g.Inicio.AddDays(10), leida.Fecha);
@@ -143,6 +146,7 @@ namespace LANLENOR.Tests
             Assert.Equal(2, leida.SemanaID);
             Assert.Equal((int)DayOfWeek.Thursday, leida.DiaID);
             Assert.StartsWith("AULA 2", leida.NombreAula);
+            Assert.Equal("MASA MADRE", leida.NombreTema);
 
             // Borrar una sesión, luego todas las de la materia del plan.
             Assert.True(cn.mpEliminarItemHorario(Convert.ToInt32(primera.HorarioAcademicoID), 0));
