@@ -1179,6 +1179,10 @@ CREATE TABLE IF NOT EXISTS dbo.Materia (
     Creditos                numeric(5,2),
     TipoMateriaID           varchar(3),
     CarreraID               smallint,
+    ColorMateria            varchar(20),
+    NombreCapacidadTerminal varchar(250),
+    ResumenObjetivo         varchar(500),
+    ObjetivoCapacidad       varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -1338,7 +1342,8 @@ CREATE TABLE IF NOT EXISTS dbo.Aula (
     NombreAula              varchar(100) NOT NULL,
     TipoAulaID              varchar(10),
     UbicacionID             varchar(10),
-    DireccionAula           varchar(200),
+    DireccionAula           varchar(250),
+    Referencia              varchar(150),
     ColorAula               varchar(20),
     MultimediaTipo          varchar(50),
     Practica                boolean      NOT NULL DEFAULT false,
@@ -1365,20 +1370,6 @@ CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
 -- ============================================================================================
 -- Módulo K: almacenes, artículos, inventarios, movimientos, recetas y pedidos de insumos
 -- ============================================================================================
--- Tablas de apoyo que otros módulos también leen (se crean aquí si aún no están).
--- Una sesión de clase de un grupo (PlanEstudiosDetalle) en una fecha.
-CREATE TABLE IF NOT EXISTS dbo.HorarioAcademico (
-    HorarioAcademicoID      serial       PRIMARY KEY,
-    PlanEstudiosDetalleID   integer      REFERENCES dbo.PlanEstudiosDetalle,
-    DiaID                   smallint,
-    Fecha                   timestamp,
-    HoraInicio              time,
-    HoraFin                 time,
-    AulaID                  smallint,
-    DocenteID               integer,
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
-);
-
 -- EstadoID '1' activo, '0' desactivado (CNEnumeraciones.mpObtenerEstadoActivo / Desactivado).
 CREATE TABLE IF NOT EXISTS dbo.Almacen (
     AlmacenID               serial       PRIMARY KEY,
@@ -1701,8 +1692,10 @@ CREATE TABLE IF NOT EXISTS dbo.Agenda (
     AgendaID                serial       PRIMARY KEY,
     PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
     CantSemanas             smallint,
-    SucursalID              smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1712,9 +1705,10 @@ CREATE TABLE IF NOT EXISTS dbo.AgendaDetalle (
     SemanaID                smallint     NOT NULL,
     FechaInicio             timestamp,
     FechaFin                timestamp,
-    CantHoras               smallint,
-    SucursalID              smallint,
+    CantHoras               integer,
     UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1727,33 +1721,38 @@ CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDia (
     GrupoFechaID            integer,
     CarreraID               smallint,
     PlanEstudiosDetalleID   integer      NOT NULL REFERENCES dbo.PlanEstudiosDetalle,
-    PeriodoID               smallint,
+    PeriodoID               smallint     NOT NULL,
     SemanaID                smallint,
     DiaID                   smallint,
     SesionID                smallint     NOT NULL DEFAULT 0,
-    AulaID                  integer,
+    AulaID                  smallint,
     DocenteID               integer,
     DocenteIDAlt            integer      NOT NULL DEFAULT 0,
-    MateriaID               smallint,
+    MateriaID               smallint     NOT NULL,
     TemaID                  integer,
     Fecha                   timestamp    NOT NULL,
     HoraInicio              time,
     HoraFin                 time,
-    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'S',
-    Observaciones           varchar(500),
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
-    SucursalID              smallint,
     UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
 -- Horas de clase del día (SesionID 0: horas sin clase, como el receso).
 CREATE TABLE IF NOT EXISTS dbo.HorasClases (
     HoraID                  serial       PRIMARY KEY,
+    TurnoID                 smallint,
     SesionID                smallint     NOT NULL,
-    TurnoID                 integer,
-    HoraInicio              timestamp,
-    HoraFin                 timestamp,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
     Receso                  boolean      NOT NULL DEFAULT false
 );
 
@@ -1761,8 +1760,11 @@ CREATE TABLE IF NOT EXISTS dbo.HorasClases (
 CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
     PensunDetalleCicloID    serial       PRIMARY KEY,
     PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
-    EspecialidadID          smallint     NOT NULL,
-    CicloID                 smallint     NOT NULL,
+    CarreraID               smallint,
+    EspecialidadID          smallint,
+    SemestreID              smallint,
+    CicloID                 smallint,
+    PeriodoID               smallint,
     Titulo                  varchar(200),
     NroResolucion           varchar(50),
     PlanCurricularID        smallint,
@@ -1777,6 +1779,8 @@ CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
     TipoTemaID              varchar(3),
     PlanCurricularID        smallint,
     NombreTema              varchar(500) NOT NULL,
+    Orden                   smallint     NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     SucursalID              smallint,
     UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
@@ -1845,5 +1849,171 @@ CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
     OrdenID                 smallint     NOT NULL DEFAULT 0,
     UsuarioID               integer,
     SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo F2: horarios académicos, disponibilidad docente, agenda de prácticas, prácticas de
+-- campo con máquinas y pólizas de seguro
+-- ============================================================================================
+-- Horas en que el docente puede dictar, por día de la semana; PeriodoID 0: en todo período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidad (
+    DisponibilidadHorarioID serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL DEFAULT 0,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    SesionID                smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Materias que el docente puede dictar en el período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidadMateria (
+    HorarioDisponibilidadMateriaID serial PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL REFERENCES jet.Personal,
+    MateriaID               smallint     NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Sesiones del horario académico (calendario) de cada materia del plan de estudios; CNHorarioAcademico
+-- las inserta con SQL propio. ConfirmadoSN 'S': el docente confirmó aula, referencia y dirección.
+CREATE TABLE IF NOT EXISTS PlanEstudios.HorarioAcademico (
+    HorarioAcademicoID      serial       PRIMARY KEY,
+    PlanCurricularID        integer,
+    PensunID                smallint,
+    PlanEstudiosID          integer,
+    PlanEstudiosDetalleID   integer,
+    PeriodoID               smallint,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    DocenteID               integer,
+    AulaID                  smallint,
+    SemanaID                smallint,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    DiaID                   smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
+    Referencia              varchar(150),
+    DireccionAulaAux        varchar(250),
+    Observaciones           varchar(250),
+    UsuarioCreacionID       integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModificacionID   integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDiaLog (
+    AgendaDetalleDiaLogID   serial       PRIMARY KEY,
+    AgendaDetalleDiaID      integer      NOT NULL REFERENCES dbo.AgendaDetalleDia ON DELETE CASCADE,
+    AulaID                  smallint,
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    UsuarioID               integer,
+    FechaLog                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Máquinas de las prácticas de campo; marca y modelo son filas de TipoDatos.
+CREATE TABLE IF NOT EXISTS dbo.Maquina (
+    MaquinaID               serial       PRIMARY KEY,
+    NombreMaquina           varchar(100) NOT NULL,
+    MarcaID                 integer,
+    ModeloID                integer,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Práctica de campo de un grupo (período, carrera, semestre, turno, sección) con una empresa,
+-- una máquina y un docente; EstadoID 'ACT' abierta, 'CER' cerrada (horas reales y monto a pagar).
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampo (
+    PracticaCampoID         serial       PRIMARY KEY,
+    Fecha                   timestamp,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    ClienteProveedorID      integer,
+    MaquinariaID            integer,
+    TipoActividadID         integer,
+    DocenteID               integer,
+    LugarPractica           varchar(250),
+    NroSecuencia            integer      NOT NULL DEFAULT 0,
+    MontoXHora              numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasProg          numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasReal          numeric(10,2),
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    TotalAPagar             numeric(10,2),
+    Observacion             varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'ACT',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Alumnos de la práctica: ticket pagado, asistencia y nota.
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampoDetalle (
+    PracticaCampoDetalleID  serial       PRIMARY KEY,
+    PracticaCampoID         integer      NOT NULL REFERENCES dbo.PracticaCampo ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    TicketNro               varchar(20),
+    Nota                    integer,
+    AsistioSN               varchar(1),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PracticaCampoID, AlumnoID)
+);
+
+-- Pólizas de seguro y los alumnos asegurados en cada una (su número de certificado y vigencia);
+-- PolizaAceptada: el alumno aceptó la póliza.
+CREATE TABLE IF NOT EXISTS dbo.PolizaSeguro (
+    PolizaID                smallserial  PRIMARY KEY,
+    AseguradoraID           varchar(10)  NOT NULL,
+    NroPoliza               varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PolizaAlumno (
+    PolizaAlumnoID          serial       PRIMARY KEY,
+    PolizaID                smallint     NOT NULL REFERENCES dbo.PolizaSeguro,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    NroCertificado          varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    Observaciones           varchar(250),
+    PolizaAceptada          boolean      NOT NULL DEFAULT true,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

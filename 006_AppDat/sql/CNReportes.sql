@@ -119,3 +119,28 @@ LANGUAGE sql STABLE AS $$
        AND r.Fecha::date BETWEEN p_FechaInicio::date AND p_FechaFin::date
      ORDER BY r.Fecha, r.HoraEntrada;
 $$;
+
+-- Log de confirmación de prácticas: cada vez que un docente confirmó aula, referencia y dirección de
+-- una sesión de la agenda, entre dos fechas de confirmación; docente 0: todos. Una fecha vacía (la
+-- pantalla la manda como el 1 de enero del año 1) no limita: "si los campos están vacíos, se mostrarán
+-- todos los registros".
+CREATE OR REPLACE FUNCTION dbo.uspGetAgendaDetalleDiaLog(p_FechaInicio timestamp, p_FechaFin timestamp, p_DocenteID smallint,
+    p_CodEmpresa varchar)
+RETURNS TABLE ("AgendaDetalleDiaID" integer, "FechaLog" timestamp, "Fecha" timestamp, "HoraInicio" time, "HoraFin" time,
+               "DocenteID" integer, "NombreDocente" varchar, "NombreCarrera" varchar, "AliasSeccion" varchar,
+               "NombreMateria" varchar, "NombreAula" varchar, "ReferenciaAula" varchar, "DireccionAula" varchar,
+               "Observaciones" varchar, "NombreUsuario" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT l.AgendaDetalleDiaID, l.FechaLog, a.Fecha, a.HoraInicio, a.HoraFin, COALESCE(a.DocenteID, 0), a.NombreDocente,
+           a.NombreCarrera, a.AliasSeccion, a.NombreMateria, au.NombreAula, l.ReferenciaAula, l.DireccionAula, l.Observaciones,
+           (u.ApellidoPaterno || ' ' || u.ApellidoMaterno || ' ' || u.NombresPersonal)::varchar
+      FROM dbo.AgendaDetalleDiaLog l
+      JOIN dbo.fnAgendaDetalleDia() a ON a.AgendaDetalleDiaID = l.AgendaDetalleDiaID
+      LEFT JOIN dbo.Aula au ON au.AulaID = l.AulaID
+      LEFT JOIN jet.Personal u ON u.PersonalID = l.UsuarioID
+     WHERE l.EmpresaID = p_CodEmpresa
+       AND (p_FechaInicio IS NULL OR p_FechaInicio < DATE '1900-01-01' OR l.FechaLog >= date_trunc('day', p_FechaInicio))
+       AND (p_FechaFin IS NULL OR p_FechaFin < DATE '1900-01-01' OR l.FechaLog < date_trunc('day', p_FechaFin) + interval '1 day')
+       AND (COALESCE(p_DocenteID, 0) = 0 OR a.DocenteID = p_DocenteID)
+     ORDER BY l.FechaLog, l.AgendaDetalleDiaLogID;
+$$;

@@ -425,7 +425,7 @@ namespace LANLENOR.Tests
             var cnPedido = new CNPedido(sesion);
             // A Monday session from 08:00 to 10:00.
             int horarioID = (int)BaseDatosLocal.Ejecutar(
-                "INSERT INTO dbo.HorarioAcademico (Fecha, HoraInicio, HoraFin, EmpresaID) VALUES ('2025-03-10', '08:00', '10:00', {0}) RETURNING HorarioAcademicoID",
+                "INSERT INTO PlanEstudios.HorarioAcademico (Fecha, HoraInicio, HoraFin, EmpresaID) VALUES ('2025-03-10', '08:00', '10:00', {0}) RETURNING HorarioAcademicoID",
                 BaseDatosLocal.Empresa);
             string alias = Unico("Clase");
             int pedidoID = cnPedido.mpGrabarPedidoCabecera(new ENTPedidoRecetaArticulo

@@ -100,7 +100,7 @@ namespace LANLENOR.Tests
         // La clase del grupo en el horario académico de ese día, de 08:00 a 10:00.
         private static void mlHorario(Grupo g, DateTime fecha)
         {
-            mlEntero("INSERT INTO dbo.HorarioAcademico (PlanEstudiosDetalleID, Fecha, HoraInicio, HoraFin, DocenteID, EmpresaID) " +
+            mlEntero("INSERT INTO PlanEstudios.HorarioAcademico (PlanEstudiosDetalleID, Fecha, HoraInicio, HoraFin, DocenteID, EmpresaID) " +
                 "VALUES ({0}, {1}, '08:00', '10:00', 1, {2}) RETURNING HorarioAcademicoID", g.PlanEstudiosDetalleID, fecha, BaseDatosLocal.Empresa);
         }
 
