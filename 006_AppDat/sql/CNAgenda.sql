@@ -75,7 +75,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Sesiones de la agenda según los criterios del reporte (0, vacío o nulo: sin filtro; MateriaID
--- admite una lista '3,7' y '0' es todas). FechaMinimaAgenda y FechaMaximaAgenda: el primer y el
+-- admite una lista '3,7'; sin un número distinto de 0 ('0', 'I' del seguimiento de asistencias) es todas). FechaMinimaAgenda y FechaMaximaAgenda: el primer y el
 -- último día de las semanas de la agenda del período.
 CREATE OR REPLACE FUNCTION dbo.uspGetAgendaDetalleDia(p_PeriodoID integer, p_CarreraID integer, p_SemestreID integer,
     p_MateriaID varchar, p_TurnoID integer, p_SeccionID varchar, p_DocenteID integer, p_DocenteIDAlt integer, p_MesID integer,
@@ -109,7 +109,7 @@ LANGUAGE sql STABLE AS $$
      WHERE (COALESCE(p_PeriodoID, 0) = 0 OR a.PeriodoID = p_PeriodoID)
        AND (COALESCE(p_CarreraID, 0) = 0 OR a.CarreraID = p_CarreraID)
        AND (COALESCE(p_SemestreID, 0) = 0 OR a.SemestreID = p_SemestreID)
-       AND (COALESCE(p_MateriaID, '') IN ('', '0') OR a.MateriaID = ANY (dbo.fnListaEnteros(p_MateriaID)))
+       AND (COALESCE(p_MateriaID, '') !~ '[1-9]' OR a.MateriaID = ANY (dbo.fnListaEnteros(p_MateriaID)))
        AND (COALESCE(p_TurnoID, 0) = 0 OR a.TurnoID = p_TurnoID)
        AND (COALESCE(p_SeccionID, '') = '' OR a.SeccionID = p_SeccionID)
        AND (COALESCE(p_DocenteID, 0) = 0 OR a.DocenteID = p_DocenteID)
