@@ -116,7 +116,7 @@ namespace LANLENOR.Tests
             var g = mlGrupo(2);
             var fecha = new DateTime(2024, 4, 2);
             mlEntero("INSERT INTO dbo.AgendaDetalleDia (PlanEstudiosDetalleID, PeriodoID, SesionID, DocenteID, MateriaID, Fecha, " +
-                "HoraInicio, HoraFin, EmpresaID) VALUES ({0}, {1}, 1, 1, {2}, {3}, '08:00', '10:00', {4}) RETURNING AgendaDetalleDiaID",
+                "HoraInicio, HoraFin, ConfirmadoSN, EmpresaID) VALUES ({0}, {1}, 1, 1, {2}, {3}, '08:00', '10:00', 'S', {4}) RETURNING AgendaDetalleDiaID",
                 g.PlanEstudiosDetalleID, g.PeriodoID, g.MateriaID, fecha, BaseDatosLocal.Empresa);
             mlSesion(g, fecha, "S", "N");
             var cn = new CNAsistencias(BaseDatosLocal.Sesion());
