@@ -633,6 +633,7 @@ CREATE TABLE IF NOT EXISTS dbo.AdmisionPostulante (
     Nota                    varchar(10),
     EstadoID                varchar(3),
     MotivoRetiroID          integer,
+    MatriculaID             integer,
     FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -662,7 +663,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     TurnoID                 smallint,
     SucursalID              smallint,
     TasaID                  integer,
-    TipoPagoID              varchar(3),
+    TipoPagoID              integer,
     MesID                   smallint,
     NroCuota                smallint,
     DescripcionPago         varchar(150),
@@ -1009,6 +1010,7 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoCarrera (
     Comentario              varchar(500),
     Concluido               varchar(2),
     TituladoSiNo            varchar(2),
+    MatriculaLibre          boolean      NOT NULL DEFAULT false,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     SucursalID              smallint,
@@ -1565,4 +1567,104 @@ CREATE TABLE IF NOT EXISTS dbo.PedidoRecetaArticuloDetalle (
     CantAluGrupo            integer,
     Creacion_FechaHora      timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     CodEmpresa              varchar(10)
+);
+
+-- ============================================================================================
+-- Módulo E: matrícula (nómina oficial de cada grupo, registros de asistencia y de notas que la
+-- matrícula revisa o borra, pólizas de seguro de los alumnos)
+-- ============================================================================================
+-- Nómina oficial de un grupo: los alumnos que van en ella (VisualizarSN 1 los muestra) y
+-- AlumnoAdicional, la marca de los agregados a mano. CompaniaID es la empresa (como la escribe CNNomina).
+CREATE TABLE IF NOT EXISTS dbo.NominaAcademica (
+    RegNominaID             serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    AlumnoAdicional         varchar(20),
+    VisualizarSN            smallint     NOT NULL DEFAULT 1,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioRegistro         integer,
+    SucursalRegistro        smallint,
+    CompaniaID              varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Asistencia de una sesión de un grupo y materia; su detalle, la de cada alumno. RowGuid es el
+-- identificador con que la matrícula señala los registros a borrar (RegNotaAsistenciasIDAux.ID).
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
+    RegistroAsistenciaID    serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    DocenteID               integer,
+    FechaSesion             timestamp    NOT NULL,
+    FechaHoraMarcacionDocente timestamp,
+    Desarrollo              varchar(500),
+    TipoDesarrolloID        varchar(3),
+    TipoFechaID             varchar(3),
+    HorasDictadas           varchar(5),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistenciaDetalle (
+    RegistroAsistenciaDetalleID serial   PRIMARY KEY,
+    RegistroAsistenciaID    integer      NOT NULL REFERENCES dbo.RegistroAsistencia ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL,
+    HorasAsistidas          varchar(5),
+    DescripcionJustificacion varchar(250),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+);
+
+-- Notas de una unidad de un grupo y materia; su detalle, la nota de cada alumno por criterio.
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotas (
+    RegistroNotasID         serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalle (
+    RegNotaDetalleID        serial       PRIMARY KEY,
+    RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL,
+    CriterioID              integer,
+    NotaAlumno              numeric(5,2),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+);
+
+-- Certificados de la póliza de seguro de cada alumno; PolizaAceptada nula: aún no responde.
+CREATE TABLE IF NOT EXISTS dbo.PolizaAlumno (
+    PolizaAlumnoDetID       serial       PRIMARY KEY,
+    PolizaID                integer,
+    NroPoliza               varchar(30),
+    PeriodoID               smallint,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    NroCertificado          varchar(30),
+    PolizaAceptada          boolean,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Plantillas de plan de pago por carrera y turno; su detalle es dbo.PlantillaPlanPagoDetalle. (Módulo I
+-- crea la misma tabla.)
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPago (
+    PlantillaID             serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    NombrePlantilla         varchar(150) NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -22,3 +22,87 @@ LANGUAGE sql STABLE AS $$
             OR x.CarreraID::text = ANY (string_to_array(replace(p_ListaCarreras, ' ', ''), ',')))
      ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, x.CarreraID;
 $$;
+
+-- Módulo E: las materias que el alumno ya lleva (el asistente de matrícula no las vuelve a ofrecer) y
+-- las estadísticas de matrícula.
+-- Materias de las matrículas (no anuladas) de los alumnos (AlumnoID separados por comas) en el período y
+-- carrera; semestre 0 y filtro de materias vacío (MateriaID separados por comas) no filtran.
+CREATE OR REPLACE FUNCTION dbo.uspGetMateriasMatriculadasAlumnoXIDMultiple(p_PeriodoID integer, p_CarreraID integer, p_SemestreID integer,
+                                                                           p_ListaAlumnosID varchar, p_FiltroListaMaterias varchar,
+                                                                           p_CodEmpresa varchar)
+RETURNS TABLE ("AlumnoID" integer, "EstadoMateriaID" smallint, "MateriaID" smallint, "Nivel" smallint, "Nublica" boolean,
+               "SemestreMateriaID" integer, "TieneEFSRT" boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT m.AlumnoID, dbo.fnTextoANumero(d.EstadoMateriaID)::smallint, d.MateriaID, COALESCE(d.SemestreID, m.SemestreID)::smallint,
+           false, COALESCE(d.SemestreID, m.SemestreID)::integer, false
+      FROM dbo.Matricula m
+      JOIN dbo.MatriculaDetalle d ON d.MatriculaID = m.MatriculaID
+     WHERE m.EmpresaID = p_CodEmpresa AND m.PeriodoID = p_PeriodoID AND m.CarreraID = p_CarreraID
+       AND m.EstadoID <> '3'
+       AND (COALESCE(p_SemestreID, 0) = 0 OR m.SemestreID = p_SemestreID)
+       AND m.AlumnoID = ANY (string_to_array(COALESCE(NULLIF(regexp_replace(p_ListaAlumnosID, '\s', '', 'g'), ''), '0'), ',')::integer[])
+       AND (COALESCE(BTRIM(p_FiltroListaMaterias), '') = ''
+            OR d.MateriaID = ANY (string_to_array(regexp_replace(p_FiltroListaMaterias, '\s', '', 'g'), ',')::integer[]))
+     ORDER BY m.AlumnoID, d.SemestreID, d.MateriaID;
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.uspGetMateriasMatriculadasAlumno(p_PeriodoID integer, p_CarreraID integer, p_SemestreID integer,
+                                                                p_AlumnoID integer, p_FiltroListaMaterias varchar, p_CodEmpresa varchar)
+RETURNS TABLE ("AlumnoID" integer, "EstadoMateriaID" smallint, "MateriaID" smallint, "Nivel" smallint, "Nublica" boolean,
+               "SemestreMateriaID" integer, "TieneEFSRT" boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT * FROM dbo.uspGetMateriasMatriculadasAlumnoXIDMultiple(p_PeriodoID, p_CarreraID, p_SemestreID, p_AlumnoID::varchar,
+                                                                   p_FiltroListaMaterias, p_CodEmpresa);
+$$;
+
+-- Matrículas registradas por un usuario (0: todos) en un período (0: todos) y entre dos fechas (nulas:
+-- sin límite). NuevoSN 'N': es la primera matrícula del alumno en la carrera; 'A': alumno antiguo.
+CREATE OR REPLACE FUNCTION dbo.uspGetMatriculasPorUsuario(p_PersonaID integer, p_PeriodoID integer, p_FechaIni timestamp,
+                                                          p_FechaFin timestamp, p_CodEmpresa varchar)
+RETURNS TABLE ("CantAntiguos" integer, "CantNuevos" integer, "NuevoSN" varchar, "UsuarioID" integer, "MatriculaID" integer,
+               "FechaMatricula" timestamp)
+LANGUAGE sql STABLE AS $$
+    SELECT 0, 0,
+           CASE WHEN EXISTS (SELECT 1 FROM dbo.Matricula x
+                              WHERE x.AlumnoID = m.AlumnoID AND x.CarreraID = m.CarreraID AND x.EmpresaID = m.EmpresaID
+                                AND x.MatriculaID < m.MatriculaID AND x.EstadoID <> '3') THEN 'A' ELSE 'N' END::varchar,
+           m.UsuarioID, m.MatriculaID, COALESCE(m.FechaMatricula, m.FechaAlta)
+      FROM dbo.Matricula m
+     WHERE m.EmpresaID = p_CodEmpresa AND m.EstadoID <> '3'
+       AND (COALESCE(p_PersonaID, 0) = 0 OR m.UsuarioID = p_PersonaID)
+       AND (COALESCE(p_PeriodoID, 0) = 0 OR m.PeriodoID = p_PeriodoID)
+       AND (p_FechaIni IS NULL OR COALESCE(m.FechaMatricula, m.FechaAlta)::date >= p_FechaIni::date)
+       AND (p_FechaFin IS NULL OR COALESCE(m.FechaMatricula, m.FechaAlta)::date <= p_FechaFin::date)
+     ORDER BY m.UsuarioID, m.MatriculaID;
+$$;
+
+-- Matrículas de los períodos dados (PeriodoID separados por comas) para los indicadores de matrícula,
+-- retención e inserción laboral. EstudianteID es el alumno; AlumnoNuevoCarrera 'S' si es su primera
+-- matrícula en la carrera; ParaleloIDActual numera los grupos (turno y sección) de cada ciclo;
+-- TrabajaBolPe, si el alumno tiene un trabajo registrado en una empresa.
+CREATE OR REPLACE FUNCTION dbo.uspDHBGetMatriculasAll(p_Periodos varchar)
+RETURNS TABLE ("AlumnoNuevoCarrera" varchar, "AlumnoNuevoCarreraID" integer, "AlumnoNuevoID" integer, "CarreraID" integer,
+               "CarreraIDMinDh" integer, "EscuelaID" integer, "EstadoCicloAA" integer, "EstadoIDDh" integer,
+               "EstadoMatriculaID" varchar, "EstudianteID" integer, "MatriculaID" integer, "NombreCarrera" varchar,
+               "NombrePeriodo" varchar, "ParaleloIDActual" integer, "PeriodoID" integer, "SemestreID" integer, "TrabajaBolPe" boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT CASE WHEN x.Primera THEN 'S' ELSE 'N' END::varchar,
+           CASE WHEN x.Primera THEN m.AlumnoID END, m.AlumnoID, m.CarreraID::integer, m.CarreraID::integer, NULL::integer,
+           m.SemestreID::integer, dbo.fnTextoANumero(m.EstadoID), m.EstadoID, m.AlumnoID, m.MatriculaID, c.NombreCarrera,
+           p.NombrePeriodo,
+           (DENSE_RANK() OVER (PARTITION BY m.PeriodoID, m.CarreraID, m.SemestreID ORDER BY m.TurnoID, m.SeccionID))::integer,
+           m.PeriodoID::integer, m.SemestreID::integer,
+           EXISTS (SELECT 1 FROM dbo.AlumnoEmpresa e
+                    WHERE e.AlumnoID = m.AlumnoID AND e.EmpresaID = m.EmpresaID AND e.EstadoID = 'A'
+                      AND COALESCE(e.PracticanteSiNo, 'NO') <> 'SI' AND e.FechaSalida IS NULL)
+      FROM dbo.Matricula m
+      JOIN dbo.Carrera c ON c.CarreraID = m.CarreraID
+      JOIN dbo.Periodo p ON p.PeriodoID = m.PeriodoID
+      CROSS JOIN LATERAL (SELECT NOT EXISTS (SELECT 1 FROM dbo.Matricula y
+                                              WHERE y.AlumnoID = m.AlumnoID AND y.CarreraID = m.CarreraID
+                                                AND y.EmpresaID = m.EmpresaID AND y.EstadoID <> '3'
+                                                AND (y.PeriodoID < m.PeriodoID
+                                                     OR (y.PeriodoID = m.PeriodoID AND y.MatriculaID < m.MatriculaID))) AS Primera) x
+     WHERE m.PeriodoID = ANY (string_to_array(COALESCE(NULLIF(regexp_replace(p_Periodos, '\s', '', 'g'), ''), '0'), ',')::integer[])
+     ORDER BY m.PeriodoID, m.CarreraID, m.SemestreID, m.AlumnoID;
+$$;
