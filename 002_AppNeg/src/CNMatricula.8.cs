@@ -137,7 +137,7 @@ namespace AppNeg
             }
             catch (Exception Ex)
             {
-                appSession.ErrorMsg.Add(Ex.InnerException.Message);
+                appSession.ErrorMsg.Add((Ex.InnerException ?? Ex).Message);
                 return false;
             }
         }
@@ -158,7 +158,7 @@ namespace AppNeg
             }
             catch (Exception Ex)
             {
-                appSession.ErrorMsg.Add(Ex.InnerException.Message);
+                appSession.ErrorMsg.Add((Ex.InnerException ?? Ex).Message);
                 return false;
             }
         }
@@ -303,7 +303,7 @@ namespace AppNeg
                     // Resets to 0 so a caller never receives the ID of an enrolment whose
                     // transaction did not complete.
                     _MatriculaIDResultado = 0;
-                    appSession.ErrorMsg.Add(Ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((Ex.InnerException ?? Ex).Message);
                 }
             }
 
@@ -383,7 +383,7 @@ namespace AppNeg
                 }
                 catch (Exception Ex)
                 {
-                    appSession.ErrorMsg.Add(Ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((Ex.InnerException ?? Ex).Message);
                     return false;
                 }
             }

@@ -299,7 +299,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -350,7 +350,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }        
@@ -419,9 +419,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    // The message is read from InnerException, so the whole error text depends on
-                    // the caught exception having one.
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return false;
                 }
             }

@@ -114,12 +114,14 @@ namespace AppDat
 
         /// <summary>
         /// Ejecuta la función de PostgreSQL y devuelve sus filas (o su valor) como lo haría la
-        /// importación de función del modelo.
+        /// importación de función del modelo. Las filas se leen enteras (PostgreSQL no tiene varios
+        /// resultados abiertos en una conexión): un resultado que el código no lee no deja la conexión ocupada.
         /// </summary>
         private ObjectResult<T> mlEjecutarFuncion<T>(string _Funcion, params ObjectParameter[] _Parametros)
         {
             return ((IObjectContextAdapter)this).ObjectContext.ExecuteStoreQuery<T>(
-                "SELECT * FROM " + mlLlamada(_Funcion, _Parametros), mlParametros(_Parametros));
+                "SELECT * FROM " + mlLlamada(_Funcion, _Parametros), new ExecutionOptions(MergeOption.AppendOnly, false),
+                mlParametros(_Parametros));
         }
 
         /// <summary>

@@ -1,0 +1,323 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AppEnt;
+using AppNeg;
+using Xunit;
+
+namespace LANLENOR.Tests
+{
+    // Módulo de matrícula: cada trabajo por los métodos CN que llaman sus pantallas (el asistente de matrícula,
+    // el reproceso, la migración de alumnos, la nómina, el detalle que cambia un trámite, el acta y las
+    // estadísticas), con datos que hace cada prueba.
+    public class MatriculaTests
+    {
+        #region Datos de prueba
+
+        private static string mlNroUnico()
+        {
+            return (Math.Abs(Guid.NewGuid().GetHashCode()) % 90000000 + 10000000).ToString();
+        }
+
+        private static AppSession mlSesion()
+        {
+            // La nota aprobatoria mínima (00068) y el porcentaje de inasistencias (00065) que leen la matrícula y
+            // el acta; CNLogin guarda los parámetros en memoria, así que se vuelven a leer.
+            mlParametro("00068", "11");
+            mlParametro("00065", "30");
+            return BaseDatosLocal.Sesion();
+        }
+
+        private static void mlParametro(string codigo, string valor)
+        {
+            BaseDatosLocal.Ejecutar("UPDATE dbo.ConfiguracionSistema SET Valor = {0} WHERE EmpresaID = {1} AND Codigo = {2} RETURNING 1",
+                valor, BaseDatosLocal.Empresa, codigo);
+            CNLogin.pConfiguracionSistema = null;
+        }
+
+        private static short mlPeriodo()
+        {
+            return Convert.ToInt16(BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.Periodo (NombrePeriodo, AnioPeriodo, FechaInicio, FechaFin, EstadoID, EmpresaID) " +
+                "VALUES ({0}, 2092, '2092-03-01', '2092-07-31', 'A', {1}) RETURNING PeriodoID::integer",
+                "2092-" + mlNroUnico(), BaseDatosLocal.Empresa));
+        }
+
+        private static short mlCarrera(string tipoCarrera)
+        {
+            return Convert.ToInt16(BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.Carrera (NombreCarrera, TipoCarreraID, NroAutCarrera, EmpresaID) VALUES ({0}, {1}, 'RD 0412-2015', {2}) RETURNING CarreraID::integer",
+                "GASTRONOMIA " + mlNroUnico(), tipoCarrera, BaseDatosLocal.Empresa));
+        }
+
+        private static short mlMateria(string nombre, string tipoMateria)
+        {
+            return Convert.ToInt16(BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.Materia (NombreMateria, TipoMateriaID, Creditos, EmpresaID) VALUES ({0}, {1}, 3, {2}) RETURNING MateriaID::integer",
+                nombre + " " + mlNroUnico(), tipoMateria, BaseDatosLocal.Empresa));
+        }
+
+        // Un grupo (plan de estudios) del período y carrera, semestre 1, turno 1, con las materias dadas.
+        private static int mlGrupo(short periodoID, short carreraID, string seccionID, params short[] materias)
+        {
+            int planID = (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.PlanEstudios (PeriodoID, CarreraID, SemestreID, TurnoID, SeccionID, AliasSeccion, SucursalID, FechaInicio, FechaFin, EmpresaID) " +
+                "VALUES ({0}, {1}, 1, 1, {2}, {3}, 1, '2092-03-02', '2092-07-20', {4}) RETURNING PlanEstudiosID",
+                periodoID, carreraID, seccionID, "GRUPO " + seccionID, BaseDatosLocal.Empresa);
+            foreach (short materiaID in materias)
+            {
+                BaseDatosLocal.Ejecutar("INSERT INTO dbo.PlanEstudiosDetalle (PlanEstudiosID, MateriaID, EmpresaID) VALUES ({0}, {1}, {2}) RETURNING 1",
+                    planID, materiaID, BaseDatosLocal.Empresa);
+            }
+            return planID;
+        }
+
+        private static ENTAlumno mlAlumno()
+        {
+            var alumno = new CNAlumno(BaseDatosLocal.Sesion()).mpGrabarAlumno(new ENTAlumno
+            {
+                ApellidoPaterno = "HUAMAN", ApellidoMaterno = "CCORI", Nombres = "LUIS ALBERTO", TipoDocumentoID = 1,
+                NroDocumento = mlNroUnico(), FechaNacimiento = new DateTime(2003, 8, 9), Sexo = "M", Direccion = "AV. SOL 310"
+            });
+            Assert.NotNull(alumno);
+            return alumno;
+        }
+
+        // Plantilla de plan de pago de la carrera: la matrícula (tasa tipo 1) y dos pensiones (tasa tipo 2).
+        private static int mlPlantilla(short carreraID)
+        {
+            int tasaMatricula = (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.TasaEducativa (TipoTasaID, NombreTasa, CostoTasa, EmpresaID) VALUES (1, 'MATRICULA', 150, {0}) RETURNING TasaEducativaID",
+                BaseDatosLocal.Empresa);
+            int tasaPension = (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.TasaEducativa (TipoTasaID, NombreTasa, CostoTasa, EmpresaID) VALUES (2, 'PENSION', 420, {0}) RETURNING TasaEducativaID",
+                BaseDatosLocal.Empresa);
+            int plantillaID = (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.PlantillaPlanPago (CarreraID, TurnoID, NombrePlantilla, EmpresaID) VALUES ({0}, 1, 'REGULAR 2092', {1}) RETURNING PlantillaID",
+                carreraID, BaseDatosLocal.Empresa);
+            BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.PlantillaPlanPagoDetalle (PlantillaID, TasaEducativaID, TipoTasaID, TurnoID, MesID, Descripcion, Monto, FechaPagoProp, EmpresaID) " +
+                "VALUES ({0}, {1}, 1, 1, 3, 'MATRICULA', 150, '2092-03-01', {3}), ({0}, {2}, 2, 1, 4, 'PENSION ABRIL', 420, '2092-04-05', {3}), " +
+                "({0}, {2}, 2, 1, 5, 'PENSION MAYO', 420, '2092-05-05', {3}) RETURNING 1",
+                plantillaID, tasaMatricula, tasaPension, BaseDatosLocal.Empresa);
+            return plantillaID;
+        }
+
+        private static void mlHistorial(int alumnoID, short periodoID, short carreraID, short materiaID, decimal nota)
+        {
+            BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.AlumnoHistorico (AlumnoID, PeriodoID, CarreraID, SemestreID, SemestreIDMateria, TurnoID, SeccionID, MateriaID, NotaFinalSemestre, PorAsistencia, EstadoInicial, EstadoFinal, EmpresaID) " +
+                "VALUES ({0}, {1}, {2}, 1, 1, 1, '1', {3}, {4}, 100, 'N', 'A', {5}) RETURNING 1",
+                alumnoID, periodoID, carreraID, materiaID, nota, BaseDatosLocal.Empresa);
+        }
+
+        // La matrícula como la arma el asistente (gcObtenerMatricula, gcObtenerDetalleMatricula, gcProcesarPagoAlumno).
+        private static ENTMatricula mlMatricula(int alumnoID, short periodoID, short carreraID, int planID, string seccionID)
+        {
+            return new ENTMatricula
+            {
+                PeriodoID = periodoID, CondicionID = string.Empty, AlumnoID = alumnoID, CarreraID = carreraID, SemestreID = 1, TurnoID = 1,
+                SeccionID = seccionID, PlanEstudiosID = planID, PensunID = 0, FechaMatricula = DateTime.Today, ModoEstudioID = "1",
+                Observaciones = string.Empty, TipoCarreraID = "02", SucursalID = 1, CodigoGrupo = string.Empty
+            };
+        }
+
+        private static List<ENTMatriculaDetalle> mlDetalle(IEnumerable<ENTGetMateriasParaMatricular_Result> materias)
+        {
+            return materias.Select(x => new ENTMatriculaDetalle { SemestreID = 1, MateriaID = x.MateriaID, EstadoMateriaID = x.EstadoMateriaID, TurnoID = x.TurnoID, SeccionID = x.SeccionID }).ToList();
+        }
+
+        private static List<ENTPlanPagoAlumno> mlPlanPago(int alumnoID, IEnumerable<EntPlanPago> plan)
+        {
+            return plan.Select(x => new ENTPlanPagoAlumno
+            {
+                AlumnoID = alumnoID, TipoPagoID = x.TipoTasaID, TasaID = x.TasaID, NroCuota = Convert.ToByte(x.NroCuota), FechaVencimiento = x.FechaCuota,
+                MesID = x.MesID, DescripcionPago = x.Descripcion, MontoCuota = x.MontoAPagar, SaldoCuota = x.Saldo, EstadoID = x.EstadoID
+            }).ToList();
+        }
+
+        // Un alumno matriculado por el asistente en el grupo, con todas sus materias y sin plan de pago.
+        private static int mlMatricular(AppSession sesion, int alumnoID, short periodoID, short carreraID, int planID, string seccionID)
+        {
+            var cn = new CNMatricula(sesion);
+            var materias = cn.mpMateriasParaMatricular(periodoID, 1, carreraID, 1, seccionID, alumnoID);
+            int matriculaID = cn.mpGrabarDatos(mlMatricula(alumnoID, periodoID, carreraID, planID, seccionID), string.Empty, mlDetalle(materias),
+                new List<ENTPlanPagoAlumno>(), string.Empty, BaseDatosLocal.Empresa);
+            Assert.True(matriculaID > 0, string.Join(" ", sesion.ErrorMsg));
+            return matriculaID;
+        }
+
+        #endregion
+
+        #region Matricular a un alumno (asistente de matrícula)
+
+        [Fact]
+        public void ElAsistenteMatriculaAlAlumnoConLasMateriasDelGrupoYSuPlanDePago()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            short cocina = mlMateria("COCINA BASICA", "C"), panaderia = mlMateria("PANADERIA", "C");
+            int plan = mlGrupo(periodo, carrera, "1", cocina, panaderia);
+            int plantilla = mlPlantilla(carrera);
+            var alumno = mlAlumno();
+            var cn = new CNMatricula(sesion);
+
+            var materias = cn.mpMateriasParaMatricular(periodo, 1, carrera, 1, "1", alumno.AlumnoID);
+            Assert.Equal(new[] { cocina, panaderia }.OrderBy(x => x), materias.Select(x => x.MateriaID).OrderBy(x => x));
+
+            var cnPlanPago = new CNPlanPago(sesion);
+            var plantillas = new CNPlantillaPlanPago(sesion).mpObtenerPlantillaPlanPago(carrera).Where(x => x.Activo).ToList();
+            Assert.Equal(plantilla, plantillas.Select(x => x.PlantillaID).Distinct().Single());
+            var cuotas = cnPlanPago.mlGeneracionPlanPagoEntidad(CNEnumeraciones.enTipoPlanPago.TitularBD, periodo, plantilla, carrera, 1, 1, "000");
+            Assert.Equal(new short[] { 0, 1, 2 }, cuotas.OrderBy(x => x.FechaCuota).Select(x => x.NroCuota));
+
+            int matriculaID = cn.mpGrabarDatos(mlMatricula(alumno.AlumnoID, periodo, carrera, plan, "1"), string.Empty, mlDetalle(materias),
+                mlPlanPago(alumno.AlumnoID, cuotas), string.Empty, BaseDatosLocal.Empresa);
+
+            Assert.True(matriculaID > 0, string.Join(" ", sesion.ErrorMsg));
+            var detalle = cn.mpObtenerDetalleMatriculaDesdeBaseDeDatos(matriculaID);
+            Assert.Equal(2, detalle.Count);
+            Assert.All(detalle, x => Assert.Equal("1", x.SeccionID));
+            var pagos = cn.mpObtenerPlanPagoAlumnoXMatricula(matriculaID);
+            Assert.Equal(990m, pagos.Sum(x => x.MontoCuota));
+            Assert.Equal(990m, pagos.Sum(x => x.SaldoCuota));
+            var matricula = cn.mpMatriculasAlumno(alumno.AlumnoID).First(x => x.MatriculaID == matriculaID);
+            Assert.Equal(CNEnumeraciones.enEstadoMatriculaBD.Matriculado, matricula.EstadoID);
+            // Ya matriculado en ellas, el grupo no vuelve a ofrecerle las materias.
+            Assert.Empty(cn.mpMateriasParaMatricular(periodo, 1, carrera, 1, "1", alumno.AlumnoID));
+        }
+
+        [Fact]
+        public void NoSeOfrecenLasMateriasAprobadasYLasDesaprobadasQuedanComoCargo()
+        {
+            var sesion = mlSesion();
+            short periodoAnterior = mlPeriodo(), periodo = mlPeriodo(), carrera = mlCarrera("02");
+            short aprobada = mlMateria("NUTRICION", "C"), desaprobada = mlMateria("COSTOS", "C"), recuperada = mlMateria("HIGIENE", "C");
+            mlGrupo(periodo, carrera, "1", aprobada, desaprobada);
+            var alumno = mlAlumno();
+            mlHistorial(alumno.AlumnoID, periodoAnterior, carrera, aprobada, 15);
+            mlHistorial(alumno.AlumnoID, periodoAnterior, carrera, desaprobada, 8);
+            mlHistorial(alumno.AlumnoID, periodoAnterior, carrera, recuperada, 9);
+            mlHistorial(alumno.AlumnoID, periodo, carrera, recuperada, 12);
+            var cn = new CNMatricula(sesion);
+
+            var ofrecidas = cn.mpMateriasParaMatricular(periodo, 1, carrera, 1, "1", alumno.AlumnoID);
+            Assert.Equal(new[] { desaprobada }, ofrecidas.Select(x => x.MateriaID));
+
+            // Cargo: desaprobada y nunca aprobada después; la que se aprobó luego ya no es cargo.
+            var cargo = cn.mpObtenerMateriasCargoParaMatricular(alumno.AlumnoID);
+            Assert.Equal(new[] { desaprobada }, cargo.Select(x => x.MateriaID));
+            Assert.Equal(8, cargo[0].NotaFinalSemestre);
+        }
+
+        [Fact]
+        public void SiFallaUnaCuotaNoQuedaNadaDeLaMatricula()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            int plan = mlGrupo(periodo, carrera, "1", mlMateria("REPOSTERIA", "C"));
+            var alumno = mlAlumno();
+            var cn = new CNMatricula(sesion);
+            var materias = cn.mpMateriasParaMatricular(periodo, 1, carrera, 1, "1", alumno.AlumnoID);
+            // La cuota es de un alumno que no existe: su inserción falla dentro de la transacción.
+            var cuotas = new List<ENTPlanPagoAlumno> { new ENTPlanPagoAlumno { AlumnoID = -1, TipoPagoID = 2, NroCuota = 1, FechaVencimiento = new DateTime(2092, 4, 5), MontoCuota = 420, DescripcionPago = "PENSION" } };
+
+            Assert.Equal(0, cn.mpGrabarDatos(mlMatricula(alumno.AlumnoID, periodo, carrera, plan, "1"), string.Empty, mlDetalle(materias), cuotas, string.Empty, BaseDatosLocal.Empresa));
+
+            Assert.NotEmpty(sesion.ErrorMsg);
+            Assert.Empty(cn.mpMatriculasAlumno(alumno.AlumnoID));
+        }
+
+        [Fact]
+        public void LasReglasDeLaMatriculaRechazanLosDatosQueFaltan()
+        {
+            var sesion = mlSesion();
+            var cn = new CNMatricula(sesion);
+            var matricula = mlMatricula(mlAlumno().AlumnoID, mlPeriodo(), mlCarrera("CAD"), 0, "1");
+
+            // Carrera CAD: el semestre y el plan de estudios son obligatorios.
+            matricula.TipoCarreraID = "CAD";
+            matricula.SemestreID = 0;
+            Assert.False(cn.mlValidarDatos(matricula, string.Empty, new List<ENTMatriculaDetalle>(), new List<ENTPlanPagoAlumno>()));
+            Assert.Equal("Falta seleccionar el Semestre.", sesion.ErrorMsg.Single());
+            matricula.SemestreID = 1;
+            matricula.PensunID = 3;
+            Assert.False(cn.mlValidarDatos(matricula, string.Empty, new List<ENTMatriculaDetalle>(), new List<ENTPlanPagoAlumno>()));
+            Assert.StartsWith("Falta indicar el numero semanas", sesion.ErrorMsg.Single());
+
+            // Con el parámetro MuestraGrupo en "1" el grupo de carrera es obligatorio.
+            try
+            {
+                mlParametro("00060", "1");
+                matricula.TipoCarreraID = "02";
+                Assert.Equal(0, cn.mpGrabarDatos(matricula, string.Empty, new List<ENTMatriculaDetalle>(), new List<ENTPlanPagoAlumno>(), string.Empty, BaseDatosLocal.Empresa));
+                Assert.Equal("Falta seleccionar el grupo de Carrera.", sesion.ErrorMsg.Single());
+            }
+            finally
+            {
+                mlParametro("00060", string.Empty);
+            }
+        }
+
+        [Fact]
+        public void UnaMatriculaConCuotasPagadasNoSeRetira()
+        {
+            var sesion = mlSesion();
+            var cn = new CNMatricula(sesion);
+            var matricula = mlMatricula(mlAlumno().AlumnoID, mlPeriodo(), mlCarrera("02"), 0, "1");
+            matricula.EstadoID = "RET";
+            var pagada = new ENTPlanPagoAlumno { MontoCuota = 420, SaldoCuota = 120, EstadoID = "1" };
+            var pendiente = new ENTPlanPagoAlumno { MontoCuota = 420, SaldoCuota = 420, EstadoID = "1" };
+
+            Assert.True(cn.mlValidarDatos(matricula, string.Empty, new List<ENTMatriculaDetalle>(), new List<ENTPlanPagoAlumno> { pendiente }));
+            Assert.False(cn.mlValidarDatos(matricula, string.Empty, new List<ENTMatriculaDetalle>(), new List<ENTPlanPagoAlumno> { pendiente, pagada }));
+            Assert.StartsWith("Imposible retirar matricula", sesion.ErrorMsg.Single());
+        }
+
+        [Fact]
+        public void UnaSolicitudOficialDeUnAlumnoYaMatriculadoEnElSemestreSeRechaza()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            int plan = mlGrupo(periodo, carrera, "1", mlMateria("BAR", "C"));
+            var alumno = mlAlumno();
+            mlMatricular(sesion, alumno.AlumnoID, periodo, carrera, plan, "1");
+            var cn = new CNMatricula(sesion);
+
+            try
+            {
+                mlParametro("00161", CNEnumeraciones.enSiNo.enSi);
+                Assert.Equal(CNEnumeraciones.enValidacionMatricula.enCambiarTurnoSeccion,
+                    cn.mpValidarMatricula(alumno.AlumnoID, CNEnumeraciones.enTipoGestion.enSolicitud, CNEnumeraciones.enCondicionMatricula.enOficial, periodo, carrera, 1, 1, "1"));
+                Assert.Equal(CNEnumeraciones.enValidacionMatricula.enYaMatriculado,
+                    cn.mpValidarMatricula(alumno.AlumnoID, CNEnumeraciones.enTipoGestion.enSolicitud, CNEnumeraciones.enCondicionMatricula.enOficial, periodo, carrera, 1, 2, "2"));
+            }
+            finally
+            {
+                mlParametro("00161", string.Empty);
+            }
+        }
+
+        [Fact]
+        public void ElPlanDePagoSeNumeraPorFechaYUnaTasaUnicaNoSeDuplica()
+        {
+            var cn = new CNPlanPago(mlSesion());
+            var plan = new List<EntPlanPago>
+            {
+                new EntPlanPago { Descripcion = "MATRICULA", TipoTasaID = 1, FechaCuota = new DateTime(2092, 3, 1), MontoAPagar = 150 },
+                new EntPlanPago { Descripcion = "PENSION", TipoTasaID = 2, NroCuota = 1, FechaCuota = new DateTime(2092, 4, 5), MontoAPagar = 420, MesID = 4 }
+            };
+
+            Assert.Null(cn.mpDuplicarPago(plan, plan[0]));
+            plan = cn.mpReordenarPagos(cn.mpDuplicarPago(plan, plan[0].TipoTasaID == 2 ? plan[0] : plan[1]));
+            Assert.Equal(new DateTime(2092, 5, 5), plan.Last().FechaCuota);
+            plan = cn.mlAgregarPagoPlanPago(plan, new ENTGetTasaEducativa_Result { NombreTasa = "PENSION", TipoTasaID = 2, CostoTasa = 420, TasaEducativaID = 7 }, new DateTime(2092, 2, 5), 2);
+            plan = cn.mpReordenarPagos(plan);
+
+            Assert.Equal(new short[] { 1, 0, 2, 3 }, plan.Select(x => x.NroCuota));
+            Assert.Equal(new DateTime(2092, 2, 5), plan[0].FechaCuota);
+        }
+
+        #endregion
+    }
+}
