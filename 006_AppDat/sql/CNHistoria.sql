@@ -2,8 +2,8 @@
 -- sus entradas manuales y su reconstrucción desde las matrículas, subsanaciones y convalidaciones.
 SET search_path = dbo, jet, public;
 
--- Historial; cada filtro en 0 o vacío no filtra. PeriodoInicio / PeriodoFin: primer y último período
--- del alumno en la carrera.
+-- Historial; cada filtro en 0 o vacío no filtra. PeriodoInicio / PeriodoFin: las fechas de inicio y fin
+-- del período de la entrada (el acta las lee como fechas).
 CREATE OR REPLACE FUNCTION dbo.uspGetAlumnoHistorial(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer, p_MateriaID integer,
     p_TurnoID integer, p_SeccionID varchar, p_AlumnoID integer, p_CodEmpresa varchar)
 RETURNS TABLE ("AlumnoID" integer, "CarreraID" smallint, "EstadoFinal" varchar, "EstadoInicial" varchar,
@@ -13,19 +13,13 @@ RETURNS TABLE ("AlumnoID" integer, "CarreraID" smallint, "EstadoFinal" varchar, 
                "SeccionID" varchar)
 LANGUAGE sql STABLE AS $$
     SELECT h.AlumnoID, h.CarreraID, h.EstadoFinal, h.EstadoInicial, h.HistoricoAlumnoID, h.MateriaID, h.Migrado,
-           p.NombrePeriodo, COALESCE(h.NotaFinalSemestre, 0), pf.NombrePeriodo, COALESCE(h.PeriodoID, 0)::smallint,
-           pi.NombrePeriodo, COALESCE(h.PorAsistencia, 0)::varchar,
+           p.NombrePeriodo, COALESCE(h.NotaFinalSemestre, 0), to_char(p.FechaFin, 'YYYY-MM-DD')::varchar,
+           COALESCE(h.PeriodoID, 0)::smallint, to_char(p.FechaInicio, 'YYYY-MM-DD')::varchar, COALESCE(h.PorAsistencia, 0)::varchar,
            COALESCE(h.SemestreID, h.SemestreIDMateria, 0)::integer, m.NombreMateria, COALESCE(h.TurnoID, 0)::integer,
            h.SeccionID
       FROM dbo.AlumnoHistorico h
       LEFT JOIN dbo.Periodo p ON p.PeriodoID = h.PeriodoID
       LEFT JOIN dbo.Materia m ON m.MateriaID = h.MateriaID
-      LEFT JOIN LATERAL (SELECT (array_agg(x.NombrePeriodo ORDER BY x.FechaInicio))[1] AS Inicio,
-                                (array_agg(x.NombrePeriodo ORDER BY x.FechaInicio DESC))[1] AS Fin
-                           FROM dbo.AlumnoHistorico y JOIN dbo.Periodo x ON x.PeriodoID = y.PeriodoID
-                          WHERE y.AlumnoID = h.AlumnoID AND y.CarreraID = h.CarreraID) r ON true
-      LEFT JOIN LATERAL (SELECT r.Inicio AS NombrePeriodo) pi ON true
-      LEFT JOIN LATERAL (SELECT r.Fin AS NombrePeriodo) pf ON true
      WHERE h.EmpresaID = p_CodEmpresa
        AND (COALESCE(p_PeriodoID, 0) = 0 OR h.PeriodoID = p_PeriodoID)
        AND (COALESCE(p_SemestreID, 0) = 0 OR COALESCE(h.SemestreID, h.SemestreIDMateria) = p_SemestreID)

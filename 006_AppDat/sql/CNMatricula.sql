@@ -141,26 +141,36 @@ END;
 $$;
 
 -- Quita una materia de la matrícula junto con las notas y asistencias que el alumno tiene en ella en
--- ese grupo.
+-- ese grupo. Período, carrera y alumno en 0 son los de la matrícula; semestre, turno y sección en 0 o
+-- vacíos no filtran.
 CREATE OR REPLACE FUNCTION dbo.uspMatriculaDetalleNotaAsistenciaDelete(p_MatriculaID integer, p_PeriodoID integer, p_SemestreID integer,
                                                                        p_CarreraID integer, p_MateriaID integer, p_TurnoID integer,
                                                                        p_SeccionID varchar, p_AlumnoID integer)
 RETURNS integer
 LANGUAGE plpgsql AS $$
 DECLARE
+    v_PeriodoID integer;
+    v_CarreraID integer;
+    v_AlumnoID integer;
     v_filas integer;
 BEGIN
+    SELECT COALESCE(NULLIF(p_PeriodoID, 0), m.PeriodoID), COALESCE(NULLIF(p_CarreraID, 0), m.CarreraID),
+           COALESCE(NULLIF(p_AlumnoID, 0), m.AlumnoID)
+      INTO v_PeriodoID, v_CarreraID, v_AlumnoID
+      FROM dbo.Matricula m
+     WHERE m.MatriculaID = p_MatriculaID;
+
     DELETE FROM dbo.RegistroNotasDetalle d
      USING dbo.RegistroNotas r
-     WHERE r.RegistroNotasID = d.RegistroNotasID AND d.AlumnoID = p_AlumnoID
-       AND r.PeriodoID = p_PeriodoID AND r.CarreraID = p_CarreraID AND r.MateriaID = p_MateriaID
+     WHERE r.RegistroNotasID = d.RegistroNotasID AND d.AlumnoID = v_AlumnoID
+       AND r.PeriodoID = v_PeriodoID AND r.CarreraID = v_CarreraID AND r.MateriaID = p_MateriaID
        AND (COALESCE(p_SemestreID, 0) = 0 OR r.SemestreID = p_SemestreID)
        AND (COALESCE(p_TurnoID, 0) = 0 OR r.TurnoID = p_TurnoID)
        AND (COALESCE(BTRIM(p_SeccionID), '') = '' OR BTRIM(r.SeccionID) = BTRIM(p_SeccionID));
     DELETE FROM dbo.RegistroAsistenciaDetalle d
      USING dbo.RegistroAsistencia r
-     WHERE r.RegistroAsistenciaID = d.RegistroAsistenciaID AND d.AlumnoID = p_AlumnoID
-       AND r.PeriodoID = p_PeriodoID AND r.CarreraID = p_CarreraID AND r.MateriaID = p_MateriaID
+     WHERE r.RegistroAsistenciaID = d.RegistroAsistenciaID AND d.AlumnoID = v_AlumnoID
+       AND r.PeriodoID = v_PeriodoID AND r.CarreraID = v_CarreraID AND r.MateriaID = p_MateriaID
        AND (COALESCE(p_SemestreID, 0) = 0 OR r.SemestreID = p_SemestreID)
        AND (COALESCE(p_TurnoID, 0) = 0 OR r.TurnoID = p_TurnoID)
        AND (COALESCE(BTRIM(p_SeccionID), '') = '' OR BTRIM(r.SeccionID) = BTRIM(p_SeccionID));

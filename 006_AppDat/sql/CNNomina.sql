@@ -66,12 +66,13 @@ END;
 $$;
 
 -- Ejecuta la sentencia que arma el código (CNSQL.mpArmarCadenaInsertSQL...). La fecha de registro que
--- escribe CNFunciones.mpGetDateTimeString en la forma de SQL Server es la fecha y hora de ahora.
+-- escribe CNFunciones.mpGetDateTimeString en la forma de SQL Server (con sus comas vueltas puntos por
+-- CNSQL) es la fecha y hora de ahora.
 CREATE OR REPLACE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
 RETURNS integer
 LANGUAGE plpgsql AS $$
 BEGIN
-    EXECUTE regexp_replace(p_Script, 'convert\s*\(\s*DateTime\s*,\s*''(getdate|sysdate)''\s*,\s*103\s*\)', 'LOCALTIMESTAMP', 'gi');
+    EXECUTE regexp_replace(p_Script, 'convert\s*\(\s*DateTime\s*[,.]\s*''(getdate|sysdate)''\s*[,.]\s*103\s*\)', 'LOCALTIMESTAMP', 'gi');
     RETURN 1;
 END;
 $$;

@@ -64,10 +64,13 @@ namespace LANLENOR.Tests
                 "INSERT INTO dbo.PlanEstudios (PeriodoID, CarreraID, SemestreID, TurnoID, SeccionID, AliasSeccion, SucursalID, FechaInicio, FechaFin, EmpresaID) " +
                 "VALUES ({0}, {1}, 1, 1, {2}, {3}, 1, '2092-03-02', '2092-07-20', {4}) RETURNING PlanEstudiosID",
                 periodoID, carreraID, seccionID, "GRUPO " + seccionID, BaseDatosLocal.Empresa);
+            int docenteID = (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO jet.Personal (NroDocumento, ApellidoPaterno, ApellidoMaterno, NombresPersonal, EmpresaID) VALUES ({0}, 'SALAS', 'ROJAS', 'MARTA', {1}) RETURNING PersonalID",
+                mlNroUnico(), BaseDatosLocal.Empresa);
             foreach (short materiaID in materias)
             {
-                BaseDatosLocal.Ejecutar("INSERT INTO dbo.PlanEstudiosDetalle (PlanEstudiosID, MateriaID, EmpresaID) VALUES ({0}, {1}, {2}) RETURNING 1",
-                    planID, materiaID, BaseDatosLocal.Empresa);
+                BaseDatosLocal.Ejecutar("INSERT INTO dbo.PlanEstudiosDetalle (PlanEstudiosID, MateriaID, DocenteID, EmpresaID) VALUES ({0}, {1}, {2}, {3}) RETURNING 1",
+                    planID, materiaID, docenteID, BaseDatosLocal.Empresa);
             }
             return planID;
         }
@@ -145,6 +148,19 @@ namespace LANLENOR.Tests
                 new List<ENTPlanPagoAlumno>(), string.Empty, BaseDatosLocal.Empresa);
             Assert.True(matriculaID > 0, string.Join(" ", sesion.ErrorMsg));
             return matriculaID;
+        }
+
+        // Una nota y una asistencia del alumno en la materia del grupo (período, carrera, semestre 1, turno 1).
+        private static void mlNotaYAsistencia(int alumnoID, short periodoID, short carreraID, short materiaID, string seccionID)
+        {
+            int registro = (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.RegistroNotas (PeriodoID, SemestreID, CarreraID, MateriaID, TurnoID, SeccionID, UnidadID, EmpresaID) VALUES ({0}, 1, {1}, {2}, 1, {3}, 1, {4}) RETURNING RegistroNotasID",
+                periodoID, carreraID, materiaID, seccionID, BaseDatosLocal.Empresa);
+            BaseDatosLocal.Ejecutar("INSERT INTO dbo.RegistroNotasDetalle (RegistroNotasID, AlumnoID, CriterioID, NotaAlumno) VALUES ({0}, {1}, 1, 14) RETURNING 1", registro, alumnoID);
+            int asistencia = (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.RegistroAsistencia (PeriodoID, SemestreID, CarreraID, MateriaID, TurnoID, SeccionID, UnidadID, FechaSesion, EmpresaID) VALUES ({0}, 1, {1}, {2}, 1, {3}, 1, '2092-03-10', {4}) RETURNING RegistroAsistenciaID",
+                periodoID, carreraID, materiaID, seccionID, BaseDatosLocal.Empresa);
+            BaseDatosLocal.Ejecutar("INSERT INTO dbo.RegistroAsistenciaDetalle (RegistroAsistenciaID, AlumnoID, HorasAsistidas) VALUES ({0}, {1}, 'A') RETURNING 1", asistencia, alumnoID);
         }
 
         #endregion
@@ -316,6 +332,295 @@ namespace LANLENOR.Tests
 
             Assert.Equal(new short[] { 1, 0, 2, 3 }, plan.Select(x => x.NroCuota));
             Assert.Equal(new DateTime(2092, 2, 5), plan[0].FechaCuota);
+        }
+
+        #endregion
+
+        #region Reprocesar las materias de un grupo
+
+        [Fact]
+        public void ElReprocesoAgregaALasMatriculasDelGrupoLasMateriasQueLesFaltan()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            short etica = mlMateria("ETICA", "C");
+            int plan = mlGrupo(periodo, carrera, "1", etica);
+            var alumno = mlAlumno();
+            int matriculaID = mlMatricular(sesion, alumno.AlumnoID, periodo, carrera, plan, "1");
+            // El grupo gana una materia después de la matrícula.
+            short ingles = mlMateria("INGLES TECNICO", "C");
+            BaseDatosLocal.Ejecutar("INSERT INTO dbo.PlanEstudiosDetalle (PlanEstudiosID, MateriaID, EmpresaID) VALUES ({0}, {1}, {2}) RETURNING 1", plan, ingles, BaseDatosLocal.Empresa);
+            var cn = new CNMatricula(sesion);
+
+            Assert.True(cn.mpReProcesarMateriasMatriculaXGrupo(new PlanBasicoAux { PeriodoID = periodo, SemestreID = 1, CarreraID = carrera, TurnoID = 1, SeccionID = "1" }),
+                string.Join(" ", sesion.ErrorMsg));
+
+            Assert.Equal(new[] { etica, ingles }.OrderBy(x => x), cn.mpObtenerDetalleMatriculaDesdeBaseDeDatos(matriculaID).Select(x => x.MateriaID).OrderBy(x => x));
+        }
+
+        #endregion
+
+        #region Pasar alumnos de un grupo a otro
+
+        [Fact]
+        public void ElAlumnoPasaAOtroGrupoYSeBorranSusNotasYAsistenciasDelAnterior()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            short materia = mlMateria("SERVICIO DE SALA", "C");
+            int grupoA = mlGrupo(periodo, carrera, "1", materia);
+            mlGrupo(periodo, carrera, "2", materia);
+            var alumno = mlAlumno();
+            int matriculaID = mlMatricular(sesion, alumno.AlumnoID, periodo, carrera, grupoA, "1");
+            mlNotaYAsistencia(alumno.AlumnoID, periodo, carrera, materia, "1");
+            var cn = new CNMatricula(sesion);
+
+            var matriculados = cn.mpObtenerAlumnosMatriculadosPorGrupo(periodo, 1, carrera, 0, 1, "1", CNEnumeraciones.enEstadoMatricula.enRegulares, CNEnumeraciones.enEstadoMateria.enExcluirAlumnosCargo);
+            var fila = matriculados.Single(x => x.AlumnoID == alumno.AlumnoID);
+            Assert.Equal(matriculaID, fila.MatriculaID);
+            Assert.Equal("A la espera de que el alumno cambie de estado", fila.EstadoCertificadoPoliza);
+            var origen = new PlanBasicoAux { PeriodoID = periodo, SemestreID = 1, CarreraID = carrera, TurnoID = 1, SeccionID = "1", MatriculaID = matriculaID };
+            var registros = cn.mlExistenNotasOAsistenciasCargadas(alumno.AlumnoID, origen);
+            Assert.Equal(new[] { 1, 2 }, registros.Select(x => x.TipoID).OrderBy(x => x));
+
+            var destino = new PlanBasicoAux { PeriodoID = periodo, SemestreID = 1, CarreraID = carrera, TurnoID = 1, SeccionID = "2", MatriculaID = matriculaID };
+            Assert.True(new CNPlanEstudios(sesion).mpMigrarAlumnosDeUnGrupoAOtro(destino, registros), string.Join(" ", sesion.ErrorMsg));
+
+            Assert.Empty(cn.mlExistenNotasOAsistenciasCargadas(alumno.AlumnoID, origen));
+            Assert.DoesNotContain(cn.mpObtenerAlumnosMatriculadosPorGrupo(periodo, 1, carrera, 0, 1, "1", CNEnumeraciones.enEstadoMatricula.enRegulares, CNEnumeraciones.enEstadoMateria.enExcluirAlumnosCargo), x => x.AlumnoID == alumno.AlumnoID);
+            Assert.Contains(cn.mpObtenerAlumnosMatriculadosPorGrupo(periodo, 1, carrera, 0, 1, "2", CNEnumeraciones.enEstadoMatricula.enRegulares, CNEnumeraciones.enEstadoMateria.enExcluirAlumnosCargo), x => x.AlumnoID == alumno.AlumnoID);
+        }
+
+        [Fact]
+        public void LaListaDelGrupoDaElEstadoDeLaPolizaDeCadaAlumno()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            int plan = mlGrupo(periodo, carrera, "1", mlMateria("MARKETING", "C"));
+            var aceptante = mlAlumno();
+            var rechazante = mlAlumno();
+            mlMatricular(sesion, aceptante.AlumnoID, periodo, carrera, plan, "1");
+            mlMatricular(sesion, rechazante.AlumnoID, periodo, carrera, plan, "1");
+            BaseDatosLocal.Ejecutar("INSERT INTO dbo.PolizaAlumno (PolizaID, NroPoliza, PeriodoID, AlumnoID, NroCertificado, PolizaAceptada, EmpresaID) " +
+                "VALUES (1, 'P-77', {0}, {1}, 'C-1', false, {3}), (1, 'P-77', {0}, {1}, 'C-2', true, {3}), (1, 'P-77', {0}, {2}, 'C-3', false, {3}) RETURNING 1",
+                periodo, aceptante.AlumnoID, rechazante.AlumnoID, BaseDatosLocal.Empresa);
+
+            var lista = new CNMatricula(sesion).mpObtenerAlumnosMatriculadosPorGrupo(periodo, 1, carrera, 0, 1, "1", CNEnumeraciones.enEstadoMatricula.enRegulares, CNEnumeraciones.enEstadoMateria.enExcluirAlumnosCargo);
+
+            var acepto = lista.Single(x => x.AlumnoID == aceptante.AlumnoID);
+            Assert.Equal("Aceptada", acepto.EstadoCertificadoPoliza);
+            Assert.Equal("P-77-C-2", acepto.NroCertificadoPoliza);
+            Assert.Equal("Rechazada", lista.Single(x => x.AlumnoID == rechazante.AlumnoID).EstadoCertificadoPoliza);
+        }
+
+        #endregion
+
+        #region Nómina oficial de matrícula
+
+        [Fact]
+        public void LaNominaDelGrupoSeGrabaConLosAlumnosAgregadosYLosQueNoSeMuestran()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            short materia = mlMateria("ENOLOGIA", "C");
+            int plan = mlGrupo(periodo, carrera, "1", materia);
+            var primero = mlAlumno();
+            var segundo = mlAlumno();
+            var agregado = mlAlumno();
+            mlMatricular(sesion, primero.AlumnoID, periodo, carrera, plan, "1");
+            mlMatricular(sesion, segundo.AlumnoID, periodo, carrera, plan, "1");
+            var cn = new CNNomina(sesion);
+
+            var nomina = cn.mlObtenerNomina(periodo, 1, carrera, 1, "1");
+            Assert.Equal(new[] { primero.AlumnoID, segundo.AlumnoID }.OrderBy(x => x), nomina.Select(x => x.AlumnoID).OrderBy(x => x));
+            Assert.All(nomina, x => Assert.Null(x.RegNominaID));
+            Assert.Equal(new DateTime(2092, 3, 2), nomina[0].FechaInicio);
+
+            // Como la graba la lista de la nómina (EnrollmentRosterControl): el segundo no se muestra y se agrega uno a mano.
+            var grabar = nomina.Select(x => new ENTNominaAcademica { AlumnoID = x.AlumnoID, PeriodoID = periodo, SemestreID = 1, CarreraID = carrera, TurnoID = 1, SeccionID = "1", AlumnoAdicional = "0", VisualizarSN = x.AlumnoID != segundo.AlumnoID }).ToList();
+            grabar.Add(new ENTNominaAcademica { AlumnoID = agregado.AlumnoID, PeriodoID = periodo, SemestreID = 1, CarreraID = carrera, TurnoID = 1, SeccionID = "1", AlumnoAdicional = "1", VisualizarSN = true });
+            Assert.True(cn.mlGrabarNomina(grabar), string.Join(" ", sesion.ErrorMsg));
+            Assert.True(cn.mlGrabarNomina(grabar), string.Join(" ", sesion.ErrorMsg));
+
+            nomina = cn.mlObtenerNomina(periodo, 1, carrera, 1, "1");
+            Assert.Equal(3, nomina.Count);
+            Assert.All(nomina, x => Assert.NotNull(x.RegNominaID));
+            Assert.False(nomina.Single(x => x.AlumnoID == segundo.AlumnoID).VisualizarSN);
+            Assert.Equal(0, nomina.Single(x => x.AlumnoID == agregado.AlumnoID).MatriculaID);
+            Assert.Equal(3, CNNomina.gFilasOriginales.Count);
+
+            // Las materias matriculadas de los alumnos de la nómina, que la plantilla de la nómina marca.
+            var materias = new CNMatricula(sesion).mpObtenerMateriasMatriculadasAlumnosLista(periodo, 1, carrera, 0, 1, "1", primero.AlumnoID + "," + agregado.AlumnoID);
+            Assert.Equal(new[] { primero.AlumnoID }, materias.Select(x => x.AlumnoID));
+            Assert.Equal(materia, materias[0].MateriaID);
+        }
+
+        [Fact]
+        public void UnaNominaSinAlumnosNoSeGraba()
+        {
+            var sesion = mlSesion();
+            Assert.False(new CNNomina(sesion).mlGrabarNomina(new List<ENTNominaAcademica>()));
+            Assert.NotEmpty(sesion.ErrorMsg);
+        }
+
+        #endregion
+
+        #region Cambios de matrícula por un trámite
+
+        [Fact]
+        public void ElTramiteAgregaCambiaYQuitaMateriasDeLaMatricula()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            short base1 = mlMateria("FRANCES", "C");
+            int plan = mlGrupo(periodo, carrera, "1", base1);
+            var alumno = mlAlumno();
+            int matriculaID = mlMatricular(sesion, alumno.AlumnoID, periodo, carrera, plan, "1");
+            short agregada = mlMateria("PASTELERIA", "C");
+            var cn = new CNMatricula(sesion);
+            var detalle = cn.mpObtenerDetalleMatriculaDesdeBaseDeDatos(matriculaID);
+
+            // Como las graba EnrollmentDetailForm: la existente cambia de sección y se agrega otra (MatriculaDetalleID 0).
+            detalle[0].SeccionID = "2";
+            detalle[0].TurnoID = 1;
+            detalle.Add(new ENTMatriculaDetalle { MatriculaDetalleID = 0, MatriculaID = matriculaID, MateriaID = agregada, SemestreID = 1, TurnoID = 1, SeccionID = "1", EstadoMateriaID = "1" });
+            Assert.True(cn.mpGrabarMatriculaDetalle(detalle), string.Join(" ", sesion.ErrorMsg));
+
+            var grabado = cn.mpObtenerDetalleMatriculaDesdeBaseDeDatos(matriculaID);
+            Assert.Equal("2", grabado.Single(x => x.MateriaID == base1).SeccionID);
+            Assert.Contains(grabado, x => x.MateriaID == agregada);
+
+            // Quitar la materia borra también sus notas y asistencias.
+            mlNotaYAsistencia(alumno.AlumnoID, periodo, carrera, agregada, "1");
+            Assert.True(cn.mpEliminarMatriculaDetalle(new PlanBasicoAux { MatriculaID = matriculaID, MateriaID = agregada, SemestreID = 1, TurnoID = 1, SeccionID = "1" }));
+            Assert.DoesNotContain(cn.mpObtenerDetalleMatriculaDesdeBaseDeDatos(matriculaID), x => x.MateriaID == agregada);
+            Assert.Empty(cn.mlExistenNotasOAsistenciasCargadas(alumno.AlumnoID, new PlanBasicoAux { PeriodoID = periodo, SemestreID = 1, CarreraID = carrera, TurnoID = 1, SeccionID = "1", MatriculaID = matriculaID }));
+        }
+
+        [Fact]
+        public void UnDetalleSinEstadoOSinSeccionNoSeGraba()
+        {
+            var sesion = mlSesion();
+            var cn = new CNMatricula(sesion);
+            var detalle = new List<ENTMatriculaDetalle>
+            {
+                new ENTMatriculaDetalle { MateriaID = 1, SemestreID = 1, TurnoID = 1, SeccionID = "1", EstadoMateriaID = " " },
+                new ENTMatriculaDetalle { MateriaID = 2, SemestreID = 1, TurnoID = 1, SeccionID = string.Empty, EstadoMateriaID = "1" }
+            };
+
+            Assert.False(cn.mpGrabarMatriculaDetalle(detalle));
+
+            Assert.Equal(new[] { "Falta indicar el estado Matricula, Registro 1, favor de indicarlo.", "Favor de completar los datos requeridos en el detalle de la matricula, Registro 2" }, sesion.ErrorMsg);
+        }
+
+        [Fact]
+        public void ElCambioDeCarreraCuentaLoPagadoYQuitaLasCuotasAnuladas()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            int plan = mlGrupo(periodo, carrera, "1", mlMateria("CATERING", "C"));
+            int plantilla = mlPlantilla(carrera);
+            var alumno = mlAlumno();
+            var cn = new CNMatricula(sesion);
+            var cnPlanPago = new CNPlanPago(sesion);
+            var cuotas = cnPlanPago.mlGeneracionPlanPagoEntidad(CNEnumeraciones.enTipoPlanPago.PlantillaPlanPago, periodo, plantilla, carrera, 1, 1, "000");
+            int matriculaID = cn.mpGrabarDatos(mlMatricula(alumno.AlumnoID, periodo, carrera, plan, "1"), string.Empty,
+                mlDetalle(cn.mpMateriasParaMatricular(periodo, 1, carrera, 1, "1", alumno.AlumnoID)), mlPlanPago(alumno.AlumnoID, cuotas), string.Empty, BaseDatosLocal.Empresa);
+            Assert.True(matriculaID > 0, string.Join(" ", sesion.ErrorMsg));
+            // La matrícula (150) ya se pagó.
+            BaseDatosLocal.Ejecutar("UPDATE dbo.PlanPagoAlumno SET SaldoCuota = 0 WHERE MatriculaID = {0} AND NroCuota = 0 RETURNING 1", matriculaID);
+
+            Assert.Equal(150m, cnPlanPago.mpCalcularPagosRealizadosParaCambioCarrera(matriculaID));
+
+            var pagos = cn.mpObtenerPlanPagoAlumnoXMatricula(matriculaID);
+            var pagada = pagos.Single(x => x.NroCuota == 0);
+            pagos.Where(x => x.NroCuota > 0).ToList().ForEach(x => x.EstadoID = CNEnumeraciones.enEstadoPlanPago.AnuladoPorCambioOpla);
+            pagos.Add(new ENTPlanPagoAlumno { PlanPagoID = 0, MatriculaID = matriculaID, AlumnoID = alumno.AlumnoID, TipoPagoID = 2, NroCuota = 1, DescripcionPago = "PENSION NUEVA CARRERA", FechaVencimiento = new DateTime(2092, 4, 5), MontoCuota = 380, SaldoCuota = 380, MesID = 4 });
+            Assert.True(cnPlanPago.mpGrabarListaPlanPagoAlumno(pagos), string.Join(" ", sesion.ErrorMsg));
+
+            var quedan = cn.mpObtenerPlanPagoAlumnoXMatricula(matriculaID);
+            Assert.Equal(new[] { 0m, 380m }, quedan.OrderBy(x => x.NroCuota).Select(x => x.SaldoCuota));
+            Assert.Equal(pagada.PlanPagoID, quedan.Single(x => x.NroCuota == 0).PlanPagoID);
+
+            // Una cuota con pagos no se quita.
+            pagada.EstadoID = CNEnumeraciones.enEstadoPlanPago.AnuladoPorCambioOpla;
+            Assert.False(cnPlanPago.mpGrabarListaPlanPagoAlumno(new List<ENTPlanPagoAlumno> { pagada }));
+            Assert.Contains("tiene pagos", sesion.ErrorMsg.Single());
+        }
+
+        #endregion
+
+        #region Acta oficial de notas
+
+        [Fact]
+        public void ElActaOficialTraeLosAlumnosLasMateriasYLasNotasDelGrupo()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            short cocina = mlMateria("COCINA PERUANA", "C"), bar = mlMateria("BAR Y COCTELERIA", "C");
+            int plan = mlGrupo(periodo, carrera, "1", cocina, bar);
+            var asistente = mlAlumno();
+            var faltante = mlAlumno();
+            mlMatricular(sesion, asistente.AlumnoID, periodo, carrera, plan, "1");
+            mlMatricular(sesion, faltante.AlumnoID, periodo, carrera, plan, "1");
+            mlHistorial(asistente.AlumnoID, periodo, carrera, cocina, 7.6m);
+            mlHistorial(asistente.AlumnoID, periodo, carrera, bar, 15);
+            mlHistorial(faltante.AlumnoID, periodo, carrera, cocina, 14);
+            BaseDatosLocal.Ejecutar("UPDATE dbo.AlumnoHistorico SET PorAsistencia = 20 WHERE AlumnoID = {0} RETURNING 1", faltante.AlumnoID);
+
+            var acta = new CNProcesosAcademicos(sesion).mlGenerarActaOficial(periodo, 1, carrera, 1, "1", CNEnumeraciones.enEstadoEstadoMatricula.enSoloRegulares, CNEnumeraciones.enEFSRT.Todas);
+
+            Assert.NotNull(acta);
+            Assert.Equal(2, acta.CantMatriculados);
+            Assert.Equal("RD 0412-2015", acta.NroAutCarrera);
+            Assert.Equal(new[] { bar, cocina }.OrderBy(x => x), acta.ListaMaterias.Select(x => x.MateriaID).OrderBy(x => x));
+            Assert.Equal(new DateTime(2092, 3, 1), acta.FechaInicioPeriodo);
+            Assert.Equal(4, acta.ListaAlumnosNotaAsistencia.Count);
+            Assert.Equal("08", acta.ListaAlumnosNotaAsistencia.Single(x => x.AlumnoID == asistente.AlumnoID && x.MateriaID == cocina).NotaFinal);
+            // Con asistencia bajo el porcentaje de inasistencias la nota es "00"; sin historial, no hay nota.
+            Assert.Equal("00", acta.ListaAlumnosNotaAsistencia.Single(x => x.AlumnoID == faltante.AlumnoID && x.MateriaID == cocina).NotaFinal);
+            Assert.Null(acta.ListaAlumnosNotaAsistencia.Single(x => x.AlumnoID == faltante.AlumnoID && x.MateriaID == bar).NotaFinal);
+        }
+
+        [Fact]
+        public void UnGrupoSinAlumnosNoTieneActa()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            mlGrupo(periodo, carrera, "1", mlMateria("ALMACEN", "C"));
+
+            Assert.Null(new CNProcesosAcademicos(sesion).mlGenerarActaOficial(periodo, 1, carrera, 1, "1", CNEnumeraciones.enEstadoEstadoMatricula.enSoloRegulares, CNEnumeraciones.enEFSRT.Todas));
+            Assert.Contains("No Existen Alumnos Matriculados y Regulares", sesion.ErrorMsg);
+        }
+
+        #endregion
+
+        #region Estadísticas de matrícula
+
+        [Fact]
+        public void LasEstadisticasCuentanLasMatriculasNuevasYAntiguasDelPeriodo()
+        {
+            var sesion = mlSesion();
+            short anterior = mlPeriodo(), periodo = mlPeriodo(), carrera = mlCarrera("02");
+            int planAnterior = mlGrupo(anterior, carrera, "1", mlMateria("GESTION", "C"));
+            int plan = mlGrupo(periodo, carrera, "1", mlMateria("GESTION II", "C"));
+            var antiguo = mlAlumno();
+            var nuevo = mlAlumno();
+            mlMatricular(sesion, antiguo.AlumnoID, anterior, carrera, planAnterior, "1");
+            mlMatricular(sesion, antiguo.AlumnoID, periodo, carrera, plan, "1");
+            mlMatricular(sesion, nuevo.AlumnoID, periodo, carrera, plan, "1");
+            var cn = new CNReportes(sesion);
+
+            var porUsuario = cn.mpMatriculadosXUsuarioDetallado(sesion.UsuarioID, periodo, null, null);
+            Assert.Equal(1, porUsuario.Sum(x => x.CantNuevos));
+            Assert.Equal(1, porUsuario.Sum(x => x.CantAntiguos));
+
+            var periodos = new List<ENTPeriodo> { new ENTPeriodo { PeriodoID = periodo } };
+            var matriculas = cn.mpDHBObtenerAlumnosMatriculadosAll(periodos, new List<ENTCarrera> { new ENTCarrera { CarreraID = carrera } }, Comun.strIncluirTodos, string.Empty, string.Empty);
+            Assert.Equal(new[] { antiguo.AlumnoID, nuevo.AlumnoID }.OrderBy(x => x), matriculas.Select(x => x.EstudianteID.Value).OrderBy(x => x));
+            Assert.Equal("S", matriculas.Single(x => x.EstudianteID == nuevo.AlumnoID).AlumnoNuevoCarrera);
+            var tasa = cn.mpDHBTasaMatricula(matriculas, periodos).Single();
+            Assert.Equal(2, tasa.CantMatrPerCarSem);
         }
 
         #endregion
