@@ -63,6 +63,34 @@ public sealed partial class GroupRosterForm : XtraFormRibbonInit
 	}
 
 	/// <summary>
+	/// Alumnos matriculados (regulares) del grupo elegido en el panel de filtros, mostrados en el visor.
+	/// </summary>
+	private void LoadGroupReport()
+	{
+		this.mlMostrarMatriculados(this.filtroControl1.SelectedPlan);
+	}
+
+	/// <summary>
+	/// Alumnos matriculados del plan de estudios elegido en la pestaña del PDF, mostrados en el visor.
+	/// </summary>
+	private void LoadPlanReport()
+	{
+		this.mlMostrarMatriculados(this.reportViewerControlPDF.SelectedPlan);
+	}
+
+	private void mlMostrarMatriculados(ENTGetPlanEstudiosPorPeriodo_Result plan)
+	{
+		if (plan == null)
+		{
+			return;
+		}
+		AppNeg.CNMatricula cnMatricula = new AppNeg.CNMatricula(WinAppSession.pAppSession);
+		this.repMatriculadosXGrupoBindingSource.DataSource = cnMatricula.mpObtenerAlumnosMatriculadosPorGrupo(plan.PeriodoID, plan.SemestreID, plan.CarreraID, 0,
+			plan.TurnoID, plan.SeccionID, AppNeg.CNEnumeraciones.enEstadoMatricula.enRegulares, AppNeg.CNEnumeraciones.enEstadoMateria.enExcluirAlumnosCargo);
+		this.reportViewer1.mpMostrarReporte(new DevExpress.XtraReports.UI.XtraReport { DataSource = this.repMatriculadosXGrupoBindingSource });
+	}
+
+	/// <summary>
 	/// components also holds the binding source, so that is disposed here too.
 	/// </summary>
 	protected override void Dispose(bool disposing)
