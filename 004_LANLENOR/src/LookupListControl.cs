@@ -32,6 +32,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	public List<ENTCarrera> Careers = new List<ENTCarrera>();
 
+	public List<ENTGetAlumnosAll_Result> Students = new List<ENTGetAlumnosAll_Result>();
+
 	public List<ENTMateria> Subjects = new List<ENTMateria>();
 
 	public List<ENTGetProveedorCliente_Result> Suppliers = new List<ENTGetProveedorCliente_Result>();
@@ -92,6 +94,17 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		base.mvLoad();
 		// Clearing first keeps a repeated load from adding the same rows twice.
 		searchResults.Clear();
+		if (kind == SearchKind.Student || kind == SearchKind.Alumno || kind == SearchKind.Alumnos || kind == SearchKind.UnAlumno)
+		{
+			// Alumnos: la fila elegida queda en Student (btOk_Click).
+			Students = new CNAlumno(WinAppSession.pAppSession).mpObtenerAlumnosAll().OrderBy((ENTGetAlumnosAll_Result x) => x.NombresCompletos).ToList();
+			foreach (ENTGetAlumnosAll_Result alumno in Students)
+			{
+				searchResults.Add(new BusquedaGeneral { ID = alumno.AlumnoID, Descripcion = alumno.NroDocumento + " " + alumno.NombresCompletos });
+			}
+			gridControl.DataSource = searchResults;
+			return;
+		}
 		if (kind != SearchKind.Instituciones)
 		{
 			// Only institutions carry a modular code, so every other kind hides that column.
@@ -316,7 +329,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	/// <summary>
 	/// Keeps the row chosen in the grid: the lists hold their rows in the grid's order, so the
-	/// row's index picks the career, subject or institution. Closes the flyout with OK.
+	/// row's index picks the career, subject, institution or student. Closes the flyout with OK.
 	/// </summary>
 	private void btOk_Click(object sender, EventArgs e)
 	{
@@ -327,6 +340,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 			SearchCode = searchResults[indice].ID.ToString();
 			if (indice < Careers.Count)
 				Career = Careers[indice];
+			if (indice < Students.Count)
+				Student = new ENTAlumno { AlumnoID = Students[indice].AlumnoID, NroDocumento = Students[indice].NroDocumento, NombresCompletosAlumno = Students[indice].NombresCompletos };
 			if (indice < Subjects.Count)
 				Subject = Subjects[indice];
 			if (indice < Institutions.Count)

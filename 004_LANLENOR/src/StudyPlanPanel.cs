@@ -193,7 +193,7 @@ public sealed partial class StudyPlanPanel : System.Windows.Forms.UserControl
                 {
                     if (GetPeriodFilter() > 0)
                     {
-                        ccbCarrera.EditValue = GetPeriodFilter();
+                        ccbPeriodo.EditValue = GetPeriodFilter();
                         ccbCarrera.Enabled = GetCareerFilterEnabled();
                     }
 
@@ -243,7 +243,7 @@ public sealed partial class StudyPlanPanel : System.Windows.Forms.UserControl
             {
                 if (GetPeriodFilter() > 0)
                 {
-                    ccbCarrera.EditValue = GetPeriodFilter();
+                    ccbPeriodo.EditValue = GetPeriodFilter();
                     ccbCarrera.Enabled = GetCareerFilterEnabled();
                 }
 
@@ -289,7 +289,7 @@ public sealed partial class StudyPlanPanel : System.Windows.Forms.UserControl
                 SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
                 SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
                 SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
-                listaPlanEstudioPorPeriodo = cNegocioPlanEstudio.mpObtenerPlanesSegunPeriodo(cCarreraID, (short)0, cPeriodo);
+                listaPlanEstudioPorPeriodo = cNegocioPlanEstudio.mpObtenerPlanesSegunPeriodo(Convert.ToInt16(ccbPeriodo.EditValue), cCarreraID, string.Empty);
 
                 // The preset filters narrow the list one after another, so a row must match every
                 // filter that is above zero. A zero filter is skipped.
@@ -320,8 +320,8 @@ public sealed partial class StudyPlanPanel : System.Windows.Forms.UserControl
                 // with Orden 3, 1 and 2 in that order.
                 appGridControl1.DataSource = listaPlanEstudioPorPeriodo.GroupBy(x => x.Orden).Select(x => x.First()).OrderBy(x => x.SucursalID).ToList();
 
-                SetPeriodId(cCarreraID);
-                SetPeriodName(ccbCarrera.Text.Trim());
+                SetPeriodId(Convert.ToInt16(ccbPeriodo.EditValue));
+                SetPeriodName(ccbPeriodo.Text.Trim());
 
                 // Only the top group level is expanded here, while Load expands every level.
                 if (GetExpandGroups())
@@ -385,7 +385,8 @@ public sealed partial class StudyPlanPanel : System.Windows.Forms.UserControl
                 SetFilterText(entgetplanestudiosporperiodo.Titulo);
                 SetShiftId(entgetplanestudiosporperiodo.TurnoID);
                 SetSectionName(entgetplanestudiosporperiodo.NombreTurno);
-                SetSectionId(Convert.ToByte(entgetplanestudiosporperiodo.SeccionID));
+                SetSectionId(entgetplanestudiosporperiodo.SemestreID);
+                SetPlanTitle(entgetplanestudiosporperiodo.SeccionID);
                 SetSectionAlias(entgetplanestudiosporperiodo.AliasSeccion);
                 // Both dates are read through Value, so every data row is expected to carry them.
                 // A null date throws here.

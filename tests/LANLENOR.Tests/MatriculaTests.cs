@@ -39,7 +39,7 @@ namespace LANLENOR.Tests
         {
             return Convert.ToInt16(BaseDatosLocal.Ejecutar(
                 "INSERT INTO dbo.Periodo (NombrePeriodo, AnioPeriodo, FechaInicio, FechaFin, EstadoID, EmpresaID) " +
-                "VALUES ({0}, 2092, '2092-03-01', '2092-07-31', 'A', {1}) RETURNING PeriodoID::integer",
+                "VALUES ({0}, 2092, '2092-03-01', '2092-07-31', 'I', {1}) RETURNING PeriodoID::integer",
                 "2092-" + mlNroUnico(), BaseDatosLocal.Empresa));
         }
 
