@@ -1,32 +1,33 @@
 /// <summary>
 /// Plantillas e imágenes ocultas: sus nombres no se pueden leer, así que cada plantilla es un
-/// arreglo vacío, cada imagen un mapa de bits en blanco y cada texto una cadena vacía.
+/// arreglo vacío, cada imagen un mapa de bits en blanco y cada texto una cadena vacía. Las plantillas
+/// de libro que se leen por su nombre (actas y nómina) son libros en blanco (Recursos/Plantillas).
 /// </summary>
 internal static class TemplateResources
 {
     internal static byte[] ActaCarreraSinNotas
     {
-        get { return new byte[0]; }
+        get { return mlPlantilla("ActaCarreraSinNotas"); }
     }
 
     internal static byte[] ActaOficial
     {
-        get { return new byte[0]; }
+        get { return mlPlantilla("ActaOficial"); }
     }
 
     internal static byte[] ActasContabilidad
     {
-        get { return new byte[0]; }
+        get { return mlPlantilla("ActasContabilidad"); }
     }
 
     internal static byte[] DeclaracionRDA
     {
-        get { return new byte[0]; }
+        get { return mlPlantilla("DeclaracionRDA"); }
     }
 
     internal static byte[] oDeclaracionRD
     {
-        get { return new byte[0]; }
+        get { return mlPlantilla("oDeclaracionRD"); }
     }
 
     internal static byte[] ReporteHorarioAcademicoDesdeHasta
@@ -36,7 +37,17 @@ internal static class TemplateResources
 
     internal static byte[] ReporteRDA
     {
-        get { return new byte[0]; }
+        get { return mlPlantilla("ReporteRDA"); }
+    }
+
+    private static byte[] mlPlantilla(string nombre)
+    {
+        using (System.IO.Stream flujo = typeof(TemplateResources).Assembly.GetManifestResourceStream("Plantillas." + nombre + ".xlsx"))
+        using (System.IO.MemoryStream bytes = new System.IO.MemoryStream())
+        {
+            flujo.CopyTo(bytes);
+            return bytes.ToArray();
+        }
     }
 
     internal static byte[] GetGradeSheetTemplate()

@@ -396,16 +396,20 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Materias matriculadas de los alumnos de un grupo (ListaAlumnos: AlumnoID separados por comas; vacía:
--- todos; MateriaID 0: todas), con el estado de la matrícula. EstadoRegistroID 1: la materia la dicta
--- el plan del grupo.
+-- todos; MateriaID 0: todas), con el estado de la matrícula. EstadoRegistroID 5: el alumno la aprobó
+-- (su nota final del período en el historial alcanza la nota aprobatoria mínima, parámetro 00068); 1:
+-- matriculada.
 CREATE OR REPLACE FUNCTION dbo.uspGetMatriculaDetalleXIDMultiple(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer,
                                                                  p_MateriaID integer, p_TurnoID integer, p_SeccionID varchar,
                                                                  p_ListaAlumnos varchar, p_CodEmpresa varchar)
 RETURNS TABLE ("AlumnoID" integer, "EstadoID" varchar, "EstadoMateriaID" varchar, "EstadoRegistroID" integer, "MateriaID" smallint)
 LANGUAGE sql STABLE AS $$
     SELECT m.AlumnoID, m.EstadoID, d.EstadoMateriaID,
-           CASE WHEN EXISTS (SELECT 1 FROM dbo.PlanEstudiosDetalle x WHERE x.PlanEstudiosID = m.PlanEstudiosID
-                                AND x.MateriaID = d.MateriaID) THEN 1 ELSE 0 END, d.MateriaID
+           CASE WHEN EXISTS (SELECT 1 FROM dbo.AlumnoHistorico h
+                              WHERE h.AlumnoID = m.AlumnoID AND h.PeriodoID = m.PeriodoID AND h.MateriaID = d.MateriaID
+                                AND h.NotaFinalSemestre >= (SELECT dbo.fnTextoANumero(c.Valor) FROM dbo.ConfiguracionSistema c
+                                                             WHERE c.EmpresaID = m.EmpresaID AND c.Codigo = '00068'))
+                THEN 5 ELSE 1 END, d.MateriaID
       FROM dbo.Matricula m
       JOIN dbo.MatriculaDetalle d ON d.MatriculaID = m.MatriculaID
      WHERE m.EmpresaID = p_CodEmpresa

@@ -449,10 +449,13 @@ namespace LANLENOR.Tests
             Assert.Equal(0, nomina.Single(x => x.AlumnoID == agregado.AlumnoID).MatriculaID);
             Assert.Equal(3, CNNomina.gFilasOriginales.Count);
 
-            // Las materias matriculadas de los alumnos de la nómina, que la plantilla de la nómina marca.
-            var materias = new CNMatricula(sesion).mpObtenerMateriasMatriculadasAlumnosLista(periodo, 1, carrera, 0, 1, "1", primero.AlumnoID + "," + agregado.AlumnoID);
-            Assert.Equal(new[] { primero.AlumnoID }, materias.Select(x => x.AlumnoID));
-            Assert.Equal(materia, materias[0].MateriaID);
+            // Las materias matriculadas de los alumnos de la nómina; la plantilla marca las aprobadas (EstadoRegistroID 5).
+            mlHistorial(primero.AlumnoID, periodo, carrera, materia, 13);
+            mlHistorial(segundo.AlumnoID, periodo, carrera, materia, 9);
+            var materias = new CNMatricula(sesion).mpObtenerMateriasMatriculadasAlumnosLista(periodo, 1, carrera, 0, 1, "1", primero.AlumnoID + "," + segundo.AlumnoID + "," + agregado.AlumnoID);
+            Assert.Equal(new[] { primero.AlumnoID, segundo.AlumnoID }.OrderBy(x => x), materias.Select(x => x.AlumnoID).OrderBy(x => x));
+            Assert.Equal(5, materias.Single(x => x.AlumnoID == primero.AlumnoID && x.MateriaID == materia).EstadoRegistroID);
+            Assert.Equal(1, materias.Single(x => x.AlumnoID == segundo.AlumnoID).EstadoRegistroID);
         }
 
         [Fact]
