@@ -308,14 +308,17 @@ namespace AppNeg
         public enum enEstadoMatricula
         {
             Ninguno = 0,
-            enMatriculado = 1, enNormal = 1, Matriculado = 1, Normal = 1,
+            enMatriculado = 1, enNormal = 1,
             enRetirado = 2, enRetirados = 2, Retirado = 2,
             enAnulados = 3,
             enPreMatriculado = 7,
             enRegulares = 10, enRegularesRetirados, enRegularesRetiradosAll,
+            // Las pantallas piden la lista de matriculados de un grupo con estos nombres.
+            Matriculado = enRegulares, Normal = enRegulares,
             Activo, EnCurso, Inscrito, Reservada, Todos, TODOS, enEliminada
         }
-        public enum enEstadoMateria { enIncluirAlumnosCargo, enExcluirAlumnosCargo, enSoloAlumnosDeCargo, enNinguno, Activa, Aprobado }
+        // La nómina pide con Activa a todos los alumnos del grupo, también los de matrícula libre.
+        public enum enEstadoMateria { enIncluirAlumnosCargo, enExcluirAlumnosCargo, enSoloAlumnosDeCargo, enNinguno, Aprobado = 5, Activa = enIncluirAlumnosCargo }
         public enum enEstadoEstadoMatricula { enTodos, enSoloRegulares, enSoloAlumnosCargo, enSoloAdecuacion, Activo = 1, Pendiente = 10, Retirado, Vigente }
         public enum enProcesos
         {

@@ -337,7 +337,8 @@ $$;
 
 -- Alumnos matriculados en un grupo (período, semestre, carrera, turno, sección), una fila por matrícula;
 -- con una materia (MateriaID > 0), una fila por matrícula que la lleva. CNMatricula filtra por estado.
--- GrupoAlumnoID es el grupo de carrera del alumno (0 sin grupo).
+-- MatriculaLibre: la matrícula del alumno en la carrera es libre (provisional); GrupoAlumnoID, la
+-- matrícula del alumno regular del grupo (0 si es libre).
 CREATE OR REPLACE FUNCTION dbo.uspGetListaAlumnos(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer, p_MateriaID smallint,
                                                   p_TurnoID integer, p_SeccionID varchar, p_CodEmpresa varchar)
 RETURNS TABLE ("AlumnoID" integer, "DescripcionCondicionMatricula" varchar, "DescripcionEstadoMatricula" varchar,
@@ -355,17 +356,14 @@ LANGUAGE sql STABLE AS $$
            (a.ApellidoPaterno || ' ' || a.ApellidoMaterno || ' ' || a.Nombres)::varchar, a.NroDocumento, a.Sexo,
            (a.ApellidoPaterno || ' ' || a.ApellidoMaterno || ', ' || a.Nombres)::varchar, a.CodReferencia, a.CodigoAlumno,
            COALESCE(m.CodigoGrupo, ac.CodigoGrupo), m.CondicionID, m.ModoEstudioID, a.Direccion, a.Email,
-           a.EmailInstitucional, m.EstadoID, a.FechaNacimiento, NULL::varchar, a.FlgFoto = 1, COALESCE(g.GrupoCarreraID, 0),
+           a.EmailInstitucional, m.EstadoID, a.FechaNacimiento, NULL::varchar, a.FlgFoto = 1,
+           CASE WHEN COALESCE(ac.MatriculaLibre, false) THEN 0 ELSE m.MatriculaID END,
            COALESCE(d.MateriaID, 0)::smallint, COALESCE(ac.MatriculaLibre, false), m.ModoEstudioID, NULL::varchar,
            m.EstadoID = '2', a.TelefonoFijo, a.TelefonoMovil, a.UbigeoID, 0, NULL::numeric,
            (ROW_NUMBER() OVER (ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, m.MatriculaID))::integer, 0, NULL::integer
       FROM dbo.Matricula m
       JOIN dbo.Alumno a ON a.AlumnoID = m.AlumnoID
       LEFT JOIN dbo.AlumnoCarrera ac ON ac.AlumnoID = m.AlumnoID AND ac.CarreraID = m.CarreraID AND ac.EmpresaID = m.EmpresaID
-      LEFT JOIN LATERAL (SELECT x.GrupoCarreraID FROM dbo.GrupoCarrera x
-                          WHERE x.CarreraID = m.CarreraID AND x.EmpresaID = m.EmpresaID
-                            AND x.CodigoGrupo = COALESCE(m.CodigoGrupo, ac.CodigoGrupo)
-                          ORDER BY x.GrupoCarreraID LIMIT 1) g ON true
       LEFT JOIN dbo.MatriculaDetalle d ON COALESCE(p_MateriaID, 0) > 0 AND d.MatriculaID = m.MatriculaID AND d.MateriaID = p_MateriaID
      WHERE m.EmpresaID = p_CodEmpresa
        AND m.PeriodoID = p_PeriodoID

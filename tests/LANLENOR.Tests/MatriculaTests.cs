@@ -431,6 +431,15 @@ namespace LANLENOR.Tests
             mlMatricular(sesion, segundo.AlumnoID, periodo, carrera, plan, "1");
             var cn = new CNNomina(sesion);
 
+            // La lista de la nómina (EnrollmentRosterControl) trae a todos los matriculados, también los de matrícula
+            // libre; la de alumnos regulares los deja fuera.
+            Assert.True(new CNMatricula(sesion).mpActualizarAMatriculaLibre(carrera, segundo.AlumnoID, true));
+            var lista = new CNMatricula(sesion).mpObtenerAlumnosMatriculadosPorGrupo(periodo, 1, carrera, 0, 1, "1", CNEnumeraciones.enEstadoMatricula.Matriculado, CNEnumeraciones.enEstadoMateria.Activa);
+            Assert.Equal(new[] { primero.AlumnoID, segundo.AlumnoID }.OrderBy(x => x), lista.Select(x => x.AlumnoID).OrderBy(x => x));
+            Assert.True(lista.Single(x => x.AlumnoID == segundo.AlumnoID).MatriculaLibre);
+            Assert.Equal(new[] { primero.AlumnoID }, new CNMatricula(sesion).mpObtenerAlumnosMatriculadosPorGrupo(periodo, 1, carrera, 0, 1, "1",
+                CNEnumeraciones.enEstadoMatricula.enRegulares, CNEnumeraciones.enEstadoMateria.enExcluirAlumnosCargo).Select(x => x.AlumnoID));
+
             var nomina = cn.mlObtenerNomina(periodo, 1, carrera, 1, "1");
             Assert.Equal(new[] { primero.AlumnoID, segundo.AlumnoID }.OrderBy(x => x), nomina.Select(x => x.AlumnoID).OrderBy(x => x));
             Assert.All(nomina, x => Assert.Null(x.RegNominaID));
