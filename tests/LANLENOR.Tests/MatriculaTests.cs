@@ -315,6 +315,29 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void UnaMatriculaConCuotasPagadasNoSeEliminaYSinPagosSeEliminaConSusCuotas()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            int plan = mlGrupo(periodo, carrera, "1", mlMateria("CONSERVAS", "C"));
+            int plantilla = mlPlantilla(carrera);
+            var alumno = mlAlumno();
+            var cn = new CNMatricula(sesion);
+            var cuotas = new CNPlanPago(sesion).mlGeneracionPlanPagoEntidad(CNEnumeraciones.enTipoPlanPago.PlantillaPlanPago, periodo, plantilla, carrera, 1, 1, "000");
+            int matriculaID = cn.mpGrabarDatos(mlMatricula(alumno.AlumnoID, periodo, carrera, plan, "1"), string.Empty,
+                mlDetalle(cn.mpMateriasParaMatricular(periodo, 1, carrera, 1, "1", alumno.AlumnoID)), mlPlanPago(alumno.AlumnoID, cuotas), string.Empty, BaseDatosLocal.Empresa);
+            BaseDatosLocal.Ejecutar("UPDATE dbo.PlanPagoAlumno SET SaldoCuota = 100 WHERE MatriculaID = {0} AND NroCuota = 0 RETURNING 1", matriculaID);
+
+            Assert.False(cn.mlEliminarMatricula(matriculaID));
+            Assert.Contains("cuotas pagadas", sesion.ErrorMsg.Single());
+
+            BaseDatosLocal.Ejecutar("UPDATE dbo.PlanPagoAlumno SET SaldoCuota = MontoCuota WHERE MatriculaID = {0} RETURNING 1", matriculaID);
+            Assert.True(cn.mlEliminarMatricula(matriculaID), string.Join(" ", sesion.ErrorMsg));
+            Assert.Empty(cn.mpMatriculasAlumno(alumno.AlumnoID));
+            Assert.Empty(cn.mpObtenerPlanPagoAlumnoXMatricula(matriculaID));
+        }
+
+        [Fact]
         public void ElPlanDePagoSeNumeraPorFechaYUnaTasaUnicaNoSeDuplica()
         {
             var cn = new CNPlanPago(mlSesion());
