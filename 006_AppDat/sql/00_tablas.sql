@@ -83,6 +83,7 @@ CREATE TABLE IF NOT EXISTS jet.Personal (
     UltimoTitulo            varchar(150),
     AniosExperiencia        integer,
     AreaID                  integer      REFERENCES dbo.Area,
+    CargoID                 integer,
     CuentaID                integer,
     Color                   varchar(20),
     ExcluirCotejoConAgenda  boolean      NOT NULL DEFAULT false,
@@ -406,6 +407,11 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     NroAutCarrera           varchar(50),
     FechaAutCarrera         timestamp,
     CantUnidadesXDefecto    smallint,
+    CantPerXGrupoPedido     smallint     NOT NULL DEFAULT 0,
+    CNFNotaMinimaAprobatoria smallint    NOT NULL DEFAULT 0,
+    CNFControlaConsistenciaEnHorario boolean NOT NULL DEFAULT false,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -773,7 +779,7 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     IngresoID               serial       PRIMARY KEY,
     TipoIngresoID           varchar(3),
     TipoDocumentoID         smallint,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     PersonaID               integer,
     TipoPersonaID           varchar(3),
@@ -816,6 +822,9 @@ CREATE TABLE IF NOT EXISTS dbo.SolicitudDinero (
     MedioPagoID             smallint,
     Moneda                  varchar(3),
     MontoSolicitado         numeric(12,2) NOT NULL DEFAULT 0,
+    MontoGastado            numeric(12,2) NOT NULL DEFAULT 0,
+    SolicitudIDReferencia   integer,
+    SucursalID              smallint,
     EstadoID                varchar(15),
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -827,9 +836,9 @@ CREATE TABLE IF NOT EXISTS dbo.Egreso (
     EgresoID                serial       PRIMARY KEY,
     TipoEgresoID            varchar(3),
     TipoDocumentoID         smallint     NOT NULL,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
-    SerieNumero             varchar(15),
+    SerieNumero             varchar(16),
     NroFactura              varchar(20),
     TipoDocRefID            smallint,
     NroDocRef               varchar(20),
@@ -895,7 +904,7 @@ CREATE TABLE IF NOT EXISTS dbo.EgresoDetalle (
     PlanPagoID              integer,
     NroCuota                smallint,
     ProveedorClienteID      integer,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -908,7 +917,7 @@ CREATE TABLE IF NOT EXISTS dbo.Combinacion (
     TasaEducativaTipoID     integer,
     CuentaID                integer,
     CuentaBancoID           integer,
-    TipoComprasVentasID     varchar(3),
+    TipoComprasVentasID     varchar(20),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioAltaID           integer      NOT NULL DEFAULT 0,
     FechaAlta               timestamp,
@@ -922,10 +931,10 @@ CREATE TABLE IF NOT EXISTS dbo.CombinacionDetalle (
     CombinacionID           integer      REFERENCES dbo.Combinacion,
     CuentaID                integer      NOT NULL DEFAULT 0,
     LibroContableID         integer,
-    Debe                    numeric(12,2) NOT NULL DEFAULT 0,
-    Haber                   numeric(12,2) NOT NULL DEFAULT 0,
+    Debe                    boolean      NOT NULL DEFAULT false,
+    Haber                   boolean      NOT NULL DEFAULT false,
     Porcentaje              numeric(5,2) NOT NULL DEFAULT 100,
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EstadoID                varchar(3)   DEFAULT 'A',
     UsuarioAltaID           integer      NOT NULL DEFAULT 0,
     FechaAlta               timestamp,
     UsuarioModID            integer      NOT NULL DEFAULT 0,
@@ -1132,8 +1141,9 @@ CREATE TABLE IF NOT EXISTS dbo.ProveedorCliente (
     Telefono2               varchar(30),
     Telefono3               varchar(30),
     Email                   varchar(100),
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EstadoID                integer      NOT NULL DEFAULT 1,
     SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1570,8 +1580,280 @@ CREATE TABLE IF NOT EXISTS dbo.PedidoRecetaArticuloDetalle (
 );
 
 -- ============================================================================================
--- Módulo E: matrícula (nómina oficial de cada grupo, registros de asistencia y de notas que la
--- matrícula revisa o borra, pólizas de seguro de los alumnos)
+-- Módulo J: egresos y contabilidad (fondos y cuentas bancarias, proveedores/clientes, detalle de
+-- los ingresos que leen los egresos, la rendición y los libros)
+-- ============================================================================================
+CREATE TABLE IF NOT EXISTS dbo.IngresoDetalle (
+    IngresoDetalleID        serial       PRIMARY KEY,
+    IngresoID               integer      NOT NULL REFERENCES dbo.Ingreso,
+    PlanPagoID              integer,
+    TasaID                  integer,
+    ConceptoID              varchar(10),
+    CuentaID                integer,
+    NroCuota                smallint,
+    Descripcion             varchar(250),
+    Cantidad                numeric(12,2),
+    BaseImponible           numeric(12,2),
+    MontoIgv                numeric(12,2),
+    MonACobrarPrecio        numeric(12,2),
+    MontoCobrado            numeric(12,2) NOT NULL DEFAULT 0
+);
+-- Fondos: cajas y cuentas corrientes de un banco (BancoID es el Registro del banco en TablaGenerica).
+CREATE TABLE IF NOT EXISTS dbo.Fondo (
+    FondoID                 serial       PRIMARY KEY,
+    TipoFondoID             varchar(10)  NOT NULL,
+    MonedaID                varchar(3),
+    SucursalID              smallint,
+    BancoID                 integer      NOT NULL DEFAULT 0,
+    NombreFondo             varchar(150) NOT NULL,
+    CtaCte                  varchar(30),
+    Web                     boolean      NOT NULL DEFAULT false,
+    SaldoInicial            integer      NOT NULL DEFAULT 0,
+    SaldoActual             numeric(14,2) NOT NULL DEFAULT 0,
+    NroChequeIni            varchar(20),
+    NroChequeFin            varchar(20),
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+-- Tipos de tasa educativa (las combinaciones contables se arman por tipo de tasa).
+CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
+    TasaEducativaTipoID     serial       PRIMARY KEY,
+    Codigo                  integer,
+    Descripcion             varchar(150) NOT NULL,
+    TasaNombre              varchar(150),
+    TipoTasaID              integer,
+    CuentaID                integer,
+    Editable                boolean      NOT NULL DEFAULT true,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo H: asistencias (registro de cada sesión de clase y su detalle por alumno), trámites de
+-- inasistencia que las justifican; y, para el seguimiento del día y las faltas seguidas, la agenda
+-- de clases y las horas de clase (módulo F2), los títulos de ciclo y temas (módulo F1)
+-- ============================================================================================
+-- Cabecera: una sesión de clase de un grupo (periodo, carrera, ciclo, materia, turno, sección).
+-- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición.
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
+    RegistroAsistenciaID    serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL DEFAULT 0,
+    SemestreID              smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    UnidadID                smallint     NOT NULL DEFAULT 0,
+    FechaSesion             timestamp    NOT NULL,
+    HorasDictadas           varchar(10),
+    Desarrollo              varchar(1000),
+    TipoDesarrolloID        varchar(3),
+    TipoFechaID             varchar(3),
+    EstadoID                varchar(3),
+    FechaHoraInicioMarcacionDocente timestamp,
+    FechaHoraMarcacionDocente timestamp,
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Detalle: la asistencia de cada alumno en la sesión. HorasAsistidas: 'S' asistió, 'N' no asistió,
+-- 'F' falta, 'T' tardanza, 'J' justificada ('A' la marca de asistencia de la puerta). Las
+-- inserciones armadas por CNAsistencias (web) escriben el código de empresa en SucursalID.
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistenciaDetalle (
+    RegistroAsistenciaDetalleID serial   PRIMARY KEY,
+    RegistroAsistenciaID    integer      NOT NULL REFERENCES dbo.RegistroAsistencia ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    HorasAsistidas          varchar(3)   NOT NULL DEFAULT 'N',
+    DescripcionJustificacion varchar(500),
+    FechaHoraMarcacionAlumno timestamp,
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              varchar(10),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+);
+
+-- Días de inasistencia que un trámite (permiso o justificación) cubre; EstadoID 'J' una vez
+-- justificados en el registro de asistencia.
+CREATE TABLE IF NOT EXISTS dbo.TramiteInasistencia (
+    TramiteInasistenciaID   serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL DEFAULT 0,
+    MatriculaID             integer      REFERENCES dbo.Matricula,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    FechaInasistencia       timestamp    NOT NULL,
+    Descripcion             varchar(500),
+    TipoPermisoID           varchar(3),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'P',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Agenda de clases de un periodo (módulo F2): semanas, y cada clase de cada día.
+CREATE TABLE IF NOT EXISTS dbo.Agenda (
+    AgendaID                serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
+    CantSemanas             smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalle (
+    AgendaDetalleID         serial       PRIMARY KEY,
+    AgendaID                integer      NOT NULL REFERENCES dbo.Agenda,
+    SemanaID                smallint     NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    CantHoras               smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Una clase del día: el grupo y la materia (PlanEstudiosDetalleID), la hora (SesionID), el aula, el
+-- docente y el tema. ConfirmadoSN 'N': clase no confirmada.
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDia (
+    AgendaDetalleDiaID      serial       PRIMARY KEY,
+    AgendaDetalleID         integer      REFERENCES dbo.AgendaDetalle,
+    HorarioAcaID            integer,
+    GrupoFechaID            integer,
+    CarreraID               smallint,
+    PlanEstudiosDetalleID   integer      NOT NULL REFERENCES dbo.PlanEstudiosDetalle,
+    PeriodoID               smallint,
+    SemanaID                smallint,
+    DiaID                   smallint,
+    SesionID                smallint     NOT NULL DEFAULT 0,
+    AulaID                  integer,
+    DocenteID               integer,
+    DocenteIDAlt            integer      NOT NULL DEFAULT 0,
+    MateriaID               smallint,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    HoraInicio              time,
+    HoraFin                 time,
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'S',
+    Observaciones           varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horas de clase del día (SesionID 0: horas sin clase, como el receso).
+CREATE TABLE IF NOT EXISTS dbo.HorasClases (
+    HoraID                  serial       PRIMARY KEY,
+    SesionID                smallint     NOT NULL,
+    TurnoID                 integer,
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    Receso                  boolean      NOT NULL DEFAULT false
+);
+
+-- Títulos de ciclo de cada malla y temas de las materias (módulo F1).
+CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
+    PensunDetalleCicloID    serial       PRIMARY KEY,
+    PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
+    EspecialidadID          smallint     NOT NULL,
+    CicloID                 smallint     NOT NULL,
+    Titulo                  varchar(200),
+    NroResolucion           varchar(50),
+    PlanCurricularID        smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
+    TemaID                  serial       PRIMARY KEY,
+    MateriaID               smallint     NOT NULL REFERENCES dbo.Materia,
+    TipoTemaID              varchar(3),
+    PlanCurricularID        smallint,
+    NombreTema              varchar(500) NOT NULL,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo A: personal, usuarios, roles, permisos y parámetros del sistema
+-- ============================================================================================
+-- Sueldo del personal: EstadoID 'A' vigente.
+CREATE TABLE IF NOT EXISTS dbo.PersonalSueldo (
+    PersonalSueldoID        serial       PRIMARY KEY,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    RolID                   smallint,
+    TipoSueldoID            varchar(5),
+    TipoCondicionID         varchar(5),
+    MontoSueldo             numeric(12,2) NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horario administrativo: un tramo por día de la semana (DiaID 1 = domingo ... 7 = sábado).
+CREATE TABLE IF NOT EXISTS jet.HorarioAdministrativo (
+    HorarioAdministrativoID serial       PRIMARY KEY,
+    PersonaID               integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioCre              integer,
+    FechaCre                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tipos de trámite: Web 'true'/'false' = se pide también desde la web.
+CREATE TABLE IF NOT EXISTS dbo.TramiteTipo (
+    TramiteTipoID           smallserial  PRIMARY KEY,
+    Codigo                  varchar(10)  NOT NULL,
+    Descripcion             varchar(150) NOT NULL,
+    Requisitos              varchar(1000),
+    Web                     varchar(5)   NOT NULL DEFAULT 'false',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, Codigo)
+);
+
+-- Personal que aprueba cada tipo de trámite (ApruebaSN).
+CREATE TABLE IF NOT EXISTS dbo.PermisosTramite (
+    PermisosTramiteID       serial       PRIMARY KEY,
+    CodigoTramite           varchar(10)  NOT NULL,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    ApruebaSN               boolean      NOT NULL DEFAULT false,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, CodigoTramite, PersonalID)
+);
+
+-- Tipos de criterio de nota con que califica cada carrera, en su orden.
+CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
+    CarreraTipoCriterioID   serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    TipoCriterioID          varchar(5)   NOT NULL,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo E: matrícula (nómina oficial de cada grupo, registros de notas que la matrícula revisa o
+-- borra, pólizas de seguro de los alumnos)
 -- ============================================================================================
 -- Nómina oficial de un grupo: los alumnos que van en ella (VisualizarSN 1 los muestra) y
 -- AlumnoAdicional, la marca de los agregados a mano. CompaniaID es la empresa (como la escribe CNNomina).
@@ -1591,37 +1873,8 @@ CREATE TABLE IF NOT EXISTS dbo.NominaAcademica (
     CompaniaID              varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
--- Asistencia de una sesión de un grupo y materia; su detalle, la de cada alumno. RowGuid es el
--- identificador con que la matrícula señala los registros a borrar (RegNotaAsistenciasIDAux.ID).
-CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
-    RegistroAsistenciaID    serial       PRIMARY KEY,
-    PeriodoID               smallint     NOT NULL,
-    SemestreID              smallint,
-    CarreraID               smallint     NOT NULL,
-    MateriaID               smallint     NOT NULL,
-    TurnoID                 smallint,
-    SeccionID               varchar(2),
-    UnidadID                smallint,
-    DocenteID               integer,
-    FechaSesion             timestamp    NOT NULL,
-    FechaHoraMarcacionDocente timestamp,
-    Desarrollo              varchar(500),
-    TipoDesarrolloID        varchar(3),
-    TipoFechaID             varchar(3),
-    HorasDictadas           varchar(5),
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
-);
-
-CREATE TABLE IF NOT EXISTS dbo.RegistroAsistenciaDetalle (
-    RegistroAsistenciaDetalleID serial   PRIMARY KEY,
-    RegistroAsistenciaID    integer      NOT NULL REFERENCES dbo.RegistroAsistencia ON DELETE CASCADE,
-    AlumnoID                integer      NOT NULL,
-    HorasAsistidas          varchar(5),
-    DescripcionJustificacion varchar(250),
-    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
-);
-
--- Notas de una unidad de un grupo y materia; su detalle, la nota de cada alumno por criterio.
+-- Notas de una unidad de un grupo y materia; su detalle, la nota de cada alumno por criterio. RowGuid es
+-- el identificador con que la matrícula señala los registros a borrar (RegNotaAsistenciasIDAux.ID).
 CREATE TABLE IF NOT EXISTS dbo.RegistroNotas (
     RegistroNotasID         serial       PRIMARY KEY,
     PeriodoID               smallint     NOT NULL,

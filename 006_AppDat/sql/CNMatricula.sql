@@ -393,8 +393,8 @@ LANGUAGE sql STABLE AS $$
      ORDER BY d.SemestreID, ma.NombreMateria, d.MatriculaDetalleID;
 $$;
 
--- Materias matriculadas de los alumnos de un grupo (ListaAlumnos: AlumnoID separados por comas; vacía:
--- todos; MateriaID 0: todas), con el estado de la matrícula. EstadoRegistroID 5: el alumno la aprobó
+-- Materias matriculadas de los alumnos de un grupo (ListaAlumnos: AlumnoID separados por comas o por
+-- "|"; vacía: todos; MateriaID 0: todas), con el estado de la matrícula. EstadoRegistroID 5: el alumno la aprobó
 -- (su nota final del período en el historial alcanza la nota aprobatoria mínima, parámetro 00068); 1:
 -- matriculada.
 CREATE OR REPLACE FUNCTION dbo.uspGetMatriculaDetalleXIDMultiple(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer,
@@ -418,7 +418,7 @@ LANGUAGE sql STABLE AS $$
        AND (COALESCE(BTRIM(p_SeccionID), '') = '' OR BTRIM(m.SeccionID) = BTRIM(p_SeccionID))
        AND (COALESCE(p_MateriaID, 0) = 0 OR d.MateriaID = p_MateriaID)
        AND (COALESCE(BTRIM(p_ListaAlumnos), '') = ''
-            OR m.AlumnoID = ANY (string_to_array(regexp_replace(p_ListaAlumnos, '\s', '', 'g'), ',')::integer[]))
+            OR m.AlumnoID::text = ANY (regexp_split_to_array(regexp_replace(p_ListaAlumnos, '\s', '', 'g'), '[|,]')))
      ORDER BY m.AlumnoID, d.MateriaID;
 $$;
 
@@ -555,58 +555,6 @@ LANGUAGE sql STABLE AS $$
        AND (COALESCE(p_CodTurno, 0) = 0 OR r.TurnoID = p_CodTurno)
        AND (COALESCE(BTRIM(p_CodSeccion), '') = '' OR BTRIM(r.SeccionID) = BTRIM(p_CodSeccion))
        AND r.MateriaID = ANY (string_to_array(COALESCE(NULLIF(regexp_replace(p_MateriasID, '\s', '', 'g'), ''), '0'), ',')::integer[]);
-$$;
-
--- Asistencias de un grupo y materia (cabecera y detalle por alumno): alumno 0 y unidad 0 no filtran,
--- la fecha nula tampoco. EstadoMatricula vacío: todas las matrículas; si no, solo las de ese estado.
-CREATE OR REPLACE FUNCTION dbo.uspGetRegistroAsistencias(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer, p_MateriaID smallint,
-                                                         p_TurnoID integer, p_SeccionID varchar, p_AlumnoID integer, p_UnidadID integer,
-                                                         p_FechaSesion timestamp, p_EstadoMatricula varchar, p_CodEmpresa varchar)
-RETURNS TABLE ("AlumnoID" integer, "CantidadSesionesProgramadas" integer, "CarreraID" smallint, "CodigoAlumno" varchar,
-               "Desarrollo" varchar, "DescriCarrera" varchar, "DescriCiclo" varchar, "DescriMateria" varchar, "DescriPeriodo" varchar,
-               "DescriSeccion" varchar, "DescriTurno" varchar, "DescripcionModoEstudio" varchar, "DocenteID" integer,
-               "EstadoMateriaID" varchar, "EstadoMatriculaID" varchar, "FechaHoraIngresoAlumno" timestamp,
-               "FechaHoraMarcacionDocente" timestamp, "FechaSesion" timestamp, "FotoAlumno" varchar, "FotoSN" boolean,
-               "HoraIngresoAlumno" varchar, "HorasAsistidas" varchar, "HorasDictadas" varchar, "IndicadorAsistenciaID" integer,
-               "Justificacion" varchar, "MateriaID" smallint, "MateriaId" smallint, "ModoEstudioID" varchar, "NombreMes" varchar,
-               "NombresCompletosAlumno" varchar, "NombresCompletosDocente" varchar, "NroDocumento" varchar, "Orden" integer,
-               "PeriodoID" smallint, "PeriodoId" smallint, "PorcentejaAsistencia" varchar, "PorcentejaInasistencia" varchar,
-               "RegistroAsistenciaDetalleID" integer, "RegistroAsistenciaID" integer, "Retirado" boolean, "SeccionID" varchar,
-               "SemestreAcademicoID" smallint, "SemestreID" smallint, "TipoDesarrolloID" varchar, "TipoFechaID" varchar,
-               "TurnoID" smallint, "UnidadID" smallint, "FechaHoraCierreSesion" varchar)
-LANGUAGE sql STABLE AS $$
-    SELECT COALESCE(d.AlumnoID, 0), NULL::integer, r.CarreraID, a.CodigoAlumno, r.Desarrollo, c.NombreCarrera, NULL::varchar,
-           ma.NombreMateria, p.NombrePeriodo, r.SeccionID, t.NombreTurno, m.ModoEstudioID, COALESCE(r.DocenteID, 0),
-           NULL::varchar, m.EstadoID, r.FechaSesion, r.FechaHoraMarcacionDocente, r.FechaSesion, NULL::varchar,
-           COALESCE(a.FlgFoto = 1, false), NULL::varchar, d.HorasAsistidas, r.HorasDictadas, NULL::integer,
-           d.DescripcionJustificacion, r.MateriaID, r.MateriaID, m.ModoEstudioID, to_char(r.FechaSesion, 'TMMonth')::varchar,
-           (a.ApellidoPaterno || ' ' || a.ApellidoMaterno || ' ' || a.Nombres)::varchar,
-           NULLIF(BTRIM(COALESCE(dc.ApellidoPaterno, '') || ' ' || COALESCE(dc.ApellidoMaterno, '') || ' ' ||
-                        COALESCE(dc.NombresPersonal, '')), '')::varchar, a.NroDocumento, 0, r.PeriodoID, r.PeriodoID,
-           NULL::varchar, NULL::varchar, COALESCE(d.RegistroAsistenciaDetalleID, 0), r.RegistroAsistenciaID,
-           COALESCE(m.EstadoID = '2', false), r.SeccionID, COALESCE(r.SemestreID, 0)::smallint, COALESCE(r.SemestreID, 0)::smallint,
-           r.TipoDesarrolloID, r.TipoFechaID, COALESCE(r.TurnoID, 0)::smallint, COALESCE(r.UnidadID, 0)::smallint, NULL::varchar
-      FROM dbo.RegistroAsistencia r
-      JOIN dbo.Carrera c ON c.CarreraID = r.CarreraID
-      JOIN dbo.Periodo p ON p.PeriodoID = r.PeriodoID
-      LEFT JOIN dbo.Materia ma ON ma.MateriaID = r.MateriaID
-      LEFT JOIN dbo.Turno t ON t.TurnoID = r.TurnoID
-      LEFT JOIN jet.Personal dc ON dc.PersonalID = r.DocenteID
-      LEFT JOIN dbo.RegistroAsistenciaDetalle d ON d.RegistroAsistenciaID = r.RegistroAsistenciaID
-      LEFT JOIN dbo.Alumno a ON a.AlumnoID = d.AlumnoID
-      LEFT JOIN LATERAL (SELECT x.EstadoID, x.ModoEstudioID FROM dbo.Matricula x
-                          WHERE x.AlumnoID = d.AlumnoID AND x.PeriodoID = r.PeriodoID AND x.CarreraID = r.CarreraID
-                          ORDER BY x.MatriculaID DESC LIMIT 1) m ON true
-     WHERE r.EmpresaID = p_CodEmpresa
-       AND r.PeriodoID = p_PeriodoID AND r.CarreraID = p_CarreraID AND r.MateriaID = p_MateriaID
-       AND (COALESCE(p_SemestreID, 0) = 0 OR r.SemestreID = p_SemestreID)
-       AND (COALESCE(p_TurnoID, 0) = 0 OR r.TurnoID = p_TurnoID)
-       AND (COALESCE(BTRIM(p_SeccionID), '') = '' OR BTRIM(r.SeccionID) = BTRIM(p_SeccionID))
-       AND (COALESCE(p_AlumnoID, 0) = 0 OR d.AlumnoID = p_AlumnoID)
-       AND (COALESCE(p_UnidadID, 0) = 0 OR r.UnidadID = p_UnidadID)
-       AND (p_FechaSesion IS NULL OR r.FechaSesion::date = p_FechaSesion::date)
-       AND (COALESCE(BTRIM(p_EstadoMatricula), '') = '' OR m.EstadoID = BTRIM(p_EstadoMatricula))
-     ORDER BY r.FechaSesion, a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres;
 $$;
 
 -- Primera marcación del docente en la sesión: guarda la hora de ahora si aún no la tenía y la devuelve.

@@ -1,5 +1,5 @@
--- Procedimientos que llama CNNomina: la nómina oficial de matrícula de un grupo, su borrado y su
--- grabación (el INSERT de varias filas que arma CNSQL).
+-- Procedimientos que llama CNNomina: la nómina oficial de matrícula de un grupo y su borrado (la grabación
+-- es el INSERT de varias filas que arma CNSQL, por dbo.uspEsquemaTablaSQL de CNAsistencias.sql).
 SET search_path = dbo, jet, public;
 
 -- Nómina de un grupo: los alumnos con matrícula en el grupo (no anulada) y los agregados a mano a la
@@ -62,17 +62,5 @@ BEGIN
        AND SemestreID = p_SemestreID AND TurnoID = p_TurnoID AND BTRIM(SeccionID) = BTRIM(p_SeccionID);
     GET DIAGNOSTICS v_filas = ROW_COUNT;
     RETURN v_filas;
-END;
-$$;
-
--- Ejecuta la sentencia que arma el código (CNSQL.mpArmarCadenaInsertSQL...). La fecha de registro que
--- escribe CNFunciones.mpGetDateTimeString en la forma de SQL Server (con sus comas vueltas puntos por
--- CNSQL) es la fecha y hora de ahora.
-CREATE OR REPLACE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
-RETURNS integer
-LANGUAGE plpgsql AS $$
-BEGIN
-    EXECUTE regexp_replace(p_Script, 'convert\s*\(\s*DateTime\s*[,.]\s*''(getdate|sysdate)''\s*[,.]\s*103\s*\)', 'LOCALTIMESTAMP', 'gi');
-    RETURN 1;
 END;
 $$;

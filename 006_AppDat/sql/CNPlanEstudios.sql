@@ -1,4 +1,4 @@
--- Procedimientos que llama CNPlanEstudios (módulo F1) que la matrícula necesita: los grupos (planes de
+-- Procedimientos que llama CNPlanEstudios (el módulo F1 escribe los demás): los grupos (planes de
 -- estudio) de un período con sus materias, y el paso de una matrícula a otro grupo.
 SET search_path = dbo, jet, public;
 
@@ -11,8 +11,9 @@ LANGUAGE sql STABLE AS $$
      WHERE p.PersonalID = p_PersonalID;
 $$;
 
--- Grupos de un período (0 todos), de una carrera (0 todas) y de un tipo de carrera (vacío, todos). Con
--- p_EnlazarConDetalleSN = 'S' sale una fila por materia del grupo; si no, una por grupo.
+-- Grupos (planes de estudio) activos de un periodo; con EnlazarConDetalleSN 'S', una fila por
+-- materia del grupo (Orden: el de la materia en la malla); si no, una por grupo (Orden los numera, el
+-- panel de planes de estudio muestra una fila por Orden). Periodo y carrera 0 y tipo vacío no filtran.
 CREATE OR REPLACE FUNCTION dbo.uspGetPlanEstudiosPorPeriodo(p_PeriodoID integer, p_CarreraID integer, p_TipoEspecialidadID varchar,
                                                             p_EnlazarConDetalleSN varchar, p_CodEmpresa varchar)
 RETURNS TABLE ("AliasSeccion" varchar, "CarreraID" smallint, "SeccionID" varchar, "SemestreID" smallint, "TurnoID" smallint,
@@ -27,26 +28,31 @@ LANGUAGE sql STABLE AS $$
     SELECT pe.AliasSeccion, pe.CarreraID, pe.SeccionID, COALESCE(pe.SemestreID, 0)::smallint, COALESCE(pe.TurnoID, 0)::smallint,
            NULL::varchar, false, COALESCE(d.DocenteID, 0), pe.FechaCierreGrupo, NULL::timestamp, pe.FechaFin, pe.FechaInicio,
            COALESCE(d.MateriaID, 0)::smallint, c.NombreCarrera, ('Sección ' || pe.SeccionID)::varchar, m.NombreMateria,
-           pr.NombrePeriodo, pc.NombrePlanCurricular, t.NombreTurno, dbo.fnNombrePersonal(d.DocenteID),
-           (ROW_NUMBER() OVER (ORDER BY c.NombreCarrera, pe.SemestreID, pe.TurnoID, pe.SeccionID, pe.PlanEstudiosID,
-                                        d.PlanEstudiosDetalleID))::integer,
-           COALESCE(pe.PensunID, 0)::smallint, pe.PeriodoID, COALESCE(pn.PlanCurricularID, 0)::integer,
-           COALESCE(d.PlanEstudiosDetalleID, 0), pe.PlanEstudiosID, 0::smallint, COALESCE(pe.SucursalID, 0)::smallint,
-           c.TipoCarreraID, c.TipoGestionID::varchar, pe.TipoPlanEstdID, pe.AliasSeccion, NULL::varchar
+           pr.NombrePeriodo, pc.NombrePlanCurricular, t.NombreTurno,
+           (RTRIM(dp.ApellidoPaterno) || ' ' || RTRIM(dp.ApellidoMaterno) || ' ' || RTRIM(dp.NombresPersonal))::varchar,
+           CASE WHEN p_EnlazarConDetalleSN = 'S' THEN COALESCE(pd.Orden, 0)
+                ELSE ROW_NUMBER() OVER (ORDER BY c.NombreCarrera, pe.SemestreID, pe.TurnoID, pe.SeccionID, pe.PlanEstudiosID) END::integer,
+           COALESCE(pe.PensunID, 0)::smallint, pe.PeriodoID,
+           COALESCE(pn.PlanCurricularID, 0)::integer, COALESCE(d.PlanEstudiosDetalleID, 0), pe.PlanEstudiosID, 0::smallint,
+           COALESCE(pe.SucursalID, 0)::smallint, c.TipoCarreraID, c.TipoGestionID::varchar, pe.TipoPlanEstdID,
+           COALESCE(pdc.Titulo, 'Ciclo ' || pe.SemestreID)::varchar, NULL::varchar
       FROM dbo.PlanEstudios pe
       JOIN dbo.Carrera c ON c.CarreraID = pe.CarreraID
       JOIN dbo.Periodo pr ON pr.PeriodoID = pe.PeriodoID
       LEFT JOIN dbo.Turno t ON t.TurnoID = pe.TurnoID
       LEFT JOIN dbo.Pensun pn ON pn.PensunID = pe.PensunID
       LEFT JOIN dbo.PlanCurricular pc ON pc.PlanCurricularID = pn.PlanCurricularID
+      LEFT JOIN dbo.PensunDetalleCiclo pdc ON pdc.PensunID = pe.PensunID AND pdc.CicloID = pe.SemestreID
       LEFT JOIN dbo.PlanEstudiosDetalle d ON p_EnlazarConDetalleSN = 'S' AND d.PlanEstudiosID = pe.PlanEstudiosID
       LEFT JOIN dbo.Materia m ON m.MateriaID = d.MateriaID
+      LEFT JOIN jet.Personal dp ON dp.PersonalID = d.DocenteID
+      LEFT JOIN dbo.PensunDetalle pd ON pd.PensunID = pe.PensunID AND pd.SemestreID = pe.SemestreID AND pd.MateriaID = d.MateriaID
      WHERE pe.EmpresaID = p_CodEmpresa
        AND pe.EstadoID = 'A'
        AND (COALESCE(p_PeriodoID, 0) = 0 OR pe.PeriodoID = p_PeriodoID)
        AND (COALESCE(p_CarreraID, 0) = 0 OR pe.CarreraID = p_CarreraID)
        AND (COALESCE(BTRIM(p_TipoEspecialidadID), '') = '' OR c.TipoCarreraID = BTRIM(p_TipoEspecialidadID))
-     ORDER BY c.NombreCarrera, pe.SemestreID, pe.TurnoID, pe.SeccionID, d.PlanEstudiosDetalleID;
+     ORDER BY c.NombreCarrera, pe.SemestreID, pe.TurnoID, pe.SeccionID, pd.Orden, d.PlanEstudiosDetalleID;
 $$;
 
 -- Materias de los grupos de un período, carrera y semestre (turno 0 y sección vacía: todos; materia 0 y
