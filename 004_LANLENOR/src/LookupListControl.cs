@@ -94,7 +94,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		base.mvLoad();
 		// Clearing first keeps a repeated load from adding the same rows twice.
 		searchResults.Clear();
-		if (kind == SearchKind.Student || kind == SearchKind.Alumno || kind == SearchKind.Alumnos || kind == SearchKind.UnAlumno)
+		if (kind == SearchKind.Student || kind == SearchKind.Alumno || kind == SearchKind.Alumnos || kind == SearchKind.UnAlumno
+			|| kind == SearchKind.AlumnoCarrera || kind == SearchKind.NuevoCertificado)
 		{
 			// Alumnos: la fila elegida queda en Student (btOk_Click).
 			Students = new CNAlumno(WinAppSession.pAppSession).mpObtenerAlumnosAll().OrderBy((ENTGetAlumnosAll_Result x) => x.NombresCompletos).ToList();
@@ -241,6 +242,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 	/// <summary>What the lookup lists; the kinds the panel loads are named in mvLoad.</summary>
 	public enum SearchKind
 	{
+		// El primero: quien abre la búsqueda con el valor por omisión lee de ella un alumno.
+		Student,
 		Carreras,
 		CarrerasXPRIROTEC,
 		Materias,
@@ -273,7 +276,6 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		ReportePorUsuario,
 		Simple,
 		SinItemTodos,
-		Student,
 		UnAlumno,
 		docentesPlanEstudios,
 		eSingleConDependencia,

@@ -23,6 +23,24 @@ LANGUAGE sql STABLE AS $$
      ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, x.CarreraID;
 $$;
 
+-- Alumnos de los grupos terminados de la carrera (0: todas): los matriculados en el último semestre
+-- de su plan (o en el semestre pedido) en un período ya cerrado, una fila por alumno y carrera.
+CREATE OR REPLACE FUNCTION dbo.uspGetAlumnosGruposterminados(p_CarreraID integer, p_SemestreID integer, p_CodEmpresa varchar)
+RETURNS TABLE ("AlumnoID" integer, "CarreraID" integer, "NombresCompletosAlumno" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT DISTINCT m.AlumnoID, m.CarreraID::integer,
+           (RTRIM(a.ApellidoPaterno) || ' ' || RTRIM(a.ApellidoMaterno) || ' ' || RTRIM(a.Nombres))::varchar
+      FROM dbo.Matricula m
+      JOIN dbo.Alumno a ON a.AlumnoID = m.AlumnoID
+      JOIN dbo.Periodo p ON p.PeriodoID = m.PeriodoID
+      LEFT JOIN dbo.Pensun pe ON pe.PensunID = m.PensunID
+     WHERE m.EmpresaID = p_CodEmpresa
+       AND (COALESCE(p_CarreraID, 0) = 0 OR m.CarreraID = p_CarreraID)
+       AND m.SemestreID = CASE WHEN COALESCE(p_SemestreID, 0) = 0 THEN pe.CantidadSemestres ELSE p_SemestreID END
+       AND p.FechaFin < LOCALTIMESTAMP
+     ORDER BY 3, 2;
+$$;
+
 -- Asistencia de los alumnos en las sesiones de un grupo (cada filtro en 0 o vacío no filtra; con
 -- fecha, solo ese día; unidad 0: todas), con los datos del alumno, su matrícula en el grupo y los
 -- nombres del grupo. EstadoMatricula 'S' deja fuera a los retirados; otro valor los trae.
