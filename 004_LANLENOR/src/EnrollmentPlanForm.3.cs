@@ -35,7 +35,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase {
         plan.CarreraID = Convert.ToInt16(academicPlan.CarreraID);
 
         plan.TurnoID = Convert.ToByte(academicPlan.TurnoID);
-        plan.SeccionID = Convert.ToString(academicPlan).Trim();
+        plan.SeccionID = Convert.ToString(academicPlan.SeccionID).Trim();
 
         StudentIncidentEditor editor = new StudentIncidentEditor(incidence, plan, CNEnumeraciones.enModoEdicion.Agregar);
         // Only an OK result reloads the form for this student; a cancelled editor changes nothing.

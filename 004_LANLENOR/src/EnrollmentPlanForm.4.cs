@@ -555,6 +555,9 @@ public sealed partial class EnrollmentPlanForm : AppBase.XtraFormRibbonBase
             this.refinancingStatusColumn,
             this.enrollmentStatusColumn,
             this.overduePaymentColumn});
+		// Columnas del plan de pagos del alumno, que LoadPaymentPlan y los botones de pago leen por su nombre.
+		foreach (string columna in new[] { "PlanPagoID", "PlanPagoMatriculaID", "TasaID", "TipoPagoID", "DescripcionPago", "NroCuota", "FechaVencimiento", "MontoCuota", "SaldoCuota", "Observacion", "EstadoID", "MesID" })
+			this.subjectsGrid.Columns.Add(columna, string.Empty);
 		this.subjectsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.subjectsGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
 		this.subjectsGrid.GridColor = System.Drawing.Color.WhiteSmoke;

@@ -111,7 +111,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 			// Only institutions carry a modular code, so every other kind hides that column.
 			colCodigoModular.Visible = false;
 		}
-		if (source == SearchSource.Seleccionar)
+		if (source == SearchSource.Seleccionar || source == SearchSource.Catalog)
 		{
 			btnAction.Visible = false;
 			// Widens the search box into the space left by the hidden action button.
@@ -286,7 +286,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		percatangrupdocente
 	}
 
-	/// <summary>Where the lookup is opened from; Seleccionar loads the rows, any other only sets the captions.</summary>
+	/// <summary>Where the lookup is opened from; Seleccionar and Catalog (the subject catalogue) load the rows, any other only sets the captions.</summary>
 	public enum SearchSource
 	{
 		Default,

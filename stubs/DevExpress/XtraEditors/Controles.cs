@@ -85,6 +85,7 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl()
         {
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             TabStop = false;
             AutoScroll = true;
         }
