@@ -234,6 +234,31 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LosGruposTerminadosSonLosDelUltimoSemestreDelPlanEnUnPeriodoCerrado()
+        {
+            var carrera = mlCarrera();
+            short plan = Convert.ToInt16(BaseDatosLocal.Ejecutar(
+                "WITH pc AS (INSERT INTO dbo.PlanCurricular (NombrePlanCurricular, EmpresaID) VALUES ('PLAN 2020', {1}) RETURNING PlanCurricularID) " +
+                "INSERT INTO dbo.Pensun (CarreraID, PlanCurricularID, CantidadSemestres, EmpresaID) SELECT {0}, PlanCurricularID, 2, {1} FROM pc " +
+                "RETURNING PensunID::integer", carrera, BaseDatosLocal.Empresa));
+            Func<int, short> mlPeriodo = anio => Convert.ToInt16(BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.Periodo (NombrePeriodo, AnioPeriodo, FechaInicio, FechaFin, EmpresaID) " +
+                "VALUES ({0}, {1}, make_date({1}, 8, 1), make_date({1}, 12, 20), {2}) RETURNING PeriodoID::integer", anio + "-" + mlNroUnico(), anio, BaseDatosLocal.Empresa));
+            short cerrado = mlPeriodo(2019), abierto = mlPeriodo(2092);
+            var egresado = mlGrabarAlumno();
+            var enCurso = mlGrabarAlumno();
+            var primerSemestre = mlGrabarAlumno();
+            foreach (var m in new[] { new { a = egresado, p = cerrado, s = 2 }, new { a = primerSemestre, p = cerrado, s = 1 }, new { a = enCurso, p = abierto, s = 2 } })
+                BaseDatosLocal.Ejecutar("INSERT INTO dbo.Matricula (AlumnoID, PeriodoID, CarreraID, SemestreID, PensunID, CodigoGrupo, EstadoID, EmpresaID) " +
+                    "VALUES ({0}, {1}, {2}, {3}, {4}, 'COC-A', '1', {5}) RETURNING MatriculaID", m.a.AlumnoID, m.p, carrera, m.s, plan, BaseDatosLocal.Empresa);
+
+            // La carrera existente de CareerManagementForm y StudentPlacementForm eligen al alumno de esta lista.
+            var terminados = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerAlumnosGruposTerminados(carrera);
+            Assert.Equal(egresado.AlumnoID, terminados.Single().AlumnoID);
+            Assert.Equal("QUISPE MAMANI ROSA ELENA", terminados.Single().NombresCompletosAlumno);
+        }
+
+        [Fact]
         public void LosDocumentosEntregadosDeLaFichaDeMatriculaSeGuardanYQuitan()
         {
             var alumno = mlGrabarAlumno();
