@@ -419,8 +419,8 @@ namespace AppNeg
                     var Objbase = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
                     // The update is limited to the session's organisation as well as the attempt
                     // id.
-                    Objbase.uspEsquemaTablaSQL("Update QuizAlumno SET EstadoIDQuizAlumno = 'T01' WHERE ORGA_ID = " + appSession.CodEmpresa
-                + " AND [QuizAlumnoId] = " + ((uspGetQuizAlumno)QuizAlumno).QuizAlumnoID.ToString() + "; ");
+                    Objbase.uspEsquemaTablaSQL("Update QuizAlumno SET EstadoIDQuizAlumno = 'T01' WHERE ORGA_ID = '" + appSession.CodEmpresa
+                + "' AND [QuizAlumnoId] = " + ((uspGetQuizAlumno)QuizAlumno).QuizAlumnoID.ToString() + "; ");
                     Objbase.Dispose();
                     appResult.StatusCode = AppResult.enStatusCode.Success;
                 }

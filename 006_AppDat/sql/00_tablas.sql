@@ -1370,6 +1370,7 @@ CREATE TABLE IF NOT EXISTS dbo.HorarioAcademico (
     HoraFin                 time,
     AulaID                  smallint,
     DocenteID               integer,
+    UrlReunion              varchar(500),
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1773,5 +1774,239 @@ CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
     NombreTema              varchar(500) NOT NULL,
     SucursalID              smallint,
     UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo V: aula virtual (lecciones y sus desarrollos, cuestionarios, tareas y sus entregas,
+-- reuniones), encuestas
+-- ============================================================================================
+-- Lecciones de un grupo (periodo, carrera, ciclo, materia, turno, sección), en su orden.
+-- EstadoLeccionID 'HAB' habilitada, 'INH' inhabilitada; Favorito 1 o 0.
+CREATE TABLE IF NOT EXISTS AdmVirtual.Leccion (
+    Id                      serial       PRIMARY KEY,
+    PensunID                smallint,
+    PlanEstudiosID          integer,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    DocenteID               integer,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    Titulo                  varchar(250) NOT NULL,
+    EstadoLeccionID         varchar(3)   NOT NULL DEFAULT 'HAB',
+    Favorito                integer      NOT NULL DEFAULT 0,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Desarrollos (recursos) de una lección; EstadoDesarrolloID 'HAB' o 'INH' (dado de baja).
+CREATE TABLE IF NOT EXISTS AdmVirtual.LeccionDesarrollo (
+    Id                      serial       PRIMARY KEY,
+    LeccionID               integer      NOT NULL REFERENCES AdmVirtual.Leccion ON DELETE CASCADE,
+    Titulo                  varchar(250) NOT NULL,
+    EstadoDesarrolloID      varchar(3)   NOT NULL DEFAULT 'HAB',
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP
+);
+
+-- Archivos subidos (Tabla y CampoID: el registro al que pertenecen, p. ej. 'LE' lección, 'LD' desarrollo,
+-- 'Tarea', 'TareaAlumno'), guardados en el almacenamiento de blobs con NombreArchivo + '.' + ExtensionArchivo.
+CREATE TABLE IF NOT EXISTS dbo.Recurso (
+    RecursoID               serial       PRIMARY KEY,
+    PeriodoID               integer      NOT NULL DEFAULT 0,
+    CarreraID               integer      NOT NULL DEFAULT 0,
+    SemestreID              integer      NOT NULL DEFAULT 0,
+    MateriaID               smallint     NOT NULL DEFAULT 0,
+    TurnoID                 integer      NOT NULL DEFAULT 0,
+    SeccionID               varchar(2),
+    Tabla                   varchar(50)  NOT NULL,
+    CampoID                 integer      NOT NULL,
+    TipoPersonaID           varchar(3),
+    PersonaID               integer      NOT NULL DEFAULT 0,
+    NombreArchivo           varchar(250) NOT NULL,
+    NombreArchivoOriginal   varchar(250),
+    ExtensionArchivo        varchar(10),
+    PesoArchivo             numeric(14,2),
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaBaja               timestamp,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioAltaID           varchar(20),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Cuestionarios de una lección. TipoQuizID 'COM' completar, 'QUI' en línea (CNVIRQuiz.mpObtenerTipoQuiz);
+-- el criterio de evaluación (unidad, tipo y descripción) con que se califica; VisibleDocente 1: favorito.
+CREATE TABLE IF NOT EXISTS dbo.Quiz (
+    QuizID                  serial       PRIMARY KEY,
+    LeccionID               integer      NOT NULL DEFAULT 0,
+    DesarrolloID            integer,
+    TipoQuizID              varchar(3)   NOT NULL,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    UnidadID                smallint,
+    TipoCriterioID          varchar(5),
+    CriterioID              integer      NOT NULL DEFAULT 0,
+    RegistroNotasID         integer      NOT NULL DEFAULT 0,
+    TituloQuiz              varchar(250),
+    DescripcionCriterio     varchar(250),
+    Instrucciones           varchar(2000),
+    Calificable             boolean,
+    FechaHoraInicio         timestamp,
+    FechaHoraFin            timestamp    NOT NULL,
+    IntentosDisponibles     integer,
+    VisibleDocente          integer      NOT NULL DEFAULT 0,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Preguntas del cuestionario; TipoPreguntaID 'VF', 'UNI' o 'MUL' (CNVIRQuiz.mpObtenerTiposPregunta).
+CREATE TABLE IF NOT EXISTS dbo.QuizPregunta (
+    QuizPreguntaID          serial       PRIMARY KEY,
+    QuizID                  integer      NOT NULL REFERENCES dbo.Quiz ON DELETE CASCADE,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    TituloPregunta          varchar(1000) NOT NULL,
+    TipoPreguntaID          varchar(3)   NOT NULL,
+    Puntaje                 smallint     NOT NULL DEFAULT 0,
+    Retroalimentacion       varchar(1000),
+    UrlImagen               varchar(500)
+);
+
+-- Opciones de respuesta de una pregunta; Correcta la que vale.
+CREATE TABLE IF NOT EXISTS dbo.QuizRespuesta (
+    QuizRespuestaID         serial       PRIMARY KEY,
+    QuizPreguntaID          integer      NOT NULL REFERENCES dbo.QuizPregunta ON DELETE CASCADE,
+    TituloOpcion            varchar(1000) NOT NULL,
+    UrlImagenOpcion         varchar(500),
+    Correcta                boolean      NOT NULL DEFAULT false
+);
+
+-- El cuestionario resuelto por un alumno. EstadoIDQuizAlumno 'T01' en revisión, 'T02' terminado,
+-- 'T03' calificado; ORGA_ID la empresa.
+CREATE TABLE IF NOT EXISTS dbo.QuizAlumno (
+    QuizAlumnoID            serial       PRIMARY KEY,
+    QuizID                  integer      NOT NULL REFERENCES dbo.Quiz ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    EstadoIDQuizAlumno      varchar(3)   NOT NULL DEFAULT 'T02',
+    FechaHoraInicioQuizAlumno timestamp,
+    FechaHoraTerminoQuizAlumno timestamp,
+    ObservacionDocente      varchar(1000),
+    FechaObservacion        timestamp,
+    ORGA_ID                 varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tareas de una lección, con el criterio de evaluación con que se califican; sin restricción de
+-- fecha quedan sin fechas. Favorita '1' o '0'.
+CREATE TABLE IF NOT EXISTS dbo.Tarea (
+    TareaID                 serial       PRIMARY KEY,
+    LeccionID               integer      NOT NULL DEFAULT 0,
+    DesarrolloID            integer,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    UnidadID                smallint,
+    TipoCriterioID          varchar(5),
+    CriterioID              integer      NOT NULL DEFAULT 0,
+    RegistroNotasID         integer      NOT NULL DEFAULT 0,
+    TituloTarea             varchar(250) NOT NULL,
+    DescripcionTarea        varchar(4000),
+    Calificable             boolean,
+    RestringirFecha         boolean,
+    FechaHoraInicio         timestamp,
+    FechaHoraFin            timestamp,
+    Favorita                varchar(1)   NOT NULL DEFAULT '0',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Entrega de una tarea por un alumno. EstadoIDTareaAlumno 'P' enviada (aún puede retirarla), '194'
+-- entregada y '195' en revisión (CNVIRTarea), 'C' revisada.
+CREATE TABLE IF NOT EXISTS dbo.TareaAlumno (
+    TareaAlumnoID           serial       PRIMARY KEY,
+    TareaID                 integer      NOT NULL REFERENCES dbo.Tarea ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    ComentarioAlumno        varchar(2000),
+    ComentarioDocente       varchar(2000),
+    NotaAlumno              numeric(5,2),
+    EstadoIDTareaAlumno     varchar(5)   NOT NULL DEFAULT 'P',
+    FechaHoraEntrega        timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaHoraCalificacion   timestamp,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Reuniones en línea de una sesión del horario, con el registro de asistencia del día.
+-- ReunionEstadosID 1 en curso, 2 reutilizada (reiniciada con la URL ya puesta), 3 finalizada.
+CREATE TABLE IF NOT EXISTS dbo.tblReunion (
+    ReunionID               serial       PRIMARY KEY,
+    HorarioAcademicoID      integer      NOT NULL,
+    RegistroAsistenciaID    integer      REFERENCES dbo.RegistroAsistencia,
+    MateriaID               smallint,
+    DocenteID               integer,
+    FechaHoraInicio         timestamp,
+    FechaHoraFin            timestamp,
+    ReunionURL              varchar(500),
+    ReunionURLGrabacion     varchar(500),
+    ReunionEstadosID        smallint     NOT NULL DEFAULT 1,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Asistencia de cada alumno al iniciarse la reunión: EstadoAsistenciaID 1 presente, 2 justificada
+-- (CNEnumeraciones.EstadoAsistencia), con la descripción del trámite que la justifica.
+CREATE TABLE IF NOT EXISTS dbo.tblRegistroAsistenciaDetalle (
+    RegistroAsistenciaDetalleID serial   PRIMARY KEY,
+    RegistroAsistenciaID    integer      NOT NULL REFERENCES dbo.RegistroAsistencia ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    EstadoAsistenciaID      smallint     NOT NULL,
+    Observacion             varchar(500),
+    CodigoEmpresa           varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    Usuario                 integer
+);
+
+-- Encuestas de un grupo (o generales, con el grupo en 0): un día, de la hora de inicio a la de fin.
+-- EstadoID 'A' activa, 'I' inactiva.
+CREATE TABLE IF NOT EXISTS dbo.Encuesta (
+    EncuestaID              serial       PRIMARY KEY,
+    NombreEncuesta          varchar(250) NOT NULL,
+    TipoID                  varchar(3),
+    Instrucciones           varchar(2000),
+    FechaComienzo           timestamp    NOT NULL,
+    FechaTermino            timestamp    NOT NULL,
+    PeriodoID               smallint     NOT NULL DEFAULT 0,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
+    SemestreID              smallint     NOT NULL DEFAULT 0,
+    MateriaID               smallint     NOT NULL DEFAULT 0,
+    TurnoID                 smallint     NOT NULL DEFAULT 0,
+    SeccionID               varchar(2),
+    DocenteID               integer      NOT NULL DEFAULT 0,
+    PuntajeMaximo           numeric(7,2),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

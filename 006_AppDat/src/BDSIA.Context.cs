@@ -3591,7 +3591,7 @@ namespace AppDat
         public virtual int uspEsquemaTablaGenerico(string SQL)
         {
             var sQLParameter = SQL != null ?
-                new ObjectParameter("SQL", SQL) :
+                new ObjectParameter("SQL", EntityFramework6.Npgsql.NpgsqlCommandAdapter.mpAdaptarSQL(SQL)) :
                 new ObjectParameter("SQL", typeof(string));
     
             return mlEjecutarComando("uspEsquemaTablaGenerico", sQLParameter);
@@ -3600,7 +3600,7 @@ namespace AppDat
         public virtual int uspEsquemaTablaSQL(string Script)
         {
             var scriptParameter = Script != null ?
-                new ObjectParameter("Script", Script) :
+                new ObjectParameter("Script", EntityFramework6.Npgsql.NpgsqlCommandAdapter.mpAdaptarSQL(Script)) :
                 new ObjectParameter("Script", typeof(string));
     
             return mlEjecutarComando("uspEsquemaTablaSQL", scriptParameter);
