@@ -1629,7 +1629,8 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
 -- de clases y las horas de clase (módulo F2), los títulos de ciclo y temas (módulo F1)
 -- ============================================================================================
 -- Cabecera: una sesión de clase de un grupo (periodo, carrera, ciclo, materia, turno, sección).
--- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición.
+-- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición; la reunión en línea (CNVIRReunion)
+-- la crea con '00:00' en los tipos y el estado.
 CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
     RegistroAsistenciaID    serial       PRIMARY KEY,
     PeriodoID               smallint     NOT NULL,
@@ -1643,9 +1644,9 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
     FechaSesion             timestamp    NOT NULL,
     HorasDictadas           varchar(10),
     Desarrollo              varchar(1000),
-    TipoDesarrolloID        varchar(3),
-    TipoFechaID             varchar(3),
-    EstadoID                varchar(3),
+    TipoDesarrolloID        varchar(5),
+    TipoFechaID             varchar(5),
+    EstadoID                varchar(5),
     FechaHoraInicioMarcacionDocente timestamp,
     FechaHoraMarcacionDocente timestamp,
     UsuarioID               integer,

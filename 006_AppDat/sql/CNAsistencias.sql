@@ -109,19 +109,20 @@ LANGUAGE sql STABLE AS $$
      ORDER BY r.RegistroAsistenciaID;
 $$;
 
--- La asistencia de un alumno en la sesión de un grupo y un día exactos.
+-- La asistencia de un alumno en la sesión de un grupo y un día exactos; con alumno 0, las sesiones del grupo ese
+-- día (CNVIRReunion: si ya hay registro del día).
 CREATE OR REPLACE FUNCTION dbo.uspGetRegistroAsistenciasParameExactos(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer,
     p_MateriaID integer, p_TurnoID integer, p_SeccionID varchar, p_AlumnoID integer, p_FechaSesion timestamp,
     p_CodEmpresa varchar)
 RETURNS TABLE ("HorasAsistidas" varchar, "RegistroAsistenciaDetalleID" integer, "RegistroAsistenciaID" integer)
 LANGUAGE sql STABLE AS $$
-    SELECT d.HorasAsistidas, d.RegistroAsistenciaDetalleID, r.RegistroAsistenciaID
+    SELECT d.HorasAsistidas, COALESCE(d.RegistroAsistenciaDetalleID, 0), r.RegistroAsistenciaID
       FROM dbo.RegistroAsistencia r
-      JOIN dbo.RegistroAsistenciaDetalle d ON d.RegistroAsistenciaID = r.RegistroAsistenciaID
+      LEFT JOIN dbo.RegistroAsistenciaDetalle d ON d.RegistroAsistenciaID = r.RegistroAsistenciaID AND d.AlumnoID = p_AlumnoID
      WHERE r.EmpresaID = p_CodEmpresa
        AND r.PeriodoID = p_PeriodoID AND r.SemestreID = p_SemestreID AND r.CarreraID = p_CarreraID
        AND r.MateriaID = p_MateriaID AND r.TurnoID = p_TurnoID AND r.SeccionID = BTRIM(p_SeccionID)
-       AND d.AlumnoID = p_AlumnoID
+       AND (COALESCE(p_AlumnoID, 0) = 0 OR d.RegistroAsistenciaDetalleID IS NOT NULL)
        AND r.FechaSesion::date = p_FechaSesion::date
      ORDER BY r.RegistroAsistenciaID;
 $$;

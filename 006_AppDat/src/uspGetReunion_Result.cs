@@ -4,5 +4,16 @@ namespace AppDat
     
     public partial class uspGetReunion_Result
     {
+        public Nullable<int> DocenteID { get; set; }
+        public Nullable<System.DateTime> FechaHoraFin { get; set; }
+        public Nullable<System.DateTime> FechaHoraInicio { get; set; }
+        public Nullable<System.DateTime> FechaSesion { get; set; }
+        public int HorarioAcademicoID { get; set; }
+        public Nullable<short> MateriaID { get; set; }
+        public Nullable<int> RegistroAsistenciaID { get; set; }
+        public short ReunionEstadosID { get; set; }
+        public int ReunionID { get; set; }
+        public string ReunionURL { get; set; }
+        public string ReunionURLGrabacion { get; set; }
     }
 }

@@ -62,10 +62,10 @@ namespace LANLENOR.Tests
                 int alumno = mlEntero("INSERT INTO dbo.Alumno (NroDocumento, CodigoAlumno, ApellidoPaterno, ApellidoMaterno, Nombres, EmpresaID) " +
                     "VALUES ({0}, {1}, {2}, 'QUISPE', 'ROSA', {3}) RETURNING AlumnoID", doc, "V" + doc, "ALUMNO" + (char)('A' + i), BaseDatosLocal.Empresa);
                 int matricula = mlEntero("INSERT INTO dbo.Matricula (AlumnoID, PeriodoID, CarreraID, SemestreID, TurnoID, SeccionID, " +
-                    "PlanEstudiosID, FechaMatricula, EstadoID, EmpresaID) VALUES ({0}, {1}, {2}, 1, {3}, 'A', {4}, '2024-03-01', 'VIG', {5}) " +
+                    "PlanEstudiosID, FechaMatricula, EstadoID, EmpresaID) VALUES ({0}, {1}, {2}, 1, {3}, 'A', {4}, '2024-03-01', '1', {5}) " +
                     "RETURNING MatriculaID", alumno, g.PeriodoID, g.CarreraID, g.TurnoID, g.PlanEstudiosID, BaseDatosLocal.Empresa);
                 mlEntero("INSERT INTO dbo.MatriculaDetalle (MatriculaID, MateriaID, SemestreID, TurnoID, SeccionID, EstadoMateriaID, EmpresaID) " +
-                    "VALUES ({0}, {1}, 1, {2}, 'A', 'VIG', {3}) RETURNING MatriculaDetalleID", matricula, g.MateriaID, g.TurnoID, BaseDatosLocal.Empresa);
+                    "VALUES ({0}, {1}, 1, {2}, 'A', '1', {3}) RETURNING MatriculaDetalleID", matricula, g.MateriaID, g.TurnoID, BaseDatosLocal.Empresa);
                 g.Alumnos.Add(alumno);
             }
             return g;
@@ -485,5 +485,373 @@ namespace LANLENOR.Tests
         }
 
         #endregion
+        #region Tareas y entregas
+
+        private static ENTTarea mlTarea(Grupo g, string nombre, DateTime inicio, DateTime fin)
+        {
+            var tarea = new ENTTarea
+            {
+                PeriodoID = g.PeriodoID, CarreraID = g.CarreraID, SemestreID = g.SemestreID, MateriaID = g.MateriaID, TurnoID = (byte)g.TurnoID,
+                SeccionID = g.SeccionID, UnidadID = 1, TipoCriterioID = "EC", DescripcionCriterio = nombre, FechaHoraInicio = inicio,
+                FechaHoraFin = fin
+            };
+            tarea.LeccionID = 3;
+            tarea.DescripcionTarea = "Suba la ficha técnica ";
+            tarea.Calificable = true;
+            tarea.RestringirFecha = true;
+            return tarea;
+        }
+
+        private static List<ENTGetTarea_Result> mlTareas(CNVIRTarea cn, Grupo g)
+        {
+            return cn.mpObtenerTareas(0, 0, g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, (byte)g.TurnoID, g.SeccionID);
+        }
+
+        private static ENTGetTareaAlumno_Result mlEntrega(int tareaID, int alumnoID, string comentario)
+        {
+            return new ENTGetTareaAlumno_Result { TareaID = tareaID, AlumnoID = alumnoID, ComentarioAlumno = comentario };
+        }
+
+        [Fact]
+        public void UnaTareaSeGrabaSeListaYSeModifica()
+        {
+            var g = mlGrupo(0);
+            var cn = new CNVIRTarea(BaseDatosLocal.Sesion());
+            var tarea = mlTarea(g, "FICHA TECNICA", new DateTime(2024, 5, 1, 8, 0, 0), new DateTime(2024, 5, 8, 23, 59, 0));
+
+            Assert.Equal(AppResult.enStatusCode.SUCCESS, cn.mpGrabarTarea(tarea).StatusCode);
+            int id = tarea.TareaID;
+            tarea.DescripcionCriterio = "FICHA TECNICA DE POSTRES";
+            Assert.Equal(id, cn.mpGrabarTarea(tarea).IDResult);
+
+            var lista = mlTareas(cn, g);
+            Assert.Equal(new[] { id }, lista.Select(x => x.TareaID));
+            Assert.Equal("FICHA TECNICA DE POSTRES", lista[0].TituloTarea);
+            Assert.Equal(new DateTime(2024, 5, 8, 23, 59, 0), lista[0].FechaHoraFin);
+            Assert.Equal(3, lista[0].LeccionID);
+        }
+
+        [Fact]
+        public void UnaTareaSinNombreUnidadNiEvaluacionYQueTerminaAlEmpezarSeRechaza()
+        {
+            var g = mlGrupo(0);
+            var cn = new CNVIRTarea(BaseDatosLocal.Sesion());
+            var tarea = mlTarea(g, "", new DateTime(2024, 5, 1), new DateTime(2024, 5, 1));
+            tarea.UnidadID = 0;
+            tarea.TipoCriterioID = "";
+
+            Assert.Equal(AppResult.enStatusCode.ERROR, cn.mpGrabarTarea(tarea).StatusCode);
+
+            Assert.Equal(new[] { "Ingrese Nombre de la tarea", "La Fecha y Hora de Salida deben ser mayores a la Fecha y Hora de entrada",
+                "Debe seleccionar la unidad", "Ingrese la evaluación" }, cn.appSession.ErrorMsg);
+            Assert.Empty(mlTareas(cn, g));
+        }
+
+        [Fact]
+        public void LaTareaFavoritaSeListaEntreLasFavoritasYLaImportadaSeGrabaCadaVez()
+        {
+            var g = mlGrupo(0);
+            var cn = new CNVIRTarea(BaseDatosLocal.Sesion());
+            var tarea = mlTarea(g, "RECETARIO", new DateTime(2024, 5, 1), new DateTime(2024, 5, 2));
+            cn.mpGrabarTarea(tarea);
+
+            Assert.True(cn.mpAgregarTareaAFavoritos(tarea.TareaID, "1"));
+            Assert.Equal(AppResult.enStatusCode.SUCCESS, cn.mpGrabarTareaImportacion(tarea).StatusCode);
+            Assert.Equal(AppResult.enStatusCode.SUCCESS, cn.mpGrabarTareaImportacion(tarea).StatusCode);
+
+            Assert.Equal(3, mlTareas(cn, g).Count);
+            Assert.Single(cn.mpObtenerTareasFavoritas(0, 0, g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, (byte)g.TurnoID, g.SeccionID));
+        }
+
+        [Fact]
+        public void ElAlumnoEnviaSuTareaYVeSusTareasConLaVencidaYLaQueNoTieneFecha()
+        {
+            var g = mlGrupo(1);
+            var cn = new CNVIRTarea(BaseDatosLocal.Sesion());
+            var vencida = mlTarea(g, "VENCIDA", new DateTime(2024, 5, 1), new DateTime(2024, 5, 2));
+            var entregada = mlTarea(g, "ENTREGADA", new DateTime(2024, 5, 1), new DateTime(2024, 5, 2));
+            var sinFecha = mlTarea(g, "SIN FECHA", DateTime.MinValue, new DateTime(2024, 5, 2));
+            cn.mpGrabarTarea(vencida);
+            cn.mpGrabarTarea(entregada);
+            cn.mpGrabarTarea(sinFecha);
+            var alumno = new CNVIRTareaAlumno(BaseDatosLocal.Sesion());
+
+            var envio = alumno.mpGrabarTareaAlumno(mlEntrega(entregada.TareaID, g.Alumnos[0], "Adjunto mi ficha"));
+
+            Assert.Equal(AppResult.enStatusCode.AllOK, envio.StatusCode);
+            var tareas = alumno.mpObtenerTareasPendientesAlumno(g.Alumnos[0], 0, g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID,
+                (byte)g.TurnoID, g.SeccionID);
+            Assert.Equal(new[] { sinFecha.TareaID, entregada.TareaID, vencida.TareaID }, tareas.Select(x => x.TareaID));
+            Assert.Equal(new[] { null, "P", "V" }, tareas.Select(x => x.EstadoIDTareaAlumno));
+            Assert.Equal(envio.IDResult, tareas[1].TareaAlumnoID);
+            Assert.Equal("Adjunto mi ficha", tareas[1].ComentarioAlumno);
+            Assert.Equal("Sin comentarios", tareas[1].ComentarioDocente);
+            Assert.Equal("Suba la ficha técnica", tareas[1].DescripcionTarea);
+        }
+
+        [Fact]
+        public void ElDocenteVeLasEntregasDeLaTareaConElNombreDeCadaAlumnoYSusArchivos()
+        {
+            var g = mlGrupo(2);
+            var cn = new CNVIRTarea(BaseDatosLocal.Sesion());
+            var tarea = mlTarea(g, "VIDEO", new DateTime(2024, 5, 1), new DateTime(2024, 5, 2));
+            cn.mpGrabarTarea(tarea);
+            var alumno = new CNVIRTareaAlumno(BaseDatosLocal.Sesion());
+            int envio = alumno.mpGrabarTareaAlumno(mlEntrega(tarea.TareaID, g.Alumnos[1], "Listo")).IDResult;
+            alumno.mpGrabarTareaAlumno(mlEntrega(tarea.TareaID, g.Alumnos[0], null));
+            mlEntero("INSERT INTO dbo.Recurso (Tabla, CampoID, NombreArchivo, NombreArchivoOriginal, ExtensionArchivo, EmpresaID) " +
+                "VALUES ('TareaAlumno', {0}, '7a7a', 'video', 'mp4', {1}) RETURNING RecursoID", envio, BaseDatosLocal.Empresa);
+
+            var entregas = alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID);
+
+            Assert.Equal(new[] { "ALUMNOA QUISPE ROSA", "ALUMNOB QUISPE ROSA" }, entregas.Select(x => x.NombresCompletosAlumno));
+            Assert.Equal(new int?[] { 0, 1 }, entregas.Select(x => x.CantidadArchivos));
+            Assert.All(entregas, x => Assert.Equal("P", x.EstadoIDTareaAlumno));
+        }
+
+        [Fact]
+        public void LaEntregaPasaARevisionSoloDesdeEntregadaYLuegoGuardaElComentarioDelDocente()
+        {
+            var g = mlGrupo(1);
+            var cn = new CNVIRTarea(BaseDatosLocal.Sesion());
+            var tarea = mlTarea(g, "PLATO", new DateTime(2024, 5, 1), new DateTime(2024, 5, 2));
+            cn.mpGrabarTarea(tarea);
+            var alumno = new CNVIRTareaAlumno(BaseDatosLocal.Sesion());
+            int envio = alumno.mpGrabarTareaAlumno(mlEntrega(tarea.TareaID, g.Alumnos[0], "Foto del plato")).IDResult;
+
+            cn.mpActualizarEstadoTareaAlumnoEnRevision(alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID).Single());
+            Assert.Equal("P", mlTexto("SELECT EstadoIDTareaAlumno FROM dbo.TareaAlumno WHERE TareaAlumnoID = {0}", envio));
+
+            mlEntero("UPDATE dbo.TareaAlumno SET EstadoIDTareaAlumno = '194' WHERE TareaAlumnoID = {0} RETURNING TareaAlumnoID", envio);
+            var entrega = alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID).Single();
+            Assert.Equal(AppResult.enStatusCode.SUCCESS, cn.mpActualizarEstadoTareaAlumnoEnRevision(entrega).StatusCode);
+            entrega = alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID).Single();
+            Assert.Equal("195", entrega.EstadoIDTareaAlumno);
+            entrega.ComentarioDocente = "Buen emplatado";
+            Assert.Equal(AppResult.enStatusCode.SUCCESS, cn.mpActualizarEstadoTareaAlumnoCalificado(entrega).StatusCode);
+            Assert.Equal("Buen emplatado", alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID).Single().ComentarioDocente);
+        }
+
+        [Fact]
+        public void ElAlumnoRetiraSuEnvioSoloMientrasNoLoHayanRecibidoORevisado()
+        {
+            var g = mlGrupo(1);
+            var cn = new CNVIRTarea(BaseDatosLocal.Sesion());
+            var tarea = mlTarea(g, "INFORME", new DateTime(2024, 5, 1), new DateTime(2024, 5, 2));
+            cn.mpGrabarTarea(tarea);
+            var alumno = new CNVIRTareaAlumno(BaseDatosLocal.Sesion());
+            alumno.mpGrabarTareaAlumno(mlEntrega(tarea.TareaID, g.Alumnos[0], "v1"));
+
+            Assert.True(alumno.mpCancelarEnvioTarea(alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID).Single()));
+            Assert.Empty(alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID));
+
+            int envio = alumno.mpGrabarTareaAlumno(mlEntrega(tarea.TareaID, g.Alumnos[0], "v2")).IDResult;
+            mlEntero("UPDATE dbo.TareaAlumno SET EstadoIDTareaAlumno = 'C' WHERE TareaAlumnoID = {0} RETURNING TareaAlumnoID", envio);
+            Assert.False(alumno.mpCancelarEnvioTarea(alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID).Single()));
+            mlEntero("UPDATE dbo.TareaAlumno SET EstadoIDTareaAlumno = '194' WHERE TareaAlumnoID = {0} RETURNING TareaAlumnoID", envio);
+            Assert.False(alumno.mpCancelarEnvioTarea(alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID).Single()));
+
+            Assert.Equal(new[] { "Su tarea ya fue revisada por el alumno, comunuquese con el docente.",
+                "Su tarea ya fue enviada, comunuquese con el docente." }, alumno.appSession.ErrorMsg);
+            Assert.Single(alumno.mpObtenerTareasEntregadasAlumno(tarea.TareaID));
+        }
+
+        [Fact]
+        public void EliminarUnaTareaBorraSusEntregasYArchivosYElCodigoCeroSeRechaza()
+        {
+            var g = mlGrupo(1);
+            var cn = new CNVIRTarea(BaseDatosLocal.Sesion());
+            var tarea = mlTarea(g, "MENU", new DateTime(2024, 5, 1), new DateTime(2024, 5, 2));
+            cn.mpGrabarTarea(tarea);
+            new CNVIRTareaAlumno(BaseDatosLocal.Sesion()).mpGrabarTareaAlumno(mlEntrega(tarea.TareaID, g.Alumnos[0], "menu"));
+            mlEntero("INSERT INTO dbo.Recurso (Tabla, CampoID, NombreArchivo, NombreArchivoOriginal, ExtensionArchivo, EmpresaID) " +
+                "VALUES ('Tarea', {0}, '5b5b', 'consigna', 'pdf', {1}) RETURNING RecursoID", tarea.TareaID, BaseDatosLocal.Empresa);
+
+            var resultado = cn.mpEliminarTarea(tarea.TareaID);
+
+            Assert.True(resultado.StatusCode == AppResult.enStatusCode.SUCCESS, string.Join(" ", resultado.Msg));
+            Assert.Equal(new[] { "consigna_pdf" }, resultado.IDStringListResult);
+            Assert.Empty(mlTareas(cn, g));
+            Assert.Equal(0, mlEntero("SELECT COUNT(*)::integer FROM dbo.TareaAlumno WHERE TareaID = {0}", tarea.TareaID));
+            Assert.Equal(0, mlEntero("SELECT COUNT(*)::integer FROM dbo.Recurso WHERE Tabla = 'Tarea' AND CampoID = {0}", tarea.TareaID));
+            Assert.Equal(AppResult.enStatusCode.ERROR, cn.mpEliminarTarea(0).StatusCode);
+            Assert.Contains("ID de la Tarea en 0", cn.appSession.ErrorMsg);
+        }
+
+        #endregion
+
+        #region Reuniones
+
+        private static PlanBasicoAux mlPlan(Grupo g)
+        {
+            return new PlanBasicoAux
+            {
+                PeriodoID = g.PeriodoID, SemestreID = g.SemestreID, CarreraID = g.CarreraID, MateriaID = g.MateriaID, TurnoID = (byte)g.TurnoID,
+                SeccionID = g.SeccionID
+            };
+        }
+
+        private static int mlHorario(Grupo g, DateTime fecha)
+        {
+            return mlEntero("INSERT INTO dbo.HorarioAcademico (PlanEstudiosDetalleID, Fecha, HoraInicio, HoraFin, DocenteID, EmpresaID) " +
+                "VALUES ({0}, {1}, '18:00', '20:00', 1, {2}) RETURNING HorarioAcademicoID", g.PlanEstudiosDetalleID, fecha, BaseDatosLocal.Empresa);
+        }
+
+        [Fact]
+        public void ElDocenteIniciaLaReunionConLaAsistenciaDelDiaYUnSegundoInicioEseDiaNoLaRepite()
+        {
+            var g = mlGrupo(2);
+            var fecha = new DateTime(2024, 5, 6, 18, 5, 0);
+            int horario = mlHorario(g, fecha.Date);
+            var cn = new CNVIRReunion(BaseDatosLocal.Sesion());
+
+            var resultado = cn.mpIniciarReunionDocente(horario, mlPlan(g), 1, fecha, "https://meet.local/salsas");
+
+            Assert.True(resultado.StatusCode == AppResult.enStatusCode.OK, string.Join(" ", resultado.Msg));
+            int registro = mlEntero("SELECT RegistroAsistenciaID FROM dbo.tblReunion WHERE HorarioAcademicoID = {0}", horario);
+            Assert.Equal(2, mlEntero("SELECT COUNT(*)::integer FROM dbo.tblRegistroAsistenciaDetalle WHERE RegistroAsistenciaID = {0} " +
+                "AND EstadoAsistenciaID = 1", registro));
+            Assert.Equal(new DateTime(2024, 5, 6), Convert.ToDateTime(BaseDatosLocal.Contexto().Database.SqlQuery<DateTime>(
+                "SELECT FechaSesion FROM dbo.RegistroAsistencia WHERE RegistroAsistenciaID = {0}", registro).Single()));
+            Assert.Equal("https://meet.local/salsas", mlTexto("SELECT ReunionURL FROM dbo.tblReunion WHERE HorarioAcademicoID = {0}", horario));
+            Assert.Single(cn.mpObtenerReuniones(0, g.PeriodoID, g.CarreraID, g.SemestreID, g.MateriaID, (byte)g.TurnoID, g.SeccionID));
+
+            Assert.Equal(AppResult.enStatusCode.KO, new CNVIRReunion(BaseDatosLocal.Sesion())
+                .mpIniciarReunionDocente(horario, mlPlan(g), 1, fecha.AddHours(1), "https://meet.local/otra").StatusCode);
+            Assert.Equal(1, mlEntero("SELECT COUNT(*)::integer FROM dbo.tblReunion WHERE HorarioAcademicoID = {0}", horario));
+        }
+
+        [Fact]
+        public void UnaReunionSinAlumnosEnElGrupoNoSeInicia()
+        {
+            var g = mlGrupo(0);
+            int horario = mlHorario(g, new DateTime(2024, 5, 7));
+            var cn = new CNVIRReunion(BaseDatosLocal.Sesion());
+
+            var resultado = cn.mpIniciarReunionDocente(horario, mlPlan(g), 1, new DateTime(2024, 5, 7), "https://meet.local/x");
+
+            Assert.Equal(AppResult.enStatusCode.Excepcion, resultado.StatusCode);
+            Assert.Contains("No existen alumnos en la carga académica, no se puede iniciar reunión.", resultado.Msg);
+            Assert.Equal(0, mlEntero("SELECT COUNT(*)::integer FROM dbo.tblReunion WHERE HorarioAcademicoID = {0}", horario));
+        }
+
+        [Fact]
+        public void LaReunionConUrlYaPuestaReutilizaElRegistroDelDiaOLoCrea()
+        {
+            var g = mlGrupo(1);
+            var fecha = new DateTime(2024, 5, 8, 18, 0, 0);
+            int horario = mlHorario(g, fecha.Date);
+            var cn = new CNVIRReunion(BaseDatosLocal.Sesion());
+            int reunion = mlEntero("INSERT INTO dbo.tblReunion (HorarioAcademicoID, MateriaID, DocenteID, ReunionURL, EmpresaID) " +
+                "VALUES ({0}, {1}, 1, 'https://meet.local/fija', {2}) RETURNING ReunionID", horario, g.MateriaID, BaseDatosLocal.Empresa);
+            var informacion = new ENTHorarioInformacion { HorarioAcademicoID = horario.ToString(), ReunionID = reunion };
+
+            Assert.Equal(AppResult.enStatusCode.OK, cn.mpIniciarReunionConUrlYaEstablecida(informacion, mlPlan(g), 1, fecha, "https://meet.local/fija").StatusCode);
+            Assert.Equal(2, mlEntero("SELECT ReunionEstadosID::integer FROM dbo.tblReunion WHERE ReunionID = {0}", reunion));
+            Assert.Equal(1, mlEntero("SELECT COUNT(*)::integer FROM dbo.tblRegistroAsistenciaDetalle d JOIN dbo.RegistroAsistencia r " +
+                "ON r.RegistroAsistenciaID = d.RegistroAsistenciaID WHERE r.PeriodoID = {0} AND r.CarreraID = {1}", g.PeriodoID, g.CarreraID));
+
+            informacion.RegistroAsistenciaID = mlEntero("SELECT RegistroAsistenciaID FROM dbo.RegistroAsistencia WHERE PeriodoID = {0} AND CarreraID = {1}",
+                g.PeriodoID, g.CarreraID);
+            mlEntero("UPDATE dbo.tblReunion SET ReunionEstadosID = 1 WHERE ReunionID = {0} RETURNING ReunionID", reunion);
+            Assert.Equal(AppResult.enStatusCode.OK, cn.mpIniciarReunionConUrlYaEstablecida(informacion, mlPlan(g), 1, fecha, "https://meet.local/fija").StatusCode);
+            Assert.Equal(2, mlEntero("SELECT ReunionEstadosID::integer FROM dbo.tblReunion WHERE ReunionID = {0}", reunion));
+            Assert.Equal(1, mlEntero("SELECT COUNT(*)::integer FROM dbo.RegistroAsistencia WHERE PeriodoID = {0} AND CarreraID = {1}", g.PeriodoID, g.CarreraID));
+        }
+
+        [Fact]
+        public void LaUrlDeLaReunionYDeSuGrabacionSeGuardanYLaReunionSeFinaliza()
+        {
+            var g = mlGrupo(0);
+            int horario = mlHorario(g, new DateTime(2024, 5, 9));
+            int otroHorario = mlHorario(g, new DateTime(2024, 5, 10));
+            int reunion = mlEntero("INSERT INTO dbo.tblReunion (HorarioAcademicoID, MateriaID, DocenteID, EmpresaID) VALUES ({0}, {1}, 1, {2}) " +
+                "RETURNING ReunionID", horario, g.MateriaID, BaseDatosLocal.Empresa);
+            var cn = new CNVIRReunion(BaseDatosLocal.Sesion());
+
+            Assert.Equal(AppResult.enStatusCode.OK, cn.mpEstablecerUrlReunion(horario, mlPlan(g), " https://meet.local/o'higgins ").StatusCode);
+            Assert.Equal("https://meet.local/o'higgins", mlTexto("SELECT ReunionURL FROM dbo.tblReunion WHERE ReunionID = {0}", reunion));
+            Assert.Equal(AppResult.enStatusCode.OK, cn.mpEstablecerUrlGrabacion(reunion, horario, 0, mlPlan(g), "https://video.local/1").StatusCode);
+            Assert.Equal("https://video.local/1", mlTexto("SELECT ReunionURLGrabacion FROM dbo.tblReunion WHERE ReunionID = {0}", reunion));
+            Assert.True(cn.mpActualizarUrlReunionGrabacion(reunion, "https://video.local/2"));
+            Assert.True(cn.mpFinalizarReunion(new ENTHorarioInformacion { HorarioAcademicoID = horario.ToString() }));
+            Assert.Equal(3, mlEntero("SELECT ReunionEstadosID::integer FROM dbo.tblReunion WHERE ReunionID = {0}", reunion));
+            Assert.Equal("https://video.local/2", mlTexto("SELECT ReunionURLGrabacion FROM dbo.tblReunion WHERE ReunionID = {0}", reunion));
+
+            Assert.Equal(AppResult.enStatusCode.OK, cn.mpEstablecerUrlReunionMasiva(mlPlan(g), "https://meet.local/grupo").StatusCode);
+            Assert.Equal(2, mlEntero("SELECT COUNT(*)::integer FROM dbo.HorarioAcademico WHERE HorarioAcademicoID IN ({0}, {1}) " +
+                "AND UrlReunion = 'https://meet.local/grupo'", horario, otroHorario));
+        }
+
+        #endregion
+
+        #region Encuestas
+
+        private static ENTEncuesta mlEncuesta(Grupo g, string nombre, DateTime dia, string inicio, string fin)
+        {
+            return new ENTEncuesta
+            {
+                NombreEncuesta = nombre, TipoID = "DOC", Instrucciones = "Responda todo", FechaComienzo = dia, HoraInicio = inicio, HoraFin = fin,
+                PeriodoID = g.PeriodoID, CarreraID = g.CarreraID, SemestreID = g.SemestreID, MateriaID = g.MateriaID, TurnoID = g.TurnoID,
+                SeccionID = g.SeccionID, DocenteID = 1, PuntajeMaximo = 20
+            };
+        }
+
+        [Fact]
+        public void UnaEncuestaDeUnDiaSeGrabaSeListaConSusHorasSeModificaYSeElimina()
+        {
+            var g = mlGrupo(0);
+            var cn = new CNEncuesta(BaseDatosLocal.Sesion());
+            var manana = DateTime.Today.AddDays(1);
+            var pBA = new PlanBasicoAux { PeriodoID = g.PeriodoID, CarreraID = g.CarreraID, SemestreID = g.SemestreID, MateriaID = g.MateriaID,
+                TurnoID = (byte)g.TurnoID, SeccionID = g.SeccionID, DocenteID = 1 };
+
+            Assert.True(cn.mpGrabarEncuesta(mlEncuesta(g, "SATISFACCION DEL CURSO", manana, "08:30", "10:00")), string.Join(" ", cn.appSession.ErrorMsg));
+
+            var encuesta = cn.mpObtenerEncuestasAll(0, pBA).Single();
+            Assert.Equal("08:30", encuesta.HoraInicio);
+            Assert.Equal("10:00", encuesta.HoraFin);
+            Assert.Equal(manana.AddHours(10), encuesta.FechaTermino);
+            int id = mlEntero("SELECT EncuestaID FROM dbo.Encuesta WHERE PeriodoID = {0} AND CarreraID = {1}", g.PeriodoID, g.CarreraID);
+            var cambio = mlEncuesta(g, "SATISFACCION FINAL", manana, "09:00", "11:00");
+            cambio.EncuestaID = id;
+            cambio.EstadoID = "I";
+            Assert.True(cn.mpGrabarEncuesta(cambio));
+            Assert.Equal("09:00", cn.mpObtenerEncuestasAll(id, null).Single().HoraInicio);
+            Assert.Equal("SATISFACCION FINAL|I", mlTexto("SELECT NombreEncuesta || '|' || EstadoID FROM dbo.Encuesta WHERE EncuestaID = {0}", id));
+            Assert.True(cn.mlEliminarEncuesta(id));
+            Assert.Empty(cn.mpObtenerEncuestasAll(0, pBA));
+        }
+
+        [Fact]
+        public void UnaEncuestaSinNombrePasadaOConLaMismaHoraDeInicioYFinSeRechaza()
+        {
+            var g = mlGrupo(0);
+            var cn = new CNEncuesta(BaseDatosLocal.Sesion());
+
+            Assert.False(cn.mpGrabarEncuesta(mlEncuesta(g, " ", DateTime.Today.AddDays(-1), "08:00", "08:00")));
+
+            Assert.Equal(new[] { "Ingrese nombre de encuesta", "Fecha  inicio: tiene que ser mayor a la fecha del servidor",
+                "Fecha de inicio y termino no pueden ser iguales" }, cn.appSession.ErrorMsg);
+            Assert.False(cn.mpGrabarEncuesta(mlEncuesta(g, "CLIMA", DateTime.Today.AddDays(1), "10:00", "09:00")));
+            Assert.Equal(new[] { "Fecha de inicio  no puede ser mayor a la fecha de termino" }, cn.appSession.ErrorMsg);
+            Assert.Equal(0, mlEntero("SELECT COUNT(*)::integer FROM dbo.Encuesta WHERE PeriodoID = {0}", g.PeriodoID));
+        }
+
+        #endregion
+
+        [Fact]
+        public void LosDatosEnMemoriaDevuelvenLaTablaQueLlenoLaTablaGenericaConSusColumnas()
+        {
+            mlGrupo(0);
+            var turnos = new CNTablaGenerica(BaseDatosLocal.Sesion()).mpLlenarTabla(enTabla.Turno);
+
+            Assert.Same(turnos, CNDatosMemoria.mpRecuperarDatosMemoria(enTabla.Turno));
+            Assert.Equal("NombreAlterno", CNDatosMemoria.pCampoAMostrar);
+            Assert.Equal("TurnoID", CNDatosMemoria.pCampoAGuardar);
+            Assert.Contains(turnos.Rows.Cast<System.Data.DataRow>(), r => Convert.ToString(r["Campo"]) == "NOCHE");
+            Assert.Null(CNDatosMemoria.mpRecuperarDatosMemoria(enTabla.SinTabla));
+            Assert.Equal("TurnoID", CNDatosMemoria.pCampoAGuardar);
+        }
     }
 }
