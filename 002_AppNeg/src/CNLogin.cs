@@ -701,6 +701,7 @@ namespace AppNeg
                     tg.Valor2 = dato.Valor2;
                     tg.Orden = Convert.ToByte(dato.Orden);
                     tg.DescripcionAux = dato.DescripcionAux;
+                    tg.Registro = dato.Registro;
                     tg.Visible = Convert.ToBoolean(dato.Visible);
                     tg.EmpresaID = appSession.CodEmpresa;
                     pTablaGenerica.Add(tg);

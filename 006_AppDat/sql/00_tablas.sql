@@ -2011,3 +2011,24 @@ CREATE TABLE IF NOT EXISTS dbo.Encuesta (
     FechaUltMod             timestamp,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
+
+-- Cada cambio de una nota ya puesta en un registro de notas: la anterior y la nueva, quién y cuándo
+-- (lo lee el reporte de cambios de notas, CNReportes.mpObtenerLogModNotas).
+CREATE TABLE IF NOT EXISTS dbo.LogModNotas (
+    LogModNotasID           serial       PRIMARY KEY,
+    RegistroNotasID         integer,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    DocenteID               integer,
+    CriterioID              integer,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    NotaAnterior            numeric(5,2),
+    NotaModificada          numeric(5,2),
+    UsuarioID               integer,
+    FechaModificacion       timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);

@@ -7,9 +7,10 @@ using Xunit;
 
 namespace LANLENOR.Tests
 {
-    // Aula virtual (lecciones, cuestionarios, tareas y entregas, reuniones), encuestas y los datos en memoria: los
-    // trabajos que estas clases ofrecen a quien las llame, por sus métodos CN, sobre un grupo que hace cada prueba.
-    public class AulaVirtualTests
+    // Aula virtual (lecciones, cuestionarios, tareas y entregas, reuniones), encuestas, datos en memoria y los reportes que
+    // ninguna pantalla pide: los trabajos que estas clases ofrecen a quien las llame, por sus métodos CN, sobre un grupo
+    // que hace cada prueba.
+    public class AulaVirtualYReportesTests
     {
         private sealed class Grupo
         {
@@ -853,5 +854,346 @@ namespace LANLENOR.Tests
             Assert.Null(CNDatosMemoria.mpRecuperarDatosMemoria(enTabla.SinTabla));
             Assert.Equal("TurnoID", CNDatosMemoria.pCampoAGuardar);
         }
+        #region Reportes sin pantalla
+
+        // Una sesión del grupo dictada por el docente, con la asistencia de cada alumno ("S", "N", "F"...).
+        private static int mlSesion(Grupo g, int docente, DateTime fecha, params string[] asistencias)
+        {
+            int registro = mlEntero("INSERT INTO dbo.RegistroAsistencia (PeriodoID, DocenteID, SemestreID, CarreraID, MateriaID, TurnoID, " +
+                "SeccionID, FechaSesion, HorasDictadas, FechaHoraMarcacionDocente, EmpresaID) VALUES ({0}, {1}, 1, {2}, {3}, {4}, 'A', {5}, '2', " +
+                "{6}, {7}) RETURNING RegistroAsistenciaID", g.PeriodoID, docente, g.CarreraID, g.MateriaID, g.TurnoID, fecha.Date,
+                fecha, BaseDatosLocal.Empresa);
+            for (int i = 0; i < asistencias.Length; i++)
+            {
+                mlEntero("INSERT INTO dbo.RegistroAsistenciaDetalle (RegistroAsistenciaID, AlumnoID, HorasAsistidas, DescripcionJustificacion) " +
+                    "VALUES ({0}, {1}, {2}, {3}) RETURNING RegistroAsistenciaDetalleID", registro, g.Alumnos[i], asistencias[i],
+                    asistencias[i] == "F" ? "Sin aviso" : null);
+            }
+            return registro;
+        }
+
+        private static void mlCargarUbigeo()
+        {
+            CNLogin.pUbigeo = null;
+            new CNLogin(BaseDatosLocal.Sesion()).mpCargarUbigeo();
+        }
+
+        [Fact]
+        public void LosMatriculadosDelPeriodoSalenConElLugarDeSuColegioYSinLasMatriculasAnuladas()
+        {
+            var g = mlGrupo(2);
+            mlCargarUbigeo();
+            int colegio = mlEntero("INSERT INTO dbo.InstitucionEducativa (NombreInstitucion, UbigeoID, EmpresaID) VALUES ('IE 2024', '1150122', {0}) " +
+                "RETURNING InstitucionID", BaseDatosLocal.Empresa);
+            mlEntero("UPDATE dbo.Alumno SET InstitucionProcedenciaID = {0} WHERE AlumnoID = {1} RETURNING AlumnoID", colegio, g.Alumnos[0]);
+            mlEntero("UPDATE dbo.Matricula SET EstadoID = '3' WHERE AlumnoID = {0} RETURNING MatriculaID", g.Alumnos[1]);
+
+            var filas = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerAlumnosMatriculados(g.PeriodoID);
+
+            Assert.Single(filas);
+            Assert.Equal("1150122", filas[0].UbigeoID);
+            Assert.Equal("LIMA - LIMA - MIRAFLORES", filas[0].DescriUbigeoInstitucion);
+        }
+
+        [Fact]
+        public void LasInasistenciasDelAlumnoEnElRangoSalenPorFechaConSuJustificacionYDeUnAlumnoQueNoExisteNinguna()
+        {
+            var g = mlGrupo(1);
+            mlSesion(g, 1, new DateTime(2024, 4, 10, 18, 0, 0), "F");
+            mlSesion(g, 1, new DateTime(2024, 4, 3, 18, 0, 0), "N");
+            mlSesion(g, 1, new DateTime(2024, 4, 5, 18, 0, 0), "S");
+            mlSesion(g, 1, new DateTime(2024, 5, 2, 18, 0, 0), "N");
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var filas = cn.mpObtenerAsistenciaAcademicaAlumnos(g.PeriodoID, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), g.Alumnos[0]);
+
+            Assert.Equal(new DateTime?[] { new DateTime(2024, 4, 3), new DateTime(2024, 4, 10) }, filas.Select(x => x.Fecha));
+            Assert.Equal(new[] { "N", "F" }, filas.Select(x => x.EstadoID));
+            Assert.Equal("Sin aviso", filas[1].DescriJustificacion);
+            Assert.All(filas, x => Assert.Equal("ALUMNOA QUISPE ROSA", x.NombresCompletos));
+            Assert.Empty(cn.mpObtenerAsistenciaAcademicaAlumnos(g.PeriodoID, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), -1));
+        }
+
+        [Fact]
+        public void LasMarcacionesDelDocenteSalenPorFechaConSuHora()
+        {
+            var g = mlGrupo(1);
+            int docente = mlEntero("INSERT INTO jet.Personal (NroDocumento, ApellidoPaterno, NombresPersonal, EmpresaID) VALUES ({0}, 'PAREDES', " +
+                "'LUIS', {1}) RETURNING PersonalID", mlNroUnico(), BaseDatosLocal.Empresa);
+            mlSesion(g, docente, new DateTime(2024, 4, 9, 18, 7, 0), "S");
+            mlSesion(g, docente, new DateTime(2024, 4, 2, 18, 2, 0), "S");
+            mlSesion(g, docente, new DateTime(2024, 6, 4, 18, 0, 0), "S");
+
+            var filas = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerAsistenciaMarcacionDocente(docente, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30));
+
+            Assert.Equal(new DateTime?[] { new DateTime(2024, 4, 2), new DateTime(2024, 4, 9) }, filas.Select(x => x.Fecha));
+            Assert.Equal(new DateTime(2024, 4, 9, 18, 7, 0).ToShortTimeString(), filas[1].HoraMarcada);
+        }
+
+        [Fact]
+        public void LaAsistenciaDelGrupoEnElDiaDaLaTardanzaDeCadaAlumnoYMarcaAlQueNoVino()
+        {
+            var g = mlGrupo(2);
+            var dia = new DateTime(2024, 4, 8);
+            var codigos = g.Alumnos.Select(a => mlTexto("SELECT CodigoAlumno FROM dbo.Alumno WHERE AlumnoID = {0}", a)).ToList();
+            mlEntero("INSERT INTO dbo.RegistroEntradaSalida (UsuarioID, Fecha, HoraEntrada, HoraSalida, EmpresaID) VALUES ({0}, {1}, {2}, {3}, {4}) " +
+                "RETURNING RegistroEntradaSalidaID", codigos[0], dia, dia.AddHours(18).AddMinutes(25), dia.AddHours(22), BaseDatosLocal.Empresa);
+            var plan = mlPlan(g);
+            plan.NombreCarrera = "COCINA";
+
+            var filas = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerAsistenciasXGrupo(plan, dia);
+
+            Assert.Equal(new[] { codigos[0], codigos[1] }, filas.Select(x => x.CodigoAlumno));
+            Assert.Equal(dia.AddHours(18).AddMinutes(25).ToShortTimeString(), filas[0].HoraEntrada);
+            Assert.Equal(CNFunciones.mpConvertirSegundosAHorasMinutos(25 * 60), filas[0].Tardanza);
+            Assert.Equal(new[] { "F", "00:00", "00:00" }, new[] { filas[1].Tardanza, filas[1].HoraEntrada, filas[1].HoraSalida });
+            Assert.All(filas, x => Assert.Equal("COCINA", x.NombreCarrera));
+        }
+
+        [Fact]
+        public void LaAsistenciaMensualDelGrupoMarcaCadaDiaHabilDeCadaAlumno()
+        {
+            var g = mlGrupo(1);
+            var codigo = mlTexto("SELECT CodigoAlumno FROM dbo.Alumno WHERE AlumnoID = {0}", g.Alumnos[0]);
+            var lunes = new DateTime(2024, 4, 8);
+            mlEntero("INSERT INTO dbo.RegistroEntradaSalida (UsuarioID, Fecha, HoraEntrada, EmpresaID) VALUES ({0}, {1}, {2}, {3}) " +
+                "RETURNING RegistroEntradaSalidaID", codigo, lunes, lunes.AddHours(18), BaseDatosLocal.Empresa);
+            mlHorario(g, new DateTime(2024, 4, 9));
+
+            var filas = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerAsistenciaxGrupoAlumnosMensual(g.PeriodoID, g.SemestreID, g.CarreraID,
+                (byte)g.TurnoID, g.SeccionID, new DateTime(2024, 4, 20), "1");
+
+            var feriados = new CNFeriado(BaseDatosLocal.Sesion()).mpObtenerFeriados().Select(f => f.FeriadoID.Date).ToList();
+            var habiles = Enumerable.Range(1, 30).Select(d => new DateTime(2024, 4, d))
+                .Where(d => d.DayOfWeek != DayOfWeek.Saturday && d.DayOfWeek != DayOfWeek.Sunday && !feriados.Contains(d)).ToList();
+            Assert.Equal(habiles.Select(d => d.ToShortDateString()), filas.Select(x => x.Fecha));
+            Assert.Equal("1", filas.Single(x => x.Fecha == lunes.ToShortDateString()).AsistioFalto);
+            Assert.Equal("F", filas.Single(x => x.Fecha == new DateTime(2024, 4, 9).ToShortDateString()).AsistioFalto);
+            Assert.Equal(1, filas[0].NroReg);
+        }
+
+        [Fact]
+        public void LaDeudaDeCadaAlumnoDelGrupoSumaSusCuotasVencidasYSoloLasDelGrupoSiSePide()
+        {
+            var g = mlGrupo(2);
+            var corte = new DateTime(2024, 5, 1);
+            int matricula = mlEntero("SELECT MatriculaID FROM dbo.Matricula WHERE AlumnoID = {0}", g.Alumnos[0]);
+            foreach (var c in new[] { new { Venc = new DateTime(2024, 4, 1), Saldo = 150m, Mat = (int?)matricula },
+                                      new { Venc = new DateTime(2024, 4, 15), Saldo = 50m, Mat = (int?)null },
+                                      new { Venc = new DateTime(2024, 6, 1), Saldo = 300m, Mat = (int?)matricula } })
+            {
+                mlEntero("INSERT INTO dbo.PlanPagoAlumno (MatriculaID, AlumnoID, FechaVencimiento, MonedaID, MontoCuota, SaldoCuota, EmpresaID) " +
+                    "VALUES ({0}, {1}, {2}, 1, {3}, {3}, {4}) RETURNING PlanPagoID", c.Mat, g.Alumnos[0], c.Venc, c.Saldo, BaseDatosLocal.Empresa);
+            }
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var vencidas = cn.mpObtenerDeudasPorGrupo(g.PeriodoID, g.SemestreID, g.CarreraID, (byte)g.TurnoID, g.SeccionID, corte, 'P', false);
+            var delGrupo = cn.mpObtenerDeudasPorGrupo(g.PeriodoID, g.SemestreID, g.CarreraID, (byte)g.TurnoID, g.SeccionID, corte, 'P', true);
+            var todas = cn.mpObtenerDeudasPorGrupo(g.PeriodoID, g.SemestreID, g.CarreraID, (byte)g.TurnoID, g.SeccionID, corte, 'A', false);
+
+            Assert.Equal(new[] { 200m, 0m }, vencidas.Select(x => x.Deuda));
+            Assert.Equal(new[] { 150m, 0m }, delGrupo.Select(x => x.Deuda));
+            Assert.Equal(new[] { 500m, 0m }, todas.Select(x => x.Deuda));
+            Assert.Equal("ALUMNOA QUISPE ROSA", vencidas[0].NombreAlumno);
+        }
+
+        [Fact]
+        public void ElClienteProveedorSeBuscaPorSuCodigo()
+        {
+            string ruc = "20" + mlNroUnico() + "1";
+            int id = mlEntero("INSERT INTO dbo.ProveedorCliente (RazonSocial, TipoDocumentoID, NroDocumento, EmpresaID) VALUES ('DISTRIBUIDORA SUR SAC', 6, {0}, {1}) " +
+                "RETURNING ProveedorClienteID", ruc, BaseDatosLocal.Empresa);
+
+            var filas = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerClienteProveedor(id, 0, "");
+
+            Assert.Equal("DISTRIBUIDORA SUR SAC", filas.Single().RazonSocial);
+            Assert.Equal(ruc, filas[0].NroDocumento);
+        }
+
+        [Fact]
+        public void LosGastosPorCuentaSalenDeLasCuentasPedidasYSinProveedorComoNoIdentificado()
+        {
+            string nro = mlNroUnico();
+            int gas = mlEntero("INSERT INTO dbo.Cuenta (CtaCnt, NombreCuenta, EmpresaID) VALUES ({0}, 'GAS', {1}) RETURNING CuentaID", "63" + nro, BaseDatosLocal.Empresa);
+            int luz = mlEntero("INSERT INTO dbo.Cuenta (CtaCnt, NombreCuenta, EmpresaID) VALUES ({0}, 'LUZ', {1}) RETURNING CuentaID", "64" + nro, BaseDatosLocal.Empresa);
+            int proveedor = mlEntero("INSERT INTO dbo.ProveedorCliente (RazonSocial, EmpresaID) VALUES ('GAS DEL NORTE', {0}) RETURNING ProveedorClienteID",
+                BaseDatosLocal.Empresa);
+            var fecha = new DateTime(2023, 2, 14);
+            int egreso = mlEntero("INSERT INTO dbo.Egreso (TipoDocumentoID, SerieDoc, NumeroDoc, FechaDocumento, MontoTotal, EstadoID, EmpresaID) " +
+                "VALUES (1, 'E001', {0}, {1}, 90, 'A', {2}) RETURNING EgresoID", nro, fecha, BaseDatosLocal.Empresa);
+            int anulado = mlEntero("INSERT INTO dbo.Egreso (TipoDocumentoID, SerieDoc, NumeroDoc, FechaDocumento, MontoTotal, EstadoID, EmpresaID) " +
+                "VALUES (1, 'E001', {0}, {1}, 10, 'ANU', {2}) RETURNING EgresoID", nro + "9", fecha, BaseDatosLocal.Empresa);
+            foreach (var l in new[] { new { E = egreso, C = gas, P = (int?)proveedor, M = 60m }, new { E = egreso, C = gas, P = (int?)null, M = 20m },
+                                      new { E = egreso, C = luz, P = (int?)null, M = 10m }, new { E = anulado, C = gas, P = (int?)null, M = 10m } })
+            {
+                mlEntero("INSERT INTO dbo.EgresoDetalle (EgresoID, CuentaID, ProveedorClienteID, Descripcion, Cantidad, MontoPagado, EmpresaID) " +
+                    "VALUES ({0}, {1}, {2}, 'BALON', 1, {3}, {4}) RETURNING EgresoDetalleID", l.E, l.C, l.P, l.M, BaseDatosLocal.Empresa);
+            }
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var gastos = cn.mpObtenerGastosXCuentas(0, fecha, fecha, gas.ToString());
+
+            Assert.Equal(new[] { "GAS DEL NORTE", "No identificado" }, gastos.Select(x => x.RazonSocial));
+            Assert.Single(cn.mpObtenerGastosXCuentas((short)proveedor, fecha, fecha, gas + "," + luz));
+            Assert.Equal(3, cn.mpObtenerGastosXCuentas(0, fecha, fecha, gas + ", " + luz).Count);
+        }
+
+        [Fact]
+        public void LaFichaDelAlumnoYDeSusPadresYTutorTraeSuEdadYSusLugares()
+        {
+            var g = mlGrupo(1);
+            mlCargarUbigeo();
+            int alumno = g.Alumnos[0];
+            var nacimiento = new DateTime(2001, 3, 15);
+            mlEntero("UPDATE dbo.Alumno SET FechaNacimiento = {0}, UbigeoID = '1150122', PaisIDNacionalidad = '1' WHERE AlumnoID = {1} RETURNING AlumnoID",
+                nacimiento, alumno);
+            foreach (var p in new[] { "N", "M", "T" })
+            {
+                mlEntero("INSERT INTO dbo.Pariente (AlumnoID, TipoParienteID, TipoPersonaID, Nombres, FechaNacimiento, UbigeoID, EmpresaID) " +
+                    "VALUES ({0}, {1}, {1}, {2}, {3}, '1150122', {4}) RETURNING ParienteID", alumno, p, "PARIENTE " + p,
+                    p == "T" ? (DateTime?)null : new DateTime(1970, 1, 1), BaseDatosLocal.Empresa);
+            }
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var ficha = cn.mpObtenerInformacionPersonalALumno(alumno).Single();
+            var padre = cn.mpObtenerInformacionPadreALumno(alumno).Single();
+            var madre = cn.mpObtenerInformacionMadreALumno(alumno).Single();
+            var tutor = cn.mpObtenerInformacionTutorALumno(alumno).Single();
+
+            int edad = CNFunciones.mpCalcularEdad(nacimiento);
+            Assert.Equal(nacimiento.ToShortDateString() + " / " + edad + " años", ficha.FechaNacimientoString);
+            Assert.Equal("LIMA - LIMA - MIRAFLORES", ficha.DescriUbigeoAlumno);
+            Assert.Equal("PERU", ficha.NombrePaisNacionalidad);
+            Assert.Equal(new DateTime(1970, 1, 1), padre.FechaNacimiento);
+            Assert.Equal("LIMA - LIMA - MIRAFLORES", padre.DescriUbigeoDireccionPadre);
+            Assert.Equal("LIMA - LIMA - MIRAFLORES", madre.DescriUbigeoDireccionMadre);
+            Assert.Equal(string.Empty, tutor.FechaNacimientoString);
+            Assert.Empty(cn.mpObtenerInformacionMadreALumno(mlGrupo(1).Alumnos[0]));
+        }
+
+        [Fact]
+        public void LosCambiosDeNotasDelPeriodoSalenDelDocentePedido()
+        {
+            var g = mlGrupo(2);
+            foreach (var c in new[] { new { D = 7, A = g.Alumnos[0] }, new { D = 7, A = g.Alumnos[1] }, new { D = 8, A = g.Alumnos[0] } })
+            {
+                mlEntero("INSERT INTO dbo.LogModNotas (PeriodoID, MateriaID, DocenteID, AlumnoID, NotaAnterior, NotaModificada, UsuarioID, EmpresaID) " +
+                    "VALUES ({0}, {1}, {2}, {3}, 10, 13, 1, {4}) RETURNING LogModNotasID", g.PeriodoID, g.MateriaID, c.D, c.A, BaseDatosLocal.Empresa);
+            }
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var cambios = cn.mpObtenerLogModNotas(g.PeriodoID, 7);
+
+            Assert.Equal(new[] { "ALUMNOA QUISPE ROSA", "ALUMNOB QUISPE ROSA" }, cambios.Select(x => x.NombresCompletosAlumno));
+            Assert.All(cambios, x => Assert.Equal(13m, x.NotaModificada));
+            Assert.Equal(3, cn.mpObtenerLogModNotas(g.PeriodoID, 0).Count);
+        }
+
+        [Fact]
+        public void LosPagosDelAlumnoTraenElNombreDelBancoDeLaTablaGenericaYNoLosAnulados()
+        {
+            var g = mlGrupo(1);
+            string banco = "B" + mlNroUnico().Substring(0, 6);
+            mlEntero("INSERT INTO dbo.TablaGenerica (Identificador, CampoID, CampoCod, CampoTitulo, Descripcion, ColCodigo, Registro, TablaID, Activo, " +
+                "Orden, Visible, EmpresaID) VALUES ('BAN', {0}, {0}, 'BANCOS', 'BANCO ANDINO', 0, {0}, 0, true, 0, true, {1}) RETURNING TablaGenericaID",
+                banco, BaseDatosLocal.Empresa);
+            CNLogin.pTablaGenerica = null;
+            new CNLogin(BaseDatosLocal.Sesion()).mpCargarTablaGenerica();
+            foreach (var i in new[] { new { B = banco, E = "A", M = 250m }, new { B = (string)null, E = "A", M = 80m }, new { B = (string)null, E = "AN", M = 5m } })
+            {
+                int ingreso = mlEntero("INSERT INTO dbo.Ingreso (TipoPersonaID, PersonaID, SerieDoc, NumeroDoc, BancoID, FechaDocumento, MontoTotal, EstadoID, " +
+                    "EmpresaID) VALUES ('A', {0}, 'B001', {1}, {2}, '2024-04-02', {3}, {4}, {5}) RETURNING IngresoID", g.Alumnos[0], mlNroUnico(), i.B, i.M,
+                    i.E, BaseDatosLocal.Empresa);
+                mlEntero("INSERT INTO dbo.IngresoDetalle (IngresoID, Descripcion, NroCuota, MontoCobrado) VALUES ({0}, 'PENSION', 1, {1}) " +
+                    "RETURNING IngresoDetalleID", ingreso, i.M);
+            }
+
+            var pagos = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerPagosAlumno(g.Alumnos[0]);
+
+            Assert.Equal(new[] { "BANCO ANDINO", null }, pagos.Select(x => x.NombreBanco));
+        }
+
+        [Fact]
+        public void ElPersonalDeUnaCajaSaleConSuNombre()
+        {
+            int caja = mlEntero("INSERT INTO dbo.Caja (NombreCaja, SucursalID, EmpresaID) VALUES ({0}, 1, {1}) RETURNING CajaID::integer",
+                "CAJA " + mlNroUnico(), BaseDatosLocal.Empresa);
+            foreach (var n in new[] { "ZOILA", "ANA" })
+            {
+                int persona = mlEntero("INSERT INTO jet.Personal (NroDocumento, ApellidoPaterno, ApellidoMaterno, NombresPersonal, EmpresaID) " +
+                    "VALUES ({0}, 'CAJERA', 'TURNO', {1}, {2}) RETURNING PersonalID", mlNroUnico(), n, BaseDatosLocal.Empresa);
+                mlEntero("INSERT INTO dbo.CajaPersona (CajaID, PersonaID, SucursalID, HoraInicio, EstadoID, EmpresaID) VALUES ({0}, {1}, 1, '08:00', 'A', {2}) " +
+                    "RETURNING PersonaCajaID", caja, persona, BaseDatosLocal.Empresa);
+            }
+
+            var personal = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerPersonalPorCaja((short)caja, 1);
+
+            Assert.Equal(new[] { "CAJERA TURNO ANA", "CAJERA TURNO ZOILA" }, personal.Select(x => x.NombresCompletosPersonal));
+            Assert.All(personal, x => Assert.Equal(new TimeSpan(8, 0, 0), x.HoraInicio));
+        }
+
+        [Fact]
+        public void ElRankingDeLaPromocionOrdenaLosCiclosDeCadaCarreraPorElPromedioDeSusAlumnos()
+        {
+            var g = mlGrupo(2);
+            string promocion = "P" + mlNroUnico();
+            foreach (int alumno in g.Alumnos)
+            {
+                mlEntero("INSERT INTO dbo.AlumnoCarrera (AlumnoID, CarreraID, Promocion, EmpresaID) VALUES ({0}, {1}, {2}, {3}) RETURNING AlumnoCarreraID",
+                    alumno, g.CarreraID, promocion, BaseDatosLocal.Empresa);
+            }
+            foreach (var n in new[] { new { A = 0, S = 1, N = 14m }, new { A = 0, S = 1, N = 16m }, new { A = 1, S = 1, N = 17m },
+                                      new { A = 0, S = 2, N = 18m }, new { A = 1, S = 2, N = 18m } })
+            {
+                mlEntero("INSERT INTO dbo.AlumnoHistorico (AlumnoID, PeriodoID, CarreraID, SemestreID, MateriaID, NotaFinalSemestre, EmpresaID) " +
+                    "VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}) RETURNING HistoricoAlumnoID", g.Alumnos[n.A], g.PeriodoID, g.CarreraID, n.S, g.MateriaID,
+                    n.N, BaseDatosLocal.Empresa);
+            }
+
+            var ranking = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerRankingXPromocion(promocion);
+
+            Assert.Equal(new[] { "CICLO 2", "CICLO 1" }, ranking.Select(x => x.Semestre));
+            Assert.Equal(new[] { 18m, 16m }, ranking.Select(x => x.PromedioPonderado));
+            Assert.Equal(new[] { 1, 2 }, ranking.Select(x => x.Ranking));
+            Assert.All(ranking, x => Assert.EndsWith(" - " + promocion, x.CarreraDescripcionCompleta));
+        }
+
+        [Fact]
+        public void LaRendicionDeUnaSolicitudLeeSusGastosYRecalculaElImporteDeCadaLinea()
+        {
+            int solicitud = mlEntero("INSERT INTO dbo.SolicitudDinero (Concepto, MontoSolicitado, EmpresaID) VALUES ('COMPRAS', 100, {0}) RETURNING SolicitudID",
+                BaseDatosLocal.Empresa);
+            int egreso = mlEntero("INSERT INTO dbo.Egreso (TipoDocumentoID, SolicitudID, FechaDocumento, MontoTotal, EstadoID, EmpresaID) " +
+                "VALUES (1, {0}, '2024-04-02', 40, 'A', {1}) RETURNING EgresoID", solicitud, BaseDatosLocal.Empresa);
+            mlEntero("INSERT INTO dbo.EgresoDetalle (EgresoID, Descripcion, Cantidad, MonAPagarPrecio, MontoPagado, EmpresaID) " +
+                "VALUES ({0}, 'HARINA', 3, 12.5, 40, {1}) RETURNING EgresoDetalleID", egreso, BaseDatosLocal.Empresa);
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            Assert.Equal(37.5m, cn.mpObtenerRendicion(solicitud.ToString()).Single().Importe);
+            Assert.Equal(40m, cn.mpObtenerRendicionBD(solicitud.ToString()).Single().Importe);
+            Assert.Empty(cn.mpObtenerRendicion("0"));
+        }
+
+        [Fact]
+        public void LosIndicadoresDelTableroCuentanMatriculasYNoHallanRetiradosSinHistoria()
+        {
+            var matriculas = new[] { 1, 1, 2 }.Select((s, i) => new ENTDHBGetMatriculasAll_Result
+            {
+                PeriodoID = 90, NombrePeriodo = "2024-I", CarreraID = 5, EscuelaID = 5, SemestreID = s, MatriculaID = i + 1
+            }).ToList();
+            var periodos = new List<ENTPeriodo> { new ENTPeriodo { PeriodoID = 90, NombrePeriodo = "2024-I" } };
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var desercion = cn.mpDHBObtenerTasaDesercion(matriculas, periodos);
+
+            Assert.Equal(new[] { 2, 1 }, desercion.Select(x => x.CantMatrPerCarSem));
+            Assert.All(desercion, x => Assert.Equal(0, x.CantRetiradosPer));
+            Assert.Equal(3, desercion[0].CantAluPromPer);
+            Assert.Equal(new[] { 2, 1 }, cn.mpDHBObtenerInvictosDesaprobadosPorPeriodosAgrupados(matriculas, periodos).Select(x => x.CantMatrPerCarSem));
+            Assert.Empty(cn.mpDHBObtenerDesaprobadosPorMateria(matriculas, periodos, 3));
+            Assert.Empty(cn.mpDHPMorosidad("90"));
+        }
+
+        #endregion
     }
 }
