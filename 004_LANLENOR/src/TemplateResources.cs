@@ -1,7 +1,7 @@
 /// <summary>
 /// Plantillas e imágenes ocultas: sus nombres no se pueden leer, así que cada plantilla es un
 /// arreglo vacío, cada imagen un mapa de bits en blanco y cada texto una cadena vacía. Las plantillas
-/// de libro que se leen por su nombre (actas y nómina) son libros en blanco (Recursos/Plantillas).
+/// de libro que se leen por su nombre (actas, nómina, horario académico) son libros en blanco (Recursos/Plantillas).
 /// </summary>
 internal static class TemplateResources
 {
@@ -32,7 +32,7 @@ internal static class TemplateResources
 
     internal static byte[] ReporteHorarioAcademicoDesdeHasta
     {
-        get { return new byte[0]; }
+        get { return mlPlantilla("ReporteHorarioAcademicoDesdeHasta"); }
     }
 
     internal static byte[] ReporteRDA

@@ -1893,7 +1893,7 @@ CREATE TABLE IF NOT EXISTS PlanEstudios.HorarioAcademico (
     PlanCurricularID        integer,
     PensunID                smallint,
     PlanEstudiosID          integer,
-    PlanEstudiosDetalleID   integer,
+    PlanEstudiosDetalleID   integer      NOT NULL,
     PeriodoID               smallint,
     CarreraID               smallint,
     SemestreID              smallint,

@@ -423,9 +423,13 @@ namespace LANLENOR.Tests
         {
             var sesion = Sesion();
             var cnPedido = new CNPedido(sesion);
-            // A Monday session from 08:00 to 10:00.
+            // A Monday session from 08:00 to 10:00 of a group's subject.
             int horarioID = (int)BaseDatosLocal.Ejecutar(
-                "INSERT INTO PlanEstudios.HorarioAcademico (Fecha, HoraInicio, HoraFin, EmpresaID) VALUES ('2025-03-10', '08:00', '10:00', {0}) RETURNING HorarioAcademicoID",
+                "WITH c AS (INSERT INTO dbo.Carrera (NombreCarrera, EmpresaID) VALUES ('COCINA', {0}) RETURNING CarreraID), " +
+                "p AS (INSERT INTO dbo.PlanEstudios (PeriodoID, CarreraID, EmpresaID) SELECT (SELECT MIN(PeriodoID) FROM dbo.Periodo), CarreraID, {0} FROM c RETURNING PlanEstudiosID), " +
+                "d AS (INSERT INTO dbo.PlanEstudiosDetalle (PlanEstudiosID, MateriaID, EmpresaID) SELECT PlanEstudiosID, 1, {0} FROM p RETURNING PlanEstudiosDetalleID) " +
+                "INSERT INTO PlanEstudios.HorarioAcademico (PlanEstudiosDetalleID, Fecha, HoraInicio, HoraFin, EmpresaID) " +
+                "SELECT PlanEstudiosDetalleID, '2025-03-10', '08:00', '10:00', {0} FROM d RETURNING HorarioAcademicoID",
                 BaseDatosLocal.Empresa);
             string alias = Unico("Clase");
             int pedidoID = cnPedido.mpGrabarPedidoCabecera(new ENTPedidoRecetaArticulo
