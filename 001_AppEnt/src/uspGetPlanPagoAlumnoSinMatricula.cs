@@ -9,11 +9,11 @@ namespace AppEnt
         public string EstadoID { get; set; }
         public System.DateTime FechaVencimiento { get; set; }
         public Nullable<int> MatriculaID { get; set; }
-        public int MontoCuota { get; set; }
+        public decimal MontoCuota { get; set; }
         public short NroCuota { get; set; }
         public string Observacion { get; set; }
         public int PlanPagoID { get; set; }
-        public int SaldoCuota { get; set; }
+        public decimal SaldoCuota { get; set; }
         public Nullable<int> TasaID { get; set; }
         public int TipoPagoID { get; set; }
     }

@@ -201,7 +201,7 @@ CREATE TABLE IF NOT EXISTS dbo.ConfiguracionSistema (
 -- fila por elemento.
 CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
     TablaGenericaID         serial       PRIMARY KEY,
-    Identificador           varchar(5)   NOT NULL,
+    Identificador           varchar(20)  NOT NULL,
     CampoID                 varchar(10)  NOT NULL DEFAULT '',
     CampoCod                varchar(10)  NOT NULL DEFAULT '',
     CampoTitulo             varchar(100),
@@ -300,6 +300,7 @@ CREATE TABLE IF NOT EXISTS dbo.Caja (
     Principal               boolean      NOT NULL DEFAULT false,
     Acumulativa             boolean      NOT NULL DEFAULT false,
     CobranzaWeb             boolean      NOT NULL DEFAULT false,
+    PermiteSeleccionarTipoAfectacion boolean NOT NULL DEFAULT false,
     NroAutImpresora         varchar(50),
     ModeloImpresora         varchar(50),
     MensajeImpresora        varchar(200),
@@ -343,6 +344,8 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     SunatSolUsuario         varchar(50),
     SunatSolPassword        varchar(50),
     SunatSolPasswordCertDig varchar(50),
+    ProveedorFacturacion    smallint     NOT NULL DEFAULT 0,
+    TipoAfectacionID        varchar(20),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -645,7 +648,10 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
     CuentaID                integer,
     MontoEditable           boolean      NOT NULL DEFAULT false,
     Web                     boolean      NOT NULL DEFAULT false,
-    EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
+    IndTasaEducativa        boolean      NOT NULL DEFAULT false,
+    TasaEducativaEquiID     integer,
+    TipoAfectacionGeneralID smallint     NOT NULL DEFAULT 0,
+    EstadoTasaID            varchar(10)  NOT NULL DEFAULT 'ACTIVO',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -658,7 +664,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     TurnoID                 smallint,
     SucursalID              smallint,
     TasaID                  integer,
-    TipoPagoID              varchar(3),
+    TipoPagoID              integer,
     MesID                   smallint,
     NroCuota                smallint,
     DescripcionPago         varchar(150),
@@ -669,6 +675,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     EstadoID                varchar(3)   NOT NULL DEFAULT '1',
     PagoDeclarado           boolean      NOT NULL DEFAULT false,
     DeclaracionPagoID       integer,
+    IngresoDetalleID        integer,
     Observacion             varchar(250),
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -718,6 +725,7 @@ CREATE TABLE IF NOT EXISTS dbo.Tramite (
     EstadoTramiteID         varchar(3),
     AprobadoDenegado        varchar(3),
     PersonalIDAprobatoria   integer,
+    IngresoID               integer,
     FechaConclusion         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     SucursalID              smallint,
     UsuarioID               integer,
@@ -757,6 +765,7 @@ CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     MontoAPagar             numeric(12,2),
     MontoReportado          numeric(12,2),
     CajaID                  smallint     NOT NULL DEFAULT 0,
+    MotivoRechazo           varchar(250),
     SucursalID              smallint,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
@@ -793,6 +802,18 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     MontoIgv                numeric(12,2),
     MontoTotal              numeric(12,2) NOT NULL DEFAULT 0,
     Electronico             boolean      NOT NULL DEFAULT false,
+    IncluyeIgv              boolean,
+    CodMsgSunat             varchar(20),
+    MensajeTransmision      varchar(500),
+    HashCPE                 varchar(100),
+    HashCDR                 text,
+    EnlaceCDR               varchar(500),
+    EnlaceXML               varchar(500),
+    CodMsgSunatAnula        varchar(20),
+    MensajeAnulacion        varchar(500),
+    HashCPEAnula            varchar(100),
+    HashCDRAnula            text,
+    NroTicketAnula          varchar(50),
     TipoOpeElectronica      varchar(4),
     FechaDocumento          timestamp,
     FechaProceso            timestamp,
@@ -970,5 +991,123 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
     Comentario              varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
     SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo I: caja y cobranzas (detalle de ingresos, libro diario, tipos de tasa, plantillas de plan
+-- de pago, detalle de declaraciones, cuentas bancarias y clientes)
+-- ============================================================================================
+-- PlanPagoID: la cuota que pagó la línea (la que crea uspPlanPagoAlumnoDeudaUpdate para una tasa).
+CREATE TABLE IF NOT EXISTS dbo.IngresoDetalle (
+    IngresoDetalleID        serial       PRIMARY KEY,
+    IngresoID               integer      NOT NULL REFERENCES dbo.Ingreso,
+    PlanPagoID              integer,
+    TasaID                  integer,
+    ConceptoID              varchar(20),
+    CuentaID                integer,
+    NroCuota                smallint,
+    Descripcion             varchar(250),
+    Cantidad                numeric(12,2) NOT NULL DEFAULT 1,
+    BaseImponible           numeric(12,2),
+    MontoIgv                numeric(12,2),
+    MonACobrarPrecio        numeric(12,2),
+    MontoCobrado            numeric(12,2) NOT NULL DEFAULT 0
+);
+
+-- Asientos de cada cobranza: CuentaContable es el nombre de la cuenta (CNEnumeraciones.enTasas / enCuenta).
+CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
+    LibroDiarioID           serial       PRIMARY KEY,
+    IngresoID               integer      REFERENCES dbo.Ingreso,
+    FechaDocumento          timestamp,
+    CuentaContable          varchar(50),
+    Glosa                   varchar(50),
+    PersonaID               integer,
+    TipoCobranzaID          smallint,
+    TasaID                  integer,
+    MedioPagoID             integer,
+    TipoDocumentoID         integer,
+    Descripcion             varchar(250),
+    MontoDebe               numeric(12,2) NOT NULL DEFAULT 0,
+    MontoHaber              numeric(12,2) NOT NULL DEFAULT 0,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tipos de tasa educativa; EstadoID 'A' activo, 'I' inactivo.
+CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
+    TasaEducativaTipoID     serial       PRIMARY KEY,
+    Descripcion             varchar(150) NOT NULL,
+    Editable                boolean      NOT NULL DEFAULT true,
+    CuentaID                integer      NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Plantillas de plan de pago por carrera y turno; su detalle es dbo.PlantillaPlanPagoDetalle.
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPago (
+    PlantillaID             serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    NombrePlantilla         varchar(150) NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPagoPlanEstudios (
+    PlantillaPlanEstudiosID serial       PRIMARY KEY,
+    PlantillaID             integer      NOT NULL REFERENCES dbo.PlantillaPlanPago ON DELETE CASCADE,
+    PlanEstudiosID          integer      NOT NULL,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PlantillaID, PlanEstudiosID)
+);
+
+-- Cuotas que cubre una declaración de pago (CNDeclaracionPago.mpGrabarDeclaracionPago las inserta).
+CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
+    PlanPagoFacturaID       serial       PRIMARY KEY,
+    DeclaracionPagoID       integer      NOT NULL,
+    PlanPagoID              integer,
+    DescripcionPago         varchar(250),
+    Monto                   numeric(12,2) NOT NULL DEFAULT 0
+);
+
+-- Fondos: cuentas bancarias (TipoFondoID 'BA') y cajas chicas; EstadoID 1 activa (enEstadoActivo).
+CREATE TABLE IF NOT EXISTS dbo.Fondo (
+    FondoID                 serial       PRIMARY KEY,
+    TipoFondoID             varchar(3)   NOT NULL DEFAULT 'BA',
+    MonedaID                varchar(3)   NOT NULL,
+    SucursalID              smallint,
+    BancoID                 integer      NOT NULL,
+    NombreFondo             varchar(150) NOT NULL,
+    CtaCte                  varchar(50)  NOT NULL,
+    SaldoInicial            numeric(14,2) NOT NULL DEFAULT 0,
+    NroChequeIni            varchar(20),
+    NroChequeFin            varchar(20),
+    Web                     boolean      NOT NULL DEFAULT false,
+    EstadoID                smallint     NOT NULL DEFAULT 1,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Clientes y proveedores (ingresos de personas que no son alumnos).
+CREATE TABLE IF NOT EXISTS dbo.ProveedorCliente (
+    ProveedorClienteID      serial       PRIMARY KEY,
+    TipoDocumentoID         integer      NOT NULL DEFAULT 0,
+    NroDocumento            varchar(20),
+    RazonSocial             varchar(250),
+    Direccion               varchar(250),
+    Email                   varchar(150),
+    Telefono1               varchar(30),
+    Telefono2               varchar(30),
+    Telefono3               varchar(30),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -12,11 +12,11 @@ namespace AppDat
         public System.DateTime FechaVencimiento { get; set; }
         public Nullable<int> MatriculaID { get; set; }
         public string MonedaID { get; set; }
-        public int MontoCuota { get; set; }
+        public decimal MontoCuota { get; set; }
         public string NombrePeriodo { get; set; }
         public short NroCuota { get; set; }
         public int PlanPagoID { get; set; }
-        public int SaldoCuota { get; set; }
+        public decimal SaldoCuota { get; set; }
         public Nullable<int> TasaID { get; set; }
         public int TipoPagoID { get; set; }
         public int TurnoID { get; set; }

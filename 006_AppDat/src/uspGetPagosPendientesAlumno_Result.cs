@@ -14,11 +14,11 @@ namespace AppDat
         public Nullable<int> MatriculaID { get; set; }
         public int MesID { get; set; }
         public string MonedaID { get; set; }
-        public int MontoCuota { get; set; }
+        public decimal MontoCuota { get; set; }
         public string NombreMes { get; set; }
         public short NroCuota { get; set; }
         public int PlanPagoID { get; set; }
-        public int SaldoCuota { get; set; }
+        public decimal SaldoCuota { get; set; }
         public short SucursalID { get; set; }
         public Nullable<int> TasaID { get; set; }
         public int TipoPagoID { get; set; }

@@ -10,11 +10,11 @@ namespace AppDat
         public System.DateTime FechaVencimiento { get; set; }
         public Nullable<int> MatriculaID { get; set; }
         public int MesID { get; set; }
-        public int MontoCuota { get; set; }
+        public decimal MontoCuota { get; set; }
         public short NroCuota { get; set; }
         public string Observacion { get; set; }
         public int PlanPagoID { get; set; }
-        public int SaldoCuota { get; set; }
+        public decimal SaldoCuota { get; set; }
         public Nullable<int> TasaID { get; set; }
         public int TipoPagoID { get; set; }
     }
