@@ -4,5 +4,13 @@ namespace AppEnt
 {
     public partial class ENTGetPlantillaPlanPagoPlanEstudios_Result
     {
+        public int PlantillaID { get; set; }
+        public int PlanEstudiosID { get; set; }
+        public string NombrePeriodo { get; set; }
+        public string NombreCarrera { get; set; }
+        public Nullable<int> SemestreID { get; set; }
+        public Nullable<int> TurnoID { get; set; }
+        public string SeccionID { get; set; }
+        public string AliasSeccion { get; set; }
     }
 }

@@ -177,7 +177,7 @@ namespace AppNeg
         /// Saves the header and all its line items in one TransactionScope: either all writes
         /// commit or none do.
         /// </summary>
-        public bool mpGrabarPlantilla(AppEnt.ENTPlantillaPlanPago _PlantillaCabecera, List<AppEnt.ENTPlantillaPlanPagoDetalle> _PlantillaDetalle, CNEnumeraciones.enProcesos _Proceso)
+        public bool mpGrabarPlantilla(AppEnt.ENTPlantillaPlanPago _PlantillaCabecera, List<AppEnt.ENTPlantillaPlanPagoDetalle> _PlantillaDetalle, CNEnumeraciones.enProcesos _Proceso = default(CNEnumeraciones.enProcesos))
         {
             int wkPlantillaID = 0;
 
@@ -295,6 +295,68 @@ namespace AppNeg
         }
 
 
+
+        /// <summary>
+        /// Una fila por plantilla (la cabecera) de todas las carreras.
+        /// </summary>
+        public List<AppEnt.ENTGetPlantillaPlanPago_Result> mpObtenerPlantillaAllCabecera()
+        {
+            return mpObtenerPlantillaPlanPago(0).GroupBy(_ => _.PlantillaID).Select(_ => _.First()).ToList();
+        }
+
+        /// <summary>
+        /// Planes de estudio (grupos) asignados a la plantilla; un _PlanEstudiosID distinto de 0 deja solo ese.
+        /// </summary>
+        public List<AppEnt.ENTGetPlantillaPlanPagoPlanEstudios_Result> mpObtenerPlantillaPlanPagoPlanEstudios(int _PlantillaID, int _PlanEstudiosID)
+        {
+            using (var wkEntidades = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+            {
+                return wkEntidades.uspGetPlantillaPlanPagoPlanEstudios(_PlantillaID, _PlanEstudiosID, appSession.CodEmpresa).ToList()
+                    .Adapt<List<AppEnt.ENTGetPlantillaPlanPagoPlanEstudios_Result>>();
+            }
+        }
+
+        /// <summary>
+        /// Agrega una línea (tasa) a la plantilla.
+        /// </summary>
+        public bool mpGrabarPlantillaDetalle(AppEnt.ENTPlantillaPlanPagoDetalle _Detalle)
+        {
+            try
+            {
+                using (var wkEntidades = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+                {
+                    wkEntidades.uspPlantillaPlanPagoDetalleInsert(_Detalle.PlantillaID, _Detalle.TasaEducativaID, _Detalle.TipoTasaID, _Detalle.Descripcion,
+                        _Detalle.Monto, _Detalle.MontoAlt, _Detalle.FechaPagoProp, _Detalle.MesID, appSession.UsuarioID, appSession.SucursalID, appSession.CodEmpresa);
+                }
+                return true;
+            }
+            catch (Exception wkEx)
+            {
+                this.appSession.ErrorMsg.Add((wkEx.InnerException ?? wkEx).Message);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Modifica la línea de la plantilla (PlantillaDetalleID).
+        /// </summary>
+        public bool mpEditarDetalle(AppEnt.ENTPlantillaPlanPagoDetalle _Detalle)
+        {
+            try
+            {
+                using (var wkEntidades = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+                {
+                    wkEntidades.uspPlantillaPlanPagoDetalleUpdate(_Detalle.PlantillaDetalleID, _Detalle.Descripcion, _Detalle.Monto, _Detalle.MontoAlt,
+                        _Detalle.FechaPagoProp, _Detalle.MesID, appSession.UsuarioID, appSession.CodEmpresa);
+                }
+                return true;
+            }
+            catch (Exception wkEx)
+            {
+                this.appSession.ErrorMsg.Add((wkEx.InnerException ?? wkEx).Message);
+                return false;
+            }
+        }
 
         #endregion
     }

@@ -10,6 +10,7 @@ using AppNeg;
 using AppRep;
 using CPE;
 using CPE.Enumeraciones;
+using TipoDocumento = CPE.Enumeraciones.TipoDocumento;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 

@@ -106,11 +106,11 @@ public sealed class PaymentPlanTemplateControl2 : UserControl
 	private void OnDeleteClick(object sender, EventArgs e)
 	{
 		DialogResult dialogResult = XtraMessageBox.Show(StringResources.Get(87542712), StringResources.Get(87234375), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-		// The parent three levels up must be a PaymentPlanTemplatesForm. If no rows were loaded,
+		// The parent three levels up must be a PaymentPlanTemplateForm2. If no rows were loaded,
 		// Tag is null and converts to 0.
 		if (dialogResult == DialogResult.Yes)
 		{
-			((PaymentPlanTemplatesForm)this.Parent.Parent.Parent).RemoveTemplate(Convert.ToInt32(this.Tag));
+			((PaymentPlanTemplateForm2)this.Parent.Parent.Parent).RemoveTemplate(Convert.ToInt32(this.Tag));
 		}
 	}
 

@@ -221,6 +221,17 @@ public sealed class PaymentPlanTemplateForm2 : XtraFormRibbonBase
         gcvPlanesEstudios.ExpandAllGroups();
     }
 
+    /// <summary>
+    /// Borra la plantilla (PaymentPlanTemplateControl2 la pide desde su botón de eliminar) y recarga la lista.
+    /// </summary>
+    public void RemoveTemplate(int plantillaID)
+    {
+        if (new CNPlantillaPlanPago(WinAppSession.pAppSession).mpBorrarPlantilla(plantillaID))
+        {
+            mLlenarCabecera();
+        }
+    }
+
     #region EVENTOS RIBBON
 
     /// <summary>

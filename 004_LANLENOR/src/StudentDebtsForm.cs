@@ -41,6 +41,14 @@ public sealed partial class StudentDebtsForm : AppBase.XtraFormRibbonBase
         this.Close();
     }
 
+    /// <summary>
+    /// The designer wires the plan filter's selection to this handler. The debt report the form would
+    /// refresh is not in the source (DebtReportsForm does this job), so a new selection changes nothing.
+    /// </summary>
+    private void pgrFiltro2_pListaReportes(object sender, EventArgs e)
+    {
+    }
+
     #region Dispose()
     protected override void Dispose(bool disposing)
     {

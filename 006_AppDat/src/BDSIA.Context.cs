@@ -7471,6 +7471,23 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetPlantillaPlanPagoDetalle_Result>("uspGetPlantillaPlanPagoDetalle", plantillaIDParameter, codEmpresaParameter);
         }
     
+        public virtual ObjectResult<uspGetPlantillaPlanPagoPlanEstudios_Result> uspGetPlantillaPlanPagoPlanEstudios(Nullable<int> PlantillaID, Nullable<int> PlanEstudiosID, string CodEmpresa)
+        {
+            var plantillaIDParameter = PlantillaID.HasValue ?
+                new ObjectParameter("PlantillaID", PlantillaID) :
+                new ObjectParameter("PlantillaID", typeof(int));
+    
+            var planEstudiosIDParameter = PlanEstudiosID.HasValue ?
+                new ObjectParameter("PlanEstudiosID", PlanEstudiosID) :
+                new ObjectParameter("PlanEstudiosID", typeof(int));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<uspGetPlantillaPlanPagoPlanEstudios_Result>("uspGetPlantillaPlanPagoPlanEstudios", plantillaIDParameter, planEstudiosIDParameter, codEmpresaParameter);
+        }
+    
         public virtual ObjectResult<uspGetPolizaAlumno_Result> uspGetPolizaAlumno(Nullable<int> AlumnoID, Nullable<int> PolizaID, Nullable<int> PeriodoID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
