@@ -4,6 +4,11 @@ namespace AppEnt
 {
     public partial class uspGetCierreCajaIngresoXDocumento
     {
-        public int TotalIngreso { get; set; }
+        public Nullable<short> TipoDocumentoID { get; set; }
+        public string DescriTipoDocumento { get; set; }
+        public string SerieDoc { get; set; }
+        public string MonedaID { get; set; }
+        public int Cantidad { get; set; }
+        public decimal TotalIngreso { get; set; }
     }
 }

@@ -4,5 +4,10 @@ namespace AppEnt
 {
     public partial class uspGetCierreCajaIngresoXMedioPago
     {
+        public Nullable<short> MedioPagoID { get; set; }
+        public string DescriMedioPago { get; set; }
+        public string MonedaID { get; set; }
+        public int Cantidad { get; set; }
+        public decimal TotalIngreso { get; set; }
     }
 }

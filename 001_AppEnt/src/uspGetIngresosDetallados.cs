@@ -11,9 +11,9 @@ namespace AppEnt
         public string DescriMedioPago { get; set; }
         public string EstadoID { get; set; }
         public short MedioPagoID { get; set; }
-        public int MontoIgv { get; set; }
-        public int MontoIgvDeta { get; set; }
-        public int MontoPagado { get; set; }
+        public decimal MontoIgv { get; set; }
+        public decimal MontoIgvDeta { get; set; }
+        public decimal MontoPagado { get; set; }
         public string NombreCaja { get; set; }
         public string NombreCarrera { get; set; }
         public string NombrePeriodo { get; set; }

@@ -505,9 +505,9 @@ namespace AppNeg
                         // missing from these catalogues are dropped from the list.
                         for (int i = 0; i < dtTipoFondos.Rows.Count; i++)
                         {
-                            string valor = Convert.ToString(dtTipoFondos.Rows[i]["TipoFondoID"]).Trim();
-                            string descripcion = Convert.ToString(dtTipoFondos.Rows[i]["Descripcion"]).Trim();
-                            string orden = Convert.ToString(dtTipoFondos.Rows[i]["Orden"]).Trim();
+                            string valor = Convert.ToString(dtTipoFondos.Rows[i][CNTablaCampos.TipoFondoID]).Trim();
+                            string descripcion = Convert.ToString(dtTipoFondos.Rows[i][CNTablaCampos.TipoFondoDescripcion]).Trim();
+                            string orden = Convert.ToString(dtTipoFondos.Rows[i][CNTablaCampos.TipoFondoOrden]).Trim();
 
                             foreach (var moneda in lMonedas)
                             {
@@ -573,9 +573,9 @@ namespace AppNeg
                             fecha = DateTime.Today;
                         for (int i = 0; i < dtTipoFondos.Rows.Count; i++)
                         {
-                            string valor = Convert.ToString(dtTipoFondos.Rows[i]["TipoFondoID"]).Trim();
-                            string descripcion = Convert.ToString(dtTipoFondos.Rows[i]["Descripcion"]).Trim();
-                            string orden = Convert.ToString(dtTipoFondos.Rows[i]["Orden"]).Trim();
+                            string valor = Convert.ToString(dtTipoFondos.Rows[i][CNTablaCampos.TipoFondoID]).Trim();
+                            string descripcion = Convert.ToString(dtTipoFondos.Rows[i][CNTablaCampos.TipoFondoDescripcion]).Trim();
+                            string orden = Convert.ToString(dtTipoFondos.Rows[i][CNTablaCampos.TipoFondoOrden]).Trim();
                             foreach (var moneda in lMonedas)
                             {
                                 foreach (var medioPago in lMedioPagos)

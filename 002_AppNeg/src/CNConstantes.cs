@@ -65,12 +65,14 @@ namespace AppNeg
     }
 
     /// <summary>
-    /// Columnas de la tabla de tipos de caja que arma CNTablaGenerica.
+    /// Columnas de la tabla de tipos de caja que arma CNTablaGenerica: el tipo de fondo es el código que
+    /// guarda (CO, CH) y su orden el número de CampoID.
     /// </summary>
     public static class CNTablaCampos
     {
-        public const string TipoFondoID = "CampoID";
+        public const string TipoFondoID = "Codigo";
         public const string TipoFondoDescripcion = "Campo";
+        public const string TipoFondoOrden = "CampoID";
     }
 
     public static class CNPlantilla

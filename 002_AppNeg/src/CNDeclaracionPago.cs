@@ -70,7 +70,7 @@ namespace AppNeg
             var context = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
 
             List<ENTGetDeclaracionPago_Result> lstDeclaracion = context.uspGetDeclaracionPago(0, 0, cajaID, 0, appSession.CodEmpresa).ToList().Adapt<List<ENTGetDeclaracionPago_Result>>();
-            lstDeclaracion = lstDeclaracion.Where(f => f.MotivoRechazo == null && f.DeclaracionPagoID == 0 && f.Estado == true).ToList(); //SOLO PENDIENTES Y SIN NINGUNA REACCION.
+            lstDeclaracion = lstDeclaracion.Where(f => f.MotivoRechazo == null && f.EstadoIDDeclaracion == CPENum.EstadoDeclaracionPago.Pendiente && f.Estado == true).ToList(); //SOLO PENDIENTES Y SIN NINGUNA REACCION.
 
 
             foreach (var declaracion in lstDeclaracion)
@@ -101,7 +101,7 @@ namespace AppNeg
             var context = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
 
             List<ENTGetDeclaracionPago_Result> lstDeclaracion = context.uspGetDeclaracionPago(0, 0, 0, tramiteID, appSession.CodEmpresa).ToList().Adapt<List<ENTGetDeclaracionPago_Result>>();
-            lstDeclaracion = lstDeclaracion.Where(f => f.MotivoRechazo == null && f.DeclaracionPagoID == 0 && f.Estado == true).ToList(); //SOLO PENDIENTES Y SIN NINGUNA REACCION.
+            lstDeclaracion = lstDeclaracion.Where(f => f.MotivoRechazo == null && f.EstadoIDDeclaracion == CPENum.EstadoDeclaracionPago.Pendiente && f.Estado == true).ToList(); //SOLO PENDIENTES Y SIN NINGUNA REACCION.
 
 
             foreach (var decaracion in lstDeclaracion)

@@ -1078,10 +1078,10 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
     Monto                   numeric(12,2) NOT NULL DEFAULT 0
 );
 
--- Fondos: cuentas bancarias (TipoFondoID 'BA') y cajas chicas; EstadoID 1 activa (enEstadoActivo).
+-- Fondos: cuentas bancarias por banco (TipoFondoID 'PRE' las que crea FundEditControl); EstadoID '1' activa (enEstadoActivo).
 CREATE TABLE IF NOT EXISTS dbo.Fondo (
     FondoID                 serial       PRIMARY KEY,
-    TipoFondoID             varchar(3)   NOT NULL DEFAULT 'BA',
+    TipoFondoID             varchar(10)  NOT NULL DEFAULT 'PRE',
     MonedaID                varchar(3)   NOT NULL,
     SucursalID              smallint,
     BancoID                 integer      NOT NULL,
@@ -1091,7 +1091,7 @@ CREATE TABLE IF NOT EXISTS dbo.Fondo (
     NroChequeIni            varchar(20),
     NroChequeFin            varchar(20),
     Web                     boolean      NOT NULL DEFAULT false,
-    EstadoID                smallint     NOT NULL DEFAULT 1,
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa

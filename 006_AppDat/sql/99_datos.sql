@@ -532,3 +532,11 @@ SELECT 'E45MK', v.c, v.valor, v.d, 'TEXT', true
         ('00235', '', 'BloquearConDpi')
        ) AS v(c, valor, d)
 ON CONFLICT DO NOTHING;
+
+-- Módulo I
+-- Monedas (enTabla.TablaMoneda): CampoID es el MonedaID de ingresos, tasas y saldos de caja
+-- ('1' soles, '2' dólares: Constantes.gMonedaDolares); DescripcionAux es el símbolo del comprobante.
+INSERT INTO dbo.TablaGenerica (Identificador, CampoID, CampoCod, Codigo, Descripcion, DescripcionAux, Orden, EmpresaID)
+SELECT 'TablaMoneda', v.id, v.id, v.id, v.d, v.s, v.o, 'E45MK'
+  FROM (VALUES ('1', 'SOLES', 'S/', 1), ('2', 'DOLARES', 'US$', 2)) AS v(id, d, s, o)
+ WHERE NOT EXISTS (SELECT 1 FROM dbo.TablaGenerica t WHERE t.EmpresaID = 'E45MK' AND t.Identificador = 'TablaMoneda' AND t.CampoID = v.id);

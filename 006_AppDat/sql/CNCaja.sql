@@ -71,19 +71,19 @@ LANGUAGE sql STABLE AS $$
      ORDER BY ct.TipoDocumentoID, ct.SerieDoc;
 $$;
 
--- Nueva caja: su Codigo es el siguiente de la empresa. Devuelve el CajaID.
+-- Nueva caja. Su Codigo es su CajaID (los reportes cruzan por él la caja de cada comprobante).
+-- Devuelve el CajaID.
 CREATE OR REPLACE FUNCTION dbo.uspCajaInsert(p_SucursalID integer, p_TipoCajaID varchar, p_NombreCaja varchar, p_Principal boolean,
                                              p_CobranzaWeb boolean, p_SunatRutaCertificado varchar, p_SunatRutaProduccion varchar,
                                              p_UsuarioID integer, p_EmpresaID varchar)
 RETURNS numeric
 LANGUAGE sql AS $$
-    INSERT INTO dbo.Caja (Codigo, NombreCaja, SucursalID, TipoCajaID, Principal, CobranzaWeb, SunatRutaCertificado,
+    WITH n AS (SELECT nextval(pg_get_serial_sequence('dbo.caja', 'cajaid'))::smallint AS CajaID)
+    INSERT INTO dbo.Caja (CajaID, Codigo, NombreCaja, SucursalID, TipoCajaID, Principal, CobranzaWeb, SunatRutaCertificado,
                           SunatRutaProduccion, EstadoID, UsuarioID, EmpresaID)
-    SELECT COALESCE(MAX(c.Codigo), 0) + 1, p_NombreCaja, p_SucursalID, COALESCE(NULLIF(p_TipoCajaID, ''), 'CO'),
-           COALESCE(p_Principal, false), COALESCE(p_CobranzaWeb, false), p_SunatRutaCertificado, p_SunatRutaProduccion,
-           '1', p_UsuarioID, p_EmpresaID
-      FROM dbo.Caja c
-     WHERE c.EmpresaID = p_EmpresaID
+    SELECT n.CajaID, n.CajaID, p_NombreCaja, p_SucursalID, COALESCE(NULLIF(p_TipoCajaID, ''), 'CO'), COALESCE(p_Principal, false),
+           COALESCE(p_CobranzaWeb, false), p_SunatRutaCertificado, p_SunatRutaProduccion, '1', p_UsuarioID, p_EmpresaID
+      FROM n
     RETURNING CajaID::numeric;
 $$;
 

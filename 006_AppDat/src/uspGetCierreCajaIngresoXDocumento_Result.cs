@@ -4,6 +4,11 @@ namespace AppDat
     
     public partial class uspGetCierreCajaIngresoXDocumento_Result
     {
-        public int TotalIngreso { get; set; }
+        public Nullable<short> TipoDocumentoID { get; set; }
+        public string DescriTipoDocumento { get; set; }
+        public string SerieDoc { get; set; }
+        public string MonedaID { get; set; }
+        public int Cantidad { get; set; }
+        public decimal TotalIngreso { get; set; }
     }
 }

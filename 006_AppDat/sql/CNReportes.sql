@@ -1,0 +1,266 @@
+-- Procedimientos que llama CNReportes. Cada módulo agrega aquí los de sus pantallas, en su sección.
+SET search_path = dbo, jet, public;
+
+-- ============================================================================================
+-- Módulo I: caja y cobranzas (cobranza detallada, comprobantes electrónicos, boletas, cierre de
+-- caja, deudas por calendario)
+-- ============================================================================================
+
+-- Ingresos con sus líneas. Cada argumento en 0 / '' no filtra. Fechas: de proceso ('F') o de documento
+-- ('C'); 'eIngresosCarreras' deja solo las líneas que pagan cuotas de matrícula. EstadoID dado: los
+-- ingresos en ese estado quedan fuera ('X' = anulados). EstadoID de la fila: 'X' anulado, 'A' vigente.
+CREATE OR REPLACE FUNCTION dbo.uspGetIngresosDetallados(p_IngresoID integer, p_TipoFondoID varchar, p_FechaDesde timestamp, p_FechaHasta timestamp,
+                                                        p_TipoDocumentoID integer, p_CajaID integer, p_SucursalID integer,
+                                                        p_MedioPagoID integer, p_MonedaID varchar, p_TasaID integer, p_CuentaID integer,
+                                                        p_EstadoID varchar, p_STipoFiltroReporteIngresos varchar, p_EmpresaID varchar)
+RETURNS TABLE ("AliasSeccion" varchar, "CajaID" integer, "CarreraID" integer, "DecriTipoCarrera" varchar, "DescriMedioPago" varchar,
+               "EstadoID" varchar, "MedioPagoID" smallint, "MontoIgv" numeric, "MontoIgvDeta" numeric, "MontoPagado" numeric,
+               "NombreCaja" varchar, "NombreCarrera" varchar, "NombrePeriodo" varchar, "NombreSucursal" varchar, "PeriodoID" integer,
+               "PlanPagoID" integer, "SeccionID" varchar, "SemestreID" integer, "SucursalID" smallint, "TurnoID" integer,
+               "Fecha" timestamp, "NumeroRecibo" varchar, "Anulado" integer, "CodOperacion" varchar, "FondoID" integer,
+               "IngresoID" integer, "NumeroDoc" varchar, "SerieDoc" varchar, "TasaInteresID" integer, "TipoDocumentoID" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT pl.AliasSeccion::varchar, i.CajaID::integer, COALESCE(m.CarreraID, 0)::integer, ca.TipoCarreraID, mp.Descripcion,
+           (CASE WHEN i.EstadoID = 'AN' THEN 'X' ELSE 'A' END)::varchar, i.MedioPagoID, COALESCE(i.MontoIgv, 0),
+           COALESCE(d.MontoIgv, 0), COALESCE(d.MontoCobrado, i.MontoTotal), c.NombreCaja, ca.NombreCarrera, pe.NombrePeriodo,
+           s.NombreSucursal, COALESCE(m.PeriodoID, 0)::integer, COALESCE(d.PlanPagoID, 0), m.SeccionID::varchar,
+           COALESCE(m.SemestreID, 0)::integer, COALESCE(i.SucursalID, c.SucursalID), COALESCE(m.TurnoID, 0)::integer,
+           CASE WHEN p_STipoFiltroReporteIngresos = 'C' THEN i.FechaDocumento ELSE i.FechaProceso END,
+           (COALESCE(i.SerieDoc, '') || '-' || COALESCE(i.NumeroDoc, ''))::varchar, (i.EstadoID = 'AN')::integer, i.NroDocRef,
+           COALESCE(i.CuentaBancoID, 0), i.IngresoID, i.NumeroDoc, i.SerieDoc, d.TasaID, COALESCE(i.TipoDocumentoID, 0)::integer
+      FROM dbo.Ingreso i
+      JOIN dbo.Caja c ON c.CajaID = i.CajaID
+      LEFT JOIN dbo.Sucursal s ON s.SucursalID = COALESCE(i.SucursalID, c.SucursalID)
+      LEFT JOIN dbo.MedioPago mp ON mp.MedioPagoID = i.MedioPagoID
+      LEFT JOIN dbo.IngresoDetalle d ON d.IngresoID = i.IngresoID
+      LEFT JOIN dbo.PlanPagoAlumno pp ON pp.PlanPagoID = d.PlanPagoID
+      LEFT JOIN dbo.Matricula m ON m.MatriculaID = pp.MatriculaID
+      LEFT JOIN dbo.PlanEstudios pl ON pl.PlanEstudiosID = m.PlanEstudiosID
+      LEFT JOIN dbo.Carrera ca ON ca.CarreraID = m.CarreraID
+      LEFT JOIN dbo.Periodo pe ON pe.PeriodoID = m.PeriodoID
+     WHERE i.EmpresaID = p_EmpresaID
+       AND (COALESCE(p_IngresoID, 0) = 0 OR i.IngresoID = p_IngresoID)
+       AND (COALESCE(p_TipoFondoID, '') = '' OR i.TipoFondoID = p_TipoFondoID)
+       AND (p_FechaDesde IS NULL OR (CASE WHEN p_STipoFiltroReporteIngresos = 'C' THEN i.FechaDocumento ELSE i.FechaProceso END)::date >= p_FechaDesde::date)
+       AND (p_FechaHasta IS NULL OR (CASE WHEN p_STipoFiltroReporteIngresos = 'C' THEN i.FechaDocumento ELSE i.FechaProceso END)::date <= p_FechaHasta::date)
+       AND (COALESCE(p_TipoDocumentoID, 0) = 0 OR i.TipoDocumentoID = p_TipoDocumentoID)
+       AND (COALESCE(p_CajaID, 0) = 0 OR i.CajaID = p_CajaID)
+       AND (COALESCE(p_SucursalID, 0) = 0 OR COALESCE(i.SucursalID, c.SucursalID) = p_SucursalID)
+       AND (COALESCE(p_MedioPagoID, 0) = 0 OR i.MedioPagoID = p_MedioPagoID)
+       AND (COALESCE(p_MonedaID, '') = '' OR i.MonedaID = p_MonedaID)
+       AND (COALESCE(p_TasaID, 0) = 0 OR d.TasaID = p_TasaID)
+       AND (COALESCE(p_CuentaID, 0) = 0 OR d.CuentaID = p_CuentaID)
+       AND (COALESCE(p_EstadoID, '') = '' OR (CASE WHEN i.EstadoID = 'AN' THEN 'X' ELSE 'A' END) <> p_EstadoID)
+       AND (p_STipoFiltroReporteIngresos <> 'eIngresosCarreras' OR pp.MatriculaID IS NOT NULL)
+     ORDER BY i.IngresoID, d.IngresoDetalleID;
+$$;
+
+-- Grupo (período, carrera, ciclo, turno, sección) de cada cuota de la lista (IDs separados por comas).
+CREATE OR REPLACE FUNCTION dbo.uspGetPlanPagoXIDMultiple(p_EmpresaID varchar, p_ListaPlanPago varchar)
+RETURNS TABLE ("AliasSeccion" varchar, "CarreraID" integer, "DecriTipoCarrera" varchar, "NombreCarrera" varchar, "NombrePeriodo" varchar,
+               "PeriodoID" integer, "PlanPagoID" integer, "SeccionID" varchar, "SemestreID" integer, "TurnoID" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT pl.AliasSeccion::varchar, m.CarreraID::integer, ca.TipoCarreraID, ca.NombreCarrera, pe.NombrePeriodo, m.PeriodoID::integer,
+           pp.PlanPagoID, m.SeccionID::varchar, m.SemestreID::integer, m.TurnoID::integer
+      FROM dbo.PlanPagoAlumno pp
+      LEFT JOIN dbo.Matricula m ON m.MatriculaID = pp.MatriculaID
+      LEFT JOIN dbo.PlanEstudios pl ON pl.PlanEstudiosID = m.PlanEstudiosID
+      LEFT JOIN dbo.Carrera ca ON ca.CarreraID = m.CarreraID
+      LEFT JOIN dbo.Periodo pe ON pe.PeriodoID = m.PeriodoID
+     WHERE pp.EmpresaID = p_EmpresaID
+       AND pp.PlanPagoID::text = ANY (string_to_array(replace(COALESCE(p_ListaPlanPago, ''), ' ', ''), ','))
+     ORDER BY pp.PlanPagoID;
+$$;
+
+-- Comprobantes electrónicos (ingresos, 'I') y notas de crédito (egresos, 'E') con sus líneas: uno (ID) o
+-- los emitidos entre las fechas. EstadoID: el del comprobante ('AN' anulado).
+CREATE OR REPLACE FUNCTION dbo.uspGetIngresoEgresoElectronico(p_IngresoID integer, p_FechaIni timestamp, p_FechaF timestamp, p_EmpresaID varchar)
+RETURNS TABLE ("BaseImponible" double precision, "BaseImponibleDetalle" numeric, "CajaID" smallint, "Cantidad" numeric, "CodMsgSunat" varchar,
+               "CodigoArticulo" smallint, "Descripcion" varchar, "DireccionCliente" varchar, "FechaDocumento" timestamp,
+               "FechaEmision" timestamp, "MonACobrarPrecio" numeric, "MonedaID" varchar, "MontoCobrado" numeric, "MontoIgv" numeric,
+               "MontoIgvDetalle" numeric, "MontoTotal" numeric, "MovimientoID" integer, "NombreCliente" varchar,
+               "NroDocumentoCliente" varchar, "NumeroDoc" varchar, "PorIgv" numeric, "PrecioSinIgv" numeric, "SerieDoc" varchar,
+               "SucursalID" smallint, "TipoDocumentoCliente" varchar, "TipoDocumentoID" smallint, "TipoMovimiento" varchar,
+               "TipoOpeElectronica" varchar, "CAB_BL" boolean, "EsNubefact" boolean, "EstadoID" varchar,
+               "EstadoRejectedAceptedID" integer, "HashCodeQR" varchar, "NroAnulacion" integer, "NroSerie" varchar,
+               "NroTicketAnula" varchar, "NubeFactPendientes" boolean, "ProveedorFacturacion" smallint, "TipoIngresoID" varchar,
+               "EsBoletaFacturaElectronica" boolean, "SiPagado" boolean, "IsBoleta" boolean)
+LANGUAGE sql STABLE AS $$
+    SELECT COALESCE(x.BaseImponible, 0)::double precision, COALESCE(x.BaseDet, 0), x.CajaID, COALESCE(x.Cantidad, 0), x.CodMsgSunat,
+           COALESCE(x.Codigo, 0)::smallint, x.Descripcion, x.DireccionCliente, COALESCE(x.FechaDocumento, x.FechaAlta), x.FechaAlta,
+           COALESCE(x.Precio, 0), x.MonedaID, COALESCE(x.Cobrado, 0), COALESCE(x.MontoIgv, 0), x.IgvDet, x.MontoTotal, x.ID,
+           x.NombreCliente, x.NroDocumentoCliente, x.NumeroDoc, x.PorIgv,
+           round(COALESCE(x.Precio, 0) / (1 + COALESCE(NULLIF(x.PorIgv, 0), 18) / 100), 2), x.SerieDoc, COALESCE(x.SucursalID, 0::smallint),
+           x.TipoDocCliente::varchar, x.TipoDocumentoID, x.TipoMovimiento, x.TipoOpeElectronica, x.TipoDocumentoID = 3,
+           COALESCE(x.Proveedor, 0) <> 0, x.EstadoID,
+           CASE WHEN x.CodMsgSunat = '0' THEN 1 WHEN COALESCE(x.CodMsgSunat, '') = '' THEN 0 ELSE 2 END, x.HashCPE,
+           COALESCE((SELECT COUNT(*) FROM dbo.Ingreso a WHERE a.EmpresaID = x.EmpresaID AND a.TipoDocumentoID = x.TipoDocumentoID
+                      AND a.EstadoID = 'AN' AND a.FechaDocumento::date = x.FechaDocumento::date AND a.IngresoID <= x.ID), 0)::integer,
+           (COALESCE(x.SerieDoc, '') || '-' || COALESCE(x.NumeroDoc, ''))::varchar, x.NroTicketAnula,
+           COALESCE(x.Proveedor, 0) <> 0 AND COALESCE(x.CodMsgSunat, '') <> '0', COALESCE(x.Proveedor, 0::smallint),
+           COALESCE(x.TipoIngresoID, '')::varchar, x.TipoDocumentoID IN (1, 3), x.FechaCancelacion IS NOT NULL OR x.TipoMovimiento = 'I',
+           x.TipoDocumentoID = 3
+      FROM (SELECT 'I'::varchar AS TipoMovimiento, i.IngresoID AS ID, i.EmpresaID, i.BaseImponible, d.BaseImponible AS BaseDet, i.CajaID,
+                   d.Cantidad, i.CodMsgSunat, d.TasaID AS Codigo, d.Descripcion, i.FechaDocumento, i.FechaAlta, d.MonACobrarPrecio AS Precio,
+                   i.MonedaID, d.MontoCobrado AS Cobrado, i.MontoIgv, d.MontoIgv AS IgvDet, i.MontoTotal, i.NumeroDoc, i.SerieDoc, i.PorIgv,
+                   i.SucursalID, i.TipoDocumentoID, i.TipoOpeElectronica, i.EstadoID, i.HashCPE, i.NroTicketAnula, i.TipoIngresoID,
+                   i.FechaCancelacion,
+                   CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.Direccion ELSE pc.Direccion END AS DireccionCliente,
+                   CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN trim(concat_ws(' ', a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres))
+                        ELSE pc.RazonSocial END AS NombreCliente,
+                   CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.NroDocumento ELSE pc.NroDocumento END AS NroDocumentoCliente,
+                   CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.TipoDocumentoID ELSE pc.TipoDocumentoID END AS TipoDocCliente,
+                   (SELECT ct.ProveedorFacturacion FROM dbo.CajaTipoDocumento ct
+                     WHERE ct.CajaID = i.CajaID AND ct.TipoDocumentoID = i.TipoDocumentoID AND ct.SerieDoc = i.SerieDoc LIMIT 1) AS Proveedor
+              FROM dbo.Ingreso i
+              LEFT JOIN dbo.IngresoDetalle d ON d.IngresoID = i.IngresoID
+              LEFT JOIN dbo.Alumno a ON a.AlumnoID = i.PersonaID AND COALESCE(i.TipoIngresoID, '') = ''
+              LEFT JOIN dbo.ProveedorCliente pc ON pc.ProveedorClienteID = COALESCE(i.ProveedorClienteID, i.PersonaID)
+                                               AND COALESCE(i.TipoIngresoID, '') <> ''
+             WHERE i.Electronico
+            UNION ALL
+            SELECT 'E', e.EgresoID, e.EmpresaID, e.BaseImponible, d.BaseImponible, e.CajaID, d.Cantidad, e.CodMsgSunat, d.ConceptoID,
+                   d.Descripcion, e.FechaDocumento, e.FechaAlta, d.MonAPagarPrecio, e.MonedaID, d.MontoPagado, e.MontoIgv, d.MontoIgv,
+                   e.MontoTotal, e.NumeroDoc, e.SerieDoc, NULL::numeric, e.SucursalID, e.TipoDocumentoID, NULL::varchar, e.EstadoID,
+                   e.HashCPE, e.NroTicketAnula, e.TipoEgresoID, e.FechaCancelacion,
+                   a.Direccion, trim(concat_ws(' ', a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres)), a.NroDocumento, a.TipoDocumentoID,
+                   NULL::smallint
+              FROM dbo.Egreso e
+              LEFT JOIN dbo.EgresoDetalle d ON d.EgresoID = e.EgresoID
+              LEFT JOIN dbo.Alumno a ON a.AlumnoID = e.PersonaID
+             WHERE e.Electronico) x
+     WHERE x.EmpresaID = p_EmpresaID
+       AND (COALESCE(p_IngresoID, 0) = 0 OR x.ID = p_IngresoID)
+       AND (p_FechaIni IS NULL OR COALESCE(x.FechaDocumento, x.FechaAlta)::date >= p_FechaIni::date)
+       AND (p_FechaF IS NULL OR COALESCE(x.FechaDocumento, x.FechaAlta)::date <= p_FechaF::date)
+     ORDER BY x.ID;
+$$;
+
+-- Comprobante de ingreso buscado por tipo, serie y número, una fila por línea. EstadoID 'A' marca el
+-- comprobante anulado (CNReportes.mpCargarBoletaIngreso lo rotula ANULADA), 'V' el vigente.
+CREATE OR REPLACE FUNCTION dbo.uspGetBoletaIngreso(p_TipoDocumento varchar, p_SerieDoc varchar, p_NumeroDoc varchar, p_TipoIngreso varchar,
+                                                   p_EmpresaID varchar)
+RETURNS TABLE ("DescriMoneda" varchar, "EstadoDocumento" varchar, "EstadoID" varchar, "MontoTotal" numeric, "MontoTotalLetras" varchar,
+               "BancoID" varchar, "BaseImponible" numeric, "CajaID" smallint, "Cantidad" numeric, "Descripcion" varchar,
+               "Electronico" boolean, "FechaDocumento" timestamp, "IngresoDetalleID" integer, "IngresoID" integer, "MedioPagoID" smallint,
+               "MonACobrarPrecio" numeric, "MonedaID" varchar, "MontoCobrado" numeric, "MontoIgv" numeric, "NombrePersona" varchar,
+               "NroCheque" varchar, "NroCuota" smallint, "NroDocRef" varchar, "NroDocumentoCliente" varchar, "NumeroDoc" varchar,
+               "PersonaID" integer, "PlanPagoID" integer, "SerieDoc" varchar, "SerieNumero" varchar, "SucursalID" smallint,
+               "TasaID" smallint, "TipoDocumentoCliente" varchar, "TipoDocumentoID" smallint, "TipoOpeElectronica" varchar,
+               "TipoTasaID" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT mo.Descripcion, ''::varchar, (CASE WHEN i.EstadoID = 'AN' THEN 'A' ELSE 'V' END)::varchar, i.MontoTotal, ''::varchar,
+           i.BancoID, COALESCE(d.BaseImponible, 0), i.CajaID, COALESCE(d.Cantidad, 0), d.Descripcion, i.Electronico, i.FechaDocumento,
+           d.IngresoDetalleID, i.IngresoID, COALESCE(i.MedioPagoID, 0::smallint), COALESCE(d.MonACobrarPrecio, 0), i.MonedaID,
+           COALESCE(d.MontoCobrado, 0), COALESCE(d.MontoIgv, 0),
+           CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN trim(concat_ws(' ', a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres))
+                ELSE pc.RazonSocial END::varchar,
+           i.NroCheque, COALESCE(d.NroCuota, 0::smallint), i.NroDocRef,
+           CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.NroDocumento ELSE pc.NroDocumento END, i.NumeroDoc,
+           COALESCE(i.PersonaID, 0), COALESCE(d.PlanPagoID, 0), i.SerieDoc,
+           (COALESCE(i.SerieDoc, '') || '-' || COALESCE(i.NumeroDoc, ''))::varchar, COALESCE(i.SucursalID, 0::smallint),
+           COALESCE(d.TasaID, 0)::smallint,
+           (CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.TipoDocumentoID ELSE pc.TipoDocumentoID END)::varchar,
+           i.TipoDocumentoID, i.TipoOpeElectronica, COALESCE(t.TipoTasaID, 0)
+      FROM dbo.Ingreso i
+      LEFT JOIN dbo.IngresoDetalle d ON d.IngresoID = i.IngresoID
+      LEFT JOIN dbo.TasaEducativa t ON t.TasaEducativaID = d.TasaID
+      LEFT JOIN dbo.Alumno a ON a.AlumnoID = i.PersonaID AND COALESCE(i.TipoIngresoID, '') = ''
+      LEFT JOIN dbo.ProveedorCliente pc ON pc.ProveedorClienteID = COALESCE(i.ProveedorClienteID, i.PersonaID)
+                                       AND COALESCE(i.TipoIngresoID, '') <> ''
+      LEFT JOIN dbo.TablaGenerica mo ON mo.EmpresaID = i.EmpresaID AND mo.Identificador = 'TablaMoneda' AND mo.CampoID = i.MonedaID
+                                    AND mo.CampoCod <> ''
+     WHERE i.EmpresaID = p_EmpresaID
+       AND i.TipoDocumentoID::text = p_TipoDocumento
+       AND i.SerieDoc = trim(p_SerieDoc)
+       AND i.NumeroDoc = trim(p_NumeroDoc)
+     ORDER BY d.IngresoDetalleID;
+$$;
+
+-- Cierre de caja del día: ingresos no anulados por tipo de documento y serie.
+CREATE OR REPLACE FUNCTION dbo.uspGetCierreCajaIngresoXDocumento(p_CajaID smallint, p_SucursalID smallint, p_FechaInicio timestamp, p_EmpresaID varchar)
+RETURNS TABLE ("TipoDocumentoID" smallint, "DescriTipoDocumento" varchar, "SerieDoc" varchar, "MonedaID" varchar, "Cantidad" integer,
+               "TotalIngreso" numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT i.TipoDocumentoID, t.Descripcion, i.SerieDoc, i.MonedaID, COUNT(*)::integer, SUM(i.MontoTotal)
+      FROM dbo.Ingreso i
+      LEFT JOIN dbo.TipoDocumento t ON t.TipoDocumentoID = i.TipoDocumentoID
+     WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.EstadoID <> 'AN'
+       AND i.FechaProceso::date = p_FechaInicio::date
+     GROUP BY i.TipoDocumentoID, t.Descripcion, i.SerieDoc, i.MonedaID
+     ORDER BY i.TipoDocumentoID, i.SerieDoc;
+$$;
+
+-- Cierre de caja del día: ingresos no anulados por medio de pago y moneda.
+CREATE OR REPLACE FUNCTION dbo.uspGetCierreCajaIngresoXMedioPago(p_CajaID smallint, p_SucursalID smallint, p_Fecha timestamp, p_EmpresaID varchar)
+RETURNS TABLE ("MedioPagoID" smallint, "DescriMedioPago" varchar, "MonedaID" varchar, "Cantidad" integer, "TotalIngreso" numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT i.MedioPagoID, mp.Descripcion, i.MonedaID, COUNT(*)::integer, SUM(i.MontoTotal)
+      FROM dbo.Ingreso i
+      LEFT JOIN dbo.MedioPago mp ON mp.MedioPagoID = i.MedioPagoID
+     WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.EstadoID <> 'AN'
+       AND i.FechaProceso::date = p_Fecha::date
+     GROUP BY i.MedioPagoID, mp.Descripcion, i.MonedaID
+     ORDER BY i.MedioPagoID, i.MonedaID;
+$$;
+
+-- Cierre de caja del día: egresos no anulados por cuenta.
+CREATE OR REPLACE FUNCTION dbo.uspGetCierreCajaEgresoXCuenta(p_CajaID smallint, p_SucursalID smallint, p_Fecha timestamp, p_EmpresaID varchar)
+RETURNS TABLE ("CuentaID" integer, "NombreCuenta" varchar, "MonedaID" varchar, "TotalEgreso" numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT COALESCE(d.CuentaID, 0), cu.NombreCuenta, e.MonedaID, SUM(d.MontoPagado)
+      FROM dbo.Egreso e
+      JOIN dbo.EgresoDetalle d ON d.EgresoID = e.EgresoID
+      LEFT JOIN dbo.Cuenta cu ON cu.CuentaID = d.CuentaID
+     WHERE e.EmpresaID = p_EmpresaID AND e.CajaID = p_CajaID AND e.EstadoID NOT IN ('AN', 'ANU')
+       AND e.FechaProceso::date = p_Fecha::date
+     GROUP BY d.CuentaID, cu.NombreCuenta, e.MonedaID
+     ORDER BY cu.NombreCuenta;
+$$;
+
+-- Cuotas de las matrículas de los períodos de la lista (IDs separados por comas), una fila por cuota,
+-- con lo que se debía, lo pagado y el saldo en las columnas de su mes (1..12). Los nombres de período,
+-- sucursal, tasa, tipo y carrera los completa CNReportes.mpObtenerDatosDeudasYPagosAlumno.
+CREATE OR REPLACE FUNCTION dbo.uspGetDeudasAcademicasCalendario(p_ListaPeriodosID varchar, p_EmpresaID varchar)
+RETURNS TABLE ("AlumnoID" integer, "CarreraID" integer, "MesID" integer, "SeccionID" varchar, "SemestreID" integer, "TipoPagoID" integer,
+               "TurnoID" integer, "CuotaNumero" integer, "DescriTipoDocAlumno" varchar, "DescriTipoPago" varchar, "Deuda" numeric,
+               "Dia" varchar, "DiasAtraso" integer, "FechaVencimiento" timestamp, "Modalidad" varchar, "ModalidadAcademica" varchar,
+               "MontoCuotaAPagar1" numeric, "MontoCuotaPagado1" numeric, "MontoCuotaSaldo1" numeric, "MontoCuotaAPagar2" numeric, "MontoCuotaPagado2" numeric, "MontoCuotaSaldo2" numeric, "MontoCuotaAPagar3" numeric, "MontoCuotaPagado3" numeric, "MontoCuotaSaldo3" numeric, "MontoCuotaAPagar4" numeric, "MontoCuotaPagado4" numeric, "MontoCuotaSaldo4" numeric, "MontoCuotaAPagar5" numeric, "MontoCuotaPagado5" numeric, "MontoCuotaSaldo5" numeric, "MontoCuotaAPagar6" numeric, "MontoCuotaPagado6" numeric, "MontoCuotaSaldo6" numeric, "MontoCuotaAPagar7" numeric, "MontoCuotaPagado7" numeric, "MontoCuotaSaldo7" numeric, "MontoCuotaAPagar8" numeric, "MontoCuotaPagado8" numeric, "MontoCuotaSaldo8" numeric, "MontoCuotaAPagar9" numeric, "MontoCuotaPagado9" numeric, "MontoCuotaSaldo9" numeric, "MontoCuotaAPagar10" numeric, "MontoCuotaPagado10" numeric, "MontoCuotaSaldo10" numeric, "MontoCuotaAPagar11" numeric, "MontoCuotaPagado11" numeric, "MontoCuotaSaldo11" numeric, "MontoCuotaAPagar12" numeric, "MontoCuotaPagado12" numeric, "MontoCuotaSaldo12" numeric,
+               "MontoPago" numeric, "MontoPagoAdelantado" numeric, "MontoPagoSaldo" numeric, "NivelAcademicoID" integer,
+               "NombreCarrera" varchar, "NombreMes" varchar, "NombrePeriodo" varchar, "NombreSucursal" varchar, "NombreTasa" varchar,
+               "PensunDetalleID" integer, "PeriodoID" smallint, "SedeID" integer, "SucursalID" smallint, "TasaEducativaTipoID" integer,
+               "TasaID" integer, "TipoDocAlumno" varchar, "TituloModulo" varchar, "VencidoSN" varchar, "cargaAcademicaID" integer,
+               "descuento1" numeric, "monto1" numeric, "pagadovoucher1" numeric, "saldo1" numeric, "descuento2" numeric, "monto2" numeric, "pagadovoucher2" numeric, "saldo2" numeric, "descuento3" numeric, "monto3" numeric, "pagadovoucher3" numeric, "saldo3" numeric, "descuento4" numeric, "monto4" numeric, "pagadovoucher4" numeric, "saldo4" numeric, "descuento5" numeric, "monto5" numeric, "pagadovoucher5" numeric, "saldo5" numeric, "descuento6" numeric, "monto6" numeric, "pagadovoucher6" numeric, "saldo6" numeric, "descuento7" numeric, "monto7" numeric, "pagadovoucher7" numeric, "saldo7" numeric, "descuento8" numeric, "monto8" numeric, "pagadovoucher8" numeric, "saldo8" numeric, "descuento9" numeric, "monto9" numeric, "pagadovoucher9" numeric, "saldo9" numeric, "descuento10" numeric, "monto10" numeric, "pagadovoucher10" numeric, "saldo10" numeric, "descuento11" numeric, "monto11" numeric, "pagadovoucher11" numeric, "saldo11" numeric, "descuento12" numeric, "monto12" numeric, "pagadovoucher12" numeric, "saldo12" numeric,
+               "numagrupador" varchar, "numunidad" varchar, "pensunCicloID" integer, "tiposervicio" varchar, "CodigoPersona" varchar,
+               "Email" varchar, "NombresApellidosAlumno" varchar, "PK_NUM_PENSUN" varchar, "RC_Carrera" varchar, "nd_CodigoAlumno" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT q.AlumnoID, q.CarreraID, q.MesID, q.SeccionID, q.SemestreID, q.TipoPagoID, q.TurnoID, q.NroCuota, NULL::varchar, NULL::varchar,
+           q.SaldoCuota, to_char(q.FechaVencimiento, 'DD')::varchar, (CURRENT_DATE - q.FechaVencimiento::date)::integer,
+           q.FechaVencimiento, NULL::varchar, NULL::varchar,
+           CASE WHEN q.MesID = 1 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 1 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 1 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 2 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 2 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 2 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 3 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 3 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 3 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 4 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 4 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 4 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 5 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 5 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 5 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 6 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 6 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 6 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 7 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 7 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 7 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 8 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 8 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 8 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 9 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 9 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 9 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 10 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 10 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 10 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 11 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 11 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 11 THEN q.SaldoCuota ELSE 0 END, CASE WHEN q.MesID = 12 THEN q.MontoCuota ELSE 0 END, CASE WHEN q.MesID = 12 THEN q.Pagado ELSE 0 END, CASE WHEN q.MesID = 12 THEN q.SaldoCuota ELSE 0 END,
+           q.Pagado, 0::numeric, q.SaldoCuota, NULL::integer, NULL::varchar, dbo.mlNombreMes(q.MesID), NULL::varchar, NULL::varchar,
+           NULL::varchar, NULL::integer, q.PeriodoID, NULL::integer, q.SucursalID, q.TipoPagoID, q.TasaID, q.TipoDocAlumno, NULL::varchar,
+           (CASE WHEN q.FechaVencimiento::date < CURRENT_DATE AND q.SaldoCuota > 0 THEN 'SI' ELSE '' END)::varchar, NULL::integer,
+           CASE WHEN q.MesID = 1 THEN 0::numeric END, CASE WHEN q.MesID = 1 THEN q.MontoCuota END, CASE WHEN q.MesID = 1 THEN q.Voucher END, CASE WHEN q.MesID = 1 THEN q.SaldoCuota END, CASE WHEN q.MesID = 2 THEN 0::numeric END, CASE WHEN q.MesID = 2 THEN q.MontoCuota END, CASE WHEN q.MesID = 2 THEN q.Voucher END, CASE WHEN q.MesID = 2 THEN q.SaldoCuota END, CASE WHEN q.MesID = 3 THEN 0::numeric END, CASE WHEN q.MesID = 3 THEN q.MontoCuota END, CASE WHEN q.MesID = 3 THEN q.Voucher END, CASE WHEN q.MesID = 3 THEN q.SaldoCuota END, CASE WHEN q.MesID = 4 THEN 0::numeric END, CASE WHEN q.MesID = 4 THEN q.MontoCuota END, CASE WHEN q.MesID = 4 THEN q.Voucher END, CASE WHEN q.MesID = 4 THEN q.SaldoCuota END, CASE WHEN q.MesID = 5 THEN 0::numeric END, CASE WHEN q.MesID = 5 THEN q.MontoCuota END, CASE WHEN q.MesID = 5 THEN q.Voucher END, CASE WHEN q.MesID = 5 THEN q.SaldoCuota END, CASE WHEN q.MesID = 6 THEN 0::numeric END, CASE WHEN q.MesID = 6 THEN q.MontoCuota END, CASE WHEN q.MesID = 6 THEN q.Voucher END, CASE WHEN q.MesID = 6 THEN q.SaldoCuota END, CASE WHEN q.MesID = 7 THEN 0::numeric END, CASE WHEN q.MesID = 7 THEN q.MontoCuota END, CASE WHEN q.MesID = 7 THEN q.Voucher END, CASE WHEN q.MesID = 7 THEN q.SaldoCuota END, CASE WHEN q.MesID = 8 THEN 0::numeric END, CASE WHEN q.MesID = 8 THEN q.MontoCuota END, CASE WHEN q.MesID = 8 THEN q.Voucher END, CASE WHEN q.MesID = 8 THEN q.SaldoCuota END, CASE WHEN q.MesID = 9 THEN 0::numeric END, CASE WHEN q.MesID = 9 THEN q.MontoCuota END, CASE WHEN q.MesID = 9 THEN q.Voucher END, CASE WHEN q.MesID = 9 THEN q.SaldoCuota END, CASE WHEN q.MesID = 10 THEN 0::numeric END, CASE WHEN q.MesID = 10 THEN q.MontoCuota END, CASE WHEN q.MesID = 10 THEN q.Voucher END, CASE WHEN q.MesID = 10 THEN q.SaldoCuota END, CASE WHEN q.MesID = 11 THEN 0::numeric END, CASE WHEN q.MesID = 11 THEN q.MontoCuota END, CASE WHEN q.MesID = 11 THEN q.Voucher END, CASE WHEN q.MesID = 11 THEN q.SaldoCuota END, CASE WHEN q.MesID = 12 THEN 0::numeric END, CASE WHEN q.MesID = 12 THEN q.MontoCuota END, CASE WHEN q.MesID = 12 THEN q.Voucher END, CASE WHEN q.MesID = 12 THEN q.SaldoCuota END,
+           NULL::varchar, NULL::varchar, NULL::integer, NULL::varchar, q.CodigoAlumno, q.Email, q.Nombre, q.PensunID::varchar, NULL::varchar,
+           q.CodigoAlumno
+      FROM (SELECT p.AlumnoID, COALESCE(m.CarreraID, p.CarreraID, 0)::integer AS CarreraID,
+                   COALESCE(p.MesID, EXTRACT(MONTH FROM p.FechaVencimiento))::integer AS MesID, m.SeccionID::varchar AS SeccionID,
+                   COALESCE(m.SemestreID, 0)::integer AS SemestreID, COALESCE(p.TipoPagoID, 0) AS TipoPagoID,
+                   COALESCE(m.TurnoID, p.TurnoID, 0)::integer AS TurnoID, COALESCE(p.NroCuota, 0)::integer AS NroCuota,
+                   COALESCE(p.FechaVencimiento, p.FechaAlta) AS FechaVencimiento, p.MontoCuota, p.SaldoCuota,
+                   p.MontoCuota - p.SaldoCuota AS Pagado,
+                   COALESCE((SELECT SUM(f.Monto) FROM dbo.PlanPagoFactura f
+                               JOIN dbo.DeclaracionPago d ON d.DeclaracionPagoID = f.DeclaracionPagoID AND d.EstadoID IN ('A', 'P')
+                              WHERE f.PlanPagoID = p.PlanPagoID), 0) AS Voucher,
+                   m.PeriodoID, COALESCE(m.SucursalID, p.SucursalID) AS SucursalID, p.TasaID, a.TipoDocumentoID::varchar AS TipoDocAlumno,
+                   a.CodigoAlumno::varchar AS CodigoAlumno, a.Email,
+                   trim(concat_ws(' ', a.Nombres, a.ApellidoPaterno, a.ApellidoMaterno))::varchar AS Nombre, m.PensunID
+              FROM dbo.PlanPagoAlumno p
+              JOIN dbo.Matricula m ON m.MatriculaID = p.MatriculaID
+              JOIN dbo.Alumno a ON a.AlumnoID = p.AlumnoID
+             WHERE p.EmpresaID = p_EmpresaID
+               AND p.EstadoID <> 'AN'
+               AND m.PeriodoID::text = ANY (string_to_array(replace(COALESCE(p_ListaPeriodosID, ''), ' ', ''), ','))) q
+     ORDER BY q.AlumnoID, q.FechaVencimiento, q.NroCuota;
+$$;
