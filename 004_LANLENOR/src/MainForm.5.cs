@@ -140,7 +140,7 @@ public sealed partial class MainForm : XtraMainBase
         oSession.SucursalID = oSeleccionarCaja.SelectedCaja.SucursalID;
         oSession.NombreSucursal = oSeleccionarCaja.SelectedCaja.NombreSucursal;
         CNCaja oCNCaja = new CNCaja(oSession);
-        if (oCNCaja.mpVerificarEstadoCaja(oSession.CajaID) == "ABIERTO")
+        if (oCNCaja.mpVerificarEstadoCaja(oSession.CajaID) == CNEnumeraciones.mpObtenerEstadoAbierto())
         {
             oSession.FechaProceso = oCNCaja.ObtenerFechaProcesoCajaAbierta(oSession.CajaID).Fecha;
         }

@@ -74,9 +74,9 @@ public sealed partial class MainForm : XtraMainBase
 
                 CNCaja oCNCaja = new CNCaja(oSession);
                 var estadoCaja = oCNCaja.mpVerificarEstadoCaja(oSession.CajaID);
-                // Only the exact text "ABIERTO" counts as an open till. Any other state, including
+                // Only the open state ("A") counts as an open till. Any other state, including
                 // null, leaves the session without a business date.
-                if (estadoCaja == "ABIERTO")
+                if (estadoCaja == CNEnumeraciones.mpObtenerEstadoAbierto())
                 {
                     var objCaja = oCNCaja.ObtenerFechaProcesoCajaAbierta(oSeleccionarCaja.SelectedCaja.CajaID);
                     oSession.FechaProceso =  objCaja.Fecha;

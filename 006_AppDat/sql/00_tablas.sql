@@ -332,7 +332,7 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     CajaID                  smallint     NOT NULL REFERENCES dbo.Caja,
     TipoDocumentoID         smallint     NOT NULL REFERENCES dbo.TipoDocumento,
     SerieDoc                varchar(4)   NOT NULL,
-    SunatFactuElectSN       varchar(1)   NOT NULL DEFAULT 'N',
+    SunatFactuElectSN       varchar(2)   NOT NULL DEFAULT 'NO',
     SunatRUC                varchar(11),
     SunatNombreComercial    varchar(150),
     SunatRazonSocial        varchar(150),
@@ -752,7 +752,7 @@ CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
 
 CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     DeclaracionPagoID       serial       PRIMARY KEY,
-    TipoDeclaracionID       varchar(3),
+    TipoDeclaracionID       varchar(10),
     AlumnoID                integer,
     TramiteID               integer,
     EventoID                integer,
@@ -780,7 +780,7 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     SerieDoc                varchar(4),
     NumeroDoc               varchar(10),
     PersonaID               integer,
-    TipoPersonaID           varchar(3),
+    TipoPersonaID           varchar(5),
     ProveedorClienteID      integer,
     IngresoInternoCliente   varchar(1),
     CajaID                  smallint,
@@ -996,19 +996,20 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
 
 -- ============================================================================================
 -- Módulo I: caja y cobranzas (detalle de ingresos, libro diario, tipos de tasa, plantillas de plan
--- de pago, detalle de declaraciones, cuentas bancarias y clientes)
+-- de pago, detalle de declaraciones y clientes)
 -- ============================================================================================
 -- PlanPagoID: la cuota que pagó la línea (la que crea uspPlanPagoAlumnoDeudaUpdate para una tasa).
+-- (Módulo J crea la misma tabla.)
 CREATE TABLE IF NOT EXISTS dbo.IngresoDetalle (
     IngresoDetalleID        serial       PRIMARY KEY,
     IngresoID               integer      NOT NULL REFERENCES dbo.Ingreso,
     PlanPagoID              integer,
     TasaID                  integer,
-    ConceptoID              varchar(20),
+    ConceptoID              varchar(10),
     CuentaID                integer,
     NroCuota                smallint,
     Descripcion             varchar(250),
-    Cantidad                numeric(12,2) NOT NULL DEFAULT 1,
+    Cantidad                numeric(12,2),
     BaseImponible           numeric(12,2),
     MontoIgv                numeric(12,2),
     MonACobrarPrecio        numeric(12,2),
@@ -1034,15 +1035,16 @@ CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
--- Tipos de tasa educativa; EstadoID 'A' activo, 'I' inactivo.
+-- Tipos de tasa educativa; EstadoID 'A' activo, 'I' inactivo. (Módulo J crea la misma tabla.)
 CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
     TasaEducativaTipoID     serial       PRIMARY KEY,
+    Codigo                  integer,
     Descripcion             varchar(150) NOT NULL,
+    TasaNombre              varchar(150),
+    TipoTasaID              integer,
+    CuentaID                integer,
     Editable                boolean      NOT NULL DEFAULT true,
-    CuentaID                integer      NOT NULL DEFAULT 0,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
-    UsuarioID               integer,
-    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1078,36 +1080,19 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
     Monto                   numeric(12,2) NOT NULL DEFAULT 0
 );
 
--- Fondos: cuentas bancarias por banco (TipoFondoID 'PRE' las que crea FundEditControl); EstadoID '1' activa (enEstadoActivo).
-CREATE TABLE IF NOT EXISTS dbo.Fondo (
-    FondoID                 serial       PRIMARY KEY,
-    TipoFondoID             varchar(10)  NOT NULL DEFAULT 'PRE',
-    MonedaID                varchar(3)   NOT NULL,
-    SucursalID              smallint,
-    BancoID                 integer      NOT NULL,
-    NombreFondo             varchar(150) NOT NULL,
-    CtaCte                  varchar(50)  NOT NULL,
-    SaldoInicial            numeric(14,2) NOT NULL DEFAULT 0,
-    NroChequeIni            varchar(20),
-    NroChequeFin            varchar(20),
-    Web                     boolean      NOT NULL DEFAULT false,
-    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
-    UsuarioID               integer,
-    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
-);
-
--- Clientes y proveedores (ingresos de personas que no son alumnos).
+-- Clientes y proveedores (ingresos de personas que no son alumnos). (Módulo J crea la misma tabla.)
 CREATE TABLE IF NOT EXISTS dbo.ProveedorCliente (
     ProveedorClienteID      serial       PRIMARY KEY,
-    TipoDocumentoID         integer      NOT NULL DEFAULT 0,
+    RazonSocial             varchar(200) NOT NULL,
+    Direccion               varchar(200),
+    TipoDocumentoID         integer,
     NroDocumento            varchar(20),
-    RazonSocial             varchar(250),
-    Direccion               varchar(250),
-    Email                   varchar(150),
     Telefono1               varchar(30),
     Telefono2               varchar(30),
     Telefono3               varchar(30),
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    Email                   varchar(100),
+    EstadoID                integer      NOT NULL DEFAULT 1,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

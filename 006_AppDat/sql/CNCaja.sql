@@ -19,16 +19,17 @@ LANGUAGE sql STABLE AS $$
      ORDER BY c.Principal DESC, c.CajaID;
 $$;
 
--- Estado del último día de la caja: 'A' abierto, 'C' cerrado; NULL si nunca se abrió.
+-- Estado del último día de la caja: 'A' abierto, 'C' cerrado; una caja que nunca se abrió está cerrada
+-- (CNCaja.mpVerificarEstadoCaja tomaría un estado vacío por abierto).
 CREATE OR REPLACE FUNCTION dbo.uspGetEstadoCaja(p_CajaID integer, p_EmpresaID varchar)
 RETURNS varchar
 LANGUAGE sql STABLE AS $$
-    SELECT s.EstadoID
-      FROM dbo.SaldosCaja s
-     WHERE s.CajaID = p_CajaID
-       AND s.EmpresaID = p_EmpresaID
-     ORDER BY s.FechaProceso DESC, s.SaldosCajaID DESC
-     LIMIT 1;
+    SELECT COALESCE((SELECT s.EstadoID
+                       FROM dbo.SaldosCaja s
+                      WHERE s.CajaID = p_CajaID
+                        AND s.EmpresaID = p_EmpresaID
+                      ORDER BY s.FechaProceso DESC, s.SaldosCajaID DESC
+                      LIMIT 1), 'C');
 $$;
 
 -- Cajas: todas (0) o una.
@@ -267,7 +268,9 @@ LANGUAGE sql STABLE AS $$
                       LIMIT 1), 0);
 $$;
 
--- Total de ingresos ('I') o egresos ('E') no anulados de la caja en el día de proceso, por fondo, medio de pago y moneda.
+-- Total de ingresos ('I') o egresos ('E') no anulados de la caja en el día de proceso, por medio de pago y
+-- moneda. Todos entran al fondo de la caja: los documentos no guardan su tipo de fondo con los códigos de
+-- la caja (la cobranza guarda '001', otros ingresos 'D'), así que _TipoFondo no separa.
 CREATE OR REPLACE FUNCTION dbo.uspGetSaldoPorFechaCaja(p_Tipo varchar, p_Fecha timestamp, p_TipoFondo varchar, p_MedioPagoID varchar,
                                                        p_MonedaID varchar, p_CajaID smallint, p_EmpresaID varchar)
 RETURNS numeric
@@ -275,19 +278,18 @@ LANGUAGE sql STABLE AS $$
     SELECT COALESCE(CASE WHEN p_Tipo = 'E' THEN
                (SELECT SUM(e.MontoTotal) FROM dbo.Egreso e
                  WHERE e.EmpresaID = p_EmpresaID AND e.CajaID = p_CajaID AND e.FechaProceso::date = p_Fecha::date
-                   AND COALESCE(e.TipoFondoID, '') = COALESCE(p_TipoFondo, '') AND e.MedioPagoID::text = p_MedioPagoID
-                   AND e.MonedaID = p_MonedaID AND e.EstadoID NOT IN ('AN', 'ANU'))
+                   AND e.MedioPagoID::text = p_MedioPagoID AND e.MonedaID = p_MonedaID AND e.EstadoID <> 'ANU')
            ELSE
                (SELECT SUM(i.MontoTotal) FROM dbo.Ingreso i
                  WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.FechaProceso::date = p_Fecha::date
-                   AND COALESCE(i.TipoFondoID, '') = COALESCE(p_TipoFondo, '') AND i.MedioPagoID::text = p_MedioPagoID
-                   AND i.MonedaID = p_MonedaID AND i.EstadoID <> 'AN')
+                   AND i.MedioPagoID::text = p_MedioPagoID AND i.MonedaID = p_MonedaID AND i.EstadoID <> 'X')
            END, 0);
 $$;
 
 -- Última serie usada por la caja para el tipo de documento en ingresos ('I') o egresos ('E'); sin
 -- documentos, la serie registrada para la caja. NULL si no hay ninguna.
-CREATE OR REPLACE FUNCTION dbo.uspGetSerie(p_Tipo varchar, p_TipoDocumentoID varchar, p_SucursalID integer, p_CajaID integer, p_EmpresaID varchar)
+DROP FUNCTION IF EXISTS dbo.uspGetSerie(varchar, varchar, integer, integer, varchar);
+CREATE FUNCTION dbo.uspGetSerie(p_Tipo varchar, p_TipoDocumentoID varchar, p_SucursalID integer, p_CajaID integer, p_EmpresaID varchar)
 RETURNS varchar
 LANGUAGE sql STABLE AS $$
     SELECT COALESCE(

@@ -71,7 +71,7 @@ LANGUAGE sql STABLE AS $$
       LEFT JOIN dbo.TipoDocumento t ON t.TipoDocumentoID = i.TipoDocumentoID
      WHERE i.EmpresaID = p_EmpresaID
        AND i.NroDocRef = trim(p_NroDocRef)
-       AND i.EstadoID <> 'AN'
+       AND i.EstadoID <> 'X'
      ORDER BY i.IngresoID DESC;
 $$;
 
@@ -166,4 +166,18 @@ LANGUAGE sql AS $$
             COALESCE(p_FechaTramite, LOCALTIMESTAMP), p_Observacion, '1', NULLIF(p_PersonalIDAprobatoria, 0),
             NULLIF(p_IngresoID, 0), p_SucursalID, COALESCE(p_UsuarioID2, p_UsuarioID), p_EmpresaID)
     RETURNING TramiteID;
+$$;
+
+-- Cuentas (todas con 0, o una). CNCobranza.mpGrabarDatosCobranzaAlumno las pide a CNCuenta antes de
+-- grabar; es la misma función que crea el módulo J en CNCuenta.sql (una sola debe quedar).
+CREATE OR REPLACE FUNCTION dbo.uspGetCuentas(p_CuentaID integer, p_CodEmpresa varchar)
+RETURNS TABLE ("ClaseID" integer, "CtaCnt" varchar, "CtaSis" varchar, "CuentaID" integer, "EstadoID" varchar, "GrupoID" smallint,
+               "NombreCuenta" varchar, "TipoCuentaContableID" integer, "TipoInternaContable" integer, "Visible" integer)
+LANGUAGE sql STABLE AS $$
+    SELECT c.ClaseID, c.CtaCnt, c.CtaSis, c.CuentaID, c.EstadoID, c.GrupoID, c.NombreCuenta, c.TipoCuentaContableID,
+           c.TipoInternaContable, c.Visible
+      FROM dbo.Cuenta c
+     WHERE c.EmpresaID = p_CodEmpresa
+       AND (COALESCE(p_CuentaID, 0) = 0 OR c.CuentaID = p_CuentaID)
+     ORDER BY c.CtaCnt, c.CuentaID;
 $$;

@@ -2,9 +2,25 @@
 -- ingresos y su detalle, numeración de documentos, anulaciones y respuestas de SUNAT.
 SET search_path = dbo, jet, public;
 
+-- Procedimientos que otros módulos también crean (egresos, personal, historia, movimientos): se borran
+-- antes de crearlos, así queda una sola versión sea cual sea el archivo que los cargue último.
+DROP FUNCTION IF EXISTS dbo.uspGetIngreso(integer, varchar, varchar);
+DROP FUNCTION IF EXISTS dbo.uspIngresoInsert(integer, varchar, integer, varchar, varchar, varchar, integer, numeric, varchar, varchar,
+    integer, varchar, varchar, integer, varchar, varchar, integer, timestamp, timestamp, timestamp, varchar, boolean, numeric,
+    numeric, numeric, numeric, varchar, integer, integer, integer, smallint, varchar);
+DROP FUNCTION IF EXISTS dbo.uspIngresoDetalleInsert(integer, integer, integer, varchar, integer, integer, varchar, numeric, numeric,
+    numeric, numeric, numeric);
+DROP FUNCTION IF EXISTS dbo.uspGetNumero(varchar, varchar, smallint, integer, varchar, varchar);
+DROP FUNCTION IF EXISTS dbo.uspGetCantAnuladosXDia(integer, timestamp, varchar);
+DROP FUNCTION IF EXISTS dbo.uspSolicitudEstadoUpdate(integer, varchar);
+DROP FUNCTION IF EXISTS dbo.uspSolicitudEstadoUpdateTrasAnulacionIE(integer, integer, integer, varchar);
+DROP FUNCTION IF EXISTS dbo.uspEgresoUpdateSunat(integer, varchar, varchar, varchar, varchar);
+DROP FUNCTION IF EXISTS dbo.uspEsquemaTablaSQL(varchar);
+DROP FUNCTION IF EXISTS dbo.uspEsquemaTablaGenerico(varchar);
+
 -- Nuevo ingreso (comprobante de caja). Es electrónico cuando la serie de la caja emite comprobantes
--- electrónicos. Sin estado, queda activo ('A'); anulado es 'AN'. Devuelve el IngresoID.
-CREATE OR REPLACE FUNCTION dbo.uspIngresoInsert(p_CajaID integer, p_TipoFondoID varchar, p_MedioPagoID integer, p_NroDocRef varchar,
+-- electrónicos. Sin estado, queda activo ('A'); anulado es 'X' (como lo leen los egresos y los reportes). Devuelve el IngresoID.
+CREATE FUNCTION dbo.uspIngresoInsert(p_CajaID integer, p_TipoFondoID varchar, p_MedioPagoID integer, p_NroDocRef varchar,
                                                 p_MonedaID varchar, p_BancoID varchar, p_CuentaBancoID integer, p_TipoCambio numeric,
                                                 p_NroCheque varchar, p_TipoIngresoID varchar, p_TipoDocumentoID integer,
                                                 p_SerieDoc varchar, p_NumeroDoc varchar, p_TipoTarjetaID integer, p_NroTarjeta varchar,
@@ -33,7 +49,7 @@ LANGUAGE sql AS $$
 $$;
 
 -- Línea del ingreso. Devuelve el IngresoDetalleID.
-CREATE OR REPLACE FUNCTION dbo.uspIngresoDetalleInsert(p_IngresoID integer, p_PlanPagoID integer, p_TasaID integer, p_ConceptoID varchar,
+CREATE FUNCTION dbo.uspIngresoDetalleInsert(p_IngresoID integer, p_PlanPagoID integer, p_TasaID integer, p_ConceptoID varchar,
                                                        p_CuentaID integer, p_NroCuota integer, p_Descripcion varchar, p_Cantidad numeric,
                                                        p_BaseImponible numeric, p_MontoIgv numeric, p_MonACobrarPrecio numeric,
                                                        p_MontoCobrado numeric)
@@ -46,42 +62,40 @@ LANGUAGE sql AS $$
     RETURNING IngresoDetalleID::numeric;
 $$;
 
--- Ingreso con sus líneas y los datos del cliente: el alumno cuando el ingreso es de cobranza
--- (TipoIngresoID vacío), si no el cliente (ProveedorCliente). _Tipo no filtra: todas las líneas.
-CREATE OR REPLACE FUNCTION dbo.uspGetIngreso(p_IngresoID integer, p_Tipo varchar, p_EmpresaID varchar)
+-- Ingreso con sus líneas y los datos del cliente: el cliente del comprobante (ProveedorClienteID) o, sin
+-- él, el alumno cuando el ingreso es de cobranza (TipoIngresoID vacío) y si no el cliente PersonaID. _Tipo
+-- no filtra: todas las líneas. EstadoID 'AN' es el ingreso anulado ('X'), como lo lee CNIngreso.
+CREATE FUNCTION dbo.uspGetIngreso(p_IngresoID integer, p_Tipo varchar, p_CodEmpresa varchar)
 RETURNS TABLE ("BaseImponible" numeric, "CajaID" smallint, "Cantidad" numeric, "CodMsgSunat" varchar, "CodMsgSunatAnula" varchar,
-               "Descripcion" varchar, "DireccionCliente" varchar, "Electronico" boolean, "EmailCliente" varchar, "EstadoID" varchar,
-               "FechaAlta" timestamp, "FechaDocumento" timestamp, "HashCDR" text, "IngresoID" integer, "MatIngresoDetalleID" integer,
-               "MensajeAnulacion" varchar, "MensajeTransmision" varchar, "MonedaID" varchar, "MontoCobrado" numeric,
-               "MontoIgv" double precision, "MontoTotal" numeric, "NombreCliente" varchar, "NroDocumentoCliente" varchar,
-               "NumeroDoc" varchar, "PersonaID" integer, "PorIgv" numeric, "ProveedorClienteID" integer, "SerieDoc" varchar,
-               "SerieNumero" varchar, "SucursalID" smallint, "TipoDocumentoCliente" smallint, "TipoDocumentoID" smallint,
-               "TipoOpeElectronica" varchar, "TipoPersonaID" varchar, "UsuarioAltaID" varchar, "CuentaID" smallint,
-               "IngresoDetalleID" integer, "NombreCuenta" varchar)
+               "Descripcion" varchar, "DireccionCliente" varchar, "Electronico" boolean, "EmailCliente" varchar,
+               "EstadoID" varchar, "FechaAlta" timestamp, "FechaDocumento" timestamp, "HashCDR" varchar, "IngresoID" integer,
+               "MatIngresoDetalleID" integer, "MensajeAnulacion" varchar, "MensajeTransmision" varchar, "MonedaID" varchar,
+               "MontoCobrado" numeric, "MontoIgv" double precision, "MontoTotal" numeric, "NombreCliente" varchar,
+               "NroDocumentoCliente" varchar, "NumeroDoc" varchar, "PersonaID" integer, "PorIgv" numeric,
+               "ProveedorClienteID" integer, "SerieDoc" varchar, "SerieNumero" varchar, "SucursalID" smallint,
+               "TipoDocumentoCliente" smallint, "TipoDocumentoID" smallint, "TipoOpeElectronica" varchar,
+               "TipoPersonaID" varchar, "UsuarioAltaID" varchar, "CuentaID" smallint, "IngresoDetalleID" integer,
+               "NombreCuenta" varchar)
 LANGUAGE sql STABLE AS $$
-    SELECT COALESCE(i.BaseImponible, 0), i.CajaID, COALESCE(d.Cantidad, 0), i.CodMsgSunat, i.CodMsgSunatAnula, d.Descripcion,
-           CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.Direccion ELSE pc.Direccion END,
-           i.Electronico,
-           CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.Email ELSE pc.Email END,
-           i.EstadoID, i.FechaAlta, COALESCE(i.FechaDocumento, i.FechaAlta), i.HashCDR, i.IngresoID, d.PlanPagoID,
-           i.MensajeAnulacion, i.MensajeTransmision, i.MonedaID, COALESCE(d.MontoCobrado, 0), COALESCE(i.MontoIgv, 0)::double precision,
-           i.MontoTotal,
-           CASE WHEN COALESCE(i.TipoIngresoID, '') = ''
-                THEN trim(concat_ws(' ', a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres)) ELSE pc.RazonSocial END::varchar,
-           CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.NroDocumento ELSE pc.NroDocumento END,
-           i.NumeroDoc, COALESCE(i.PersonaID, 0), i.PorIgv, COALESCE(i.ProveedorClienteID, 0), i.SerieDoc,
-           (COALESCE(i.SerieDoc, '') || '-' || COALESCE(i.NumeroDoc, ''))::varchar, COALESCE(i.SucursalID, 0::smallint),
-           COALESCE(CASE WHEN COALESCE(i.TipoIngresoID, '') = '' THEN a.TipoDocumentoID ELSE pc.TipoDocumentoID END, 0)::smallint,
-           i.TipoDocumentoID, i.TipoOpeElectronica, i.TipoPersonaID, i.UsuarioID::varchar, COALESCE(d.CuentaID, 0)::smallint,
-           d.IngresoDetalleID, cu.NombreCuenta
+    SELECT COALESCE(i.BaseImponible, 0), COALESCE(i.CajaID, 0)::smallint, COALESCE(d.Cantidad, 0), i.CodMsgSunat, i.CodMsgSunatAnula,
+           d.Descripcion, COALESCE(pc.Direccion, a.Direccion), i.Electronico, COALESCE(pc.Email, a.Email),
+           (CASE WHEN i.EstadoID = 'X' THEN 'AN' ELSE i.EstadoID END)::varchar, i.FechaAlta, COALESCE(i.FechaDocumento, i.FechaAlta),
+           i.HashCDR::varchar, i.IngresoID, d.PlanPagoID, i.MensajeAnulacion, i.MensajeTransmision, i.MonedaID,
+           COALESCE(d.MontoCobrado, 0), COALESCE(i.MontoIgv, 0)::double precision, i.MontoTotal,
+           COALESCE(pc.RazonSocial, trim(concat_ws(' ', a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres)))::varchar,
+           COALESCE(pc.NroDocumento, a.NroDocumento), i.NumeroDoc, COALESCE(i.PersonaID, 0), i.PorIgv, COALESCE(i.ProveedorClienteID, 0),
+           i.SerieDoc, (COALESCE(i.SerieDoc, '') || '-' || COALESCE(i.NumeroDoc, ''))::varchar, COALESCE(i.SucursalID, 0)::smallint,
+           COALESCE(pc.TipoDocumentoID, a.TipoDocumentoID, 0)::smallint, COALESCE(i.TipoDocumentoID, 0)::smallint,
+           i.TipoOpeElectronica, i.TipoPersonaID, i.UsuarioID::varchar, COALESCE(d.CuentaID, 0)::smallint, d.IngresoDetalleID,
+           cu.NombreCuenta
       FROM dbo.Ingreso i
       LEFT JOIN dbo.IngresoDetalle d ON d.IngresoID = i.IngresoID
-      LEFT JOIN dbo.Alumno a ON a.AlumnoID = i.PersonaID AND COALESCE(i.TipoIngresoID, '') = ''
-      LEFT JOIN dbo.ProveedorCliente pc ON pc.ProveedorClienteID = COALESCE(i.ProveedorClienteID, i.PersonaID)
-                                       AND COALESCE(i.TipoIngresoID, '') <> ''
+      LEFT JOIN dbo.ProveedorCliente pc ON pc.ProveedorClienteID = COALESCE(i.ProveedorClienteID,
+                                                  CASE WHEN COALESCE(i.TipoIngresoID, '') <> '' THEN i.PersonaID END)
+      LEFT JOIN dbo.Alumno a ON pc.ProveedorClienteID IS NULL AND COALESCE(i.TipoIngresoID, '') = '' AND a.AlumnoID = i.PersonaID
       LEFT JOIN dbo.Cuenta cu ON cu.CuentaID = d.CuentaID
      WHERE i.IngresoID = p_IngresoID
-       AND i.EmpresaID = p_EmpresaID
+       AND i.EmpresaID = p_CodEmpresa
      ORDER BY d.IngresoDetalleID;
 $$;
 
@@ -101,7 +115,7 @@ $$;
 
 -- Siguiente número de la serie para el tipo de documento, en ingresos ('I') o egresos ('E'): el mayor
 -- número emitido más uno (1 si la serie no tiene documentos).
-CREATE OR REPLACE FUNCTION dbo.uspGetNumero(p_Tipo varchar, p_TipoDocumentoIDOriginal varchar, p_SucursalID smallint, p_CajaID integer,
+CREATE FUNCTION dbo.uspGetNumero(p_Tipo varchar, p_TipoDocumentoIDOriginal varchar, p_SucursalID smallint, p_CajaID integer,
                                             p_Serie varchar, p_EmpresaID varchar)
 RETURNS integer
 LANGUAGE sql STABLE AS $$
@@ -116,18 +130,18 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Comprobantes del tipo anulados en la fecha de documento (numera las comunicaciones de baja del día).
-CREATE OR REPLACE FUNCTION dbo.uspGetCantAnuladosXDia(p_TipoDocumentoID integer, p_FechaDocumento timestamp, p_EmpresaID varchar)
+CREATE FUNCTION dbo.uspGetCantAnuladosXDia(p_TipoDocumentoID integer, p_FechaDocumento timestamp, p_EmpresaID varchar)
 RETURNS integer
 LANGUAGE sql STABLE AS $$
     SELECT ((SELECT COUNT(*) FROM dbo.Ingreso i
-              WHERE i.EmpresaID = p_EmpresaID AND i.TipoDocumentoID = p_TipoDocumentoID AND i.EstadoID = 'AN'
+              WHERE i.EmpresaID = p_EmpresaID AND i.TipoDocumentoID = p_TipoDocumentoID AND i.EstadoID = 'X'
                 AND i.FechaDocumento::date = p_FechaDocumento::date)
           + (SELECT COUNT(*) FROM dbo.Egreso e
-              WHERE e.EmpresaID = p_EmpresaID AND e.TipoDocumentoID = p_TipoDocumentoID AND e.EstadoID IN ('AN', 'ANU')
+              WHERE e.EmpresaID = p_EmpresaID AND e.TipoDocumentoID = p_TipoDocumentoID AND e.EstadoID = 'ANU'
                 AND e.FechaDocumento::date = p_FechaDocumento::date))::integer;
 $$;
 
--- Anula el ingreso ('AN') y devuelve a las cuotas lo que pagó; las cuotas que creó el propio pago
+-- Anula el ingreso ('X') y devuelve a las cuotas lo que pagó; las cuotas que creó el propio pago
 -- (tasas cobradas en caja) quedan anuladas.
 CREATE OR REPLACE FUNCTION dbo.mlRevertirPagosIngreso(p_IngresoID integer, p_UsuarioID integer)
 RETURNS integer
@@ -135,8 +149,8 @@ LANGUAGE plpgsql AS $$
 DECLARE
     v_Filas integer;
 BEGIN
-    UPDATE dbo.Ingreso SET EstadoID = 'AN', UsuarioID = COALESCE(p_UsuarioID, UsuarioID)
-     WHERE IngresoID = p_IngresoID AND EstadoID <> 'AN';
+    UPDATE dbo.Ingreso SET EstadoID = 'X', UsuarioID = COALESCE(p_UsuarioID, UsuarioID)
+     WHERE IngresoID = p_IngresoID AND EstadoID <> 'X';
     GET DIAGNOSTICS v_Filas = ROW_COUNT;
     IF v_Filas = 0 THEN
         RETURN 0;
@@ -224,7 +238,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Devolución de una entrega a rendir (ingreso 'SC'): la solicitud de dinero queda rendida ('R').
-CREATE OR REPLACE FUNCTION dbo.uspSolicitudEstadoUpdate(p_SolicitudID integer, p_EmpresaID varchar)
+CREATE FUNCTION dbo.uspSolicitudEstadoUpdate(p_SolicitudID integer, p_EmpresaID varchar)
 RETURNS integer
 LANGUAGE sql AS $$
     WITH m AS (
@@ -235,7 +249,7 @@ LANGUAGE sql AS $$
 $$;
 
 -- Tras anular el ingreso (NroDocLocal) o el egreso (NroDocLocal2), su solicitud de dinero vuelve a entregada ('E').
-CREATE OR REPLACE FUNCTION dbo.uspSolicitudEstadoUpdateTrasAnulacionIE(p_NroDocLocal integer, p_NroDocLocal2 integer, p_UsuarioID integer,
+CREATE FUNCTION dbo.uspSolicitudEstadoUpdateTrasAnulacionIE(p_NroDocLocal integer, p_NroDocLocal2 integer, p_UsuarioID integer,
                                                                        p_EmpresaID varchar)
 RETURNS integer
 LANGUAGE sql AS $$
@@ -249,7 +263,7 @@ LANGUAGE sql AS $$
 $$;
 
 -- Respuesta de SUNAT al envío de un egreso electrónico (nota de crédito).
-CREATE OR REPLACE FUNCTION dbo.uspEgresoUpdateSunat(p_MovimientoID integer, p_Cod_sunat varchar, p_Hash_cpe varchar, p_Hash_cdr varchar,
+CREATE FUNCTION dbo.uspEgresoUpdateSunat(p_MovimientoID integer, p_Cod_sunat varchar, p_Hash_cpe varchar, p_Hash_cdr varchar,
                                                     p_EmpresaID varchar)
 RETURNS integer
 LANGUAGE sql AS $$
@@ -261,7 +275,7 @@ LANGUAGE sql AS $$
 $$;
 
 -- Ejecuta la sentencia que arma el código (CNSQL.mpArmarCadenaInsertSQL, Constantes.Limpieza_Ing...).
-CREATE OR REPLACE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
+CREATE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
 RETURNS integer
 LANGUAGE plpgsql AS $$
 BEGIN
@@ -270,7 +284,7 @@ BEGIN
 END;
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.uspEsquemaTablaGenerico(p_SQL varchar)
+CREATE FUNCTION dbo.uspEsquemaTablaGenerico(p_SQL varchar)
 RETURNS integer
 LANGUAGE plpgsql AS $$
 BEGIN

@@ -6,6 +6,25 @@ SET search_path = dbo, jet, public;
 -- caja, deudas por calendario)
 -- ============================================================================================
 
+-- Sucursales de la empresa: todas (0) o una. Codigo es el código numérico de la sucursal. La crea el
+-- módulo B en CNSucursal.sql (la misma; una sola debe quedar): la cobranza detallada cruza por ella.
+CREATE OR REPLACE FUNCTION dbo.uspGetSucursalAll(p_SucursalID integer, p_EmpresaID varchar)
+RETURNS TABLE ("Codigo" smallint, "Direccion" varchar, "EmpresaID" varchar, "NombreSucursal" varchar, "SucursalID" smallint,
+               "SunatDepartamento" varchar, "SunatDireccionEmpresa" varchar, "SunatDistrito" varchar,
+               "SunatNombreComercial" varchar, "SunatProvincia" varchar, "SunatRUC" varchar, "SunatRazonSocial" varchar,
+               "SunatSolPassword" varchar, "SunatSolPasswordCertDig" varchar, "SunatSolUsuario" varchar,
+               "SunatUbigeo" varchar, "Telefono" varchar, "EstadoID" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT CASE WHEN s.Codigo ~ '^[0-9]{1,4}$' THEN s.Codigo::smallint ELSE s.SucursalID END, s.Direccion, s.EmpresaID,
+           s.NombreSucursal, s.SucursalID, s.SunatDepartamento, s.SunatDireccionEmpresa, s.SunatDistrito,
+           s.SunatNombreComercial, s.SunatProvincia, s.SunatRUC, s.SunatRazonSocial, s.SunatSolPassword,
+           s.SunatSolPasswordCertDig, s.SunatSolUsuario, s.SunatUbigeo, s.Telefono, s.EstadoID
+      FROM dbo.Sucursal s
+     WHERE s.EmpresaID = p_EmpresaID
+       AND (COALESCE(p_SucursalID, 0) = 0 OR s.SucursalID = p_SucursalID)
+     ORDER BY s.SucursalID;
+$$;
+
 -- Ingresos con sus líneas. Cada argumento en 0 / '' no filtra. Fechas: de proceso ('F') o de documento
 -- ('C'); 'eIngresosCarreras' deja solo las líneas que pagan cuotas de matrícula. EstadoID dado: los
 -- ingresos en ese estado quedan fuera ('X' = anulados). EstadoID de la fila: 'X' anulado, 'A' vigente.
@@ -21,12 +40,12 @@ RETURNS TABLE ("AliasSeccion" varchar, "CajaID" integer, "CarreraID" integer, "D
                "IngresoID" integer, "NumeroDoc" varchar, "SerieDoc" varchar, "TasaInteresID" integer, "TipoDocumentoID" integer)
 LANGUAGE sql STABLE AS $$
     SELECT pl.AliasSeccion::varchar, i.CajaID::integer, COALESCE(m.CarreraID, 0)::integer, ca.TipoCarreraID, mp.Descripcion,
-           (CASE WHEN i.EstadoID = 'AN' THEN 'X' ELSE 'A' END)::varchar, i.MedioPagoID, COALESCE(i.MontoIgv, 0),
+           (CASE WHEN i.EstadoID = 'X' THEN 'X' ELSE 'A' END)::varchar, i.MedioPagoID, COALESCE(i.MontoIgv, 0),
            COALESCE(d.MontoIgv, 0), COALESCE(d.MontoCobrado, i.MontoTotal), c.NombreCaja, ca.NombreCarrera, pe.NombrePeriodo,
            s.NombreSucursal, COALESCE(m.PeriodoID, 0)::integer, COALESCE(d.PlanPagoID, 0), m.SeccionID::varchar,
            COALESCE(m.SemestreID, 0)::integer, COALESCE(i.SucursalID, c.SucursalID), COALESCE(m.TurnoID, 0)::integer,
            CASE WHEN p_STipoFiltroReporteIngresos = 'C' THEN i.FechaDocumento ELSE i.FechaProceso END,
-           (COALESCE(i.SerieDoc, '') || '-' || COALESCE(i.NumeroDoc, ''))::varchar, (i.EstadoID = 'AN')::integer, i.NroDocRef,
+           (COALESCE(i.SerieDoc, '') || '-' || COALESCE(i.NumeroDoc, ''))::varchar, (i.EstadoID = 'X')::integer, i.NroDocRef,
            COALESCE(i.CuentaBancoID, 0), i.IngresoID, i.NumeroDoc, i.SerieDoc, d.TasaID, COALESCE(i.TipoDocumentoID, 0)::integer
       FROM dbo.Ingreso i
       JOIN dbo.Caja c ON c.CajaID = i.CajaID
@@ -50,7 +69,7 @@ LANGUAGE sql STABLE AS $$
        AND (COALESCE(p_MonedaID, '') = '' OR i.MonedaID = p_MonedaID)
        AND (COALESCE(p_TasaID, 0) = 0 OR d.TasaID = p_TasaID)
        AND (COALESCE(p_CuentaID, 0) = 0 OR d.CuentaID = p_CuentaID)
-       AND (COALESCE(p_EstadoID, '') = '' OR (CASE WHEN i.EstadoID = 'AN' THEN 'X' ELSE 'A' END) <> p_EstadoID)
+       AND (COALESCE(p_EstadoID, '') = '' OR (CASE WHEN i.EstadoID = 'X' THEN 'X' ELSE 'A' END) <> p_EstadoID)
        AND (p_STipoFiltroReporteIngresos <> 'eIngresosCarreras' OR pp.MatriculaID IS NOT NULL)
      ORDER BY i.IngresoID, d.IngresoDetalleID;
 $$;
@@ -73,7 +92,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Comprobantes electrónicos (ingresos, 'I') y notas de crédito (egresos, 'E') con sus líneas: uno (ID) o
--- los emitidos entre las fechas. EstadoID: el del comprobante ('AN' anulado).
+-- los emitidos entre las fechas. EstadoID: el del comprobante ('X' anulado).
 CREATE OR REPLACE FUNCTION dbo.uspGetIngresoEgresoElectronico(p_IngresoID integer, p_FechaIni timestamp, p_FechaF timestamp, p_EmpresaID varchar)
 RETURNS TABLE ("BaseImponible" double precision, "BaseImponibleDetalle" numeric, "CajaID" smallint, "Cantidad" numeric, "CodMsgSunat" varchar,
                "CodigoArticulo" smallint, "Descripcion" varchar, "DireccionCliente" varchar, "FechaDocumento" timestamp,
@@ -95,7 +114,7 @@ LANGUAGE sql STABLE AS $$
            COALESCE(x.Proveedor, 0) <> 0, x.EstadoID,
            CASE WHEN x.CodMsgSunat = '0' THEN 1 WHEN COALESCE(x.CodMsgSunat, '') = '' THEN 0 ELSE 2 END, x.HashCPE,
            COALESCE((SELECT COUNT(*) FROM dbo.Ingreso a WHERE a.EmpresaID = x.EmpresaID AND a.TipoDocumentoID = x.TipoDocumentoID
-                      AND a.EstadoID = 'AN' AND a.FechaDocumento::date = x.FechaDocumento::date AND a.IngresoID <= x.ID), 0)::integer,
+                      AND a.EstadoID = 'X' AND a.FechaDocumento::date = x.FechaDocumento::date AND a.IngresoID <= x.ID), 0)::integer,
            (COALESCE(x.SerieDoc, '') || '-' || COALESCE(x.NumeroDoc, ''))::varchar, x.NroTicketAnula,
            COALESCE(x.Proveedor, 0) <> 0 AND COALESCE(x.CodMsgSunat, '') <> '0', COALESCE(x.Proveedor, 0::smallint),
            COALESCE(x.TipoIngresoID, '')::varchar, x.TipoDocumentoID IN (1, 3), x.FechaCancelacion IS NOT NULL OR x.TipoMovimiento = 'I',
@@ -149,7 +168,7 @@ RETURNS TABLE ("DescriMoneda" varchar, "EstadoDocumento" varchar, "EstadoID" var
                "TasaID" smallint, "TipoDocumentoCliente" varchar, "TipoDocumentoID" smallint, "TipoOpeElectronica" varchar,
                "TipoTasaID" integer)
 LANGUAGE sql STABLE AS $$
-    SELECT mo.Descripcion, ''::varchar, (CASE WHEN i.EstadoID = 'AN' THEN 'A' ELSE 'V' END)::varchar, i.MontoTotal, ''::varchar,
+    SELECT mo.Descripcion, ''::varchar, (CASE WHEN i.EstadoID = 'X' THEN 'A' ELSE 'V' END)::varchar, i.MontoTotal, ''::varchar,
            i.BancoID, COALESCE(d.BaseImponible, 0), i.CajaID, COALESCE(d.Cantidad, 0), d.Descripcion, i.Electronico, i.FechaDocumento,
            d.IngresoDetalleID, i.IngresoID, COALESCE(i.MedioPagoID, 0::smallint), COALESCE(d.MonACobrarPrecio, 0), i.MonedaID,
            COALESCE(d.MontoCobrado, 0), COALESCE(d.MontoIgv, 0),
@@ -185,7 +204,7 @@ LANGUAGE sql STABLE AS $$
     SELECT i.TipoDocumentoID, t.Descripcion, i.SerieDoc, i.MonedaID, COUNT(*)::integer, SUM(i.MontoTotal)
       FROM dbo.Ingreso i
       LEFT JOIN dbo.TipoDocumento t ON t.TipoDocumentoID = i.TipoDocumentoID
-     WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.EstadoID <> 'AN'
+     WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.EstadoID <> 'X'
        AND i.FechaProceso::date = p_FechaInicio::date
      GROUP BY i.TipoDocumentoID, t.Descripcion, i.SerieDoc, i.MonedaID
      ORDER BY i.TipoDocumentoID, i.SerieDoc;
@@ -198,7 +217,7 @@ LANGUAGE sql STABLE AS $$
     SELECT i.MedioPagoID, mp.Descripcion, i.MonedaID, COUNT(*)::integer, SUM(i.MontoTotal)
       FROM dbo.Ingreso i
       LEFT JOIN dbo.MedioPago mp ON mp.MedioPagoID = i.MedioPagoID
-     WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.EstadoID <> 'AN'
+     WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.EstadoID <> 'X'
        AND i.FechaProceso::date = p_Fecha::date
      GROUP BY i.MedioPagoID, mp.Descripcion, i.MonedaID
      ORDER BY i.MedioPagoID, i.MonedaID;
@@ -212,7 +231,7 @@ LANGUAGE sql STABLE AS $$
       FROM dbo.Egreso e
       JOIN dbo.EgresoDetalle d ON d.EgresoID = e.EgresoID
       LEFT JOIN dbo.Cuenta cu ON cu.CuentaID = d.CuentaID
-     WHERE e.EmpresaID = p_EmpresaID AND e.CajaID = p_CajaID AND e.EstadoID NOT IN ('AN', 'ANU')
+     WHERE e.EmpresaID = p_EmpresaID AND e.CajaID = p_CajaID AND e.EstadoID <> 'ANU'
        AND e.FechaProceso::date = p_Fecha::date
      GROUP BY d.CuentaID, cu.NombreCuenta, e.MonedaID
      ORDER BY cu.NombreCuenta;

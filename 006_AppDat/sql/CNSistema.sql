@@ -61,27 +61,3 @@ BEGIN
     RETURN v_id;
 END;
 $$;
-
--- Completa los datos del cliente del comprobante: el alumno (TipoPersona 'A') o el cliente.
-CREATE OR REPLACE FUNCTION dbo.uspActualizarDatosCliente(p_TipoPersona varchar, p_PersonaID integer, p_TipoDocumentoID varchar,
-                                                         p_NroDocumento varchar, p_Direccion varchar)
-RETURNS integer
-LANGUAGE plpgsql AS $$
-DECLARE
-    v_Filas integer;
-BEGIN
-    IF p_TipoPersona = 'A' THEN
-        UPDATE dbo.Alumno
-           SET TipoDocumentoID = COALESCE(NULLIF(p_TipoDocumentoID, '')::integer, TipoDocumentoID),
-               NroDocumento = COALESCE(NULLIF(trim(p_NroDocumento), ''), NroDocumento), Direccion = COALESCE(p_Direccion, Direccion)
-         WHERE AlumnoID = p_PersonaID;
-    ELSE
-        UPDATE dbo.ProveedorCliente
-           SET TipoDocumentoID = COALESCE(NULLIF(p_TipoDocumentoID, '')::integer, TipoDocumentoID),
-               NroDocumento = COALESCE(NULLIF(trim(p_NroDocumento), ''), NroDocumento), Direccion = COALESCE(p_Direccion, Direccion)
-         WHERE ProveedorClienteID = p_PersonaID;
-    END IF;
-    GET DIAGNOSTICS v_Filas = ROW_COUNT;
-    RETURN v_Filas;
-END;
-$$;

@@ -14,20 +14,3 @@ LANGUAGE sql STABLE AS $$
        AND s.EstadoID = 'SUCACTIVO'
      ORDER BY s.SucursalID;
 $$;
-
--- Sucursales: todas (0) o una, con los datos de facturación electrónica de su RUC. Codigo es el
--- SucursalID: los reportes cruzan por él la sucursal de cada comprobante.
-CREATE OR REPLACE FUNCTION dbo.uspGetSucursalAll(p_SucursalID integer, p_EmpresaID varchar)
-RETURNS TABLE ("Codigo" smallint, "Direccion" varchar, "EmpresaID" varchar, "NombreSucursal" varchar, "SucursalID" smallint,
-               "SunatDepartamento" varchar, "SunatDireccionEmpresa" varchar, "SunatDistrito" varchar, "SunatNombreComercial" varchar,
-               "SunatProvincia" varchar, "SunatRUC" varchar, "SunatRazonSocial" varchar, "SunatSolPassword" varchar,
-               "SunatSolPasswordCertDig" varchar, "SunatSolUsuario" varchar, "SunatUbigeo" varchar, "Telefono" varchar, "EstadoID" varchar)
-LANGUAGE sql STABLE AS $$
-    SELECT s.SucursalID, s.Direccion, s.EmpresaID, s.NombreSucursal, s.SucursalID, s.SunatDepartamento, s.SunatDireccionEmpresa,
-           s.SunatDistrito, s.SunatNombreComercial, s.SunatProvincia, s.SunatRUC, s.SunatRazonSocial, s.SunatSolPassword,
-           s.SunatSolPasswordCertDig, s.SunatSolUsuario, s.SunatUbigeo, s.Telefono, s.EstadoID
-      FROM dbo.Sucursal s
-     WHERE s.EmpresaID = p_EmpresaID
-       AND (COALESCE(p_SucursalID, 0) = 0 OR s.SucursalID = p_SucursalID)
-     ORDER BY s.SucursalID;
-$$;
