@@ -329,12 +329,12 @@ namespace AppNeg
             PROC_MUESTRA_FMR_RESTRIC, procCajaIngresos, registro_de_notificacion_de_incidencia, t1001C0002P0003, t1001C0002P0029, vtaPOS
         }
         public enum enTipoPlanPago { PlantillaPlanPago, ExtraordinarioMatricula, TitularBD }
-        public enum enBuscarRUCDNI { enDNI, enRUC, DNI, RUC }
+        public enum enBuscarRUCDNI { enDNI, enRUC, DNI = enDNI, RUC = enRUC }
         public enum enTipoFiltroReporteIngresosDetallados { eIngresosCarreras, enFechaProceso, enFechaDocumento, Fecha, PorIngreso, PorRecuperacionCapital }
         public enum enOrdenReproteIngresoDetallado { enOrdenarPorFechaDocumento, enOrdenarPorNumeroDocLocal, Fecha, Gestor, Sucursal, TipoFondo }
         public enum enOrdenReproteEgresoDetallado { enFiltrarOrdenarPorFechaProceso, enFiltrarOrdenarPorFechaDocumento, enFiltrarOrdenarPorFechaCancelacion, enSinFiltro, FechaCreadoDesdeMenorAMayor, Ninguno }
         public enum enCopiarPegar { enCortarYPegar, enCopiarYPegar, Agregar, Reemplazar }
-        public enum enTipoPariente { enPadre, enMadre, enTutor, Apoderado, eMadre, ePadre, eTutor, Madre, Padre }
+        public enum enTipoPariente { enPadre, enMadre, enTutor, Apoderado = enTutor, eMadre = enMadre, ePadre = enPadre, eTutor = enTutor, Madre = enMadre, Padre = enPadre }
         public enum enAlumnosNuevosAntiguos { enTodos, enNuevos, enAntiguos }
         public enum enEstadoSINO { enNO, enSI, NO, No, no, SI, si }
         public enum enModoEdicion

@@ -2,7 +2,7 @@
 -- ingresos y su detalle, numeración de documentos, anulaciones y respuestas de SUNAT.
 SET search_path = dbo, jet, public;
 
--- Procedimientos que otros módulos también crean (egresos, personal, historia, movimientos): se borran
+-- Procedimientos que otros módulos también crean (egresos, personal): se borran
 -- antes de crearlos, así queda una sola versión sea cual sea el archivo que los cargue último.
 DROP FUNCTION IF EXISTS dbo.uspGetIngreso(integer, varchar, varchar);
 DROP FUNCTION IF EXISTS dbo.uspIngresoInsert(integer, varchar, integer, varchar, varchar, varchar, integer, numeric, varchar, varchar,
@@ -16,7 +16,6 @@ DROP FUNCTION IF EXISTS dbo.uspSolicitudEstadoUpdate(integer, varchar);
 DROP FUNCTION IF EXISTS dbo.uspSolicitudEstadoUpdateTrasAnulacionIE(integer, integer, integer, varchar);
 DROP FUNCTION IF EXISTS dbo.uspEgresoUpdateSunat(integer, varchar, varchar, varchar, varchar);
 DROP FUNCTION IF EXISTS dbo.uspEsquemaTablaSQL(varchar);
-DROP FUNCTION IF EXISTS dbo.uspEsquemaTablaGenerico(varchar);
 
 -- Nuevo ingreso (comprobante de caja). Es electrónico cuando la serie de la caja emite comprobantes
 -- electrónicos. Sin estado, queda activo ('A'); anulado es 'X' (como lo leen los egresos y los reportes). Devuelve el IngresoID.
@@ -275,20 +274,12 @@ LANGUAGE sql AS $$
 $$;
 
 -- Ejecuta la sentencia que arma el código (CNSQL.mpArmarCadenaInsertSQL, Constantes.Limpieza_Ing...).
+-- (uspEsquemaTablaGenerico, que CNDeclaracionPago también llama, la crea el módulo D en CNHistoria.sql.)
 CREATE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
 RETURNS integer
 LANGUAGE plpgsql AS $$
 BEGIN
     EXECUTE p_Script;
-    RETURN 1;
-END;
-$$;
-
-CREATE FUNCTION dbo.uspEsquemaTablaGenerico(p_SQL varchar)
-RETURNS integer
-LANGUAGE plpgsql AS $$
-BEGIN
-    EXECUTE p_SQL;
     RETURN 1;
 END;
 $$;

@@ -1,29 +1,32 @@
--- Procedimientos que llama CNReportes. Cada módulo agrega aquí los de sus pantallas, en su sección.
+-- Procedimientos que llama CNReportes.
 SET search_path = dbo, jet, public;
+
+-- Alumnos de las carreras de la lista ("1,4"; vacía: todas) con los documentos que entregaron: una
+-- fila por documento entregado, o una con DocumentoID nulo si no entregó ninguno (los faltantes los
+-- arma CNReportes.mpAlumnosConDocumentosPendientes). Alumno 0: todos.
+CREATE OR REPLACE FUNCTION dbo.uspGetDocumentosAlumnoPendientes(p_AlumnoID integer, p_ListaCarreras varchar, p_CodEmpresa varchar)
+RETURNS TABLE ("AlumnoID" integer, "CarreraID" integer, "DocumentoID" integer, "EstadoFaltanteOK" varchar,
+               "NombreCarrera" varchar, "NombreDocPendiente" varchar, "NombresCompletosAlumno" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT x.AlumnoID, x.CarreraID::integer, acd.DocumentoID, NULL::varchar, c.NombreCarrera, d.Descripcion,
+           (RTRIM(a.ApellidoPaterno) || ' ' || RTRIM(a.ApellidoMaterno) || ' ' || RTRIM(a.Nombres))::varchar
+      FROM (SELECT m.AlumnoID, m.CarreraID FROM dbo.Matricula m WHERE m.EmpresaID = p_CodEmpresa
+            UNION
+            SELECT ac.AlumnoID, ac.CarreraID FROM dbo.AlumnoCarrera ac WHERE ac.EmpresaID = p_CodEmpresa) x
+      JOIN dbo.Alumno a ON a.AlumnoID = x.AlumnoID
+      JOIN dbo.Carrera c ON c.CarreraID = x.CarreraID
+      LEFT JOIN dbo.AlumnoCarreraDocumento acd ON acd.AlumnoID = x.AlumnoID AND acd.CarreraID = x.CarreraID
+      LEFT JOIN dbo.DocumentoMaterial d ON d.DocumentoMaterialID = acd.DocumentoID
+     WHERE (COALESCE(p_AlumnoID, 0) = 0 OR x.AlumnoID = p_AlumnoID)
+       AND (COALESCE(trim(p_ListaCarreras), '') = ''
+            OR x.CarreraID::text = ANY (string_to_array(replace(p_ListaCarreras, ' ', ''), ',')))
+     ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, x.CarreraID;
+$$;
 
 -- ============================================================================================
 -- Módulo I: caja y cobranzas (cobranza detallada, comprobantes electrónicos, boletas, cierre de
 -- caja, deudas por calendario)
 -- ============================================================================================
-
--- Sucursales de la empresa: todas (0) o una. Codigo es el código numérico de la sucursal. La crea el
--- módulo B en CNSucursal.sql (la misma; una sola debe quedar): la cobranza detallada cruza por ella.
-CREATE OR REPLACE FUNCTION dbo.uspGetSucursalAll(p_SucursalID integer, p_EmpresaID varchar)
-RETURNS TABLE ("Codigo" smallint, "Direccion" varchar, "EmpresaID" varchar, "NombreSucursal" varchar, "SucursalID" smallint,
-               "SunatDepartamento" varchar, "SunatDireccionEmpresa" varchar, "SunatDistrito" varchar,
-               "SunatNombreComercial" varchar, "SunatProvincia" varchar, "SunatRUC" varchar, "SunatRazonSocial" varchar,
-               "SunatSolPassword" varchar, "SunatSolPasswordCertDig" varchar, "SunatSolUsuario" varchar,
-               "SunatUbigeo" varchar, "Telefono" varchar, "EstadoID" varchar)
-LANGUAGE sql STABLE AS $$
-    SELECT CASE WHEN s.Codigo ~ '^[0-9]{1,4}$' THEN s.Codigo::smallint ELSE s.SucursalID END, s.Direccion, s.EmpresaID,
-           s.NombreSucursal, s.SucursalID, s.SunatDepartamento, s.SunatDireccionEmpresa, s.SunatDistrito,
-           s.SunatNombreComercial, s.SunatProvincia, s.SunatRUC, s.SunatRazonSocial, s.SunatSolPassword,
-           s.SunatSolPasswordCertDig, s.SunatSolUsuario, s.SunatUbigeo, s.Telefono, s.EstadoID
-      FROM dbo.Sucursal s
-     WHERE s.EmpresaID = p_EmpresaID
-       AND (COALESCE(p_SucursalID, 0) = 0 OR s.SucursalID = p_SucursalID)
-     ORDER BY s.SucursalID;
-$$;
 
 -- Ingresos con sus líneas. Cada argumento en 0 / '' no filtra. Fechas: de proceso ('F') o de documento
 -- ('C'); 'eIngresosCarreras' deja solo las líneas que pagan cuotas de matrícula. EstadoID dado: los
