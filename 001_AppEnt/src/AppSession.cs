@@ -9,10 +9,11 @@ namespace AppEnt
     /// </summary>
     public partial class AppSession
     {
-        // Estado codes the business layer compares with the EstadoID columns.
-        public const string usp_EstadoID_Activo = "ACTIVO";
-        public const string usp_EstadoID_Inactivo = "INACTIVO";
-        public const string usp_EstadoID_Eliminado = "ELIMINADO";
+        // Estado codes the business layer compares with the EstadoID columns: one character, as
+        // EducationalRateEditor reads the fee's state (Convert.ToChar).
+        public const string usp_EstadoID_Activo = "A";
+        public const string usp_EstadoID_Inactivo = "I";
+        public const string usp_EstadoID_Eliminado = "E";
         public const string usp_Item_Todos = "TODOS";
 
         private List<string> _ErrorMsg = new List<string>();

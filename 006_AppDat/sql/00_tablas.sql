@@ -655,7 +655,7 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
     IndTasaEducativa        boolean      NOT NULL DEFAULT false,
     TasaEducativaEquiID     integer,
     TipoAfectacionGeneralID smallint     NOT NULL DEFAULT 0,
-    EstadoTasaID            varchar(10)  NOT NULL DEFAULT 'ACTIVO',
+    EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 

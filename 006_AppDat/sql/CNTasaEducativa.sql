@@ -9,7 +9,7 @@ RETURNS TABLE ("CostoTasa" numeric, "EstadoTasaID" varchar, "NombreTasa" varchar
                "TipoAfectacionGeneralID" smallint, "Web" varchar)
 LANGUAGE sql STABLE AS $$
     SELECT t.CostoTasa, t.EstadoTasaID, t.NombreTasa, t.TasaEducativaID, COALESCE(t.TipoTasaID, 0), t.TasaEducativaID,
-           tt.Descripcion, t.EstadoTasaID = 'ACTIVO', t.IndTasaEducativa, t.MonedaID, t.MontoEditable, t.NombreTasa,
+           tt.Descripcion, t.EstadoTasaID = 'A', t.IndTasaEducativa, t.MonedaID, t.MontoEditable, t.NombreTasa,
            eq.NombreTasa, t.TasaEducativaEquiID, t.TipoAfectacionGeneralID, (CASE WHEN t.Web THEN '1' ELSE '0' END)::varchar
       FROM dbo.TasaEducativa t
       LEFT JOIN dbo.TasaEducativaTipo tt ON tt.TasaEducativaTipoID = t.TipoTasaID
@@ -27,7 +27,7 @@ RETURNS numeric
 LANGUAGE sql AS $$
     INSERT INTO dbo.TasaEducativa (TipoTasaID, NombreTasa, CostoTasa, MonedaID, CuentaID, MontoEditable, Web, EstadoTasaID, EmpresaID)
     VALUES (p_TipoTasaID, upper(trim(p_NombreTasa)), p_CostoTasa, p_MonedaID, NULLIF(p_CuentaID, 0), COALESCE(p_MontoEditable, false),
-            COALESCE(p_Web, false), 'ACTIVO', p_EmpresaID)
+            COALESCE(p_Web, false), 'A', p_EmpresaID)
     RETURNING TasaEducativaID::numeric;
 $$;
 
@@ -52,7 +52,7 @@ BEGIN
     IF EXISTS (SELECT 1 FROM dbo.PlanPagoAlumno WHERE TasaID = p_TasaEducativaID)
        OR EXISTS (SELECT 1 FROM dbo.IngresoDetalle WHERE TasaID = p_TasaEducativaID)
        OR EXISTS (SELECT 1 FROM dbo.PlantillaPlanPagoDetalle WHERE TasaEducativaID = p_TasaEducativaID) THEN
-        UPDATE dbo.TasaEducativa SET EstadoTasaID = 'INACTIVO' WHERE TasaEducativaID = p_TasaEducativaID;
+        UPDATE dbo.TasaEducativa SET EstadoTasaID = 'I' WHERE TasaEducativaID = p_TasaEducativaID;
     ELSE
         DELETE FROM dbo.TasaEducativa WHERE TasaEducativaID = p_TasaEducativaID;
     END IF;
