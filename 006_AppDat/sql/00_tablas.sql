@@ -83,6 +83,7 @@ CREATE TABLE IF NOT EXISTS jet.Personal (
     UltimoTitulo            varchar(150),
     AniosExperiencia        integer,
     AreaID                  integer      REFERENCES dbo.Area,
+    CargoID                 integer,
     CuentaID                integer,
     Color                   varchar(20),
     ExcluirCotejoConAgenda  boolean      NOT NULL DEFAULT false,
@@ -409,6 +410,11 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     NroAutCarrera           varchar(50),
     FechaAutCarrera         timestamp,
     CantUnidadesXDefecto    smallint,
+    CantPerXGrupoPedido     smallint     NOT NULL DEFAULT 0,
+    CNFNotaMinimaAprobatoria smallint    NOT NULL DEFAULT 0,
+    CNFControlaConsistenciaEnHorario boolean NOT NULL DEFAULT false,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -781,7 +787,7 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     IngresoID               serial       PRIMARY KEY,
     TipoIngresoID           varchar(3),
     TipoDocumentoID         smallint,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     PersonaID               integer,
     TipoPersonaID           varchar(5),
@@ -836,6 +842,9 @@ CREATE TABLE IF NOT EXISTS dbo.SolicitudDinero (
     MedioPagoID             smallint,
     Moneda                  varchar(3),
     MontoSolicitado         numeric(12,2) NOT NULL DEFAULT 0,
+    MontoGastado            numeric(12,2) NOT NULL DEFAULT 0,
+    SolicitudIDReferencia   integer,
+    SucursalID              smallint,
     EstadoID                varchar(15),
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -847,9 +856,9 @@ CREATE TABLE IF NOT EXISTS dbo.Egreso (
     EgresoID                serial       PRIMARY KEY,
     TipoEgresoID            varchar(3),
     TipoDocumentoID         smallint     NOT NULL,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
-    SerieNumero             varchar(15),
+    SerieNumero             varchar(16),
     NroFactura              varchar(20),
     TipoDocRefID            smallint,
     NroDocRef               varchar(20),
@@ -915,7 +924,7 @@ CREATE TABLE IF NOT EXISTS dbo.EgresoDetalle (
     PlanPagoID              integer,
     NroCuota                smallint,
     ProveedorClienteID      integer,
-    SerieDoc                varchar(4),
+    SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -928,7 +937,7 @@ CREATE TABLE IF NOT EXISTS dbo.Combinacion (
     TasaEducativaTipoID     integer,
     CuentaID                integer,
     CuentaBancoID           integer,
-    TipoComprasVentasID     varchar(3),
+    TipoComprasVentasID     varchar(20),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioAltaID           integer      NOT NULL DEFAULT 0,
     FechaAlta               timestamp,
@@ -942,10 +951,10 @@ CREATE TABLE IF NOT EXISTS dbo.CombinacionDetalle (
     CombinacionID           integer      REFERENCES dbo.Combinacion,
     CuentaID                integer      NOT NULL DEFAULT 0,
     LibroContableID         integer,
-    Debe                    numeric(12,2) NOT NULL DEFAULT 0,
-    Haber                   numeric(12,2) NOT NULL DEFAULT 0,
+    Debe                    boolean      NOT NULL DEFAULT false,
+    Haber                   boolean      NOT NULL DEFAULT false,
     Porcentaje              numeric(5,2) NOT NULL DEFAULT 100,
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EstadoID                varchar(3)   DEFAULT 'A',
     UsuarioAltaID           integer      NOT NULL DEFAULT 0,
     FechaAlta               timestamp,
     UsuarioModID            integer      NOT NULL DEFAULT 0,
@@ -1151,8 +1160,9 @@ CREATE TABLE IF NOT EXISTS dbo.ProveedorCliente (
     Telefono2               varchar(30),
     Telefono3               varchar(30),
     Email                   varchar(100),
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EstadoID                integer      NOT NULL DEFAULT 1,
     SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1190,6 +1200,10 @@ CREATE TABLE IF NOT EXISTS dbo.Materia (
     Creditos                numeric(5,2),
     TipoMateriaID           varchar(3),
     CarreraID               smallint,
+    ColorMateria            varchar(20),
+    NombreCapacidadTerminal varchar(250),
+    ResumenObjetivo         varchar(500),
+    ObjetivoCapacidad       varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -1349,7 +1363,8 @@ CREATE TABLE IF NOT EXISTS dbo.Aula (
     NombreAula              varchar(100) NOT NULL,
     TipoAulaID              varchar(10),
     UbicacionID             varchar(10),
-    DireccionAula           varchar(200),
+    DireccionAula           varchar(250),
+    Referencia              varchar(150),
     ColorAula               varchar(20),
     MultimediaTipo          varchar(50),
     Practica                boolean      NOT NULL DEFAULT false,
@@ -1374,11 +1389,210 @@ CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
 );
 
 -- ============================================================================================
--- Módulo I: caja y cobranzas (detalle de ingresos, libro diario, tipos de tasa, plantillas de plan
--- de pago y detalle de declaraciones)
+-- Módulo K: almacenes, artículos, inventarios, movimientos, recetas y pedidos de insumos
 -- ============================================================================================
--- PlanPagoID: la cuota que pagó la línea (la que crea uspPlanPagoAlumnoDeudaUpdate para una tasa).
--- (Módulo J crea la misma tabla.)
+-- EstadoID '1' activo, '0' desactivado (CNEnumeraciones.mpObtenerEstadoActivo / Desactivado).
+CREATE TABLE IF NOT EXISTS dbo.Almacen (
+    AlmacenID               serial       PRIMARY KEY,
+    SucursalID              smallint     NOT NULL REFERENCES dbo.Sucursal,
+    NombreAlmacen           varchar(100) NOT NULL,
+    PersonalIDEncargado     integer,
+    Comentario              varchar(100),
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Un inventario (toma de existencias) de un almacén. EstadoID 'C' cerrado; el inventario activo
+-- de la sucursal es el último que no está cerrado.
+CREATE TABLE IF NOT EXISTS dbo.Inventario (
+    InventarioID            serial       PRIMARY KEY,
+    Descripcion             varchar(150) NOT NULL,
+    AlmacenID               integer      NOT NULL REFERENCES dbo.Almacen,
+    SucursalID              smallint     NOT NULL REFERENCES dbo.Sucursal,
+    FechaInventario         timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT '',
+    ProcesoInventarioID     varchar(3),
+    EsSerie                 boolean      NOT NULL DEFAULT false,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- TipoArticuloID: el número de CNEnumeraciones.enTipoArticulos ('1' productos, '2' materiales).
+-- EstadoID 'E' eliminado. Las unidades de medida van vacías, no nulas (CNArticulo las busca por igualdad).
+CREATE TABLE IF NOT EXISTS dbo.Articulo (
+    ArticuloID              serial       PRIMARY KEY,
+    TipoArticuloID          varchar(3),
+    GrupoID                 integer      NOT NULL DEFAULT 0,
+    CategoriaID             integer      NOT NULL DEFAULT 0,
+    UnidadMedidaID          varchar(10)  NOT NULL DEFAULT '',
+    UnidadMedidaIDCompra    varchar(10)  NOT NULL DEFAULT '',
+    FactorUMedida           numeric(12,4) NOT NULL DEFAULT 1,
+    PresentacionID          integer,
+    MarcaID                 integer      NOT NULL DEFAULT 0,
+    ProveedorID             integer,
+    NombreArticulo          varchar(150) NOT NULL,
+    Perecedero              varchar(1),
+    CantidadMinima          numeric(12,2),
+    PrecioXUnidadMedida     numeric(12,4) NOT NULL DEFAULT 0,
+    TasaEducativaID         integer,
+    SucursalID              smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Existencia de cada artículo en un inventario: la cantidad contada al abrirlo y la actual
+-- (contada + entradas - salidas de los movimientos vigentes).
+CREATE TABLE IF NOT EXISTS dbo.StockArticulo (
+    StockArticuloID         serial       PRIMARY KEY,
+    InventarioID            integer      NOT NULL REFERENCES dbo.Inventario,
+    AlmacenID               integer,
+    SucursalID              smallint,
+    ArticuloID              integer      NOT NULL REFERENCES dbo.Articulo,
+    CantidadInicial         numeric(12,2) NOT NULL DEFAULT 0,
+    CantidadActual          numeric(12,2) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (InventarioID, ArticuloID)
+);
+
+-- TipoMovimientoID 'E' entrada; cualquier otro (salidas, despachos) descuenta existencias.
+-- EstadoID 'V' vigente, 'A' anulado. MovimientoDespachoID: número de despacho (0 si no lo es).
+CREATE TABLE IF NOT EXISTS dbo.MovimientoArticulo (
+    MovimientoArticuloID    serial       PRIMARY KEY,
+    TipoMovimientoID        varchar(3),
+    MotivoMovimientoID      smallint,
+    PedidoID                integer,
+    EgresoID                integer,
+    ProveedorClienteID      integer,
+    TipoDocumentoID         smallint,
+    Serie                   varchar(10),
+    Numero                  integer,
+    FechaDocumento          timestamp,
+    InventarioID            integer      NOT NULL REFERENCES dbo.Inventario,
+    AlmacenID               integer,
+    MovimientoDespachoID    integer      NOT NULL DEFAULT 0,
+    Observaciones           varchar(250),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaProceso            timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Los despachos insertan sus líneas con SQL armado (MovimientoArticuloID, PedidoID, ArticuloID,
+-- Cantidad, Precio): lo demás sale de la cabecera.
+CREATE TABLE IF NOT EXISTS dbo.MovimientoArticuloDetalle (
+    MovimientoArticuloDetalleID serial   PRIMARY KEY,
+    MovimientoArticuloID    integer      NOT NULL REFERENCES dbo.MovimientoArticulo,
+    SucursalID              smallint,
+    AlmacenID               integer,
+    InventarioID            integer,
+    PedidoID                integer,
+    ArticuloID              integer      NOT NULL,
+    Cantidad                numeric(12,2) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0
+);
+
+-- Borrado: la receta se elimina marcándola (CNReceta.mpObtenerRecetasAll deja fuera las borradas).
+CREATE TABLE IF NOT EXISTS dbo.Receta (
+    RecetaID                serial       PRIMARY KEY,
+    TipoRecetaID            varchar(3),
+    PersonalIDAutor         integer      NOT NULL DEFAULT 0,
+    NombreReceta            varchar(200) NOT NULL,
+    Preparacion             text,
+    AporteNutricional       text,
+    PreparacionPreliminar   text,
+    CortesBasicos           text,
+    Coccion                 text,
+    Decoracion              text,
+    CostoReceta             numeric(12,2) NOT NULL DEFAULT 0,
+    PrecioVenta             numeric(12,2) NOT NULL DEFAULT 0,
+    Borrado                 boolean      NOT NULL DEFAULT false,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RecetaDetalle (
+    RecetaDetalleID         serial       PRIMARY KEY,
+    RecetaID                integer      NOT NULL REFERENCES dbo.Receta,
+    ArticuloID              integer      NOT NULL REFERENCES dbo.Articulo,
+    Cantidad                numeric(12,4) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0,
+    PorUtilizable           smallint,
+    Observaciones           varchar(250),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Pedido de insumos de una clase (grupo del plan de estudios y su sesión) o de un evento ('EVE').
+-- EstadoID 'PEN' pendiente, 'D' despachado, 'ANU' anulado.
+CREATE TABLE IF NOT EXISTS dbo.PedidoRecetaArticulo (
+    PedidoID                serial       PRIMARY KEY,
+    TipoPedidoID            varchar(3),
+    DescripcionPedido       varchar(250),
+    AliasPedido             varchar(100),
+    FechaPedido             timestamp,
+    FechaHoraProgramada     timestamp,
+    PersonalIDPedido        integer,
+    CantMultiplicacion      integer      NOT NULL DEFAULT 0,
+    PeriodoID               smallint,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    NroSesion               varchar(10),
+    HorarioAcademicoID      integer,
+    CantAluMatri            integer      NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'PEN',
+    UsuarioIDAlta           integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Las líneas entran con SQL armado por CNPedido (columnas según mpGrabarPedidoDetalle y
+-- mpGrabarPedidoReceta); CodEmpresa solo viene en el primero.
+CREATE TABLE IF NOT EXISTS dbo.PedidoRecetaArticuloDetalle (
+    PedidoRecetaArticuloDetalleID serial PRIMARY KEY,
+    PedidoID                integer      NOT NULL REFERENCES dbo.PedidoRecetaArticulo,
+    PlanEstudiosID          integer,
+    PlanEstudiosDetalleID   integer,
+    TipoSesionID            varchar(3),
+    RecetaID                integer      NOT NULL DEFAULT 0,
+    ArticuloID              integer      NOT NULL,
+    Cantidad                numeric(12,4) NOT NULL DEFAULT 0,
+    CantReal                numeric(12,4) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0,
+    CantAluMatri            integer,
+    CantAluGrupo            integer,
+    Creacion_FechaHora      timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    CodEmpresa              varchar(10)
+);
+
+-- ============================================================================================
+-- Módulo J: egresos y contabilidad (fondos y cuentas bancarias, proveedores/clientes, detalle de
+-- los ingresos que leen los egresos, la rendición y los libros)
+-- ============================================================================================
 CREATE TABLE IF NOT EXISTS dbo.IngresoDetalle (
     IngresoDetalleID        serial       PRIMARY KEY,
     IngresoID               integer      NOT NULL REFERENCES dbo.Ingreso,
@@ -1394,7 +1608,442 @@ CREATE TABLE IF NOT EXISTS dbo.IngresoDetalle (
     MonACobrarPrecio        numeric(12,2),
     MontoCobrado            numeric(12,2) NOT NULL DEFAULT 0
 );
+-- Fondos: cajas y cuentas corrientes de un banco (BancoID es el Registro del banco en TablaGenerica).
+CREATE TABLE IF NOT EXISTS dbo.Fondo (
+    FondoID                 serial       PRIMARY KEY,
+    TipoFondoID             varchar(10)  NOT NULL,
+    MonedaID                varchar(3),
+    SucursalID              smallint,
+    BancoID                 integer      NOT NULL DEFAULT 0,
+    NombreFondo             varchar(150) NOT NULL,
+    CtaCte                  varchar(30),
+    Web                     boolean      NOT NULL DEFAULT false,
+    SaldoInicial            integer      NOT NULL DEFAULT 0,
+    SaldoActual             numeric(14,2) NOT NULL DEFAULT 0,
+    NroChequeIni            varchar(20),
+    NroChequeFin            varchar(20),
+    EstadoID                varchar(3)   NOT NULL DEFAULT '1',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+-- Tipos de tasa educativa (las combinaciones contables se arman por tipo de tasa).
+CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
+    TasaEducativaTipoID     serial       PRIMARY KEY,
+    Codigo                  integer,
+    Descripcion             varchar(150) NOT NULL,
+    TasaNombre              varchar(150),
+    TipoTasaID              integer,
+    CuentaID                integer,
+    Editable                boolean      NOT NULL DEFAULT true,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
 
+-- ============================================================================================
+-- Módulo H: asistencias (registro de cada sesión de clase y su detalle por alumno), trámites de
+-- inasistencia que las justifican; y, para el seguimiento del día y las faltas seguidas, la agenda
+-- de clases y las horas de clase (módulo F2), los títulos de ciclo y temas (módulo F1)
+-- ============================================================================================
+-- Cabecera: una sesión de clase de un grupo (periodo, carrera, ciclo, materia, turno, sección).
+-- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición.
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
+    RegistroAsistenciaID    serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL DEFAULT 0,
+    SemestreID              smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    UnidadID                smallint     NOT NULL DEFAULT 0,
+    FechaSesion             timestamp    NOT NULL,
+    HorasDictadas           varchar(10),
+    Desarrollo              varchar(1000),
+    TipoDesarrolloID        varchar(3),
+    TipoFechaID             varchar(3),
+    EstadoID                varchar(3),
+    FechaHoraInicioMarcacionDocente timestamp,
+    FechaHoraMarcacionDocente timestamp,
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Detalle: la asistencia de cada alumno en la sesión. HorasAsistidas: 'S' asistió, 'N' no asistió,
+-- 'F' falta, 'T' tardanza, 'J' justificada ('A' la marca de asistencia de la puerta). Las
+-- inserciones armadas por CNAsistencias (web) escriben el código de empresa en SucursalID.
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistenciaDetalle (
+    RegistroAsistenciaDetalleID serial   PRIMARY KEY,
+    RegistroAsistenciaID    integer      NOT NULL REFERENCES dbo.RegistroAsistencia ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    HorasAsistidas          varchar(3)   NOT NULL DEFAULT 'N',
+    DescripcionJustificacion varchar(500),
+    FechaHoraMarcacionAlumno timestamp,
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              varchar(10)
+);
+
+-- Días de inasistencia que un trámite (permiso o justificación) cubre; EstadoID 'J' una vez
+-- justificados en el registro de asistencia.
+CREATE TABLE IF NOT EXISTS dbo.TramiteInasistencia (
+    TramiteInasistenciaID   serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL DEFAULT 0,
+    MatriculaID             integer      REFERENCES dbo.Matricula,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    FechaInasistencia       timestamp    NOT NULL,
+    Descripcion             varchar(500),
+    TipoPermisoID           varchar(3),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'P',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Agenda de clases de un periodo (módulo F2): semanas, y cada clase de cada día.
+CREATE TABLE IF NOT EXISTS dbo.Agenda (
+    AgendaID                serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
+    CantSemanas             smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalle (
+    AgendaDetalleID         serial       PRIMARY KEY,
+    AgendaID                integer      NOT NULL REFERENCES dbo.Agenda,
+    SemanaID                smallint     NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    CantHoras               integer,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Una clase del día: el grupo y la materia (PlanEstudiosDetalleID), la hora (SesionID), el aula, el
+-- docente y el tema. ConfirmadoSN 'N': clase no confirmada.
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDia (
+    AgendaDetalleDiaID      serial       PRIMARY KEY,
+    AgendaDetalleID         integer      REFERENCES dbo.AgendaDetalle,
+    HorarioAcaID            integer,
+    GrupoFechaID            integer,
+    CarreraID               smallint,
+    PlanEstudiosDetalleID   integer      NOT NULL REFERENCES dbo.PlanEstudiosDetalle,
+    PeriodoID               smallint     NOT NULL,
+    SemanaID                smallint,
+    DiaID                   smallint,
+    SesionID                smallint     NOT NULL DEFAULT 0,
+    AulaID                  smallint,
+    DocenteID               integer,
+    DocenteIDAlt            integer      NOT NULL DEFAULT 0,
+    MateriaID               smallint     NOT NULL,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    HoraInicio              time,
+    HoraFin                 time,
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horas de clase del día (SesionID 0: horas sin clase, como el receso).
+CREATE TABLE IF NOT EXISTS dbo.HorasClases (
+    HoraID                  serial       PRIMARY KEY,
+    TurnoID                 smallint,
+    SesionID                smallint     NOT NULL,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    Receso                  boolean      NOT NULL DEFAULT false
+);
+
+-- Títulos de ciclo de cada malla y temas de las materias (módulo F1).
+CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
+    PensunDetalleCicloID    serial       PRIMARY KEY,
+    PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
+    CarreraID               smallint,
+    EspecialidadID          smallint,
+    SemestreID              smallint,
+    CicloID                 smallint,
+    PeriodoID               smallint,
+    Titulo                  varchar(200),
+    NroResolucion           varchar(50),
+    PlanCurricularID        smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
+    TemaID                  serial       PRIMARY KEY,
+    MateriaID               smallint     NOT NULL REFERENCES dbo.Materia,
+    TipoTemaID              varchar(3),
+    PlanCurricularID        smallint,
+    NombreTema              varchar(500) NOT NULL,
+    Orden                   smallint     NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo A: personal, usuarios, roles, permisos y parámetros del sistema
+-- ============================================================================================
+-- Sueldo del personal: EstadoID 'A' vigente.
+CREATE TABLE IF NOT EXISTS dbo.PersonalSueldo (
+    PersonalSueldoID        serial       PRIMARY KEY,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    RolID                   smallint,
+    TipoSueldoID            varchar(5),
+    TipoCondicionID         varchar(5),
+    MontoSueldo             numeric(12,2) NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horario administrativo: un tramo por día de la semana (DiaID 1 = domingo ... 7 = sábado).
+CREATE TABLE IF NOT EXISTS jet.HorarioAdministrativo (
+    HorarioAdministrativoID serial       PRIMARY KEY,
+    PersonaID               integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioCre              integer,
+    FechaCre                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tipos de trámite: Web 'true'/'false' = se pide también desde la web.
+CREATE TABLE IF NOT EXISTS dbo.TramiteTipo (
+    TramiteTipoID           smallserial  PRIMARY KEY,
+    Codigo                  varchar(10)  NOT NULL,
+    Descripcion             varchar(150) NOT NULL,
+    Requisitos              varchar(1000),
+    Web                     varchar(5)   NOT NULL DEFAULT 'false',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, Codigo)
+);
+
+-- Personal que aprueba cada tipo de trámite (ApruebaSN).
+CREATE TABLE IF NOT EXISTS dbo.PermisosTramite (
+    PermisosTramiteID       serial       PRIMARY KEY,
+    CodigoTramite           varchar(10)  NOT NULL,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    ApruebaSN               boolean      NOT NULL DEFAULT false,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, CodigoTramite, PersonalID)
+);
+
+-- Tipos de criterio de nota con que califica cada carrera, en su orden.
+CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
+    CarreraTipoCriterioID   serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    TipoCriterioID          varchar(5)   NOT NULL,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo F2: horarios académicos, disponibilidad docente, agenda de prácticas, prácticas de
+-- campo con máquinas y pólizas de seguro
+-- ============================================================================================
+-- Horas en que el docente puede dictar, por día de la semana; PeriodoID 0: en todo período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidad (
+    DisponibilidadHorarioID serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL DEFAULT 0,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    SesionID                smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Materias que el docente puede dictar en el período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidadMateria (
+    HorarioDisponibilidadMateriaID serial PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL REFERENCES jet.Personal,
+    MateriaID               smallint     NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Sesiones del horario académico (calendario) de cada materia del plan de estudios; CNHorarioAcademico
+-- las inserta con SQL propio. ConfirmadoSN 'S': el docente confirmó aula, referencia y dirección.
+CREATE TABLE IF NOT EXISTS PlanEstudios.HorarioAcademico (
+    HorarioAcademicoID      serial       PRIMARY KEY,
+    PlanCurricularID        integer,
+    PensunID                smallint,
+    PlanEstudiosID          integer,
+    PlanEstudiosDetalleID   integer,
+    PeriodoID               smallint,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    DocenteID               integer,
+    AulaID                  smallint,
+    SemanaID                smallint,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    DiaID                   smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
+    Referencia              varchar(150),
+    DireccionAulaAux        varchar(250),
+    Observaciones           varchar(250),
+    UsuarioCreacionID       integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModificacionID   integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDiaLog (
+    AgendaDetalleDiaLogID   serial       PRIMARY KEY,
+    AgendaDetalleDiaID      integer      NOT NULL REFERENCES dbo.AgendaDetalleDia ON DELETE CASCADE,
+    AulaID                  smallint,
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    UsuarioID               integer,
+    FechaLog                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Máquinas de las prácticas de campo; marca y modelo son filas de TipoDatos.
+CREATE TABLE IF NOT EXISTS dbo.Maquina (
+    MaquinaID               serial       PRIMARY KEY,
+    NombreMaquina           varchar(100) NOT NULL,
+    MarcaID                 integer,
+    ModeloID                integer,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Práctica de campo de un grupo (período, carrera, semestre, turno, sección) con una empresa,
+-- una máquina y un docente; EstadoID 'ACT' abierta, 'CER' cerrada (horas reales y monto a pagar).
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampo (
+    PracticaCampoID         serial       PRIMARY KEY,
+    Fecha                   timestamp,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    ClienteProveedorID      integer,
+    MaquinariaID            integer,
+    TipoActividadID         integer,
+    DocenteID               integer,
+    LugarPractica           varchar(250),
+    NroSecuencia            integer      NOT NULL DEFAULT 0,
+    MontoXHora              numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasProg          numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasReal          numeric(10,2),
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    TotalAPagar             numeric(10,2),
+    Observacion             varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'ACT',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Alumnos de la práctica: ticket pagado, asistencia y nota.
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampoDetalle (
+    PracticaCampoDetalleID  serial       PRIMARY KEY,
+    PracticaCampoID         integer      NOT NULL REFERENCES dbo.PracticaCampo ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    TicketNro               varchar(20),
+    Nota                    integer,
+    AsistioSN               varchar(1),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PracticaCampoID, AlumnoID)
+);
+
+-- Pólizas de seguro y los alumnos asegurados en cada una (su número de certificado y vigencia);
+-- PolizaAceptada: el alumno aceptó la póliza.
+CREATE TABLE IF NOT EXISTS dbo.PolizaSeguro (
+    PolizaID                smallserial  PRIMARY KEY,
+    AseguradoraID           varchar(10)  NOT NULL,
+    NroPoliza               varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PolizaAlumno (
+    PolizaAlumnoID          serial       PRIMARY KEY,
+    PolizaID                smallint     NOT NULL REFERENCES dbo.PolizaSeguro,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    NroCertificado          varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    Observaciones           varchar(250),
+    PolizaAceptada          boolean      NOT NULL DEFAULT true,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+
+-- ============================================================================================
+-- Módulo I: caja y cobranzas (libro diario, plantillas de plan de pago y detalle de declaraciones;
+-- el detalle de ingresos y los tipos de tasa están en la sección del módulo J)
+-- ============================================================================================
 -- Asientos de cada cobranza: CuentaContable es el nombre de la cuenta (CNEnumeraciones.enTasas / enCuenta).
 CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
     LibroDiarioID           serial       PRIMARY KEY,
@@ -1411,19 +2060,6 @@ CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
     MontoDebe               numeric(12,2) NOT NULL DEFAULT 0,
     MontoHaber              numeric(12,2) NOT NULL DEFAULT 0,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
-);
-
--- Tipos de tasa educativa; EstadoID 'A' activo, 'I' inactivo. (Módulo J crea la misma tabla.)
-CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
-    TasaEducativaTipoID     serial       PRIMARY KEY,
-    Codigo                  integer,
-    Descripcion             varchar(150) NOT NULL,
-    TasaNombre              varchar(150),
-    TipoTasaID              integer,
-    CuentaID                integer,
-    Editable                boolean      NOT NULL DEFAULT true,
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 

@@ -32,14 +32,14 @@ LANGUAGE sql STABLE AS $$
                       LIMIT 1), 'C');
 $$;
 
--- Cajas: todas (0) o una.
+-- Cajas: todas (0) o una. Una caja sin código lleva su CajaID (así la cruzan los reportes).
 CREATE OR REPLACE FUNCTION dbo.uspGetCajasAll(p_CajaID integer, p_EmpresaID varchar)
 RETURNS TABLE ("CajaID" integer, "Codigo" integer, "NombreCaja" varchar, "SucursalID" integer, "TipoCajaID" varchar,
                "Principal" boolean, "Acumulativa" boolean, "NroAutImpresora" varchar, "ModeloImpresora" varchar,
                "MensajeImpresora" varchar, "RutaArchivosSunat" varchar, "SunatRutaCertificado" varchar,
                "SunatRutaProduccion" varchar, "EstadoID" varchar, "CobranzaWeb" boolean)
 LANGUAGE sql STABLE AS $$
-    SELECT c.CajaID::integer, c.Codigo, c.NombreCaja, c.SucursalID::integer, c.TipoCajaID, c.Principal, c.Acumulativa,
+    SELECT c.CajaID::integer, COALESCE(c.Codigo, c.CajaID)::integer, c.NombreCaja, c.SucursalID::integer, c.TipoCajaID, c.Principal, c.Acumulativa,
            c.NroAutImpresora, c.ModeloImpresora, c.MensajeImpresora, c.RutaArchivosSunat, c.SunatRutaCertificado,
            c.SunatRutaProduccion, c.EstadoID, c.CobranzaWeb
       FROM dbo.Caja c
@@ -167,18 +167,6 @@ LANGUAGE sql STABLE AS $$
      ORDER BY 2;
 $$;
 
--- Cajas de la sucursal: todas (0) o una.
-CREATE OR REPLACE FUNCTION dbo.uspGetCajasPorSucursal(p_SucursalID smallint, p_CajaID smallint, p_EmpresaID varchar)
-RETURNS TABLE ("TipoCajaID" varchar, "CajaID" smallint, "EstadoCajaID" varchar, "NombreCaja" varchar, "SucursalID" smallint)
-LANGUAGE sql STABLE AS $$
-    SELECT c.TipoCajaID, c.CajaID, c.EstadoID, c.NombreCaja, c.SucursalID
-      FROM dbo.Caja c
-     WHERE c.EmpresaID = p_EmpresaID
-       AND c.SucursalID = p_SucursalID
-       AND (COALESCE(p_CajaID, 0) = 0 OR c.CajaID = p_CajaID)
-     ORDER BY c.CajaID;
-$$;
-
 -- Cajas de varias sucursales, dadas como lista de IDs separados por comas.
 CREATE OR REPLACE FUNCTION dbo.uspGetCajasPorSucursalIDMultiple(p_ListaSucursalesID varchar, p_EmpresaID varchar)
 RETURNS TABLE ("TipoCajaID" varchar, "CajaID" smallint, "EstadoCajaID" varchar, "NombreCaja" varchar, "SucursalID" smallint,
@@ -284,30 +272,6 @@ LANGUAGE sql STABLE AS $$
                  WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.FechaProceso::date = p_Fecha::date
                    AND i.MedioPagoID::text = p_MedioPagoID AND i.MonedaID = p_MonedaID AND i.EstadoID <> 'X')
            END, 0);
-$$;
-
--- Última serie usada por la caja para el tipo de documento en ingresos ('I') o egresos ('E'); sin
--- documentos, la serie registrada para la caja. NULL si no hay ninguna.
-DROP FUNCTION IF EXISTS dbo.uspGetSerie(varchar, varchar, integer, integer, varchar);
-CREATE FUNCTION dbo.uspGetSerie(p_Tipo varchar, p_TipoDocumentoID varchar, p_SucursalID integer, p_CajaID integer, p_EmpresaID varchar)
-RETURNS varchar
-LANGUAGE sql STABLE AS $$
-    SELECT COALESCE(
-        CASE WHEN p_Tipo = 'E' THEN
-            (SELECT e.SerieDoc FROM dbo.Egreso e
-              WHERE e.EmpresaID = p_EmpresaID AND e.CajaID = p_CajaID AND e.TipoDocumentoID::text = p_TipoDocumentoID
-                AND COALESCE(e.SerieDoc, '') <> ''
-              ORDER BY e.EgresoID DESC LIMIT 1)
-        ELSE
-            (SELECT i.SerieDoc FROM dbo.Ingreso i
-              WHERE i.EmpresaID = p_EmpresaID AND i.CajaID = p_CajaID AND i.TipoDocumentoID::text = p_TipoDocumentoID
-                AND COALESCE(i.SerieDoc, '') <> ''
-              ORDER BY i.IngresoID DESC LIMIT 1)
-        END,
-        (SELECT ct.SerieDoc FROM dbo.CajaTipoDocumento ct
-          WHERE ct.EmpresaID = p_EmpresaID AND ct.CajaID = p_CajaID AND ct.TipoDocumentoID::text = p_TipoDocumentoID
-            AND ct.EstadoID = 'A'
-          ORDER BY ct.CajaTipoDocumentoID LIMIT 1));
 $$;
 
 -- Nueva serie de documento para la caja, con los datos de facturación electrónica de su RUC.

@@ -168,16 +168,3 @@ LANGUAGE sql AS $$
     RETURNING TramiteID;
 $$;
 
--- Cuentas (todas con 0, o una). CNCobranza.mpGrabarDatosCobranzaAlumno las pide a CNCuenta antes de
--- grabar; es la misma función que crea el módulo J en CNCuenta.sql (una sola debe quedar).
-CREATE OR REPLACE FUNCTION dbo.uspGetCuentas(p_CuentaID integer, p_CodEmpresa varchar)
-RETURNS TABLE ("ClaseID" integer, "CtaCnt" varchar, "CtaSis" varchar, "CuentaID" integer, "EstadoID" varchar, "GrupoID" smallint,
-               "NombreCuenta" varchar, "TipoCuentaContableID" integer, "TipoInternaContable" integer, "Visible" integer)
-LANGUAGE sql STABLE AS $$
-    SELECT c.ClaseID, c.CtaCnt, c.CtaSis, c.CuentaID, c.EstadoID, c.GrupoID, c.NombreCuenta, c.TipoCuentaContableID,
-           c.TipoInternaContable, c.Visible
-      FROM dbo.Cuenta c
-     WHERE c.EmpresaID = p_CodEmpresa
-       AND (COALESCE(p_CuentaID, 0) = 0 OR c.CuentaID = p_CuentaID)
-     ORDER BY c.CtaCnt, c.CuentaID;
-$$;

@@ -2,24 +2,9 @@
 -- ingresos y su detalle, numeración de documentos, anulaciones y respuestas de SUNAT.
 SET search_path = dbo, jet, public;
 
--- Procedimientos que otros módulos también crean (egresos, personal): se borran
--- antes de crearlos, así queda una sola versión sea cual sea el archivo que los cargue último.
-DROP FUNCTION IF EXISTS dbo.uspGetIngreso(integer, varchar, varchar);
-DROP FUNCTION IF EXISTS dbo.uspIngresoInsert(integer, varchar, integer, varchar, varchar, varchar, integer, numeric, varchar, varchar,
-    integer, varchar, varchar, integer, varchar, varchar, integer, timestamp, timestamp, timestamp, varchar, boolean, numeric,
-    numeric, numeric, numeric, varchar, integer, integer, integer, smallint, varchar);
-DROP FUNCTION IF EXISTS dbo.uspIngresoDetalleInsert(integer, integer, integer, varchar, integer, integer, varchar, numeric, numeric,
-    numeric, numeric, numeric);
-DROP FUNCTION IF EXISTS dbo.uspGetNumero(varchar, varchar, smallint, integer, varchar, varchar);
-DROP FUNCTION IF EXISTS dbo.uspGetCantAnuladosXDia(integer, timestamp, varchar);
-DROP FUNCTION IF EXISTS dbo.uspSolicitudEstadoUpdate(integer, varchar);
-DROP FUNCTION IF EXISTS dbo.uspSolicitudEstadoUpdateTrasAnulacionIE(integer, integer, integer, varchar);
-DROP FUNCTION IF EXISTS dbo.uspEgresoUpdateSunat(integer, varchar, varchar, varchar, varchar);
-DROP FUNCTION IF EXISTS dbo.uspEsquemaTablaSQL(varchar);
-
 -- Nuevo ingreso (comprobante de caja). Es electrónico cuando la serie de la caja emite comprobantes
 -- electrónicos. Sin estado, queda activo ('A'); anulado es 'X' (como lo leen los egresos y los reportes). Devuelve el IngresoID.
-CREATE FUNCTION dbo.uspIngresoInsert(p_CajaID integer, p_TipoFondoID varchar, p_MedioPagoID integer, p_NroDocRef varchar,
+CREATE OR REPLACE FUNCTION dbo.uspIngresoInsert(p_CajaID integer, p_TipoFondoID varchar, p_MedioPagoID integer, p_NroDocRef varchar,
                                                 p_MonedaID varchar, p_BancoID varchar, p_CuentaBancoID integer, p_TipoCambio numeric,
                                                 p_NroCheque varchar, p_TipoIngresoID varchar, p_TipoDocumentoID integer,
                                                 p_SerieDoc varchar, p_NumeroDoc varchar, p_TipoTarjetaID integer, p_NroTarjeta varchar,
@@ -48,7 +33,7 @@ LANGUAGE sql AS $$
 $$;
 
 -- Línea del ingreso. Devuelve el IngresoDetalleID.
-CREATE FUNCTION dbo.uspIngresoDetalleInsert(p_IngresoID integer, p_PlanPagoID integer, p_TasaID integer, p_ConceptoID varchar,
+CREATE OR REPLACE FUNCTION dbo.uspIngresoDetalleInsert(p_IngresoID integer, p_PlanPagoID integer, p_TasaID integer, p_ConceptoID varchar,
                                                        p_CuentaID integer, p_NroCuota integer, p_Descripcion varchar, p_Cantidad numeric,
                                                        p_BaseImponible numeric, p_MontoIgv numeric, p_MonACobrarPrecio numeric,
                                                        p_MontoCobrado numeric)
@@ -64,7 +49,7 @@ $$;
 -- Ingreso con sus líneas y los datos del cliente: el cliente del comprobante (ProveedorClienteID) o, sin
 -- él, el alumno cuando el ingreso es de cobranza (TipoIngresoID vacío) y si no el cliente PersonaID. _Tipo
 -- no filtra: todas las líneas. EstadoID 'AN' es el ingreso anulado ('X'), como lo lee CNIngreso.
-CREATE FUNCTION dbo.uspGetIngreso(p_IngresoID integer, p_Tipo varchar, p_CodEmpresa varchar)
+CREATE OR REPLACE FUNCTION dbo.uspGetIngreso(p_IngresoID integer, p_Tipo varchar, p_CodEmpresa varchar)
 RETURNS TABLE ("BaseImponible" numeric, "CajaID" smallint, "Cantidad" numeric, "CodMsgSunat" varchar, "CodMsgSunatAnula" varchar,
                "Descripcion" varchar, "DireccionCliente" varchar, "Electronico" boolean, "EmailCliente" varchar,
                "EstadoID" varchar, "FechaAlta" timestamp, "FechaDocumento" timestamp, "HashCDR" varchar, "IngresoID" integer,
@@ -110,34 +95,6 @@ LANGUAGE sql STABLE AS $$
        AND i.NumeroDoc = trim(p_NumeroDoc)
      ORDER BY i.IngresoID
      LIMIT 1;
-$$;
-
--- Siguiente número de la serie para el tipo de documento, en ingresos ('I') o egresos ('E'): el mayor
--- número emitido más uno (1 si la serie no tiene documentos).
-CREATE FUNCTION dbo.uspGetNumero(p_Tipo varchar, p_TipoDocumentoIDOriginal varchar, p_SucursalID smallint, p_CajaID integer,
-                                            p_Serie varchar, p_EmpresaID varchar)
-RETURNS integer
-LANGUAGE sql STABLE AS $$
-    SELECT COALESCE(MAX(n), 0) + 1
-      FROM (SELECT i.NumeroDoc::bigint AS n FROM dbo.Ingreso i
-             WHERE p_Tipo <> 'E' AND i.EmpresaID = p_EmpresaID AND i.TipoDocumentoID::text = p_TipoDocumentoIDOriginal
-               AND i.SerieDoc = p_Serie AND i.NumeroDoc ~ '^[0-9]{1,18}$'
-            UNION ALL
-            SELECT e.NumeroDoc::bigint FROM dbo.Egreso e
-             WHERE p_Tipo = 'E' AND e.EmpresaID = p_EmpresaID AND e.TipoDocumentoID::text = p_TipoDocumentoIDOriginal
-               AND e.SerieDoc = p_Serie AND e.NumeroDoc ~ '^[0-9]{1,18}$') x;
-$$;
-
--- Comprobantes del tipo anulados en la fecha de documento (numera las comunicaciones de baja del día).
-CREATE FUNCTION dbo.uspGetCantAnuladosXDia(p_TipoDocumentoID integer, p_FechaDocumento timestamp, p_EmpresaID varchar)
-RETURNS integer
-LANGUAGE sql STABLE AS $$
-    SELECT ((SELECT COUNT(*) FROM dbo.Ingreso i
-              WHERE i.EmpresaID = p_EmpresaID AND i.TipoDocumentoID = p_TipoDocumentoID AND i.EstadoID = 'X'
-                AND i.FechaDocumento::date = p_FechaDocumento::date)
-          + (SELECT COUNT(*) FROM dbo.Egreso e
-              WHERE e.EmpresaID = p_EmpresaID AND e.TipoDocumentoID = p_TipoDocumentoID AND e.EstadoID = 'ANU'
-                AND e.FechaDocumento::date = p_FechaDocumento::date))::integer;
 $$;
 
 -- Anula el ingreso ('X') y devuelve a las cuotas lo que pagó; las cuotas que creó el propio pago
@@ -236,50 +193,3 @@ LANGUAGE sql STABLE AS $$
                       ORDER BY ct.CajaTipoDocumentoID LIMIT 1), '');
 $$;
 
--- Devolución de una entrega a rendir (ingreso 'SC'): la solicitud de dinero queda rendida ('R').
-CREATE FUNCTION dbo.uspSolicitudEstadoUpdate(p_SolicitudID integer, p_EmpresaID varchar)
-RETURNS integer
-LANGUAGE sql AS $$
-    WITH m AS (
-        UPDATE dbo.SolicitudDinero SET EstadoID = 'R'
-         WHERE SolicitudID = p_SolicitudID AND EmpresaID = p_EmpresaID
-        RETURNING 1)
-    SELECT COUNT(*)::integer FROM m;
-$$;
-
--- Tras anular el ingreso (NroDocLocal) o el egreso (NroDocLocal2), su solicitud de dinero vuelve a entregada ('E').
-CREATE FUNCTION dbo.uspSolicitudEstadoUpdateTrasAnulacionIE(p_NroDocLocal integer, p_NroDocLocal2 integer, p_UsuarioID integer,
-                                                                       p_EmpresaID varchar)
-RETURNS integer
-LANGUAGE sql AS $$
-    WITH m AS (
-        UPDATE dbo.SolicitudDinero s SET EstadoID = 'E', UsuarioID = p_UsuarioID
-         WHERE s.EmpresaID = p_EmpresaID
-           AND s.SolicitudID IN (SELECT i.SolicitudID FROM dbo.Ingreso i WHERE i.IngresoID = p_NroDocLocal
-                                 UNION SELECT e.SolicitudID FROM dbo.Egreso e WHERE e.EgresoID = p_NroDocLocal2)
-        RETURNING 1)
-    SELECT COUNT(*)::integer FROM m;
-$$;
-
--- Respuesta de SUNAT al envío de un egreso electrónico (nota de crédito).
-CREATE FUNCTION dbo.uspEgresoUpdateSunat(p_MovimientoID integer, p_Cod_sunat varchar, p_Hash_cpe varchar, p_Hash_cdr varchar,
-                                                    p_EmpresaID varchar)
-RETURNS integer
-LANGUAGE sql AS $$
-    WITH m AS (
-        UPDATE dbo.Egreso SET CodMsgSunat = p_Cod_sunat, HashCPE = p_Hash_cpe, HashCDR = p_Hash_cdr
-         WHERE EgresoID = p_MovimientoID AND EmpresaID = p_EmpresaID
-        RETURNING 1)
-    SELECT COUNT(*)::integer FROM m;
-$$;
-
--- Ejecuta la sentencia que arma el código (CNSQL.mpArmarCadenaInsertSQL, Constantes.Limpieza_Ing...).
--- (uspEsquemaTablaGenerico, que CNDeclaracionPago también llama, la crea el módulo D en CNHistoria.sql.)
-CREATE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
-RETURNS integer
-LANGUAGE plpgsql AS $$
-BEGIN
-    EXECUTE p_Script;
-    RETURN 1;
-END;
-$$;
