@@ -642,6 +642,7 @@ CREATE TABLE IF NOT EXISTS dbo.AdmisionPostulante (
     Nota                    varchar(10),
     EstadoID                varchar(3),
     MotivoRetiroID          integer,
+    MatriculaID             integer,
     FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -1039,6 +1040,7 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoCarrera (
     Comentario              varchar(500),
     Concluido               varchar(2),
     TituladoSiNo            varchar(2),
+    MatriculaLibre          boolean      NOT NULL DEFAULT false,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     SucursalID              smallint,
@@ -1686,7 +1688,8 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroAsistenciaDetalle (
     UsuarioID               integer,
     UsuarioModID            integer,
     FechaUltMod             timestamp,
-    SucursalID              varchar(10)
+    SucursalID              varchar(10),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
 );
 
 -- Días de inasistencia que un trámite (permiso o justificación) cubre; EstadoID 'J' una vez
@@ -2038,6 +2041,52 @@ CREATE TABLE IF NOT EXISTS dbo.PolizaAlumno (
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
+
+-- ============================================================================================
+-- Módulo E: matrícula (nómina oficial de cada grupo, registros de notas que la matrícula revisa o
+-- borra)
+-- ============================================================================================
+-- Nómina oficial de un grupo: los alumnos que van en ella (VisualizarSN 1 los muestra) y
+-- AlumnoAdicional, la marca de los agregados a mano. CompaniaID es la empresa (como la escribe CNNomina).
+CREATE TABLE IF NOT EXISTS dbo.NominaAcademica (
+    RegNominaID             serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    AlumnoAdicional         varchar(20),
+    VisualizarSN            smallint     NOT NULL DEFAULT 1,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioRegistro         integer,
+    SucursalRegistro        smallint,
+    CompaniaID              varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Notas de una unidad de un grupo y materia; su detalle, la nota de cada alumno por criterio. RowGuid es
+-- el identificador con que la matrícula señala los registros a borrar (RegNotaAsistenciasIDAux.ID).
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotas (
+    RegistroNotasID         serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalle (
+    RegNotaDetalleID        serial       PRIMARY KEY,
+    RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL,
+    CriterioID              integer,
+    NotaAlumno              numeric(5,2),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+);
+
 
 
 -- ============================================================================================
