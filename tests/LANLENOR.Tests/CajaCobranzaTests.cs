@@ -572,7 +572,7 @@ namespace LANLENOR.Tests
             CNTasaEducativa cnTasa = new CNTasaEducativa(sesion);
             string tasaNombre = "CERTIFICADO " + mlUnico(8);
             Assert.True(cnTasa.mpGrabarDatos(new ENTTasaEducativa { TipoTasaID = tipo.TasaEducativaTipoID, NombreTasa = tasaNombre, MonedaID = "1", CostoTasa = 45.5m }, CNEnumeraciones.enProcesos.GuardarTasaEducativa));
-            ENTGetTasaEducativa_Result tasa = CNTasaEducativa.mpObtenerTasasPorTipo(cnTasa.mlObtenerTasasEducativasAll(), tipo.TasaEducativaTipoID).Single();
+            ENTGetTasaEducativa_Result tasa = CNTasaEducativa.mpObtenerTasasPorTipo(cnTasa.mlObtenerTasasEducativasAll(), tipo.TasaEducativaTipoID).Single(x => x.NombreTasa == tasaNombre);
             Assert.Equal(tasaNombre, tasa.NombreTasa);
             Assert.Equal(45.5m, tasa.CostoTasa);
             Assert.Equal(tipoNombre, tasa.DescriTipoTasa);
@@ -594,7 +594,7 @@ namespace LANLENOR.Tests
             Assert.False(cnTasa.mpGrabarDatos(new ENTTasaEducativa { NombreTasa = " ", MonedaID = "1" }, CNEnumeraciones.enProcesos.GuardarTasaEducativa));
             Assert.Equal(new[] { "Debe indicar el tipo", "Debe indicar la descripcion", "El costo debe ser mayor a cero" }, sesion.ErrorMsg);
 
-            int tasaID = (int)BaseDatosLocal.Ejecutar("SELECT dbo.uspTasaEducativaInsert(1, {0}, '1', 15, 0::smallint, false, false, 1, 1::smallint, {1})::integer",
+            int tasaID = (int)BaseDatosLocal.Ejecutar("SELECT dbo.uspTasaEducativaInsert(0, {0}, '1', 15, 0::smallint, false, false, 1, 1::smallint, {1})::integer",
                 "CARNET " + mlUnico(6), BaseDatosLocal.Empresa);
             short tipo = mlTipoDocumento();
             int alumnoID = mlAlumno();
