@@ -202,7 +202,7 @@ CREATE TABLE IF NOT EXISTS dbo.ConfiguracionSistema (
 -- fila por elemento.
 CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
     TablaGenericaID         serial       PRIMARY KEY,
-    Identificador           varchar(5)   NOT NULL,
+    Identificador           varchar(20)  NOT NULL,
     CampoID                 varchar(10)  NOT NULL DEFAULT '',
     CampoCod                varchar(10)  NOT NULL DEFAULT '',
     CampoTitulo             varchar(100),
@@ -301,6 +301,7 @@ CREATE TABLE IF NOT EXISTS dbo.Caja (
     Principal               boolean      NOT NULL DEFAULT false,
     Acumulativa             boolean      NOT NULL DEFAULT false,
     CobranzaWeb             boolean      NOT NULL DEFAULT false,
+    PermiteSeleccionarTipoAfectacion boolean NOT NULL DEFAULT false,
     NroAutImpresora         varchar(50),
     ModeloImpresora         varchar(50),
     MensajeImpresora        varchar(200),
@@ -332,7 +333,7 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     CajaID                  smallint     NOT NULL REFERENCES dbo.Caja,
     TipoDocumentoID         smallint     NOT NULL REFERENCES dbo.TipoDocumento,
     SerieDoc                varchar(4)   NOT NULL,
-    SunatFactuElectSN       varchar(1)   NOT NULL DEFAULT 'N',
+    SunatFactuElectSN       varchar(2)   NOT NULL DEFAULT 'NO',
     SunatRUC                varchar(11),
     SunatNombreComercial    varchar(150),
     SunatRazonSocial        varchar(150),
@@ -344,6 +345,8 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     SunatSolUsuario         varchar(50),
     SunatSolPassword        varchar(50),
     SunatSolPasswordCertDig varchar(50),
+    ProveedorFacturacion    smallint     NOT NULL DEFAULT 0,
+    TipoAfectacionID        varchar(20),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -656,6 +659,9 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
     CuentaID                integer,
     MontoEditable           boolean      NOT NULL DEFAULT false,
     Web                     boolean      NOT NULL DEFAULT false,
+    IndTasaEducativa        boolean      NOT NULL DEFAULT false,
+    TasaEducativaEquiID     integer,
+    TipoAfectacionGeneralID smallint     NOT NULL DEFAULT 0,
     EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -680,6 +686,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     EstadoID                varchar(3)   NOT NULL DEFAULT '1',
     PagoDeclarado           boolean      NOT NULL DEFAULT false,
     DeclaracionPagoID       integer,
+    IngresoDetalleID        integer,
     Observacion             varchar(250),
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -729,6 +736,7 @@ CREATE TABLE IF NOT EXISTS dbo.Tramite (
     EstadoTramiteID         varchar(3),
     AprobadoDenegado        varchar(3),
     PersonalIDAprobatoria   integer,
+    IngresoID               integer,
     FechaConclusion         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     SucursalID              smallint,
     UsuarioID               integer,
@@ -755,7 +763,7 @@ CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
 
 CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     DeclaracionPagoID       serial       PRIMARY KEY,
-    TipoDeclaracionID       varchar(3),
+    TipoDeclaracionID       varchar(10),
     AlumnoID                integer,
     TramiteID               integer,
     EventoID                integer,
@@ -768,6 +776,7 @@ CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     MontoAPagar             numeric(12,2),
     MontoReportado          numeric(12,2),
     CajaID                  smallint     NOT NULL DEFAULT 0,
+    MotivoRechazo           varchar(250),
     SucursalID              smallint,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
@@ -782,7 +791,7 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     PersonaID               integer,
-    TipoPersonaID           varchar(3),
+    TipoPersonaID           varchar(5),
     ProveedorClienteID      integer,
     IngresoInternoCliente   varchar(1),
     CajaID                  smallint,
@@ -804,6 +813,18 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     MontoIgv                numeric(12,2),
     MontoTotal              numeric(12,2) NOT NULL DEFAULT 0,
     Electronico             boolean      NOT NULL DEFAULT false,
+    IncluyeIgv              boolean,
+    CodMsgSunat             varchar(20),
+    MensajeTransmision      varchar(500),
+    HashCPE                 varchar(100),
+    HashCDR                 text,
+    EnlaceCDR               varchar(500),
+    EnlaceXML               varchar(500),
+    CodMsgSunatAnula        varchar(20),
+    MensajeAnulacion        varchar(500),
+    HashCPEAnula            varchar(100),
+    HashCDRAnula            text,
+    NroTicketAnula          varchar(50),
     TipoOpeElectronica      varchar(4),
     FechaDocumento          timestamp,
     FechaProceso            timestamp,
@@ -2066,6 +2087,31 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalle (
     RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
 );
 
+
+
+-- ============================================================================================
+-- Módulo I: caja y cobranzas (libro diario, plantillas de plan de pago y detalle de declaraciones;
+-- el detalle de ingresos y los tipos de tasa están en la sección del módulo J)
+-- ============================================================================================
+-- Asientos de cada cobranza: CuentaContable es el nombre de la cuenta (CNEnumeraciones.enTasas / enCuenta).
+CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
+    LibroDiarioID           serial       PRIMARY KEY,
+    IngresoID               integer      REFERENCES dbo.Ingreso,
+    FechaDocumento          timestamp,
+    CuentaContable          varchar(50),
+    Glosa                   varchar(50),
+    PersonaID               integer,
+    TipoCobranzaID          smallint,
+    TasaID                  integer,
+    MedioPagoID             integer,
+    TipoDocumentoID         integer,
+    Descripcion             varchar(250),
+    MontoDebe               numeric(12,2) NOT NULL DEFAULT 0,
+    MontoHaber              numeric(12,2) NOT NULL DEFAULT 0,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
 -- Plantillas de plan de pago por carrera y turno; su detalle es dbo.PlantillaPlanPagoDetalle.
 CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPago (
     PlantillaID             serial       PRIMARY KEY,
@@ -2077,4 +2123,23 @@ CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPago (
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPagoPlanEstudios (
+    PlantillaPlanEstudiosID serial       PRIMARY KEY,
+    PlantillaID             integer      NOT NULL REFERENCES dbo.PlantillaPlanPago ON DELETE CASCADE,
+    PlanEstudiosID          integer      NOT NULL,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PlantillaID, PlanEstudiosID)
+);
+
+-- Cuotas que cubre una declaración de pago (CNDeclaracionPago.mpGrabarDeclaracionPago las inserta).
+CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
+    PlanPagoFacturaID       serial       PRIMARY KEY,
+    DeclaracionPagoID       integer      NOT NULL,
+    PlanPagoID              integer,
+    DescripcionPago         varchar(250),
+    Monto                   numeric(12,2) NOT NULL DEFAULT 0
 );
