@@ -407,6 +407,12 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     FechaAutCarrera         timestamp,
     CantUnidadesXDefecto    smallint,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    Codigo                  integer,
+    CNFControlaConsistenciaEnHorario boolean NOT NULL DEFAULT false,
+    CNFNotaMinimaAprobatoria smallint    NOT NULL DEFAULT 0,
+    CantPerXGrupoPedido     smallint     NOT NULL DEFAULT 0,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -435,6 +441,8 @@ CREATE TABLE IF NOT EXISTS dbo.Pensun (
     CantidadCuotas          smallint,
     TotalCreditos           numeric(7,2),
     FechaInicio             timestamp,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -449,6 +457,9 @@ CREATE TABLE IF NOT EXISTS dbo.PensunDetalle (
     Creditos                numeric(5,2),
     PorcenMateria           numeric(5,2),
     Orden                   smallint,
+    Mencion                 varchar(200),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -471,6 +482,8 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudios (
     CantTiempo              integer,
     TipoTiempo              varchar(3),
     CantidadAlumnos         integer,
+    UsuarioID               integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -487,10 +500,16 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudiosDetalle (
     HorasSesion             smallint,
     MinutosSesion           smallint,
     ColorMateria            varchar(20),
-    EstadoCursoID           varchar(3),
-    MotivoCierreID          varchar(3),
+    EstadoCursoID           integer,
+    MotivoCierreID          integer,
     CierreAutomatico        boolean      NOT NULL DEFAULT false,
     FechaCierreGrupo        timestamp,
+    Creditos                numeric(5,2),
+    FechaIniSubsanacion     timestamp,
+    FechaFinSubsanacion     timestamp,
+    EstadoID                varchar(3),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -936,6 +955,15 @@ CREATE TABLE IF NOT EXISTS dbo.PlanSesionReceta (
     PlanSesionID            integer,
     RecetaID                integer      NOT NULL,
     Cantidad                numeric(10,2),
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    NroSesion               smallint,
+    TipoSesionID            varchar(3),
+    DescriSesion            varchar(250),
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -970,5 +998,155 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
     Comentario              varchar(500),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'V',
     SucursalID              smallint     REFERENCES dbo.Sucursal,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo F1: malla curricular, carreras, materias y planes de estudio
+-- ============================================================================================
+-- Turnos de los grupos (EstadoID 1 activo, como lo lee uspGetTurnoAll).
+CREATE TABLE IF NOT EXISTS dbo.Turno (
+    TurnoID                 smallserial  PRIMARY KEY,
+    NombreTurno             varchar(50)  NOT NULL,
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    EstadoID                integer      NOT NULL DEFAULT 1,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- TipoMateriaID: los códigos de HardData.mpObtenerTiposMateria.
+CREATE TABLE IF NOT EXISTS dbo.Materia (
+    MateriaID               smallserial  PRIMARY KEY,
+    CodigoMateria           varchar(20),
+    NombreMateria           varchar(200) NOT NULL,
+    NombreAbreviado         varchar(50),
+    Creditos                numeric(5,2),
+    NombreCapacidadTerminal varchar(500),
+    ResumenObjetivo         varchar(1000),
+    ObjetivoCapacidad       varchar(1000),
+    TipoMateriaID           varchar(3),
+    CarreraID               smallint     NOT NULL DEFAULT 0,
+    ColorMateria            varchar(20),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Temas de una materia en un plan curricular; TipoTemaID 'PQ' pregunta, 'PR' procedimiento.
+CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
+    TemaID                  serial       PRIMARY KEY,
+    MateriaID               smallint     NOT NULL REFERENCES dbo.Materia,
+    TipoTemaID              varchar(3),
+    PlanCurricularID        smallint,
+    NombreTema              varchar(500) NOT NULL,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Prerrequisitos de una materia de la malla.
+CREATE TABLE IF NOT EXISTS dbo.MateriaPrerrequisito (
+    PrerrequisitoID         serial       PRIMARY KEY,
+    PensunDetalleID         integer      REFERENCES dbo.PensunDetalle ON DELETE CASCADE,
+    MateriaIDPadre          smallint,
+    MateriaIDPrerrequisito  smallint     NOT NULL,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Título (y resolución) de cada ciclo o módulo de una malla; EspecialidadID es la carrera.
+CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
+    PensunDetalleCicloID    serial       PRIMARY KEY,
+    PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
+    EspecialidadID          smallint     NOT NULL,
+    CicloID                 smallint     NOT NULL,
+    Titulo                  varchar(200),
+    NroResolucion           varchar(50),
+    PlanCurricularID        smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Indicadores de competencia y temas (TipoID), en árbol por PadreID.
+CREATE TABLE IF NOT EXISTS dbo.IndicadorCompetencia (
+    IndicadorCompetenciaID  serial       PRIMARY KEY,
+    TipoID                  varchar(40)  NOT NULL,
+    PadreID                 integer,
+    NombreIndicadorCompetencia varchar(500) NOT NULL,
+    MateriaID               smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Grupos (promociones) de una carrera.
+CREATE TABLE IF NOT EXISTS dbo.GrupoCarrera (
+    GrupoCarreraID          serial       PRIMARY KEY,
+    CodigoGrupo             varchar(20)  NOT NULL,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    FechaCreacion           timestamp    NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Peso de cada unidad de evaluación de una carrera.
+CREATE TABLE IF NOT EXISTS dbo.CarreraDetalleUnidad (
+    CarreraDetalleUnidadID  serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    UnidadID                smallint     NOT NULL,
+    Peso                    numeric(5,2),
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (CarreraID, UnidadID)
+);
+
+-- Tipos de criterio con que califica una carrera, en su orden.
+CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
+    CarreraTipoCriterioID   serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    TipoCriterioID          varchar(40)  NOT NULL,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Recetas y sus insumos (las lee el plan de sesiones de las materias de cocina).
+CREATE TABLE IF NOT EXISTS dbo.Articulo (
+    ArticuloID              serial       PRIMARY KEY,
+    NombreArticulo          varchar(200) NOT NULL,
+    UnidadMedidaID          varchar(10),
+    PrecioXUnidadMedida     numeric(12,4),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.Receta (
+    RecetaID                serial       PRIMARY KEY,
+    TipoRecetaID            varchar(3),
+    NombreReceta            varchar(200) NOT NULL,
+    Preparacion             text,
+    PreparacionPreliminar   text,
+    AporteNutricional       text,
+    CortesBasicos           text,
+    Coccion                 text,
+    Decoracion              text,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RecetaDetalle (
+    RecetaDetalleID         serial       PRIMARY KEY,
+    RecetaID                integer      NOT NULL REFERENCES dbo.Receta,
+    ArticuloID              integer      NOT NULL REFERENCES dbo.Articulo,
+    Cantidad                numeric(12,4) NOT NULL DEFAULT 0,
+    Precio                  numeric(12,4) NOT NULL DEFAULT 0,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -109,8 +109,10 @@ namespace DevExpress.Utils.Animation
 namespace DevExpress.Utils.Behaviors
 {
     /// <summary>Attaches behaviours to controls; none are needed by the stand-in.</summary>
-    public partial class BehaviorManager : Component
+    public partial class BehaviorManager : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
     }

@@ -56,9 +56,12 @@ namespace DevExpress.XtraBars.Navigation
     public delegate void SelectedPageChangedEventHandler(object sender, SelectedPageChangedEventArgs e);
 
     /// <summary>Holds pages and shows the selected one filling the control.</summary>
-    public partial class NavigationFrame : Control
+    public partial class NavigationFrame : Control, System.ComponentModel.ISupportInitialize
     {
         private NavigationPageBase _seleccion;
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public NavigationFrame() { Pages = new NavigationPageCollection(this); }
 
