@@ -54,7 +54,7 @@ namespace AppNeg
             // sees the same result as a successful save.
             if (_NombreModulo.EspecialidadID != 0 && _NombreModulo.EspecialidadID != 0)
             {
-                if (_NombreModulo.ToString().Trim() != String.Empty)
+                if (Convert.ToString(_NombreModulo.Titulo).Trim() != String.Empty)
                 {
                     // A PensunDetalleCicloID of 0 selects insert; otherwise only the title and
                     // resolution number are updated, leaving curriculum, specialty, cycle and plan

@@ -400,7 +400,7 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     CarreraID               smallserial  PRIMARY KEY,
     NombreCarrera           varchar(150) NOT NULL,
     TipoCarreraID           varchar(3),
-    TipoPlanID              varchar(3),
+    TipoPlanID              varchar(10),
     TipoGestionID           integer,
     CodigoUniversitario     varchar(20),
     NroAutCarrera           varchar(50),
