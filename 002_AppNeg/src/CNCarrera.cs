@@ -98,6 +98,8 @@ namespace AppNeg
                 _Carrera.NroAutCarrera = _Lista[i].NroAutCarrera;
                 _Carrera.FechaAutCarrera = _Lista[i].FechaAutCarrera;
                 _Carrera.CantUnidadesXDefecto = _Lista[i].CantUnidadesXDefecto;
+                // uspGetCarrera only returns active careers, the ones a new pensum can be opened for.
+                _Carrera.ActivoEnPlanCurricular = true;
                 _Carreras.Add(_Carrera);
             }
             return _Carreras;

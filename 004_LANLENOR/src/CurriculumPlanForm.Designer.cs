@@ -835,7 +835,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase {
 		this.branchCombo.Properties.NullText = string.Empty;
 		this.branchCombo.Properties.NullValuePrompt = StringLookup.lbz(91682498);
 		this.branchCombo.pSeleccionarTodos = false;
-		this.branchCombo.pTabla = AppNeg.enTabla.Sede;
+		this.branchCombo.pTabla = AppNeg.enTabla.Sucursales;
 		this.branchCombo.pTextoTodos = StringLookup.lbz(91663150);
 		this.branchCombo.pUbicarPrimerItem = true;
 		this.branchCombo.pValueMember = StringLookup.lbz(91661253);
@@ -851,7 +851,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase {
 		this.careerCombo.Properties.NullText = string.Empty;
 		this.careerCombo.Properties.NullValuePrompt = StringLookup.lbz(91682423);
 		this.careerCombo.pSeleccionarTodos = false;
-		this.careerCombo.pTabla = AppNeg.enTabla.Carrera;
+		this.careerCombo.pTabla = AppNeg.enTabla.TipoEspecialidad;
 		this.careerCombo.pTextoTodos = StringLookup.lbz(91663150);
 		this.careerCombo.pUbicarPrimerItem = true;
 		this.careerCombo.pValueMember = StringLookup.lbz(91682699);
@@ -868,7 +868,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase {
 		this.periodCombo.Properties.NullText = string.Empty;
 		this.periodCombo.Properties.NullValuePrompt = StringLookup.lbz(91682353);
 		this.periodCombo.pSeleccionarTodos = false;
-		this.periodCombo.pTabla = AppNeg.enTabla.ARC;
+		this.periodCombo.pTabla = AppNeg.enTabla.Periodo;
 		this.periodCombo.pTextoTodos = StringLookup.lbz(91663150);
 		this.periodCombo.pUbicarPrimerItem = true;
 		this.periodCombo.pValueMember = StringLookup.lbz(91663899);

@@ -79,7 +79,7 @@ public sealed class PensumEditControl : XtraUserControlBase {
         obj.TituloPensum = this.txbPlanCredit.Text.Trim(); 
 
         CNPensun objCN = new CNPensun(WinAppSession.pAppSession); 
-        if (objCN.mpGrabarPensun(obj, CNEnumeraciones.enModoEdicion.Nuevo) > 0) {
+        if (objCN.mpGrabarPensun(obj, CNEnumeraciones.enModoEdicion.enAgregacion) > 0) {
             XtraMessageBox.Show("¡Pensum Curricular creado exitosamente!", "Información.", MessageBoxButtons.OK, MessageBoxIcon.Information);
             Form ctrc = (Form)(this.Parent as FlyoutDialog);
             ctrc.DialogResult = DialogResult.OK;

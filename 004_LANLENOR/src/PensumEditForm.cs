@@ -68,7 +68,7 @@ public sealed class PensumEditForm : XtraFormSimpleBase
 			oENT.TituloPensum = pensum.TituloPensum;
 			// A result above zero counts as saved. Only the total changes; the other fields are
 			// copied from the loaded plan.
-			if (oCN.mpGrabarPensun(oENT, CNEnumeraciones.enModoEdicion.Edit) > 0)
+			if (oCN.mpGrabarPensun(oENT, CNEnumeraciones.enModoEdicion.enModificacion) > 0)
 			{
 				// Replaces the public copy so the caller reads the saved values after an OK
 				// result.

@@ -156,7 +156,7 @@ public sealed class PensumForm : XtraFormRibbonBase
 
     private void AgregarMateria_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        AppBase.XtraUserControlBase a = new LookupListControl(LookupListControl.SearchKind.Materia, LookupListControl.SearchSource.Pensum);
+        AppBase.XtraUserControlBase a = new LookupListControl(LookupListControl.SearchKind.Materias, LookupListControl.SearchSource.Seleccionar);
 
         if (DialogHelper.ShowOverlaySplash(a) == System.Windows.Forms.DialogResult.OK)
         {
@@ -303,7 +303,7 @@ public sealed class PensumForm : XtraFormRibbonBase
             AppNeg.CNPensun oCNPensun = new AppNeg.CNPensun(WinAppSession.pAppSession);
             int rowHandle = gridViewMalla.FocusedRowHandle;
 
-            AppBase.XtraUserControlBase a = new LookupListControl(LookupListControl.SearchKind.Materia, LookupListControl.SearchSource.Pensum);
+            AppBase.XtraUserControlBase a = new LookupListControl(LookupListControl.SearchKind.Materias, LookupListControl.SearchSource.Seleccionar);
             if (DialogHelper.ShowOverlaySplash(a) == System.Windows.Forms.DialogResult.OK)
             {
                 AppNeg.CNPlanEstudios rCNPlanEstudios = new AppNeg.CNPlanEstudios(WinAppSession.pAppSession);

@@ -321,7 +321,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
 
       private void agregarMateria_ItemClick(object sender, ItemClickEventArgs e)
       {
-          LookupListControl lookup = new LookupListControl(LookupListControl.SearchKind.SinItemTodos, LookupListControl.SearchSource.MateriasCarreraMallaCurricular);
+          LookupListControl lookup = new LookupListControl(LookupListControl.SearchKind.Materias, LookupListControl.SearchSource.Seleccionar);
 
           if (DialogHelper.ShowOverlaySplash(lookup) != DialogResult.OK)
               return;
@@ -374,7 +374,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           // The focused handle is kept so that focus can be put back after the reload. The handle
           // is positional, so after the reload it may point at a different row.
           int focusParent = planView.FocusedRowHandle;
-          LookupListControl lookup = new LookupListControl(LookupListControl.SearchKind.SinItemTodos, LookupListControl.SearchSource.MateriasCarreraMallaCurricular);
+          LookupListControl lookup = new LookupListControl(LookupListControl.SearchKind.Materias, LookupListControl.SearchSource.Seleccionar);
           if (DialogHelper.ShowOverlaySplash(lookup) == DialogResult.OK)
           {
               CNPlanEstudios @cNPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);

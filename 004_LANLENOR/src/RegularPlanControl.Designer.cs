@@ -156,7 +156,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         this.cbCarrera.Properties.NullText = string.Empty;
         this.cbCarrera.Properties.NullValuePrompt = "Carrera";
         this.cbCarrera.pSeleccionarTodos = true;
-        this.cbCarrera.pTabla = AppNeg.enTabla.Carrera;
+        this.cbCarrera.pTabla = AppNeg.enTabla.CarreraPensun;
         this.cbCarrera.pTextoTodos = "(Todos)";
         this.cbCarrera.pUbicarPrimerItem = true;
         this.cbCarrera.pValueMember = "CarreraID";
@@ -219,7 +219,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         this.cbPensun.Properties.NullText = string.Empty;
         this.cbPensun.Properties.NullValuePrompt = "Plan Curricular";
         this.cbPensun.pSeleccionarTodos = false;
-        this.cbPensun.pTabla = AppNeg.enTabla.Pensum;
+        this.cbPensun.pTabla = AppNeg.enTabla.SinTabla;
         this.cbPensun.pTextoTodos = "(Ninguno)";
         this.cbPensun.pUbicarPrimerItem = true;
         this.cbPensun.pValueMember = null;
@@ -260,7 +260,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         this.cbSemPensum.Properties.NullText = string.Empty;
         this.cbSemPensum.Properties.NullValuePrompt = "Semestre del Plan Curricular";
         this.cbSemPensum.pSeleccionarTodos = false;
-        this.cbSemPensum.pTabla = AppNeg.enTabla.Pensum;
+        this.cbSemPensum.pTabla = AppNeg.enTabla.SinTabla;
         this.cbSemPensum.pTextoTodos = "(Ninguno)";
         this.cbSemPensum.pUbicarPrimerItem = true;
         this.cbSemPensum.pValueMember = null;
@@ -318,7 +318,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         this.cbSeccion.Properties.NullText = string.Empty;
         this.cbSeccion.Properties.NullValuePrompt = "Sección";
         this.cbSeccion.pSeleccionarTodos = false;
-        this.cbSeccion.pTabla = AppNeg.enTabla.Seccion;
+        this.cbSeccion.pTabla = AppNeg.enTabla.SeccionesAZ;
         this.cbSeccion.pTextoTodos = "(Ninguno)";
         this.cbSeccion.pUbicarPrimerItem = true;
         this.cbSeccion.pValueMember = "SeccionID";
@@ -454,7 +454,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         this.cbSucursal.Properties.NullText = string.Empty;
         this.cbSucursal.Properties.NullValuePrompt = "Sucursal";
         this.cbSucursal.pSeleccionarTodos = false;
-        this.cbSucursal.pTabla = AppNeg.enTabla.Sucursal;
+        this.cbSucursal.pTabla = AppNeg.enTabla.Sucursales;
         this.cbSucursal.pTextoTodos = "(Ninguno)";
         this.cbSucursal.pUbicarPrimerItem = true;
         this.cbSucursal.pValueMember = "SucursalID";

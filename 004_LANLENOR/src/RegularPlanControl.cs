@@ -56,9 +56,9 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         cbPensun.Properties.ValueMember = "PensunID";
         cbPensun.Properties.DisplayMember = "Descripcion";
 
-        // Requires the degree list to be a DataTable with a "Nombre" column and a selected row;
-        // the name is kept in the hidden field and saved as TipoGestionID.
-        string descripcion = ((DataTable)cbCarrera.Properties.DataSource).Rows[cbCarrera.ItemIndex]["Nombre"].ToString();
+        // The degree list is the careers-with-pensum table; the selected row's management type
+        // (CampoGestion) is kept in the hidden field and saved as TipoGestionID.
+        string descripcion = ((DataTable)cbCarrera.Properties.DataSource).Rows[cbCarrera.ItemIndex]["CampoGestion"].ToString();
 
         edTipoGestionID.Text = descripcion;
 
@@ -83,7 +83,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         CNPensun vNCNPensun = new CNPensun(WinAppSession.pAppSession);
         short vnuIndex = Convert.ToInt16(cbPensun.EditValue);
         short varCarrera = Convert.ToInt16(cbCarrera.EditValue);
-        string vlsIndex = ((DataTable)cbCarrera.Properties.DataSource).Rows[cbCarrera.ItemIndex]["Nombre"].ToString();
+        string vlsIndex = ((DataTable)cbCarrera.Properties.DataSource).Rows[cbCarrera.ItemIndex]["CampoGestion"].ToString();
 
         var vLEntPlan = vNCNPensun.mpObtenerSemestresPensum(varCarrera, vnuIndex).ToList();
 

@@ -37,11 +37,12 @@ namespace LANLENOR.Tests
                 "RETURNING MateriaID::integer", nombre, creditos, BaseDatosLocal.Empresa));
         }
 
+        // Un periodo inactivo: el programa admite un solo periodo visible (CNPeriodo.mpCargarPeriodoActivo).
         private static short mlPeriodo(string nombre)
         {
             return Convert.ToInt16(BaseDatosLocal.Ejecutar(
                 "INSERT INTO dbo.Periodo (NombrePeriodo, AnioPeriodo, FechaInicio, FechaFin, EstadoID, EmpresaID) " +
-                "VALUES ({0}, 2030, '2030-03-01', '2030-12-31', 'A', {1}) RETURNING PeriodoID::integer", nombre, BaseDatosLocal.Empresa));
+                "VALUES ({0}, 2030, '2030-03-01', '2030-12-31', 'I', {1}) RETURNING PeriodoID::integer", nombre, BaseDatosLocal.Empresa));
         }
 
         private static int mlDocente(string documento)
