@@ -376,7 +376,7 @@ public sealed class PlanAdicionalControl : XtraUserControlBase
         this.ltxtTipoCarrera.Properties.NullText = string.Empty;
         this.ltxtTipoCarrera.Properties.NullValuePrompt = StringResources.Get(87107468);
         this.ltxtTipoCarrera.pSeleccionarTodos = false;
-        this.ltxtTipoCarrera.pTabla = enTabla.TipoCarrera;
+        this.ltxtTipoCarrera.pTabla = enTabla.TipoEspecialidad;
         this.ltxtTipoCarrera.pTextoTodos = StringResources.Get(87248122);
         this.ltxtTipoCarrera.pUbicarPrimerItem = true;
         this.ltxtTipoCarrera.pValueMember = StringResources.Get(87232607);
@@ -451,7 +451,7 @@ public sealed class PlanAdicionalControl : XtraUserControlBase
         this.ltxtSeccion.Properties.NullText = string.Empty;
         this.ltxtSeccion.Properties.NullValuePrompt = StringResources.Get(87107197);
         this.ltxtSeccion.pSeleccionarTodos = false;
-        this.ltxtSeccion.pTabla = enTabla.Seccion;
+        this.ltxtSeccion.pTabla = enTabla.SeccionesAZ;
         this.ltxtSeccion.pTextoTodos = StringResources.Get(87248122);
         this.ltxtSeccion.pUbicarPrimerItem = true;
         this.ltxtSeccion.pValueMember = StringResources.Get(87246969);
@@ -689,7 +689,7 @@ public sealed class PlanAdicionalControl : XtraUserControlBase
         this.ltxtSucursal.Properties.NullText = string.Empty;
         this.ltxtSucursal.Properties.NullValuePrompt = StringResources.Get(87232790);
         this.ltxtSucursal.pSeleccionarTodos = false;
-        this.ltxtSucursal.pTabla = enTabla.Sucursal;
+        this.ltxtSucursal.pTabla = enTabla.Sucursales;
         this.ltxtSucursal.pTextoTodos = StringResources.Get(87248122);
         this.ltxtSucursal.pUbicarPrimerItem = true;
         this.ltxtSucursal.pValueMember = StringResources.Get(87245841);

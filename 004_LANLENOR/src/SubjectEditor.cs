@@ -385,7 +385,7 @@ public sealed class SubjectEditor : XtraUserControlBase
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.cboSubjectType.Properties.NullText = "";
         this.cboSubjectType.pSeleccionarTodos = false;
-        this.cboSubjectType.pTabla = AppNeg.enTabla.TipoMateria;
+        this.cboSubjectType.pTabla = AppNeg.enTabla.TiposMateria;
         this.cboSubjectType.pTextoTodos = "(Todos)";
         this.cboSubjectType.pUbicarPrimerItem = true;
         this.cboSubjectType.pValueMember = null;

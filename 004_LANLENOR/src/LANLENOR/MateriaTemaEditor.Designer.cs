@@ -129,7 +129,7 @@ namespace LANLENOR
             // 
             // textEdit2
             // 
-            this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.buzonEntMateriaTemaBindingSource, "Descripcion", true));
+            this.textEdit2.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.buzonEntMateriaTemaBindingSource, "NombreTema", true));
             this.textEdit2.EnterMoveNextControl = true;
             this.textEdit2.Location = new System.Drawing.Point(23, 80);
             this.textEdit2.Name = "textEdit2";

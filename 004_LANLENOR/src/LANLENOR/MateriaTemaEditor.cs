@@ -28,7 +28,7 @@ namespace LANLENOR
 
         private void BtOk_Click(object sender, EventArgs e)
         {
-            // Commits the pending text edit into the bound record; without it Descripcion may
+            // Commits the pending text edit into the bound record; without it NombreTema may
             // still hold the old value.
             this.buzonEntMateriaTemaBindingSource.EndEdit();
             CNMateriaTema _CNMateriaTema = new CNMateriaTema(WinAppSession.pAppSession);
