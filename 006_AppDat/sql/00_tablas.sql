@@ -404,7 +404,7 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     CarreraID               smallserial  PRIMARY KEY,
     NombreCarrera           varchar(150) NOT NULL,
     TipoCarreraID           varchar(3),
-    TipoPlanID              varchar(3),
+    TipoPlanID              varchar(10),
     TipoGestionID           integer,
     CodigoUniversitario     varchar(20),
     NroAutCarrera           varchar(50),
@@ -416,6 +416,7 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     SucursalID              smallint,
     UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    Codigo                  integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -444,6 +445,8 @@ CREATE TABLE IF NOT EXISTS dbo.Pensun (
     CantidadCuotas          smallint,
     TotalCreditos           numeric(7,2),
     FechaInicio             timestamp,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -458,6 +461,9 @@ CREATE TABLE IF NOT EXISTS dbo.PensunDetalle (
     Creditos                numeric(5,2),
     PorcenMateria           numeric(5,2),
     Orden                   smallint,
+    Mencion                 varchar(200),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -480,6 +486,8 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudios (
     CantTiempo              integer,
     TipoTiempo              varchar(3),
     CantidadAlumnos         integer,
+    UsuarioID               integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -496,10 +504,16 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudiosDetalle (
     HorasSesion             smallint,
     MinutosSesion           smallint,
     ColorMateria            varchar(20),
-    EstadoCursoID           varchar(3),
-    MotivoCierreID          varchar(3),
+    EstadoCursoID           integer,
+    MotivoCierreID          integer,
     CierreAutomatico        boolean      NOT NULL DEFAULT false,
     FechaCierreGrupo        timestamp,
+    Creditos                numeric(5,2),
+    FechaIniSubsanacion     timestamp,
+    FechaFinSubsanacion     timestamp,
+    EstadoID                varchar(3),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -971,6 +985,15 @@ CREATE TABLE IF NOT EXISTS dbo.PlanSesionReceta (
     PlanSesionID            integer,
     RecetaID                integer      NOT NULL,
     Cantidad                numeric(10,2),
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    NroSesion               smallint,
+    TipoSesionID            varchar(3),
+    DescriSesion            varchar(250),
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1119,11 +1142,12 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoIncidencia (
 -- Indicadores de competencia (TipoID 'C' competencia, 'I' indicador de la competencia PadreID).
 CREATE TABLE IF NOT EXISTS dbo.IndicadorCompetencia (
     IndicadorCompetenciaID  serial       PRIMARY KEY,
-    TipoID                  varchar(3),
+    TipoID                  varchar(40),
     PadreID                 integer,
     NombreIndicadorCompetencia varchar(500) NOT NULL,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
+    MateriaID               smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1203,10 +1227,13 @@ CREATE TABLE IF NOT EXISTS dbo.Materia (
     TipoMateriaID           varchar(3),
     CarreraID               smallint,
     ColorMateria            varchar(20),
-    NombreCapacidadTerminal varchar(250),
-    ResumenObjetivo         varchar(500),
-    ObjetivoCapacidad       varchar(500),
+    NombreCapacidadTerminal varchar(500),
+    ResumenObjetivo         varchar(1000),
+    ObjetivoCapacidad       varchar(1000),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1439,7 +1466,7 @@ CREATE TABLE IF NOT EXISTS dbo.Articulo (
     PresentacionID          integer,
     MarcaID                 integer      NOT NULL DEFAULT 0,
     ProveedorID             integer,
-    NombreArticulo          varchar(150) NOT NULL,
+    NombreArticulo          varchar(200) NOT NULL,
     Perecedero              varchar(1),
     CantidadMinima          numeric(12,2),
     PrecioXUnidadMedida     numeric(12,4) NOT NULL DEFAULT 0,
@@ -1527,6 +1554,7 @@ CREATE TABLE IF NOT EXISTS dbo.Receta (
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     UsuarioModID            integer,
     FechaUltMod             timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1869,7 +1897,7 @@ CREATE TABLE IF NOT EXISTS dbo.PermisosTramite (
 CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
     CarreraTipoCriterioID   serial       PRIMARY KEY,
     CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
-    TipoCriterioID          varchar(5)   NOT NULL,
+    TipoCriterioID          varchar(40)   NOT NULL,
     OrdenID                 smallint     NOT NULL DEFAULT 0,
     UsuarioID               integer,
     SucursalID              smallint,
@@ -2143,3 +2171,29 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
     DescripcionPago         varchar(250),
     Monto                   numeric(12,2) NOT NULL DEFAULT 0
 );
+
+-- ============================================================================================
+-- Módulo F1: malla curricular, carreras, materias y planes de estudio
+-- ============================================================================================
+-- Prerrequisitos de una materia de la malla.
+CREATE TABLE IF NOT EXISTS dbo.MateriaPrerrequisito (
+    PrerrequisitoID         serial       PRIMARY KEY,
+    PensunDetalleID         integer      REFERENCES dbo.PensunDetalle ON DELETE CASCADE,
+    MateriaIDPadre          smallint,
+    MateriaIDPrerrequisito  smallint     NOT NULL,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Peso de cada unidad de evaluación de una carrera.
+CREATE TABLE IF NOT EXISTS dbo.CarreraDetalleUnidad (
+    CarreraDetalleUnidadID  serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    UnidadID                smallint     NOT NULL,
+    Peso                    numeric(5,2),
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (CarreraID, UnidadID)
+);
+

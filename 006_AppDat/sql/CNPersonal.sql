@@ -113,32 +113,6 @@ LANGUAGE sql STABLE AS $$
      ORDER BY h.DiaID, h.HoraInicio;
 $$;
 
--- Grupos que dicta el docente en el período: carrera, semestre, materia, turno y sección.
--- EstadoID 1 = grupo abierto.
-CREATE OR REPLACE FUNCTION dbo.uspGetProgramacionCurricularDocente(p_PeriodoID integer, p_DocenteID integer, p_EmpresaID varchar)
-RETURNS TABLE ("PeriodoID" smallint, "CarreraID" integer, "NombreCarrera" varchar, "SemestreID" integer, "Titulo" varchar,
-               "MateriaID" integer, "NombreMateria" varchar, "TurnoID" integer, "NombreTurno" varchar,
-               "HoraInicio" timestamp, "HoraFin" timestamp, "SeccionID" varchar, "AliasSeccion" varchar, "EstadoID" integer)
-LANGUAGE plpgsql STABLE AS $$
-BEGIN
-    RETURN QUERY
-    SELECT pe.PeriodoID, pe.CarreraID::integer, c.NombreCarrera, pe.SemestreID::integer, pn.TituloPensum,
-           d.MateriaID::integer, m.NombreMateria, pe.TurnoID::integer, t.NombreTurno,
-           t.HoraInicio::timestamp, t.HoraFin::timestamp, pe.SeccionID, pe.AliasSeccion,
-           (CASE WHEN pe.EstadoID = 'A' THEN 1 ELSE 0 END)::integer
-      FROM dbo.PlanEstudios pe
-      JOIN dbo.PlanEstudiosDetalle d ON d.PlanEstudiosID = pe.PlanEstudiosID
-      JOIN dbo.Carrera c ON c.CarreraID = pe.CarreraID
-      LEFT JOIN dbo.Pensun pn ON pn.PensunID = pe.PensunID
-      LEFT JOIN dbo.Materia m ON m.MateriaID = d.MateriaID
-      LEFT JOIN dbo.Turno t ON t.TurnoID = pe.TurnoID
-     WHERE pe.EmpresaID = p_EmpresaID
-       AND pe.PeriodoID = p_PeriodoID
-       AND (d.DocenteID = p_DocenteID OR d.DocenteIDAlt = p_DocenteID)
-     ORDER BY pe.CarreraID, pe.SemestreID, d.MateriaID, pe.TurnoID, pe.SeccionID;
-END;
-$$;
-
 CREATE OR REPLACE FUNCTION dbo.uspPersonaColorUpdate(p_PersonaID integer, p_ColorPersona varchar)
 RETURNS integer
 LANGUAGE plpgsql AS $$
