@@ -1225,7 +1225,7 @@ CREATE TABLE IF NOT EXISTS dbo.Materia (
     NombreAbreviado         varchar(50),
     Creditos                numeric(5,2),
     TipoMateriaID           varchar(3),
-    CarreraID               smallint,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
     ColorMateria            varchar(20),
     NombreCapacidadTerminal varchar(500),
     ResumenObjetivo         varchar(1000),

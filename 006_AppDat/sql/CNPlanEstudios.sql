@@ -109,9 +109,9 @@ RETURNS TABLE ("AliasSeccion" varchar, "AnioPeriodo" integer, "CarreraID" intege
                "SucursalID" smallint)
 LANGUAGE sql STABLE AS $$
     SELECT pe.AliasSeccion, pr.AnioPeriodo::integer, pe.CarreraID::integer, m.Creditos, COALESCE(m.Creditos, 0),
-           COALESCE(d.DocenteID, 0), pe.FechaFin, pe.FechaInicio, d.MateriaID, 0::smallint, NULL::varchar, c.NombreCarrera,
+           COALESCE(d.DocenteID, 0), pe.FechaFin, pe.FechaInicio, d.MateriaID, 0::smallint, m.NombreCapacidadTerminal, c.NombreCarrera,
            m.NombreMateria, pr.NombrePeriodo, t.NombreTurno, dbo.fnNombrePersonal(d.DocenteID), pe.PeriodoID::integer,
-           pd.PensunDetalleID, 0, pe.SeccionID, COALESCE(pe.SemestreID, 0)::integer, pe.AliasSeccion,
+           pd.PensunDetalleID, 0, pe.SeccionID, COALESCE(pe.SemestreID, 0)::integer, dbo.fnTituloCiclo(pe.PensunID, pe.SemestreID),
            COALESCE(pe.TurnoID, 0)::integer, false, COALESCE(pd.Orden, 0)::smallint, d.PlanEstudiosDetalleID::varchar,
            COALESCE(pe.SemestreID, 0)::smallint, COALESCE(pe.SucursalID, 0)::smallint
       FROM dbo.PlanEstudiosDetalle d
@@ -124,7 +124,7 @@ LANGUAGE sql STABLE AS $$
      WHERE pe.EmpresaID = p_CodEmpresa AND pe.EstadoID = 'A'
        AND pe.PeriodoID = p_PeriodoID AND pe.CarreraID = p_CarreraID AND pe.SemestreID = p_SemestreID
        AND (COALESCE(p_TurnoID, 0) = 0 OR pe.TurnoID = p_TurnoID)
-       AND (COALESCE(BTRIM(p_SeccionID), '') = '' OR BTRIM(pe.SeccionID) = BTRIM(p_SeccionID))
+       AND (COALESCE(BTRIM(p_SeccionID), '-1') IN ('-1', '') OR BTRIM(pe.SeccionID) = BTRIM(p_SeccionID))
        AND (COALESCE(p_MateriaID, 0) = 0 OR d.MateriaID = p_MateriaID)
        AND (COALESCE(p_DocenteID, 0) = 0 OR d.DocenteID = p_DocenteID)
      ORDER BY pe.TurnoID, pe.SeccionID, pd.Orden, d.PlanEstudiosDetalleID;
