@@ -56,7 +56,7 @@ namespace AppNeg
                 {
                     foreach (var dia in lsFechasMes)
                     {
-                        var nroDiaSemana = CNFunciones.mpNombreDiaSemana(dia);
+                        var nroDiaSemana = CNFunciones.mpNombreDiaSemana((int)dia.DayOfWeek);
                         // Holidays are matched by exact DateTime equality. A holiday stored with a
                         // time part would not match the midnight dates of the month list.
                         if (lstFeriados.Where(pFeriados => pFeriados.FeriadoID == dia ).ToList().Count == 0)

@@ -69,7 +69,7 @@ CREATE OR REPLACE FUNCTION dbo.uspHorarioUpdateUrlReunion(p_PeriodoID integer, p
                                                           p_UrlReunion varchar, p_UsuarioID integer, p_CodEmpresa varchar)
 RETURNS void
 LANGUAGE sql AS $$
-    UPDATE dbo.HorarioAcademico h
+    UPDATE PlanEstudios.HorarioAcademico h
        SET UrlReunion = NULLIF(BTRIM(p_UrlReunion), '')
       FROM dbo.PlanEstudiosDetalle ped
       JOIN dbo.PlanEstudios pe ON pe.PlanEstudiosID = ped.PlanEstudiosID

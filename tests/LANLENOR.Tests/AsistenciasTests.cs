@@ -100,7 +100,7 @@ namespace LANLENOR.Tests
         // La clase del grupo en el horario académico de ese día, de 08:00 a 10:00.
         private static void mlHorario(Grupo g, DateTime fecha)
         {
-            mlEntero("INSERT INTO dbo.HorarioAcademico (PlanEstudiosDetalleID, Fecha, HoraInicio, HoraFin, DocenteID, EmpresaID) " +
+            mlEntero("INSERT INTO PlanEstudios.HorarioAcademico (PlanEstudiosDetalleID, Fecha, HoraInicio, HoraFin, DocenteID, EmpresaID) " +
                 "VALUES ({0}, {1}, '08:00', '10:00', 1, {2}) RETURNING HorarioAcademicoID", g.PlanEstudiosDetalleID, fecha, BaseDatosLocal.Empresa);
         }
 
@@ -116,7 +116,7 @@ namespace LANLENOR.Tests
             var g = mlGrupo(2);
             var fecha = new DateTime(2024, 4, 2);
             mlEntero("INSERT INTO dbo.AgendaDetalleDia (PlanEstudiosDetalleID, PeriodoID, SesionID, DocenteID, MateriaID, Fecha, " +
-                "HoraInicio, HoraFin, EmpresaID) VALUES ({0}, {1}, 1, 1, {2}, {3}, '08:00', '10:00', {4}) RETURNING AgendaDetalleDiaID",
+                "HoraInicio, HoraFin, ConfirmadoSN, EmpresaID) VALUES ({0}, {1}, 1, 1, {2}, {3}, '08:00', '10:00', 'S', {4}) RETURNING AgendaDetalleDiaID",
                 g.PlanEstudiosDetalleID, g.PeriodoID, g.MateriaID, fecha, BaseDatosLocal.Empresa);
             mlSesion(g, fecha, "S", "N");
             var cn = new CNAsistencias(BaseDatosLocal.Sesion());

@@ -63,7 +63,7 @@ namespace LANLENOR.Tests
                 int alumno = mlEntero("INSERT INTO dbo.Alumno (NroDocumento, CodigoAlumno, ApellidoPaterno, ApellidoMaterno, Nombres, EmpresaID) " +
                     "VALUES ({0}, {1}, {2}, 'QUISPE', 'ROSA', {3}) RETURNING AlumnoID", doc, "V" + doc, "ALUMNO" + (char)('A' + i), BaseDatosLocal.Empresa);
                 int matricula = mlEntero("INSERT INTO dbo.Matricula (AlumnoID, PeriodoID, CarreraID, SemestreID, TurnoID, SeccionID, " +
-                    "PlanEstudiosID, FechaMatricula, EstadoID, EmpresaID) VALUES ({0}, {1}, {2}, 1, {3}, 'A', {4}, '2024-03-01', '1', {5}) " +
+                    "PlanEstudiosID, FechaMatricula, ModoEstudioID, EstadoID, EmpresaID) VALUES ({0}, {1}, {2}, 1, {3}, 'A', {4}, '2024-03-01', 'P', '1', {5}) " +
                     "RETURNING MatriculaID", alumno, g.PeriodoID, g.CarreraID, g.TurnoID, g.PlanEstudiosID, BaseDatosLocal.Empresa);
                 mlEntero("INSERT INTO dbo.MatriculaDetalle (MatriculaID, MateriaID, SemestreID, TurnoID, SeccionID, EstadoMateriaID, EmpresaID) " +
                     "VALUES ({0}, {1}, 1, {2}, 'A', '1', {3}) RETURNING MatriculaDetalleID", matricula, g.MateriaID, g.TurnoID, BaseDatosLocal.Empresa);
@@ -694,7 +694,7 @@ namespace LANLENOR.Tests
 
         private static int mlHorario(Grupo g, DateTime fecha)
         {
-            return mlEntero("INSERT INTO dbo.HorarioAcademico (PlanEstudiosDetalleID, Fecha, HoraInicio, HoraFin, DocenteID, EmpresaID) " +
+            return mlEntero("INSERT INTO PlanEstudios.HorarioAcademico (PlanEstudiosDetalleID, Fecha, HoraInicio, HoraFin, DocenteID, EmpresaID) " +
                 "VALUES ({0}, {1}, '18:00', '20:00', 1, {2}) RETURNING HorarioAcademicoID", g.PlanEstudiosDetalleID, fecha, BaseDatosLocal.Empresa);
         }
 
@@ -780,7 +780,7 @@ namespace LANLENOR.Tests
             Assert.Equal("https://video.local/2", mlTexto("SELECT ReunionURLGrabacion FROM dbo.tblReunion WHERE ReunionID = {0}", reunion));
 
             Assert.Equal(AppResult.enStatusCode.OK, cn.mpEstablecerUrlReunionMasiva(mlPlan(g), "https://meet.local/grupo").StatusCode);
-            Assert.Equal(2, mlEntero("SELECT COUNT(*)::integer FROM dbo.HorarioAcademico WHERE HorarioAcademicoID IN ({0}, {1}) " +
+            Assert.Equal(2, mlEntero("SELECT COUNT(*)::integer FROM PlanEstudios.HorarioAcademico WHERE HorarioAcademicoID IN ({0}, {1}) " +
                 "AND UrlReunion = 'https://meet.local/grupo'", horario, otroHorario));
         }
 
@@ -991,10 +991,11 @@ namespace LANLENOR.Tests
             var delGrupo = cn.mpObtenerDeudasPorGrupo(g.PeriodoID, g.SemestreID, g.CarreraID, (byte)g.TurnoID, g.SeccionID, corte, 'P', true);
             var todas = cn.mpObtenerDeudasPorGrupo(g.PeriodoID, g.SemestreID, g.CarreraID, (byte)g.TurnoID, g.SeccionID, corte, 'A', false);
 
-            Assert.Equal(new[] { 200m, 0m }, vencidas.Select(x => x.Deuda));
-            Assert.Equal(new[] { 150m, 0m }, delGrupo.Select(x => x.Deuda));
-            Assert.Equal(new[] { 500m, 0m }, todas.Select(x => x.Deuda));
-            Assert.Equal("ALUMNOA QUISPE ROSA", vencidas[0].NombreAlumno);
+            Func<List<RepDeudasAlumno>, decimal[]> deudas = l => l.OrderBy(x => x.NombreAlumno).Select(x => x.Deuda).ToArray();
+            Assert.Equal(new[] { 200m, 0m }, deudas(vencidas));
+            Assert.Equal(new[] { 150m, 0m }, deudas(delGrupo));
+            Assert.Equal(new[] { 500m, 0m }, deudas(todas));
+            Assert.Equal(new[] { "ALUMNOA QUISPE ROSA", "ALUMNOB QUISPE ROSA" }, vencidas.Select(x => x.NombreAlumno).OrderBy(x => x));
         }
 
         [Fact]

@@ -111,9 +111,9 @@ namespace DevExpress.Utils.Behaviors
     /// <summary>Attaches behaviours to controls; none are needed by the stand-in.</summary>
     public partial class BehaviorManager : Component, ISupportInitialize
     {
-        public BehaviorManager() { }
         public void BeginInit() { }
         public void EndInit() { }
+        public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
     }
 }
