@@ -860,8 +860,8 @@ namespace LANLENOR.Tests
         private static int mlSesion(Grupo g, int docente, DateTime fecha, params string[] asistencias)
         {
             int registro = mlEntero("INSERT INTO dbo.RegistroAsistencia (PeriodoID, DocenteID, SemestreID, CarreraID, MateriaID, TurnoID, " +
-                "SeccionID, FechaSesion, HorasDictadas, FechaHoraMarcacionDocente, EmpresaID) VALUES ({0}, {1}, 1, {2}, {3}, {4}, 'A', {5}, '2', " +
-                "{6}, {7}) RETURNING RegistroAsistenciaID", g.PeriodoID, docente, g.CarreraID, g.MateriaID, g.TurnoID, fecha.Date,
+                "SeccionID, FechaSesion, HorasDictadas, TipoDesarrolloID, TipoFechaID, FechaHoraMarcacionDocente, EmpresaID) VALUES ({0}, {1}, 1, {2}, " +
+                "{3}, {4}, 'A', {5}, '2', 'T', 'C', {6}, {7}) RETURNING RegistroAsistenciaID", g.PeriodoID, docente, g.CarreraID, g.MateriaID, g.TurnoID, fecha.Date,
                 fecha, BaseDatosLocal.Empresa);
             for (int i = 0; i < asistencias.Length; i++)
             {
@@ -1193,6 +1193,78 @@ namespace LANLENOR.Tests
             Assert.Equal(new[] { 2, 1 }, cn.mpDHBObtenerInvictosDesaprobadosPorPeriodosAgrupados(matriculas, periodos).Select(x => x.CantMatrPerCarSem));
             Assert.Empty(cn.mpDHBObtenerDesaprobadosPorMateria(matriculas, periodos, 3));
             Assert.Empty(cn.mpDHPMorosidad("90"));
+        }
+
+        [Fact]
+        public void LasMateriasMatriculadasSalenDeUnAlumnoODeVariosYSeFiltranPorMateria()
+        {
+            var g = mlGrupo(2);
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var una = cn.mpMateriasMatriculadas(g.PeriodoID, g.CarreraID, g.SemestreID, g.Alumnos[0], "");
+            var varias = cn.mpMateriasMatriculadasXIDMultiple(g.PeriodoID, g.CarreraID, g.SemestreID, g.Alumnos[0] + "," + g.Alumnos[1], "");
+
+            Assert.Equal(g.MateriaID, una.Single().MateriaID);
+            Assert.Equal(g.Alumnos.OrderBy(x => x), varias.Select(x => x.AlumnoID));
+            Assert.Empty(cn.mpMateriasMatriculadas(g.PeriodoID, g.CarreraID, g.SemestreID, g.Alumnos[0], (g.MateriaID + 1).ToString()));
+        }
+
+        [Fact]
+        public void ElComprobanteElectronicoSaleConCadaUnaDeSusLineasYElNombreDelAlumno()
+        {
+            var g = mlGrupo(1);
+            int ingreso = mlEntero("INSERT INTO dbo.Ingreso (TipoDocumentoID, SerieDoc, NumeroDoc, PersonaID, TipoPersonaID, CajaID, MontoTotal, " +
+                "Electronico, FechaDocumento, EstadoID, EmpresaID) VALUES (3, 'B001', {0}, {1}, 'A', 1, 300, true, '2024-04-02', 'A', {2}) RETURNING IngresoID",
+                mlNroUnico(), g.Alumnos[0], BaseDatosLocal.Empresa);
+            foreach (var d in new[] { "MATRICULA", "PENSION ABRIL" })
+            {
+                mlEntero("INSERT INTO dbo.IngresoDetalle (IngresoID, Descripcion, Cantidad, MonACobrarPrecio, MontoCobrado) VALUES ({0}, {1}, 1, 150, 150) " +
+                    "RETURNING IngresoDetalleID", ingreso, d);
+            }
+
+            var lineas = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerIngresosDetalladosSunatXIDIngreso(ingreso);
+
+            Assert.Equal(new[] { "MATRICULA", "PENSION ABRIL" }, lineas.Select(x => x.Descripcion).OrderBy(x => x));
+            Assert.All(lineas, x => Assert.Equal("ALUMNOA QUISPE ROSA", x.NombreCliente));
+        }
+
+        [Fact]
+        public void LasNotasDeSubsanacionSeLeenDeLaBaseOSeFiltranDeLaListaDada()
+        {
+            var g = mlGrupo(2);
+            foreach (var a in g.Alumnos)
+            {
+                mlEntero("INSERT INTO dbo.RegistroNotasSubsanacion (PeriodoID, SemestreID, CarreraID, MateriaID, TurnoID, SeccionID, UnidadID, AlumnoID, " +
+                    "Nota, EmpresaID) VALUES ({0}, 1, {1}, {2}, {3}, 'A', 1, {4}, 13, {5}) RETURNING RegistroNotasSubsanacionID", g.PeriodoID, g.CarreraID,
+                    g.MateriaID, g.TurnoID, a, BaseDatosLocal.Empresa);
+            }
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var deLaBase = cn.mpObtenerRegistroNotasSubsanacion(g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, (byte)g.TurnoID, g.SeccionID,
+                g.Alumnos[1], 1, null);
+            var todas = cn.mpObtenerRegistroNotasSubsanacion(g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, (byte)g.TurnoID, g.SeccionID, 0, 1, null);
+            var deLaLista = cn.mpObtenerRegistroNotasSubsanacion(g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, (byte)g.TurnoID, g.SeccionID,
+                g.Alumnos[0], 1, todas);
+
+            Assert.Equal(g.Alumnos[1], deLaBase.Single().AlumnoID);
+            Assert.Equal(2, todas.Count);
+            Assert.Equal(g.Alumnos[0], deLaLista.Single().AlumnoID);
+        }
+
+        [Fact]
+        public void ElRegistroDeEvaluacionMarcaAlAlumnoQueNoTieneAsistencia()
+        {
+            var g = mlGrupo(2);
+            mlSesion(g, 1, new DateTime(2024, 4, 2, 18, 0, 0), "S");
+            var plan = mlPlan(g);
+
+            var registro = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerRegistroEvaluacion(plan);
+
+            var porAlumno = registro.ToDictionary(x => x.NombresCompletosAlumno, x => x.DescripcionEstadoMatricula);
+            Assert.Equal(2, porAlumno.Count);
+            Assert.Null(porAlumno["ALUMNOA QUISPE ROSA"]);
+            Assert.Equal("SIN ASISTENCIA REGISTRADA", porAlumno["ALUMNOB QUISPE ROSA"]);
+            Assert.All(registro, x => Assert.StartsWith("SALSAS", x.NombreMateria));
         }
 
         #endregion
