@@ -1172,7 +1172,10 @@ namespace LANLENOR.Tests
 
             Assert.Equal(37.5m, cn.mpObtenerRendicion(solicitud.ToString()).Single().Importe);
             Assert.Equal(40m, cn.mpObtenerRendicionBD(solicitud.ToString()).Single().Importe);
-            Assert.Empty(cn.mpObtenerRendicion("0"));
+            int sinGastos = mlEntero("INSERT INTO dbo.SolicitudDinero (Concepto, MontoSolicitado, EmpresaID) VALUES ('VIATICOS', 50, {0}) " +
+                "RETURNING SolicitudID", BaseDatosLocal.Empresa);
+            Assert.Empty(cn.mpObtenerRendicion(sinGastos.ToString()));
+            Assert.Single(cn.mpObtenerRendicion(sinGastos + "," + solicitud));
         }
 
         [Fact]
