@@ -201,7 +201,7 @@ CREATE TABLE IF NOT EXISTS dbo.ConfiguracionSistema (
 -- fila por elemento.
 CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
     TablaGenericaID         serial       PRIMARY KEY,
-    Identificador           varchar(5)   NOT NULL,
+    Identificador           varchar(10)  NOT NULL,
     CampoID                 varchar(10)  NOT NULL DEFAULT '',
     CampoCod                varchar(10)  NOT NULL DEFAULT '',
     CampoTitulo             varchar(100),
@@ -582,6 +582,8 @@ CREATE TABLE IF NOT EXISTS dbo.Matricula (
     SucursalID              smallint,
     TipoMatriculaID         varchar(3),
     CondicionID             varchar(3),
+    CondicionDetalleID      varchar(3),
+    MotivoRetiroID          integer,
     ModoEstudioID           varchar(3),
     CodigoGrupo             varchar(20),
     FechaMatricula          timestamp,
@@ -722,6 +724,8 @@ CREATE TABLE IF NOT EXISTS dbo.Tramite (
     EstadoTramiteID         varchar(3),
     AprobadoDenegado        varchar(3),
     PersonalIDAprobatoria   integer,
+    PersonaIDEncargada      integer,
+    IngresoID               integer,
     FechaConclusion         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     SucursalID              smallint,
     UsuarioID               integer,
@@ -734,6 +738,9 @@ CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
     PlanPagoTramiteID       serial       PRIMARY KEY,
     TramiteID               integer      REFERENCES dbo.Tramite,
     PlanPagoID              integer,
+    MatriculaID             integer,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
     MesID                   smallint,
     TipoPromedioID          varchar(10),
     FechaAnterior           timestamp,
@@ -1350,4 +1357,220 @@ CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo L: biblioteca (material, autores, editoriales y ubicaciones, préstamos), trámites (tipos,
+-- revisiones, reservas, inasistencias), eventos y comunicados, archivos subidos (recursos), novedades
+-- ============================================================================================
+-- Autores, editoriales y ubicaciones en una tabla: TipoID es el hash MD5 del número de la categoría
+-- (CNBibliotecaTipoModBiblioteca: "1" autores, "2" editoriales, "3" ubicaciones).
+CREATE TABLE IF NOT EXISTS dbo.TipoModBiblioteca (
+    TipoModBibliotecaID     serial       PRIMARY KEY,
+    TipoID                  varchar(32),
+    Nombre                  varchar(200) NOT NULL,
+    PaisOrigen              varchar(10),
+    Observacion             varchar(250),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- CantidadActual: ejemplares disponibles (baja con cada préstamo y vuelve con la devolución).
+CREATE TABLE IF NOT EXISTS dbo.Material (
+    MaterialID              serial       PRIMARY KEY,
+    CodigoMaterial          varchar(20)  NOT NULL,
+    TituloMaterial          varchar(250),
+    TipoMaterialID          varchar(10),
+    EditorialID             integer,
+    GeneroID                varchar(10),
+    PaisOrigenID            varchar(10),
+    UbicacionID             varchar(10),
+    CantidadPaginas         integer,
+    AnioEdicion             integer,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
+    Tags                    varchar(500),
+    Observaciones           varchar(500),
+    CantidadActual          integer      NOT NULL DEFAULT 0,
+    UrlMaterial             varchar(500),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.MaterialAutor (
+    MaterialAutorID         serial       PRIMARY KEY,
+    MaterialID              integer      NOT NULL REFERENCES dbo.Material,
+    AutorID                 integer      NOT NULL REFERENCES dbo.TipoModBiblioteca,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Préstamo de material a una persona (alumno). EstadoIDMovimiento 'P' prestado, 'D' devuelto.
+CREATE TABLE IF NOT EXISTS dbo.MovimientoMaterial (
+    MovimientoMaterialID    serial       PRIMARY KEY,
+    PersonaID               integer      NOT NULL,
+    MaterialID              integer      NOT NULL REFERENCES dbo.Material,
+    Cantidad                integer      NOT NULL DEFAULT 1,
+    FechaMovimiento         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaAEntregar          timestamp,
+    FechaEntrega            timestamp,
+    EstadoIDMovimiento      varchar(3)   NOT NULL DEFAULT 'P',
+    EstadoMaterialIDAlquiler varchar(10),
+    EstadoMaterialIDEntrega varchar(10),
+    ObservacionesAlquiler   varchar(500),
+    ObservacionesEntrega    varchar(500),
+    UsuarioID               integer,
+    UsuarioEntregaID        integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tipos de trámite (Codigo = Tramite.MotivoID) y sus requisitos.
+CREATE TABLE IF NOT EXISTS dbo.TramiteTipo (
+    TramiteTipoID           smallserial  PRIMARY KEY,
+    Codigo                  varchar(10)  NOT NULL,
+    Descripcion             varchar(150) NOT NULL,
+    Requisitos              varchar(1000),
+    Web                     varchar(5)   NOT NULL DEFAULT 'false',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, Codigo)
+);
+
+-- Historial del trámite: cada asignación a un encargado y cada aprobación o denegación.
+-- EstadoTramiteID: el estado del trámite en esa revisión (TablaGenerica 'ESTTRA').
+CREATE TABLE IF NOT EXISTS dbo.TramiteRevision (
+    TramiteRevisionID       serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL REFERENCES dbo.Tramite ON DELETE CASCADE,
+    PersonaIDEncargada      integer,
+    DescripcionAnotacion    varchar(500),
+    EstadoTramiteID         integer      NOT NULL,
+    FechaHoraRevision       timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.TramiteReserva (
+    TramiteReservaID        serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL REFERENCES dbo.Tramite ON DELETE CASCADE,
+    AlumnoID                integer,
+    CarreraID               integer,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    PeriodoID               smallint,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    Observaciones           varchar(500),
+    AprobadoDenegado        varchar(3),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Días de permiso o de inasistencia justificada que concede un trámite; TipoPermisoID 'T' total,
+-- 'JUS' justificación.
+CREATE TABLE IF NOT EXISTS dbo.TramiteInasistencia (
+    TramiteInasistenciaID   serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL REFERENCES dbo.Tramite ON DELETE CASCADE,
+    MatriculaID             integer,
+    AlumnoID                integer,
+    FechaSesion             timestamp    NOT NULL,
+    Justificacion           varchar(500),
+    TipoPermisoID           varchar(3),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Eventos, comunicados y videos (TipoEventoID), y bolsa de trabajo ('BTR'). NombreArchivo: el
+-- archivo del voucher; NombreArchivoGaleria: la imagen o el documento publicado (en el contenedor
+-- "images" del almacenamiento de blobs, bajo la carpeta de la empresa).
+CREATE TABLE IF NOT EXISTS dbo.Evento (
+    EventoID                serial       PRIMARY KEY,
+    TipoEventoID            varchar(20)  NOT NULL,
+    Titulo                  varchar(250) NOT NULL,
+    Descripcion             text,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    ProveedorClienteID      integer,
+    Cargo                   varchar(150),
+    Horario                 varchar(150),
+    Sueldo                  numeric(12,2),
+    BotonInteres            boolean      NOT NULL DEFAULT false,
+    SubirVoucherPago        boolean      NOT NULL DEFAULT false,
+    PrecioEvento            numeric(12,2) NOT NULL DEFAULT 0,
+    NombreArchivo           varchar(250),
+    NombreArchivoGaleria    varchar(250),
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Destinatarios del evento: quién lo vio, comentó o mostró interés.
+CREATE TABLE IF NOT EXISTS dbo.EventoDetalle (
+    EventoDetalleID         serial       PRIMARY KEY,
+    EventoID                integer      NOT NULL REFERENCES dbo.Evento ON DELETE CASCADE,
+    TipoPersonaID           varchar(3),
+    PersonaID               integer      NOT NULL,
+    ComentarioPersona       varchar(500),
+    Visualizado             boolean      NOT NULL DEFAULT false,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP
+);
+
+-- Archivos subidos (Tabla y CampoID: el registro al que pertenecen, p. ej. 'DeclaracionPago' y su ID),
+-- guardados en el almacenamiento de blobs con NombreArchivo + '.' + ExtensionArchivo.
+CREATE TABLE IF NOT EXISTS dbo.Recurso (
+    RecursoID               serial       PRIMARY KEY,
+    PeriodoID               integer      NOT NULL DEFAULT 0,
+    CarreraID               integer      NOT NULL DEFAULT 0,
+    SemestreID              integer      NOT NULL DEFAULT 0,
+    MateriaID               smallint     NOT NULL DEFAULT 0,
+    TurnoID                 integer      NOT NULL DEFAULT 0,
+    SeccionID               varchar(2),
+    Tabla                   varchar(50)  NOT NULL,
+    CampoID                 integer      NOT NULL,
+    TipoPersonaID           varchar(3),
+    PersonaID               integer      NOT NULL DEFAULT 0,
+    NombreArchivo           varchar(250) NOT NULL,
+    NombreArchivoOriginal   varchar(250),
+    ExtensionArchivo        varchar(10),
+    PesoArchivo             numeric(14,2),
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaBaja               timestamp,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioAltaID           varchar(20),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Novedades que se anuncian a las personas (AplicativoDestinoID: CostantesAppEnt.enumAplicativo);
+-- PersonaIDDestino vacío: para todos. NovedadDetalle: quién ya la vio.
+CREATE TABLE IF NOT EXISTS dbo.Novedad (
+    NovedadID               serial       PRIMARY KEY,
+    TipoID                  varchar(10),
+    AplicativoDestinoID     integer      NOT NULL DEFAULT 0,
+    PersonaIDOrigen         integer,
+    PersonaIDDestino        integer,
+    Titulo                  varchar(250) NOT NULL,
+    UrlNovedad              varchar(500),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.NovedadDetalle (
+    NovedadDetalleID        serial       PRIMARY KEY,
+    NovedadID               integer      NOT NULL REFERENCES dbo.Novedad ON DELETE CASCADE,
+    PersonaID               integer      NOT NULL,
+    FechaVisto              timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (NovedadID, PersonaID)
 );

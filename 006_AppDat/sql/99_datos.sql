@@ -562,3 +562,14 @@ VALUES ('1', '00', '00', '00', 'PERU', 0),
        ('1', '15', '01', '22', 'MIRAFLORES', 1),
        ('1', '15', '01', '31', 'SAN ISIDRO', 1)
 ON CONFLICT DO NOTHING;
+
+-- Módulo L
+-- Estados del trámite (CNEnumeraciones.enEstadoTramite: 2 aprobado, 3 cerrado, 4 denegado; EnumEstadoTramite:
+-- 5 en corrección); los trámites nuevos quedan pendientes (1).
+INSERT INTO dbo.TablaGenerica (Identificador, CampoID, CampoCod, CampoTitulo, Descripcion, Orden, EmpresaID)
+VALUES ('ESTTRA', '', '', 'ESTADO DEL TRAMITE', NULL, 0, 'E45MK'),
+       ('ESTTRA', '1', '1', NULL, 'PENDIENTE', 1, 'E45MK'),
+       ('ESTTRA', '2', '2', NULL, 'APROBADO', 2, 'E45MK'),
+       ('ESTTRA', '3', '3', NULL, 'CERRADO', 3, 'E45MK'),
+       ('ESTTRA', '4', '4', NULL, 'DENEGADO', 4, 'E45MK'),
+       ('ESTTRA', '5', '5', NULL, 'EN CORRECCION', 5, 'E45MK');
