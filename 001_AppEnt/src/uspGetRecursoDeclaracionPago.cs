@@ -4,7 +4,7 @@ namespace AppEnt
 {
     public partial class uspGetRecursoDeclaracionPago
     {
-        public int ExtensionArchivo { get; set; }
+        public string ExtensionArchivo { get; set; }
         public string NombreArchivo { get; set; }
     }
 }

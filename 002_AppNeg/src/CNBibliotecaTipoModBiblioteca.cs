@@ -114,6 +114,10 @@ namespace AppNeg
             {
                 try
                 {
+                    // An entry without a TipoID takes the hash of the category it is saved under, as the
+                    // lists read it.
+                    if (string.IsNullOrEmpty(_TipoModBiblioteca.TipoID))
+                        _TipoModBiblioteca.TipoID = CNCtrlPrivados.GetMd5Hash(((int)_enTipoModBiblioteca).ToString());
                     // An ID of 0 marks a new record; the insert returns the new ID, which is
                     // written back onto the entity.
                     if (_TipoModBiblioteca.TipoModBibliotecaID == 0)

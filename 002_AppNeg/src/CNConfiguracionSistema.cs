@@ -101,6 +101,15 @@ namespace AppNeg
         }
 
         /// <summary>
+        /// Los correos se pueden enviar cuando el sistema tiene servidor SMTP, cuenta de envío y puerto.
+        /// </summary>
+        public Boolean mpSePuedeEnviarMails()
+        {
+            CNSistema _Sistema = new CNSistema(appSession);
+            return !string.IsNullOrEmpty(_Sistema.cgEmailSMTP) && !string.IsNullOrEmpty(_Sistema.cgEmailCorreo) && !string.IsNullOrEmpty(_Sistema.cgEmailPuerto);
+        }
+
+        /// <summary>
         /// Valor guardado de PERMITIR_INGRESAR_NOTAS_MATERIAS_LIBERADAS ("true" o "false"); false si no está.
         /// </summary>
         public Boolean mpObtenerEstadoBloqueoIngresoNotas()

@@ -321,12 +321,13 @@ namespace AppNeg
         {
             enprcBLTAlquiler, enprcBLTDevolucion,
             Alta, Anular_Ingreso_Cobranza, AnularRecibo, ART_Modificar, Bib_Mig_Ena_Tipo_Modalidad_Intervenciones, CIERRECAJA, cjMotivoCambio, CO,
-            Convalidacion, DevolucionMaterial, EdicionPensumDetalleCiclo, enCobranzasDetalle, enCuentasXCobrar, etRegistrarNotasDocente, GrabarCambio,
+            Convalidacion, EdicionPensumDetalleCiclo, enCobranzasDetalle, enCuentasXCobrar, etRegistrarNotasDocente, GrabarCambio,
             GuardarTasaEducativa, HabilitarSeleccionDocenteRegistroNotas, incidencia_docente, Inventario_de_por_Vida, InventarioFisico,
-            LANLENOR_Nomenclaturas_PlanCurricular_Modificar, LANLENOR_REP_AULA_VIRTUAL, Maestro, MantenimientoCuentasIngresoEgreso, mArticuloRegistrarNuevo,
+            LANLENOR_Nomenclaturas_PlanCurricular_Modificar, Maestro, MantenimientoCuentasIngresoEgreso, mArticuloRegistrarNuevo,
             Matriculas, ModificarMallaCurricular, mpRecojoTerminalesBiblioteca, p150_AlumnoDocumento, p153_MatriculaDetallexAlumno, p154_CancelacionxMatricula,
             p155_MatriculaDocumentosAlumno, p158_EliminarMatricula, PENSUN, pMatr_OtorgarBecasAlumnos, pMatr_PotestarCuotasMoraAlumnos, PolizaSeguro,
-            PROC_MUESTRA_FMR_RESTRIC, procCajaIngresos, registro_de_notificacion_de_incidencia, t1001C0002P0003, t1001C0002P0029, vtaPOS
+            PROC_MUESTRA_FMR_RESTRIC, procCajaIngresos, registro_de_notificacion_de_incidencia, t1001C0002P0003, t1001C0002P0029, vtaPOS,
+            LANLENOR_REP_AULA_VIRTUAL = enprcBLTAlquiler, DevolucionMaterial = enprcBLTDevolucion
         }
         public enum enTipoPlanPago { PlantillaPlanPago, ExtraordinarioMatricula, TitularBD }
         public enum enBuscarRUCDNI { enDNI, enRUC, DNI = enDNI, RUC = enRUC }
@@ -346,8 +347,9 @@ namespace AppNeg
         public enum enTiposModBiblioteca
         {
             enAutores = 1, enEditorial, enUbicacion,
-            Autor, Autores, Editorial, Editoriales, Estado_Contrato_con_Material_Vehicular, FormularioAutor, FormularioEditorial, FormularioUbicacion,
-            MODALIDAD_EDITAR, MODALIDAD_MANUAL, Tipos_de_Infracciones, Tipos_de_Modalidades_Intervencion, Ubicaciones
+            Estado_Contrato_con_Material_Vehicular, MODALIDAD_EDITAR, MODALIDAD_MANUAL, Tipos_de_Infracciones, Tipos_de_Modalidades_Intervencion,
+            Autor = enAutores, Autores = enAutores, FormularioAutor = enAutores, Editorial = enEditorial, Editoriales = enEditorial,
+            FormularioEditorial = enEditorial, Ubicaciones = enUbicacion, FormularioUbicacion = enUbicacion
         }
         public enum enOpcionesCaja { MC, AC, AJ, IC, IJ }
         public enum enFormuarioReporte { Usuario, General, ResumenCaja }
@@ -404,7 +406,7 @@ namespace AppNeg
         public enum TipoProcesoControl { enAbierto }
         public enum EnumEstadoPersonal : byte { PER_ESTADO_ACTIVO = 1 }
         public enum EnumRoles : byte { ROL_ADM_APROBACION_MENSAJES = 1, ROL_ADM_CITAS_APOYO }
-        public enum enAccionesTramite { Asignar, Atender, Observar, Eliminar, DETERMINAR }
+        public enum enAccionesTramite { Asignar, Atender, Observar, Eliminar, DETERMINAR = Asignar }
         public enum enConectividadActualizacion { }
         public enum enConsultaNotasGrupo { ilo }
         public enum enDocumentosComerciales : short { fcFactura = 1, fcBoleta = 3, fcOrdenTrabajo = 100 }

@@ -83,6 +83,7 @@ public sealed partial class LookupListControl
 		this.btnAction.Name = "btnAction";
 		this.btnAction.Size = new System.Drawing.Size(88, 24);
 		this.btnAction.TabIndex = 3;
+		this.btnAction.Click += new System.EventHandler(this.btnAction_Click);
 		// 
 		// gridControl
 		// 

@@ -40,6 +40,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	public List<ENTGetInstitucionEducativaAll_Result> Institutions = new List<ENTGetInstitucionEducativaAll_Result>();
 
+	private List<ENTAlumno> students = new List<ENTAlumno>();
+
 	private SearchSource source;
 
 	private SearchKind kind;
@@ -228,6 +230,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 	/// <summary>What the lookup lists; the kinds the panel loads are named in mvLoad.</summary>
 	public enum SearchKind
 	{
+		Alumno,
 		Carreras,
 		CarrerasXPRIROTEC,
 		Materias,
@@ -243,7 +246,6 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		AbrirVentana,
 		Af1Registro,
 		AllStaff,
-		Alumno,
 		AlumnoCarrera,
 		Alumnos,
 		BIBLIOTECA,
@@ -331,6 +333,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 				Subject = Subjects[indice];
 			if (indice < Institutions.Count)
 				Institution = new ENTInstitucionEducativa { InstitucionID = Institutions[indice].InstitucionID, NombreInstitucion = Institutions[indice].NombreInstitucion };
+			if (indice < students.Count)
+				Student = students[indice];
 		}
 		Form parent = this.ParentForm;
 		if (parent != null)
@@ -338,6 +342,24 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 			parent.DialogResult = DialogResult.OK;
 			parent.Close();
 		}
+	}
+
+	/// <summary>
+	/// The search box of the student lookups (the default kind, Alumno, Student, BIBLIOTECA...): lists the
+	/// students whose name, code or document contain the text.
+	/// </summary>
+	private void btnAction_Click(object sender, EventArgs e)
+	{
+		if (kind != SearchKind.Alumno && kind != SearchKind.Alumnos && kind != SearchKind.Student && kind != SearchKind.UnAlumno && kind != SearchKind.BIBLIOTECA)
+			return;
+		students = new CNAlumno(WinAppSession.pAppSession).mpObtenerAlumnosPorCriteriosAll(txtSearch.Text.Trim());
+		searchResults.Clear();
+		foreach (ENTAlumno alumno in students)
+		{
+			searchResults.Add(new BusquedaGeneral { ID = alumno.AlumnoID, Descripcion = alumno.NombresCompletosAlumno });
+		}
+		gridControl.DataSource = null;
+		gridControl.DataSource = searchResults;
 	}
 
 	private void gridView_DoubleClick(object sender, EventArgs e)

@@ -21,6 +21,7 @@ using DevExpress.XtraGrid.Views.Tile;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraNavBar.ViewInfo;
 using DevExpress.XtraSplashScreen;
+using DevExpress.DataAccess.Sql;
 using static AppNeg.CNEnumeraciones;
 
 public sealed partial class TramiteListForm : XtraFormRibbonBase
@@ -299,7 +300,7 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
             case enAccionesTramite.Atender:
                 // Only the first declaration returned is checked. With none, attending goes ahead.
                 var objENTDeclaracionPago = objDeclaracionPago.mlObtenerDeclaracionPago(0, 0, 0, UltimoRegistro.TramiteID);
-                if (objENTDeclaracionPago.Count > 0 && objENTDeclaracionPago[0].EstadoIDDeclaracion == StringResources.Get(87277908))
+                if (objENTDeclaracionPago.Count > 0 && Convert.ToString(objENTDeclaracionPago[0].EstadoIDDeclaracion) == StringResources.Get(87277908))
                 {
                     XtraMessageBox.Show(StringResources.Get(87146038), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -464,7 +465,7 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                 {
                     CNTramite objCNTramite = new CNTramite(WinAppSession.pAppSession);
 
-                    var frmRetiroPostulante = new WithdrawalForm(Convert.ToInt32(UltimoRegistro.AlumnoID));
+                    var frmRetiroPostulante = new PostulantePickerControl(Convert.ToInt32(UltimoRegistro.AlumnoID));
                     // Three dialogs in a row: the withdrawal form, the reason lookup, then the
                     // observation memo. Nothing is saved unless all three return OK.
                     if (DialogHelper.ShowOverlaySplash(frmRetiroPostulante) == DialogResult.OK)
@@ -472,15 +473,15 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                         var objENTGetAdmisionPostulanteCarrera_Result = new ENTGetAdmisionPostulanteCarrera_Result();
 
                         // MOTIVO RETIRO
-                        var frmtpMotivoRetiroMostrar = new LookupForm(enTabla.MotivoRetiro, StringResources.Get(87145524), true, StringResources.Get(87145678), StringResources.Get(87145707));
+                        var frmtpMotivoRetiroMostrar = new LookupSelectorControl(AppNeg.enTabla.MotivoRetiro, StringResources.Get(87145524), true, StringResources.Get(87145678), StringResources.Get(87145707));
 
                         if (DialogHelper.ShowOverlaySplash(frmtpMotivoRetiroMostrar) == DialogResult.OK)
                         {
                             // Read only after the reason is chosen, so a cancelled lookup leaves
                             // the empty object and Confirmacion false.
-                            objENTGetAdmisionPostulanteCarrera_Result = frmRetiroPostulante.GetInformation;
+                            objENTGetAdmisionPostulanteCarrera_Result = frmRetiroPostulante.SelectedPostulante;
                             // Convert.ToByte throws OverflowException for a selected ID above 255.
-                            objENTGetAdmisionPostulanteCarrera_Result.MotivoRetiroID = Convert.ToByte(frmtpMotivoRetiroMostrar.GetIDSeleccionado);
+                            objENTGetAdmisionPostulanteCarrera_Result.MotivoRetiroID = Convert.ToByte(frmtpMotivoRetiroMostrar.SelectedId);
 
                             var frmtpObservacion = new MemoInputPanel(UltimoRegistro.TramiteID);
 
@@ -579,12 +580,12 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                                 break;
 
                             case enMotivoTramite.Licencia:
-                                var frmtpTipoCalculo = new LookupForm(enTabla.TipoLicencia, string.Empty, true, StringResources.Get(87145605), StringResources.Get(87145642));
+                                var frmtpTipoCalculo = new LookupSelectorControl(AppNeg.enTabla.TipoLicencia, string.Empty, true, StringResources.Get(87145605), StringResources.Get(87145642));
                                 if (DialogHelper.ShowOverlaySplash(frmtpTipoCalculo) == DialogResult.OK)
                                 {
                                     // The lookup gives both the licence type and its calculation
                                     // type; the form gets both.
-                                    frmPlanPago = new PaymentPlanForm2(AlumnoIDAtender, UltimoRegistro.TramiteID, objPlanBasicoAux.MatriculaID, objPlanBasicoAux, frmtpTipoCalculo.GetIDSeleccionado, frmtpTipoCalculo.GetIDTipoCalculoSeleccionado, objMotivoTramite, enIncrementarDisminuir.Disminuir, StringResources.Get(87139159), enLlamadaReestructuracionPlanPago.Tramite);
+                                    frmPlanPago = new PaymentPlanForm2(AlumnoIDAtender, UltimoRegistro.TramiteID, objPlanBasicoAux.MatriculaID, objPlanBasicoAux, frmtpTipoCalculo.SelectedId, frmtpTipoCalculo.Amount, objMotivoTramite, enIncrementarDisminuir.Disminuir, StringResources.Get(87139159), enLlamadaReestructuracionPlanPago.Tramite);
                                     if (frmPlanPago.ShowDialog() == DialogResult.OK)
                                     {
                                         objPlanPagosCabecera = frmPlanPago.ProcedurePlans;
@@ -806,12 +807,12 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                                 break;
 
                             case enMotivoTramite.RetiroSemestre:
-                                var frmtpMotivoRetiro = new LookupForm(enTabla.MotivoRetiro, StringResources.Get(87145524), true, StringResources.Get(87145678), StringResources.Get(87145707));
+                                var frmtpMotivoRetiro = new LookupSelectorControl(AppNeg.enTabla.MotivoRetiro, StringResources.Get(87145524), true, StringResources.Get(87145678), StringResources.Get(87145707));
                                 if (DialogHelper.ShowOverlaySplash(frmtpMotivoRetiro) == DialogResult.OK)
                                 {
                                     // Convert.ToByte throws OverflowException for a reason ID
                                     // above 255.
-                                    objPlanBasicoAux.MotivoRetiroID = Convert.ToByte(frmtpMotivoRetiro.GetIDSeleccionado);
+                                    objPlanBasicoAux.MotivoRetiroID = Convert.ToByte(frmtpMotivoRetiro.SelectedId);
                                     // The student's original observation goes with the withdrawal.
                                     objPlanBasicoAux.Observacion = UltimoRegistro.Observacion;
                                     frmPlanPago = new PaymentPlanForm2(AlumnoIDAtender, UltimoRegistro.TramiteID, objPlanBasicoAux.MatriculaID, objPlanBasicoAux, 0, decimal.Zero, objMotivoTramite, enIncrementarDisminuir.SinCambio, StringResources.Get(87138860), enLlamadaReestructuracionPlanPago.Tramite);
@@ -932,10 +933,10 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                                 break;
 
                             case enMotivoTramite.RetiroTemporal:
-                                var frmtpMotivoRetiroMostrar = new LookupForm(enTabla.MotivoRetiro, StringResources.Get(87145524), true, StringResources.Get(87145678), StringResources.Get(87145707));
+                                var frmtpMotivoRetiroMostrar = new LookupSelectorControl(AppNeg.enTabla.MotivoRetiro, StringResources.Get(87145524), true, StringResources.Get(87145678), StringResources.Get(87145707));
                                 if (DialogHelper.ShowOverlaySplash(frmtpMotivoRetiroMostrar) == DialogResult.OK)
                                 {
-                                    objPlanBasicoAux.MotivoRetiroID = Convert.ToByte(frmtpMotivoRetiroMostrar.GetIDSeleccionado);
+                                    objPlanBasicoAux.MotivoRetiroID = Convert.ToByte(frmtpMotivoRetiroMostrar.SelectedId);
                                     objPlanBasicoAux.Observacion = UltimoRegistro.Observacion;
                                     // The detail form comes before the plan form; its
                                     // EnrollmentDetails are saved only with this motive.
@@ -1656,7 +1657,7 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
         Modelo.TramiteID = UltimoRegistro.TramiteID;
         Modelo.MotivoID = UltimoRegistro.MotivoID;
 
-        var frmtpTramiteRevision = new TramiteMotivoControl(UltimoRegistro);
+        var frmtpTramiteRevision = new LANLENOR.TramiteMotivoControl(UltimoRegistro);
 
         // Reloads only when the dialog returns OK.
         if (DialogHelper.ShowOverlaySplash(this, frmtpTramiteRevision) == DialogResult.OK)
@@ -2683,7 +2684,7 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
         lueEstado.Properties.NullText = string.Empty;
         lueEstado.Properties.NullValuePrompt = StringResources.Get(87053014);
         lueEstado.pSeleccionarTodos = false;
-        lueEstado.pTabla = enTabla.EstadoTramite;
+        lueEstado.pTabla = AppNeg.enTabla.EstadoTramite;
         lueEstado.pTextoTodos = StringResources.Get(87248122);
         lueEstado.pUbicarPrimerItem = true;
         lueEstado.pValueMember = null;
@@ -2836,6 +2837,53 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
         /// not depend on per-call state.
         /// </summary>
         public static readonly PredicateCache SharedInstance = new PredicateCache();
+
+        /// <summary>
+        /// Bandeja (pendientes): los trámites aún sin aprobar ni denegar.
+        /// </summary>
+        public bool MatchesAllVisible(ENTGetTramite_Result x)
+        {
+            return string.IsNullOrEmpty(x.AprobadoDenegado);
+        }
+
+        /// <summary>
+        /// Pendientes a mi cargo: sin concluir y asignados al usuario de la sesión.
+        /// </summary>
+        public bool MatchesRequested(ENTGetTramite_Result x)
+        {
+            return string.IsNullOrEmpty(x.AprobadoDenegado) && x.PersonaIDEncargada == WinAppSession.pAppSession.UsuarioID;
+        }
+
+        /// <summary>
+        /// Atendidos: los trámites ya concluidos (cerrados).
+        /// </summary>
+        public bool MatchesCompleted(ENTGetTramite_Result x)
+        {
+            return x.EstadoTramiteID == CNEnumeraciones.enEstadoTramite.enCerrado;
+        }
+
+        public bool MatchesApproved(ENTGetTramite_Result x)
+        {
+            return x.AprobadoDenegado == CNEnumeraciones.enEstadoTramite.enAprobado;
+        }
+
+        public bool MatchesRejected(ENTGetTramite_Result x)
+        {
+            return x.AprobadoDenegado == CNEnumeraciones.enEstadoTramite.enDenegado;
+        }
+
+        /// <summary>
+        /// Retirados: cerrados sin aprobarse.
+        /// </summary>
+        public bool MatchesRetired(ENTGetTramite_Result x)
+        {
+            return x.EstadoTramiteID == CNEnumeraciones.enEstadoTramite.enCerrado && x.AprobadoDenegado != CNEnumeraciones.enEstadoTramite.enAprobado;
+        }
+
+        public int SelectTramiteId(ENTGetTramite_Result x)
+        {
+            return x.TramiteID;
+        }
     }
 
     private sealed partial class ReportFilterHolder
@@ -2845,5 +2893,13 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
         /// values after it closes.
         /// </summary>
         public GradeHistoryDialog FilterDialog;
+
+        /// <summary>
+        /// Trámites del tipo elegido en el diálogo.
+        /// </summary>
+        public bool MatchesSubject(ENTGetTramite_Result x)
+        {
+            return x.MotivoID == FilterDialog.Subject;
+        }
     }
 }

@@ -4,7 +4,7 @@ namespace AppDat
     
     public partial class uspGetRecursoDeclaracionPago_Result
     {
-        public int ExtensionArchivo { get; set; }
+        public string ExtensionArchivo { get; set; }
         public string NombreArchivo { get; set; }
     }
 }
