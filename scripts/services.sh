@@ -46,6 +46,16 @@ elif ! port_open "$RUCDNIPORT"; then
     for _ in $(seq 20); do port_open "$RUCDNIPORT" && break; sleep 0.25; done
 fi
 
+# --- SMS gateway (stubs/EnvioMSG, the ServidorEnvioMSG setting) on 127.0.0.1:ENVIOMSG_PORT (8096); campaigns queued in .run ---
+ENVIOMSGPORT=${ENVIOMSG_PORT:-8096}
+if [ "${1:-start}" = stop ]; then
+    if [ -f "$RUN/enviomsg.pid" ]; then kill "$(cat "$RUN/enviomsg.pid")" 2>/dev/null || true; rm -f "$RUN/enviomsg.pid"; fi
+elif ! port_open "$ENVIOMSGPORT"; then
+    setsid nohup node "$ROOT/stubs/EnvioMSG/servidor.js" "$ENVIOMSGPORT" "$RUN/enviomsg-cola.jsonl" >"$RUN/enviomsg.log" 2>&1 < /dev/null &
+    echo $! >"$RUN/enviomsg.pid"
+    for _ in $(seq 20); do port_open "$ENVIOMSGPORT" && break; sleep 0.25; done
+fi
+
 if [ "${1:-start}" = stop ]; then
     [ -f "$PGDATA/postmaster.pid" ] && as_pg "$PGBIN/pg_ctl -D '$PGDATA' -m fast stop" >/dev/null || true
     if [ -f "$RUN/azurite.pid" ]; then kill "$(cat "$RUN/azurite.pid")" 2>/dev/null || true; rm -f "$RUN/azurite.pid"; fi
@@ -149,6 +159,8 @@ const fs = require("fs");
     await container.createIfNotExists();
     const body = fs.readFileSync(process.env.FILE);
     await container.getBlockBlobClient("apps.txt").upload(body, body.length);
+    // Files the program uploads (BlobStorageService): readable at the UrlStorage setting.
+    await BlobServiceClient.fromConnectionString(process.env.BLOBCS).getContainerClient("images").createIfNotExists({ access: "blob" });
 })().catch(e => { console.error(e.message); process.exit(1); });'
 
 echo "PostgreSQL: Host=$PGHOST;Port=$PORT;Database=$DB;Username=$DBUSER;Password=$DBPASS  (data $PGDATA)"

@@ -38,7 +38,7 @@ namespace AppNeg
             System.Net.WebClient cWebClient = new System.Net.WebClient();
             cWebClient.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
             cWebClient.QueryString = cNameValueCollection;
-            Stream cStream = cWebClient.OpenRead("http://203.0.113.10/aplicactioneEnvioMSG/CRequest.aspx");
+            Stream cStream = cWebClient.OpenRead(System.Configuration.ConfigurationManager.AppSettings["ServidorEnvioMSG"]);
             StreamReader cStreamReader = new StreamReader(cStream);
             string resultado = cStreamReader.ReadToEnd();
             cStream.Close();

@@ -134,6 +134,7 @@ public sealed class LoginForm : XtraForm {
                     WinAppSession.pAppSession.EmpresaID = _companyId;
                     var cnSistema = new CNSistema(WinAppSession.pAppSession);
                     WinAppSession.pAppSession.LogoEmpresa = cnSistema.cgUrlLogoEmpresa;
+                    WinAppSession.pAppSession.UrlStorage = System.Configuration.ConfigurationManager.AppSettings["UrlStorage"];
                 }
 
                 // The wait form is closed here and reopened with a different caption around the
