@@ -333,7 +333,7 @@ namespace AppNeg
         public enum enBuscarRUCDNI { enDNI, enRUC, DNI = enDNI, RUC = enRUC }
         public enum enTipoFiltroReporteIngresosDetallados { eIngresosCarreras, enFechaProceso, enFechaDocumento, Fecha, PorIngreso, PorRecuperacionCapital }
         public enum enOrdenReproteIngresoDetallado { enOrdenarPorFechaDocumento, enOrdenarPorNumeroDocLocal, Fecha, Gestor, Sucursal, TipoFondo }
-        public enum enOrdenReproteEgresoDetallado { enFiltrarOrdenarPorFechaProceso, enFiltrarOrdenarPorFechaDocumento, enFiltrarOrdenarPorFechaCancelacion, enSinFiltro, FechaCreadoDesdeMenorAMayor, Ninguno }
+        public enum enOrdenReproteEgresoDetallado { enFiltrarOrdenarPorFechaProceso, enFiltrarOrdenarPorFechaDocumento, enFiltrarOrdenarPorFechaCancelacion, enSinFiltro, FechaCreadoDesdeMenorAMayor = enFiltrarOrdenarPorFechaProceso, Ninguno = enSinFiltro }
         public enum enCopiarPegar { enCortarYPegar, enCopiarYPegar, Agregar, Reemplazar }
         public enum enTipoPariente { enPadre, enMadre, enTutor, Apoderado = enTutor, eMadre = enMadre, ePadre = enPadre, eTutor = enTutor, Madre = enMadre, Padre = enPadre }
         public enum enAlumnosNuevosAntiguos { enTodos, enNuevos, enAntiguos }
@@ -353,8 +353,8 @@ namespace AppNeg
         }
         public enum enOpcionesCaja { MC, AC, AJ, IC, IJ }
         public enum enFormuarioReporte { Usuario, General, ResumenCaja }
-        public enum enIngresoEgreso { Ingreso, Egreso, IngresoEgreso, AmbosIngresoYEgreso, C, cgIngreso, E, enIngreso, I, INGRESO_EGRESO, Todos }
-        public enum enTipoEdicionMovCuentas { Principal, E, I }
+        public enum enIngresoEgreso { Ingreso, Egreso, IngresoEgreso, AmbosIngresoYEgreso, C, cgIngreso, E, enIngreso, INGRESO_EGRESO, Todos, I = Ingreso }
+        public enum enTipoEdicionMovCuentas { Principal, E, I = Principal }
         public enum enTipoEdicionMovCuentasEnIngEgr { Ingreso, Egreso, CuentaPrincipal }
         public enum enTiposContenidoEvento { VOUCHER, ArchivoFull, ArchivoMini, MINI }
         public enum enVisualizarNotasPeriodos { enVisualizarNotasPeriodosAbiertos, enVisualizarNotasPeriodosCerrados, enVisualizarNotasTodosLosPeriodos }
@@ -448,7 +448,7 @@ namespace AppNeg
         public enum enTipoCarreraOCursosYOtros { Carrera, CARRERAS, CURSOS, DIPLOMATURAS }
         public enum enTipoCuenta : byte { Ninguno = 0, Padre = 1, CONTABL = 2, Auxiliar = 3, Activo, AfectaCaja, Ahorro, Eg, PlazaLugar, Todas, Todos }
         public enum enTipoDatosTipoGrupo { TipoDatos, Grupo, M, N, mGrupo, TablaMinedu2022 }
-        public enum enTipoDetalleCompra { General, Producto, RegistroCompra, RegistroCompraYVenta, Generico, Especifico }
+        public enum enTipoDetalleCompra { General, Producto, RegistroCompra = General, RegistroCompraYVenta = Producto, Generico = General, Especifico = Producto }
         public enum enTipoEdicionNotasAsistencias { }
         public enum enTipoFormularioNomina { ipw }
         public enum enTipoInicio { Normal, AdministracionLanleNor, fDeclaracionRDB }

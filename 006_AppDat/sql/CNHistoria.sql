@@ -112,14 +112,7 @@ LANGUAGE sql AS $$
     SELECT dbo.uspAlumnoHistorialDeleteXTipo(p_CodEmpresa, p_PeriodoID, '', '', '', '', p_Tipo, p_AlumnoID);
 $$;
 
--- Ejecuta el INSERT por lotes que arma CNHistoria (la fecha de alta la escribe en la forma de SQL Server).
-CREATE OR REPLACE FUNCTION dbo.uspEsquemaTablaGenerico(p_SQL varchar)
-RETURNS void
-LANGUAGE plpgsql AS $$
-BEGIN
-    EXECUTE regexp_replace(p_SQL, 'convert\s*\(\s*DateTime\s*,\s*''(getdate|sysdate)''\s*,\s*103\s*\)', 'LOCALTIMESTAMP', 'gi');
-END;
-$$;
+-- El INSERT por lotes que arma CNHistoria lo ejecuta dbo.uspEsquemaTablaGenerico (CNMovimientoArticulo.sql).
 
 -- Repitentes: la entrada más antigua de una materia que el alumno volvió a llevar en el período queda
 -- como repetida ('REP'); sección vacía: todas.
