@@ -716,7 +716,7 @@ CREATE TABLE IF NOT EXISTS dbo.Tramite (
     AlumnoID                integer      REFERENCES dbo.Alumno,
     MatriculaID             integer      NOT NULL DEFAULT 0,
     NroDocumento            varchar(20),
-    MotivoID                varchar(3),
+    MotivoID                varchar(10),
     TipoOrigenID            varchar(3),
     FechaTramite            timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     Observacion             varchar(500),

@@ -1,15 +1,6 @@
 -- Procedimientos que llama CNEvento: eventos, comunicados, videos y bolsa de trabajo, y sus
--- destinatarios; también el SQL que arma el código (archivos del evento, borrados).
+-- destinatarios (el SQL que arma el código lo ejecuta uspEsquemaTablaSQL, en CNFondo.sql).
 SET search_path = dbo, jet, public;
-
--- Ejecuta el SQL que arma el código (la fecha de alta la escribe en la forma de SQL Server).
-CREATE OR REPLACE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
-RETURNS void
-LANGUAGE plpgsql AS $$
-BEGIN
-    EXECUTE regexp_replace(p_Script, 'convert\s*\(\s*DateTime\s*,\s*''(getdate|sysdate)''\s*,\s*103\s*\)', 'LOCALTIMESTAMP', 'gi');
-END;
-$$;
 
 -- Eventos con una fila por destinatario (o una sola si no tiene): quién es, su declaración de pago
 -- del evento y el archivo (voucher) que subió con ella. EventoID 0 y tipo vacío no filtran; la fecha

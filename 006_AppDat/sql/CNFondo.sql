@@ -107,13 +107,14 @@ LANGUAGE sql STABLE AS $$
      ORDER BY d.Serie, d.Orden;
 $$;
 
--- Ejecuta el script SQL que arma el código (lo comparten muchas clases: se borra antes de crearlo).
+-- Ejecuta el script SQL que arma el código (lo comparten muchas clases: se borra antes de crearlo); la fecha
+-- de alta que algunas escriben en la forma de SQL Server (convert(DateTime,'getdate',103)) es la de ahora.
 DROP FUNCTION IF EXISTS dbo.uspEsquemaTablaSQL(varchar);
 CREATE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
 RETURNS integer
 LANGUAGE plpgsql AS $$
 BEGIN
-    EXECUTE p_Script;
+    EXECUTE regexp_replace(p_Script, 'convert\s*\(\s*DateTime\s*[,.]\s*''(getdate|sysdate)''\s*[,.]\s*103\s*\)', 'LOCALTIMESTAMP', 'gi');
     RETURN 1;
 END;
 $$;
