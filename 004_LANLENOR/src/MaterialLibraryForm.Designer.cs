@@ -416,7 +416,7 @@ public sealed class MaterialLibraryForm : AppBase.XtraFormRibbonBase {
         // colCodigoRutBuscar
         // 
         this.colCodigoRutBuscar.Caption = "Número";
-        this.colCodigoRutBuscar.FieldName = "CodigoRutBuscar";
+        this.colCodigoRutBuscar.FieldName = "CodigoMaterial";
         this.colCodigoRutBuscar.Name = "abbp";
         this.colCodigoRutBuscar.OptionsColumn.AllowEdit = false;
         this.colCodigoRutBuscar.OptionsColumn.AllowFocus = false;
@@ -429,7 +429,7 @@ public sealed class MaterialLibraryForm : AppBase.XtraFormRibbonBase {
         // colTitulo
         // 
         this.colTitulo.Caption = "Título";
-        this.colTitulo.FieldName = "Titulo";
+        this.colTitulo.FieldName = "TituloMaterial";
         this.colTitulo.Name = "abbq";
         this.colTitulo.OptionsColumn.AllowEdit = false;
         this.colTitulo.OptionsColumn.AllowFocus = false;
@@ -495,7 +495,7 @@ public sealed class MaterialLibraryForm : AppBase.XtraFormRibbonBase {
         // colIndDisponibilidad
         // 
         this.colIndDisponibilidad.Caption = "Disponible";
-        this.colIndDisponibilidad.FieldName = "IND_DISPONIBILIDAD";
+        this.colIndDisponibilidad.FieldName = "CantidadActual";
         this.colIndDisponibilidad.Name = "abby";
         this.colIndDisponibilidad.OptionsColumn.AllowEdit = false;
         this.colIndDisponibilidad.OptionsColumn.AllowFocus = false;

@@ -3,7 +3,7 @@ SET search_path = dbo, jet, public;
 
 -- Material con sus autores: una fila por autor (o una sola, con MaterialAutorID 0, si no tiene);
 -- MaterialID 0: todo el material de la empresa. Tipo y género se guardan como el código del combo
--- y salen como número cuando lo son.
+-- y salen como número cuando lo son; sin editorial, EditorialID 0.
 CREATE OR REPLACE FUNCTION dbo.uspGetMaterialXID(p_MaterialID integer, p_CodEmpresa varchar)
 RETURNS TABLE ("MaterialID" integer, "TituloMaterial" varchar, "AnioEdicion" integer, "AutorID" integer,
                "CantidadActual" integer, "CantidadPaginas" integer, "CarreraID" smallint, "CodigoMaterial" varchar,
@@ -12,7 +12,7 @@ RETURNS TABLE ("MaterialID" integer, "TituloMaterial" varchar, "AnioEdicion" int
                "TipoMaterialID" integer, "UrlMaterial" varchar, "UbicacionID" varchar, "Observaciones" varchar)
 LANGUAGE sql STABLE AS $$
     SELECT m.MaterialID, m.TituloMaterial, m.AnioEdicion, ma.AutorID, m.CantidadActual, m.CantidadPaginas,
-           m.CarreraID, m.CodigoMaterial, m.EditorialID,
+           m.CarreraID, m.CodigoMaterial, COALESCE(m.EditorialID, 0),
            CASE WHEN m.GeneroID ~ '^[0-9]+$' THEN m.GeneroID::integer END,
            COALESCE(ma.MaterialAutorID, 0), 0, au.Nombre, ed.Nombre, m.PaisOrigenID, m.Tags,
            CASE WHEN m.TipoMaterialID ~ '^[0-9]+$' THEN m.TipoMaterialID::integer END,
