@@ -26,8 +26,10 @@ namespace DevExpress.Utils.Svg
 namespace DevExpress.Utils
 {
     /// <summary>Named vector images (plain list).</summary>
-    public partial class SvgImageCollection : Component
+    public partial class SvgImageCollection : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private readonly Dictionary<string, SvgImage> _imagenes = new Dictionary<string, SvgImage>();
         public SvgImageCollection() { }
         public SvgImageCollection(IContainer container) { container?.Add(this); }

@@ -238,8 +238,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Steps drawn as plain lines of text: both blocks' caption and description.</summary>
-    public partial class StepProgressBar : Control
+    public partial class StepProgressBar : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public StepProgressBar() { Items.Cambio += (s, e) => Invalidate(); SetStyle(ControlStyles.ResizeRedraw, true); }
         public StepProgressBarItemCollection Items { get; } = new StepProgressBarItemCollection();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
