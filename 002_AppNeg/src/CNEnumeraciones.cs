@@ -308,14 +308,17 @@ namespace AppNeg
         public enum enEstadoMatricula
         {
             Ninguno = 0,
-            enMatriculado = 1, enNormal = 1, Matriculado = 1, Normal = 1,
+            enMatriculado = 1, enNormal = 1,
             enRetirado = 2, enRetirados = 2, Retirado = 2,
             enAnulados = 3,
             enPreMatriculado = 7,
             enRegulares = 10, enRegularesRetirados, enRegularesRetiradosAll,
+            // Las pantallas piden la lista de matriculados de un grupo con estos nombres.
+            Matriculado = enRegulares, Normal = enRegulares,
             Activo, EnCurso, Inscrito, Reservada, Todos, TODOS, enEliminada
         }
-        public enum enEstadoMateria { enIncluirAlumnosCargo, enExcluirAlumnosCargo, enSoloAlumnosDeCargo, enNinguno, Activa, Aprobado }
+        // La nómina pide con Activa a todos los alumnos del grupo, también los de matrícula libre.
+        public enum enEstadoMateria { enIncluirAlumnosCargo, enExcluirAlumnosCargo, enSoloAlumnosDeCargo, enNinguno, Aprobado = 5, Activa = enIncluirAlumnosCargo }
         public enum enEstadoEstadoMatricula { enTodos, enSoloRegulares, enSoloAlumnosCargo, enSoloAdecuacion, Activo = 1, Pendiente = 10, Retirado, Vigente }
         public enum enProcesos
         {
@@ -375,7 +378,7 @@ namespace AppNeg
         public enum enTotalesDetalladosCierreCajaEstructura { enMostrarTotalesAgrupados }
         public enum enAsistenciasAlumnoConFiltroRetirados { enIncluirRetiradosDesdeOrigen, enExcluirRetiradosDesdeOrigen, ConRetirados, Matriculados, SinRetirados, Todos }
         public enum enAplicacion { enSistemaAdministrativo = 1, enSistemaDocentes, enMarcacionPorHuella, enMarcacionPorTeclado, enWebAlumnos, enWebDocentes, enDispositivoAlumnos, enDispositivoDocentes }
-        public enum enPermisosFormularios { enAgregar, enModificar, enBorrar, enConsultar, enControlTotal, enQuitarPermisos, Edicion }
+        public enum enPermisosFormularios { enAgregar, enModificar, enBorrar, enConsultar, enControlTotal, enQuitarPermisos, Edicion = enControlTotal }
         public enum enMotivoTramite
         {
             enReingreso, enRetiroCursoCargo, enDescuentoXPromedio, enPostergacionFecha, enDescuentoXPromocion, enDescuentoEspecial, enDescuentoParentesco,
@@ -456,7 +459,7 @@ namespace AppNeg
         public enum enTipoInterna_Contable_Cuenta { C = 2 }
         public enum enTipoLlamadaAdmision { Editar, Autorizacion }
         public enum enTipoPedido { Mesa, Llevar, TEC }
-        public enum enTipoReporteAgenda { Todas, AgendaAcademica, AgendaAcademicaDeta, ipy, iqe, iqo }
+        public enum enTipoReporteAgenda { Todas, AgendaAcademica, AgendaAcademicaDeta, ipy = Todas, iqe = AgendaAcademica, iqo = AgendaAcademicaDeta }
         public enum enTipoReporteEntradaSalida { PresentarRegistroEntrada, PresentarRegistroSalida }
         public enum enTiposActa { Regular, Blanco, Contabilidad, CFilialesSinEDI, CFilialesSinEDIS }
         public enum enTiposArchivo { Imagen, Documento, PDF, DOC, XLS, JPG, PNG }

@@ -83,6 +83,7 @@ CREATE TABLE IF NOT EXISTS jet.Personal (
     UltimoTitulo            varchar(150),
     AniosExperiencia        integer,
     AreaID                  integer      REFERENCES dbo.Area,
+    CargoID                 integer,
     CuentaID                integer,
     Color                   varchar(20),
     ExcluirCotejoConAgenda  boolean      NOT NULL DEFAULT false,
@@ -201,7 +202,7 @@ CREATE TABLE IF NOT EXISTS dbo.ConfiguracionSistema (
 -- fila por elemento.
 CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
     TablaGenericaID         serial       PRIMARY KEY,
-    Identificador           varchar(10)  NOT NULL,
+    Identificador           varchar(20)  NOT NULL,
     CampoID                 varchar(10)  NOT NULL DEFAULT '',
     CampoCod                varchar(10)  NOT NULL DEFAULT '',
     CampoTitulo             varchar(100),
@@ -300,6 +301,7 @@ CREATE TABLE IF NOT EXISTS dbo.Caja (
     Principal               boolean      NOT NULL DEFAULT false,
     Acumulativa             boolean      NOT NULL DEFAULT false,
     CobranzaWeb             boolean      NOT NULL DEFAULT false,
+    PermiteSeleccionarTipoAfectacion boolean NOT NULL DEFAULT false,
     NroAutImpresora         varchar(50),
     ModeloImpresora         varchar(50),
     MensajeImpresora        varchar(200),
@@ -331,7 +333,7 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     CajaID                  smallint     NOT NULL REFERENCES dbo.Caja,
     TipoDocumentoID         smallint     NOT NULL REFERENCES dbo.TipoDocumento,
     SerieDoc                varchar(4)   NOT NULL,
-    SunatFactuElectSN       varchar(1)   NOT NULL DEFAULT 'N',
+    SunatFactuElectSN       varchar(2)   NOT NULL DEFAULT 'NO',
     SunatRUC                varchar(11),
     SunatNombreComercial    varchar(150),
     SunatRazonSocial        varchar(150),
@@ -343,6 +345,8 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     SunatSolUsuario         varchar(50),
     SunatSolPassword        varchar(50),
     SunatSolPasswordCertDig varchar(50),
+    ProveedorFacturacion    smallint     NOT NULL DEFAULT 0,
+    TipoAfectacionID        varchar(20),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -400,13 +404,19 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     CarreraID               smallserial  PRIMARY KEY,
     NombreCarrera           varchar(150) NOT NULL,
     TipoCarreraID           varchar(3),
-    TipoPlanID              varchar(3),
+    TipoPlanID              varchar(10),
     TipoGestionID           integer,
     CodigoUniversitario     varchar(20),
     NroAutCarrera           varchar(50),
     FechaAutCarrera         timestamp,
     CantUnidadesXDefecto    smallint,
+    CantPerXGrupoPedido     smallint     NOT NULL DEFAULT 0,
+    CNFNotaMinimaAprobatoria smallint    NOT NULL DEFAULT 0,
+    CNFControlaConsistenciaEnHorario boolean NOT NULL DEFAULT false,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    Codigo                  integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -435,6 +445,8 @@ CREATE TABLE IF NOT EXISTS dbo.Pensun (
     CantidadCuotas          smallint,
     TotalCreditos           numeric(7,2),
     FechaInicio             timestamp,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -449,6 +461,9 @@ CREATE TABLE IF NOT EXISTS dbo.PensunDetalle (
     Creditos                numeric(5,2),
     PorcenMateria           numeric(5,2),
     Orden                   smallint,
+    Mencion                 varchar(200),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -471,6 +486,8 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudios (
     CantTiempo              integer,
     TipoTiempo              varchar(3),
     CantidadAlumnos         integer,
+    UsuarioID               integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -487,10 +504,16 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudiosDetalle (
     HorasSesion             smallint,
     MinutosSesion           smallint,
     ColorMateria            varchar(20),
-    EstadoCursoID           varchar(3),
-    MotivoCierreID          varchar(3),
+    EstadoCursoID           integer,
+    MotivoCierreID          integer,
     CierreAutomatico        boolean      NOT NULL DEFAULT false,
     FechaCierreGrupo        timestamp,
+    Creditos                numeric(5,2),
+    FechaIniSubsanacion     timestamp,
+    FechaFinSubsanacion     timestamp,
+    EstadoID                varchar(3),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -635,6 +658,7 @@ CREATE TABLE IF NOT EXISTS dbo.AdmisionPostulante (
     Nota                    varchar(10),
     EstadoID                varchar(3),
     MotivoRetiroID          integer,
+    MatriculaID             integer,
     FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -651,6 +675,9 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
     CuentaID                integer,
     MontoEditable           boolean      NOT NULL DEFAULT false,
     Web                     boolean      NOT NULL DEFAULT false,
+    IndTasaEducativa        boolean      NOT NULL DEFAULT false,
+    TasaEducativaEquiID     integer,
+    TipoAfectacionGeneralID smallint     NOT NULL DEFAULT 0,
     EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -664,7 +691,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     TurnoID                 smallint,
     SucursalID              smallint,
     TasaID                  integer,
-    TipoPagoID              varchar(3),
+    TipoPagoID              integer,
     MesID                   smallint,
     NroCuota                smallint,
     DescripcionPago         varchar(150),
@@ -675,6 +702,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     EstadoID                varchar(3)   NOT NULL DEFAULT '1',
     PagoDeclarado           boolean      NOT NULL DEFAULT false,
     DeclaracionPagoID       integer,
+    IngresoDetalleID        integer,
     Observacion             varchar(250),
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -755,7 +783,7 @@ CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
 
 CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     DeclaracionPagoID       serial       PRIMARY KEY,
-    TipoDeclaracionID       varchar(3),
+    TipoDeclaracionID       varchar(10),
     AlumnoID                integer,
     TramiteID               integer,
     EventoID                integer,
@@ -768,6 +796,7 @@ CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     MontoAPagar             numeric(12,2),
     MontoReportado          numeric(12,2),
     CajaID                  smallint     NOT NULL DEFAULT 0,
+    MotivoRechazo           varchar(250),
     SucursalID              smallint,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
@@ -782,7 +811,7 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     PersonaID               integer,
-    TipoPersonaID           varchar(3),
+    TipoPersonaID           varchar(5),
     ProveedorClienteID      integer,
     IngresoInternoCliente   varchar(1),
     CajaID                  smallint,
@@ -804,6 +833,18 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     MontoIgv                numeric(12,2),
     MontoTotal              numeric(12,2) NOT NULL DEFAULT 0,
     Electronico             boolean      NOT NULL DEFAULT false,
+    IncluyeIgv              boolean,
+    CodMsgSunat             varchar(20),
+    MensajeTransmision      varchar(500),
+    HashCPE                 varchar(100),
+    HashCDR                 text,
+    EnlaceCDR               varchar(500),
+    EnlaceXML               varchar(500),
+    CodMsgSunatAnula        varchar(20),
+    MensajeAnulacion        varchar(500),
+    HashCPEAnula            varchar(100),
+    HashCDRAnula            text,
+    NroTicketAnula          varchar(50),
     TipoOpeElectronica      varchar(4),
     FechaDocumento          timestamp,
     FechaProceso            timestamp,
@@ -950,6 +991,15 @@ CREATE TABLE IF NOT EXISTS dbo.PlanSesionReceta (
     PlanSesionID            integer,
     RecetaID                integer      NOT NULL,
     Cantidad                numeric(10,2),
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    NroSesion               smallint,
+    TipoSesionID            varchar(3),
+    DescriSesion            varchar(250),
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1019,6 +1069,7 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoCarrera (
     Comentario              varchar(500),
     Concluido               varchar(2),
     TituladoSiNo            varchar(2),
+    MatriculaLibre          boolean      NOT NULL DEFAULT false,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     SucursalID              smallint,
@@ -1097,11 +1148,12 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoIncidencia (
 -- Indicadores de competencia (TipoID 'C' competencia, 'I' indicador de la competencia PadreID).
 CREATE TABLE IF NOT EXISTS dbo.IndicadorCompetencia (
     IndicadorCompetenciaID  serial       PRIMARY KEY,
-    TipoID                  varchar(3),
+    TipoID                  varchar(40),
     PadreID                 integer,
     NombreIndicadorCompetencia varchar(500) NOT NULL,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
+    MateriaID               smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1179,8 +1231,15 @@ CREATE TABLE IF NOT EXISTS dbo.Materia (
     NombreAbreviado         varchar(50),
     Creditos                numeric(5,2),
     TipoMateriaID           varchar(3),
-    CarreraID               smallint,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
+    ColorMateria            varchar(20),
+    NombreCapacidadTerminal varchar(500),
+    ResumenObjetivo         varchar(1000),
+    ObjetivoCapacidad       varchar(1000),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1339,7 +1398,8 @@ CREATE TABLE IF NOT EXISTS dbo.Aula (
     NombreAula              varchar(100) NOT NULL,
     TipoAulaID              varchar(10),
     UbicacionID             varchar(10),
-    DireccionAula           varchar(200),
+    DireccionAula           varchar(250),
+    Referencia              varchar(150),
     ColorAula               varchar(20),
     MultimediaTipo          varchar(50),
     Practica                boolean      NOT NULL DEFAULT false,
@@ -1366,20 +1426,6 @@ CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
 -- ============================================================================================
 -- Módulo K: almacenes, artículos, inventarios, movimientos, recetas y pedidos de insumos
 -- ============================================================================================
--- Tablas de apoyo que otros módulos también leen (se crean aquí si aún no están).
--- Una sesión de clase de un grupo (PlanEstudiosDetalle) en una fecha.
-CREATE TABLE IF NOT EXISTS dbo.HorarioAcademico (
-    HorarioAcademicoID      serial       PRIMARY KEY,
-    PlanEstudiosDetalleID   integer      REFERENCES dbo.PlanEstudiosDetalle,
-    DiaID                   smallint,
-    Fecha                   timestamp,
-    HoraInicio              time,
-    HoraFin                 time,
-    AulaID                  smallint,
-    DocenteID               integer,
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
-);
-
 -- EstadoID '1' activo, '0' desactivado (CNEnumeraciones.mpObtenerEstadoActivo / Desactivado).
 CREATE TABLE IF NOT EXISTS dbo.Almacen (
     AlmacenID               serial       PRIMARY KEY,
@@ -1426,7 +1472,7 @@ CREATE TABLE IF NOT EXISTS dbo.Articulo (
     PresentacionID          integer,
     MarcaID                 integer      NOT NULL DEFAULT 0,
     ProveedorID             integer,
-    NombreArticulo          varchar(150) NOT NULL,
+    NombreArticulo          varchar(200) NOT NULL,
     Perecedero              varchar(1),
     CantidadMinima          numeric(12,2),
     PrecioXUnidadMedida     numeric(12,4) NOT NULL DEFAULT 0,
@@ -1514,6 +1560,7 @@ CREATE TABLE IF NOT EXISTS dbo.Receta (
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     UsuarioModID            integer,
     FechaUltMod             timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1630,8 +1677,535 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
 );
 
 -- ============================================================================================
--- Módulo L: biblioteca (material, autores, editoriales y ubicaciones, préstamos), trámites (tipos,
--- revisiones, reservas, inasistencias), eventos y comunicados, archivos subidos (recursos), novedades
+-- Módulo H: asistencias (registro de cada sesión de clase y su detalle por alumno), trámites de
+-- inasistencia que las justifican; y, para el seguimiento del día y las faltas seguidas, la agenda
+-- de clases y las horas de clase (módulo F2), los títulos de ciclo y temas (módulo F1)
+-- ============================================================================================
+-- Cabecera: una sesión de clase de un grupo (periodo, carrera, ciclo, materia, turno, sección).
+-- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición.
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
+    RegistroAsistenciaID    serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL DEFAULT 0,
+    SemestreID              smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    UnidadID                smallint     NOT NULL DEFAULT 0,
+    FechaSesion             timestamp    NOT NULL,
+    HorasDictadas           varchar(10),
+    Desarrollo              varchar(1000),
+    TipoDesarrolloID        varchar(3),
+    TipoFechaID             varchar(3),
+    EstadoID                varchar(3),
+    FechaHoraInicioMarcacionDocente timestamp,
+    FechaHoraMarcacionDocente timestamp,
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Detalle: la asistencia de cada alumno en la sesión. HorasAsistidas: 'S' asistió, 'N' no asistió,
+-- 'F' falta, 'T' tardanza, 'J' justificada ('A' la marca de asistencia de la puerta). Las
+-- inserciones armadas por CNAsistencias (web) escriben el código de empresa en SucursalID.
+CREATE TABLE IF NOT EXISTS dbo.RegistroAsistenciaDetalle (
+    RegistroAsistenciaDetalleID serial   PRIMARY KEY,
+    RegistroAsistenciaID    integer      NOT NULL REFERENCES dbo.RegistroAsistencia ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    HorasAsistidas          varchar(3)   NOT NULL DEFAULT 'N',
+    DescripcionJustificacion varchar(500),
+    FechaHoraMarcacionAlumno timestamp,
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              varchar(10),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+);
+
+-- Días de inasistencia que un trámite (permiso o justificación) cubre; EstadoID 'J' una vez
+-- justificados en el registro de asistencia.
+CREATE TABLE IF NOT EXISTS dbo.TramiteInasistencia (
+    TramiteInasistenciaID   serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL DEFAULT 0,
+    MatriculaID             integer      REFERENCES dbo.Matricula,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    FechaInasistencia       timestamp    NOT NULL,
+    Descripcion             varchar(500),
+    TipoPermisoID           varchar(3),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'P',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Agenda de clases de un periodo (módulo F2): semanas, y cada clase de cada día.
+CREATE TABLE IF NOT EXISTS dbo.Agenda (
+    AgendaID                serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
+    CantSemanas             smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalle (
+    AgendaDetalleID         serial       PRIMARY KEY,
+    AgendaID                integer      NOT NULL REFERENCES dbo.Agenda,
+    SemanaID                smallint     NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    CantHoras               integer,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Una clase del día: el grupo y la materia (PlanEstudiosDetalleID), la hora (SesionID), el aula, el
+-- docente y el tema. ConfirmadoSN 'N': clase no confirmada.
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDia (
+    AgendaDetalleDiaID      serial       PRIMARY KEY,
+    AgendaDetalleID         integer      REFERENCES dbo.AgendaDetalle,
+    HorarioAcaID            integer,
+    GrupoFechaID            integer,
+    CarreraID               smallint,
+    PlanEstudiosDetalleID   integer      NOT NULL REFERENCES dbo.PlanEstudiosDetalle,
+    PeriodoID               smallint     NOT NULL,
+    SemanaID                smallint,
+    DiaID                   smallint,
+    SesionID                smallint     NOT NULL DEFAULT 0,
+    AulaID                  smallint,
+    DocenteID               integer,
+    DocenteIDAlt            integer      NOT NULL DEFAULT 0,
+    MateriaID               smallint     NOT NULL,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    HoraInicio              time,
+    HoraFin                 time,
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horas de clase del día (SesionID 0: horas sin clase, como el receso).
+CREATE TABLE IF NOT EXISTS dbo.HorasClases (
+    HoraID                  serial       PRIMARY KEY,
+    TurnoID                 smallint,
+    SesionID                smallint     NOT NULL,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    Receso                  boolean      NOT NULL DEFAULT false
+);
+
+-- Títulos de ciclo de cada malla y temas de las materias (módulo F1).
+CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
+    PensunDetalleCicloID    serial       PRIMARY KEY,
+    PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
+    CarreraID               smallint,
+    EspecialidadID          smallint,
+    SemestreID              smallint,
+    CicloID                 smallint,
+    PeriodoID               smallint,
+    Titulo                  varchar(200),
+    NroResolucion           varchar(50),
+    PlanCurricularID        smallint,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
+    TemaID                  serial       PRIMARY KEY,
+    MateriaID               smallint     NOT NULL REFERENCES dbo.Materia,
+    TipoTemaID              varchar(3),
+    PlanCurricularID        smallint,
+    NombreTema              varchar(500) NOT NULL,
+    Orden                   smallint     NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo A: personal, usuarios, roles, permisos y parámetros del sistema
+-- ============================================================================================
+-- Sueldo del personal: EstadoID 'A' vigente.
+CREATE TABLE IF NOT EXISTS dbo.PersonalSueldo (
+    PersonalSueldoID        serial       PRIMARY KEY,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    RolID                   smallint,
+    TipoSueldoID            varchar(5),
+    TipoCondicionID         varchar(5),
+    MontoSueldo             numeric(12,2) NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Horario administrativo: un tramo por día de la semana (DiaID 1 = domingo ... 7 = sábado).
+CREATE TABLE IF NOT EXISTS jet.HorarioAdministrativo (
+    HorarioAdministrativoID serial       PRIMARY KEY,
+    PersonaID               integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioCre              integer,
+    FechaCre                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tipos de trámite: Web 'true'/'false' = se pide también desde la web.
+CREATE TABLE IF NOT EXISTS dbo.TramiteTipo (
+    TramiteTipoID           smallserial  PRIMARY KEY,
+    Codigo                  varchar(10)  NOT NULL,
+    Descripcion             varchar(150) NOT NULL,
+    Requisitos              varchar(1000),
+    Web                     varchar(5)   NOT NULL DEFAULT 'false',
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, Codigo)
+);
+
+-- Personal que aprueba cada tipo de trámite (ApruebaSN).
+CREATE TABLE IF NOT EXISTS dbo.PermisosTramite (
+    PermisosTramiteID       serial       PRIMARY KEY,
+    CodigoTramite           varchar(10)  NOT NULL,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    ApruebaSN               boolean      NOT NULL DEFAULT false,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (EmpresaID, CodigoTramite, PersonalID)
+);
+
+-- Tipos de criterio de nota con que califica cada carrera, en su orden.
+CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
+    CarreraTipoCriterioID   serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    TipoCriterioID          varchar(40)   NOT NULL,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo F2: horarios académicos, disponibilidad docente, agenda de prácticas, prácticas de
+-- campo con máquinas y pólizas de seguro
+-- ============================================================================================
+-- Horas en que el docente puede dictar, por día de la semana; PeriodoID 0: en todo período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidad (
+    DisponibilidadHorarioID serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL DEFAULT 0,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    SesionID                smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Materias que el docente puede dictar en el período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidadMateria (
+    HorarioDisponibilidadMateriaID serial PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL REFERENCES jet.Personal,
+    MateriaID               smallint     NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Sesiones del horario académico (calendario) de cada materia del plan de estudios; CNHorarioAcademico
+-- las inserta con SQL propio. ConfirmadoSN 'S': el docente confirmó aula, referencia y dirección.
+CREATE TABLE IF NOT EXISTS PlanEstudios.HorarioAcademico (
+    HorarioAcademicoID      serial       PRIMARY KEY,
+    PlanCurricularID        integer,
+    PensunID                smallint,
+    PlanEstudiosID          integer,
+    PlanEstudiosDetalleID   integer      NOT NULL,
+    PeriodoID               smallint,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    DocenteID               integer,
+    AulaID                  smallint,
+    SemanaID                smallint,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    DiaID                   smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
+    Referencia              varchar(150),
+    DireccionAulaAux        varchar(250),
+    Observaciones           varchar(250),
+    UsuarioCreacionID       integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModificacionID   integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDiaLog (
+    AgendaDetalleDiaLogID   serial       PRIMARY KEY,
+    AgendaDetalleDiaID      integer      NOT NULL REFERENCES dbo.AgendaDetalleDia ON DELETE CASCADE,
+    AulaID                  smallint,
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    UsuarioID               integer,
+    FechaLog                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Máquinas de las prácticas de campo; marca y modelo son filas de TipoDatos.
+CREATE TABLE IF NOT EXISTS dbo.Maquina (
+    MaquinaID               serial       PRIMARY KEY,
+    NombreMaquina           varchar(100) NOT NULL,
+    MarcaID                 integer,
+    ModeloID                integer,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Práctica de campo de un grupo (período, carrera, semestre, turno, sección) con una empresa,
+-- una máquina y un docente; EstadoID 'ACT' abierta, 'CER' cerrada (horas reales y monto a pagar).
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampo (
+    PracticaCampoID         serial       PRIMARY KEY,
+    Fecha                   timestamp,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    ClienteProveedorID      integer,
+    MaquinariaID            integer,
+    TipoActividadID         integer,
+    DocenteID               integer,
+    LugarPractica           varchar(250),
+    NroSecuencia            integer      NOT NULL DEFAULT 0,
+    MontoXHora              numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasProg          numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasReal          numeric(10,2),
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    TotalAPagar             numeric(10,2),
+    Observacion             varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'ACT',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Alumnos de la práctica: ticket pagado, asistencia y nota.
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampoDetalle (
+    PracticaCampoDetalleID  serial       PRIMARY KEY,
+    PracticaCampoID         integer      NOT NULL REFERENCES dbo.PracticaCampo ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    TicketNro               varchar(20),
+    Nota                    integer,
+    AsistioSN               varchar(1),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PracticaCampoID, AlumnoID)
+);
+
+-- Pólizas de seguro y los alumnos asegurados en cada una (su número de certificado y vigencia);
+-- PolizaAceptada: el alumno aceptó la póliza.
+CREATE TABLE IF NOT EXISTS dbo.PolizaSeguro (
+    PolizaID                smallserial  PRIMARY KEY,
+    AseguradoraID           varchar(10)  NOT NULL,
+    NroPoliza               varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PolizaAlumno (
+    PolizaAlumnoID          serial       PRIMARY KEY,
+    PolizaID                smallint     NOT NULL REFERENCES dbo.PolizaSeguro,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    NroCertificado          varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    Observaciones           varchar(250),
+    PolizaAceptada          boolean      NOT NULL DEFAULT true,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo E: matrícula (nómina oficial de cada grupo, registros de notas que la matrícula revisa o
+-- borra)
+-- ============================================================================================
+-- Nómina oficial de un grupo: los alumnos que van en ella (VisualizarSN 1 los muestra) y
+-- AlumnoAdicional, la marca de los agregados a mano. CompaniaID es la empresa (como la escribe CNNomina).
+CREATE TABLE IF NOT EXISTS dbo.NominaAcademica (
+    RegNominaID             serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    AlumnoAdicional         varchar(20),
+    VisualizarSN            smallint     NOT NULL DEFAULT 1,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioRegistro         integer,
+    SucursalRegistro        smallint,
+    CompaniaID              varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Notas de una unidad de un grupo y materia; su detalle, la nota de cada alumno por criterio. RowGuid es
+-- el identificador con que la matrícula señala los registros a borrar (RegNotaAsistenciasIDAux.ID).
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotas (
+    RegistroNotasID         serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalle (
+    RegNotaDetalleID        serial       PRIMARY KEY,
+    RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL,
+    CriterioID              integer,
+    NotaAlumno              numeric(5,2),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+);
+
+
+
+-- ============================================================================================
+-- Módulo I: caja y cobranzas (libro diario, plantillas de plan de pago y detalle de declaraciones;
+-- el detalle de ingresos y los tipos de tasa están en la sección del módulo J)
+-- ============================================================================================
+-- Asientos de cada cobranza: CuentaContable es el nombre de la cuenta (CNEnumeraciones.enTasas / enCuenta).
+CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
+    LibroDiarioID           serial       PRIMARY KEY,
+    IngresoID               integer      REFERENCES dbo.Ingreso,
+    FechaDocumento          timestamp,
+    CuentaContable          varchar(50),
+    Glosa                   varchar(50),
+    PersonaID               integer,
+    TipoCobranzaID          smallint,
+    TasaID                  integer,
+    MedioPagoID             integer,
+    TipoDocumentoID         integer,
+    Descripcion             varchar(250),
+    MontoDebe               numeric(12,2) NOT NULL DEFAULT 0,
+    MontoHaber              numeric(12,2) NOT NULL DEFAULT 0,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Plantillas de plan de pago por carrera y turno; su detalle es dbo.PlantillaPlanPagoDetalle.
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPago (
+    PlantillaID             serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    NombrePlantilla         varchar(150) NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPagoPlanEstudios (
+    PlantillaPlanEstudiosID serial       PRIMARY KEY,
+    PlantillaID             integer      NOT NULL REFERENCES dbo.PlantillaPlanPago ON DELETE CASCADE,
+    PlanEstudiosID          integer      NOT NULL,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PlantillaID, PlanEstudiosID)
+);
+
+-- Cuotas que cubre una declaración de pago (CNDeclaracionPago.mpGrabarDeclaracionPago las inserta).
+CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
+    PlanPagoFacturaID       serial       PRIMARY KEY,
+    DeclaracionPagoID       integer      NOT NULL,
+    PlanPagoID              integer,
+    DescripcionPago         varchar(250),
+    Monto                   numeric(12,2) NOT NULL DEFAULT 0
+);
+
+-- ============================================================================================
+-- Módulo F1: malla curricular, carreras, materias y planes de estudio
+-- ============================================================================================
+-- Prerrequisitos de una materia de la malla.
+CREATE TABLE IF NOT EXISTS dbo.MateriaPrerrequisito (
+    PrerrequisitoID         serial       PRIMARY KEY,
+    PensunDetalleID         integer      REFERENCES dbo.PensunDetalle ON DELETE CASCADE,
+    MateriaIDPadre          smallint,
+    MateriaIDPrerrequisito  smallint     NOT NULL,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Peso de cada unidad de evaluación de una carrera.
+CREATE TABLE IF NOT EXISTS dbo.CarreraDetalleUnidad (
+    CarreraDetalleUnidadID  serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    UnidadID                smallint     NOT NULL,
+    Peso                    numeric(5,2),
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (CarreraID, UnidadID)
+);
+
+-- ============================================================================================
+-- Módulo L: biblioteca (material, autores, editoriales y ubicaciones, préstamos), trámites (revisiones,
+-- reservas), eventos y comunicados, archivos subidos (recursos), novedades
 -- ============================================================================================
 -- Autores, editoriales y ubicaciones en una tabla: TipoID es el hash MD5 del número de la categoría
 -- (CNBibliotecaTipoModBiblioteca: "1" autores, "2" editoriales, "3" ubicaciones).
@@ -1698,18 +2272,6 @@ CREATE TABLE IF NOT EXISTS dbo.MovimientoMaterial (
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
--- Tipos de trámite (Codigo = Tramite.MotivoID) y sus requisitos.
-CREATE TABLE IF NOT EXISTS dbo.TramiteTipo (
-    TramiteTipoID           smallserial  PRIMARY KEY,
-    Codigo                  varchar(10)  NOT NULL,
-    Descripcion             varchar(150) NOT NULL,
-    Requisitos              varchar(1000),
-    Web                     varchar(5)   NOT NULL DEFAULT 'false',
-    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
-    UNIQUE (EmpresaID, Codigo)
-);
-
 -- Historial del trámite: cada asignación a un encargado y cada aprobación o denegación.
 -- EstadoTramiteID: el estado del trámite en esa revisión (TablaGenerica 'ESTTRA').
 CREATE TABLE IF NOT EXISTS dbo.TramiteRevision (
@@ -1736,22 +2298,6 @@ CREATE TABLE IF NOT EXISTS dbo.TramiteReserva (
     TurnoID                 smallint,
     Observaciones           varchar(500),
     AprobadoDenegado        varchar(3),
-    UsuarioID               integer,
-    SucursalID              smallint,
-    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
-);
-
--- Días de permiso o de inasistencia justificada que concede un trámite; TipoPermisoID 'T' total,
--- 'JUS' justificación.
-CREATE TABLE IF NOT EXISTS dbo.TramiteInasistencia (
-    TramiteInasistenciaID   serial       PRIMARY KEY,
-    TramiteID               integer      NOT NULL REFERENCES dbo.Tramite ON DELETE CASCADE,
-    MatriculaID             integer,
-    AlumnoID                integer,
-    FechaSesion             timestamp    NOT NULL,
-    Justificacion           varchar(500),
-    TipoPermisoID           varchar(3),
     UsuarioID               integer,
     SucursalID              smallint,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,

@@ -333,12 +333,6 @@ DROP FUNCTION IF EXISTS dbo.uspGetSerie(varchar, varchar, integer, integer, varc
 DROP FUNCTION IF EXISTS dbo.uspGetNumero(varchar, varchar, smallint, integer, varchar, varchar);
 DROP FUNCTION IF EXISTS dbo.uspGetCantAnuladosXDia(integer, timestamp, varchar);
 DROP FUNCTION IF EXISTS dbo.uspSolicitudEstadoUpdateTrasAnulacionIE(integer, integer, integer, varchar);
-DROP FUNCTION IF EXISTS dbo.uspGetIngreso(integer, varchar, varchar);
-DROP FUNCTION IF EXISTS dbo.uspIngresoInsert(integer, varchar, integer, varchar, varchar, varchar, integer, numeric, varchar, varchar,
-    integer, varchar, varchar, integer, varchar, varchar, integer, timestamp, timestamp, timestamp, varchar, boolean, numeric,
-    numeric, numeric, numeric, varchar, integer, integer, integer, smallint, varchar);
-DROP FUNCTION IF EXISTS dbo.uspIngresoDetalleInsert(integer, integer, integer, varchar, integer, integer, varchar, numeric, numeric,
-    numeric, numeric, numeric);
 
 -- Serie de la caja para el tipo de documento (la primera activa).
 CREATE FUNCTION dbo.uspGetSerie(p_Tipo varchar, p_TipoDocumentoID varchar, p_SucursalID integer, p_CajaID integer, p_CodEmpresa varchar)
@@ -401,90 +395,6 @@ BEGIN
            UsuarioID = p_UsuarioID
      WHERE s.SolicitudID = v_SolicitudID AND s.EstadoID <> 'ANU';
     RETURN 1;
-END;
-$$;
-
--- Cabecera de un ingreso con sus líneas (una fila por línea) y los datos del cliente.
-CREATE FUNCTION dbo.uspGetIngreso(p_IngresoID integer, p_Tipo varchar, p_CodEmpresa varchar)
-RETURNS TABLE ("BaseImponible" numeric, "CajaID" smallint, "Cantidad" numeric, "CodMsgSunat" varchar, "CodMsgSunatAnula" varchar,
-               "Descripcion" varchar, "DireccionCliente" varchar, "Electronico" boolean, "EmailCliente" varchar,
-               "EstadoID" varchar, "FechaAlta" timestamp, "FechaDocumento" timestamp, "HashCDR" varchar, "IngresoID" integer,
-               "MatIngresoDetalleID" integer, "MensajeAnulacion" varchar, "MensajeTransmision" varchar, "MonedaID" varchar,
-               "MontoCobrado" numeric, "MontoIgv" double precision, "MontoTotal" numeric, "NombreCliente" varchar,
-               "NroDocumentoCliente" varchar, "NumeroDoc" varchar, "PersonaID" integer, "PorIgv" numeric,
-               "ProveedorClienteID" integer, "SerieDoc" varchar, "SerieNumero" varchar, "SucursalID" smallint,
-               "TipoDocumentoCliente" smallint, "TipoDocumentoID" smallint, "TipoOpeElectronica" varchar,
-               "TipoPersonaID" varchar, "UsuarioAltaID" varchar, "CuentaID" smallint, "IngresoDetalleID" integer,
-               "NombreCuenta" varchar)
-LANGUAGE sql STABLE AS $$
-    SELECT COALESCE(i.BaseImponible, 0), COALESCE(i.CajaID, 0)::smallint, COALESCE(d.Cantidad, 0), NULL::varchar, NULL::varchar,
-           d.Descripcion, COALESCE(pc.Direccion, a.Direccion, pe.Direccion), i.Electronico, COALESCE(pc.Email, a.Email, pe.Email),
-           i.EstadoID, i.FechaAlta, COALESCE(i.FechaDocumento, i.FechaAlta), NULL::varchar, i.IngresoID,
-           d.IngresoDetalleID, NULL::varchar, NULL::varchar, i.MonedaID,
-           COALESCE(d.MontoCobrado, 0), COALESCE(i.MontoIgv, 0)::double precision, i.MontoTotal,
-           COALESCE(pc.RazonSocial, dbo.fnuNombrePersonaDocumento(i.TipoPersonaID, i.PersonaID, i.EmpresaID)),
-           COALESCE(pc.NroDocumento, a.NroDocumento, pe.NroDocumento), i.NumeroDoc, COALESCE(i.PersonaID, 0), i.PorIgv,
-           COALESCE(i.ProveedorClienteID, 0), i.SerieDoc, TRIM(COALESCE(i.SerieDoc, '')) || '-' || TRIM(COALESCE(i.NumeroDoc, '')),
-           COALESCE(i.SucursalID, 0)::smallint,
-           COALESCE(pc.TipoDocumentoID, a.TipoDocumentoID, pe.TipoDocumentoID, 0)::smallint, COALESCE(i.TipoDocumentoID, 0)::smallint,
-           i.TipoOpeElectronica, i.TipoPersonaID, i.UsuarioID::varchar, COALESCE(d.CuentaID, 0)::smallint, d.IngresoDetalleID,
-           cu.NombreCuenta
-      FROM dbo.Ingreso i
-      LEFT JOIN dbo.IngresoDetalle d ON d.IngresoID = i.IngresoID
-      LEFT JOIN dbo.Cuenta cu ON cu.CuentaID = d.CuentaID
-      LEFT JOIN dbo.ProveedorCliente pc ON pc.ProveedorClienteID = i.ProveedorClienteID
-      LEFT JOIN dbo.Alumno a ON i.ProveedorClienteID IS NULL AND i.TipoPersonaID = 'A' AND a.AlumnoID = i.PersonaID
-      LEFT JOIN jet.Personal pe ON i.ProveedorClienteID IS NULL AND COALESCE(i.TipoPersonaID, '') <> 'A' AND pe.PersonalID = i.PersonaID
-     WHERE i.IngresoID = p_IngresoID
-       AND i.EmpresaID = p_CodEmpresa
-     ORDER BY d.IngresoDetalleID;
-$$;
-
--- Registra la cabecera de un ingreso y devuelve su número.
-CREATE FUNCTION dbo.uspIngresoInsert(p_CajaID integer, p_TipoFondoID varchar, p_MedioPagoID integer, p_NroDocRef varchar,
-                                     p_MonedaID varchar, p_BancoID varchar, p_CuentaBancoID integer, p_TipoCambio numeric,
-                                     p_NroCheque varchar, p_TipoIngresoID varchar, p_TipoDocumentoID integer, p_SerieDoc varchar,
-                                     p_NumeroDoc varchar, p_TipoTarjetaID integer, p_NroTarjeta varchar, p_TipoPersonaID varchar,
-                                     p_PersonaID integer, p_FechaProceso timestamp, p_FechaDocumento timestamp,
-                                     p_FechaCancelacion timestamp, p_EstadoID varchar, p_IncluyeIgv boolean, p_BaseImponible numeric,
-                                     p_MontoIgv numeric, p_MontoTotal numeric, p_PorIgv numeric, p_TipoOpeElectronica varchar,
-                                     p_ProveedorClienteID integer, p_SolicitudID integer, p_UsuarioID integer, p_SucursalID smallint,
-                                     p_EmpresaID varchar)
-RETURNS numeric
-LANGUAGE plpgsql AS $$
-DECLARE
-    v_id integer;
-BEGIN
-    INSERT INTO dbo.Ingreso (TipoIngresoID, TipoDocumentoID, SerieDoc, NumeroDoc, PersonaID, TipoPersonaID, ProveedorClienteID,
-                             CajaID, SucursalID, TipoFondoID, MedioPagoID, MonedaID, TipoCambio, BancoID, CuentaBancoID,
-                             NroCheque, NroTarjeta, TipoTarjetaID, NroDocRef, SolicitudID, BaseImponible, PorIgv, MontoIgv,
-                             MontoTotal, TipoOpeElectronica, FechaDocumento, FechaProceso, FechaCancelacion, UsuarioID, EmpresaID)
-    VALUES (p_TipoIngresoID, p_TipoDocumentoID, p_SerieDoc, p_NumeroDoc, p_PersonaID, NULLIF(p_TipoPersonaID, ''),
-            NULLIF(p_ProveedorClienteID, 0), p_CajaID, p_SucursalID, p_TipoFondoID, p_MedioPagoID, p_MonedaID, p_TipoCambio,
-            NULLIF(p_BancoID, ''), NULLIF(p_CuentaBancoID, 0), p_NroCheque, NULLIF(p_NroTarjeta, ''), NULLIF(p_TipoTarjetaID, 0),
-            p_NroDocRef, NULLIF(p_SolicitudID, 0), p_BaseImponible, p_PorIgv, p_MontoIgv, COALESCE(p_MontoTotal, 0),
-            p_TipoOpeElectronica, p_FechaDocumento, p_FechaProceso, p_FechaCancelacion, p_UsuarioID, p_EmpresaID)
-    RETURNING IngresoID INTO v_id;
-    RETURN v_id;
-END;
-$$;
-
--- Registra una línea del ingreso y devuelve su número.
-CREATE FUNCTION dbo.uspIngresoDetalleInsert(p_IngresoID integer, p_PlanPagoID integer, p_TasaID integer, p_ConceptoID varchar,
-                                            p_CuentaID integer, p_NroCuota integer, p_Descripcion varchar, p_Cantidad numeric,
-                                            p_BaseImponible numeric, p_MontoIgv numeric, p_MonACobrarPrecio numeric,
-                                            p_MontoCobrado numeric)
-RETURNS numeric
-LANGUAGE plpgsql AS $$
-DECLARE
-    v_id integer;
-BEGIN
-    INSERT INTO dbo.IngresoDetalle (IngresoID, PlanPagoID, TasaID, ConceptoID, CuentaID, NroCuota, Descripcion, Cantidad,
-                                    BaseImponible, MontoIgv, MonACobrarPrecio, MontoCobrado)
-    VALUES (p_IngresoID, NULLIF(p_PlanPagoID, 0), NULLIF(p_TasaID, 0), NULLIF(p_ConceptoID, ''), p_CuentaID, p_NroCuota,
-            p_Descripcion, COALESCE(p_Cantidad, 1), p_BaseImponible, p_MontoIgv, p_MonACobrarPrecio, COALESCE(p_MontoCobrado, 0))
-    RETURNING IngresoDetalleID INTO v_id;
-    RETURN v_id;
 END;
 $$;
 

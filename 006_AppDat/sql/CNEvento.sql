@@ -1,5 +1,5 @@
 -- Procedimientos que llama CNEvento: eventos, comunicados, videos y bolsa de trabajo, y sus
--- destinatarios (el SQL que arma el código lo ejecuta uspEsquemaTablaSQL, en CNFondo.sql).
+-- destinatarios (el SQL que arma el código lo ejecuta uspEsquemaTablaSQL, en CNAsistencias.sql).
 SET search_path = dbo, jet, public;
 
 -- Eventos con una fila por destinatario (o una sola si no tiene): quién es, su declaración de pago

@@ -16,7 +16,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- Trámites con el alumno, su carrera (la de la matrícula del trámite), el tipo, el estado, el
--- aprobador, el encargado y la última anotación. Cada filtro en 0 o NULL no filtra; la persona
+-- aprobador, el encargado (quien lo aprueba mientras nadie se lo asigne) y la última anotación. Cada filtro en 0 o NULL no filtra; la persona
 -- filtra los trámites que aprueba o que tiene asignados; las fechas, el día del trámite.
 CREATE OR REPLACE FUNCTION dbo.uspGetTramite(p_AlumnoID integer, p_TramiteID integer, p_PersonaIDAprobatoria integer,
                                              p_Desde timestamp, p_Hasta timestamp, p_SucursalID integer, p_EmpresaID varchar)
@@ -36,7 +36,7 @@ LANGUAGE sql STABLE AS $$
            COALESCE(t.Observacion, '')::varchar, t.ObservacionGeneral, t.EstadoTramiteID, es.Descripcion, t.AprobadoDenegado,
            t.PersonalIDAprobatoria,
            (RTRIM(pa.ApellidoPaterno) || ' ' || RTRIM(pa.ApellidoMaterno) || ' ' || RTRIM(pa.NombresPersonal))::varchar,
-           t.PersonaIDEncargada,
+           COALESCE(t.PersonaIDEncargada, t.PersonalIDAprobatoria),
            (RTRIM(pe.ApellidoPaterno) || ' ' || RTRIM(pe.ApellidoMaterno) || ' ' || RTRIM(pe.NombresPersonal))::varchar,
            (SELECT r.DescripcionAnotacion FROM dbo.TramiteRevision r WHERE r.TramiteID = t.TramiteID
              ORDER BY r.FechaHoraRevision DESC, r.TramiteRevisionID DESC LIMIT 1),
@@ -50,12 +50,12 @@ LANGUAGE sql STABLE AS $$
       LEFT JOIN dbo.TablaGenerica es ON es.Identificador = 'ESTTRA' AND es.CampoID = t.EstadoTramiteID AND es.EmpresaID = t.EmpresaID
       LEFT JOIN dbo.TablaGenerica td ON td.Identificador = 'TIPDOC' AND td.CampoID = t.TipoDocumentoID AND td.EmpresaID = t.EmpresaID
       LEFT JOIN jet.Personal pa ON pa.PersonalID = t.PersonalIDAprobatoria
-      LEFT JOIN jet.Personal pe ON pe.PersonalID = t.PersonaIDEncargada
+      LEFT JOIN jet.Personal pe ON pe.PersonalID = COALESCE(t.PersonaIDEncargada, t.PersonalIDAprobatoria)
      WHERE t.EmpresaID = p_EmpresaID
        AND (COALESCE(p_AlumnoID, 0) = 0 OR t.AlumnoID = p_AlumnoID)
        AND (COALESCE(p_TramiteID, 0) = 0 OR t.TramiteID = p_TramiteID)
        AND (COALESCE(p_PersonaIDAprobatoria, 0) = 0 OR t.PersonalIDAprobatoria = p_PersonaIDAprobatoria
-            OR t.PersonaIDEncargada = p_PersonaIDAprobatoria)
+            OR COALESCE(t.PersonaIDEncargada, t.PersonalIDAprobatoria) = p_PersonaIDAprobatoria)
        AND (p_Desde IS NULL OR t.FechaTramite::date >= p_Desde::date)
        AND (p_Hasta IS NULL OR t.FechaTramite::date <= p_Hasta::date)
        AND (COALESCE(p_SucursalID, 0) = 0 OR t.SucursalID = p_SucursalID)
@@ -90,23 +90,6 @@ LANGUAGE sql STABLE AS $$
                                     AND es.EmpresaID = r.EmpresaID
      WHERE r.TramiteID = p_TramiteID
      ORDER BY r.FechaHoraRevision, r.TramiteRevisionID;
-$$;
-
--- Nuevo trámite, pendiente ('1') y a cargo de quien lo aprueba. Devuelve su TramiteID.
-CREATE OR REPLACE FUNCTION dbo.uspTramiteInsert(p_AlumnoID integer, p_TipoDocumentoID varchar, p_TipoOrigenID varchar,
-                                                p_NroDocumento varchar, p_SerieDoc varchar, p_NumeroDoc integer,
-                                                p_MotivoID varchar, p_FechaTramite timestamp, p_Observacion varchar,
-                                                p_UsuarioID integer, p_PersonalIDAprobatoria integer, p_IngresoID integer,
-                                                p_UsuarioModID integer, p_SucursalID smallint, p_EmpresaID varchar)
-RETURNS integer
-LANGUAGE sql AS $$
-    INSERT INTO dbo.Tramite (AlumnoID, TipoDocumentoID, TipoOrigenID, NroDocumento, SerieDoc, NumeroDoc, MotivoID, FechaTramite,
-                             Observacion, EstadoTramiteID, PersonalIDAprobatoria, PersonaIDEncargada, IngresoID, SucursalID,
-                             UsuarioID, UsuarioModID, EmpresaID)
-    VALUES (p_AlumnoID, p_TipoDocumentoID, p_TipoOrigenID, p_NroDocumento, p_SerieDoc, p_NumeroDoc::varchar, p_MotivoID,
-            COALESCE(p_FechaTramite, LOCALTIMESTAMP), p_Observacion, '1', NULLIF(p_PersonalIDAprobatoria, 0),
-            NULLIF(p_PersonalIDAprobatoria, 0), p_IngresoID, p_SucursalID, p_UsuarioID, p_UsuarioModID::varchar, p_EmpresaID)
-    RETURNING TramiteID;
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.uspTramiteUpdate(p_TramiteID integer, p_TipoDocumentoID varchar, p_MotivoID varchar,
@@ -176,16 +159,17 @@ LANGUAGE sql AS $$
             p_Observaciones, p_AprobadoDenegado, p_UsuarioID, p_SucursalID, p_EmpresaID);
 $$;
 
--- Un día de permiso ('T') o de inasistencia justificada ('JUS') que concede el trámite.
+-- Un día de permiso ('T') o de inasistencia justificada ('JUS') que concede el trámite, pendiente ('P')
+-- de aplicarse al registro de asistencia.
 CREATE OR REPLACE FUNCTION dbo.uspTramiteInasistenciaInsert(p_TramiteID integer, p_MatriculaID integer, p_AlumnoID integer,
                                                             p_FechaSesion timestamp, p_Justificacion varchar, p_TipoPermisoID varchar,
                                                             p_UsuarioID integer, p_SucursalID smallint, p_EmpresaID varchar)
 RETURNS void
 LANGUAGE sql AS $$
-    INSERT INTO dbo.TramiteInasistencia (TramiteID, MatriculaID, AlumnoID, FechaSesion, Justificacion, TipoPermisoID, UsuarioID,
+    INSERT INTO dbo.TramiteInasistencia (TramiteID, MatriculaID, AlumnoID, FechaInasistencia, Descripcion, TipoPermisoID, UsuarioID,
                                          SucursalID, EmpresaID)
-    VALUES (p_TramiteID, p_MatriculaID, p_AlumnoID, p_FechaSesion, p_Justificacion, p_TipoPermisoID, p_UsuarioID, p_SucursalID,
-            p_EmpresaID);
+    VALUES (p_TramiteID, NULLIF(p_MatriculaID, 0), p_AlumnoID, p_FechaSesion, p_Justificacion, p_TipoPermisoID, p_UsuarioID,
+            p_SucursalID, p_EmpresaID);
 $$;
 
 -- Cuota que toca el trámite: con sus montos o fechas de antes y después.
@@ -269,39 +253,17 @@ LANGUAGE sql AS $$
      WHERE MatriculaID = p_MatriculaID AND EmpresaID = p_EmpresaID;
 $$;
 
--- Notas y asistencias del alumno que se borran al cambiarlo de ciclo, turno o sección (listas de IDs
--- "12,40"). Las tablas son de los módulos de notas y de asistencia.
-CREATE OR REPLACE FUNCTION dbo.uspMateriasConNotasAlumnoDelete(p_CadNota varchar, p_UsuarioID integer)
-RETURNS void
-LANGUAGE plpgsql AS $$
-BEGIN
-    DELETE FROM dbo.RegistroNotasDetalle
-     WHERE RegistroNotasDetalleID::text = ANY (string_to_array(replace(COALESCE(p_CadNota, ''), ' ', ''), ','));
-END;
-$$;
-
-CREATE OR REPLACE FUNCTION dbo.uspMateriasConAsistenciasAlumnoDelete(p_CadAsistencia varchar, p_UsuarioID integer)
-RETURNS void
-LANGUAGE plpgsql AS $$
-BEGIN
-    DELETE FROM dbo.RegistroAsistenciaDetalle
-     WHERE RegistroAsistenciaDetalleID::text = ANY (string_to_array(replace(COALESCE(p_CadAsistencia, ''), ' ', ''), ','));
-END;
-$$;
-
--- Justifica las inasistencias del alumno de la lista de detalles de asistencia ("7,9,15"; "0" ninguna).
+-- Justifica ('J') las inasistencias del alumno de la lista de detalles de asistencia ("7,9,15"; "0" ninguna).
 CREATE OR REPLACE FUNCTION dbo.uspAsistenciaDetalleJustificacionUpdate(p_TramiteID integer, p_Justificacion varchar,
                                                                        p_FechaDesde timestamp, p_FechaHasta timestamp,
                                                                        p_AlumnoID integer, p_CadDetalleAsistenciaID varchar,
                                                                        p_UsuarioID integer, p_SucursalID smallint, p_EmpresaID varchar)
 RETURNS void
-LANGUAGE plpgsql AS $$
-BEGIN
+LANGUAGE sql AS $$
     UPDATE dbo.RegistroAsistenciaDetalle
-       SET Justificacion = p_Justificacion
+       SET HorasAsistidas = 'J', DescripcionJustificacion = p_Justificacion, UsuarioModID = p_UsuarioID, FechaUltMod = LOCALTIMESTAMP
      WHERE AlumnoID = p_AlumnoID
        AND RegistroAsistenciaDetalleID::text = ANY (string_to_array(replace(COALESCE(p_CadDetalleAsistenciaID, ''), ' ', ''), ','));
-END;
 $$;
 
 -- Marca como justificada ('JUS') la entrada del alumno del día de la sesión.

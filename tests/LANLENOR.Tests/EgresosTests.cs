@@ -18,8 +18,9 @@ namespace LANLENOR.Tests
             return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
         }
 
-        // A till of its own on the seeded branch, open unless estadoSaldo says otherwise; the session works on it.
-        private static AppSession mlSesionConCaja(string estadoSaldo = null)
+        // A till of its own on the seeded branch, with its day open unless estadoSaldo says otherwise (a till
+        // never opened is closed); the session works on it.
+        private static AppSession mlSesionConCaja(string estadoSaldo = "A")
         {
             int cajaID = (int)BaseDatosLocal.Ejecutar(
                 "INSERT INTO dbo.Caja (NombreCaja, SucursalID, EmpresaID) VALUES ({0}, 1, {1}) RETURNING CajaID::integer",
