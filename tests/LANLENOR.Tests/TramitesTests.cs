@@ -168,7 +168,7 @@ namespace LANLENOR.Tests
             Assert.Equal("CERRADO", aprobado.DescripcionEstadoTramite);
             Assert.Equal("Procede", aprobado.ObservacionGeneral);
             Assert.Equal(35m, Convert.ToDecimal(BaseDatosLocal.Ejecutar(
-                "SELECT SUM(SaldoCuota)::integer FROM dbo.PlanPagoAlumno WHERE AlumnoID = {0} AND EstadoID = 'G'", alumnoID)));
+                "SELECT SUM(SaldoCuota)::integer FROM dbo.PlanPagoAlumno WHERE AlumnoID = {0}", alumnoID)));
 
             // Observar: sin observación no se deniega; con ella el trámite queda denegado.
             Assert.False(cn.mpActualizarObservacionGeneralDenegacion(new ENTTramite { TramiteID = denegar, ObservacionGeneral = "" }));
