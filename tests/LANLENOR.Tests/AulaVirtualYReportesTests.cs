@@ -1260,6 +1260,9 @@ namespace LANLENOR.Tests
             var g = mlGrupo(2);
             mlSesion(g, 1, new DateTime(2024, 4, 2, 18, 0, 0), "S");
             var plan = mlPlan(g);
+            // El porcentaje de inasistencias que desaprueba (00065), como lo configura la institución; CNLogin lo guarda en memoria.
+            mlEntero("UPDATE dbo.ConfiguracionSistema SET Valor = '30' WHERE EmpresaID = {0} AND Codigo = '00065' RETURNING 1", BaseDatosLocal.Empresa);
+            CNLogin.pConfiguracionSistema = null;
 
             var registro = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerRegistroEvaluacion(plan);
 
