@@ -1273,6 +1273,27 @@ namespace LANLENOR.Tests
             Assert.All(registro, x => Assert.StartsWith("SALSAS", x.NombreMateria));
         }
 
+        [Fact]
+        public void LaConciliacionBancariaDaUnMovimientoPorCuentaDelBancoConElIngresoAlHaber()
+        {
+            string nro = mlNroUnico();
+            int fondo = mlEntero("INSERT INTO dbo.Fondo (TipoFondoID, MonedaID, NombreFondo, CtaCte, EmpresaID) VALUES ('BANCOS', 'PEN', 'CTA CORRIENTE', {0}, {1}) " +
+                "RETURNING FondoID", "191-" + nro, BaseDatosLocal.Empresa);
+            var dia = new DateTime(2019, 7, 15);
+            foreach (var monto in new[] { 500m, 120m })
+            {
+                mlEntero("INSERT INTO dbo.Ingreso (TipoDocumentoID, SerieDoc, NumeroDoc, CuentaBancoID, MontoTotal, FechaDocumento, EstadoID, EmpresaID) " +
+                    "VALUES (1, 'F001', {0}, {1}, {2}, {3}, 'A', {4}) RETURNING IngresoID", mlNroUnico(), fondo, monto, dia, BaseDatosLocal.Empresa);
+            }
+
+            var filas = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerDatosConciliacionBancaria(dia, dia);
+
+            var cuenta = filas.Single(x => x.NombreCuentaBanco == "191-" + nro + "-CTA CORRIENTE");
+            Assert.Equal("Ingreso", cuenta.TipoCompraOVenta);
+            Assert.Contains(cuenta.Haber, new[] { 500m, 120m });
+            Assert.Equal(dia.ToShortDateString(), cuenta.FechaString);
+        }
+
         #endregion
     }
 }
