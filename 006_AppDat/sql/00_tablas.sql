@@ -1204,6 +1204,11 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasSubsanacion (
     UnidadID                smallint,
     AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
     Nota                    integer,
+    TipoID                  varchar(3),
+    DocenteID               integer,
+    FechaNota               timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1219,6 +1224,9 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasConvalidacion (
     AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
     Nota                    numeric(5,2),
     Observaciones           varchar(250),
+    FechaNota               timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1619,5 +1627,90 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
     CuentaID                integer,
     Editable                boolean      NOT NULL DEFAULT true,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo G: notas (registros de notas de una unidad de un grupo y materia, sus criterios de
+-- evaluación, la nota de cada alumno por criterio, y las actas de subsanación con su pago)
+-- ============================================================================================
+-- Cabecera: una unidad de la materia de un grupo (período, carrera, ciclo, turno y sección) con su
+-- docente, su peso y sus fechas (la carga de notas se controla por ellas).
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotas (
+    RegistroNotasID         serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint     NOT NULL,
+    PesoUnidad              numeric(5,2) NOT NULL DEFAULT 0,
+    DescripcionUnidad       varchar(150),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Criterio de evaluación de una cabecera; TipoCriterioID es la forma de evaluación (sus códigos
+-- vienen de HardData), UnidadDesempenioID el indicador de competencia que evalúa, si lo hay.
+CREATE TABLE IF NOT EXISTS dbo.CriterioNota (
+    CriterioID              serial       PRIMARY KEY,
+    RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
+    UnidadID                smallint     NOT NULL,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    DescripcionCriterio     varchar(250),
+    PesoCriterio            numeric(5,2) NOT NULL DEFAULT 0,
+    TipoCriterioID          varchar(10),
+    PesoTipoCriterio        numeric(5,2) NOT NULL DEFAULT 0,
+    FechaProgramada         timestamp,
+    CriterioIDPadre         integer,
+    UnidadDesempenioID      integer      REFERENCES dbo.IndicadorCompetencia,
+    Observaciones           varchar(250),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Nota de un alumno en un criterio (FechaNota: cuándo la cargó PersonalID).
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalleGen (
+    RegistroNotasDetalleID  serial       PRIMARY KEY,
+    RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
+    CriterioID              integer      NOT NULL REFERENCES dbo.CriterioNota ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    Nota                    numeric(5,2),
+    FechaNota               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    PersonalID              integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid(),
+    UNIQUE (CriterioID, AlumnoID)
+);
+
+-- Pago (ingreso de caja) y número de acta con que el alumno rinde la subsanación de una materia.
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasSubsaIngreso (
+    RegistroNotasSubsaIngresoID serial   PRIMARY KEY,
+    TipoID                  varchar(3),
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    IngresoID               integer      NOT NULL,
+    NroActa                 varchar(30)  NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -22,3 +22,114 @@ LANGUAGE sql STABLE AS $$
             OR x.CarreraID::text = ANY (string_to_array(replace(p_ListaCarreras, ' ', ''), ',')))
      ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, x.CarreraID;
 $$;
+
+-- Módulo G
+-- Control de la carga de notas (GradeLoadLogForm): por cada criterio de los registros del período
+-- (docente 0: todos; unidad 0: todas; con fechas, los criterios programados entre ellas), cuántos
+-- alumnos tienen nota (CantidadED) y cuántos llevan la materia en el grupo; solo los criterios con a lo
+-- más CantNotasCargadas notas cargadas.
+CREATE OR REPLACE FUNCTION dbo.uspGetCriterioNotasFechaCarga(p_PeriodoID integer, p_DocenteID integer, p_FechaInicio timestamp,
+    p_FechaFin timestamp, p_CantNotasCargadas integer, p_UnidadID smallint, p_CodEmpresa varchar)
+RETURNS TABLE ("AliasSeccion" varchar, "CantidadED" integer, "CarreraID" integer, "CursoID" integer,
+               "DescriTipoCriterio" varchar, "NombreModulo" varchar, "PeriodoID" integer, "SeccionID" varchar,
+               "SemestreID" varchar, "TipoCriterio" varchar, "TotalEstudiantes" numeric)
+LANGUAGE sql STABLE AS $$
+    SELECT x.* FROM (
+        SELECT r.SeccionID AS AliasSeccion,
+               (SELECT COUNT(*) FROM dbo.RegistroNotasDetalleGen n WHERE n.CriterioID = c.CriterioID AND n.Nota IS NOT NULL)::integer AS CantidadED,
+               r.CarreraID::integer, r.MateriaID::integer, c.TipoCriterioID, NULL::varchar, r.PeriodoID::integer, r.SeccionID,
+               r.SemestreID::varchar, c.TipoCriterioID,
+               (SELECT COUNT(DISTINCT m.AlumnoID) FROM dbo.Matricula m
+                  JOIN dbo.MatriculaDetalle d ON d.MatriculaID = m.MatriculaID AND d.MateriaID = r.MateriaID
+                 WHERE m.EmpresaID = r.EmpresaID AND m.PeriodoID = r.PeriodoID AND m.CarreraID = r.CarreraID
+                   AND m.SemestreID = r.SemestreID AND m.TurnoID = r.TurnoID
+                   AND BTRIM(m.SeccionID) = BTRIM(r.SeccionID))::numeric
+          FROM dbo.RegistroNotas r
+          JOIN dbo.CriterioNota c ON c.RegistroNotasID = r.RegistroNotasID
+         WHERE r.EmpresaID = p_CodEmpresa
+           AND r.PeriodoID = p_PeriodoID
+           AND (COALESCE(p_DocenteID, 0) = 0 OR r.DocenteID = p_DocenteID)
+           AND (COALESCE(p_UnidadID, 0) = 0 OR r.UnidadID = p_UnidadID)
+           AND (p_FechaInicio IS NULL OR c.FechaProgramada >= p_FechaInicio)
+           AND (p_FechaFin IS NULL OR c.FechaProgramada < p_FechaFin + interval '1 day')
+         ORDER BY r.CarreraID, r.SemestreID, r.MateriaID, r.UnidadID, c.OrdenID) x
+     WHERE x.CantidadED <= COALESCE(p_CantNotasCargadas, 0);
+$$;
+
+-- Materias a cargo: las que el alumno desaprobó (historial RPB) en los períodos de la lista ("3,4")
+-- y no aprobó después; carrera, ciclo, materia y alumno en 0 no filtran, el estado de matrícula vacío
+-- tampoco.
+CREATE OR REPLACE FUNCTION dbo.uspGetAlumnosMateriasPendientes(p_ListaPeriodoID varchar, p_CarreraID integer, p_SemestreID integer,
+    p_MateriaID smallint, p_AlumnoID integer, p_EstadoIDMatricula varchar, p_CodEmpresa varchar)
+RETURNS TABLE ("AlumnoID" integer, "ApellidoMaterno" varchar, "ApellidoPaterno" varchar, "CarreraID" integer,
+               "CodigoUniversitario" varchar, "EstadoMatriculaID" varchar, "MateriaID" smallint, "NombreCarrera" varchar,
+               "NombreMateria" varchar, "NombrePeriodo" varchar, "NombresAlumno" varchar, "NotaFinalSemestre" numeric,
+               "PeriodoID" integer, "SemestreID" integer, "TelefonoFijo" varchar, "TelefonoMovil" varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT h.AlumnoID, a.ApellidoMaterno, a.ApellidoPaterno, h.CarreraID::integer, c.CodigoUniversitario,
+           COALESCE(h.EstadoMatriculaID, m.EstadoID), h.MateriaID, c.NombreCarrera, ma.NombreMateria, p.NombrePeriodo,
+           (RTRIM(a.ApellidoPaterno) || ' ' || RTRIM(a.ApellidoMaterno) || ' ' || RTRIM(a.Nombres))::varchar,
+           COALESCE(h.NotaFinalSemestre, 0), h.PeriodoID::integer, COALESCE(h.SemestreIDMateria, h.SemestreID, 0)::integer,
+           a.TelefonoFijo, a.TelefonoMovil
+      FROM dbo.AlumnoHistorico h
+      JOIN dbo.Alumno a ON a.AlumnoID = h.AlumnoID
+      JOIN dbo.Carrera c ON c.CarreraID = h.CarreraID
+      LEFT JOIN dbo.Materia ma ON ma.MateriaID = h.MateriaID
+      LEFT JOIN dbo.Periodo p ON p.PeriodoID = h.PeriodoID
+      LEFT JOIN dbo.Matricula m ON m.MatriculaID = h.MatriculaID
+     WHERE h.EmpresaID = p_CodEmpresa
+       AND h.EstadoFinal = 'RPB'
+       AND (COALESCE(BTRIM(p_ListaPeriodoID), '') = ''
+            OR h.PeriodoID::text = ANY (string_to_array(regexp_replace(p_ListaPeriodoID, '\s', '', 'g'), ',')))
+       AND (COALESCE(p_CarreraID, 0) = 0 OR h.CarreraID = p_CarreraID)
+       AND (COALESCE(p_SemestreID, 0) = 0 OR COALESCE(h.SemestreIDMateria, h.SemestreID) = p_SemestreID)
+       AND (COALESCE(p_MateriaID, 0) = 0 OR h.MateriaID = p_MateriaID)
+       AND (COALESCE(p_AlumnoID, 0) = 0 OR h.AlumnoID = p_AlumnoID)
+       AND (COALESCE(BTRIM(p_EstadoIDMatricula), '') = '' OR COALESCE(h.EstadoMatriculaID, m.EstadoID) = BTRIM(p_EstadoIDMatricula))
+       AND NOT EXISTS (SELECT 1 FROM dbo.AlumnoHistorico x
+                        WHERE x.AlumnoID = h.AlumnoID AND x.CarreraID = h.CarreraID AND x.MateriaID = h.MateriaID
+                          AND x.EstadoFinal = 'APB' AND x.PeriodoID >= h.PeriodoID AND x.EmpresaID = h.EmpresaID)
+     ORDER BY a.ApellidoPaterno, a.ApellidoMaterno, a.Nombres, h.PeriodoID, h.MateriaID;
+$$;
+
+-- Notas por competencias: las notas del grupo en criterios que evalúan un indicador de competencia
+-- (CriterioNota.UnidadDesempenioID), con el indicador como tipo de criterio; NotaPCA es el promedio
+-- del alumno en el indicador dentro de la unidad, NotaUnidad su promedio en la unidad y NotaFinal el
+-- promedio de sus unidades.
+CREATE OR REPLACE FUNCTION dbo.uspGetNotasAlumnosXCompetencias(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer,
+    p_MateriaID smallint, p_TurnoID integer, p_SeccionID varchar, p_AlumnoID integer, p_UnidadID smallint, p_CodEmpresa varchar)
+RETURNS TABLE ("AlumnoID" integer, "CantidadCriterios" integer, "CarreraID" smallint, "Condicion" varchar,
+               "CondicionMatriculaID" varchar, "CriterioID" integer, "DescripcionCondicionMatricula" varchar,
+               "DescripcionCriterio" varchar, "DescripcionEstadoMatricula" varchar, "DescripcionTipoCriterio" varchar,
+               "DocenteID" integer, "Edad" integer, "FechaNacimiento" timestamp, "MateriaID" smallint, "MatriculaID" integer,
+               "NombreMateria" varchar, "NombresAlumno" varchar, "NombresDocente" varchar, "Nota" varchar,
+               "NotaCalculada" numeric, "NotaCargada" numeric, "NotaFinal" varchar, "NotaPCA" varchar, "NotaUnidad" varchar,
+               "NroDocumento" varchar, "OrdenID" smallint, "OrdenRegistro" integer, "OrdenTipoCriterio" integer,
+               "PeriodoFin" timestamp, "PeriodoID" integer, "PeriodoInicio" timestamp, "PesoCriterio" smallint,
+               "PesoTipoCriterio" smallint, "PesoUnidad" smallint, "PorcentajeAsistencia" varchar, "RegistroNotasID" integer,
+               "SeccionID" varchar, "SemestreID" integer, "Sexo" varchar, "TipoCalificacion" varchar, "TipoCriterioID" varchar,
+               "TituloModulo" varchar, "TurnoID" integer, "UnidadID" smallint)
+LANGUAGE sql STABLE AS $$
+    WITH g AS (SELECT n.*, c.UnidadDesempenioID, ic.NombreIndicadorCompetencia
+                 FROM dbo.uspGetRegistroNotasAll(p_PeriodoID, p_SemestreID, p_CarreraID, p_MateriaID, p_TurnoID, p_SeccionID,
+                                                 p_AlumnoID, p_UnidadID, p_CodEmpresa) n
+                 JOIN dbo.CriterioNota c ON c.CriterioID = n."CriterioID"
+                 JOIN dbo.IndicadorCompetencia ic ON ic.IndicadorCompetenciaID = c.UnidadDesempenioID),
+         u AS (SELECT g."AlumnoID", g."MateriaID", g."UnidadID", AVG(g."Nota") AS NotaUnidad
+                 FROM g GROUP BY g."AlumnoID", g."MateriaID", g."UnidadID"),
+         f AS (SELECT u."AlumnoID", u."MateriaID", AVG(u.NotaUnidad) AS NotaFinal FROM u GROUP BY u."AlumnoID", u."MateriaID")
+    SELECT g."AlumnoID", g."CantidadCriterios", g."CarreraID"::smallint, g."Condicion", g."CondicionMatriculaID", g."CriterioID",
+           g."DescripcionCondicionMatricula", g."DescripcionCriterio", g."DescripcionEstadoMatricula",
+           g.NombreIndicadorCompetencia, g."DocenteID", g."Edad", g."FechaNacimiento", g."MateriaID", g."MatriculaID",
+           g."NombreMateria", g."NombresAlumno", g."NombresDocente", g."Nota"::varchar, g."NotaCalculada", g."NotaCargada",
+           ROUND(f.NotaFinal, 1)::varchar,
+           ROUND(AVG(g."Nota") OVER (PARTITION BY g."AlumnoID", g."MateriaID", g."UnidadID", g.UnidadDesempenioID), 1)::varchar,
+           ROUND(u.NotaUnidad, 1)::varchar,
+           g."NroDocumento", g."OrdenID", g."OrdenRegistro", g."OrdenTipoCriterio", g."PeriodoFin", g."PeriodoID",
+           g."PeriodoInicio", g."PesoCriterio", g."PesoTipoCriterio", g."PesoUnidad", g."PorcentajeAsistencia",
+           g."RegistroNotasID", g."SeccionID", g."SemestreID", g."Sexo", 'COMPETENCIAS'::varchar, g.UnidadDesempenioID::varchar,
+           g."TituloModulo", g."TurnoID", g."UnidadID"
+      FROM g
+      JOIN u ON u."AlumnoID" = g."AlumnoID" AND u."MateriaID" = g."MateriaID" AND u."UnidadID" = g."UnidadID"
+      JOIN f ON f."AlumnoID" = g."AlumnoID" AND f."MateriaID" = g."MateriaID";
+$$;
