@@ -303,7 +303,7 @@ namespace DevExpress.XtraEditors
             {
                 if (Fijando) return;
                 CambiarValor(Selector.Value, false);
-                Selector.CustomFormat = EsNulo(EditValue) ? " " : Formato();
+                Selector.CustomFormat = Vacio(EditValue) ? " " : Formato();
             };
             MostrarValor();
         }
@@ -316,6 +316,9 @@ namespace DevExpress.XtraEditors
 
         protected override void AlEditarTexto() { }
 
+        /// <summary>An empty text counts as no date, as the designers set it.</summary>
+        private static bool Vacio(object v) => EsNulo(v) || (v is string s && s.Trim().Length == 0);
+
         private string Formato()
         {
             var f = Properties.DisplayFormat.FormatString;
@@ -326,7 +329,7 @@ namespace DevExpress.XtraEditors
 
         protected override void MostrarValor()
         {
-            if (EsNulo(EditValue)) { Selector.CustomFormat = " "; return; }
+            if (Vacio(EditValue)) { Selector.CustomFormat = " "; return; }
             Selector.CustomFormat = Formato();
             var d = Convert.ToDateTime(EditValue);
             Selector.Value = d < Minimo ? Minimo : d;
@@ -341,7 +344,7 @@ namespace DevExpress.XtraEditors
         /// <summary>The value as a date (DateTime.MinValue when empty).</summary>
         public DateTime DateTime
         {
-            get => EsNulo(EditValue) ? DateTime.MinValue : Convert.ToDateTime(EditValue);
+            get => Vacio(EditValue) ? DateTime.MinValue : Convert.ToDateTime(EditValue);
             set => EditValue = value;
         }
 
