@@ -39,9 +39,15 @@ internal static class TemplateResources
         get { return new byte[0]; }
     }
 
+    /// <summary>The consolidated grade sheet's template: a blank workbook whose first sheet GradeSheetForm fills.</summary>
     internal static byte[] GetGradeSheetTemplate()
     {
-        return new byte[0];
+        using (System.IO.Stream plantilla = typeof(TemplateResources).Assembly.GetManifestResourceStream("GradeSheetTemplate.xlsx"))
+        using (System.IO.MemoryStream bytes = new System.IO.MemoryStream())
+        {
+            plantilla.CopyTo(bytes);
+            return bytes.ToArray();
+        }
     }
 
     internal static byte[] oxi()

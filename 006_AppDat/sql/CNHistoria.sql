@@ -210,7 +210,8 @@ LANGUAGE sql STABLE AS $$
      ORDER BY s.AlumnoID, s.MateriaID, s.UnidadID;
 $$;
 
--- Convalidaciones registradas; el carácter genérico es la sección (un espacio: todas).
+-- Convalidaciones registradas; el carácter genérico es la sección (un espacio o "0", el valor inicial de la lista
+-- de secciones que CNReportes pone por una vacía: todas).
 CREATE OR REPLACE FUNCTION dbo.uspGetRegistroNotaConvalidacion(p_PeriodoID integer, p_SemestreID integer, p_CarreraID integer,
     p_PvMateriaID integer, p_TurnoID integer, p_CaracterGenerico varchar, p_AlumnoID integer, p_CodEmpresa varchar)
 RETURNS TABLE ("AlumnoID" integer, "CarreraID" smallint, "MateriaID" smallint, "NombreMateria" varchar, "NombresAlumno" varchar,
@@ -231,7 +232,7 @@ LANGUAGE sql STABLE AS $$
        AND (COALESCE(p_CarreraID, 0) = 0 OR r.CarreraID = p_CarreraID)
        AND (COALESCE(p_PvMateriaID, 0) = 0 OR r.MateriaID = p_PvMateriaID)
        AND (COALESCE(p_TurnoID, 0) = 0 OR r.TurnoID = p_TurnoID)
-       AND (COALESCE(trim(p_CaracterGenerico), '') = '' OR r.SeccionID = p_CaracterGenerico)
+       AND (COALESCE(trim(p_CaracterGenerico), '') IN ('', '0') OR r.SeccionID = p_CaracterGenerico)
        AND (COALESCE(p_AlumnoID, 0) = 0 OR r.AlumnoID = p_AlumnoID)
      ORDER BY r.AlumnoID, r.MateriaID;
 $$;
