@@ -334,5 +334,56 @@ namespace LANLENOR.Tests
             Assert.True(cn.mpGrabarSubsanacionIngreso(pago), string.Join(";", s.ErrorMsg));
             Assert.Equal(77, (int)BaseDatosLocal.Ejecutar("SELECT IngresoID FROM dbo.RegistroNotasSubsaIngreso WHERE NroActa = {0}", pago.NroActa));
         }
+
+        [Fact]
+        public void LasNotasDelGrupoSeLeenPorAlumnoConSuMateriaDocenteYCriterios()
+        {
+            var g = mlGrupo(2);
+            var s = BaseDatosLocal.Sesion();
+            var criterios = mlCrearCriterios(g, 1);
+            Assert.True(mlCargarNotas(g, criterios.Single(c => c.TipoCriterioID == "P"), new CNNotasDetalle(s), 12m, 16m));
+            Assert.True(mlCargarNotas(g, criterios.Single(c => c.TipoCriterioID == "E"), new CNNotasDetalle(s), 14m));
+
+            // Las filas de notas con que calculan la consulta del grupo, el consolidado y la boleta.
+            var filas = new CNReportes(s).mpObtenerNotasAlumnosAlumnoYGrupoGen(g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID,
+                0, 0, null, CNEnumeraciones.enTipoReporte.enReportePorActaUnidad);
+            Assert.Equal(3, filas.Count);
+            var primera = filas.Single(f => f.AlumnoID == g.Alumnos[0] && f.TipoCriterioID == "P");
+            Assert.Equal("APAZA QUISPE ANA", primera.NombresAlumno);
+            Assert.Equal("COCINA BASICA", primera.NombreMateria);
+            Assert.False(string.IsNullOrEmpty(primera.NombresDocente));
+            Assert.Equal(12m, primera.NotaCargada);
+            Assert.Equal(1, primera.CantidadCriterios);
+            Assert.Equal(1, primera.CantidadUnidades);
+            Assert.Equal(1, primera.UnidadID);
+            Assert.Equal(16m, filas.Single(f => f.AlumnoID == g.Alumnos[1]).NotaCargada);
+
+            // Las de un alumno: solo las suyas.
+            var delAlumno = new CNReportes(s).mpObtenerNotasAlumnosAlumnoYGrupoGen(g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID,
+                g.Alumnos[1], 0, null, CNEnumeraciones.enTipoReporte.enReportePorAlumno);
+            Assert.Equal(16m, delAlumno.Single().NotaCargada);
+        }
+
+        [Fact]
+        public void LasMateriasACargoSonLasDesaprobadasQueNoSeAprobaronDespues()
+        {
+            var g = mlGrupo(2);
+            short otraMateria = Convert.ToInt16(BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.Materia (NombreMateria, CarreraID, EmpresaID) VALUES ('PASTELERIA', {0}, {1}) RETURNING MateriaID::integer",
+                g.CarreraID, BaseDatosLocal.Empresa));
+            const string historial = "INSERT INTO dbo.AlumnoHistorico (AlumnoID, PeriodoID, CarreraID, SemestreID, MateriaID, NotaFinalSemestre, EstadoFinal, EmpresaID) " +
+                                     "VALUES ({0}, {1}, {2}, 1, {3}, {4}, {5}, {6}) RETURNING HistoricoAlumnoID";
+            BaseDatosLocal.Ejecutar(historial, g.Alumnos[0], g.PeriodoID, g.CarreraID, g.MateriaID, 8m, "RPB", BaseDatosLocal.Empresa);
+            BaseDatosLocal.Ejecutar(historial, g.Alumnos[1], g.PeriodoID, g.CarreraID, g.MateriaID, 9m, "RPB", BaseDatosLocal.Empresa);
+            BaseDatosLocal.Ejecutar(historial, g.Alumnos[1], g.PeriodoID, g.CarreraID, g.MateriaID, 13m, "APB", BaseDatosLocal.Empresa);
+            BaseDatosLocal.Ejecutar(historial, g.Alumnos[1], g.PeriodoID, g.CarreraID, otraMateria, 15m, "APB", BaseDatosLocal.Empresa);
+
+            var pendientes = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerAlumnosConMateriasPendientes(g.PeriodoID.ToString(), g.CarreraID, 0, 0, 0, 'A', string.Empty, 0);
+
+            var fila = pendientes.Single();
+            Assert.Equal(g.Alumnos[0], fila.AlumnoID);
+            Assert.Equal("COCINA BASICA", fila.NombreMateria);
+            Assert.Equal(8m, fila.NotaFinalSemestre);
+        }
     }
 }
