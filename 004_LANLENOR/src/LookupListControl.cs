@@ -92,6 +92,18 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		base.mvLoad();
 		// Clearing first keeps a repeated load from adding the same rows twice.
 		searchResults.Clear();
+		if (kind == SearchKind.RegistroNotasDocentes || kind == SearchKind.AllStaff)
+		{
+			// Personal (el docente de los registros de notas, el del control de carga): la fila elegida queda en Staff.
+			StaffList = new CNPersonal(WinAppSession.pAppSession).mpObtenerPersonalAll().OrderBy(x => x.NombresCompletosPersonal)
+				.Select(x => new ENTPersonal { PersonalID = x.PersonalID, NroDocumento = x.NroDocumento, NombresCompletosPersonal = x.NombresCompletosPersonal }).ToList();
+			foreach (ENTPersonal personal in StaffList)
+			{
+				searchResults.Add(new BusquedaGeneral { ID = personal.PersonalID, Descripcion = personal.NroDocumento + " " + personal.NombresCompletosPersonal });
+			}
+			gridControl.DataSource = searchResults;
+			return;
+		}
 		if (kind != SearchKind.Instituciones)
 		{
 			// Only institutions carry a modular code, so every other kind hides that column.
@@ -316,7 +328,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	/// <summary>
 	/// Keeps the row chosen in the grid: the lists hold their rows in the grid's order, so the
-	/// row's index picks the career, subject or institution. Closes the flyout with OK.
+	/// row's index picks the career, subject, institution or staff member. Closes the flyout with OK.
 	/// </summary>
 	private void btOk_Click(object sender, EventArgs e)
 	{
@@ -331,6 +343,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 				Subject = Subjects[indice];
 			if (indice < Institutions.Count)
 				Institution = new ENTInstitucionEducativa { InstitucionID = Institutions[indice].InstitucionID, NombreInstitucion = Institutions[indice].NombreInstitucion };
+			if (indice < StaffList.Count)
+				Staff = StaffList[indice];
 		}
 		Form parent = this.ParentForm;
 		if (parent != null)
