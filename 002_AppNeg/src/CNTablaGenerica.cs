@@ -1235,6 +1235,26 @@ namespace AppNeg
 
                     return dtPeriodosAbiertos;
                 #endregion
+                #region "PERIODOS DEL SELECTOR DE GRUPOS"
+                // Los períodos del selector de grupos (StudyPlanSelector3): muestra Detalle y guarda
+                // PeriodoAcademico; pTiemposAdmisionCarreras, solo los abiertos.
+                case enTabla.pTiemposAdmision:
+                case enTabla.pTiemposAdmisionCarreras:
+                    DataTable dtTiempos = new DataTable();
+                    dtTiempos.Columns.Add("Detalle");
+                    dtTiempos.Columns.Add("PeriodoAcademico");
+                    CNPeriodo cngTiempos = new CNPeriodo(appSession);
+                    foreach (ENTPeriodo periodoTiempo in Opcion == enTabla.pTiemposAdmision ? cngTiempos.mpObtenerPeriodos() : cngTiempos.mpObtenerPeriodosAbiertos())
+                    {
+                        DataRow NewRow = dtTiempos.NewRow();
+                        NewRow["Detalle"] = periodoTiempo.NombrePeriodo.Trim();
+                        NewRow["PeriodoAcademico"] = periodoTiempo.PeriodoID;
+                        dtTiempos.Rows.Add(NewRow);
+                    }
+                    pCampoAMostrar = "Detalle";
+                    pCampoAGuardar = "PeriodoAcademico";
+                    return dtTiempos;
+                #endregion
                 #region "PERIODOS CERRADOS"
                 case enTabla.PeriodosCerrados:
                     CNPeriodo cngPeriodoCerrado = new CNPeriodo(appSession);

@@ -71,7 +71,8 @@ public sealed class StudentGradesForm2 : XtraFormRibbonBase
         #region Contexto
         this.cboCarrera.Properties.DataSource = entCarreras;
         this.cboCarrera.Properties.DisplayMember = "DescripcionCarrera";
-        this.cboCarrera.Properties.ValueMember = "PlanEstudiosID";
+        // The value is read as the career (LoadPeriods, mpMostrar).
+        this.cboCarrera.Properties.ValueMember = "CarreraID";
         // With an empty list nothing is selected and EditValue stays null.
         this.cboCarrera.ItemIndex = 0;
         #endregion
@@ -85,7 +86,7 @@ public sealed class StudentGradesForm2 : XtraFormRibbonBase
         List<ENTGetMatriculasAlumno_Result> entPeriodo = oCNMatricula.mpPeriodosMatriculadosXCarreraAlumno(this.lstMatricula, entCarrera);
         #region Contexto
         this.cboPeriodo.Properties.DataSource = entPeriodo;
-        this.cboPeriodo.Properties.DisplayMember = "DescripcionPeriodo";
+        this.cboPeriodo.Properties.DisplayMember = "NombrePeriodo";
         this.cboPeriodo.Properties.ValueMember = "PeriodoID";
         this.cboPeriodo.ItemIndex = 0;
         #endregion
