@@ -3,8 +3,8 @@
 SET search_path = dbo, jet, public;
 
 -- Ejecuta un guion armado por el código (varias instrucciones separadas por ";"). Las formas de
--- SQL Server que trae para la fecha del sistema pasan a la hora local; devuelve las filas afectadas
--- por la última instrucción.
+-- SQL Server que trae (la fecha del sistema, los nombres entre corchetes) pasan a las de PostgreSQL;
+-- devuelve las filas afectadas por la última instrucción.
 CREATE OR REPLACE FUNCTION dbo.uspEsquemaTablaSQL(p_Script varchar)
 RETURNS integer
 LANGUAGE plpgsql AS $$
@@ -14,6 +14,7 @@ DECLARE
 BEGIN
     v_SQL := regexp_replace(v_SQL, 'convert\s*\(\s*datetime\s*[,.]\s*''(getdate|sysdate)''\s*[,.]\s*\d+\s*\)', 'LOCALTIMESTAMP', 'gi');
     v_SQL := regexp_replace(v_SQL, 'getdate\s*\(\s*\)', 'LOCALTIMESTAMP', 'gi');
+    v_SQL := regexp_replace(v_SQL, '\[([^\]]*)\]', '\1', 'g');
     EXECUTE v_SQL;
     GET DIAGNOSTICS v_Filas = ROW_COUNT;
     RETURN v_Filas;
@@ -54,7 +55,7 @@ RETURNS TABLE ("AlumnoID" integer, "CantidadSesionesProgramadas" integer, "Carre
                "NombresCompletosAlumno" varchar)
 LANGUAGE sql STABLE AS $$
     SELECT d.AlumnoID,
-           (SELECT COUNT(*) FROM dbo.HorarioAcademico h
+           (SELECT COUNT(*) FROM PlanEstudios.HorarioAcademico h
               JOIN dbo.PlanEstudiosDetalle ped ON ped.PlanEstudiosDetalleID = h.PlanEstudiosDetalleID
               JOIN dbo.PlanEstudios pe ON pe.PlanEstudiosID = ped.PlanEstudiosID
              WHERE pe.PeriodoID = r.PeriodoID AND pe.CarreraID = r.CarreraID AND pe.SemestreID = r.SemestreID

@@ -66,6 +66,7 @@ LANGUAGE plpgsql AS $$
 DECLARE
     v_filas integer;
 BEGIN
+    DELETE FROM dbo.RegistroNotasDetalleGen WHERE CriterioID = p_CriterioID;
     DELETE FROM dbo.CriterioNota WHERE CriterioID = p_CriterioID;
     GET DIAGNOSTICS v_filas = ROW_COUNT;
     RETURN v_filas;

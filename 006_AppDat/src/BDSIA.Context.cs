@@ -7471,6 +7471,23 @@ namespace AppDat
             return mlEjecutarFuncion<uspGetPlantillaPlanPagoDetalle_Result>("uspGetPlantillaPlanPagoDetalle", plantillaIDParameter, codEmpresaParameter);
         }
     
+        public virtual ObjectResult<uspGetPlantillaPlanPagoPlanEstudios_Result> uspGetPlantillaPlanPagoPlanEstudios(Nullable<int> PlantillaID, Nullable<int> PlanEstudiosID, string CodEmpresa)
+        {
+            var plantillaIDParameter = PlantillaID.HasValue ?
+                new ObjectParameter("PlantillaID", PlantillaID) :
+                new ObjectParameter("PlantillaID", typeof(int));
+    
+            var planEstudiosIDParameter = PlanEstudiosID.HasValue ?
+                new ObjectParameter("PlanEstudiosID", PlanEstudiosID) :
+                new ObjectParameter("PlanEstudiosID", typeof(int));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<uspGetPlantillaPlanPagoPlanEstudios_Result>("uspGetPlantillaPlanPagoPlanEstudios", plantillaIDParameter, planEstudiosIDParameter, codEmpresaParameter);
+        }
+    
         public virtual ObjectResult<uspGetPolizaAlumno_Result> uspGetPolizaAlumno(Nullable<int> AlumnoID, Nullable<int> PolizaID, Nullable<int> PeriodoID, string CodEmpresa)
         {
             var alumnoIDParameter = AlumnoID.HasValue ?
@@ -16133,6 +16150,27 @@ namespace AppDat
                 new ObjectParameter("RolID", typeof(short));
     
             return mlEjecutarComando("uspRolDelete", rolIDParameter);
+        }
+    
+        public virtual ObjectResult<Nullable<short>> uspRolInsertUpdate(Nullable<short> RolID, string NombreRol, Nullable<short> SucursalID, string CodEmpresa)
+        {
+            var rolIDParameter = RolID.HasValue ?
+                new ObjectParameter("RolID", RolID) :
+                new ObjectParameter("RolID", typeof(short));
+    
+            var nombreRolParameter = NombreRol != null ?
+                new ObjectParameter("NombreRol", NombreRol) :
+                new ObjectParameter("NombreRol", typeof(string));
+    
+            var sucursalIDParameter = SucursalID.HasValue ?
+                new ObjectParameter("SucursalID", SucursalID) :
+                new ObjectParameter("SucursalID", typeof(short));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<Nullable<short>>("uspRolInsertUpdate", rolIDParameter, nombreRolParameter, sucursalIDParameter, codEmpresaParameter);
         }
     
         public virtual int uspSaldosCajaInsert(Nullable<short> CajaID, string TipoFondoID, Nullable<short> MedioPagoID, Nullable<int> UsuarioID, string MonedaID, Nullable<System.DateTime> FechaProceso, Nullable<decimal> SaldoInicial, Nullable<decimal> TipoCambio, Nullable<int> SucursalID, string ComentarioInicial, Nullable<int> UsuarioID2, string CodEmpresa)
