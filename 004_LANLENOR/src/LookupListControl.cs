@@ -94,7 +94,6 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		base.mvLoad();
 		// Clearing first keeps a repeated load from adding the same rows twice.
 		searchResults.Clear();
-<<<<<<< HEAD
 		if (kind == SearchKind.RegistroNotasDocentes || kind == SearchKind.AllStaff)
 		{
 			// Personal (el docente de los registros de notas, el del control de carga): la fila elegida queda en Staff.
@@ -107,8 +106,6 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 			gridControl.DataSource = searchResults;
 			return;
 		}
-||||||| e8001d2
-=======
 		if (kind == SearchKind.Student || kind == SearchKind.Alumno || kind == SearchKind.Alumnos || kind == SearchKind.UnAlumno)
 		{
 			// Alumnos: la fila elegida queda en Student (btOk_Click).
@@ -120,7 +117,6 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 			gridControl.DataSource = searchResults;
 			return;
 		}
->>>>>>> main
 		if (kind != SearchKind.Instituciones)
 		{
 			// Only institutions carry a modular code, so every other kind hides that column.
@@ -345,13 +341,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	/// <summary>
 	/// Keeps the row chosen in the grid: the lists hold their rows in the grid's order, so the
-<<<<<<< HEAD
-	/// row's index picks the career, subject, institution or staff member. Closes the flyout with OK.
-||||||| e8001d2
-	/// row's index picks the career, subject or institution. Closes the flyout with OK.
-=======
-	/// row's index picks the career, subject, institution or student. Closes the flyout with OK.
->>>>>>> main
+	/// row's index picks the career, subject, institution, student or staff member. Closes the flyout with OK.
 	/// </summary>
 	private void btOk_Click(object sender, EventArgs e)
 	{

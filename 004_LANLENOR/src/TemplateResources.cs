@@ -1,7 +1,8 @@
 /// <summary>
 /// Plantillas e imágenes ocultas: sus nombres no se pueden leer, así que cada plantilla es un
 /// arreglo vacío, cada imagen un mapa de bits en blanco y cada texto una cadena vacía. Las plantillas
-/// de libro que se leen por su nombre (actas, nómina, horario académico) son libros en blanco (Recursos/Plantillas).
+/// de libro que se leen por su nombre (actas, nómina, horario académico, consolidado de notas) son libros en blanco
+/// (Recursos/Plantillas).
 /// </summary>
 internal static class TemplateResources
 {
@@ -53,12 +54,7 @@ internal static class TemplateResources
     /// <summary>The consolidated grade sheet's template: a blank workbook whose first sheet GradeSheetForm fills.</summary>
     internal static byte[] GetGradeSheetTemplate()
     {
-        using (System.IO.Stream plantilla = typeof(TemplateResources).Assembly.GetManifestResourceStream("GradeSheetTemplate.xlsx"))
-        using (System.IO.MemoryStream bytes = new System.IO.MemoryStream())
-        {
-            plantilla.CopyTo(bytes);
-            return bytes.ToArray();
-        }
+        return mlPlantilla("GradeSheetTemplate");
     }
 
     internal static byte[] oxi()
