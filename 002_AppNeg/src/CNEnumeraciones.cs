@@ -317,8 +317,9 @@ namespace AppNeg
             Matriculado = enRegulares, Normal = enRegulares,
             Activo, EnCurso, Inscrito, Reservada, Todos, TODOS, enEliminada
         }
-        // La nómina pide con Activa a todos los alumnos del grupo, también los de matrícula libre.
-        public enum enEstadoMateria { enIncluirAlumnosCargo, enExcluirAlumnosCargo, enSoloAlumnosDeCargo, enNinguno, Aprobado = 5, Activa = enIncluirAlumnosCargo }
+        // La nómina pide con Activa a todos los alumnos del grupo, también los de matrícula libre; el
+        // consolidado de notas pide con Aprobado a los del grupo, como la nómina oficial.
+        public enum enEstadoMateria { enIncluirAlumnosCargo, enExcluirAlumnosCargo, enSoloAlumnosDeCargo, enNinguno, Aprobado = enExcluirAlumnosCargo, Activa = enIncluirAlumnosCargo }
         public enum enEstadoEstadoMatricula { enTodos, enSoloRegulares, enSoloAlumnosCargo, enSoloAdecuacion, Activo = 1, Pendiente = 10, Retirado, Vigente }
         public enum enProcesos
         {
