@@ -62,8 +62,8 @@ namespace LANLENOR.Tests
                     "VALUES ({0}, {1}, 'QUISPE', 'ANA', 'F', '2004-05-17', 'ana@correo.local', {2}) RETURNING AlumnoID",
                     mlNroUnico(), apellidos[i], BaseDatosLocal.Empresa);
                 int matricula = (int)BaseDatosLocal.Ejecutar(
-                    "INSERT INTO dbo.Matricula (AlumnoID, PeriodoID, CarreraID, SemestreID, TurnoID, SeccionID, PlanEstudiosID, FechaMatricula, EstadoID, EmpresaID) " +
-                    "VALUES ({0}, {1}, {2}, 1, 1, 'A', {3}, CURRENT_DATE, 'M', {4}) RETURNING MatriculaID",
+                    "INSERT INTO dbo.Matricula (AlumnoID, PeriodoID, CarreraID, SemestreID, TurnoID, SeccionID, PlanEstudiosID, FechaMatricula, EstadoID, ModoEstudioID, EmpresaID) " +
+                    "VALUES ({0}, {1}, {2}, 1, 1, 'A', {3}, CURRENT_DATE, '1', '1', {4}) RETURNING MatriculaID",
                     alumno, g.PeriodoID, g.CarreraID, plan, BaseDatosLocal.Empresa);
                 BaseDatosLocal.Ejecutar(
                     "INSERT INTO dbo.MatriculaDetalle (MatriculaID, MateriaID, SemestreID, TurnoID, SeccionID, EstadoMateriaID, EmpresaID) " +
@@ -384,6 +384,67 @@ namespace LANLENOR.Tests
             Assert.Equal(g.Alumnos[0], fila.AlumnoID);
             Assert.Equal("COCINA BASICA", fila.NombreMateria);
             Assert.Equal(8m, fila.NotaFinalSemestre);
+        }
+
+        [Fact]
+        public void ElControlDeCargaCuentaLasNotasDeCadaCriterioDelDocenteElegido()
+        {
+            var g = mlGrupo(3);
+            var criterios = mlCrearCriterios(g, 1);
+            Assert.True(mlCargarNotas(g, criterios.Single(c => c.TipoCriterioID == "P"), new CNNotasDetalle(BaseDatosLocal.Sesion()), 12m, 15m));
+            // El docente se elige en el buscador de personal, como en GradeLoadLogForm.
+            AppBase.WinAppSession.pAppSession = BaseDatosLocal.Sesion();
+            var buscador = new LookupListControl(LookupListControl.SearchKind.AllStaff, LookupListControl.SearchSource.None);
+            buscador.mvLoad();
+            var docente = buscador.StaffList.Single(x => x.PersonalID == 1);
+            var cn = new CNReportes(BaseDatosLocal.Sesion());
+
+            var todos = cn.mpControlCargaNotas(g.PeriodoID, docente.PersonalID, null, null, 9999, 0, CNEnumeraciones.enEstadoSINO.SI)
+                .Where(x => x.CarreraID == g.CarreraID).ToList();
+            Assert.Equal(2, todos.Count);
+            Assert.Equal(2, todos.Single(x => x.TipoCriterio == "P").CantidadED);
+            Assert.Equal(0, todos.Single(x => x.TipoCriterio == "E").CantidadED);
+            Assert.All(todos, x => Assert.Equal(3m, x.TotalEstudiantes));
+            Assert.All(todos, x => Assert.Equal("A(A)", x.AliasSeccion));
+            // Solo los criterios sin notas, y los de un día en que nada se programó.
+            Assert.Equal("E", cn.mpControlCargaNotas(g.PeriodoID, 1, null, null, 0, 0, CNEnumeraciones.enEstadoSINO.SI)
+                .Single(x => x.CarreraID == g.CarreraID).TipoCriterio);
+            Assert.DoesNotContain(cn.mpControlCargaNotas(g.PeriodoID, 1, DateTime.Today.AddDays(1), DateTime.Today.AddDays(1), 9999, 0,
+                CNEnumeraciones.enEstadoSINO.SI), x => x.CarreraID == g.CarreraID);
+        }
+
+        [Fact]
+        public void ElConsolidadoEligeElGrupoPorSuPeriodoYListaASusAlumnos()
+        {
+            var g = mlGrupo(2);
+            var s = BaseDatosLocal.Sesion();
+            // El selector de grupos del consolidado lista los períodos con Detalle y PeriodoAcademico.
+            var periodos = new CNTablaGenerica(s).mpLlenarTabla(enTabla.pTiemposAdmision);
+            Assert.Contains(periodos.Rows.Cast<System.Data.DataRow>(), r => Convert.ToString(r["PeriodoAcademico"]) == g.PeriodoID.ToString()
+                && !string.IsNullOrEmpty(Convert.ToString(r["Detalle"])));
+            // Los alumnos del grupo que el consolidado pide (matriculados, los del grupo).
+            var alumnos = new CNMatricula(s).mpObtenerAlumnosMatriculadosPorGrupo(g.PeriodoID, g.SemestreID, g.CarreraID, 0, g.TurnoID, g.SeccionID,
+                CNEnumeraciones.enEstadoMatricula.Matriculado, CNEnumeraciones.enEstadoMateria.Aprobado);
+            Assert.Equal(g.Alumnos.OrderBy(a => a), alumnos.Select(a => a.AlumnoID).OrderBy(a => a));
+        }
+
+        [Fact]
+        public void LaBoletaFiltraLosPeriodosPorLaCarreraDelAlumno()
+        {
+            var g = mlGrupo(1);
+            AppBase.WinAppSession.pAppSession = BaseDatosLocal.Sesion();
+            using (var boleta = new StudentGradesForm2(CNEnumeraciones.enEFSRT.sinEFSRT))
+            {
+                // Lo que hace la búsqueda del alumno (sbtAlumno_Click) al elegirlo.
+                var matriculas = new CNMatricula(AppBase.WinAppSession.pAppSession).mpMatriculasAlumno(g.Alumnos[0]);
+                typeof(StudentGradesForm2).GetField("lstMatricula", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(boleta, matriculas);
+                boleta.LoadCareers(matriculas);
+                var carrera = (DevExpress.XtraEditors.BaseEdit)typeof(StudentGradesForm2).GetField("cboCarrera", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(boleta);
+                var periodo = (DevExpress.XtraEditors.BaseEdit)typeof(StudentGradesForm2).GetField("cboPeriodo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(boleta);
+                Assert.Equal(g.CarreraID, Convert.ToInt16(carrera.EditValue));
+                typeof(StudentGradesForm2).GetMethod("LoadPeriods", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(boleta, null);
+                Assert.Equal(g.PeriodoID, Convert.ToInt16(periodo.EditValue));
+            }
         }
     }
 }
