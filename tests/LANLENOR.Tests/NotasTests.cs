@@ -446,5 +446,25 @@ namespace LANLENOR.Tests
                 Assert.Equal(g.PeriodoID, Convert.ToInt16(periodo.EditValue));
             }
         }
+
+        [Fact]
+        public void ElRegistroDeNotasYAsistenciasDelGrupoCuentaLoQueDescarga()
+        {
+            var g = mlGrupo(2);
+            var s = BaseDatosLocal.Sesion();
+            var vacio = new CNNotas(s).mpObtenerNotasAsistencias(g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, 0);
+            Assert.Equal(string.Empty, vacio.Msg);
+
+            var criterios = mlCrearCriterios(g, 1);
+            Assert.True(mlCargarNotas(g, criterios.Single(c => c.TipoCriterioID == "P"), new CNNotasDetalle(s), 13m, 17m));
+            var registro = new CNNotas(s).mpObtenerNotasAsistencias(g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, 0);
+
+            Assert.Equal(1, registro.CantidadNotasCabecera);
+            Assert.Equal(1, registro.CantidadNotas);
+            Assert.Equal(0, registro.CantidadAsistencias);
+            Assert.Equal("Se descargaron las referencias de las notas el registro." + Environment.NewLine + "Se descargaron las notas del registro." + Environment.NewLine, registro.Msg);
+            Assert.Equal(2, registro.ListaNotas.Count);
+            Assert.Equal("APAZA/QUISPE/ANA", registro.ListaNotas.Single(n => n.AlumnoID == g.Alumnos[0]).NombresCompletosAlumno);
+        }
     }
 }
