@@ -95,8 +95,9 @@ LANGUAGE sql STABLE AS $$
      ORDER BY d.PlanEstudiosDetalleID;
 $$;
 
--- Materias de los grupos de un período, carrera y semestre (turno 0 y sección vacía: todos; materia 0 y
--- docente 0: todos), con los datos del grupo. El registro de notas es de su propio módulo: va en 0.
+-- Materias de los grupos de un período, carrera y semestre (período, carrera, semestre o turno en 0 y
+-- sección vacía: todos, como los pide el asistente de registros de notas; materia 0 y docente 0: todos), con
+-- los datos del grupo. El registro de notas es de su propio módulo: va en 0.
 CREATE OR REPLACE FUNCTION dbo.uspGetPlanEstudiosDetalleXCamposTodos(p_PeriodoID integer, p_CarreraID integer, p_SemestreID integer,
                                                                      p_MateriaID smallint, p_TurnoID integer, p_SeccionID varchar,
                                                                      p_DocenteID integer, p_CodEmpresa varchar)
@@ -122,7 +123,8 @@ LANGUAGE sql STABLE AS $$
       LEFT JOIN dbo.Materia m ON m.MateriaID = d.MateriaID
       LEFT JOIN dbo.PensunDetalle pd ON pd.PensunID = pe.PensunID AND pd.SemestreID = pe.SemestreID AND pd.MateriaID = d.MateriaID
      WHERE pe.EmpresaID = p_CodEmpresa AND pe.EstadoID = 'A'
-       AND pe.PeriodoID = p_PeriodoID AND pe.CarreraID = p_CarreraID AND pe.SemestreID = p_SemestreID
+       AND (COALESCE(p_PeriodoID, 0) = 0 OR pe.PeriodoID = p_PeriodoID) AND (COALESCE(p_CarreraID, 0) = 0 OR pe.CarreraID = p_CarreraID)
+       AND (COALESCE(p_SemestreID, 0) = 0 OR pe.SemestreID = p_SemestreID)
        AND (COALESCE(p_TurnoID, 0) = 0 OR pe.TurnoID = p_TurnoID)
        AND (COALESCE(BTRIM(p_SeccionID), '-1') IN ('-1', '') OR BTRIM(pe.SeccionID) = BTRIM(p_SeccionID))
        AND (COALESCE(p_MateriaID, 0) = 0 OR d.MateriaID = p_MateriaID)
