@@ -1270,6 +1270,11 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasSubsanacion (
     UnidadID                smallint,
     AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
     Nota                    integer,
+    TipoID                  varchar(3),
+    DocenteID               integer,
+    FechaNota               timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1285,6 +1290,9 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasConvalidacion (
     AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
     Nota                    numeric(5,2),
     Observaciones           varchar(250),
+    FechaNota               timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -2111,16 +2119,31 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotas (
     TurnoID                 smallint,
     SeccionID               varchar(2),
     UnidadID                smallint,
+    DocenteID               integer,
+    PesoUnidad              numeric(5,2) NOT NULL DEFAULT 0,
+    DescripcionUnidad       varchar(150),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
-CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalle (
-    RegNotaDetalleID        serial       PRIMARY KEY,
+-- El detalle lleva el nombre con que lo escribe el código (CNNotasDetalle): FechaNota es cuándo cargó la
+-- nota PersonalID.
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalleGen (
+    RegistroNotasDetalleID  serial       PRIMARY KEY,
     RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
     AlumnoID                integer      NOT NULL,
     CriterioID              integer,
-    NotaAlumno              numeric(5,2),
-    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+    Nota                    numeric(5,2),
+    FechaNota               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    PersonalID              integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid(),
+    UNIQUE (CriterioID, AlumnoID)
 );
 
 
@@ -2620,5 +2643,53 @@ CREATE TABLE IF NOT EXISTS dbo.LogModNotas (
     NotaModificada          numeric(5,2),
     UsuarioID               integer,
     FechaModificacion       timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo G: notas (criterios de evaluación de los registros de notas, que con su detalle están en
+-- el módulo E, y las actas de subsanación con su pago)
+-- ============================================================================================
+-- Criterio de evaluación de una cabecera; TipoCriterioID es la forma de evaluación (sus códigos
+-- vienen de HardData), UnidadDesempenioID el indicador de competencia que evalúa, si lo hay.
+CREATE TABLE IF NOT EXISTS dbo.CriterioNota (
+    CriterioID              serial       PRIMARY KEY,
+    RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
+    UnidadID                smallint     NOT NULL,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    DescripcionCriterio     varchar(250),
+    PesoCriterio            numeric(5,2) NOT NULL DEFAULT 0,
+    TipoCriterioID          varchar(10),
+    PesoTipoCriterio        numeric(5,2) NOT NULL DEFAULT 0,
+    FechaProgramada         timestamp,
+    CriterioIDPadre         integer,
+    UnidadDesempenioID      integer      REFERENCES dbo.IndicadorCompetencia,
+    Observaciones           varchar(250),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Pago (ingreso de caja) y número de acta con que el alumno rinde la subsanación de una materia.
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasSubsaIngreso (
+    RegistroNotasSubsaIngresoID serial   PRIMARY KEY,
+    TipoID                  varchar(3),
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    IngresoID               integer      NOT NULL,
+    NroActa                 varchar(30)  NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -160,7 +160,7 @@ BEGIN
       FROM dbo.Matricula m
      WHERE m.MatriculaID = p_MatriculaID;
 
-    DELETE FROM dbo.RegistroNotasDetalle d
+    DELETE FROM dbo.RegistroNotasDetalleGen d
      USING dbo.RegistroNotas r
      WHERE r.RegistroNotasID = d.RegistroNotasID AND d.AlumnoID = v_AlumnoID
        AND r.PeriodoID = v_PeriodoID AND r.CarreraID = v_CarreraID AND r.MateriaID = p_MateriaID
@@ -538,7 +538,7 @@ RETURNS TABLE ("ID" uuid, "Tipo" integer)
 LANGUAGE sql STABLE AS $$
     SELECT d.RowGuid, 1
       FROM dbo.RegistroNotas r
-      JOIN dbo.RegistroNotasDetalle d ON d.RegistroNotasID = r.RegistroNotasID
+      JOIN dbo.RegistroNotasDetalleGen d ON d.RegistroNotasID = r.RegistroNotasID
      WHERE r.EmpresaID = p_CodEmpresa AND d.AlumnoID = p_AlumnoID
        AND r.PeriodoID = p_PeriodoID AND r.CarreraID = p_CarreraID
        AND (COALESCE(p_CodSemestre, 0) = 0 OR r.SemestreID = p_CodSemestre)
