@@ -182,7 +182,7 @@ END;
 $$;
 
 -- Cambia la nota de un alumno en un criterio (ModifyNoteForm): sin nota anterior la da, con la nueva
--- vacía la deja sin nota.
+-- vacía la deja sin nota; un cambio de nota queda en LogModNotas.
 CREATE OR REPLACE FUNCTION dbo.uspRegistroNotaDetalleUpdateNota(p_RegistroNotasID integer, p_RegNotaDetalleID integer,
     p_CriterioID integer, p_AlumnoID integer, p_NotaAnterior numeric, p_Nota numeric, p_UsuarioID integer,
     p_CodEmpresa varchar)
@@ -200,6 +200,15 @@ BEGIN
         INSERT INTO dbo.RegistroNotasDetalleGen (RegistroNotasID, CriterioID, AlumnoID, Nota, PersonalID)
         VALUES (p_RegistroNotasID, p_CriterioID, p_AlumnoID, p_Nota, p_UsuarioID);
         v_filas := 1;
+    END IF;
+    -- El cambio queda en la bitácora de notas modificadas (la lee CNReportes.mpObtenerLogModNotas).
+    IF p_NotaAnterior IS DISTINCT FROM p_Nota THEN
+        INSERT INTO dbo.LogModNotas (RegistroNotasID, PeriodoID, CarreraID, SemestreID, MateriaID, TurnoID, SeccionID, DocenteID,
+                                     CriterioID, AlumnoID, NotaAnterior, NotaModificada, UsuarioID, EmpresaID)
+        SELECT r.RegistroNotasID, r.PeriodoID, r.CarreraID, r.SemestreID, r.MateriaID, r.TurnoID, r.SeccionID, r.DocenteID,
+               p_CriterioID, p_AlumnoID, p_NotaAnterior, p_Nota, p_UsuarioID, p_CodEmpresa
+          FROM dbo.RegistroNotas r
+         WHERE r.RegistroNotasID = p_RegistroNotasID;
     END IF;
     RETURN v_filas;
 END;

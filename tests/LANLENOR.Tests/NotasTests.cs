@@ -263,6 +263,9 @@ namespace LANLENOR.Tests
             var cn = new CNNotas(BaseDatosLocal.Sesion());
 
             Assert.True(cn.mpModificarNota(criterio.RegistroNotasID, id, criterio.CriterioID, g.Alumnos[0], 10m, 12.5m));
+            // El cambio queda en la bitácora de notas modificadas del docente.
+            Assert.Contains(new CNReportes(BaseDatosLocal.Sesion()).mpObtenerLogModNotas(g.PeriodoID, 1),
+                            x => x.AlumnoID == g.Alumnos[0] && x.NotaAnterior == 10m && x.NotaModificada == 12.5m);
             Assert.True(cn.mpModificarNuevaNotaVacia(criterio.RegistroNotasID, id, criterio.CriterioID, g.Alumnos[0], 12.5m));
             var leidas = detalle.mpObtenerRegistroDetalleNotaGen(criterio.RegistroNotasID, criterio.CriterioID);
             Assert.Null(leidas.Single().Nota);
