@@ -1766,6 +1766,41 @@ namespace AppNeg
                     return dtSucursales;
                     #endregion
 
+                #region "Cajas de la Sucursal"
+                case enTabla.CajaSucursal:
+                    DataTable dtCajaSucursal = new DataTable();
+                    dtCajaSucursal.Columns.Add("Campo");
+                    dtCajaSucursal.Columns.Add("CampoID");
+                    // Las cajas de la sucursal de la sesión, como las lee CNCaja.
+                    CNCaja cngCaja = new CNCaja(this.appSession);
+                    foreach (ENTGetCajasPorSucursal_Result itemCaja in cngCaja.mpObtenerCajaPorSucursal(appSession.SucursalID, 0))
+                    {
+                        DataRow NewRow = dtCajaSucursal.NewRow();
+                        NewRow["Campo"] = itemCaja.NombreCaja;
+                        NewRow["CampoID"] = itemCaja.CajaID;
+                        dtCajaSucursal.Rows.Add(NewRow);
+                    }
+                    pCampoAMostrar = "Campo";
+                    pCampoAGuardar = "CampoID";
+                    return dtCajaSucursal;
+                #endregion
+                #region "Tipo Pariente"
+                case enTabla.TipoPariente:
+                    DataTable dtTipoPariente = new DataTable();
+                    dtTipoPariente.Columns.Add("Campo");
+                    dtTipoPariente.Columns.Add("CampoID");
+                    // Los tipos de pariente de la tabla genérica, como los lee CNSistema.
+                    foreach (ENTPariente itemPariente in cnSistema.mpCargarTipoPariente())
+                    {
+                        DataRow NewRow = dtTipoPariente.NewRow();
+                        NewRow["Campo"] = itemPariente.DescriTipoPariente;
+                        NewRow["CampoID"] = itemPariente.TipoParienteID;
+                        dtTipoPariente.Rows.Add(NewRow);
+                    }
+                    pCampoAMostrar = "Campo";
+                    pCampoAGuardar = "CampoID";
+                    return dtTipoPariente;
+                #endregion
                 #region  "TipoCaja Por Usuario"
                 case enTabla.TiposCajaXUsuario:
                     DataTable dtTiposCaja = new DataTable();

@@ -3,10 +3,10 @@ using AppEnt;
 namespace AppNeg
 {
     /// <summary>
-    /// Lists the reference tables a caller can ask to load. No member sets its own value, so each
-    /// takes its position from 0 in declaration order. Inserting or reordering a member renumbers
-    /// every later one, which matters wherever the number is stored or compared. Add new tables at
-    /// the end.
+    /// Lists the reference tables a caller can ask to load. Each member takes its position from 0
+    /// in declaration order, but for the names at the end, which take the value of the list they
+    /// name. Inserting or reordering a member renumbers every later one, which matters wherever the
+    /// number is stored or compared. Add new tables before those names.
     /// </summary>
     public enum enTabla
     {
@@ -23,22 +23,36 @@ namespace AppNeg
         ,FiltroAlumnosNuevosAntiguos, TipoDocumentoPersonas, TipoDocumentoEmpresas, TipoDocumentoPersonaEmpresas, TipoSesionHorario, TipoTramite, TiposAfectacionIGV, EstadoVigenteRetirado
         ,EstadoTramite, NotaValor, TipoAplicativo, TipoContenidoNovedad, TipoCuentaSistema, TipoCuentaContable, ClaseContable, TipoAsientoContable, TipoDocVisualizacionPantalla, EstadosBusquedaCobranza, TiposTasaEducativa, LibroContable
         ,TipoCombinacionAsiento, TipoTema, IndicadorCompetencia, GradoInstruccion
-        ,TablaMoneda, BaseHoraria, Sede, Facultad, Salon, MotivoRetiro, TipoLicencia, Ninguna
-        ,ADMSucursal, ANHO, ARC, AcadPeriodoLectivo, Agencias, AgendaAulaTipoPrincipalCmb, Almacen, AlumnoCargo, Alumnos, Anho, Anio, AnioLectivo
-        ,AplicacionConvocatoria, AreaPostulacion, Aseguradora, AulaReferencia, A, Banco, BancoCuenta, Bancos, BibliotecaEstadoMaterial, CAJAESTADO, CMRazonesEmpresa, CUENTABANCO
-        ,CajaSucursal, Cargo, Carrera, Carrera_PlanCurricular, Carreras, CarrerasEstudio, CarrerasTipo, Catalogo, CicloAcademico, ClientePorCategoria, Combo, Condicion
-        ,CondicionMatricula, ControlManual, Cuenta, CuentaBancaria, CuentaBanco, CursoPeriodoEscolar, DocumentoMoneda, DocumentoTipo, DocumentoTipoXCuenta, EMPRESA_PLANCUENTAS, EjeyPeriodoAcademico, EjeyTipoCarrera
-        ,EmisionTipoDocumento, Empresa, Estado, EstadoCaja, EstadoMaterial, EstadoRegistro, EstadoSINO, EstadoTasa, Estado_ENT_CatalogosCombo, Estados, EstadosMatricula, EstudianteMatricula
-        ,FiltroMatricula, Framework_ENTCarrera, Framework_ENTPeriodo, GradoPostulacion, GralCarrera, GrupoEscolar, Identificacion, IdiomaPE, Impresora, LeyendaMeses, MEDIO_PAGO_CBO, MESES
-        ,MON_BUSQUEDA, MedioPago, Medios, Mes, Modalidad, ModoEstudio, Moneda, MotivoMovimientoArticulo, Ninguno, Nivel, NivelCertificado, NoDefinida
-        ,None, Ocupacion, OtroAporteTipo, PERSONAL_CAJERO, PROCENTAJE, Paises, ParametroValor, Pensum, Perecedero, PeriodoAcademico, PeriodoActivo, Periodos
-        ,PeriodosAcademicos, PlanEstudios, PlanTTipoIncidenciaAtencion, PlantillaPlanPago, PlazaMesasSellelio, RANGO, RCZACarrera, RCZAPeriodosAcademicos, RCZATiposCarrera, RC_CicloAcad, Reservas, Resolucion
-        ,Rubro, SN, SUBGRUPOCONTABLE, Seccion, Secciones, SedeCajaTipoDocumento, Semestre, Semestres, Sucursal, TCLIENTESROLES, TIMON, TIPCODIGOPAGOCAJA
-        ,TIPODOCUMENTOIDALUMNO, TNTC_Bloque, TPROGRAMAS, TP_DOCUMENTO_IC, TP_DOCUMENTO_NC, TSEMESTREES, TURNO, TablaGeneral, TablaLookup, TablaLookupID200, Tablas, Tasa
-        ,TasaInteres, TipDocumento, TipoCarrera, TipoCarreraOCursosYOtros, TipoCiclo, TipoCobranza, TipoDato, TipoDocIdentidad, TipoDocumento, TipoDocumentoProcedencia, TipoEstadoCarreraCurso, TipoGenero
-        ,TipoGestion, TipoIndicadorCompetencia, TipoInstitucion, TipoMateria, TipoPago, TipoPariente, TipoSueldo, TipoTasa, TipoTasaEducativa, TiposCuentas, TiposDocumento, TiposEstudio
-        ,Tramite_Tipo, TurnoCaja, Turnos, TurnosMatricula, Ubigeo, Unidad, UnidadAcademica2, UnidadMedida, Universidad, VENDEDOR_CBO, VENTADOCUMENTO, Valor
-        ,VisualPersonalizada, ZTipoPrestador, _Carrera, _TipoCarrera, afTPV_VEN_TIPOS_DOCID, enCondicionVenta, enMedioPago, enNinguna, enNinguno, enParametro, enTablaGeneral, enTipoDocumento
-        ,enTipoDocumentoIdentidad, enTipoOperacion, mMarca, mNinguno, mUnidadMedida, pTiemposAdmision, pTiemposAdmisionCarreras, tbAlmacenes, tbEstados, tbInventariosProceso, tbSucursalesPermitidas, vSucursal, Año
+        ,TablaMoneda, BaseHoraria, Facultad, Salon, MotivoRetiro, TipoLicencia, Ninguna
+        ,ANHO, Agencias, AgendaAulaTipoPrincipalCmb, AlumnoCargo, Alumnos, Anho, AnioLectivo
+        ,AplicacionConvocatoria, AreaPostulacion, Aseguradora, AulaReferencia, A, Banco, Bancos, BibliotecaEstadoMaterial, CAJAESTADO, CMRazonesEmpresa
+        ,CajaSucursal, Cargo, Carrera_PlanCurricular, Carreras, CarrerasEstudio, CarrerasTipo, Catalogo, CicloAcademico, ClientePorCategoria, Combo, Condicion
+        ,CondicionMatricula, ControlManual, Cuenta, CuentaBancaria, CuentaBanco, CursoPeriodoEscolar, DocumentoMoneda, DocumentoTipo, DocumentoTipoXCuenta, EMPRESA_PLANCUENTAS
+        ,EmisionTipoDocumento, Empresa, EstadoCaja, EstadoMaterial, EstadoRegistro, EstadoSINO, Estado_ENT_CatalogosCombo, EstadosMatricula, EstudianteMatricula
+        ,Framework_ENTCarrera, Framework_ENTPeriodo, GradoPostulacion, GrupoEscolar, Identificacion, IdiomaPE, Impresora
+        ,MON_BUSQUEDA, Modalidad, ModoEstudio, Moneda, MotivoMovimientoArticulo, Ninguno, Nivel, NoDefinida
+        ,None, Ocupacion, OtroAporteTipo, PERSONAL_CAJERO, PROCENTAJE, Paises, ParametroValor, Pensum
+        ,PeriodosAcademicos, PlanEstudios, PlanTTipoIncidenciaAtencion, PlantillaPlanPago, RCZACarrera, RCZATiposCarrera, Reservas, Resolucion
+        ,Rubro, SN, SUBGRUPOCONTABLE, Secciones, SedeCajaTipoDocumento, Semestre, Semestres, TCLIENTESROLES, TIMON, TIPCODIGOPAGOCAJA
+        ,TNTC_Bloque, TPROGRAMAS, TSEMESTREES, TablaGeneral, TablaLookup, Tablas, Tasa
+        ,TasaInteres, TipoCobranza, TipoDato, TipoDocumento, TipoDocumentoProcedencia, TipoGenero
+        ,TipoIndicadorCompetencia, TipoInstitucion, TipoPago, TipoPariente, TipoSueldo, TipoTasa, TipoTasaEducativa, TiposCuentas, TiposDocumento, TiposEstudio
+        ,Tramite_Tipo, Ubigeo, UnidadAcademica2, UnidadMedida, Universidad, VENDEDOR_CBO, VENTADOCUMENTO, Valor
+        ,VisualPersonalizada, ZTipoPrestador, _Carrera, _TipoCarrera, enCondicionVenta, enNinguna, enNinguno, enParametro, enTablaGeneral
+        ,enTipoOperacion, mNinguno, mUnidadMedida, pTiemposAdmision, pTiemposAdmisionCarreras, tbAlmacenes, tbEstados, tbInventariosProceso, Año
+        // Los mismos listados con el nombre que les da otra generación de pantallas.
+        ,ADMSucursal = Sucursales, Sede = Sucursales, Sucursal = Sucursales, tbSucursalesPermitidas = Sucursales, vSucursal = Sucursales, ARC = Periodo
+        ,AcadPeriodoLectivo = Periodo, EjeyPeriodoAcademico = Periodo, PeriodoAcademico = Periodo, Periodos = Periodo, RCZAPeriodosAcademicos = Periodo
+        ,RC_CicloAcad = Periodo, PeriodoActivo = PeriodosAbiertos, Carrera = CarreraAll, GralCarrera = CarreraAll, EjeyTipoCarrera = TipoEspecialidad
+        ,TipoCarrera = TipoEspecialidad, TipoCarreraOCursosYOtros = TipoEspecialidad, TipoCiclo = TipoEspecialidad
+        ,TipoEstadoCarreraCurso = TipoEspecialidadSoloCarrera, NivelCertificado = TipoEspecialidadCursosYOtros, TipoGestion = TipoGestionCarrera
+        ,TipoMateria = TiposMateria, TurnoCaja = Turno, Turnos = Turno, TurnosMatricula = Turno, PlazaMesasSellelio = Horas, TURNO = Horas, Anio = Anios
+        ,RANGO = Anios, LeyendaMeses = Meses, MESES = Meses, Mes = Meses, Unidad = Unidades, Seccion = SeccionesAZ, Perecedero = SiNo, Estado = EstadosActivo
+        ,Estados = EstadosActivo, EstadoTasa = EstadosActivo, FiltroMatricula = EstadoVigenteRetirado, Almacen = Almacenes, mMarca = Marca
+        ,MedioPago = MedioMovimiento, Medios = MedioMovimiento, MEDIO_PAGO_CBO = MedioMovimiento, enMedioPago = MedioMovimiento, BancoCuenta = CuentasPorBanco
+        ,CUENTABANCO = CuentasPorBanco, TablaLookupID200 = CuentasPorBanco, enTipoDocumento = TipoDocumentoIngreso, TP_DOCUMENTO_IC = TipoDocumentoIngresoCaja
+        ,TP_DOCUMENTO_NC = TipoDocumentoEgresoNC, TIPODOCUMENTOIDALUMNO = TipoDocumentoPersonas, TipDocumento = TipoDocumentoPersonas
+        ,TipoDocIdentidad = TipoDocumentoPersonaEmpresas, afTPV_VEN_TIPOS_DOCID = TipoDocumentoPersonaEmpresas
+        ,enTipoDocumentoIdentidad = TipoDocumentoPersonaEmpresas
     };
 }

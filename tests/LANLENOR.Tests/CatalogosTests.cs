@@ -322,5 +322,95 @@ namespace LANLENOR.Tests
             Assert.Equal(new[] { "LIMA", "MIRAFLORES", "SAN ISIDRO" }, CNUbigeo.mpObtenerDistritos(pais.PaisID, "15", "01").Select(d => d.DistritoNombre).ToArray());
             Assert.Equal("LIMA - LIMA - SAN ISIDRO", CNFunciones.mpDevolverDescripcionUbigeoCompleto("1150131"));
         }
+
+        // Las pantallas piden muchas listas por el nombre que les dio otra generación (Almacen, Sucursal,
+        // TipoMateria, MedioPago...): cada nombre debe dar las filas y columnas de la lista que
+        // mpLlenarTabla sí arma, no la fila por defecto de los nombres que no conoce.
+        [Fact]
+        public void LosNombresDeOtraGeneracionDanLasFilasDeSuLista()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            new CNLogin(sesion).mpCargarMediosMovimiento();
+            new CNLogin(sesion).mpCargarTiposDocumento();
+            var cn = new CNTablaGenerica(sesion);
+            string porDefecto = mlFilas(cn, () => cn.mpLlenarTabla(enTabla.SinTabla));
+            string pares = "ADMSucursal=Sucursales Sede=Sucursales Sucursal=Sucursales tbSucursalesPermitidas=Sucursales "
+                + "vSucursal=Sucursales ARC=Periodo AcadPeriodoLectivo=Periodo EjeyPeriodoAcademico=Periodo "
+                + "PeriodoAcademico=Periodo Periodos=Periodo RCZAPeriodosAcademicos=Periodo RC_CicloAcad=Periodo "
+                + "PeriodoActivo=PeriodosAbiertos Carrera=CarreraAll GralCarrera=CarreraAll "
+                + "EjeyTipoCarrera=TipoEspecialidad TipoCarrera=TipoEspecialidad "
+                + "TipoCarreraOCursosYOtros=TipoEspecialidad TipoCiclo=TipoEspecialidad "
+                + "TipoEstadoCarreraCurso=TipoEspecialidadSoloCarrera NivelCertificado=TipoEspecialidadCursosYOtros "
+                + "TipoGestion=TipoGestionCarrera TipoMateria=TiposMateria TurnoCaja=Turno Turnos=Turno "
+                + "TurnosMatricula=Turno PlazaMesasSellelio=Horas TURNO=Horas Anio=Anios RANGO=Anios LeyendaMeses=Meses "
+                + "MESES=Meses Mes=Meses Unidad=Unidades Seccion=SeccionesAZ Perecedero=SiNo Estado=EstadosActivo "
+                + "Estados=EstadosActivo EstadoTasa=EstadosActivo FiltroMatricula=EstadoVigenteRetirado "
+                + "Almacen=Almacenes mMarca=Marca MedioPago=MedioMovimiento Medios=MedioMovimiento "
+                + "MEDIO_PAGO_CBO=MedioMovimiento enMedioPago=MedioMovimiento enTipoDocumento=TipoDocumentoIngreso "
+                + "TP_DOCUMENTO_IC=TipoDocumentoIngresoCaja TP_DOCUMENTO_NC=TipoDocumentoEgresoNC "
+                + "TIPODOCUMENTOIDALUMNO=TipoDocumentoPersonas TipDocumento=TipoDocumentoPersonas "
+                + "TipoDocIdentidad=TipoDocumentoPersonaEmpresas afTPV_VEN_TIPOS_DOCID=TipoDocumentoPersonaEmpresas "
+                + "enTipoDocumentoIdentidad=TipoDocumentoPersonaEmpresas";
+            var fallan = new List<string>();
+            foreach (string par in pares.Split(' '))
+            {
+                var usada = (enTabla)Enum.Parse(typeof(enTabla), par.Split('=')[0]);
+                var lista = (enTabla)Enum.Parse(typeof(enTabla), par.Split('=')[1]);
+                string filas = mlFilas(cn, () => cn.mpLlenarTabla(usada));
+                if (filas == porDefecto || filas != mlFilas(cn, () => cn.mpLlenarTabla(lista)))
+                    fallan.Add(par);
+            }
+            // Las cuentas de un banco se piden con el banco como filtro.
+            foreach (enTabla usada in new[] { enTabla.BancoCuenta, enTabla.CUENTABANCO, enTabla.TablaLookupID200 })
+            {
+                if (mlFilas(cn, () => cn.mpLlenarTabla(usada, "1")) != mlFilas(cn, () => cn.mpLlenarTabla(enTabla.CuentasPorBanco, "1")))
+                    fallan.Add(usada.ToString());
+            }
+            Assert.Empty(fallan);
+
+            var secciones = cn.mpLlenarTabla(enTabla.Seccion);
+            Assert.Equal("Sección A", secciones.Rows[0][cn.pCampoAMostrar]);
+            Assert.Equal("A", secciones.Rows[0][cn.pCampoAGuardar]);
+            Assert.Contains(cn.mpLlenarTabla(enTabla.Sucursal).Rows.Cast<System.Data.DataRow>(), f => Convert.ToString(f["CampoID"]) == "1");
+        }
+
+        // Las listas que ninguna otra arma salen de la clase CN que ya las lee: los tipos de pariente
+        // de la tabla genérica y las cajas de la sucursal de la sesión.
+        [Fact]
+        public void LosParentescosYLasCajasDeLaSucursalSalenDeSuClaseCN()
+        {
+            var sesion = BaseDatosLocal.Sesion();
+            string campoID = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            string pariente = mlUnico("PRIMO");
+            string caja = mlUnico("CAJA");
+            BaseDatosLocal.Ejecutar("INSERT INTO dbo.TablaGenerica (Identificador, CampoID, CampoCod, Descripcion, EmpresaID) " +
+                "VALUES ('ddpar', {0}, {0}, {1}, {2}) RETURNING TablaGenericaID", campoID, pariente, BaseDatosLocal.Empresa);
+            BaseDatosLocal.Ejecutar("INSERT INTO dbo.Caja (NombreCaja, SucursalID, EmpresaID) VALUES ({0}, 1, {1}) RETURNING CajaID::integer",
+                caja, BaseDatosLocal.Empresa);
+            var cn = new CNTablaGenerica(sesion);
+
+            var parientes = cn.mpLlenarTabla(enTabla.TipoPariente).Rows.Cast<System.Data.DataRow>();
+            Assert.Contains(parientes, f => Convert.ToString(f[cn.pCampoAGuardar]) == campoID && Convert.ToString(f[cn.pCampoAMostrar]) == pariente);
+
+            var cajas = cn.mpLlenarTabla(enTabla.CajaSucursal).Rows.Cast<System.Data.DataRow>();
+            Assert.Contains(cajas, f => Convert.ToString(f[cn.pCampoAMostrar]) == caja);
+            sesion.SucursalID = 2;
+            Assert.DoesNotContain(new CNTablaGenerica(sesion).mpLlenarTabla(enTabla.CajaSucursal).Rows.Cast<System.Data.DataRow>(), f => Convert.ToString(f["Campo"]) == caja);
+        }
+
+        // Columnas, filas y campos a mostrar y guardar de una lista, o el error que da al armarla.
+        private static string mlFilas(CNTablaGenerica cn, Func<System.Data.DataTable> llenar)
+        {
+            try
+            {
+                var tabla = llenar();
+                return cn.pCampoAMostrar + "/" + cn.pCampoAGuardar + "|" + string.Join(",", tabla.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName))
+                    + "|" + string.Join(";", tabla.Rows.Cast<System.Data.DataRow>().Select(f => string.Join(",", f.ItemArray)));
+            }
+            catch (Exception ex)
+            {
+                return "error " + ex.GetType().Name;
+            }
+        }
     }
 }
