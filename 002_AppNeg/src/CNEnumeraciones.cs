@@ -308,25 +308,29 @@ namespace AppNeg
         public enum enEstadoMatricula
         {
             Ninguno = 0,
-            enMatriculado = 1, enNormal = 1, Matriculado = 1, Normal = 1,
+            enMatriculado = 1, enNormal = 1,
             enRetirado = 2, enRetirados = 2, Retirado = 2,
             enAnulados = 3,
             enPreMatriculado = 7,
             enRegulares = 10, enRegularesRetirados, enRegularesRetiradosAll,
+            // Las pantallas piden la lista de matriculados de un grupo con estos nombres.
+            Matriculado = enRegulares, Normal = enRegulares,
             Activo, EnCurso, Inscrito, Reservada, Todos, TODOS, enEliminada
         }
-        public enum enEstadoMateria { enIncluirAlumnosCargo, enExcluirAlumnosCargo, enSoloAlumnosDeCargo, enNinguno, Activa, Aprobado }
+        // La nómina pide con Activa a todos los alumnos del grupo, también los de matrícula libre.
+        public enum enEstadoMateria { enIncluirAlumnosCargo, enExcluirAlumnosCargo, enSoloAlumnosDeCargo, enNinguno, Aprobado = 5, Activa = enIncluirAlumnosCargo }
         public enum enEstadoEstadoMatricula { enTodos, enSoloRegulares, enSoloAlumnosCargo, enSoloAdecuacion, Activo = 1, Pendiente = 10, Retirado, Vigente }
         public enum enProcesos
         {
             enprcBLTAlquiler, enprcBLTDevolucion,
             Alta, Anular_Ingreso_Cobranza, AnularRecibo, ART_Modificar, Bib_Mig_Ena_Tipo_Modalidad_Intervenciones, CIERRECAJA, cjMotivoCambio, CO,
-            Convalidacion, DevolucionMaterial, EdicionPensumDetalleCiclo, enCobranzasDetalle, enCuentasXCobrar, etRegistrarNotasDocente, GrabarCambio,
+            Convalidacion, EdicionPensumDetalleCiclo, enCobranzasDetalle, enCuentasXCobrar, etRegistrarNotasDocente, GrabarCambio,
             GuardarTasaEducativa, HabilitarSeleccionDocenteRegistroNotas, incidencia_docente, Inventario_de_por_Vida, InventarioFisico,
-            LANLENOR_Nomenclaturas_PlanCurricular_Modificar, LANLENOR_REP_AULA_VIRTUAL, Maestro, MantenimientoCuentasIngresoEgreso, mArticuloRegistrarNuevo,
+            LANLENOR_Nomenclaturas_PlanCurricular_Modificar, Maestro, MantenimientoCuentasIngresoEgreso, mArticuloRegistrarNuevo,
             Matriculas, ModificarMallaCurricular, mpRecojoTerminalesBiblioteca, p150_AlumnoDocumento, p153_MatriculaDetallexAlumno, p154_CancelacionxMatricula,
             p155_MatriculaDocumentosAlumno, p158_EliminarMatricula, PENSUN, pMatr_OtorgarBecasAlumnos, pMatr_PotestarCuotasMoraAlumnos, PolizaSeguro,
-            PROC_MUESTRA_FMR_RESTRIC, procCajaIngresos, registro_de_notificacion_de_incidencia, t1001C0002P0003, t1001C0002P0029, vtaPOS
+            PROC_MUESTRA_FMR_RESTRIC, procCajaIngresos, registro_de_notificacion_de_incidencia, t1001C0002P0003, t1001C0002P0029, vtaPOS,
+            LANLENOR_REP_AULA_VIRTUAL = enprcBLTAlquiler, DevolucionMaterial = enprcBLTDevolucion
         }
         public enum enTipoPlanPago { PlantillaPlanPago, ExtraordinarioMatricula, TitularBD }
         public enum enBuscarRUCDNI { enDNI, enRUC, DNI = enDNI, RUC = enRUC }
@@ -346,8 +350,9 @@ namespace AppNeg
         public enum enTiposModBiblioteca
         {
             enAutores = 1, enEditorial, enUbicacion,
-            Autor, Autores, Editorial, Editoriales, Estado_Contrato_con_Material_Vehicular, FormularioAutor, FormularioEditorial, FormularioUbicacion,
-            MODALIDAD_EDITAR, MODALIDAD_MANUAL, Tipos_de_Infracciones, Tipos_de_Modalidades_Intervencion, Ubicaciones
+            Estado_Contrato_con_Material_Vehicular, MODALIDAD_EDITAR, MODALIDAD_MANUAL, Tipos_de_Infracciones, Tipos_de_Modalidades_Intervencion,
+            Autor = enAutores, Autores = enAutores, FormularioAutor = enAutores, Editorial = enEditorial, Editoriales = enEditorial,
+            FormularioEditorial = enEditorial, Ubicaciones = enUbicacion, FormularioUbicacion = enUbicacion
         }
         public enum enOpcionesCaja { MC, AC, AJ, IC, IJ }
         public enum enFormuarioReporte { Usuario, General, ResumenCaja }
@@ -404,7 +409,7 @@ namespace AppNeg
         public enum TipoProcesoControl { enAbierto }
         public enum EnumEstadoPersonal : byte { PER_ESTADO_ACTIVO = 1 }
         public enum EnumRoles : byte { ROL_ADM_APROBACION_MENSAJES = 1, ROL_ADM_CITAS_APOYO }
-        public enum enAccionesTramite { Asignar, Atender, Observar, Eliminar, DETERMINAR }
+        public enum enAccionesTramite { Asignar, Atender, Observar, Eliminar, DETERMINAR = Asignar }
         public enum enConectividadActualizacion { }
         public enum enConsultaNotasGrupo { ilo }
         public enum enDocumentosComerciales : short { fcFactura = 1, fcBoleta = 3, fcOrdenTrabajo = 100 }
@@ -454,7 +459,7 @@ namespace AppNeg
         public enum enTipoInterna_Contable_Cuenta { C = 2 }
         public enum enTipoLlamadaAdmision { Editar, Autorizacion }
         public enum enTipoPedido { Mesa, Llevar, TEC }
-        public enum enTipoReporteAgenda { Todas, AgendaAcademica, AgendaAcademicaDeta, ipy, iqe, iqo }
+        public enum enTipoReporteAgenda { Todas, AgendaAcademica, AgendaAcademicaDeta, ipy = Todas, iqe = AgendaAcademica, iqo = AgendaAcademicaDeta }
         public enum enTipoReporteEntradaSalida { PresentarRegistroEntrada, PresentarRegistroSalida }
         public enum enTiposActa { Regular, Blanco, Contabilidad, CFilialesSinEDI, CFilialesSinEDIS }
         public enum enTiposArchivo { Imagen, Documento, PDF, DOC, XLS, JPG, PNG }

@@ -32,6 +32,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	public List<ENTCarrera> Careers = new List<ENTCarrera>();
 
+	public List<ENTGetAlumnosAll_Result> Students = new List<ENTGetAlumnosAll_Result>();
+
 	public List<ENTMateria> Subjects = new List<ENTMateria>();
 
 	public List<ENTGetProveedorCliente_Result> Suppliers = new List<ENTGetProveedorCliente_Result>();
@@ -39,6 +41,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 	public List<ENTPersonal> StaffList = new List<ENTPersonal>();
 
 	public List<ENTGetInstitucionEducativaAll_Result> Institutions = new List<ENTGetInstitucionEducativaAll_Result>();
+
+	private List<ENTAlumno> students = new List<ENTAlumno>();
 
 	private SearchSource source;
 
@@ -92,6 +96,17 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		base.mvLoad();
 		// Clearing first keeps a repeated load from adding the same rows twice.
 		searchResults.Clear();
+		if (kind == SearchKind.Student || kind == SearchKind.Alumno || kind == SearchKind.Alumnos || kind == SearchKind.UnAlumno)
+		{
+			// Alumnos: la fila elegida queda en Student (btOk_Click).
+			Students = new CNAlumno(WinAppSession.pAppSession).mpObtenerAlumnosAll().OrderBy((ENTGetAlumnosAll_Result x) => x.NombresCompletos).ToList();
+			foreach (ENTGetAlumnosAll_Result alumno in Students)
+			{
+				searchResults.Add(new BusquedaGeneral { ID = alumno.AlumnoID, Descripcion = alumno.NroDocumento + " " + alumno.NombresCompletos });
+			}
+			gridControl.DataSource = searchResults;
+			return;
+		}
 		if (kind != SearchKind.Instituciones)
 		{
 			// Only institutions carry a modular code, so every other kind hides that column.
@@ -228,6 +243,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 	/// <summary>What the lookup lists; the kinds the panel loads are named in mvLoad.</summary>
 	public enum SearchKind
 	{
+		Alumno,
 		Carreras,
 		CarrerasXPRIROTEC,
 		Materias,
@@ -243,7 +259,6 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		AbrirVentana,
 		Af1Registro,
 		AllStaff,
-		Alumno,
 		AlumnoCarrera,
 		Alumnos,
 		BIBLIOTECA,
@@ -316,7 +331,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	/// <summary>
 	/// Keeps the row chosen in the grid: the lists hold their rows in the grid's order, so the
-	/// row's index picks the career, subject or institution. Closes the flyout with OK.
+	/// row's index picks the career, subject, institution or student. Closes the flyout with OK.
 	/// </summary>
 	private void btOk_Click(object sender, EventArgs e)
 	{
@@ -327,10 +342,14 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 			SearchCode = searchResults[indice].ID.ToString();
 			if (indice < Careers.Count)
 				Career = Careers[indice];
+			if (indice < Students.Count)
+				Student = new ENTAlumno { AlumnoID = Students[indice].AlumnoID, NroDocumento = Students[indice].NroDocumento, NombresCompletosAlumno = Students[indice].NombresCompletos };
 			if (indice < Subjects.Count)
 				Subject = Subjects[indice];
 			if (indice < Institutions.Count)
 				Institution = new ENTInstitucionEducativa { InstitucionID = Institutions[indice].InstitucionID, NombreInstitucion = Institutions[indice].NombreInstitucion };
+			if (indice < students.Count)
+				Student = students[indice];
 		}
 		Form parent = this.ParentForm;
 		if (parent != null)
@@ -338,6 +357,24 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 			parent.DialogResult = DialogResult.OK;
 			parent.Close();
 		}
+	}
+
+	/// <summary>
+	/// The search box of the student lookups (the default kind, Alumno, Student, BIBLIOTECA...): lists the
+	/// students whose name, code or document contain the text.
+	/// </summary>
+	private void btnAction_Click(object sender, EventArgs e)
+	{
+		if (kind != SearchKind.Alumno && kind != SearchKind.Alumnos && kind != SearchKind.Student && kind != SearchKind.UnAlumno && kind != SearchKind.BIBLIOTECA)
+			return;
+		students = new CNAlumno(WinAppSession.pAppSession).mpObtenerAlumnosPorCriteriosAll(txtSearch.Text.Trim());
+		searchResults.Clear();
+		foreach (ENTAlumno alumno in students)
+		{
+			searchResults.Add(new BusquedaGeneral { ID = alumno.AlumnoID, Descripcion = alumno.NombresCompletosAlumno });
+		}
+		gridControl.DataSource = null;
+		gridControl.DataSource = searchResults;
 	}
 
 	private void gridView_DoubleClick(object sender, EventArgs e)

@@ -202,7 +202,7 @@ CREATE TABLE IF NOT EXISTS dbo.ConfiguracionSistema (
 -- fila por elemento.
 CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
     TablaGenericaID         serial       PRIMARY KEY,
-    Identificador           varchar(5)   NOT NULL,
+    Identificador           varchar(20)  NOT NULL,
     CampoID                 varchar(10)  NOT NULL DEFAULT '',
     CampoCod                varchar(10)  NOT NULL DEFAULT '',
     CampoTitulo             varchar(100),
@@ -301,6 +301,7 @@ CREATE TABLE IF NOT EXISTS dbo.Caja (
     Principal               boolean      NOT NULL DEFAULT false,
     Acumulativa             boolean      NOT NULL DEFAULT false,
     CobranzaWeb             boolean      NOT NULL DEFAULT false,
+    PermiteSeleccionarTipoAfectacion boolean NOT NULL DEFAULT false,
     NroAutImpresora         varchar(50),
     ModeloImpresora         varchar(50),
     MensajeImpresora        varchar(200),
@@ -332,7 +333,7 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     CajaID                  smallint     NOT NULL REFERENCES dbo.Caja,
     TipoDocumentoID         smallint     NOT NULL REFERENCES dbo.TipoDocumento,
     SerieDoc                varchar(4)   NOT NULL,
-    SunatFactuElectSN       varchar(1)   NOT NULL DEFAULT 'N',
+    SunatFactuElectSN       varchar(2)   NOT NULL DEFAULT 'NO',
     SunatRUC                varchar(11),
     SunatNombreComercial    varchar(150),
     SunatRazonSocial        varchar(150),
@@ -344,6 +345,8 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     SunatSolUsuario         varchar(50),
     SunatSolPassword        varchar(50),
     SunatSolPasswordCertDig varchar(50),
+    ProveedorFacturacion    smallint     NOT NULL DEFAULT 0,
+    TipoAfectacionID        varchar(20),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -401,7 +404,7 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     CarreraID               smallserial  PRIMARY KEY,
     NombreCarrera           varchar(150) NOT NULL,
     TipoCarreraID           varchar(3),
-    TipoPlanID              varchar(3),
+    TipoPlanID              varchar(10),
     TipoGestionID           integer,
     CodigoUniversitario     varchar(20),
     NroAutCarrera           varchar(50),
@@ -413,6 +416,7 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     SucursalID              smallint,
     UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    Codigo                  integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -441,6 +445,8 @@ CREATE TABLE IF NOT EXISTS dbo.Pensun (
     CantidadCuotas          smallint,
     TotalCreditos           numeric(7,2),
     FechaInicio             timestamp,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -455,6 +461,9 @@ CREATE TABLE IF NOT EXISTS dbo.PensunDetalle (
     Creditos                numeric(5,2),
     PorcenMateria           numeric(5,2),
     Orden                   smallint,
+    Mencion                 varchar(200),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -477,6 +486,8 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudios (
     CantTiempo              integer,
     TipoTiempo              varchar(3),
     CantidadAlumnos         integer,
+    UsuarioID               integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -493,10 +504,16 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudiosDetalle (
     HorasSesion             smallint,
     MinutosSesion           smallint,
     ColorMateria            varchar(20),
-    EstadoCursoID           varchar(3),
-    MotivoCierreID          varchar(3),
+    EstadoCursoID           integer,
+    MotivoCierreID          integer,
     CierreAutomatico        boolean      NOT NULL DEFAULT false,
     FechaCierreGrupo        timestamp,
+    Creditos                numeric(5,2),
+    FechaIniSubsanacion     timestamp,
+    FechaFinSubsanacion     timestamp,
+    EstadoID                varchar(3),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -588,6 +605,8 @@ CREATE TABLE IF NOT EXISTS dbo.Matricula (
     SucursalID              smallint,
     TipoMatriculaID         varchar(3),
     CondicionID             varchar(3),
+    CondicionDetalleID      varchar(3),
+    MotivoRetiroID          integer,
     ModoEstudioID           varchar(3),
     CodigoGrupo             varchar(20),
     FechaMatricula          timestamp,
@@ -639,6 +658,7 @@ CREATE TABLE IF NOT EXISTS dbo.AdmisionPostulante (
     Nota                    varchar(10),
     EstadoID                varchar(3),
     MotivoRetiroID          integer,
+    MatriculaID             integer,
     FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -655,6 +675,9 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
     CuentaID                integer,
     MontoEditable           boolean      NOT NULL DEFAULT false,
     Web                     boolean      NOT NULL DEFAULT false,
+    IndTasaEducativa        boolean      NOT NULL DEFAULT false,
+    TasaEducativaEquiID     integer,
+    TipoAfectacionGeneralID smallint     NOT NULL DEFAULT 0,
     EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -668,7 +691,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     TurnoID                 smallint,
     SucursalID              smallint,
     TasaID                  integer,
-    TipoPagoID              varchar(3),
+    TipoPagoID              integer,
     MesID                   smallint,
     NroCuota                smallint,
     DescripcionPago         varchar(150),
@@ -679,6 +702,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     EstadoID                varchar(3)   NOT NULL DEFAULT '1',
     PagoDeclarado           boolean      NOT NULL DEFAULT false,
     DeclaracionPagoID       integer,
+    IngresoDetalleID        integer,
     Observacion             varchar(250),
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -720,7 +744,7 @@ CREATE TABLE IF NOT EXISTS dbo.Tramite (
     AlumnoID                integer      REFERENCES dbo.Alumno,
     MatriculaID             integer      NOT NULL DEFAULT 0,
     NroDocumento            varchar(20),
-    MotivoID                varchar(3),
+    MotivoID                varchar(10),
     TipoOrigenID            varchar(3),
     FechaTramite            timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     Observacion             varchar(500),
@@ -728,6 +752,8 @@ CREATE TABLE IF NOT EXISTS dbo.Tramite (
     EstadoTramiteID         varchar(3),
     AprobadoDenegado        varchar(3),
     PersonalIDAprobatoria   integer,
+    PersonaIDEncargada      integer,
+    IngresoID               integer,
     FechaConclusion         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     SucursalID              smallint,
     UsuarioID               integer,
@@ -740,6 +766,9 @@ CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
     PlanPagoTramiteID       serial       PRIMARY KEY,
     TramiteID               integer      REFERENCES dbo.Tramite,
     PlanPagoID              integer,
+    MatriculaID             integer,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
     MesID                   smallint,
     TipoPromedioID          varchar(10),
     FechaAnterior           timestamp,
@@ -754,7 +783,7 @@ CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
 
 CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     DeclaracionPagoID       serial       PRIMARY KEY,
-    TipoDeclaracionID       varchar(3),
+    TipoDeclaracionID       varchar(10),
     AlumnoID                integer,
     TramiteID               integer,
     EventoID                integer,
@@ -767,6 +796,7 @@ CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     MontoAPagar             numeric(12,2),
     MontoReportado          numeric(12,2),
     CajaID                  smallint     NOT NULL DEFAULT 0,
+    MotivoRechazo           varchar(250),
     SucursalID              smallint,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
@@ -781,7 +811,7 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     PersonaID               integer,
-    TipoPersonaID           varchar(3),
+    TipoPersonaID           varchar(5),
     ProveedorClienteID      integer,
     IngresoInternoCliente   varchar(1),
     CajaID                  smallint,
@@ -803,6 +833,18 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     MontoIgv                numeric(12,2),
     MontoTotal              numeric(12,2) NOT NULL DEFAULT 0,
     Electronico             boolean      NOT NULL DEFAULT false,
+    IncluyeIgv              boolean,
+    CodMsgSunat             varchar(20),
+    MensajeTransmision      varchar(500),
+    HashCPE                 varchar(100),
+    HashCDR                 text,
+    EnlaceCDR               varchar(500),
+    EnlaceXML               varchar(500),
+    CodMsgSunatAnula        varchar(20),
+    MensajeAnulacion        varchar(500),
+    HashCPEAnula            varchar(100),
+    HashCDRAnula            text,
+    NroTicketAnula          varchar(50),
     TipoOpeElectronica      varchar(4),
     FechaDocumento          timestamp,
     FechaProceso            timestamp,
@@ -949,6 +991,15 @@ CREATE TABLE IF NOT EXISTS dbo.PlanSesionReceta (
     PlanSesionID            integer,
     RecetaID                integer      NOT NULL,
     Cantidad                numeric(10,2),
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    NroSesion               smallint,
+    TipoSesionID            varchar(3),
+    DescriSesion            varchar(250),
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1018,6 +1069,7 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoCarrera (
     Comentario              varchar(500),
     Concluido               varchar(2),
     TituladoSiNo            varchar(2),
+    MatriculaLibre          boolean      NOT NULL DEFAULT false,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     SucursalID              smallint,
@@ -1096,11 +1148,12 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoIncidencia (
 -- Indicadores de competencia (TipoID 'C' competencia, 'I' indicador de la competencia PadreID).
 CREATE TABLE IF NOT EXISTS dbo.IndicadorCompetencia (
     IndicadorCompetenciaID  serial       PRIMARY KEY,
-    TipoID                  varchar(3),
+    TipoID                  varchar(40),
     PadreID                 integer,
     NombreIndicadorCompetencia varchar(500) NOT NULL,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
+    MateriaID               smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1178,8 +1231,15 @@ CREATE TABLE IF NOT EXISTS dbo.Materia (
     NombreAbreviado         varchar(50),
     Creditos                numeric(5,2),
     TipoMateriaID           varchar(3),
-    CarreraID               smallint,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
+    ColorMateria            varchar(20),
+    NombreCapacidadTerminal varchar(500),
+    ResumenObjetivo         varchar(1000),
+    ObjetivoCapacidad       varchar(1000),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1338,7 +1398,8 @@ CREATE TABLE IF NOT EXISTS dbo.Aula (
     NombreAula              varchar(100) NOT NULL,
     TipoAulaID              varchar(10),
     UbicacionID             varchar(10),
-    DireccionAula           varchar(200),
+    DireccionAula           varchar(250),
+    Referencia              varchar(150),
     ColorAula               varchar(20),
     MultimediaTipo          varchar(50),
     Practica                boolean      NOT NULL DEFAULT false,
@@ -1365,20 +1426,6 @@ CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
 -- ============================================================================================
 -- Módulo K: almacenes, artículos, inventarios, movimientos, recetas y pedidos de insumos
 -- ============================================================================================
--- Tablas de apoyo que otros módulos también leen (se crean aquí si aún no están).
--- Una sesión de clase de un grupo (PlanEstudiosDetalle) en una fecha.
-CREATE TABLE IF NOT EXISTS dbo.HorarioAcademico (
-    HorarioAcademicoID      serial       PRIMARY KEY,
-    PlanEstudiosDetalleID   integer      REFERENCES dbo.PlanEstudiosDetalle,
-    DiaID                   smallint,
-    Fecha                   timestamp,
-    HoraInicio              time,
-    HoraFin                 time,
-    AulaID                  smallint,
-    DocenteID               integer,
-    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
-);
-
 -- EstadoID '1' activo, '0' desactivado (CNEnumeraciones.mpObtenerEstadoActivo / Desactivado).
 CREATE TABLE IF NOT EXISTS dbo.Almacen (
     AlmacenID               serial       PRIMARY KEY,
@@ -1425,7 +1472,7 @@ CREATE TABLE IF NOT EXISTS dbo.Articulo (
     PresentacionID          integer,
     MarcaID                 integer      NOT NULL DEFAULT 0,
     ProveedorID             integer,
-    NombreArticulo          varchar(150) NOT NULL,
+    NombreArticulo          varchar(200) NOT NULL,
     Perecedero              varchar(1),
     CantidadMinima          numeric(12,2),
     PrecioXUnidadMedida     numeric(12,4) NOT NULL DEFAULT 0,
@@ -1513,6 +1560,7 @@ CREATE TABLE IF NOT EXISTS dbo.Receta (
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     UsuarioModID            integer,
     FechaUltMod             timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1674,7 +1722,8 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroAsistenciaDetalle (
     UsuarioID               integer,
     UsuarioModID            integer,
     FechaUltMod             timestamp,
-    SucursalID              varchar(10)
+    SucursalID              varchar(10),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
 );
 
 -- Días de inasistencia que un trámite (permiso o justificación) cubre; EstadoID 'J' una vez
@@ -1701,8 +1750,10 @@ CREATE TABLE IF NOT EXISTS dbo.Agenda (
     AgendaID                serial       PRIMARY KEY,
     PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
     CantSemanas             smallint,
-    SucursalID              smallint,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1712,9 +1763,10 @@ CREATE TABLE IF NOT EXISTS dbo.AgendaDetalle (
     SemanaID                smallint     NOT NULL,
     FechaInicio             timestamp,
     FechaFin                timestamp,
-    CantHoras               smallint,
-    SucursalID              smallint,
+    CantHoras               integer,
     UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1727,33 +1779,38 @@ CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDia (
     GrupoFechaID            integer,
     CarreraID               smallint,
     PlanEstudiosDetalleID   integer      NOT NULL REFERENCES dbo.PlanEstudiosDetalle,
-    PeriodoID               smallint,
+    PeriodoID               smallint     NOT NULL,
     SemanaID                smallint,
     DiaID                   smallint,
     SesionID                smallint     NOT NULL DEFAULT 0,
-    AulaID                  integer,
+    AulaID                  smallint,
     DocenteID               integer,
     DocenteIDAlt            integer      NOT NULL DEFAULT 0,
-    MateriaID               smallint,
+    MateriaID               smallint     NOT NULL,
     TemaID                  integer,
     Fecha                   timestamp    NOT NULL,
     HoraInicio              time,
     HoraFin                 time,
-    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'S',
-    Observaciones           varchar(500),
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
-    SucursalID              smallint,
     UsuarioID               integer,
+    UsuarioModID            integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
 -- Horas de clase del día (SesionID 0: horas sin clase, como el receso).
 CREATE TABLE IF NOT EXISTS dbo.HorasClases (
     HoraID                  serial       PRIMARY KEY,
+    TurnoID                 smallint,
     SesionID                smallint     NOT NULL,
-    TurnoID                 integer,
-    HoraInicio              timestamp,
-    HoraFin                 timestamp,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
     Receso                  boolean      NOT NULL DEFAULT false
 );
 
@@ -1761,8 +1818,11 @@ CREATE TABLE IF NOT EXISTS dbo.HorasClases (
 CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
     PensunDetalleCicloID    serial       PRIMARY KEY,
     PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
-    EspecialidadID          smallint     NOT NULL,
-    CicloID                 smallint     NOT NULL,
+    CarreraID               smallint,
+    EspecialidadID          smallint,
+    SemestreID              smallint,
+    CicloID                 smallint,
+    PeriodoID               smallint,
     Titulo                  varchar(200),
     NroResolucion           varchar(50),
     PlanCurricularID        smallint,
@@ -1777,6 +1837,8 @@ CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
     TipoTemaID              varchar(3),
     PlanCurricularID        smallint,
     NombreTema              varchar(500) NOT NULL,
+    Orden                   smallint     NOT NULL DEFAULT 0,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     SucursalID              smallint,
     UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
@@ -1841,9 +1903,490 @@ CREATE TABLE IF NOT EXISTS dbo.PermisosTramite (
 CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
     CarreraTipoCriterioID   serial       PRIMARY KEY,
     CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
-    TipoCriterioID          varchar(5)   NOT NULL,
+    TipoCriterioID          varchar(40)   NOT NULL,
     OrdenID                 smallint     NOT NULL DEFAULT 0,
     UsuarioID               integer,
     SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo F2: horarios académicos, disponibilidad docente, agenda de prácticas, prácticas de
+-- campo con máquinas y pólizas de seguro
+-- ============================================================================================
+-- Horas en que el docente puede dictar, por día de la semana; PeriodoID 0: en todo período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidad (
+    DisponibilidadHorarioID serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL DEFAULT 0,
+    PersonalID              integer      NOT NULL REFERENCES jet.Personal,
+    DiaID                   smallint     NOT NULL,
+    SesionID                smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Materias que el docente puede dictar en el período.
+CREATE TABLE IF NOT EXISTS dbo.HorarioDisponibilidadMateria (
+    HorarioDisponibilidadMateriaID serial PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer      NOT NULL REFERENCES jet.Personal,
+    MateriaID               smallint     NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Sesiones del horario académico (calendario) de cada materia del plan de estudios; CNHorarioAcademico
+-- las inserta con SQL propio. ConfirmadoSN 'S': el docente confirmó aula, referencia y dirección.
+CREATE TABLE IF NOT EXISTS PlanEstudios.HorarioAcademico (
+    HorarioAcademicoID      serial       PRIMARY KEY,
+    PlanCurricularID        integer,
+    PensunID                smallint,
+    PlanEstudiosID          integer,
+    PlanEstudiosDetalleID   integer      NOT NULL,
+    PeriodoID               smallint,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    DocenteID               integer,
+    AulaID                  smallint,
+    SemanaID                smallint,
+    TemaID                  integer,
+    Fecha                   timestamp    NOT NULL,
+    DiaID                   smallint,
+    HoraInicio              time         NOT NULL,
+    HoraFin                 time         NOT NULL,
+    ConfirmadoSN            varchar(1)   NOT NULL DEFAULT 'N',
+    Referencia              varchar(150),
+    DireccionAulaAux        varchar(250),
+    Observaciones           varchar(250),
+    UsuarioCreacionID       integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModificacionID   integer,
+    FechaModificacion       timestamp,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.AgendaDetalleDiaLog (
+    AgendaDetalleDiaLogID   serial       PRIMARY KEY,
+    AgendaDetalleDiaID      integer      NOT NULL REFERENCES dbo.AgendaDetalleDia ON DELETE CASCADE,
+    AulaID                  smallint,
+    ReferenciaAula          varchar(150),
+    DireccionAula           varchar(250),
+    Observaciones           varchar(250),
+    UsuarioID               integer,
+    FechaLog                timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Máquinas de las prácticas de campo; marca y modelo son filas de TipoDatos.
+CREATE TABLE IF NOT EXISTS dbo.Maquina (
+    MaquinaID               serial       PRIMARY KEY,
+    NombreMaquina           varchar(100) NOT NULL,
+    MarcaID                 integer,
+    ModeloID                integer,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Práctica de campo de un grupo (período, carrera, semestre, turno, sección) con una empresa,
+-- una máquina y un docente; EstadoID 'ACT' abierta, 'CER' cerrada (horas reales y monto a pagar).
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampo (
+    PracticaCampoID         serial       PRIMARY KEY,
+    Fecha                   timestamp,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    ClienteProveedorID      integer,
+    MaquinariaID            integer,
+    TipoActividadID         integer,
+    DocenteID               integer,
+    LugarPractica           varchar(250),
+    NroSecuencia            integer      NOT NULL DEFAULT 0,
+    MontoXHora              numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasProg          numeric(10,2) NOT NULL DEFAULT 0,
+    TotalHorasReal          numeric(10,2),
+    HoraInicio              timestamp,
+    HoraFin                 timestamp,
+    TotalAPagar             numeric(10,2),
+    Observacion             varchar(500),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'ACT',
+    UsuarioID               integer,
+    UsuarioModID            integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Alumnos de la práctica: ticket pagado, asistencia y nota.
+CREATE TABLE IF NOT EXISTS dbo.PracticaCampoDetalle (
+    PracticaCampoDetalleID  serial       PRIMARY KEY,
+    PracticaCampoID         integer      NOT NULL REFERENCES dbo.PracticaCampo ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    TicketNro               varchar(20),
+    Nota                    integer,
+    AsistioSN               varchar(1),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PracticaCampoID, AlumnoID)
+);
+
+-- Pólizas de seguro y los alumnos asegurados en cada una (su número de certificado y vigencia);
+-- PolizaAceptada: el alumno aceptó la póliza.
+CREATE TABLE IF NOT EXISTS dbo.PolizaSeguro (
+    PolizaID                smallserial  PRIMARY KEY,
+    AseguradoraID           varchar(10)  NOT NULL,
+    NroPoliza               varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PolizaAlumno (
+    PolizaAlumnoID          serial       PRIMARY KEY,
+    PolizaID                smallint     NOT NULL REFERENCES dbo.PolizaSeguro,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    NroCertificado          varchar(30)  NOT NULL,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    Observaciones           varchar(250),
+    PolizaAceptada          boolean      NOT NULL DEFAULT true,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo E: matrícula (nómina oficial de cada grupo, registros de notas que la matrícula revisa o
+-- borra)
+-- ============================================================================================
+-- Nómina oficial de un grupo: los alumnos que van en ella (VisualizarSN 1 los muestra) y
+-- AlumnoAdicional, la marca de los agregados a mano. CompaniaID es la empresa (como la escribe CNNomina).
+CREATE TABLE IF NOT EXISTS dbo.NominaAcademica (
+    RegNominaID             serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    AlumnoAdicional         varchar(20),
+    VisualizarSN            smallint     NOT NULL DEFAULT 1,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioRegistro         integer,
+    SucursalRegistro        smallint,
+    CompaniaID              varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Notas de una unidad de un grupo y materia; su detalle, la nota de cada alumno por criterio. RowGuid es
+-- el identificador con que la matrícula señala los registros a borrar (RegNotaAsistenciasIDAux.ID).
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotas (
+    RegistroNotasID         serial       PRIMARY KEY,
+    PeriodoID               smallint     NOT NULL,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalle (
+    RegNotaDetalleID        serial       PRIMARY KEY,
+    RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL,
+    CriterioID              integer,
+    NotaAlumno              numeric(5,2),
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+);
+
+
+
+-- ============================================================================================
+-- Módulo I: caja y cobranzas (libro diario, plantillas de plan de pago y detalle de declaraciones;
+-- el detalle de ingresos y los tipos de tasa están en la sección del módulo J)
+-- ============================================================================================
+-- Asientos de cada cobranza: CuentaContable es el nombre de la cuenta (CNEnumeraciones.enTasas / enCuenta).
+CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
+    LibroDiarioID           serial       PRIMARY KEY,
+    IngresoID               integer      REFERENCES dbo.Ingreso,
+    FechaDocumento          timestamp,
+    CuentaContable          varchar(50),
+    Glosa                   varchar(50),
+    PersonaID               integer,
+    TipoCobranzaID          smallint,
+    TasaID                  integer,
+    MedioPagoID             integer,
+    TipoDocumentoID         integer,
+    Descripcion             varchar(250),
+    MontoDebe               numeric(12,2) NOT NULL DEFAULT 0,
+    MontoHaber              numeric(12,2) NOT NULL DEFAULT 0,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Plantillas de plan de pago por carrera y turno; su detalle es dbo.PlantillaPlanPagoDetalle.
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPago (
+    PlantillaID             serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    NombrePlantilla         varchar(150) NOT NULL,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPagoPlanEstudios (
+    PlantillaPlanEstudiosID serial       PRIMARY KEY,
+    PlantillaID             integer      NOT NULL REFERENCES dbo.PlantillaPlanPago ON DELETE CASCADE,
+    PlanEstudiosID          integer      NOT NULL,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PlantillaID, PlanEstudiosID)
+);
+
+-- Cuotas que cubre una declaración de pago (CNDeclaracionPago.mpGrabarDeclaracionPago las inserta).
+CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
+    PlanPagoFacturaID       serial       PRIMARY KEY,
+    DeclaracionPagoID       integer      NOT NULL,
+    PlanPagoID              integer,
+    DescripcionPago         varchar(250),
+    Monto                   numeric(12,2) NOT NULL DEFAULT 0
+);
+
+-- ============================================================================================
+-- Módulo F1: malla curricular, carreras, materias y planes de estudio
+-- ============================================================================================
+-- Prerrequisitos de una materia de la malla.
+CREATE TABLE IF NOT EXISTS dbo.MateriaPrerrequisito (
+    PrerrequisitoID         serial       PRIMARY KEY,
+    PensunDetalleID         integer      REFERENCES dbo.PensunDetalle ON DELETE CASCADE,
+    MateriaIDPadre          smallint,
+    MateriaIDPrerrequisito  smallint     NOT NULL,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Peso de cada unidad de evaluación de una carrera.
+CREATE TABLE IF NOT EXISTS dbo.CarreraDetalleUnidad (
+    CarreraDetalleUnidadID  serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    UnidadID                smallint     NOT NULL,
+    Peso                    numeric(5,2),
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (CarreraID, UnidadID)
+);
+
+-- ============================================================================================
+-- Módulo L: biblioteca (material, autores, editoriales y ubicaciones, préstamos), trámites (revisiones,
+-- reservas), eventos y comunicados, archivos subidos (recursos), novedades
+-- ============================================================================================
+-- Autores, editoriales y ubicaciones en una tabla: TipoID es el hash MD5 del número de la categoría
+-- (CNBibliotecaTipoModBiblioteca: "1" autores, "2" editoriales, "3" ubicaciones).
+CREATE TABLE IF NOT EXISTS dbo.TipoModBiblioteca (
+    TipoModBibliotecaID     serial       PRIMARY KEY,
+    TipoID                  varchar(32),
+    Nombre                  varchar(200) NOT NULL,
+    PaisOrigen              varchar(10),
+    Observacion             varchar(250),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- CantidadActual: ejemplares disponibles (baja con cada préstamo y vuelve con la devolución).
+CREATE TABLE IF NOT EXISTS dbo.Material (
+    MaterialID              serial       PRIMARY KEY,
+    CodigoMaterial          varchar(20)  NOT NULL,
+    TituloMaterial          varchar(250),
+    TipoMaterialID          varchar(10),
+    EditorialID             integer,
+    GeneroID                varchar(10),
+    PaisOrigenID            varchar(10),
+    UbicacionID             varchar(10),
+    CantidadPaginas         integer,
+    AnioEdicion             integer,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
+    Tags                    varchar(500),
+    Observaciones           varchar(500),
+    CantidadActual          integer      NOT NULL DEFAULT 0,
+    UrlMaterial             varchar(500),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.MaterialAutor (
+    MaterialAutorID         serial       PRIMARY KEY,
+    MaterialID              integer      NOT NULL REFERENCES dbo.Material,
+    AutorID                 integer      NOT NULL REFERENCES dbo.TipoModBiblioteca,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Préstamo de material a una persona (alumno). EstadoIDMovimiento 'P' prestado, 'D' devuelto.
+CREATE TABLE IF NOT EXISTS dbo.MovimientoMaterial (
+    MovimientoMaterialID    serial       PRIMARY KEY,
+    PersonaID               integer      NOT NULL,
+    MaterialID              integer      NOT NULL REFERENCES dbo.Material,
+    Cantidad                integer      NOT NULL DEFAULT 1,
+    FechaMovimiento         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaAEntregar          timestamp,
+    FechaEntrega            timestamp,
+    EstadoIDMovimiento      varchar(3)   NOT NULL DEFAULT 'P',
+    EstadoMaterialIDAlquiler varchar(10),
+    EstadoMaterialIDEntrega varchar(10),
+    ObservacionesAlquiler   varchar(500),
+    ObservacionesEntrega    varchar(500),
+    UsuarioID               integer,
+    UsuarioEntregaID        integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Historial del trámite: cada asignación a un encargado y cada aprobación o denegación.
+-- EstadoTramiteID: el estado del trámite en esa revisión (TablaGenerica 'ESTTRA').
+CREATE TABLE IF NOT EXISTS dbo.TramiteRevision (
+    TramiteRevisionID       serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL REFERENCES dbo.Tramite ON DELETE CASCADE,
+    PersonaIDEncargada      integer,
+    DescripcionAnotacion    varchar(500),
+    EstadoTramiteID         integer      NOT NULL,
+    FechaHoraRevision       timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.TramiteReserva (
+    TramiteReservaID        serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL REFERENCES dbo.Tramite ON DELETE CASCADE,
+    AlumnoID                integer,
+    CarreraID               integer,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    PeriodoID               smallint,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    Observaciones           varchar(500),
+    AprobadoDenegado        varchar(3),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Eventos, comunicados y videos (TipoEventoID), y bolsa de trabajo ('BTR'). NombreArchivo: el
+-- archivo del voucher; NombreArchivoGaleria: la imagen o el documento publicado (en el contenedor
+-- "images" del almacenamiento de blobs, bajo la carpeta de la empresa).
+CREATE TABLE IF NOT EXISTS dbo.Evento (
+    EventoID                serial       PRIMARY KEY,
+    TipoEventoID            varchar(20)  NOT NULL,
+    Titulo                  varchar(250) NOT NULL,
+    Descripcion             text,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    ProveedorClienteID      integer,
+    Cargo                   varchar(150),
+    Horario                 varchar(150),
+    Sueldo                  numeric(12,2),
+    BotonInteres            boolean      NOT NULL DEFAULT false,
+    SubirVoucherPago        boolean      NOT NULL DEFAULT false,
+    PrecioEvento            numeric(12,2) NOT NULL DEFAULT 0,
+    NombreArchivo           varchar(250),
+    NombreArchivoGaleria    varchar(250),
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Destinatarios del evento: quién lo vio, comentó o mostró interés.
+CREATE TABLE IF NOT EXISTS dbo.EventoDetalle (
+    EventoDetalleID         serial       PRIMARY KEY,
+    EventoID                integer      NOT NULL REFERENCES dbo.Evento ON DELETE CASCADE,
+    TipoPersonaID           varchar(3),
+    PersonaID               integer      NOT NULL,
+    ComentarioPersona       varchar(500),
+    Visualizado             boolean      NOT NULL DEFAULT false,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP
+);
+
+-- Archivos subidos (Tabla y CampoID: el registro al que pertenecen, p. ej. 'DeclaracionPago' y su ID),
+-- guardados en el almacenamiento de blobs con NombreArchivo + '.' + ExtensionArchivo.
+CREATE TABLE IF NOT EXISTS dbo.Recurso (
+    RecursoID               serial       PRIMARY KEY,
+    PeriodoID               integer      NOT NULL DEFAULT 0,
+    CarreraID               integer      NOT NULL DEFAULT 0,
+    SemestreID              integer      NOT NULL DEFAULT 0,
+    MateriaID               smallint     NOT NULL DEFAULT 0,
+    TurnoID                 integer      NOT NULL DEFAULT 0,
+    SeccionID               varchar(2),
+    Tabla                   varchar(50)  NOT NULL,
+    CampoID                 integer      NOT NULL,
+    TipoPersonaID           varchar(3),
+    PersonaID               integer      NOT NULL DEFAULT 0,
+    NombreArchivo           varchar(250) NOT NULL,
+    NombreArchivoOriginal   varchar(250),
+    ExtensionArchivo        varchar(10),
+    PesoArchivo             numeric(14,2),
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaBaja               timestamp,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioAltaID           varchar(20),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Novedades que se anuncian a las personas (AplicativoDestinoID: CostantesAppEnt.enumAplicativo);
+-- PersonaIDDestino vacío: para todos. NovedadDetalle: quién ya la vio.
+CREATE TABLE IF NOT EXISTS dbo.Novedad (
+    NovedadID               serial       PRIMARY KEY,
+    TipoID                  varchar(10),
+    AplicativoDestinoID     integer      NOT NULL DEFAULT 0,
+    PersonaIDOrigen         integer,
+    PersonaIDDestino        integer,
+    Titulo                  varchar(250) NOT NULL,
+    UrlNovedad              varchar(500),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.NovedadDetalle (
+    NovedadDetalleID        serial       PRIMARY KEY,
+    NovedadID               integer      NOT NULL REFERENCES dbo.Novedad ON DELETE CASCADE,
+    PersonaID               integer      NOT NULL,
+    FechaVisto              timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (NovedadID, PersonaID)
 );

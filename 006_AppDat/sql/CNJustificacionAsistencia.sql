@@ -35,13 +35,13 @@ RETURNS TABLE ("FechaSesion" timestamp, "RegistroAsistenciaDetalleID" integer, "
                "HorasAsistidas" varchar, "MateriaID" smallint, "NombreMateria" varchar)
 LANGUAGE sql STABLE AS $$
     SELECT r.FechaSesion, d.RegistroAsistenciaDetalleID,
-           (SELECT r.FechaSesion::date + MAX(h.HoraFin) FROM dbo.HorarioAcademico h
+           (SELECT r.FechaSesion::date + MAX(h.HoraFin) FROM PlanEstudios.HorarioAcademico h
               JOIN dbo.PlanEstudiosDetalle ped ON ped.PlanEstudiosDetalleID = h.PlanEstudiosDetalleID
               JOIN dbo.PlanEstudios pe ON pe.PlanEstudiosID = ped.PlanEstudiosID
              WHERE pe.PeriodoID = r.PeriodoID AND pe.CarreraID = r.CarreraID AND pe.SemestreID = r.SemestreID
                AND pe.TurnoID = r.TurnoID AND pe.SeccionID = r.SeccionID AND ped.MateriaID = r.MateriaID
                AND h.Fecha::date = r.FechaSesion::date),
-           (SELECT r.FechaSesion::date + MIN(h.HoraInicio) FROM dbo.HorarioAcademico h
+           (SELECT r.FechaSesion::date + MIN(h.HoraInicio) FROM PlanEstudios.HorarioAcademico h
               JOIN dbo.PlanEstudiosDetalle ped ON ped.PlanEstudiosDetalleID = h.PlanEstudiosDetalleID
               JOIN dbo.PlanEstudios pe ON pe.PlanEstudiosID = ped.PlanEstudiosID
              WHERE pe.PeriodoID = r.PeriodoID AND pe.CarreraID = r.CarreraID AND pe.SemestreID = r.SemestreID

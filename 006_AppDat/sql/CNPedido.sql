@@ -79,7 +79,7 @@ LANGUAGE sql STABLE AS $$
     SELECT h.HorarioAcademicoID::varchar, h.Fecha, h.HoraInicio, h.HoraFin,
            (ARRAY['LUNES', 'MARTES', 'MIÉRCOLES', 'JUEVES', 'VIERNES', 'SÁBADO', 'DOMINGO'])
                [COALESCE(EXTRACT(ISODOW FROM h.Fecha)::integer, h.DiaID)]::varchar
-      FROM dbo.HorarioAcademico h
+      FROM PlanEstudios.HorarioAcademico h
      WHERE h.EmpresaID = p_EmpresaID
        AND h.HorarioAcademicoID::text = ANY (regexp_split_to_array(COALESCE(p_Cadena, ''), '[^0-9]+'))
      ORDER BY h.HorarioAcademicoID;
