@@ -1529,8 +1529,6 @@ namespace AppNeg
 
                 #endregion
                 #region  "Unidades"
-                // Unidad: el nombre con que lo piden las fechas de la unidad (SubjectDatesControl).
-                case enTabla.Unidad:
                 case enTabla.Unidades:
                     DataTable dtUnidades = new DataTable();
                     dtUnidades.Columns.Add("Campo");
