@@ -1235,6 +1235,26 @@ namespace AppNeg
 
                     return dtPeriodosAbiertos;
                 #endregion
+                #region "PERIODOS DEL SELECTOR DE GRUPOS"
+                // Los períodos del selector de grupos (StudyPlanSelector3): muestra Detalle y guarda
+                // PeriodoAcademico; pTiemposAdmisionCarreras, solo los abiertos.
+                case enTabla.pTiemposAdmision:
+                case enTabla.pTiemposAdmisionCarreras:
+                    DataTable dtTiempos = new DataTable();
+                    dtTiempos.Columns.Add("Detalle");
+                    dtTiempos.Columns.Add("PeriodoAcademico");
+                    CNPeriodo cngTiempos = new CNPeriodo(appSession);
+                    foreach (ENTPeriodo periodoTiempo in Opcion == enTabla.pTiemposAdmision ? cngTiempos.mpObtenerPeriodos() : cngTiempos.mpObtenerPeriodosAbiertos())
+                    {
+                        DataRow NewRow = dtTiempos.NewRow();
+                        NewRow["Detalle"] = periodoTiempo.NombrePeriodo.Trim();
+                        NewRow["PeriodoAcademico"] = periodoTiempo.PeriodoID;
+                        dtTiempos.Rows.Add(NewRow);
+                    }
+                    pCampoAMostrar = "Detalle";
+                    pCampoAGuardar = "PeriodoAcademico";
+                    return dtTiempos;
+                #endregion
                 #region "PERIODOS CERRADOS"
                 case enTabla.PeriodosCerrados:
                     CNPeriodo cngPeriodoCerrado = new CNPeriodo(appSession);
@@ -1766,6 +1786,41 @@ namespace AppNeg
                     return dtSucursales;
                     #endregion
 
+                #region "Cajas de la Sucursal"
+                case enTabla.CajaSucursal:
+                    DataTable dtCajaSucursal = new DataTable();
+                    dtCajaSucursal.Columns.Add("Campo");
+                    dtCajaSucursal.Columns.Add("CampoID");
+                    // Las cajas de la sucursal de la sesión, como las lee CNCaja.
+                    CNCaja cngCaja = new CNCaja(this.appSession);
+                    foreach (ENTGetCajasPorSucursal_Result itemCaja in cngCaja.mpObtenerCajaPorSucursal(appSession.SucursalID, 0))
+                    {
+                        DataRow NewRow = dtCajaSucursal.NewRow();
+                        NewRow["Campo"] = itemCaja.NombreCaja;
+                        NewRow["CampoID"] = itemCaja.CajaID;
+                        dtCajaSucursal.Rows.Add(NewRow);
+                    }
+                    pCampoAMostrar = "Campo";
+                    pCampoAGuardar = "CampoID";
+                    return dtCajaSucursal;
+                #endregion
+                #region "Tipo Pariente"
+                case enTabla.TipoPariente:
+                    DataTable dtTipoPariente = new DataTable();
+                    dtTipoPariente.Columns.Add("Campo");
+                    dtTipoPariente.Columns.Add("CampoID");
+                    // Los tipos de pariente de la tabla genérica, como los lee CNSistema.
+                    foreach (ENTPariente itemPariente in cnSistema.mpCargarTipoPariente())
+                    {
+                        DataRow NewRow = dtTipoPariente.NewRow();
+                        NewRow["Campo"] = itemPariente.DescriTipoPariente;
+                        NewRow["CampoID"] = itemPariente.TipoParienteID;
+                        dtTipoPariente.Rows.Add(NewRow);
+                    }
+                    pCampoAMostrar = "Campo";
+                    pCampoAGuardar = "CampoID";
+                    return dtTipoPariente;
+                #endregion
                 #region  "TipoCaja Por Usuario"
                 case enTabla.TiposCajaXUsuario:
                     DataTable dtTiposCaja = new DataTable();

@@ -42,6 +42,8 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	public List<ENTGetInstitucionEducativaAll_Result> Institutions = new List<ENTGetInstitucionEducativaAll_Result>();
 
+	private List<ENTAlumno> students = new List<ENTAlumno>();
+
 	private SearchSource source;
 
 	private SearchKind kind;
@@ -94,6 +96,18 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		base.mvLoad();
 		// Clearing first keeps a repeated load from adding the same rows twice.
 		searchResults.Clear();
+		if (kind == SearchKind.RegistroNotasDocentes || kind == SearchKind.AllStaff)
+		{
+			// Personal (el docente de los registros de notas, el del control de carga): la fila elegida queda en Staff.
+			StaffList = new CNPersonal(WinAppSession.pAppSession).mpObtenerPersonalAll().OrderBy(x => x.NombresCompletosPersonal)
+				.Select(x => new ENTPersonal { PersonalID = x.PersonalID, NroDocumento = x.NroDocumento, NombresCompletosPersonal = x.NombresCompletosPersonal }).ToList();
+			foreach (ENTPersonal personal in StaffList)
+			{
+				searchResults.Add(new BusquedaGeneral { ID = personal.PersonalID, Descripcion = personal.NroDocumento + " " + personal.NombresCompletosPersonal });
+			}
+			gridControl.DataSource = searchResults;
+			return;
+		}
 		if (kind == SearchKind.Student || kind == SearchKind.Alumno || kind == SearchKind.Alumnos || kind == SearchKind.UnAlumno
 			|| kind == SearchKind.AlumnoCarrera || kind == SearchKind.NuevoCertificado)
 		{
@@ -242,8 +256,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 	/// <summary>What the lookup lists; the kinds the panel loads are named in mvLoad.</summary>
 	public enum SearchKind
 	{
-		// El primero: quien abre la búsqueda con el valor por omisión lee de ella un alumno.
-		Student,
+		Alumno,
 		Carreras,
 		CarrerasXPRIROTEC,
 		Materias,
@@ -259,7 +272,6 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		AbrirVentana,
 		Af1Registro,
 		AllStaff,
-		Alumno,
 		AlumnoCarrera,
 		Alumnos,
 		BIBLIOTECA,
@@ -276,6 +288,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		ReportePorUsuario,
 		Simple,
 		SinItemTodos,
+		Student,
 		UnAlumno,
 		docentesPlanEstudios,
 		eSingleConDependencia,
@@ -331,7 +344,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 
 	/// <summary>
 	/// Keeps the row chosen in the grid: the lists hold their rows in the grid's order, so the
-	/// row's index picks the career, subject, institution or student. Closes the flyout with OK.
+	/// row's index picks the career, subject, institution, student or staff member. Closes the flyout with OK.
 	/// </summary>
 	private void btOk_Click(object sender, EventArgs e)
 	{
@@ -348,6 +361,10 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 				Subject = Subjects[indice];
 			if (indice < Institutions.Count)
 				Institution = new ENTInstitucionEducativa { InstitucionID = Institutions[indice].InstitucionID, NombreInstitucion = Institutions[indice].NombreInstitucion };
+			if (indice < StaffList.Count)
+				Staff = StaffList[indice];
+			if (indice < students.Count)
+				Student = students[indice];
 		}
 		Form parent = this.ParentForm;
 		if (parent != null)
@@ -355,6 +372,24 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 			parent.DialogResult = DialogResult.OK;
 			parent.Close();
 		}
+	}
+
+	/// <summary>
+	/// The search box of the student lookups (the default kind, Alumno, Student, BIBLIOTECA...): lists the
+	/// students whose name, code or document contain the text.
+	/// </summary>
+	private void btnAction_Click(object sender, EventArgs e)
+	{
+		if (kind != SearchKind.Alumno && kind != SearchKind.Alumnos && kind != SearchKind.Student && kind != SearchKind.UnAlumno && kind != SearchKind.BIBLIOTECA)
+			return;
+		students = new CNAlumno(WinAppSession.pAppSession).mpObtenerAlumnosPorCriteriosAll(txtSearch.Text.Trim());
+		searchResults.Clear();
+		foreach (ENTAlumno alumno in students)
+		{
+			searchResults.Add(new BusquedaGeneral { ID = alumno.AlumnoID, Descripcion = alumno.NombresCompletosAlumno });
+		}
+		gridControl.DataSource = null;
+		gridControl.DataSource = searchResults;
 	}
 
 	private void gridView_DoubleClick(object sender, EventArgs e)

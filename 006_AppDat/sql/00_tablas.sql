@@ -202,7 +202,7 @@ CREATE TABLE IF NOT EXISTS dbo.ConfiguracionSistema (
 -- fila por elemento.
 CREATE TABLE IF NOT EXISTS dbo.TablaGenerica (
     TablaGenericaID         serial       PRIMARY KEY,
-    Identificador           varchar(5)   NOT NULL,
+    Identificador           varchar(20)  NOT NULL,
     CampoID                 varchar(10)  NOT NULL DEFAULT '',
     CampoCod                varchar(10)  NOT NULL DEFAULT '',
     CampoTitulo             varchar(100),
@@ -301,6 +301,7 @@ CREATE TABLE IF NOT EXISTS dbo.Caja (
     Principal               boolean      NOT NULL DEFAULT false,
     Acumulativa             boolean      NOT NULL DEFAULT false,
     CobranzaWeb             boolean      NOT NULL DEFAULT false,
+    PermiteSeleccionarTipoAfectacion boolean NOT NULL DEFAULT false,
     NroAutImpresora         varchar(50),
     ModeloImpresora         varchar(50),
     MensajeImpresora        varchar(200),
@@ -332,7 +333,7 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     CajaID                  smallint     NOT NULL REFERENCES dbo.Caja,
     TipoDocumentoID         smallint     NOT NULL REFERENCES dbo.TipoDocumento,
     SerieDoc                varchar(4)   NOT NULL,
-    SunatFactuElectSN       varchar(1)   NOT NULL DEFAULT 'N',
+    SunatFactuElectSN       varchar(2)   NOT NULL DEFAULT 'NO',
     SunatRUC                varchar(11),
     SunatNombreComercial    varchar(150),
     SunatRazonSocial        varchar(150),
@@ -344,6 +345,8 @@ CREATE TABLE IF NOT EXISTS dbo.CajaTipoDocumento (
     SunatSolUsuario         varchar(50),
     SunatSolPassword        varchar(50),
     SunatSolPasswordCertDig varchar(50),
+    ProveedorFacturacion    smallint     NOT NULL DEFAULT 0,
+    TipoAfectacionID        varchar(20),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -401,7 +404,7 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     CarreraID               smallserial  PRIMARY KEY,
     NombreCarrera           varchar(150) NOT NULL,
     TipoCarreraID           varchar(3),
-    TipoPlanID              varchar(3),
+    TipoPlanID              varchar(10),
     TipoGestionID           integer,
     CodigoUniversitario     varchar(20),
     NroAutCarrera           varchar(50),
@@ -413,6 +416,7 @@ CREATE TABLE IF NOT EXISTS dbo.Carrera (
     SucursalID              smallint,
     UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    Codigo                  integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -441,6 +445,8 @@ CREATE TABLE IF NOT EXISTS dbo.Pensun (
     CantidadCuotas          smallint,
     TotalCreditos           numeric(7,2),
     FechaInicio             timestamp,
+    SucursalID              smallint,
+    UsuarioID               integer,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -455,6 +461,9 @@ CREATE TABLE IF NOT EXISTS dbo.PensunDetalle (
     Creditos                numeric(5,2),
     PorcenMateria           numeric(5,2),
     Orden                   smallint,
+    Mencion                 varchar(200),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -477,6 +486,8 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudios (
     CantTiempo              integer,
     TipoTiempo              varchar(3),
     CantidadAlumnos         integer,
+    UsuarioID               integer,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -493,10 +504,16 @@ CREATE TABLE IF NOT EXISTS dbo.PlanEstudiosDetalle (
     HorasSesion             smallint,
     MinutosSesion           smallint,
     ColorMateria            varchar(20),
-    EstadoCursoID           varchar(3),
-    MotivoCierreID          varchar(3),
+    EstadoCursoID           integer,
+    MotivoCierreID          integer,
     CierreAutomatico        boolean      NOT NULL DEFAULT false,
     FechaCierreGrupo        timestamp,
+    Creditos                numeric(5,2),
+    FechaIniSubsanacion     timestamp,
+    FechaFinSubsanacion     timestamp,
+    EstadoID                varchar(3),
+    SucursalID              smallint,
+    UsuarioID               integer,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -588,6 +605,8 @@ CREATE TABLE IF NOT EXISTS dbo.Matricula (
     SucursalID              smallint,
     TipoMatriculaID         varchar(3),
     CondicionID             varchar(3),
+    CondicionDetalleID      varchar(3),
+    MotivoRetiroID          integer,
     ModoEstudioID           varchar(3),
     CodigoGrupo             varchar(20),
     FechaMatricula          timestamp,
@@ -656,6 +675,9 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativa (
     CuentaID                integer,
     MontoEditable           boolean      NOT NULL DEFAULT false,
     Web                     boolean      NOT NULL DEFAULT false,
+    IndTasaEducativa        boolean      NOT NULL DEFAULT false,
+    TasaEducativaEquiID     integer,
+    TipoAfectacionGeneralID smallint     NOT NULL DEFAULT 0,
     EstadoTasaID            varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
@@ -680,6 +702,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoAlumno (
     EstadoID                varchar(3)   NOT NULL DEFAULT '1',
     PagoDeclarado           boolean      NOT NULL DEFAULT false,
     DeclaracionPagoID       integer,
+    IngresoDetalleID        integer,
     Observacion             varchar(250),
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
@@ -721,7 +744,7 @@ CREATE TABLE IF NOT EXISTS dbo.Tramite (
     AlumnoID                integer      REFERENCES dbo.Alumno,
     MatriculaID             integer      NOT NULL DEFAULT 0,
     NroDocumento            varchar(20),
-    MotivoID                varchar(3),
+    MotivoID                varchar(10),
     TipoOrigenID            varchar(3),
     FechaTramite            timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     Observacion             varchar(500),
@@ -729,6 +752,8 @@ CREATE TABLE IF NOT EXISTS dbo.Tramite (
     EstadoTramiteID         varchar(3),
     AprobadoDenegado        varchar(3),
     PersonalIDAprobatoria   integer,
+    PersonaIDEncargada      integer,
+    IngresoID               integer,
     FechaConclusion         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     SucursalID              smallint,
     UsuarioID               integer,
@@ -741,6 +766,9 @@ CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
     PlanPagoTramiteID       serial       PRIMARY KEY,
     TramiteID               integer      REFERENCES dbo.Tramite,
     PlanPagoID              integer,
+    MatriculaID             integer,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
     MesID                   smallint,
     TipoPromedioID          varchar(10),
     FechaAnterior           timestamp,
@@ -755,7 +783,7 @@ CREATE TABLE IF NOT EXISTS dbo.TramitePlanPago (
 
 CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     DeclaracionPagoID       serial       PRIMARY KEY,
-    TipoDeclaracionID       varchar(3),
+    TipoDeclaracionID       varchar(10),
     AlumnoID                integer,
     TramiteID               integer,
     EventoID                integer,
@@ -768,6 +796,7 @@ CREATE TABLE IF NOT EXISTS dbo.DeclaracionPago (
     MontoAPagar             numeric(12,2),
     MontoReportado          numeric(12,2),
     CajaID                  smallint     NOT NULL DEFAULT 0,
+    MotivoRechazo           varchar(250),
     SucursalID              smallint,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
@@ -782,7 +811,7 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     SerieDoc                varchar(5),
     NumeroDoc               varchar(10),
     PersonaID               integer,
-    TipoPersonaID           varchar(3),
+    TipoPersonaID           varchar(5),
     ProveedorClienteID      integer,
     IngresoInternoCliente   varchar(1),
     CajaID                  smallint,
@@ -804,6 +833,18 @@ CREATE TABLE IF NOT EXISTS dbo.Ingreso (
     MontoIgv                numeric(12,2),
     MontoTotal              numeric(12,2) NOT NULL DEFAULT 0,
     Electronico             boolean      NOT NULL DEFAULT false,
+    IncluyeIgv              boolean,
+    CodMsgSunat             varchar(20),
+    MensajeTransmision      varchar(500),
+    HashCPE                 varchar(100),
+    HashCDR                 text,
+    EnlaceCDR               varchar(500),
+    EnlaceXML               varchar(500),
+    CodMsgSunatAnula        varchar(20),
+    MensajeAnulacion        varchar(500),
+    HashCPEAnula            varchar(100),
+    HashCDRAnula            text,
+    NroTicketAnula          varchar(50),
     TipoOpeElectronica      varchar(4),
     FechaDocumento          timestamp,
     FechaProceso            timestamp,
@@ -950,6 +991,15 @@ CREATE TABLE IF NOT EXISTS dbo.PlanSesionReceta (
     PlanSesionID            integer,
     RecetaID                integer      NOT NULL,
     Cantidad                numeric(10,2),
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    NroSesion               smallint,
+    TipoSesionID            varchar(3),
+    DescriSesion            varchar(250),
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1098,11 +1148,12 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoIncidencia (
 -- Indicadores de competencia (TipoID 'C' competencia, 'I' indicador de la competencia PadreID).
 CREATE TABLE IF NOT EXISTS dbo.IndicadorCompetencia (
     IndicadorCompetenciaID  serial       PRIMARY KEY,
-    TipoID                  varchar(3),
+    TipoID                  varchar(40),
     PadreID                 integer,
     NombreIndicadorCompetencia varchar(500) NOT NULL,
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     UsuarioID               integer,
+    MateriaID               smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1180,12 +1231,15 @@ CREATE TABLE IF NOT EXISTS dbo.Materia (
     NombreAbreviado         varchar(50),
     Creditos                numeric(5,2),
     TipoMateriaID           varchar(3),
-    CarreraID               smallint,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
     ColorMateria            varchar(20),
-    NombreCapacidadTerminal varchar(250),
-    ResumenObjetivo         varchar(500),
-    ObjetivoCapacidad       varchar(500),
+    NombreCapacidadTerminal varchar(500),
+    ResumenObjetivo         varchar(1000),
+    ObjetivoCapacidad       varchar(1000),
     EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1216,6 +1270,11 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasSubsanacion (
     UnidadID                smallint,
     AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
     Nota                    integer,
+    TipoID                  varchar(3),
+    DocenteID               integer,
+    FechaNota               timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1231,6 +1290,9 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasConvalidacion (
     AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
     Nota                    numeric(5,2),
     Observaciones           varchar(250),
+    FechaNota               timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1418,7 +1480,7 @@ CREATE TABLE IF NOT EXISTS dbo.Articulo (
     PresentacionID          integer,
     MarcaID                 integer      NOT NULL DEFAULT 0,
     ProveedorID             integer,
-    NombreArticulo          varchar(150) NOT NULL,
+    NombreArticulo          varchar(200) NOT NULL,
     Perecedero              varchar(1),
     CantidadMinima          numeric(12,2),
     PrecioXUnidadMedida     numeric(12,4) NOT NULL DEFAULT 0,
@@ -1506,6 +1568,7 @@ CREATE TABLE IF NOT EXISTS dbo.Receta (
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     UsuarioModID            integer,
     FechaUltMod             timestamp,
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
@@ -1627,7 +1690,8 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
 -- de clases y las horas de clase (módulo F2), los títulos de ciclo y temas (módulo F1)
 -- ============================================================================================
 -- Cabecera: una sesión de clase de un grupo (periodo, carrera, ciclo, materia, turno, sección).
--- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición.
+-- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición; la reunión en línea (CNVIRReunion)
+-- la crea con '00:00' en los tipos y el estado.
 CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
     RegistroAsistenciaID    serial       PRIMARY KEY,
     PeriodoID               smallint     NOT NULL,
@@ -1641,9 +1705,9 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroAsistencia (
     FechaSesion             timestamp    NOT NULL,
     HorasDictadas           varchar(10),
     Desarrollo              varchar(1000),
-    TipoDesarrolloID        varchar(3),
-    TipoFechaID             varchar(3),
-    EstadoID                varchar(3),
+    TipoDesarrolloID        varchar(5),
+    TipoFechaID             varchar(5),
+    EstadoID                varchar(5),
     FechaHoraInicioMarcacionDocente timestamp,
     FechaHoraMarcacionDocente timestamp,
     UsuarioID               integer,
@@ -1848,7 +1912,7 @@ CREATE TABLE IF NOT EXISTS dbo.PermisosTramite (
 CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
     CarreraTipoCriterioID   serial       PRIMARY KEY,
     CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
-    TipoCriterioID          varchar(5)   NOT NULL,
+    TipoCriterioID          varchar(40)   NOT NULL,
     OrdenID                 smallint     NOT NULL DEFAULT 0,
     UsuarioID               integer,
     SucursalID              smallint,
@@ -1893,7 +1957,7 @@ CREATE TABLE IF NOT EXISTS PlanEstudios.HorarioAcademico (
     PlanCurricularID        integer,
     PensunID                smallint,
     PlanEstudiosID          integer,
-    PlanEstudiosDetalleID   integer,
+    PlanEstudiosDetalleID   integer      NOT NULL,
     PeriodoID               smallint,
     CarreraID               smallint,
     SemestreID              smallint,
@@ -1912,6 +1976,7 @@ CREATE TABLE IF NOT EXISTS PlanEstudios.HorarioAcademico (
     Referencia              varchar(150),
     DireccionAulaAux        varchar(250),
     Observaciones           varchar(250),
+    UrlReunion              varchar(500),
     UsuarioCreacionID       integer,
     FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     UsuarioModificacionID   integer,
@@ -2054,16 +2119,56 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotas (
     TurnoID                 smallint,
     SeccionID               varchar(2),
     UnidadID                smallint,
+    DocenteID               integer,
+    PesoUnidad              numeric(5,2) NOT NULL DEFAULT 0,
+    DescripcionUnidad       varchar(150),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
-CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalle (
-    RegNotaDetalleID        serial       PRIMARY KEY,
+-- El detalle lleva el nombre con que lo escribe el código (CNNotasDetalle): FechaNota es cuándo cargó la
+-- nota PersonalID.
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalleGen (
+    RegistroNotasDetalleID  serial       PRIMARY KEY,
     RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
     AlumnoID                integer      NOT NULL,
     CriterioID              integer,
-    NotaAlumno              numeric(5,2),
-    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid()
+    Nota                    numeric(5,2),
+    FechaNota               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    PersonalID              integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    RowGuid                 uuid         NOT NULL DEFAULT gen_random_uuid(),
+    UNIQUE (CriterioID, AlumnoID)
+);
+
+
+
+-- ============================================================================================
+-- Módulo I: caja y cobranzas (libro diario, plantillas de plan de pago y detalle de declaraciones;
+-- el detalle de ingresos y los tipos de tasa están en la sección del módulo J)
+-- ============================================================================================
+-- Asientos de cada cobranza: CuentaContable es el nombre de la cuenta (CNEnumeraciones.enTasas / enCuenta).
+CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
+    LibroDiarioID           serial       PRIMARY KEY,
+    IngresoID               integer      REFERENCES dbo.Ingreso,
+    FechaDocumento          timestamp,
+    CuentaContable          varchar(50),
+    Glosa                   varchar(50),
+    PersonaID               integer,
+    TipoCobranzaID          smallint,
+    TasaID                  integer,
+    MedioPagoID             integer,
+    TipoDocumentoID         integer,
+    Descripcion             varchar(250),
+    MontoDebe               numeric(12,2) NOT NULL DEFAULT 0,
+    MontoHaber              numeric(12,2) NOT NULL DEFAULT 0,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
 -- Plantillas de plan de pago por carrera y turno; su detalle es dbo.PlantillaPlanPagoDetalle.
@@ -2076,5 +2181,515 @@ CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPago (
     SucursalID              smallint,
     UsuarioID               integer,
     FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.PlantillaPlanPagoPlanEstudios (
+    PlantillaPlanEstudiosID serial       PRIMARY KEY,
+    PlantillaID             integer      NOT NULL REFERENCES dbo.PlantillaPlanPago ON DELETE CASCADE,
+    PlanEstudiosID          integer      NOT NULL,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (PlantillaID, PlanEstudiosID)
+);
+
+-- Cuotas que cubre una declaración de pago (CNDeclaracionPago.mpGrabarDeclaracionPago las inserta).
+CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
+    PlanPagoFacturaID       serial       PRIMARY KEY,
+    DeclaracionPagoID       integer      NOT NULL,
+    PlanPagoID              integer,
+    DescripcionPago         varchar(250),
+    Monto                   numeric(12,2) NOT NULL DEFAULT 0
+);
+
+-- ============================================================================================
+-- Módulo F1: malla curricular, carreras, materias y planes de estudio
+-- ============================================================================================
+-- Prerrequisitos de una materia de la malla.
+CREATE TABLE IF NOT EXISTS dbo.MateriaPrerrequisito (
+    PrerrequisitoID         serial       PRIMARY KEY,
+    PensunDetalleID         integer      REFERENCES dbo.PensunDetalle ON DELETE CASCADE,
+    MateriaIDPadre          smallint,
+    MateriaIDPrerrequisito  smallint     NOT NULL,
+    SucursalID              smallint,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Peso de cada unidad de evaluación de una carrera.
+CREATE TABLE IF NOT EXISTS dbo.CarreraDetalleUnidad (
+    CarreraDetalleUnidadID  serial       PRIMARY KEY,
+    CarreraID               smallint     NOT NULL REFERENCES dbo.Carrera,
+    UnidadID                smallint     NOT NULL,
+    Peso                    numeric(5,2),
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (CarreraID, UnidadID)
+);
+
+-- ============================================================================================
+-- Módulo L: biblioteca (material, autores, editoriales y ubicaciones, préstamos), trámites (revisiones,
+-- reservas), eventos y comunicados, archivos subidos (recursos), novedades
+-- ============================================================================================
+-- Autores, editoriales y ubicaciones en una tabla: TipoID es el hash MD5 del número de la categoría
+-- (CNBibliotecaTipoModBiblioteca: "1" autores, "2" editoriales, "3" ubicaciones).
+CREATE TABLE IF NOT EXISTS dbo.TipoModBiblioteca (
+    TipoModBibliotecaID     serial       PRIMARY KEY,
+    TipoID                  varchar(32),
+    Nombre                  varchar(200) NOT NULL,
+    PaisOrigen              varchar(10),
+    Observacion             varchar(250),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- CantidadActual: ejemplares disponibles (baja con cada préstamo y vuelve con la devolución).
+CREATE TABLE IF NOT EXISTS dbo.Material (
+    MaterialID              serial       PRIMARY KEY,
+    CodigoMaterial          varchar(20)  NOT NULL,
+    TituloMaterial          varchar(250),
+    TipoMaterialID          varchar(10),
+    EditorialID             integer,
+    GeneroID                varchar(10),
+    PaisOrigenID            varchar(10),
+    UbicacionID             varchar(10),
+    CantidadPaginas         integer,
+    AnioEdicion             integer,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
+    Tags                    varchar(500),
+    Observaciones           varchar(500),
+    CantidadActual          integer      NOT NULL DEFAULT 0,
+    UrlMaterial             varchar(500),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.MaterialAutor (
+    MaterialAutorID         serial       PRIMARY KEY,
+    MaterialID              integer      NOT NULL REFERENCES dbo.Material,
+    AutorID                 integer      NOT NULL REFERENCES dbo.TipoModBiblioteca,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Préstamo de material a una persona (alumno). EstadoIDMovimiento 'P' prestado, 'D' devuelto.
+CREATE TABLE IF NOT EXISTS dbo.MovimientoMaterial (
+    MovimientoMaterialID    serial       PRIMARY KEY,
+    PersonaID               integer      NOT NULL,
+    MaterialID              integer      NOT NULL REFERENCES dbo.Material,
+    Cantidad                integer      NOT NULL DEFAULT 1,
+    FechaMovimiento         timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaAEntregar          timestamp,
+    FechaEntrega            timestamp,
+    EstadoIDMovimiento      varchar(3)   NOT NULL DEFAULT 'P',
+    EstadoMaterialIDAlquiler varchar(10),
+    EstadoMaterialIDEntrega varchar(10),
+    ObservacionesAlquiler   varchar(500),
+    ObservacionesEntrega    varchar(500),
+    UsuarioID               integer,
+    UsuarioEntregaID        integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Historial del trámite: cada asignación a un encargado y cada aprobación o denegación.
+-- EstadoTramiteID: el estado del trámite en esa revisión (TablaGenerica 'ESTTRA').
+CREATE TABLE IF NOT EXISTS dbo.TramiteRevision (
+    TramiteRevisionID       serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL REFERENCES dbo.Tramite ON DELETE CASCADE,
+    PersonaIDEncargada      integer,
+    DescripcionAnotacion    varchar(500),
+    EstadoTramiteID         integer      NOT NULL,
+    FechaHoraRevision       timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.TramiteReserva (
+    TramiteReservaID        serial       PRIMARY KEY,
+    TramiteID               integer      NOT NULL REFERENCES dbo.Tramite ON DELETE CASCADE,
+    AlumnoID                integer,
+    CarreraID               integer,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    PeriodoID               smallint,
+    SemestreID              smallint,
+    TurnoID                 smallint,
+    Observaciones           varchar(500),
+    AprobadoDenegado        varchar(3),
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Eventos, comunicados y videos (TipoEventoID), y bolsa de trabajo ('BTR'). NombreArchivo: el
+-- archivo del voucher; NombreArchivoGaleria: la imagen o el documento publicado (en el contenedor
+-- "images" del almacenamiento de blobs, bajo la carpeta de la empresa).
+CREATE TABLE IF NOT EXISTS dbo.Evento (
+    EventoID                serial       PRIMARY KEY,
+    TipoEventoID            varchar(20)  NOT NULL,
+    Titulo                  varchar(250) NOT NULL,
+    Descripcion             text,
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    ProveedorClienteID      integer,
+    Cargo                   varchar(150),
+    Horario                 varchar(150),
+    Sueldo                  numeric(12,2),
+    BotonInteres            boolean      NOT NULL DEFAULT false,
+    SubirVoucherPago        boolean      NOT NULL DEFAULT false,
+    PrecioEvento            numeric(12,2) NOT NULL DEFAULT 0,
+    NombreArchivo           varchar(250),
+    NombreArchivoGaleria    varchar(250),
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Destinatarios del evento: quién lo vio, comentó o mostró interés.
+CREATE TABLE IF NOT EXISTS dbo.EventoDetalle (
+    EventoDetalleID         serial       PRIMARY KEY,
+    EventoID                integer      NOT NULL REFERENCES dbo.Evento ON DELETE CASCADE,
+    TipoPersonaID           varchar(3),
+    PersonaID               integer      NOT NULL,
+    ComentarioPersona       varchar(500),
+    Visualizado             boolean      NOT NULL DEFAULT false,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP
+);
+
+-- Archivos subidos (Tabla y CampoID: el registro al que pertenecen, p. ej. 'DeclaracionPago' y su ID),
+-- guardados en el almacenamiento de blobs con NombreArchivo + '.' + ExtensionArchivo.
+CREATE TABLE IF NOT EXISTS dbo.Recurso (
+    RecursoID               serial       PRIMARY KEY,
+    PeriodoID               integer      NOT NULL DEFAULT 0,
+    CarreraID               integer      NOT NULL DEFAULT 0,
+    SemestreID              integer      NOT NULL DEFAULT 0,
+    MateriaID               smallint     NOT NULL DEFAULT 0,
+    TurnoID                 integer      NOT NULL DEFAULT 0,
+    SeccionID               varchar(2),
+    Tabla                   varchar(50)  NOT NULL,
+    CampoID                 integer      NOT NULL,
+    TipoPersonaID           varchar(3),
+    PersonaID               integer      NOT NULL DEFAULT 0,
+    NombreArchivo           varchar(250) NOT NULL,
+    NombreArchivoOriginal   varchar(250),
+    ExtensionArchivo        varchar(10),
+    PesoArchivo             numeric(14,2),
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaBaja               timestamp,
+    FechaUltMod             timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioAltaID           varchar(20),
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Novedades que se anuncian a las personas (AplicativoDestinoID: CostantesAppEnt.enumAplicativo);
+-- PersonaIDDestino vacío: para todos. NovedadDetalle: quién ya la vio.
+CREATE TABLE IF NOT EXISTS dbo.Novedad (
+    NovedadID               serial       PRIMARY KEY,
+    TipoID                  varchar(10),
+    AplicativoDestinoID     integer      NOT NULL DEFAULT 0,
+    PersonaIDOrigen         integer,
+    PersonaIDDestino        integer,
+    Titulo                  varchar(250) NOT NULL,
+    UrlNovedad              varchar(500),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+CREATE TABLE IF NOT EXISTS dbo.NovedadDetalle (
+    NovedadDetalleID        serial       PRIMARY KEY,
+    NovedadID               integer      NOT NULL REFERENCES dbo.Novedad ON DELETE CASCADE,
+    PersonaID               integer      NOT NULL,
+    FechaVisto              timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    UNIQUE (NovedadID, PersonaID)
+);
+
+-- ============================================================================================
+-- Módulo V: aula virtual (lecciones y sus desarrollos, cuestionarios, tareas y sus entregas,
+-- reuniones), encuestas
+-- ============================================================================================
+-- Lecciones de un grupo (periodo, carrera, ciclo, materia, turno, sección), en su orden.
+-- EstadoLeccionID 'HAB' habilitada, 'INH' inhabilitada; Favorito 1 o 0.
+CREATE TABLE IF NOT EXISTS AdmVirtual.Leccion (
+    Id                      serial       PRIMARY KEY,
+    PensunID                smallint,
+    PlanEstudiosID          integer,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    DocenteID               integer,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    Titulo                  varchar(250) NOT NULL,
+    EstadoLeccionID         varchar(3)   NOT NULL DEFAULT 'HAB',
+    Favorito                integer      NOT NULL DEFAULT 0,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Desarrollos (recursos) de una lección; EstadoDesarrolloID 'HAB' o 'INH' (dado de baja).
+CREATE TABLE IF NOT EXISTS AdmVirtual.LeccionDesarrollo (
+    Id                      serial       PRIMARY KEY,
+    LeccionID               integer      NOT NULL REFERENCES AdmVirtual.Leccion ON DELETE CASCADE,
+    Titulo                  varchar(250) NOT NULL,
+    EstadoDesarrolloID      varchar(3)   NOT NULL DEFAULT 'HAB',
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP
+);
+
+-- Cuestionarios de una lección. TipoQuizID 'COM' completar, 'QUI' en línea (CNVIRQuiz.mpObtenerTipoQuiz);
+-- el criterio de evaluación (unidad, tipo y descripción) con que se califica; VisibleDocente 1: favorito.
+CREATE TABLE IF NOT EXISTS dbo.Quiz (
+    QuizID                  serial       PRIMARY KEY,
+    LeccionID               integer      NOT NULL DEFAULT 0,
+    DesarrolloID            integer,
+    TipoQuizID              varchar(3)   NOT NULL,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    UnidadID                smallint,
+    TipoCriterioID          varchar(5),
+    CriterioID              integer      NOT NULL DEFAULT 0,
+    RegistroNotasID         integer      NOT NULL DEFAULT 0,
+    TituloQuiz              varchar(250),
+    DescripcionCriterio     varchar(250),
+    Instrucciones           varchar(2000),
+    Calificable             boolean,
+    FechaHoraInicio         timestamp,
+    FechaHoraFin            timestamp    NOT NULL,
+    IntentosDisponibles     integer,
+    VisibleDocente          integer      NOT NULL DEFAULT 0,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Preguntas del cuestionario; TipoPreguntaID 'VF', 'UNI' o 'MUL' (CNVIRQuiz.mpObtenerTiposPregunta).
+CREATE TABLE IF NOT EXISTS dbo.QuizPregunta (
+    QuizPreguntaID          serial       PRIMARY KEY,
+    QuizID                  integer      NOT NULL REFERENCES dbo.Quiz ON DELETE CASCADE,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    TituloPregunta          varchar(1000) NOT NULL,
+    TipoPreguntaID          varchar(3)   NOT NULL,
+    Puntaje                 smallint     NOT NULL DEFAULT 0,
+    Retroalimentacion       varchar(1000),
+    UrlImagen               varchar(500)
+);
+
+-- Opciones de respuesta de una pregunta; Correcta la que vale.
+CREATE TABLE IF NOT EXISTS dbo.QuizRespuesta (
+    QuizRespuestaID         serial       PRIMARY KEY,
+    QuizPreguntaID          integer      NOT NULL REFERENCES dbo.QuizPregunta ON DELETE CASCADE,
+    TituloOpcion            varchar(1000) NOT NULL,
+    UrlImagenOpcion         varchar(500),
+    Correcta                boolean      NOT NULL DEFAULT false
+);
+
+-- El cuestionario resuelto por un alumno. EstadoIDQuizAlumno 'T01' en revisión, 'T02' terminado,
+-- 'T03' calificado; ORGA_ID la empresa.
+CREATE TABLE IF NOT EXISTS dbo.QuizAlumno (
+    QuizAlumnoID            serial       PRIMARY KEY,
+    QuizID                  integer      NOT NULL REFERENCES dbo.Quiz ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    EstadoIDQuizAlumno      varchar(3)   NOT NULL DEFAULT 'T02',
+    FechaHoraInicioQuizAlumno timestamp,
+    FechaHoraTerminoQuizAlumno timestamp,
+    ObservacionDocente      varchar(1000),
+    FechaObservacion        timestamp,
+    ORGA_ID                 varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Tareas de una lección, con el criterio de evaluación con que se califican; sin restricción de
+-- fecha quedan sin fechas. Favorita '1' o '0'.
+CREATE TABLE IF NOT EXISTS dbo.Tarea (
+    TareaID                 serial       PRIMARY KEY,
+    LeccionID               integer      NOT NULL DEFAULT 0,
+    DesarrolloID            integer,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint     NOT NULL,
+    SemestreID              smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint     NOT NULL,
+    SeccionID               varchar(2)   NOT NULL,
+    UnidadID                smallint,
+    TipoCriterioID          varchar(5),
+    CriterioID              integer      NOT NULL DEFAULT 0,
+    RegistroNotasID         integer      NOT NULL DEFAULT 0,
+    TituloTarea             varchar(250) NOT NULL,
+    DescripcionTarea        varchar(4000),
+    Calificable             boolean,
+    RestringirFecha         boolean,
+    FechaHoraInicio         timestamp,
+    FechaHoraFin            timestamp,
+    Favorita                varchar(1)   NOT NULL DEFAULT '0',
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Entrega de una tarea por un alumno. EstadoIDTareaAlumno 'P' enviada (aún puede retirarla), '194'
+-- entregada y '195' en revisión (CNVIRTarea), 'C' revisada.
+CREATE TABLE IF NOT EXISTS dbo.TareaAlumno (
+    TareaAlumnoID           serial       PRIMARY KEY,
+    TareaID                 integer      NOT NULL REFERENCES dbo.Tarea ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    ComentarioAlumno        varchar(2000),
+    ComentarioDocente       varchar(2000),
+    NotaAlumno              numeric(5,2),
+    EstadoIDTareaAlumno     varchar(5)   NOT NULL DEFAULT 'P',
+    FechaHoraEntrega        timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    FechaHoraCalificacion   timestamp,
+    UsuarioID               integer,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Reuniones en línea de una sesión del horario, con el registro de asistencia del día.
+-- ReunionEstadosID 1 en curso, 2 reutilizada (reiniciada con la URL ya puesta), 3 finalizada.
+CREATE TABLE IF NOT EXISTS dbo.tblReunion (
+    ReunionID               serial       PRIMARY KEY,
+    HorarioAcademicoID      integer      NOT NULL,
+    RegistroAsistenciaID    integer      REFERENCES dbo.RegistroAsistencia,
+    MateriaID               smallint,
+    DocenteID               integer,
+    FechaHoraInicio         timestamp,
+    FechaHoraFin            timestamp,
+    ReunionURL              varchar(500),
+    ReunionURLGrabacion     varchar(500),
+    ReunionEstadosID        smallint     NOT NULL DEFAULT 1,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Asistencia de cada alumno al iniciarse la reunión: EstadoAsistenciaID 1 presente, 2 justificada
+-- (CNEnumeraciones.EstadoAsistencia), con la descripción del trámite que la justifica.
+CREATE TABLE IF NOT EXISTS dbo.tblRegistroAsistenciaDetalle (
+    RegistroAsistenciaDetalleID serial   PRIMARY KEY,
+    RegistroAsistenciaID    integer      NOT NULL REFERENCES dbo.RegistroAsistencia ON DELETE CASCADE,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    EstadoAsistenciaID      smallint     NOT NULL,
+    Observacion             varchar(500),
+    CodigoEmpresa           varchar(10)  NOT NULL REFERENCES dbo.Empresa,
+    FechaCreacion           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    Usuario                 integer
+);
+
+-- Encuestas de un grupo (o generales, con el grupo en 0): un día, de la hora de inicio a la de fin.
+-- EstadoID 'A' activa, 'I' inactiva.
+CREATE TABLE IF NOT EXISTS dbo.Encuesta (
+    EncuestaID              serial       PRIMARY KEY,
+    NombreEncuesta          varchar(250) NOT NULL,
+    TipoID                  varchar(3),
+    Instrucciones           varchar(2000),
+    FechaComienzo           timestamp    NOT NULL,
+    FechaTermino            timestamp    NOT NULL,
+    PeriodoID               smallint     NOT NULL DEFAULT 0,
+    CarreraID               smallint     NOT NULL DEFAULT 0,
+    SemestreID              smallint     NOT NULL DEFAULT 0,
+    MateriaID               smallint     NOT NULL DEFAULT 0,
+    TurnoID                 smallint     NOT NULL DEFAULT 0,
+    SeccionID               varchar(2),
+    DocenteID               integer      NOT NULL DEFAULT 0,
+    PuntajeMaximo           numeric(7,2),
+    EstadoID                varchar(3)   NOT NULL DEFAULT 'A',
+    SucursalID              smallint,
+    UsuarioID               integer,
+    FechaAlta               timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    UsuarioModID            integer,
+    FechaUltMod             timestamp,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Cada cambio de una nota ya puesta en un registro de notas: la anterior y la nueva, quién y cuándo
+-- (lo lee el reporte de cambios de notas, CNReportes.mpObtenerLogModNotas).
+CREATE TABLE IF NOT EXISTS dbo.LogModNotas (
+    LogModNotasID           serial       PRIMARY KEY,
+    RegistroNotasID         integer,
+    PeriodoID               smallint     NOT NULL,
+    CarreraID               smallint,
+    SemestreID              smallint,
+    MateriaID               smallint,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    DocenteID               integer,
+    CriterioID              integer,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    NotaAnterior            numeric(5,2),
+    NotaModificada          numeric(5,2),
+    UsuarioID               integer,
+    FechaModificacion       timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- ============================================================================================
+-- Módulo G: notas (criterios de evaluación de los registros de notas, que con su detalle están en
+-- el módulo E, y las actas de subsanación con su pago)
+-- ============================================================================================
+-- Criterio de evaluación de una cabecera; TipoCriterioID es la forma de evaluación (sus códigos
+-- vienen de HardData), UnidadDesempenioID el indicador de competencia que evalúa, si lo hay.
+CREATE TABLE IF NOT EXISTS dbo.CriterioNota (
+    CriterioID              serial       PRIMARY KEY,
+    RegistroNotasID         integer      NOT NULL REFERENCES dbo.RegistroNotas ON DELETE CASCADE,
+    UnidadID                smallint     NOT NULL,
+    OrdenID                 smallint     NOT NULL DEFAULT 0,
+    DescripcionCriterio     varchar(250),
+    PesoCriterio            numeric(5,2) NOT NULL DEFAULT 0,
+    TipoCriterioID          varchar(10),
+    PesoTipoCriterio        numeric(5,2) NOT NULL DEFAULT 0,
+    FechaProgramada         timestamp,
+    CriterioIDPadre         integer,
+    UnidadDesempenioID      integer      REFERENCES dbo.IndicadorCompetencia,
+    Observaciones           varchar(250),
+    FechaInicio             timestamp,
+    FechaFin                timestamp,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
+    EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
+);
+
+-- Pago (ingreso de caja) y número de acta con que el alumno rinde la subsanación de una materia.
+CREATE TABLE IF NOT EXISTS dbo.RegistroNotasSubsaIngreso (
+    RegistroNotasSubsaIngresoID serial   PRIMARY KEY,
+    TipoID                  varchar(3),
+    PeriodoID               smallint     NOT NULL,
+    DocenteID               integer,
+    SemestreID              smallint,
+    CarreraID               smallint     NOT NULL,
+    MateriaID               smallint     NOT NULL,
+    TurnoID                 smallint,
+    SeccionID               varchar(2),
+    UnidadID                smallint,
+    AlumnoID                integer      NOT NULL REFERENCES dbo.Alumno,
+    IngresoID               integer      NOT NULL,
+    NroActa                 varchar(30)  NOT NULL,
+    UsuarioID               integer,
+    SucursalID              smallint,
+    FechaRegistro           timestamp    NOT NULL DEFAULT LOCALTIMESTAMP,
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );

@@ -3591,7 +3591,7 @@ namespace AppDat
         public virtual int uspEsquemaTablaGenerico(string SQL)
         {
             var sQLParameter = SQL != null ?
-                new ObjectParameter("SQL", SQL) :
+                new ObjectParameter("SQL", EntityFramework6.Npgsql.NpgsqlCommandAdapter.mpAdaptarSQL(SQL)) :
                 new ObjectParameter("SQL", typeof(string));
     
             return mlEjecutarComando("uspEsquemaTablaGenerico", sQLParameter);
@@ -3600,7 +3600,7 @@ namespace AppDat
         public virtual int uspEsquemaTablaSQL(string Script)
         {
             var scriptParameter = Script != null ?
-                new ObjectParameter("Script", Script) :
+                new ObjectParameter("Script", EntityFramework6.Npgsql.NpgsqlCommandAdapter.mpAdaptarSQL(Script)) :
                 new ObjectParameter("Script", typeof(string));
     
             return mlEjecutarComando("uspEsquemaTablaSQL", scriptParameter);
@@ -7469,6 +7469,23 @@ namespace AppDat
                 new ObjectParameter("CodEmpresa", typeof(string));
     
             return mlEjecutarFuncion<uspGetPlantillaPlanPagoDetalle_Result>("uspGetPlantillaPlanPagoDetalle", plantillaIDParameter, codEmpresaParameter);
+        }
+    
+        public virtual ObjectResult<uspGetPlantillaPlanPagoPlanEstudios_Result> uspGetPlantillaPlanPagoPlanEstudios(Nullable<int> PlantillaID, Nullable<int> PlanEstudiosID, string CodEmpresa)
+        {
+            var plantillaIDParameter = PlantillaID.HasValue ?
+                new ObjectParameter("PlantillaID", PlantillaID) :
+                new ObjectParameter("PlantillaID", typeof(int));
+    
+            var planEstudiosIDParameter = PlanEstudiosID.HasValue ?
+                new ObjectParameter("PlanEstudiosID", PlanEstudiosID) :
+                new ObjectParameter("PlanEstudiosID", typeof(int));
+    
+            var codEmpresaParameter = CodEmpresa != null ?
+                new ObjectParameter("CodEmpresa", CodEmpresa) :
+                new ObjectParameter("CodEmpresa", typeof(string));
+    
+            return mlEjecutarFuncion<uspGetPlantillaPlanPagoPlanEstudios_Result>("uspGetPlantillaPlanPagoPlanEstudios", plantillaIDParameter, planEstudiosIDParameter, codEmpresaParameter);
         }
     
         public virtual ObjectResult<uspGetPolizaAlumno_Result> uspGetPolizaAlumno(Nullable<int> AlumnoID, Nullable<int> PolizaID, Nullable<int> PeriodoID, string CodEmpresa)

@@ -156,7 +156,7 @@ namespace LANLENOR.Tests
             int registro = (int)BaseDatosLocal.Ejecutar(
                 "INSERT INTO dbo.RegistroNotas (PeriodoID, SemestreID, CarreraID, MateriaID, TurnoID, SeccionID, UnidadID, EmpresaID) VALUES ({0}, 1, {1}, {2}, 1, {3}, 1, {4}) RETURNING RegistroNotasID",
                 periodoID, carreraID, materiaID, seccionID, BaseDatosLocal.Empresa);
-            BaseDatosLocal.Ejecutar("INSERT INTO dbo.RegistroNotasDetalle (RegistroNotasID, AlumnoID, CriterioID, NotaAlumno) VALUES ({0}, {1}, 1, 14) RETURNING 1", registro, alumnoID);
+            BaseDatosLocal.Ejecutar("INSERT INTO dbo.RegistroNotasDetalleGen (RegistroNotasID, AlumnoID, CriterioID, Nota) VALUES ({0}, {1}, 1, 14) RETURNING 1", registro, alumnoID);
             int asistencia = (int)BaseDatosLocal.Ejecutar(
                 "INSERT INTO dbo.RegistroAsistencia (PeriodoID, SemestreID, CarreraID, MateriaID, TurnoID, SeccionID, UnidadID, FechaSesion, EmpresaID) VALUES ({0}, 1, {1}, {2}, 1, {3}, 1, '2092-03-10', {4}) RETURNING RegistroAsistenciaID",
                 periodoID, carreraID, materiaID, seccionID, BaseDatosLocal.Empresa);
