@@ -96,9 +96,9 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 		base.mvLoad();
 		// Clearing first keeps a repeated load from adding the same rows twice.
 		searchResults.Clear();
-		if (kind == SearchKind.RegistroNotasDocentes || kind == SearchKind.AllStaff)
+		if (kind == SearchKind.RegistroNotasDocentes || kind == SearchKind.AllStaff || kind == SearchKind.percatangrupdocente)
 		{
-			// Personal (el docente de los registros de notas, el del control de carga): la fila elegida queda en Staff.
+			// Personal (el docente de los registros de notas, el del control de carga, el de las incidencias de grupo): la fila elegida queda en Staff.
 			StaffList = new CNPersonal(WinAppSession.pAppSession).mpObtenerPersonalAll().OrderBy(x => x.NombresCompletosPersonal)
 				.Select(x => new ENTPersonal { PersonalID = x.PersonalID, NroDocumento = x.NroDocumento, NombresCompletosPersonal = x.NombresCompletosPersonal }).ToList();
 			foreach (ENTPersonal personal in StaffList)

@@ -122,6 +122,9 @@ public sealed partial class StudentIncidentForm : XtraFormRibbonBase
 
             //CARGAR LOS GRUPOS DE LA UNIDAD ACADEMICA SEGÚN EL DOCENTE.
             controlCalendarioUnidadAcademica.LoadByTeacher(docenteId);
+            // Con los grupos del docente cargados, el filtro que los consulta queda disponible.
+            grbFiltrosDelCalendario.Enabled = true;
+            cmdFiltrarCalendario.Enabled = true;
         }
     }
 
