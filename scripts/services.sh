@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the services LANLENOR needs on this machine: a private PostgreSQL 15 cluster with the
 # lanlenor database loaded from 006_AppDat/sql, and Azurite (blob storage) holding ent/apps.txt.
-# Usage: scripts/services.sh [start|stop]      (start is the default; running again reuses what runs)
+# Usage: scripts/services.sh [start|stop|save|restore]  (start is the default; running again reuses what runs)
 # Settings: PGPORT (5432; the next free port when taken and not set), LANLENOR_DB_PASSWORD (lanlenor),
 #           AZURITE_PORT (10000), LANLENOR_RELOAD=1 (reload the database even when its SQL is unchanged).
 set -euo pipefail
@@ -115,6 +115,15 @@ SQL
         $PGBIN/psql -h $PGHOST -p "$PORT" -U $DBUSER -d $DB -X -q -v ON_ERROR_STOP=1 -1 -f "$f" >/dev/null
     done
     echo "$SUM" >"$RUN/sql.md5"
+fi
+
+# A test run leaves the database as it found it: "save" copies it aside before the tests, "restore" puts the copy back.
+if [ "${1:-start}" = save ]; then
+    psql_admin <<<"DROP DATABASE IF EXISTS ${DB}_copia WITH (FORCE); CREATE DATABASE ${DB}_copia TEMPLATE $DB OWNER $DBUSER;"
+    exit 0
+elif [ "${1:-start}" = restore ]; then
+    psql_admin <<<"DROP DATABASE $DB WITH (FORCE); ALTER DATABASE ${DB}_copia RENAME TO $DB; ALTER DATABASE $DB SET search_path = $SCHEMAS, public;"
+    exit 0
 fi
 
 # --- Azurite ---

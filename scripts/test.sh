@@ -6,7 +6,10 @@ top=$(cd "$(dirname "$0")/.." && pwd)
 cd "$top"
 export MONO_IOMAP=all
 dotnet build LANLENOR.sln -nologo -v q -clp:ErrorsOnly
-if [ -x scripts/services.sh ] || [ -f scripts/services.sh ]; then bash scripts/services.sh start; fi
+bash scripts/services.sh start
+# The tests write to the program's database: it is copied aside first and put back after them, whatever their result.
+bash scripts/services.sh save
+trap 'bash scripts/services.sh restore' EXIT
 pkgs=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 out=tests/LANLENOR.Tests/bin/Debug/net48
 # The runner runs in the tests' own domain (the windows read the entry assembly), so it sits beside them with

@@ -26,17 +26,17 @@ namespace AppNeg
         ,TablaMoneda, BaseHoraria, Facultad, Salon, MotivoRetiro, TipoLicencia, Ninguna
         ,ANHO, Agencias, AgendaAulaTipoPrincipalCmb, AlumnoCargo, Alumnos, Anho, AnioLectivo
         ,AplicacionConvocatoria, AreaPostulacion, Aseguradora, AulaReferencia, A, Banco, Bancos, BibliotecaEstadoMaterial, CAJAESTADO, CMRazonesEmpresa
-        ,CajaSucursal, Cargo, Carrera_PlanCurricular, Carreras, CarrerasEstudio, CarrerasTipo, Catalogo, CicloAcademico, ClientePorCategoria, Combo, Condicion
+        ,CajaSucursal, Carrera_PlanCurricular, Carreras, CarrerasEstudio, CarrerasTipo, Catalogo, CicloAcademico, ClientePorCategoria, Combo, Condicion
         ,CondicionMatricula, ControlManual, Cuenta, CuentaBancaria, CuentaBanco, CursoPeriodoEscolar, DocumentoMoneda, DocumentoTipo, DocumentoTipoXCuenta, EMPRESA_PLANCUENTAS
         ,EmisionTipoDocumento, Empresa, EstadoCaja, EstadoMaterial, EstadoRegistro, EstadoSINO, Estado_ENT_CatalogosCombo, EstadosMatricula, EstudianteMatricula
-        ,Framework_ENTCarrera, Framework_ENTPeriodo, GradoPostulacion, GrupoEscolar, Identificacion, IdiomaPE, Impresora
+        ,Framework_ENTCarrera, Framework_ENTPeriodo, GradoPostulacion, Identificacion, IdiomaPE, Impresora
         ,MON_BUSQUEDA, Modalidad, ModoEstudio, Moneda, MotivoMovimientoArticulo, Ninguno, Nivel, NoDefinida
-        ,None, Ocupacion, OtroAporteTipo, PERSONAL_CAJERO, PROCENTAJE, Paises, ParametroValor, Pensum
+        ,None, Ocupacion, OtroAporteTipo, PROCENTAJE, Paises, ParametroValor, Pensum
         ,PeriodosAcademicos, PlanEstudios, PlanTTipoIncidenciaAtencion, PlantillaPlanPago, RCZACarrera, RCZATiposCarrera, Reservas, Resolucion
-        ,Rubro, SN, SUBGRUPOCONTABLE, Secciones, SedeCajaTipoDocumento, Semestre, Semestres, TCLIENTESROLES, TIMON, TIPCODIGOPAGOCAJA
+        ,Rubro, SN, SUBGRUPOCONTABLE, Secciones, SedeCajaTipoDocumento, Semestre, TCLIENTESROLES, TIMON, TIPCODIGOPAGOCAJA
         ,TNTC_Bloque, TPROGRAMAS, TSEMESTREES, TablaGeneral, TablaLookup, Tablas, Tasa
-        ,TasaInteres, TipoCobranza, TipoDato, TipoDocumento, TipoDocumentoProcedencia, TipoGenero
-        ,TipoIndicadorCompetencia, TipoInstitucion, TipoPago, TipoPariente, TipoSueldo, TipoTasa, TipoTasaEducativa, TiposCuentas, TiposDocumento, TiposEstudio
+        ,TasaInteres, TipoDato, TipoDocumento, TipoDocumentoProcedencia
+        ,TipoIndicadorCompetencia, TipoInstitucion, TipoPago, TipoPariente, TipoSueldo, TipoTasaEducativa, TiposCuentas, TiposDocumento, TiposEstudio
         ,Tramite_Tipo, Ubigeo, UnidadAcademica2, UnidadMedida, Universidad, VENDEDOR_CBO, VENTADOCUMENTO, Valor
         ,VisualPersonalizada, ZTipoPrestador, _Carrera, _TipoCarrera, enCondicionVenta, enNinguna, enNinguno, enParametro, enTablaGeneral
         ,enTipoOperacion, mNinguno, mUnidadMedida, pTiemposAdmision, pTiemposAdmisionCarreras, tbAlmacenes, tbEstados, tbInventariosProceso, Año
@@ -53,6 +53,7 @@ namespace AppNeg
         ,CUENTABANCO = CuentasPorBanco, TablaLookupID200 = CuentasPorBanco, enTipoDocumento = TipoDocumentoIngreso, TP_DOCUMENTO_IC = TipoDocumentoIngresoCaja
         ,TP_DOCUMENTO_NC = TipoDocumentoEgresoNC, TIPODOCUMENTOIDALUMNO = TipoDocumentoPersonas, TipDocumento = TipoDocumentoPersonas
         ,TipoDocIdentidad = TipoDocumentoPersonaEmpresas, afTPV_VEN_TIPOS_DOCID = TipoDocumentoPersonaEmpresas
-        ,enTipoDocumentoIdentidad = TipoDocumentoPersonaEmpresas
+        ,enTipoDocumentoIdentidad = TipoDocumentoPersonaEmpresas, TipoTasa = TiposTasaEducativa, PERSONAL_CAJERO = MedioMovimiento
+        ,TipoCobranza = MedioMovimiento, Cargo = CarreraAll, TipoGenero = CarreraAll, GrupoEscolar = Periodo, Semestres = Turno
     };
 }

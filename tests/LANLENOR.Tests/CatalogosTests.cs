@@ -350,7 +350,8 @@ namespace LANLENOR.Tests
                 + "TP_DOCUMENTO_IC=TipoDocumentoIngresoCaja TP_DOCUMENTO_NC=TipoDocumentoEgresoNC "
                 + "TIPODOCUMENTOIDALUMNO=TipoDocumentoPersonas TipDocumento=TipoDocumentoPersonas "
                 + "TipoDocIdentidad=TipoDocumentoPersonaEmpresas afTPV_VEN_TIPOS_DOCID=TipoDocumentoPersonaEmpresas "
-                + "enTipoDocumentoIdentidad=TipoDocumentoPersonaEmpresas";
+                + "enTipoDocumentoIdentidad=TipoDocumentoPersonaEmpresas TipoTasa=TiposTasaEducativa PERSONAL_CAJERO=MedioMovimiento "
+                + "TipoCobranza=MedioMovimiento Cargo=CarreraAll TipoGenero=CarreraAll GrupoEscolar=Periodo Semestres=Turno";
             var fallan = new List<string>();
             foreach (string par in pares.Split(' '))
             {

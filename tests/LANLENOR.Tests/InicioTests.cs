@@ -18,6 +18,19 @@ namespace LANLENOR.Tests
             return (T)formulario.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(formulario);
         }
 
+        // Program.Main reads its texts from the program's resource set before the login window opens, and
+        // the version caption (GetText01 through string.Format) before the main window.
+        [Fact]
+        public void LasLecturasDeRecursosDelInicioDanSuTexto()
+        {
+            var recursos = typeof(MainForm).Assembly.GetType("ResourceAccessor");
+            System.Func<string, string> texto = nombre => (string)recursos.GetMethod(nombre, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+
+            Assert.NotNull(texto("GetText02"));
+            Assert.NotNull(texto("GetText03"));
+            Assert.NotNull(string.Format(texto("GetText01"), typeof(MainForm).Assembly.GetName().Version));
+        }
+
         [Fact]
         public void ElAdministradorIngresaPorLaVentanaDeLogin()
         {

@@ -138,6 +138,7 @@ namespace DevExpress.XtraBars.Ribbon
         private readonly TabControl _pestanas = new TabControl { Dock = DockStyle.Fill };
         private readonly ToolStrip _cabecera = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
         private bool _construido, _iniciando, _cambiando;
+        private int _anchoAjustado;
         private RibbonPage _seleccion;
         private RibbonControl _fusionado;
         private TabPage _pestanaAplicacion;
@@ -201,7 +202,7 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var page in TodasLasPaginas().Where(p => p.Visible))
                 {
                     var tp = new TabPage(page.Text) { Tag = page };
-                    var tira = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+                    var tira = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), LayoutStyle = ToolStripLayoutStyle.Flow };
                     foreach (var g in page.Groups.Where(g => g.Visible))
                     {
                         if (tira.Items.Count > 0) tira.Items.Add(new ToolStripSeparator());
@@ -215,14 +216,44 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (var old in _cabecera.Items.Cast<ToolStripItem>().ToArray()) old.Dispose();
                 _cabecera.Items.AddRange(BarItemLinkCollection.CrearVistas(PageHeaderItemLinks, false));
                 _cabecera.Visible = _cabecera.Items.Count > 0;
-                // As tall as the tallest page strip, the tab row and the header strip.
-                int alto = _pestanas.TabPages.Cast<TabPage>().SelectMany(t => t.Controls.OfType<ToolStrip>())
-                    .Select(t => t.PreferredSize.Height).DefaultIfEmpty(25).Max();
-                Height = alto + Font.Height + 16 + (_cabecera.Visible ? _cabecera.PreferredSize.Height : 0);
+                AjustarAlto();
             }
             finally { _cambiando = false; }
             var destino = seleccion != null && Pestana(seleccion) != null ? seleccion : TodasLasPaginas().FirstOrDefault(p => p.Visible);
             if (destino != null) SelectedPage = destino; else AlCambiarPestana();
+        }
+
+        /// <summary>
+        /// As tall as the tallest page strip, its items wrapped in rows as wide as the ribbon, the tab
+        /// row and the header strip.
+        /// </summary>
+        private void AjustarAlto()
+        {
+            _anchoAjustado = Width;
+            int ancho = Math.Max(_pestanas.DisplayRectangle.Width, 100);
+            int alto = _pestanas.TabPages.Cast<TabPage>().SelectMany(t => t.Controls.OfType<ToolStrip>())
+                .Select(t => AltoEnFilas(t, ancho)).DefaultIfEmpty(25).Max();
+            Height = alto + Font.Height + 16 + (_cabecera.Visible ? _cabecera.PreferredSize.Height : 0);
+        }
+
+        private static int AltoEnFilas(ToolStrip tira, int ancho)
+        {
+            int x = 0, y = 0, fila = 0;
+            foreach (ToolStripItem item in tira.Items)
+            {
+                if (!item.Available) continue;
+                var t = item.GetPreferredSize(Size.Empty) + item.Margin.Size;
+                if (x > 0 && x + t.Width > ancho - tira.Padding.Horizontal) { y += fila; x = 0; fila = 0; }
+                x += t.Width;
+                fila = Math.Max(fila, t.Height);
+            }
+            return y + fila + tira.Padding.Vertical;
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (_construido && Width != _anchoAjustado) AjustarAlto();
         }
 
         private TabPage Pestana(RibbonPage page) => _pestanas.TabPages.Cast<TabPage>().FirstOrDefault(t => t.Tag == page);

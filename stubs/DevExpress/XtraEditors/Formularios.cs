@@ -1,4 +1,5 @@
 // Stand-in for DevExpress WinForms: XtraForm, XtraUserControl, XtraMessageBox and XtraOpenFileDialog over Form, UserControl and MessageBox.
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -36,6 +37,13 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormIconOptions IconOptions { get; }
+
+        /// <summary>A maximized window fills its screen's working area, as a window manager makes it (a bare X display has none).</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (WindowState == FormWindowState.Maximized && TopLevel && !IsMdiChild) Bounds = Screen.FromControl(this).WorkingArea;
+        }
     }
 
     public partial class XtraUserControl : UserControl
