@@ -42,7 +42,7 @@ namespace DevExpress.XtraEditors
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            if (WindowState == FormWindowState.Maximized && TopLevel && !IsMdiChild) Bounds = Screen.FromControl(this).WorkingArea;
+            if (WindowState == FormWindowState.Maximized && TopLevel) Bounds = Screen.FromControl(this).WorkingArea;
         }
     }
 
