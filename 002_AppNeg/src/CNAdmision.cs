@@ -267,8 +267,8 @@ namespace AppNeg
                 catch (Exception e)
                 {
 
-                    // Only the inner exception's message is recorded here.
-                    appSession.ErrorMsg.Add(e.InnerException.Message);
+                    // The inner exception's message is recorded when there is one.
+                    appSession.ErrorMsg.Add(e.InnerException != null ? e.InnerException.Message : e.Message);
                      db.Dispose();
 
                     return false;
