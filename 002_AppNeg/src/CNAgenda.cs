@@ -189,10 +189,10 @@ namespace AppNeg
                 }).OrderBy(a => a.SemestreID).ToList();
             foreach (RepAgenda item in cxFinal)
             {
-                // The match ignores Fecha, so the start and end times span every date of the
-                // group's subject and section. The first matching row gives the start and the last
+                // The match includes Fecha, so the start and end times come only from the
+                // group's own date. The first matching row gives the start and the last
                 // gives the end, so the input order decides the result.
-                List<RepAgenda> datosTemp = datosAgenda.Where(b => b.PeriodoID == item.PeriodoID && b.CarreraID == item.CarreraID && b.SemestreID == item.SemestreID && b.MateriaID == item.MateriaID && b.TurnoID == item.TurnoID && b.SeccionID == item.SeccionID ).ToList();
+                List<RepAgenda> datosTemp = datosAgenda.Where(b => b.PeriodoID == item.PeriodoID && b.CarreraID == item.CarreraID && b.SemestreID == item.SemestreID && b.MateriaID == item.MateriaID && b.TurnoID == item.TurnoID && b.SeccionID == item.SeccionID && b.Fecha == item.Fecha ).ToList();
                 if (datosTemp.Count>0)
                 {
                     item.HoraInicioSesion = datosTemp[0].HoraInicioSesion;
@@ -306,7 +306,7 @@ namespace AppNeg
                 CNTablaGenerica cnTablaGenerica = new CNTablaGenerica(appSession);
 
                 List<ENTHorasClases> cxListENTHorasClases = atomCNAgenda.mpObtenerHorasClases();
-                List<ENTHorasClases> cxListENTHorasClasesReceso = cxListENTHorasClases.Where(a => a.Receso == false).ToList();
+                List<ENTHorasClases> cxListENTHorasClasesReceso = cxListENTHorasClases.Where(a => a.Receso == true).ToList();
 
                 foreach (DateTime itemFechaTemp in CNFunciones.mpGenerarFechas(FechaMin, FechaMax))
                 {
@@ -436,7 +436,7 @@ namespace AppNeg
                                 atomRepAgenda.HoraSesion = itemENTHorasClases.HoraInicio.ToString() + '-' + itemENTHorasClases.HoraFin.ToString();
                                 atomRepAgenda.SesionID = Convert.ToByte(itemENTHorasClases.SesionID);
                                 // mpGetIdSesionRelativo returns the session id when it is found
-                                // among the hours whose Receso flag is false, and 0 otherwise. So
+                                // among the hours whose Receso flag is true, and 0 otherwise. So
                                 // this test holds for a session listed there, or for a session id
                                 // of 0, and only those rows get the "(RECESO)" label.
                                 if (atomRepAgenda.SesionID == mpGetIdSesionRelativo(atomRepAgenda.SesionID, cxListENTHorasClasesReceso))
@@ -598,7 +598,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -633,7 +633,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -648,7 +648,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -684,7 +684,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return intAgendaDetalleDiaID;
             }
         }
@@ -726,7 +726,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return 0;
             }
         }
@@ -782,7 +782,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return null;
             }
         }
