@@ -306,14 +306,14 @@ namespace AppNeg
                 using (var scope = new TransactionScope())
                 {
                     BDSIAEntities dbContext = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
-                    // Comentario must be non-null, because Trim is called on it before the call.
+                    // A null Comentario is treated as an empty string before Trim is called.
                     // It is stored trimmed and upper-cased, so "  obs " is saved as "OBS".
                     dbContext.uspAlumnoCarreraUpdate(alumnoCarrera.AlumnoID, alumnoCarrera.CarreraID, alumnoCarrera.PeriodoIDIngreso, alumnoCarrera.PeriodoIDEgreso, alumnoCarrera.FechaInicio,
                         alumnoCarrera.FechaFin, alumnoCarrera.NroTituloInstitucion, alumnoCarrera.NroConstanciaEgreso,
                         alumnoCarrera.NroTotalCreditos,alumnoCarrera.NroTotalModulos,alumnoCarrera.ModalidadServicioID,alumnoCarrera.TipoSustentacionID,alumnoCarrera.NivelFormativoID,
                         alumnoCarrera.ModalidadSustentacionID,alumnoCarrera.FechaTitulacion,alumnoCarrera.UbigeoInstitucion,alumnoCarrera.DireccionInstitucion,alumnoCarrera.DocumentoAReemplazar,
                         alumnoCarrera.Idioma,alumnoCarrera.EstadoID,Convert.ToString(alumnoCarrera.Promocion), Convert.ToString(alumnoCarrera.NombreProyecto),
-                        alumnoCarrera.Comentario.Trim().ToUpper(),alumnoCarrera.Concluido,alumnoCarrera.TituladoSiNo,this.appSession.UsuarioID, (Int16)this.appSession.SucursalID,this.appSession.CodEmpresa);
+                        (alumnoCarrera.Comentario ?? String.Empty).Trim().ToUpper(),alumnoCarrera.Concluido,alumnoCarrera.TituladoSiNo,this.appSession.UsuarioID, (Int16)this.appSession.SucursalID,this.appSession.CodEmpresa);
                     // The group code is written in a separate procedure after the program data,
                     // inside the same transaction.
                     dbContext.uspAlumnoCarreraUpdateCodigoGrupo(alumnoCarrera.AlumnoID, alumnoCarrera.CarreraID, alumnoCarrera.CodigoGrupo, (Int16)this.appSession.SucursalID, this.appSession.CodEmpresa);
@@ -345,7 +345,7 @@ namespace AppNeg
                         alumno.NroTotalCreditos, alumno.NroTotalModulos, alumno.ModalidadServicioID, alumno.TipoSustentacionID, alumno.NivelFormativoID,
                         alumno.ModalidadSustentacionID, alumno.FechaTitulacion, alumno.UbigeoInstitucion, alumno.DireccionInstitucion, alumno.DocumentoAReemplazar,
                         alumno.Idioma, alumno.EstadoID, Convert.ToString(alumno.Promocion), Convert.ToString(alumno.NombreProyecto),
-                        alumno.Comentario.Trim().ToUpper(), alumno.Concluido, alumno.TituladoSiNo, this.appSession.UsuarioID, (Int16)this.appSession.SucursalID, this.appSession.CodEmpresa);
+                        (alumno.Comentario ?? String.Empty).Trim().ToUpper(), alumno.Concluido, alumno.TituladoSiNo, this.appSession.UsuarioID, (Int16)this.appSession.SucursalID, this.appSession.CodEmpresa);
                         dbContext.uspAlumnoCarreraUpdateCodigoGrupo(alumno.AlumnoID, alumno.CarreraID, alumno.CodigoGrupo, (Int16)this.appSession.SucursalID, this.appSession.CodEmpresa);
                     }
                     
