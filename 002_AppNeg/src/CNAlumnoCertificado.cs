@@ -91,8 +91,8 @@ namespace AppNeg
                 this.appSession.ErrorMsg.Add("Debe ingresar el total de horas");
             }
             // A year of 1 is the value of default(DateTime), used as "no date entered". A null
-            // FechaEntrega throws here instead of adding a message.
-            if (alumnoCertificado.FechaEntrega.Value.Year == 1)
+            // FechaEntrega is reported the same way.
+            if (!alumnoCertificado.FechaEntrega.HasValue || alumnoCertificado.FechaEntrega.Value.Year == 1)
             {
                 this.appSession.ErrorMsg.Add("Debe ingresar la fecha de entrega");
             }
@@ -135,8 +135,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    // Only the inner exception's message is recorded; an exception with no inner
-                    // exception throws again from here.
+                    // The inner exception's message is recorded when there is one.
                     appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     _db.Dispose();
                     return false;
