@@ -53,9 +53,9 @@ namespace AppNeg
             if (_AlumnoEmpresa.ProveedorClienteID == 2)
                 return true;
 
-            // FechaIngreso must have a value from here on; reading .Value on a null date throws
-            // rather than adding a message.
-            DateTime? fechaIngreso = _AlumnoEmpresa.FechaIngreso.Value;
+            // FechaIngreso may be null here; a missing date is reported below with the other
+            // messages.
+            DateTime? fechaIngreso = _AlumnoEmpresa.FechaIngreso;
 
             if (_AlumnoEmpresa.AlumnoID == 0)
                 appSession.ErrorMsg.Add("Debe de existir un Alumno asignado.");
@@ -86,7 +86,7 @@ namespace AppNeg
             }
 
             // Year 1 is the year of default(DateTime), so an unset entry date is reported here.
-            if (_AlumnoEmpresa.FechaIngreso.Value.Year == 1)
+            if (!fechaIngreso.HasValue || fechaIngreso.Value.Year == 1)
                 appSession.ErrorMsg.Add("Debe de colocar la fecha de ingreso.");
 
             if (appSession.ErrorMsg.Count > 0)
