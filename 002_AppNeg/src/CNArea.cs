@@ -22,8 +22,9 @@ namespace AppNeg
 
         public bool mlValidarDatos(ENTTablaGenerica _TablaGenerica)
         {
-            // Throws if Descripcion is null. Unlike the incident validators, the message list is
-            // not cleared first, so leftover messages make this return false.
+            // Throws if Descripcion is null. As in the incident validators, the message list is
+            // cleared first, so only messages from this validation count.
+            appSession.ErrorMsg.Clear();
             if (_TablaGenerica.Descripcion.Trim() == string.Empty)
             {
                 appSession.ErrorMsg.Add("Ingresar de la Categoria");
