@@ -882,7 +882,7 @@ namespace AppNeg
             int lPos = 0;
             foreach (ENTGetRegistroAsistencias_Result lFila1 in lLstRegistroAsistencias)
             {
-                lFila1.Orden = lPos + 1;
+                lFila1.Orden = ++lPos;
             }
 
             foreach (ENTGetRegistroAsistencias_Result lFila2 in lLstRegistroAsistencias)
@@ -1082,9 +1082,9 @@ namespace AppNeg
                 }
                 else
                 {
-                    // A justification on file for that date turns the mark into "J". Otherwise "A"
+                    // A justification on file for that date turns the mark into "J". Otherwise "S"
                     // is passed on.
-                    String AsistioSN = (lTramiteInasistencia.Count > 0) ? "J" : "A";
+                    String AsistioSN = (lTramiteInasistencia.Count > 0) ? "J" : "S";
 
                     if (lLibreriaAsistencias.mpGrabarAsistenciaAlumnoSingle(lLista[0].RegistroAsistenciaDetalleID, AsistioSN))
                     {                       
