@@ -70,11 +70,11 @@ namespace AppNeg
                 {
                     if (AsisModificada[i].RegistroAsistenciaDetalleID == AsisOriginal[a].RegistroAsistenciaDetalleID)
                     {
-                        // Only AlumnoID and HorasAsistidas are compared. A row whose only edit is
-                        // DescripcionJustificacion does not count as modified.
+                        // AlumnoID, HorasAsistidas and DescripcionJustificacion are compared.
                         if (AsisModificada[i].RegistroAsistenciaDetalleID == AsisOriginal[a].RegistroAsistenciaDetalleID &&
                             AsisModificada[i].AlumnoID == AsisOriginal[a].AlumnoID &&
-                            AsisModificada[i].HorasAsistidas == AsisOriginal[a].HorasAsistidas)
+                            AsisModificada[i].HorasAsistidas == AsisOriginal[a].HorasAsistidas &&
+                            AsisModificada[i].DescripcionJustificacion == AsisOriginal[a].DescripcionJustificacion)
                         {
                             break;
                         }
