@@ -87,9 +87,9 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    // Only the inner exception message is recorded. An exception without an inner
-                    // exception would throw here instead.
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    // The inner exception message is recorded when present; otherwise the
+                    // exception's own message is recorded.
+                    appSession.ErrorMsg.Add(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
                     _Entities.Dispose();
                     return false;
                 }
