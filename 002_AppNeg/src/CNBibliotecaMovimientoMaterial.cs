@@ -84,9 +84,8 @@ namespace AppNeg
                             if (!string.IsNullOrEmpty(Convert.ToString(_Material.CantidadActual)))
                                 _Stock = Convert.ToString(_Material.CantidadActual);
 
-                            // Convert.ToByte throws an OverflowException when the stock is above
-                            // 255 or negative.
-                            if (_MaterialEncontrado.Cantidad > Convert.ToByte(_Stock))
+                            // The stock is compared as a 32-bit integer.
+                            if (_MaterialEncontrado.Cantidad > Convert.ToInt32(_Stock))
                                 appSession.ErrorMsg.Add("El Material " + _MaterialEncontrado.TituloMaterial + " no cuenta con Stock Suficiente, existencias: " + _Stock);
 
                         }
@@ -165,9 +164,8 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    // As elsewhere, an exception without an inner exception would throw again here
-                    // instead of returning false.
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    // An exception without an inner exception reports its own message.
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return false;
                 }
             }
