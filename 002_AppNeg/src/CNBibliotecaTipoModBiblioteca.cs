@@ -80,10 +80,10 @@ namespace AppNeg
                     break;
             }
 
-            // Spaces are dropped from both sides and both are upper-cased, but accents are removed
-            // only from the stored name and country, so an accented criterion can fail to match. A
+            // Spaces are dropped from both sides, both are upper-cased, and accents are removed
+            // from both the stored name and country and the criterion. A
             // null Nombre, PaisOrigen or criterion throws here.
-            ltspResult = ltspResult.Where(w => CNCtrlPrivados.QuitarAcentos(w.Nombre.Replace(" ", "")).ToUpper().Contains(_Criterio.Replace(" ", "").ToUpper()) || CNCtrlPrivados.QuitarAcentos(w.PaisOrigen.Replace(" ", "")).ToUpper().Contains(_Criterio.Replace(" ", "").ToUpper())).ToList();
+            ltspResult = ltspResult.Where(w => CNCtrlPrivados.QuitarAcentos(w.Nombre.Replace(" ", "")).ToUpper().Contains(CNCtrlPrivados.QuitarAcentos(_Criterio.Replace(" ", "")).ToUpper()) || CNCtrlPrivados.QuitarAcentos(w.PaisOrigen.Replace(" ", "")).ToUpper().Contains(CNCtrlPrivados.QuitarAcentos(_Criterio.Replace(" ", "")).ToUpper())).ToList();
             List<ENTGetTipoModBibliotecaXTipo_Result> ltmbbEnt = ltspResult.ToList().Adapt<List<ENTGetTipoModBibliotecaXTipo_Result>>();
             oBDSIAEntities.Dispose();
             return ltmbbEnt;
@@ -134,9 +134,9 @@ namespace AppNeg
                 catch (Exception ex)
                 {
                     oBDSIAEntities.Dispose();
-                    // The message is taken from the inner exception, so an exception without one
-                    // throws here instead of being recorded.
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    // The message is taken from the inner exception, or from the exception itself
+                    // when it has none.
+                    appSession.ErrorMsg.Add(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
                     return null;
                 }
             }
