@@ -223,13 +223,12 @@ namespace AppNeg
                     appSession.ErrorMsg.Add("Debe de seleccionar una sucursal");
                 else
                 {
-                    // Validation fails if any box of type "PV" already exists in the branch. This
-                    // applies to edits as well, so editing a box in a branch with a "PV" box is
-                    // rejected.
+                    // Validation fails if a "PV" box is saved into a branch that already has
+                    // another box of type "PV".
                     var res = mpObtenerCajaPorSucursal(_Caja.SucursalID, 0);
                     foreach (var item in res)
                     {
-                        if (item.TipoCajaID == "PV")
+                        if (item.TipoCajaID == "PV" && _Caja.TipoCajaID == "PV" && item.CajaID != _Caja.CajaID)
                         {
                             appSession.ErrorMsg.Add("La caja seleccionada ya existe como punto de venta");
                             break;
@@ -327,7 +326,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
             return true;
@@ -377,7 +376,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
             return true;
@@ -423,7 +422,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
             return true;
@@ -726,7 +725,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return null;
                 }
             }
@@ -764,7 +763,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return null;
                 }
             }
@@ -848,10 +847,8 @@ namespace AppNeg
                     // income.
                     if (tipoDocumento.GeneraNumE == CNEnumeraciones.mpIngresoTipoGeneraNumeradorI())
                     {
-                        // mpRetornaUltimaSerieIngreso checks GeneraNumI, not GeneraNumE, before it
-                        // queries. An expense series is therefore only looked up when the income
-                        // flag also matches. If it does not, the empty result falls back to the
-                        // initial series.
+                        // mpRetornaUltimaSerieIngreso checks GeneraNumE for an expense before it
+                        // queries. An empty result falls back to the initial series.
                         string serie = mpRetornaUltimaSerieIngreso(CNEnumeraciones.mpObtenerEgresosCaja(), _TipoDocumentoID, sucursalID, cajaID);
                         if (string.IsNullOrEmpty(serie))
                             serie = CNEnumeraciones.mpObtenerSerieDocumentoInicial();
@@ -875,7 +872,7 @@ namespace AppNeg
                 string nroOrden = string.Empty;
                 // resultados is null when the type is not in the login catalogue, and this
                 // dereference then throws.
-                if (resultados.GeneraNumI == CNEnumeraciones.mpIngresoTipoGeneraNumeradorI())
+                if ((_Tipo == CNEnumeraciones.mpObtenerEgresosCaja() ? resultados.GeneraNumE : resultados.GeneraNumI) == CNEnumeraciones.mpIngresoTipoGeneraNumeradorI())
                 {
                     nroOrden = Convert.ToString(dbContext.uspGetSerie(Convert.ToString(_Tipo), _TipoDocumentoID, sucursalID, cajaID, appSession.CodEmpresa).SingleOrDefault());
                 }
@@ -884,8 +881,8 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// The SUNAT identity and credential fields are required only when the flag is exactly
-        /// "SI".
+        /// The SUNAT identity and credential fields are required only when the flag is "SI" or
+        /// "Y".
         /// </summary>
         public bool mlValidarDatosCajaTipoDocSerie(ENTGetCajaTipoDocumento_Result dato)
         {
@@ -900,7 +897,7 @@ namespace AppNeg
                 appSession.ErrorMsg.Add("Selecciones Factuacion electronica Sun @ta");
             else
             {
-                if (dato.SunatFactuElectSN == "SI")
+                if (dato.SunatFactuElectSN == "SI" || dato.SunatFactuElectSN == "Y")
                 {
                     if (string.IsNullOrEmpty(dato.SunatRUC))
                         appSession.ErrorMsg.Add("Ingrese un Sunat RUC");
@@ -929,9 +926,8 @@ namespace AppNeg
         {
             if (!mlValidarDatosCajaTipoDocSerie(dato))
                 return false;
-            // The flag is validated before this mapping. Validation only checks the detailed
-            // electronic-invoicing fields when the value is already "SI", so a "Y" passes without
-            // those checks and is then stored as "SI".
+            // The flag is validated before this mapping. Validation checks the detailed
+            // electronic-invoicing fields for both "SI" and "Y", and a "Y" is then stored as "SI".
             if (dato.SunatFactuElectSN == "Y")
                 dato.SunatFactuElectSN = "SI";
             else if (dato.SunatFactuElectSN == "N")
@@ -958,7 +954,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return false;
                 }
             }
