@@ -431,9 +431,9 @@ namespace AppNeg
                 }
                 if (_DatosCliente != null)
                 {
-                    // This refuses DNI customers on anything other than document type 1, although
-                    // the message asks for a Boleta.
-                    if (_DatosCliente.TipoDocumentoCliente == TipoDocumentoClienteEmpresa.DNI && _C.TipoDocumentoID != 1)
+                    // This refuses DNI customers on document type 1, since the message asks for a
+                    // Boleta.
+                    if (_DatosCliente.TipoDocumentoCliente == TipoDocumentoClienteEmpresa.DNI && _C.TipoDocumentoID == 1)
                     {
                         appSession.ErrorMsg.Add("Si el Cliente tiene DNI, debe de Emitir una Boleta");
                     }
@@ -723,7 +723,7 @@ namespace AppNeg
                                                     milocal.IGV = _IngresoDetalle[i].MontoIgv;
                                                     // This total is never used.
                                                     var valor = Convert.ToDecimal(milocal.SUB_TOTAL) + Convert.ToDecimal(milocal.IGV);
-                                                    milocal.PRECIO_SIN_IMPUESTO = _IngresoDetalle[i].BaseImponible;
+                                                    milocal.PRECIO_SIN_IMPUESTO = Math.Round(_preintermedio, 5);
 
                                                     lstMu.Add(milocal);
                                                 }
@@ -740,7 +740,7 @@ namespace AppNeg
                                                     milocal.IMPORTE = Convert.ToDecimal(Math.Round(Convert.ToDecimal(milocal.CANTIDAD * milocal.PRECIO), 2));
                                                     milocal.SUB_TOTAL = milocal.IMPORTE;
                                                     milocal.IGV = Convert.ToDecimal(_IngresoDetalle[i].MontoIgv);
-                                                    milocal.PRECIO_SIN_IMPUESTO = Convert.ToDecimal(Math.Round(Convert.ToDecimal(milocal.IMPORTE), 2));
+                                                    milocal.PRECIO_SIN_IMPUESTO = Convert.ToDecimal(milocal.PRECIO);
                                                     lstMu.Add(milocal);
                                                 }
                                             }
@@ -830,8 +830,8 @@ namespace AppNeg
                     }
 
                     #region Envia Correo SMS About Ingreso
-                    // The alert is sent after the commit, so a failing mail lands in the catch,
-                    // returns 0 and reports an error although the payment was saved.
+                    // The alert is sent after the commit, so a failing mail does not change the
+                    // result of the saved payment.
                     if (mCodigoSunat != string.Empty)
                     {
                         CNEnvioCorreoSMS _cnMail = new CNEnvioCorreoSMS(appSession);
@@ -839,11 +839,18 @@ namespace AppNeg
                                       System.Environment.NewLine + "FECHA-HORA: " + DateTime.Now.ToString() + System.Environment.NewLine + System.Environment.NewLine +
                                       "CODIGO USER: " + appSession.UsuarioID.ToString() + System.Environment.NewLine + "NOMBRE USER: " + CNLogin.pNombreUsuario + System.Environment.NewLine + System.Environment.NewLine +
                                       "COMPROBANTE: " + _Ingreso.SerieDoc + "-" + _Ingreso.NumeroDoc + System.Environment.NewLine + System.Environment.NewLine + "ERROR SUNAT: " + mCodigoSunat;
-                        _cnMail.mpEnviarCorreo(
-                            CNEnumeraciones.enTipoMensaje.Correo,
-                            "[ERROR SUNAT] " + cnSistema.cgNombreInstitucionCorto,
-                            "ERROR: SUNAT PAGO COMPROBANTE:" + DateTime.Today.ToShortDateString(),
-                            string.Empty, string.Empty, mCuerpo);
+                        try
+                        {
+                            _cnMail.mpEnviarCorreo(
+                                CNEnumeraciones.enTipoMensaje.Correo,
+                                "[ERROR SUNAT] " + cnSistema.cgNombreInstitucionCorto,
+                                "ERROR: SUNAT PAGO COMPROBANTE:" + DateTime.Today.ToShortDateString(),
+                                string.Empty, string.Empty, mCuerpo);
+                        }
+                        catch (Exception)
+                        {
+                            // The payment is already committed; the alert is not retried.
+                        }
                     }
                     #endregion Envia Correo SMS About Ingreso
                 }
@@ -1031,7 +1038,7 @@ namespace AppNeg
                 }
                 if (_DatosCliente != null)
                 {
-                    if (_DatosCliente.TipoDocumentoCliente == TipoDocumentoClienteEmpresa.DNI && _C.TipoDocumentoID != 1)
+                    if (_DatosCliente.TipoDocumentoCliente == TipoDocumentoClienteEmpresa.DNI && _C.TipoDocumentoID == 1)
                     {
                         appSession.ErrorMsg.Add("Si el Cliente tiene DNI, debe de Emitir una Boleta");
                     }
