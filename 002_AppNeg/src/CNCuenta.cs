@@ -257,12 +257,12 @@ namespace AppNeg
                 appSession.ErrorMsg.Add("Especificar el tipo de la cuenta/grupo(#)");
             }
 
-            // Type 2 requires a parent (ClaseID) and an accounting code; NombreCuenta.Trim() there
-            // throws if the name is null.
+            // Type 2 requires a parent (ClaseID) and an accounting code; a null name shows as empty
+            // in the message there.
             if (cuenta.TipoInternaContable == 2)
                 if (cuenta.ClaseID == 0)
                 {
-                    appSession.ErrorMsg.Add("Especificar cuenta padre para la cuenta/grupo: '" + cuenta.NombreCuenta.Trim() + "'");
+                    appSession.ErrorMsg.Add("Especificar cuenta padre para la cuenta/grupo: '" + cuenta.NombreCuenta?.Trim() + "'");
                 }
 
             // Only existing accounts (CuentaID > 0) are checked against their own GrupoID, so a
@@ -270,7 +270,7 @@ namespace AppNeg
             if (cuenta.CuentaID > 0)
                 if (cuenta.CuentaID == cuenta.GrupoID)
                 {
-                    appSession.ErrorMsg.Add("Especificar cuentas de movimiento diferentes para la cuenta/grupo: '" + cuenta.NombreCuenta.Trim() + "'");
+                    appSession.ErrorMsg.Add("Especificar cuentas de movimiento diferentes para la cuenta/grupo: '" + cuenta.NombreCuenta?.Trim() + "'");
                 }
 
             if (cuenta.TipoInternaContable == 2)
