@@ -84,7 +84,7 @@ namespace AppNeg
                 cSmtpServer.Credentials = new System.Net.NetworkCredential("soporte@correo.example", "<SMTP_PASSWORD>");
                 cSmtpServer.Port = 587;
                 cSmtpServer.Host = System.Configuration.ConfigurationManager.AppSettings["ServidorCorreoSoporte"];
-                cSmtpServer.EnableSsl = false;
+                cSmtpServer.EnableSsl = true;
                 cSmtpServer.Send(cCorreo);
                 return true;
             }
