@@ -183,7 +183,7 @@ namespace AppNeg
 
             db.Dispose();
 
-            return gFilasOriginales;
+            return gFilasOriginales.Select(f => new ENTFeriado { FechaFeriado = f.FechaFeriado, MotivoFeriado = f.MotivoFeriado, SesionID = f.SesionID, EstadoSesionID = f.EstadoSesionID }).ToList();
         }
 
         public List<ENTFeriado> mpObtenerFeriadosXRangoFechas(DateTime _FechaIni, DateTime _FechaFin)
@@ -211,7 +211,7 @@ namespace AppNeg
 
             db.Dispose();
 
-            return gFilasOriginales;
+            return gFilasOriginales.Select(f => new ENTFeriado { FechaFeriado = f.FechaFeriado, MotivoFeriado = f.MotivoFeriado, SesionID = f.SesionID, EstadoSesionID = f.EstadoSesionID }).ToList();
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace AppNeg
 
             foreach (ENTFeriado entFeriado in _Feriado)
             {
-                if (entFeriado.FechaFeriado.Value.ToShortDateString() != "1/01/0001")
+                if (entFeriado.FechaFeriado.HasValue && entFeriado.FechaFeriado.Value.ToShortDateString() != "1/01/0001")
                     break;
                 this.appSession.ErrorMsg.Add("Ingresar Fecha de Feriado.");
                 break;
@@ -362,12 +362,12 @@ namespace AppNeg
                     ENTFeriado Registro = gFilasAgregadas[Reg];
                     // The reason is stored in upper case. Inserts carry the branch as Int16, while
                     // the update call below takes no branch.
-                    db.uspFeriadoInsert(Registro.FechaFeriado, Registro.MotivoFeriado.ToUpper(), Registro.SesionID, Registro.EstadoSesionID, Convert.ToInt16(this.appSession.SucursalID), appSession.CodEmpresa);
+                    db.uspFeriadoInsert(Registro.FechaFeriado, Registro.MotivoFeriado?.ToUpper(), Registro.SesionID, Registro.EstadoSesionID, Convert.ToInt16(this.appSession.SucursalID), appSession.CodEmpresa);
                 }
                 for (int Registro = 0; gFilasModificadas.Count > Registro; ++Registro)
                 {
                     ENTFeriado Registro1 = gFilasModificadas[Registro];
-                    db.uspFeriadoUpdate(Registro1.FechaFeriado, Registro1.MotivoFeriado.ToUpper(), Registro1.SesionID, Registro1.EstadoSesionID, appSession.CodEmpresa);
+                    db.uspFeriadoUpdate(Registro1.FechaFeriado, Registro1.MotivoFeriado?.ToUpper(), Registro1.SesionID, Registro1.EstadoSesionID, appSession.CodEmpresa);
                 }
 
                 db.Dispose();
