@@ -735,15 +735,15 @@ namespace AppNeg
             {
                 if (_Tipo == "2")
                 {
-                    objEntUbigeo = TypeAdapter.Adapt<ENTUbigeo>(dbContext.Ubigeo.Where(o => o.DepartamentoID == _UbigeoID.Substring(0, 2) && o.ProvinciaID == "00" && o.DistritoID == "00").SingleOrDefault());
+                    objEntUbigeo = TypeAdapter.Adapt<ENTUbigeo>(dbContext.Ubigeo.Where(o => o.PaisID == _UbigeoID.Substring(0, 1) && o.DepartamentoID == _UbigeoID.Substring(1, 2) && o.ProvinciaID == "00" && o.DistritoID == "00").SingleOrDefault());
                 }
                 else if (_Tipo == "3")
                 {
-                    objEntUbigeo = TypeAdapter.Adapt<ENTUbigeo>(dbContext.Ubigeo.Where(o => o.DepartamentoID == _UbigeoID.Substring(0, 3) && o.ProvinciaID == _UbigeoID.Substring(3, 2) && o.DistritoID == "00").SingleOrDefault());
+                    objEntUbigeo = TypeAdapter.Adapt<ENTUbigeo>(dbContext.Ubigeo.Where(o => o.PaisID == _UbigeoID.Substring(0, 1) && o.DepartamentoID == _UbigeoID.Substring(1, 2) && o.ProvinciaID == _UbigeoID.Substring(3, 2) && o.DistritoID == "00").SingleOrDefault());
                 }
                 else
                 {
-                    objEntUbigeo = TypeAdapter.Adapt<ENTUbigeo>(dbContext.Ubigeo.Where(o => o.DepartamentoID == _UbigeoID.Substring(0, 3) && o.ProvinciaID == _UbigeoID.Substring(3, 2) && o.DistritoID == _UbigeoID.Substring(5, 2)).SingleOrDefault());
+                    objEntUbigeo = TypeAdapter.Adapt<ENTUbigeo>(dbContext.Ubigeo.Where(o => o.PaisID == _UbigeoID.Substring(0, 1) && o.DepartamentoID == _UbigeoID.Substring(1, 2) && o.ProvinciaID == _UbigeoID.Substring(3, 2) && o.DistritoID == _UbigeoID.Substring(5, 2)).SingleOrDefault());
                 }
 
                 dbContext.Dispose();
@@ -1003,7 +1003,7 @@ namespace AppNeg
                     fechaFormateada = Convert.ToDateTime("01" + "/" + mes.ToString() + "/" + anio.ToString());
                     break;
                 case CNEnumeraciones.enTipoFechasTextBoxDate.enUltimaFechaMes:
-                    fechaFormateada = Convert.ToDateTime("01" + "/" + mesSgte.ToString() + "/" + anio.ToString());
+                    fechaFormateada = Convert.ToDateTime("01" + "/" + mesSgte.ToString() + "/" + (mesSgte == 1 ? anio + 1 : anio).ToString());
                     fechaFormateada = fechaFormateada.AddDays(-1);
                     break;
                 default:
@@ -1275,6 +1275,7 @@ namespace AppNeg
                     if (corte > _Corte)
                     {
                         cantLineas++;
+                        corte = 0;
                     }
                 }
             }
@@ -1517,6 +1518,10 @@ namespace AppNeg
             {
                 return false;
             }
+            finally
+            {
+                mail.Dispose();
+            }
         }
 
         // Válida si el email tiene el formato correcto, sino tiene esta estructura devuelve false
@@ -1526,9 +1531,9 @@ namespace AppNeg
                   @"^(?("")(""[^""]+?""@)|(([0-9a-z]((\.(?!\.))|[-!#\$%&'\*\+/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@))" +
                   @"(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z0-9][\-a-z0-9]{0,22}[a-z0-9]))$";
 
-            if (Regex.IsMatch(email, emailRegex))
+            if (Regex.IsMatch(email, emailRegex, RegexOptions.IgnoreCase))
             {
-                if (Regex.Replace(email, emailRegex, string.Empty).Length == 0)
+                if (Regex.Replace(email, emailRegex, string.Empty, RegexOptions.IgnoreCase).Length == 0)
                 {
                     return true;
                 }
@@ -1785,6 +1790,8 @@ namespace AppNeg
         // Forma para pintar una pantalla negra completa
         public static void mpAbrirPantallaNegra()
         {
+            if (fmPantallaModalNegra.IsDisposed)
+                fmPantallaModalNegra = new Form();
 
             fmPantallaModalNegra.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             fmPantallaModalNegra.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -2159,7 +2166,7 @@ namespace AppNeg
 
                     if ((idecSubtotal + idecIgv) < _Monto)
                     {
-                        var igvDiferencia = _Monto - idecSubtotal;
+                        var igvDiferencia = _Monto - (idecSubtotal + idecIgv);
                         idecSubtotal = idecSubtotal + igvDiferencia;
                     }
 
