@@ -618,9 +618,9 @@ namespace AppNeg
                 // estudiantes 3/250...".
                 lEstadoProceso = "Procesando estudiantes " + _Contador.ToString() + "/" + _ResultadoNotas.Count().ToString() + "...";
 
-                // This level only matches the career of the student's first row, so each student
-                // is processed under a single career here.
-                foreach (AppEnt.ENTGetMatriculasAlumnoParametrosAll_Result item2 in _ListaMatriculadosPeriodoIDCarreraID.Where(b => b.AlumnoID == item.AlumnoID && b.CarreraID == item.CarreraID).OrderBy(b => b.CarreraID).GroupBy(b => b.CarreraID).Select(b => b.FirstOrDefault()).OrderBy(B => B.CarreraID).ToList())
+                // This level groups the student's rows by career, so every career of the student
+                // in scope is processed here.
+                foreach (AppEnt.ENTGetMatriculasAlumnoParametrosAll_Result item2 in _ListaMatriculadosPeriodoIDCarreraID.Where(b => b.AlumnoID == item.AlumnoID).OrderBy(b => b.CarreraID).GroupBy(b => b.CarreraID).Select(b => b.FirstOrDefault()).OrderBy(B => B.CarreraID).ToList())
                 {
                     // Semesters are grouped by SemestreID, but the next levels match rows on
                     // item3.SemestreIDMateria.
@@ -1014,7 +1014,7 @@ namespace AppNeg
             {
                 lEstadoProceso = "Procesando estudiantes " + _Contador.ToString() + "/" + _ResultadoNotas.Count().ToString() + "...";
 
-                // Unlike the other method, this does not filter on the first row's career, so all
+                // As in the other method, this does not filter on the first row's career, so all
                 // of the student's careers in scope are processed.
                 foreach (AppEnt.ENTGetMatriculasAlumnoParametrosAll_Result item2 in _ListaMatriculadosPeriodoIDCarreraID.Where(b => b.AlumnoID == item.AlumnoID).OrderBy(b => b.CarreraID).GroupBy(b => b.CarreraID).Select(b => b.FirstOrDefault()).OrderBy(B => B.CarreraID).ToList())
                 {
