@@ -47,10 +47,10 @@ namespace AppNeg
             }
             catch (Exception exc)
             {
-                // Failures are not rethrown. The inner exception's message is added to
-                // appSession.ErrorMsg and false is returned, so callers read ErrorMsg to learn
-                // why.
-                appSession.ErrorMsg.Add(exc.InnerException.Message);
+                // Failures are not rethrown. The inner exception's message (or the exception's own
+                // when there is none) is added to appSession.ErrorMsg and false is returned, so
+                // callers read ErrorMsg to learn why.
+                appSession.ErrorMsg.Add((exc.InnerException ?? exc).Message);
                 return false;
             }
         }
@@ -66,7 +66,7 @@ namespace AppNeg
             }
             catch (Exception exc)
             {
-                appSession.ErrorMsg.Add(exc.InnerException.Message);
+                appSession.ErrorMsg.Add((exc.InnerException ?? exc).Message);
                 return false;
             }
         }
@@ -84,7 +84,7 @@ namespace AppNeg
             }
             catch (Exception exc)
             {
-                appSession.ErrorMsg.Add(exc.InnerException.Message);
+                appSession.ErrorMsg.Add((exc.InnerException ?? exc).Message);
                 return false;
             }
         }
@@ -101,7 +101,7 @@ namespace AppNeg
             }
             catch (Exception exc)
             {
-                appSession.ErrorMsg.Add(exc.InnerException.Message);
+                appSession.ErrorMsg.Add((exc.InnerException ?? exc).Message);
                 return false;
             }
         }
@@ -116,7 +116,7 @@ namespace AppNeg
             }
             catch (Exception exc)
             {
-                appSession.ErrorMsg.Add(exc.InnerException.Message);
+                appSession.ErrorMsg.Add((exc.InnerException ?? exc).Message);
                 return false;
             }
         }
@@ -139,7 +139,7 @@ namespace AppNeg
             }
             catch (Exception exc)
             {
-                appSession.ErrorMsg.Add(exc.InnerException.Message);
+                appSession.ErrorMsg.Add((exc.InnerException ?? exc).Message);
                 return false;
             }
         }
@@ -320,15 +320,18 @@ namespace AppNeg
                 }
                 // Keeps one row per period, career, semester, subject, shift, section and date,
                 // and orders the rows by DiaID.
+                List<AppEnt.ENTGetHorarioAcademicoDocente_Result> oListaCompleta = oLista;
                 oLista = oLista.GroupBy(I => new { I.PeriodoID, I.CarreraID, I.SemestreID, I.MateriaID, I.TurnoID, I.SeccionID, I.Fecha })
                         .Select(J => J.First()).OrderBy(J2 => J2.DiaID)
                         .ToList();
                 foreach (AppEnt.ENTGetHorarioAcademicoDocente_Result item in oLista)
                 {
-                    List<AppEnt.ENTGetHorarioAcademicoDocente_Result> oListaRecuperacion = oLista.Where(I => I.PeriodoID == item.PeriodoID && I.CarreraID == item.CarreraID && I.SemestreID == item.SemestreID && I.MateriaID == item.MateriaID && I.TurnoID == item.TurnoID && I.SeccionID == item.SeccionID && I.Fecha == item.Fecha).ToList();
+                    List<AppEnt.ENTGetHorarioAcademicoDocente_Result> oListaRecuperacion = oListaCompleta.Where(I => I.PeriodoID == item.PeriodoID && I.CarreraID == item.CarreraID && I.SemestreID == item.SemestreID && I.MateriaID == item.MateriaID && I.TurnoID == item.TurnoID && I.SeccionID == item.SeccionID && I.Fecha == item.Fecha).OrderBy(I => I.HoraInicio).ToList();
                     if (oListaRecuperacion.Count > 0)
                     {
                         item.HorarioAcademicoID = oListaRecuperacion[0].HorarioAcademicoID;
+                        item.HoraInicio = oListaRecuperacion[0].HoraInicio;
+                        item.HoraFin = oListaRecuperacion[oListaRecuperacion.Count - 1].HoraFin;
                         item.FechaHoraInicio = oListaRecuperacion[0].FechaHoraInicio;
                         item.FechaHoraFin = oListaRecuperacion[oListaRecuperacion.Count - 1].FechaHoraFin;
                         // A null EstadoHorarioID is set to "1".
@@ -416,15 +419,18 @@ namespace AppNeg
                     };
                     oLista.Add(currentRow);
                 }
+                List<AppEnt.ENTGetHorarioAcademicoXFechas_Result> oListaCompleta = oLista;
                 oLista = oLista.GroupBy(I => new { I.PeriodoID, I.CarreraID, I.SemestreID, I.MateriaID, I.TurnoID, I.SeccionID, I.Fecha })
                         .Select(J => J.First()).OrderBy(J => J.DiaID)
                         .ToList();
                 foreach (AppEnt.ENTGetHorarioAcademicoXFechas_Result item in oLista)
                 {
-                    List<AppEnt.ENTGetHorarioAcademicoXFechas_Result> oListaRecuperacion = oLista.Where(I => I.PeriodoID == item.PeriodoID && I.CarreraID == item.CarreraID && I.SemestreID == item.SemestreID && I.MateriaID == item.MateriaID && I.TurnoID == item.TurnoID && I.SeccionID == item.SeccionID && I.Fecha == item.Fecha).ToList();
+                    List<AppEnt.ENTGetHorarioAcademicoXFechas_Result> oListaRecuperacion = oListaCompleta.Where(I => I.PeriodoID == item.PeriodoID && I.CarreraID == item.CarreraID && I.SemestreID == item.SemestreID && I.MateriaID == item.MateriaID && I.TurnoID == item.TurnoID && I.SeccionID == item.SeccionID && I.Fecha == item.Fecha).OrderBy(I => I.HoraInicio).ToList();
                     if (oListaRecuperacion.Count > 0)
                     {
                         item.HorarioAcademicoID = oListaRecuperacion[0].HorarioAcademicoID;
+                        item.HoraInicio = oListaRecuperacion[0].HoraInicio;
+                        item.HoraFin = oListaRecuperacion[oListaRecuperacion.Count - 1].HoraFin;
                         item.FechaHoraInicio = oListaRecuperacion[0].FechaHoraInicio;
                         item.FechaHoraFin = oListaRecuperacion[oListaRecuperacion.Count - 1].FechaHoraFin;
                         item.EstadoHorarioID = oListaRecuperacion[0].EstadoHorarioID == null ? "1" : oListaRecuperacion[0].EstadoHorarioID;
@@ -666,13 +672,13 @@ namespace AppNeg
                         catch (Exception exc)
                         {
                             db.Dispose();
-                            appSession.ErrorMsg.Add(exc.InnerException.Message);
+                            appSession.ErrorMsg.Add((exc.InnerException ?? exc).Message);
                             return false;
                         }
                     }
                     catch (Exception exc)
                     {
-                        appSession.ErrorMsg.Add(exc.InnerException.Message);
+                        appSession.ErrorMsg.Add((exc.InnerException ?? exc).Message);
                         return false;
                     }
                 }
