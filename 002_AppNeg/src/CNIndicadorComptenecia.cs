@@ -94,7 +94,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add(ex.InnerException != null ? ex.InnerException.Message : ex.Message);
                     dc.Dispose();
                     return false;
                 }
