@@ -198,8 +198,8 @@ namespace AppNeg
         }
         /// <summary>
         /// Number for (_Tipo, type, branch, till, series) from uspGetNumero, or 0 when nothing is
-        /// returned. The check uses GeneraNumI even when _Tipo is "E", so an expense lookup for a
-        /// type with GeneraNumI other than "S" yields 0. An unknown type id throws a
+        /// returned. The check uses GeneraNumE when _Tipo is "E" and GeneraNumI otherwise, and the
+        /// lookup yields 0 when that flag is not "S". An unknown type id throws a
         /// NullReferenceException on lDocumento.
         /// </summary>
         public int mpRetornaUltimoNroIngreso(string _Tipo, string _TipoDocumentoID, string _Serie)
@@ -210,7 +210,7 @@ namespace AppNeg
 
             var lDocumento = CNLogin.pTipoDocumento.Where(x => x.TipoDocumentoID == Convert.ToInt16(_TipoDocumentoID)).SingleOrDefault();
 
-            if (lDocumento.GeneraNumI == "S")
+            if ((_Tipo == "E" ? lDocumento.GeneraNumE : lDocumento.GeneraNumI) == "S")
             {
                 // SingleOrDefault gives null when the procedure returns no row, and
                 // Convert.ToInt32(null) is 0.
@@ -221,7 +221,8 @@ namespace AppNeg
         }
         /// <summary>
         /// Series for (_Tipo, type, branch, till) from uspGetSerie. Returns an empty string when
-        /// nothing is found or when GeneraNumI is not "S", and callers then fall back to "SERIE".
+        /// nothing is found or when the type's flag for _Tipo (GeneraNumE for "E", GeneraNumI
+        /// otherwise) is not "S", and callers then fall back to "SERIE".
         /// An unknown type id throws on lDocumento.
         /// </summary>
         public string mpRetornaUltimaSerieIngreso(string _Tipo, string _TipoDocumentoID)
@@ -231,7 +232,7 @@ namespace AppNeg
 
             var lDocumento = CNLogin.pTipoDocumento.Where(x => x.TipoDocumentoID == Convert.ToInt16(_TipoDocumentoID)).SingleOrDefault();
 
-            if (lDocumento.GeneraNumI == "S")
+            if ((_Tipo == "E" ? lDocumento.GeneraNumE : lDocumento.GeneraNumI) == "S")
             {
                 _Serie = Convert.ToString(dbcontext.uspGetSerie(Convert.ToString(_Tipo), _TipoDocumentoID, this.appSession.SucursalID, this.appSession.CajaID, appSession.CodEmpresa).SingleOrDefault());
             }
@@ -607,7 +608,7 @@ namespace AppNeg
 
         /// <summary>
         /// Voids a receipt by local id and updates the linked request's state, without contacting
-        /// SUNAT. Returns true even when the user lacks permission, in which case nothing is done.
+        /// SUNAT. Returns false without a message when the user lacks modification permission.
         /// </summary>
         public bool mpAnularIngreso(string _NroDocLocal, CNEnumeraciones.enProcesos _Proceso)
         {
@@ -632,8 +633,9 @@ namespace AppNeg
                         _trans.Complete();
                         dbcontext.Dispose();
                     }
+                    return true;
                 }
-                return true;
+                return false;
             }
             catch (Exception ex)
             {
@@ -1186,13 +1188,13 @@ namespace AppNeg
                                 else
                                 {
                                     // Otherwise the list price is used unchanged. Example:
-                                    // quantity 3 at 10 gives IMPORTE, SUB_TOTAL and
-                                    // PRECIO_SIN_IMPUESTO of 30.
+                                    // quantity 3 at 10 gives IMPORTE and SUB_TOTAL of 30 and
+                                    // PRECIO_SIN_IMPUESTO of 10.
                                     lDetalle.PRECIO = _IngresoDetalle[i].MonACobrarPrecio;
                                     lDetalle.IMPORTE = lDetalle.CANTIDAD * lDetalle.PRECIO;
                                     lDetalle.SUB_TOTAL = lDetalle.IMPORTE;
                                     lDetalle.IGV = _IngresoDetalle[i].MontoIgv;
-                                    lDetalle.PRECIO_SIN_IMPUESTO = lDetalle.IMPORTE;
+                                    lDetalle.PRECIO_SIN_IMPUESTO = Convert.ToDecimal(lDetalle.PRECIO);
                                     lCPEDetalle.Add(lDetalle);
                                 }
                             }
