@@ -24,12 +24,15 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// These lists are static, so they are shared by every instance and every session in the
-        /// process. A second call to mpControlListaDetalle overwrites the results of the first.
+        /// These lists are static. The three result lists are kept per thread, so a call to
+        /// mpControlListaDetalle on one thread does not overwrite the results of a call on another.
         /// </summary>
         public static List<ENTInstitucionEducativa> gFilasOriginales = new List<ENTInstitucionEducativa>();
+        [ThreadStatic]
         public static List<ENTInstitucionEducativa> gFilasAgregadas = new List<ENTInstitucionEducativa>();
+        [ThreadStatic]
         public static List<ENTInstitucionEducativa> gFilasModificadas = new List<ENTInstitucionEducativa>();
+        [ThreadStatic]
         public static List<ENTInstitucionEducativa> gFilasEliminadas = new List<ENTInstitucionEducativa>();
 
         public AppSession appSession { get => _appSession; set => _appSession = value; }
@@ -44,10 +47,10 @@ namespace AppNeg
         /// </summary>
         public static void mpControlListaDetalle(List<ENTInstitucionEducativa> InstitucionEducativaModificada, List<ENTInstitucionEducativa> InstitucionEducativaOriginal)
         {
-            // The results are cleared first, so each call reflects only the current pair of lists.
-            gFilasAgregadas.Clear();
-            gFilasModificadas.Clear();
-            gFilasEliminadas.Clear();
+            // The results start empty, so each call reflects only the current pair of lists.
+            gFilasAgregadas = new List<ENTInstitucionEducativa>();
+            gFilasModificadas = new List<ENTInstitucionEducativa>();
+            gFilasEliminadas = new List<ENTInstitucionEducativa>();
 
             // An edited row whose InstitucionID has no match in the original counts as added. Two
             // new rows that both have id 0 are both added, because the check runs against the
