@@ -247,8 +247,8 @@ namespace AppNeg
             AppEnt.PersonaAux _entPersonaAux = new PersonaAux();
 
             var db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(_Codigo));
-            var getPersona = db.uspGetVerificarDatosPersona(_Usuario, _Password, appSession.CodEmpresa).SingleOrDefault();
-            var getAlumno = db.uspGetVerificarDatosAlumno(_Usuario, _Password, appSession.CodEmpresa).SingleOrDefault();
+            var getPersona = db.uspGetVerificarDatosPersona(_Usuario, _Password, _Codigo).SingleOrDefault();
+            var getAlumno = db.uspGetVerificarDatosAlumno(_Usuario, _Password, _Codigo).SingleOrDefault();
 
             CNSucursal cnSucursal = new CNSucursal(appSession);
             if (getPersona != null)
@@ -330,11 +330,11 @@ namespace AppNeg
             AppDat.uspGetVerificarDatosAlumno_Result getAlumno = null;
 
             var db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(_Codigo));
-            var getPersona = db.uspGetVerificarDatosPersona(_Usuario, _Password, appSession.CodEmpresa).SingleOrDefault();
+            var getPersona = db.uspGetVerificarDatosPersona(_Usuario, _Password, _Codigo).SingleOrDefault();
 
             if (tipoInicio == CNEnumeraciones.TipoInicioApp.Alumno)
             {
-                getAlumno = db.uspGetVerificarDatosAlumno(_Usuario, _Password, appSession.CodEmpresa).SingleOrDefault();
+                getAlumno = db.uspGetVerificarDatosAlumno(_Usuario, _Password, _Codigo).SingleOrDefault();
             }
 
             CNSucursal cnSucursal = new CNSucursal(appSession);
@@ -783,6 +783,11 @@ namespace AppNeg
             if (pUbigeo == null)
             {
                 pUbigeo = new List<ENTUbigeo>();
+            }
+
+            if (pUbigeo.Count > 0)
+            {
+                return pUbigeo;
             }
 
             var db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
