@@ -111,9 +111,9 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                // The inner exception's message is reported, so an exception with no inner
-                // exception throws again from this handler.
-                appSession.ErrorMsg.Add(ex.InnerException.Message); return false; 
+                // The inner exception's message is reported when present, otherwise the
+                // exception's own message.
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message); return false; 
             }
         }
 
