@@ -120,7 +120,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -254,7 +254,7 @@ namespace AppNeg
                 {
                     // The context is disposed on every exit path of this method, including
                     // failure.
-                    appSession.ErrorMsg.Add(ex.InnerException.Message); ctx.Dispose(); return false;
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message); ctx.Dispose(); return false;
                 }                
             }
             else
