@@ -99,6 +99,7 @@ namespace AppNeg
         objRegistroAsistencia.AlumnoID = item.AlumnoID;
         objRegistroAsistencia.NroDocumento = item.NroDocumento;
         objRegistroAsistencia.NombresCompletosAlumno = item.NombresAlumno;
+        objRegistroAsistencia.FotoSN = item.FotoSN;
         // The starting default is the multiple-hours code. The branches below overwrite it.
         objRegistroAsistencia.HorasAsistidas = CNEnumeraciones.cgHorasAsistidasMultiple;
         objRegistroAsistencia.ModoEstudioID = item.ModoEstudioID;
