@@ -116,6 +116,7 @@ namespace AppNeg
                     entRegAsistencias.HorasAsistidas = CNConstantes.RCadenaVacia;
                     entRegAsistencias.ModoEstudioID = item.ModoEstudioID;
                     entRegAsistencias.DescripcionModoEstudio = item.DescripcionModoEstudio;
+                    entRegAsistencias.FotoSN = item.FotoSN == true;
                     // CNAsistencias
                     var entAsistenciaAlumno = obCNAsistencias.mpObtenerRegistroAsistenciasPorcentajeAlumno(entAlumnosConAsistenciasAux, Convert.ToInt16(periodoID), Convert.ToByte(semestreID), Convert.ToInt16(carreraID), 
                                                                                                 Convert.ToInt16(materiaID), Convert.ToByte(turnoID), Convert.ToString(seccionID).Trim(), Convert.ToInt32(item.AlumnoID));
@@ -228,9 +229,9 @@ namespace AppNeg
                     // later calls.
                     entRegistroAsistenciaCab.FechaHoraMarcacionDocente = fn.mpGetDateTime();
 
-                    // This is an exact DateTime match, so an excuse only applies when its
-                    // FechaSesion equals fechaProceso including the time part.
-                    var entJustificacionAlumnosLunc = entJustificacionAlumnos.Where(c => c.FechaSesion == fechaProceso).ToList();
+                    // Excuses are matched against the session's day, cut back to midnight, so
+                    // the time of day in fechaProceso does not prevent a match.
+                    var entJustificacionAlumnosLunc = entJustificacionAlumnos.Where(c => c.FechaSesion == fechaSesionDia).ToList();
                     List<ENTRegistroAsistenciaDetalle> entRegistroAsistenciaDetalle = new List<ENTRegistroAsistenciaDetalle>();
 
                     foreach (var item in entAsistenciasAlumnos)
