@@ -70,9 +70,9 @@ namespace AppNeg
                     break;
                 case (enEstadoMatricula.enRegularesRetirados):
 
-                    // This case covers the enrolled states plus Anulado, grouped per enrollment.
+                    // This case covers the enrolled states plus Retirado, grouped per enrollment.
                     // The same positive AlumnoID filter applies when a subject is given.
-                    oMsg = bsd.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso2) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso3) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso4) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Anulado) == 0)
+                    oMsg = bsd.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso2) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso3) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso4) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Retirado) == 0)
                      .GroupBy(x => Convert.ToInt32(x.MatriculaID))
                      .Select(group => group.FirstOrDefault())
                      .OrderBy(x => Convert.ToInt32(x.NroDocumento))
