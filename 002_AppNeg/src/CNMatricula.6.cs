@@ -135,11 +135,10 @@ namespace AppNeg
             //Listamos los periodos a los que pertence el alumno
             foreach (ENTGetMatriculasAlumno_Result Matricula in lstMats.OrderBy(w => w.MatriculaID))
             {
-                // Both sides are compared as bytes, so a PeriodoID above 255 makes Convert.ToByte
-                // throw OverflowException.
-                if (Convert.ToByte(Matricula.PeriodoID) != vlPeriodoId)
+                // Both sides are compared as shorts, matching the PeriodoID type.
+                if (Convert.ToInt16(Matricula.PeriodoID) != vlPeriodoId)
                 {
-                    vlPeriodoId = Convert.ToByte(Matricula.PeriodoID);
+                    vlPeriodoId = Convert.ToInt16(Matricula.PeriodoID);
                     dtRow = dtPeriodosAlumnos.NewRow();
                     dtRow["PeriodoID"] = Matricula.PeriodoID;
                     dtRow["NombrePeriodo"] = Matricula.NombrePeriodo;
