@@ -83,9 +83,9 @@ namespace AppNeg
         public List<ENTPeriodo> mpObtenerPeriodosSegunCarreraYAlumno(List<ENTGetMatriculasAlumno_Result> listaMatriculasAlumno, short carreraID,int alumnoID)
         {
             List<ENTPeriodo> listaPeriodos = new List<ENTPeriodo>();
-            // Grouping runs over the whole input list and keeps one row per PeriodoID, with higher
+            // Grouping runs over the rows of the given program and keeps one row per PeriodoID, with higher
             // values first.
-            foreach (var peri in listaMatriculasAlumno.GroupBy(x => x.PeriodoID).Select(x => x.FirstOrDefault()).OrderByDescending(x => x.PeriodoID).ToList())
+            foreach (var peri in listaMatriculasAlumno.Where(x => x.CarreraID == carreraID).GroupBy(x => x.PeriodoID).Select(x => x.FirstOrDefault()).OrderByDescending(x => x.PeriodoID).ToList())
             {
                 ENTPeriodo data = new ENTPeriodo();
                 // Convert.ToInt16 throws an OverflowException for values above 32767.
