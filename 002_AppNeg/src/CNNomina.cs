@@ -119,6 +119,10 @@ namespace AppNeg
 
                     BDSIAEntities dbGeneric = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
 
+                    var transaccion = dbGeneric.Database.BeginTransaction();
+                    try
+                    {
+
                     // Deletes the section's whole roster before reinserting, using the first row's
                     // keys; an empty list throws and returns false.
                     dbGeneric.uspNominaAcademicaDeleteParametros(
@@ -174,9 +178,15 @@ namespace AppNeg
                         }
 
                         string cadena = cnsql.mpArmarCadenaInsertSQL("NominaAcademica", colRequired, stringValueList);
-                        // The delete and insert are not in a transaction; if the insert fails the
-                        // section stays empty.
+                        // The delete and insert run in one transaction; if the insert fails the
+                        // delete is rolled back.
                         dbGeneric.uspEsquemaTablaSQL(cadena);
+                        transaccion.Commit();
+                    }
+                    finally
+                    {
+                        transaccion.Dispose();
+                    }
 
                     dbGeneric.Dispose();
 
