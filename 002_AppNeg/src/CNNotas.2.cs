@@ -85,12 +85,17 @@ namespace AppNeg
                 }
 
                 // The state from the enrolled-subjects query replaces the state set by the general
-                // query. The descriptions filled in above were looked up from the earlier state.
+                // query. The description is looked up again for the replacing state.
                 foreach (ENTGetMateriasMatriculadasAlumno_Result item in lstMaterias_CalculoPromedioGeneral)
                 {
                     foreach (ENTGetNotasAlumnosGen_Result itemSelect in lstAlumnosNotas.Where(x => x.MateriaID == item.MateriaID))
                     {
                         itemSelect.EstadoMateriaID = item.EstadoMateriaID;
+                        ENTTGEN entEstadoNuevo = lstEstadosTabla.Where(x => x.TipoTablaID == itemSelect.EstadoMateriaID.ToString()).SingleOrDefault();
+                        if (entEstadoNuevo != null)
+                        {
+                            itemSelect.DescripcionEstadoMateria = entEstadoNuevo.Descripcion;
+                        }
                     }
                 }
 
