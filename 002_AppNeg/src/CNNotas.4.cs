@@ -423,7 +423,7 @@ namespace AppNeg
                                 // OrdenTipoCriterio is computed and then copied.
                                 foreach (var cocoNotaFinal in cofNotasAlumnos.Where(fnAlumnoMateria).OrderBy(c => c.OrdenTipoCriterio))
                                 {
-                                    // Codes not listed, including "12", leave NotaFinal,
+                                    // Codes not listed leave NotaFinal,
                                     // NotaPromedioUnidades and NotaSubsanacion as they were
                                     // loaded.
                                     switch (appSession.CodEmpresa)
@@ -443,15 +443,14 @@ namespace AppNeg
                                                     cocoNotaFinal.NotaPromedioUnidades = string.Empty;
                                                 }
 
-                                                // SingleOrDefault throws InvalidOperationException
-                                                // if more than one record matches. Because this key
-                                                // has no unit, there must be at most one make-up
-                                                // record per student and subject across all units.
-                                                var cobjRegistroNotasSubsanacionTemp = cofRegistroNotasSubsanacion.SingleOrDefault(c => c.PlanCurricularID == cocoNotaFinal.PlanCurricularID
+                                                // Because this key has no unit, when several
+                                                // make-up records match the student and subject,
+                                                // the one with the highest UnidadID is taken.
+                                                var cobjRegistroNotasSubsanacionTemp = cofRegistroNotasSubsanacion.Where(c => c.PlanCurricularID == cocoNotaFinal.PlanCurricularID
                                                     && c.SemestreID == cocoNotaFinal.SemestreID &&
                                                     c.CarreraID == cocoNotaFinal.CarreraID && c.MateriaID == cocoNotaFinal.MateriaID
                                                     && c.TurnoID == cocoNotaFinal.TurnoID && c.SeccionID == Convert.ToString(cocoNotaFinal.SeccionID)
-                                                    && c.AlumnoID == cocoNotaFinal.AlumnoID);
+                                                    && c.AlumnoID == cocoNotaFinal.AlumnoID).OrderByDescending(c => c.UnidadID).FirstOrDefault();
 
                                                 if (cobjRegistroNotasSubsanacionTemp != null)
                                                 {
@@ -487,6 +486,7 @@ namespace AppNeg
                                         case "09":
                                         case "10":
                                         case "11":
+                                        case "12":
                                             {
                                                 // This uses the same averaging as the branch above.
                                                 // For example, 12, 14 and 13 over three units give
@@ -507,8 +507,8 @@ namespace AppNeg
                                                     ENTGetRegistroNotasSubsanacion_Result cobjRegistroNotaRecuperacionFinal;
                                                     byte unidadRecuperacion = Convert.ToByte(objPeriodoDatos.UnidadRecuperacion);
                                                     // With 99, the unit is the highest UnidadID among
-                                                    // every loaded make-up record that has a mark,
-                                                    // whatever its student or subject. Any other value
+                                                    // this student's make-up records for the subject
+                                                    // that have a mark. Any other value
                                                     // names the unit directly.
                                                     if (unidadRecuperacion != 99)
                                                     {
@@ -520,7 +520,11 @@ namespace AppNeg
                                                     }
                                                     else
                                                     {
-                                                        var cofSubsanacionUnidades = cofRegistroNotasSubsanacion.Where(c => c.Nota != null).OrderByDescending(c => c.UnidadID).ToList();
+                                                        var cofSubsanacionUnidades = cofRegistroNotasSubsanacion.Where(c => c.Nota != null && c.PlanCurricularID == cocoNotaFinal.PlanCurricularID
+                                                            && c.SemestreID == cocoNotaFinal.SemestreID &&
+                                                            c.CarreraID == cocoNotaFinal.CarreraID && c.MateriaID == cocoNotaFinal.MateriaID
+                                                            && c.TurnoID == cocoNotaFinal.TurnoID && c.SeccionID == Convert.ToString(cocoNotaFinal.SeccionID)
+                                                            && c.AlumnoID == cocoNotaFinal.AlumnoID).OrderByDescending(c => c.UnidadID).ToList();
                                                         if (cofSubsanacionUnidades.Count > 0)
                                                         {
                                                             cobjRegistroNotaRecuperacionFinal = cofRegistroNotasSubsanacion.SingleOrDefault(c => c.PlanCurricularID == cocoNotaFinal.PlanCurricularID
@@ -549,14 +553,14 @@ namespace AppNeg
                                                     }
                                                 }
 
-                                                // The key here omits UnidadID, so at most one
-                                                // make-up record may exist per student and subject,
-                                                // or SingleOrDefault throws.
-                                                var cobjRegistroNotasSubsanacionTemp = cofRegistroNotasSubsanacion.SingleOrDefault(c => c.PlanCurricularID == cocoNotaFinal.PlanCurricularID
+                                                // The key here omits UnidadID, so when several
+                                                // make-up records exist per student and subject,
+                                                // the one with the highest UnidadID is taken.
+                                                var cobjRegistroNotasSubsanacionTemp = cofRegistroNotasSubsanacion.Where(c => c.PlanCurricularID == cocoNotaFinal.PlanCurricularID
                                                     && c.SemestreID == cocoNotaFinal.SemestreID &&
                                                     c.CarreraID == cocoNotaFinal.CarreraID && c.MateriaID == cocoNotaFinal.MateriaID
                                                     && c.TurnoID == cocoNotaFinal.TurnoID && c.SeccionID == Convert.ToString(cocoNotaFinal.SeccionID)
-                                                    && c.AlumnoID == cocoNotaFinal.AlumnoID);
+                                                    && c.AlumnoID == cocoNotaFinal.AlumnoID).OrderByDescending(c => c.UnidadID).FirstOrDefault();
 
                                                 if (cobjRegistroNotasSubsanacionTemp != null)
                                                 {
@@ -767,12 +771,13 @@ namespace AppNeg
                                         objnotasvoac.DescripcionCondicionMatricula = "ANULADO";
                                     }
 
-                                    // The key is only semester, subject and student, so more than
-                                    // one matching make-up record throws.
+                                    // The key is only semester, subject and student, so when more
+                                    // than one make-up record matches, the one with the highest
+                                    // UnidadID is taken.
                                     var cobjRegistroNotaRecuperacion =
-                                        cofRegistroNotasSubsanacion.SingleOrDefault(c => c.SemestreID == cocoMateriasSinNotas.SemestreID
+                                        cofRegistroNotasSubsanacion.Where(c => c.SemestreID == cocoMateriasSinNotas.SemestreID
                                             && c.MateriaID == cocoMateriasSinNotas.MateriaID
-                                            && c.AlumnoID == cocoAlumnos.AlumnoID);
+                                            && c.AlumnoID == cocoAlumnos.AlumnoID).OrderByDescending(c => c.UnidadID).FirstOrDefault();
 
                                     if (cobjRegistroNotaRecuperacion != null)
                                     {
