@@ -282,7 +282,7 @@ namespace AppNeg
 
         /// <summary>
         /// Builds the student sheet for one class. Withdrawn students are marked "RETIRADO".
-        /// Students whose absence percentage is above 100 minus the configured absence percentage
+        /// Students whose absence percentage is above the configured absence percentage
         /// are marked "INASISTENCIA". Everyone else gets an empty grade.
         /// </summary>
         public List<RepRegAuxiliarNotas> mlObtenerRegistroAuxiliarNotas(short periodoID, short carreraID, byte semestreID, short materiaID, byte turnoID, string seccionID)
@@ -328,9 +328,9 @@ namespace AppNeg
                 {
 
                     CNSistema cnS = new CNSistema(appSession);
-                    // For example, if cgPorcentajeInasistencias is 30, porAsistencia is 70. A
-                    // student with 71 is flagged, while one with exactly 70 is not.
-                    int porAsistencia = 100 - Convert.ToInt32(cnS.cgPorcentajeInasistencias);
+                    // For example, if cgPorcentajeInasistencias is 30, porAsistencia is 30. A
+                    // student with 31 is flagged, while one with exactly 30 is not.
+                    int porAsistencia = Convert.ToInt32(cnS.cgPorcentajeInasistencias);
 
 
                     var asis = ls.Where(z => z.AlumnoID == _AlumnoID).ToList();
