@@ -134,9 +134,8 @@ namespace AppNeg
             }
 
             string cMaterias = string.Empty;
-            // Only the MateriaID list matters here; Single() throws if any subject has more than
-            // one row, so this assumes one report row per subject at this point.
-            foreach (ENTGetNotasAlumnosGen_Result item in (from x in arrReporte.GroupBy(x => x.MateriaID).ToList() select x.Single()).ToList<ENTGetNotasAlumnosGen_Result>())
+            // Only the MateriaID list matters here; the first row of each subject supplies it.
+            foreach (ENTGetNotasAlumnosGen_Result item in (from x in arrReporte.GroupBy(x => x.MateriaID).ToList() select x.First()).ToList<ENTGetNotasAlumnosGen_Result>())
             {
                 cMaterias = cMaterias + item.MateriaID.ToString() + ";";
             }
@@ -152,12 +151,16 @@ namespace AppNeg
                     cMaterias);
                 foreach (ENTGetMateriasMatriculadasAlumno_Result item in arrMateriasMatriculadas)
                 {
-                    // Enrolment status overrides the status set from the calculated report, so the
-                    // description filled in above may no longer match EstadoMateriaID for these
-                    // rows.
+                    // Enrolment status overrides the status set from the calculated report, and the
+                    // description is looked up again for the overriding status.
                     foreach (ENTGetNotasAlumnosGen_Result item2 in arrReporte.Where(x => x.MateriaID == item.MateriaID))
                     {
                         item2.EstadoMateriaID = item.EstadoMateriaID;
+                        ENTTGEN objEstadoNuevo = arrEstadosMateriaAuxiliar.Where(x => x.TGENID == item2.EstadoMateriaID).SingleOrDefault();
+                        if (objEstadoNuevo != null)
+                        {
+                            item2.DescripcionEstadoMateria = objEstadoNuevo.Descripcion;
+                        }
                     }
                 }
 
@@ -165,10 +168,9 @@ namespace AppNeg
                 arrMateriasMatriculadas = (from x in arrMateriasMatriculadas
                                            where x.EstadoMateriaID == (byte)enTGENTipo.enEstadoMateria_Aprobado
                                            select x).ToList<ENTGetMateriasMatriculadasAlumno_Result>();
-                // Single() per MateriaID again requires exactly one row per subject; with several
-                // unit rows for the same subject it throws InvalidOperationException.
+                // The first row per MateriaID is taken as the source row for each subject.
                 var enumerator = (from x in arrReporte.GroupBy(x => x.MateriaID)
-                                  select x.Single() into x
+                                  select x.First() into x
                                   orderby x.MateriaID
                                   select x).ToList<ENTGetNotasAlumnosGen_Result>().GetEnumerator();
                 try
