@@ -96,13 +96,12 @@ namespace AppNeg
                 // drops the time of day so the range check compares whole days against FechaInicio
                 // and FechaFin.
                 DateTime fecha = Convert.ToDateTime(negSistema.mpObtenerFechaServer().ToShortDateString());
-                // Only the last element of the filtered list decides the range check; if today
-                // falls inside its dates, every filtered notice is returned, otherwise none are.
-                if (fecha >= resultado[resultado.Count - 1].FechaInicio &&
-                    fecha <= resultado[resultado.Count - 1].FechaFin)
-                    return resultado;
+                // Each filtered notice is checked against its own dates; only those where today
+                // falls inside the range are returned.
+                return resultado.Where(x => fecha >= x.FechaInicio &&
+                    fecha <= x.FechaFin).ToList();
             }
-            // Returned when no notice targets WebAlumnos or today is outside the range, so callers
+            // Returned when no notice targets WebAlumnos, so callers
             // always get a list, never null.
             return new List<ENTGetNovedadesPendientes_Result>();
         }
