@@ -340,7 +340,8 @@ namespace AppNeg
                 BDSIAEntities _Conexion = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
                 // With no matching plan the nullable Max gives null, which Convert.ToInt32 turns
                 // into 0.
-                var _ValorMAX = _Conexion.Pensun.Where(_Filtro => _Filtro.PensunID == pensunID).Max(_Semestre => _Semestre.CantidadSemestres);
+                var _ValorMAX = _Conexion.Pensun.Where(_Filtro => _Filtro.EmpresaID == this.appSession.CodEmpresa
+                    && _Filtro.PensunID == pensunID).Max(_Semestre => _Semestre.CantidadSemestres);
                 int _ValorActual = Convert.ToInt32(_ValorMAX);
                 _ValorActual++;
 
@@ -426,8 +427,9 @@ namespace AppNeg
                     appSession.ErrorMsg.Add("El Campo PLAN CURRICULAR no puede estar vacio");
                 }
                 // Rejects a second plan for the same career and plan curriculum. The query filters
-                // on neither company nor PensunID.
-                int _Valor = Mapster.TypeAdapter.Adapt<List<AppEnt.ENTPensun>>(_Conexion.Pensun.Where(_Registro => _Registro.CarreraID == _C.CarreraID
+                // on company but not on PensunID.
+                int _Valor = Mapster.TypeAdapter.Adapt<List<AppEnt.ENTPensun>>(_Conexion.Pensun.Where(_Registro => _Registro.EmpresaID == this.appSession.CodEmpresa
+                                                                                       && _Registro.CarreraID == _C.CarreraID
                                                                                        && _Registro.PlanCurricularID == _C.PlanCurricularID).Select(_Registro => _Registro).ToList()).Count;
 
                 if (_Valor >= 1)
