@@ -86,9 +86,9 @@ namespace AppNeg
             catch (Exception ex)
             {
                 _Pensum = -1;
-                // Only the inner exception's message is recorded; an exception with no inner
-                // exception throws a NullReferenceException from this handler.
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                // The inner exception's message is recorded, or the exception's own message when
+                // it has no inner exception.
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
             }
 
             return _Pensum;
@@ -108,7 +108,8 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// Returns false and records the inner exception's message when the delete fails.
+        /// Returns false and records the inner exception's message, or the exception's own message
+        /// when it has none, when the delete fails.
         /// </summary>
         public bool mpEliminarMateriaPrerrequisito(int _PrerrequisitoID)
         {
@@ -122,7 +123,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }
         }
@@ -171,7 +172,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                     return false;
                 }
             }
