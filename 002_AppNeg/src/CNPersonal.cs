@@ -144,7 +144,7 @@ namespace AppNeg
             }
             catch (Exception e)
             {
-                appSession.ErrorMsg.Add(e.InnerException.Message);
+                appSession.ErrorMsg.Add(e.InnerException == null ? e.Message : e.InnerException.Message);
                 return false;
             }
         }
@@ -202,12 +202,12 @@ namespace AppNeg
             try
             {
                 BDSIAEntities lanlenor = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
-                lanlenor.uspPersonaUpdateDatosWeb(tipoPersonaID, datosPersona.PersonaID, datosPersona.Direccion.ToUpper(), datosPersona.ReferenciaDireccion.ToUpper(), datosPersona.Telefono, datosPersona.FechaNacimiento, datosPersona.Email.ToLower(), appSession.CodEmpresa);
+                lanlenor.uspPersonaUpdateDatosWeb(tipoPersonaID, datosPersona.PersonaID, datosPersona.Direccion.ToUpper(), datosPersona.ReferenciaDireccion?.ToUpper(), datosPersona.Telefono, datosPersona.FechaNacimiento, datosPersona.Email?.ToLower(), appSession.CodEmpresa);
                 return true;
             }
             catch (Exception e)
             {
-                appSession.ErrorMsg.Add(e.InnerException.Message);
+                appSession.ErrorMsg.Add(e.InnerException == null ? e.Message : e.InnerException.Message);
                 return false;
             }
         }
@@ -344,7 +344,7 @@ namespace AppNeg
             }
             catch (Exception e)
             {
-                appSession.ErrorMsg.Add(e.InnerException.Message);
+                appSession.ErrorMsg.Add(e.InnerException == null ? e.Message : e.InnerException.Message);
                 return false;
             }
         }
@@ -659,10 +659,10 @@ namespace AppNeg
                         }
                         catch (Exception ex)
                         {
-                            appSession.ErrorMsg.Add(ex.InnerException.Message);
+                            appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
                             personal = null;
                         }
-                        ts.Complete();
+                        if (personal != null) ts.Complete();
                         lanlenor.Dispose();
                         #endregion
                     }
