@@ -110,9 +110,9 @@ namespace AppNeg
                     return true;
                 }catch(Exception Ex)
                 {
-                    // The message comes from the inner exception, which is where the database
-                    // error sits when a procedure call fails.
-                    appSession.ErrorMsg.Add(Ex.InnerException.Message);
+                    // The message comes from the inner exception when there is one, which is where
+                    // the database error sits when a procedure call fails.
+                    appSession.ErrorMsg.Add(Ex.InnerException != null ? Ex.InnerException.Message : Ex.Message);
                     return false;
                 }
                
