@@ -77,7 +77,7 @@ namespace AppNeg
         }
         /// <summary>
         /// Keeps at most one default plan. On insert, other plans are cleared only when the new
-        /// plan is the default. On update, all other plans are always cleared.
+        /// plan is the default. On update, they are cleared only when the edited plan is the default.
         /// </summary>
         public bool mpGrabarPlanCurricular(ENTPlanCurricular _PlanCurr, CNEnumeraciones.enProcesos _Proceso)
         {
@@ -115,12 +115,14 @@ namespace AppNeg
                         }
                         else
                         {
-                            // Every other plan loses its default flag, whatever XDefecto holds on
-                            // the edited plan. If that flag is false, no plan stays default, and
-                            // mpObtenerPlanCurricularXDefecto then returns 0.
-                            Db.PlanCurricular.Where(b => b.PlanCurricularID != _PlanCurr.PlanCurricularID).ToList()
-                                                    .ForEach(a => { a.XDefecto = false; });
-                            Db.SaveChanges();
+                            // Every other plan loses its default flag when the edited plan
+                            // is marked as the default.
+                            if (_PlanCurr.XDefecto)
+                            {
+                                Db.PlanCurricular.Where(b => b.PlanCurricularID != _PlanCurr.PlanCurricularID).ToList()
+                                                        .ForEach(a => { a.XDefecto = false; });
+                                Db.SaveChanges();
+                            }
                             // Single throws when the ID does not exist. The catch below turns that
                             // into an error message.
                             var _plan = Db.PlanCurricular.Where(b => b.PlanCurricularID == _PlanCurr.PlanCurricularID).Single();
