@@ -135,7 +135,7 @@ namespace AppNeg
             }
             catch (Exception err)
             {
-                appSession.ErrorMsg.Add(err.InnerException.Message);
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                 return false;
             }
         }
@@ -364,7 +364,7 @@ namespace AppNeg
             }
             catch (Exception err)
             {
-                appSession.ErrorMsg.Add(err.InnerException.Message);
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                 return false;
             }
         }
@@ -381,7 +381,7 @@ namespace AppNeg
             }
             catch (Exception err)
             {
-                appSession.ErrorMsg.Add(err.InnerException.Message);
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                 return false;
             }
         }
@@ -410,7 +410,7 @@ namespace AppNeg
             }
             catch (Exception err)
             {
-                appSession.ErrorMsg.Add(err.InnerException.Message);
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                 return false;
             }
         }
@@ -432,7 +432,7 @@ namespace AppNeg
             }
             catch (Exception err)
             {
-                appSession.ErrorMsg.Add(err.InnerException.Message);
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                 return false;
             }
         }
@@ -456,7 +456,7 @@ namespace AppNeg
             }
             catch (Exception err)
             {
-                appSession.ErrorMsg.Add(err.InnerException.Message);
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                 return false;
             }
         }
@@ -628,7 +628,7 @@ namespace AppNeg
                 }
                 catch (Exception err)
                 {
-                    appSession.ErrorMsg.Add(err.InnerException.Message);
+                    appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                     return false;
                 }
             }
@@ -690,7 +690,7 @@ namespace AppNeg
                 }
                 catch (Exception err)
                 {
-                    appSession.ErrorMsg.Add(err.InnerException.Message);
+                    appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                     return false;
                 }
             }
@@ -758,7 +758,7 @@ namespace AppNeg
             }
             catch (Exception err)
             {
-                appSession.ErrorMsg.Add(err.InnerException.Message);
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                 return false;
             }
         }
@@ -804,7 +804,7 @@ namespace AppNeg
             }
             catch (Exception err)
             {
-                appSession.ErrorMsg.Add(err.InnerException.Message);
+                appSession.ErrorMsg.Add(err.InnerException == null ? err.Message : err.InnerException.Message);
                 return false;
             }
         }
