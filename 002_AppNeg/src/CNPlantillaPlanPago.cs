@@ -238,9 +238,9 @@ namespace AppNeg
             }
             catch (Exception wkEx)
             {
-                // Reads InnerException.Message, which throws NullReferenceException inside the
-                // catch when the exception has no inner exception.
-                this.appSession.ErrorMsg.Add(wkEx.InnerException.Message);
+                // Reads InnerException.Message, or the exception's own message when it has no
+                // inner exception.
+                this.appSession.ErrorMsg.Add((wkEx.InnerException ?? wkEx).Message);
                 return false;
             }
         }
