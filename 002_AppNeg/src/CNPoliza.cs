@@ -58,7 +58,7 @@ namespace AppNeg
             }
             catch(Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException ?? ex).Message);
                 return false;
             }            
         }
@@ -124,7 +124,7 @@ namespace AppNeg
                 }
                 catch (Exception wkEx)
                 {
-                    appSession.ErrorMsg.Add(wkEx.InnerException.Message);                    
+                    appSession.ErrorMsg.Add((wkEx.InnerException ?? wkEx).Message);                    
                     return null;
                 }
             }
