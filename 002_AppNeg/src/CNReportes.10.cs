@@ -57,6 +57,9 @@ namespace AppNeg
                     ENTGetAlumnosMateriasPendientes.NombresAlumno = AlumnoPendiente.NombresAlumno;
                     ENTGetAlumnosMateriasPendientes.TelefonoFijo = AlumnoPendiente.TelefonoFijo;
                     ENTGetAlumnosMateriasPendientes.TelefonoMovil = AlumnoPendiente.TelefonoMovil;
+                    ENTGetAlumnosMateriasPendientes.ApellidoPaterno = AlumnoPendiente.ApellidoPaterno;
+                    ENTGetAlumnosMateriasPendientes.ApellidoMaterno = AlumnoPendiente.ApellidoMaterno;
+                    ENTGetAlumnosMateriasPendientes.CodigoUniversitario = AlumnoPendiente.CodigoUniversitario;
                     // The grade shown is taken from the last row of the group. The group is
                     // ordered by SemestreID, so this is the grade of the highest semester found
                     // for that student and period. For semesters 1, 3 and 5, the grade from
