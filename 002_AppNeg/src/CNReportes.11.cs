@@ -139,12 +139,15 @@ namespace AppNeg
                                 }
                                 var entradaYsalida = mpObtenerEntradaSalidaXFecha(lsEntradasSalidas, item.CodigoAlumno, dia);
                                 var lsRegistroHorario = mpObtenerRegistroHorarioXFecha(lsHorarioRegistrado, Convert.ToInt32(item.AlumnoID), (int)dia.DayOfWeek);
-                                // In this branch any entry record yields UnoNegado, whatever its
-                                // EstadoID. Without a record, a scheduled day counts as an absence
+                                // In this branch an entry record is marked attended or absent from
+                                // its EstadoID. Without a record, a scheduled day counts as an absence
                                 // and an unscheduled day as NumeroUno.
                                 if (entradaYsalida != null)
                                 {
-                                    obeRegistroNoIncluyeFeriadosNiDomingos.AsistioFalto = SessionConfidencial.UnoNegado;
+                                    if (entradaYsalida.EstadoID == SessionConfidencial.NumeroUno)
+                                        obeRegistroNoIncluyeFeriadosNiDomingos.AsistioFalto = SessionConfidencial.NumeroUno;
+                                    else
+                                        obeRegistroNoIncluyeFeriadosNiDomingos.AsistioFalto = SessionConfidencial.UnoNegado;
                                 }
                                 else if (lsHorarioRegistrado.Count > 0)
                                 {
@@ -165,9 +168,9 @@ namespace AppNeg
                 }
 
                 var nroReg = 1;
-                // Only the first record of each NroReg group gets a number. Numbers start at 1 and
+                // Only the first record of each student gets a number. Numbers start at 1 and
                 // follow name order.
-                foreach (var item in lsRegistro.GroupBy(t => t.NroReg).Select(g => g.First()).OrderBy(o => o.NombrePersona).ToList())
+                foreach (var item in lsRegistro.GroupBy(t => t.PersonaID).Select(g => g.First()).OrderBy(o => o.NombrePersona).ToList())
                 {
                     item.NroReg = nroReg++;
                 }
@@ -400,15 +403,24 @@ namespace AppNeg
              }
             if (_MostrarTotalesAgrupados == CNEnumeraciones.enTotalesDetalladosCierreCajaEstructura.enMostrarTotalesAgrupados)
             {
-                // Only the first row of each key is kept. Amounts of the other rows with the same
-                // key are not added to it.
+                // Rows with the same key are merged into the first one, and the amounts of the
+                // other rows are added to it.
                 var lstgroup = lsCierreCajaTotalEstructura.GroupBy(x => new {
                     x.DescriTipoFondo,
-                    x.DescriMedioPago,
                     x.DescriMoneda,
                     x.AfectaBanco,
                     x.EsCajaChica
-                }).Select(    y => y.First()).ToList();
+                }).Select(    y =>
+                {
+                    var primero = y.First();
+                    primero.SaldoInicial = y.Sum(s => s.SaldoInicial);
+                    primero.TotalIngreso = y.Sum(s => s.TotalIngreso);
+                    primero.TotalEgreso = y.Sum(s => s.TotalEgreso);
+                    primero.MontoTotal = y.Sum(s => s.MontoTotal);
+                    primero.MontoEntregado = y.Sum(s => s.MontoEntregado);
+                    primero.MontoSaldo = y.Sum(s => s.MontoSaldo);
+                    return primero;
+                }).ToList();
                 foreach (var x in lstgroup)
                 {
                     // After grouping, the medium name is replaced by a label saying whether the
