@@ -183,10 +183,9 @@ namespace AppNeg
             // carry a document label, are removed first.
             datosLibroDiario = datosLibroDiario.Where(x => x.NombreCuenta != "").ToList();
 
-            // Substring throws when an account code is shorter than cantDigits or null, so every
-            // remaining row must have a code at least that long; the Length check itself is then
-            // always true.
-            datosLibroDiario = datosLibroDiario.Where(x => x.CodCuenta.Substring(0, cantDigitos).Length == cantDigitos).ToList();
+            // Rows whose account code is null or shorter than cantDigits, such as the closing
+            // rows, are dropped here.
+            datosLibroDiario = datosLibroDiario.Where(x => x.CodCuenta != null && x.CodCuenta.Length >= cantDigitos && x.CodCuenta.Substring(0, cantDigitos).Length == cantDigitos).ToList();
 
             // Keeps one row per distinct account code and name, taking whichever row came first,
             // ordered by code, to list the ledger's accounts.
