@@ -102,10 +102,9 @@ namespace AppNeg
                     // every criterion, with no mark loaded (NotaCargada 0).
                     foreach (var rBuscaCriterio in _LstCriterios)
                     {
-                        // Rows added in earlier passes are included in this search, so a second
-                        // criterion of the same record is found and skipped; only the first
-                        // unmatched criterion of each record gets an added row.
-                        var _ListaParaUniones = _ProcAntiguo.Where(x => x.RegistroNotasID == rBuscaCriterio.RegistroNotasID).ToList();
+                        // Rows added in earlier passes are included in this search; a row is added
+                        // only when no row with this record and criterion exists yet.
+                        var _ListaParaUniones = _ProcAntiguo.Where(x => x.RegistroNotasID == rBuscaCriterio.RegistroNotasID && x.CriterioID == rBuscaCriterio.CriterioID).ToList();
                         if (_ListaParaUniones.Count == 0)
                         {
                             var objUnion = new uspGetRegistroNotasAll_Result();
@@ -122,9 +121,8 @@ namespace AppNeg
                             objUnion.UnidadID = rBuscaCriterio.UnidadID;
                             objUnion.CriterioID = rBuscaCriterio.CriterioID;
                             objUnion.DescripcionCriterio = rBuscaCriterio.DescripcionCriterio;
-                            // This lookup runs only after the previous one found no rows for this
-                            // record, so the count here is always 0 and CantidadCriterios is set
-                            // to 1 each time.
+                            // CantidadCriterios is the number of rows already present for this
+                            // record plus the one being added.
                             var _TotalCriterios = Convert.ToInt32(_ProcAntiguo.Where(x => x.RegistroNotasID == rBuscaCriterio.RegistroNotasID).Count() + 1);
                             objUnion.CantidadCriterios = _TotalCriterios;
                             _ProcAntiguo.Add(objUnion);
