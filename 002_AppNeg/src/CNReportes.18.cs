@@ -56,7 +56,7 @@ namespace AppNeg
                     // and a payment of 118 gives a taxable base of 100. It only yields the
                     // intended rate when the configured percentage is two digits.
                     cnBaseImponible = Convert.ToDecimal(item.MontoPagado) / Convert.ToDecimal("1." + cgDescripcionIGV);//1.18 | 1.10
-                    item.MontoIgv = CNFunciones.mpDevolverDecimal(cnBaseImponible * Convert.ToDecimal(0 + cgDescripcionIGV), 2);
+                    item.MontoIgv = CNFunciones.mpDevolverDecimal(cnBaseImponible * Convert.ToDecimal("0." + cgDescripcionIGV), 2);
                 }
 
                 // Importe is computed before the cancellation check below, so cancelled rows
