@@ -245,10 +245,10 @@ namespace AppNeg
 				}
 				else
 				{
-					// The threshold is 100 minus the configured absence percentage. For example, a
-					// setting of 30 gives 70, so a student is marked failed for absence only when
-					// their absence figure is above 70.
-					var valorAsistencias = 100 - Convert.ToInt32(objNegSistema.cgPorcentajeInasistencias);
+					// The threshold is the configured absence percentage. For example, with a
+					// setting of 30 a student is marked failed for absence only when
+					// their absence figure is above 30.
+					var valorAsistencias = Convert.ToInt32(objNegSistema.cgPorcentajeInasistencias);
 					List<ENTGetRegistroAsistencias_Result> lstAsistenciasFiltro = lstAsistencias.Where(x => x.AlumnoID == item.AlumnoID).ToList();
 
 					// Only the first attendance record for the student is compared.
