@@ -103,7 +103,7 @@ namespace AppNeg
                     // each pass scans the list again.
                     roTask.ForEach(alumno =>
                     {
-                        roTaskMes.ForEach(deuda =>
+                        roTaskMes.GroupBy(m => new { m.CarreraID, m.SemestreID, m.TurnoID, m.SeccionID }).Select(g => g.First()).ToList().ForEach(deuda =>
                         {
                             // FindAll(...).FirstOrDefault() is an existence test. Find then
                             // returns the first matching row in list order, so if several rows
@@ -304,7 +304,7 @@ namespace AppNeg
                     return new RecursoAccesoDatos<List<uspGetDeudasAcademicasCalendario>>
                     {
                         Estado = RecursoAccesoDatos.Aceptado,
-                        Datos = dts,
+                        Datos = dts.Distinct().ToList(),
                         Extra = 0
                     };
                 }
@@ -339,7 +339,7 @@ namespace AppNeg
                     // The same student-by-month-row nesting and key as the block above: programme,
                     // semester, shift, section, student, Matricula type, and one month from 4 to
                     // 12 per check. Only rows present in both sources can appear in the output.
-                    roTaskMes.ForEach(deuda =>
+                    roTaskMes.GroupBy(m => new { m.CarreraID, m.SemestreID, m.TurnoID, m.SeccionID }).Select(g => g.First()).ToList().ForEach(deuda =>
                     {
                         // This is an existence test followed by Find, so only the first row in
                         // list order with the full key is added by each check. If no row matches,
@@ -542,7 +542,7 @@ namespace AppNeg
                 return new RecursoAccesoDatos<List<uspGetDeudasAcademicasCalendario>>
                 {
                     Estado = RecursoAccesoDatos.Aceptado,
-                    Datos = dastas,
+                    Datos = dastas.Distinct().ToList(),
                     Extra = 0
                 }; ;
             }
