@@ -141,11 +141,13 @@ namespace AppNeg
                     }
                     foreach (var itemdatr in lstDatosAlumnos)
                     {
-                        // Remove uses the list's Equals, so this only drops a row when the same
-                        // object reference is in listar. The rows gathered above are other records
-                        // that are not in a dropped state, so those students' dropped rows stay in
-                        // the result.
-                        listar.Remove(itemdatr);
+                        // Drops from listar the dropped rows of any student who also has a record
+                        // in that period and program that is not marked as dropped.
+                        listar.RemoveAll(p => p.PeriodoID == itemdatr.PeriodoID &&
+                                              p.CarreraID == itemdatr.CarreraID &&
+                                              p.EstudianteID == itemdatr.EstudianteID &&
+                                              p.AlumnoNuevoCarrera == itemdatr.AlumnoNuevoCarrera &&
+                                              p.AlumnoNuevoID == itemdatr.AlumnoNuevoID);
                     }
                     lTodos = listar;
                 }
