@@ -37,10 +37,10 @@ namespace AppNeg
                     // enrolled in other periods.
                     foreach (var itempExaodNsemNus in _DatosMatriculas.Where(item => item.CarreraID == itempExaodsNsem.CarreraID).GroupBy(item => item.SemestreID).Select(item => item.FirstOrDefault()).OrderBy(a => a.SemestreID).ToList())
                     {
-                        // Students come from the history data, filtered only by semester, so the
-                        // same student can appear under every period and career that shares this
+                        // Students come from the history data, filtered by period and semester, so
+                        // the same student can appear under every career that shares this
                         // semester number.
-                        foreach (var itempAlumno in DatosAlumnosHistorico.Where(item => item.SemestreID == itempExaodNsemNus.SemestreID).GroupBy(item => item.AlumnoID).Select(item => item.FirstOrDefault()).OrderBy(a => a.AlumnoID).ToList())
+                        foreach (var itempAlumno in DatosAlumnosHistorico.Where(item => item.PeriodoID == itempExaod.PeriodoID && item.SemestreID == itempExaodNsemNus.SemestreID).GroupBy(item => item.AlumnoID).Select(item => item.FirstOrDefault()).OrderBy(a => a.AlumnoID).ToList())
                         {
                             RepAlumnosNMateriasDesap reporteauxiliar = new RepAlumnosNMateriasDesap();
 
@@ -50,15 +50,13 @@ namespace AppNeg
                             reporteauxiliar.SemestreID = Convert.ToByte(itempExaodNsemNus.SemestreID);
                             reporteauxiliar.AlumnoID = Convert.ToInt32(itempAlumno.AlumnoID);
                             // These totals count enrolment rows, not distinct students; the career
-                            // and semester counts ignore the period, so they span all periods in
-                            // the input.
+                            // and semester counts are limited to the current period.
                             reporteauxiliar.CantMatrPer = Convert.ToInt32(_DatosMatriculas.Where(item => item.PeriodoID == itempExaod.PeriodoID).Count());
-                            reporteauxiliar.CantMatrPerCar = Convert.ToInt32(_DatosMatriculas.Where(item => item.CarreraID == itempExaodsNsem.CarreraID).Count());
-                            reporteauxiliar.CantMatrPerCarSem = Convert.ToInt32(_DatosMatriculas.Where(item => item.SemestreID == itempExaodNsemNus.SemestreID).Count());
-                            // Counts every history row for the student across all periods and
-                            // careers, not just the current period, career and semester, so a
-                            // student with 3 rows gets 3 wherever they appear.
-                            reporteauxiliar.CantMatDesap = Convert.ToInt32(DatosAlumnosHistorico.Where(item => item.AlumnoID == itempAlumno.AlumnoID).ToList().Count());
+                            reporteauxiliar.CantMatrPerCar = Convert.ToInt32(_DatosMatriculas.Where(item => item.PeriodoID == itempExaod.PeriodoID && item.CarreraID == itempExaodsNsem.CarreraID).Count());
+                            reporteauxiliar.CantMatrPerCarSem = Convert.ToInt32(_DatosMatriculas.Where(item => item.PeriodoID == itempExaod.PeriodoID && item.CarreraID == itempExaodsNsem.CarreraID && item.SemestreID == itempExaodNsemNus.SemestreID).Count());
+                            // Counts the student's history rows in the current period, career and
+                            // semester.
+                            reporteauxiliar.CantMatDesap = Convert.ToInt32(DatosAlumnosHistorico.Where(item => item.AlumnoID == itempAlumno.AlumnoID && item.PeriodoID == itempExaod.PeriodoID && item.CarreraID == itempExaodsNsem.CarreraID && item.SemestreID == itempExaodNsemNus.SemestreID).ToList().Count());
 
                             // Students with no history rows are skipped here; the threshold below
                             // discards more.
