@@ -56,16 +56,16 @@ namespace AppNeg
                                                                                    .Count());
 
                         //Cantidad de Trabajadores
-                        _IndiceAprovechamiento.CantAluTrabPer = _DatosMatriculas.Where(t => t.PeriodoID == grupo.PeriodoID).ToList().
+                        _IndiceAprovechamiento.CantAluTrabPer = _DatosMatriculas.Where(t => t.PeriodoID == grupo.PeriodoID && t.TrabajaBolPe == true).ToList().
                                                                 GroupBy(t => t.MatriculaID).Select(g => g.First()).ToList().Count;
 
                         // Counts distinct MatriculaID values, so repeated rows for one enrolment
                         // count once. For example, IDs 7, 7 and 9 give 2, while the CantMatr
                         // totals count raw rows and would give 3.
-                        _IndiceAprovechamiento.CantAluTrabPerCar = _DatosMatriculas.Where(t => t.PeriodoID == grupo.PeriodoID && t.CarreraIDMinDh == grupoCarreraIDMinDh.CarreraIDMinDh).ToList().
+                        _IndiceAprovechamiento.CantAluTrabPerCar = _DatosMatriculas.Where(t => t.PeriodoID == grupo.PeriodoID && t.CarreraIDMinDh == grupoCarreraIDMinDh.CarreraIDMinDh && t.TrabajaBolPe == true).ToList().
                                                                    GroupBy(t => t.MatriculaID).Select(g => g.First()).ToList().Count;
 
-                        _IndiceAprovechamiento.CantAluTrabPerCarSem = _DatosMatriculas.Where(t => t.PeriodoID == grupo.PeriodoID &&  t.CarreraIDMinDh == grupoCarreraIDMinDh.CarreraIDMinDh && t.SemestreID == grupoSemestreID.SemestreID).ToList().
+                        _IndiceAprovechamiento.CantAluTrabPerCarSem = _DatosMatriculas.Where(t => t.PeriodoID == grupo.PeriodoID &&  t.CarreraIDMinDh == grupoCarreraIDMinDh.CarreraIDMinDh && t.SemestreID == grupoSemestreID.SemestreID && t.TrabajaBolPe == true).ToList().
                                                                    GroupBy(t => t.MatriculaID).Select(g => g.First()).ToList().Count;
 
                         // A zero denominator is replaced by 1, so there is no
