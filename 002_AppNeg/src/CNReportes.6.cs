@@ -73,19 +73,18 @@ namespace AppNeg
                         RepDatosInv.CantDesapPerCar = vHistoricoDesapPerCar.Count();
                         RepDatosInv.CantDesapPerCarSem = vHistoricoDesapPerCarSem.Count();
 
-                        // Zero guards replace a zero count with 1 on both sides, so a zero
-                        // numerator yields 100/denominator rather than 0. For example, 0
-                        // never-failed students out of 40 enrolments gives 2.5, and 0 out of 0
-                        // gives 100.
-                        RepDatosInv.PorcInvictosPeriodo = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal(((RepDatosInv.CantInvictosPer == 0 ? 1 : RepDatosInv.CantInvictosPer) * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPer == 0 ? 1 : RepDatosInv.CantMatrPer)))), 1);
-                        RepDatosInv.PorcInvictosCarrera = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal(((RepDatosInv.CantInvictosPerCar == 0 ? 1 : RepDatosInv.CantInvictosPerCar) * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPerCar == 0 ? 1 : RepDatosInv.CantMatrPerCar)))), 1);
-                        RepDatosInv.PorcInvictosSemestre = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal(((RepDatosInv.CantInvictosPerCarSem == 0 ? 1 : RepDatosInv.CantInvictosPerCarSem) * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPerCarSem == 0 ? 1 : RepDatosInv.CantMatrPerCarSem)))), 1);
+                        // Zero guards replace a zero enrolment count with 1 in the denominator,
+                        // so a zero numerator yields 0. For example, 0 never-failed students out
+                        // of 40 enrolments gives 0, and 0 out of 0 gives 0.
+                        RepDatosInv.PorcInvictosPeriodo = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal((RepDatosInv.CantInvictosPer * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPer == 0 ? 1 : RepDatosInv.CantMatrPer)))), 1);
+                        RepDatosInv.PorcInvictosCarrera = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal((RepDatosInv.CantInvictosPerCar * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPerCar == 0 ? 1 : RepDatosInv.CantMatrPerCar)))), 1);
+                        RepDatosInv.PorcInvictosSemestre = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal((RepDatosInv.CantInvictosPerCarSem * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPerCarSem == 0 ? 1 : RepDatosInv.CantMatrPerCarSem)))), 1);
 
                         // Same guard as above. With 0 failed students out of 200 enrolments this
-                        // reports 0.5, not 0.
-                        RepDatosInv.PorDesapPeriodo = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal(((RepDatosInv.CantDesapPer == 0 ? 1 : RepDatosInv.CantDesapPer) * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPer == 0 ? 1 : RepDatosInv.CantMatrPer)))), 1);
-                        RepDatosInv.PorDesapCarrera = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal(((RepDatosInv.CantDesapPerCar == 0 ? 1 : RepDatosInv.CantDesapPerCar) * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPerCar == 0 ? 1 : RepDatosInv.CantMatrPerCar)))), 1);
-                        RepDatosInv.PorDesapSemestre = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal(((RepDatosInv.CantDesapPerCarSem == 0 ? 1 : RepDatosInv.CantDesapPerCarSem) * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPerCarSem == 0 ? 1 : RepDatosInv.CantMatrPerCarSem)))), 1);
+                        // reports 0.
+                        RepDatosInv.PorDesapPeriodo = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal((RepDatosInv.CantDesapPer * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPer == 0 ? 1 : RepDatosInv.CantMatrPer)))), 1);
+                        RepDatosInv.PorDesapCarrera = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal((RepDatosInv.CantDesapPerCar * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPerCar == 0 ? 1 : RepDatosInv.CantMatrPerCar)))), 1);
+                        RepDatosInv.PorDesapSemestre = CNFunciones.mpDevolverDecimal(Convert.ToDecimal((Convert.ToDecimal((RepDatosInv.CantDesapPerCarSem * 100)) / Convert.ToDecimal((RepDatosInv.CantMatrPerCarSem == 0 ? 1 : RepDatosInv.CantMatrPerCarSem)))), 1);
                         lVRetorno.Add(RepDatosInv);
                     }
                 }
