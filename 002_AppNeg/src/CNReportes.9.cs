@@ -118,17 +118,16 @@ namespace AppNeg
                         // only removes duplicates before the non-empty test.
                         if (Asistencias.Where(a => a.MatriculaID == item1.MatriculaID && a.AgendaAcademicaDetalleID == item2.AgendaDetalleID).GroupBy(a => a.FechaRegistro).Select(g => g.First()).OrderBy(a => a.FechaRegistro).ToList().Count > 0)
                         {
-                            // Each later date without a record lowers the count by one, never
-                            // below zero. So miss, miss, attend, miss gives 1, 2, 1, 2, and a
-                            // value of 3 is reached only when misses outpace attended dates by
-                            // three.
+                            // Each later date without a record resets the count to zero. So
+                            // miss, miss, attend, miss gives 1, 2, 0, 1, and a value of 3 is
+                            // reached only after three consecutive misses.
                             countFals = countFals + 1;
                         }
                         else
                         {
                             if (countFals > 0)
                             {
-                                countFals = countFals - 1;
+                                countFals = 0;
                             }
                         }
 
