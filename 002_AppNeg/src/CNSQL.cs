@@ -37,9 +37,9 @@ namespace AppNeg
 
                     for (int y = 0; y < _Valores[x].GetLength(0); y++)
                     {
-                        // Commas inside a value become dots, so "3,5" is written as 3.5. This
-                        // keeps a value from splitting into two columns.
-                        cadenaSQLTemp += _Valores[x][y].Replace(',', '.') + ",";
+                        // Commas inside an unquoted value become dots, so "3,5" is written as 3.5. This
+                        // keeps a value from splitting into two columns. Quoted values are kept as given.
+                        cadenaSQLTemp += (_Valores[x][y].StartsWith("'") ? _Valores[x][y] : _Valores[x][y].Replace(',', '.')) + ",";
                     }
                     cadenaSQLTemp = cadenaSQLTemp.Substring(0, cadenaSQLTemp.Length - 1);
                     cadenaSQLTemp += "),";
