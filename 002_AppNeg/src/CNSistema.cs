@@ -42,9 +42,12 @@ namespace AppNeg
         private AppSession _appSession;
         /// <summary>
         /// This list is static, so every CNSistema instance and every session in the process shares
-        /// one process cache. It is filled once and never reset here.
+        /// one process cache. It is reloaded here when the process type or company changes.
         /// </summary>
         private static List<ENTGetProcesosAll_Result> cProcesos = new List<ENTGetProcesosAll_Result>();
+        private static string cProcesosTipo;
+        private static string cProcesosEmpresa;
+        private static readonly object cProcesosLock = new object();
         #endregion
         #region Propiedades
 
@@ -101,25 +104,29 @@ namespace AppNeg
             set { cProcesos = value; }
         }
         /// <summary>
-        /// The cache is loaded only while it is empty. After the first load, later calls return the
-        /// same list whatever _TipoProceso or CodEmpresa they pass. So a call for a second process
-        /// type or company gets the first caller's data. If the query returns no rows the list
+        /// The cache is loaded while it is empty or when _TipoProceso or CodEmpresa differ from the
+        /// ones it was loaded for. If the query returns no rows the list
         /// stays empty, and the next call queries again.
         /// </summary>
         public List<ENTGetProcesosAll_Result> mpCargarProcesos(string _TipoProceso)
         {
-            // An empty cache is the only trigger for a reload. Assigning an empty list through
-            // pProcesos forces the next call to query the database.
-            if (pProcesos.Count == 0)
+            // An empty cache, or a different process type or company, triggers a reload. Assigning
+            // an empty list through pProcesos forces the next call to query the database.
+            lock (cProcesosLock)
             {
-                using (BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+                if (pProcesos.Count == 0 || cProcesosTipo != _TipoProceso || cProcesosEmpresa != appSession.CodEmpresa)
                 {
-                    pProcesos = db.uspGetProcesosAll(_TipoProceso.ToString(), appSession.CodEmpresa).ToList().Adapt<List<ENTGetProcesosAll_Result>>();
-                    db.Dispose();
+                    using (BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
+                    {
+                        pProcesos = db.uspGetProcesosAll(_TipoProceso.ToString(), appSession.CodEmpresa).ToList().Adapt<List<ENTGetProcesosAll_Result>>();
+                        db.Dispose();
+                    }
+                    cProcesosTipo = _TipoProceso;
+                    cProcesosEmpresa = appSession.CodEmpresa;
                 }
-            }
 
-            return pProcesos;
+                return pProcesos;
+            }
         }
         #endregion
 
@@ -953,9 +960,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                // InnerException can be null, for example on an error that is not wrapped, and
-                // then this line itself throws out of the catch.
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException == null) ? ex.Message : ex.InnerException.Message);
                 return false;
             }
         }
@@ -1163,8 +1168,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                // This line throws from inside the catch when InnerException is null.
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException == null) ? ex.Message : ex.InnerException.Message);
                 return false;
             }
         }
@@ -1186,7 +1190,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add((ex.InnerException == null) ? ex.Message : ex.InnerException.Message);
                 return false;
             }
         }
@@ -1329,8 +1333,8 @@ namespace AppNeg
 
                             string _estadoCivil = string.Empty;
 
-                            // CONVIVIENTE maps to "C", which the local catalog labels "Casado(a)".
-                            // Any other value, including "CASADO", falls to "S".
+                            // CASADO and CONVIVIENTE map to "C", which the local catalog labels "Casado(a)".
+                            // Any other value falls to "S".
                             switch (Convert.ToString(_data2.GetValue("data")["estadoCivil"]).Trim())
                             {
                                 case "SOLTERO":
@@ -1338,6 +1342,9 @@ namespace AppNeg
                                     break;
                                 case "VIUDO":
                                     _estadoCivil = "V";
+                                    break;
+                                case "CASADO":
+                                    _estadoCivil = "C";
                                     break;
                                 case "CONVIVIENTE":
                                     _estadoCivil = "C";
