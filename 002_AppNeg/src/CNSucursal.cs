@@ -72,11 +72,12 @@ namespace AppNeg
 
 
         /// <summary>
-        /// ErrorMsg is not cleared here, so messages left from earlier calls also make this return
+        /// ErrorMsg is cleared first, so only messages from these checks make this return
         /// false.
         /// </summary>
         public bool mlValidarDatos(ENTSucursal _Sucursal)
         {
+            appSession.ErrorMsg.Clear();
             // NombreSucursal must not be null, or Trim throws. EstadoID goes through
             // Convert.ToString, so null passes the call and counts as empty.
             if (_Sucursal.NombreSucursal.Trim() == string.Empty)
@@ -127,7 +128,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    appSession.ErrorMsg.Add(ex.InnerException?.Message ?? ex.Message);
                     _BDSIA.Dispose();
                     return false;
                 }
@@ -179,7 +180,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add(ex.InnerException?.Message ?? ex.Message);
                 return false;
             }
 
