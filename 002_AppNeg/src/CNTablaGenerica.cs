@@ -517,7 +517,7 @@ namespace AppNeg
 
                     dtTablaGenerica = dtNotaValor;
                     pCampoAMostrar = "Campo";
-                    pCampoAGuardar = "CampoValor";
+                    pCampoAGuardar = "Campo";
                     return dtTablaGenerica;
                 #endregion
                 #region "ESTADOS TRAMITE"
@@ -1354,10 +1354,10 @@ namespace AppNeg
                     {
                         DataRow NewRow = dtAula.NewRow();
 
-                        // Here Campo receives AulaID and CampoID receives NombreAula. With the
-                        // settings below, the list displays the ID and stores the name.
-                        NewRow["Campo"] = drAula.AulaID;
-                        NewRow["CampoID"] = drAula.NombreAula;
+                        // Here Campo receives NombreAula and CampoID receives AulaID. With the
+                        // settings below, the list displays the name and stores the ID.
+                        NewRow["Campo"] = drAula.NombreAula;
+                        NewRow["CampoID"] = drAula.AulaID;
 
                         // InsertAt(…, 0) reverses the returned order before the table is cached.
                         dtAula.Rows.InsertAt(NewRow, 0);
@@ -2704,8 +2704,8 @@ namespace AppNeg
                     // loop stops at the end minute only on the last hour.
                     for (jvar = Fi_Horas; jvar <= Fi_Min; jvar++)
                     {
-                        ivar = 0;
-                        for (int i = Ff_Horas; i <= ((jvar == Fi_Min) ? Ff_Min : 59); i++)
+                        ivar = (jvar == Fi_Horas) ? Ff_Horas : 0;
+                        for (int i = ivar; i <= ((jvar == Fi_Min) ? Ff_Min : 59); i++)
                         {
                             DataRow drH = dtHoras.NewRow();
                             var par1 = Convert.ToString(jvar).Length == 1 ? "0" + Convert.ToString(jvar) : Convert.ToString(jvar);
