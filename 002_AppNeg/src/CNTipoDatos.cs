@@ -67,8 +67,8 @@ namespace AppNeg
             // Clearing here drops any messages left by earlier calls on the session.
             appSession.ErrorMsg.Clear();
 
-            // Throws if Descripcion is null.
-            if (_TipoDatos.Descripcion.Trim() == string.Empty) { appSession.ErrorMsg.Add("Debe ingresar una descripcion"); }
+            // A null, empty or blank Descripcion is rejected.
+            if (string.IsNullOrWhiteSpace(_TipoDatos.Descripcion)) { appSession.ErrorMsg.Add("Debe ingresar una descripcion"); }
             if (appSession.ErrorMsg.Count > 0) { return false; }
             return true;
         }
