@@ -278,7 +278,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -324,7 +324,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 appResult.StatusCode = AppResult.enStatusCode.enError;
                 return appResult;
             }
@@ -362,7 +362,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -387,7 +387,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -408,7 +408,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -437,7 +437,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -466,7 +466,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -719,7 +719,7 @@ namespace AppNeg
                     }
                     catch (Exception Exc)
                     {
-                        appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                        appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                         return false;
                     }
                 }
@@ -1164,9 +1164,9 @@ namespace AppNeg
                         valoresListPPA.Add("'" + item.DescripcionPago.ToString().Replace("'", "''") + "'");
                         valoresListPPA.Add(item.AlumnoID.ToString());
                         valoresListPPA.Add(item.NroCuota.ToString());
-                        // The due date is sent as a culture-dependent short date string, so its
-                        // format follows the current thread culture.
-                        valoresListPPA.Add(item.FechaVencimiento.ToShortDateString());
+                        // The due date is sent as a quoted yyyyMMdd literal, independent of the
+                        // current thread culture.
+                        valoresListPPA.Add("'" + item.FechaVencimiento.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'");
                         valoresListPPA.Add(item.MontoCuota.ToString());
                         valoresListPPA.Add(item.SaldoCuota.ToString());
                         valoresListPPA.Add("'" + item.EstadoID.ToString().Replace("'", "''") + "'");
@@ -1194,7 +1194,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -1293,7 +1293,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 Context.Dispose();
                 return false;
             }
@@ -1324,7 +1324,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -1356,7 +1356,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -1403,7 +1403,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 return false;
             }
         }
@@ -1427,7 +1427,7 @@ namespace AppNeg
             }
             catch (Exception Exc)
             {
-                appSession.ErrorMsg.Add(Exc.InnerException.Message);
+                appSession.ErrorMsg.Add((Exc.InnerException == null) ? Exc.Message : Exc.InnerException.Message);
                 appDat.Dispose();
                 return false;
             }
