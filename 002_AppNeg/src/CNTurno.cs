@@ -19,8 +19,8 @@ namespace AppNeg
         }
         #region Variables Globales
         /// <summary>
-        /// Shift cache used by the clock-in lookup. It is filled only while it is empty, so turnos
-        /// added or changed after the first load are not seen until it is cleared.
+        /// Shift list used by the clock-in lookup. It holds the turnos last loaded by that lookup,
+        /// which reloads them for the session's company on every call.
         /// </summary>
         public static List<ENTTurno> gTurnos = new List<ENTTurno>();
         /// <summary>
@@ -175,13 +175,10 @@ namespace AppNeg
         public ENTTurno mpCalcularTurnoSegunHoraConMinutosDeAnticipacion(DateTime _Hora)
         {
             CNSistema lSistema = new CNSistema(appSession);
-            // An empty cache, including one whose last load returned no rows, triggers a reload
-            // from the database on every call.
-            if (gTurnos.Count == 0)
-            {
-                gTurnos = mpObtenerTurnosAll();
-            }
-            foreach (var item in gTurnos)
+            // The turnos are reloaded from the database for the session's company on every call.
+            List<ENTTurno> lTurnos = mpObtenerTurnosAll();
+            gTurnos = lTurnos;
+            foreach (var item in lTurnos)
             {
                 // Only time of day is compared, so a window that crosses midnight, for example
                 // 22:00 to 06:00, never matches. With a 15-minute margin, a turno from 08:00 to
