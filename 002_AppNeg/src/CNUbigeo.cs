@@ -27,19 +27,16 @@ namespace AppNeg
         public static List<Pais> mpObtenerPaisesSoloVisibles()
         {
             var oPaises = new List<Pais>();
-            // The filter keeps only rows with Visible equal to 0, and Convert.ToBoolean(0) is
-            // false, so this loop never adds a country and the list is always empty.
+            // The filter keeps only rows with Visible equal to 0, the visible countries, as in
+            // mpObtenerPaisesVisibles, and each of them is added as a country.
             if (CNLogin.pUbigeo != null)
             {
                 foreach (ENTUbigeo oU in CNLogin.pUbigeo.Where(x => x.Visible == 0))
                 {
-                    if (Convert.ToBoolean(oU.Visible))
-                    {
-                        var oP = new Pais();
-                        oP.PaisID = oU.PaisID;
-                        oP.PaisNombre = oU.Nombre;
-                        oPaises.Add(oP);
-                    }
+                    var oP = new Pais();
+                    oP.PaisID = oU.PaisID;
+                    oP.PaisNombre = oU.Nombre;
+                    oPaises.Add(oP);
                 }
             }
             return oPaises;
