@@ -84,9 +84,14 @@ namespace AppNeg
                 return pocDb.Query<ENTGetLeccion_Result>("AdmVirtual.uspGetLeccion", new
                 {
                     empresaID,
+                    periodoID,
                     carreraID,
-                    materiaID
-                }).ToList();
+                    semestreID,
+                    materiaID,
+                    turnoID,
+                    seccionID,
+                    leccionID
+                }, commandType: CommandType.StoredProcedure).ToList();
             }
             finally
             {
