@@ -234,7 +234,7 @@ namespace AppNeg
             {
                 // The message source is the inner exception when present; callers read both
                 // appResult.Msg and appSession.ErrorMsg.
-                string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                 appSession.ErrorMsg.Add(error);
                 appResult.Msg.Add(error);
                 appResult.StatusCode = AppResult.enStatusCode.Error;
@@ -263,7 +263,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                    string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                     appSession.ErrorMsg.Add(error);
                     appResult.Msg.Add(error);
                     appResult.StatusCode = AppResult.enStatusCode.Error;
@@ -351,7 +351,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                    string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                     appSession.ErrorMsg.Add(error);
                     appResult.Msg.Add(error);
                     appResult.StatusCode = AppResult.enStatusCode.Error;
@@ -428,7 +428,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                 appSession.ErrorMsg.Add(error);
                 appResult.Msg.Add(error);
                 appResult.StatusCode = AppResult.enStatusCode.Error;
@@ -584,7 +584,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                    string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                     appSession.ErrorMsg.Add(error);
                     appResult.Msg.Add(error);
                     appResult.StatusCode = AppResult.enStatusCode.Error;
@@ -693,7 +693,7 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                    string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                     appSession.ErrorMsg.Add(error);
                     appResult.Msg.Add(error);
                     appResult.StatusCode = AppResult.enStatusCode.Error;
@@ -722,7 +722,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                 appSession.ErrorMsg.Add(error);
                 appResult.Msg.Add(error);
                 appResult.StatusCode = AppResult.enStatusCode.Error;
@@ -758,7 +758,7 @@ namespace AppNeg
 
             catch (Exception ex)
             {
-                string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                 appSession.ErrorMsg.Add(error);
                 appResult.Msg.Add(error);
                 appResult.StatusCode = AppResult.enStatusCode.Error;
@@ -788,7 +788,7 @@ namespace AppNeg
 
             catch (Exception ex)
             {
-                string error = ex.InnerException.Message == null ? ex.Message : ex.InnerException.Message;
+                string error = ex.InnerException == null ? ex.Message : ex.InnerException.Message;
                 appSession.ErrorMsg.Add(error);
                 appResult.Msg.Add(error);
                 appResult.StatusCode = AppResult.enStatusCode.Error;
