@@ -190,11 +190,11 @@ namespace AppNeg
                 CtrDat.BDSIAEntities ctx = new CtrDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
                 using (ctx)
                 {
-                    // Only horarioAcademicoID selects the row to update.
+                    // Only reunionID selects the row to update.
                     ctx.uspEsquemaTablaSQL("update a " +
                         "set a.ReunionURLGrabacion = '" + urlGrabacion.Trim().Replace("'", "''") + "' " +
                         "from tblReunion as a " +
-                        "where a.HorarioAcademicoID = " + horarioAcademicoID.ToString());
+                        "where a.ReunionID = " + reunionID.ToString());
                 }
 
                 this.appResult.StatusCode = CtrEnt.AppResult.enStatusCode.OK;
