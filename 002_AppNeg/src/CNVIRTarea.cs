@@ -217,7 +217,7 @@ namespace AppNeg
                     if (Tarea.TareaID == 0)
                     {
                         //insertar tarea
-                        if (Tarea.FechaHoraInicio.Value.Year == 1)
+                        if (Tarea.FechaHoraInicio.HasValue && Tarea.FechaHoraInicio.Value.Year == 1)
                         {
                             Tarea.FechaHoraInicio = null;
                             Tarea.FechaHoraFin = null;
@@ -284,7 +284,7 @@ namespace AppNeg
                 {
                     var Connection = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
                     //insertar tarea
-                    if (Tarea.FechaHoraInicio.Value.Year == 1)
+                    if (Tarea.FechaHoraInicio.HasValue && Tarea.FechaHoraInicio.Value.Year == 1)
                     {
                         Tarea.FechaHoraInicio = null;
                         Tarea.FechaHoraFin = null;
