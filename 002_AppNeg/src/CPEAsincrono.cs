@@ -309,7 +309,7 @@ namespace AppNeg
                         }
                         // The code is trimmed because the authority's value may arrive padded. An
                         // untrimmed "2000 " would otherwise fall through to the failure branch.
-                        if (obj.cod_sunat.Trim() == "2000")
+                        if ((obj.cod_sunat ?? string.Empty).Trim() == "2000")
                         {
                             string MsgEstado = "Estimados Empresa Ejemplo SAC, el documento electrónico " + xTipo + "-" + xSerie + "-" + xNumero + " no pasó las validaciones.";
                             if (_Cabecera.TipoMovimiento == "Egreso")
@@ -436,18 +436,18 @@ namespace AppNeg
                     detalle.SUB_TOTAL = _Detalle[i].BaseImponibleDetalle;
                     detalle.IGV = _Detalle[i].MontoIgvDetalle;
                     decimal xTOTAL = Convert.ToDecimal(detalle.SUB_TOTAL) + Convert.ToDecimal(detalle.IGV);
-                    // PRECIO_SIN_IMPUESTO takes the stored line base, not the per-unit price.
-                    detalle.PRECIO_SIN_IMPUESTO = _Detalle[i].BaseImponibleDetalle;
+                    // PRECIO_SIN_IMPUESTO takes the per-unit price without tax.
+                    detalle.PRECIO_SIN_IMPUESTO = Math.Round(xPrecio, 5);
                     listDocDetalle.Add(detalle);
                 }
                 else
                 {
                     // Unlike mpEnviarSunat, this product is not rounded. Example: 3 × 1.335 stays
-                    // 4.005, and that line total is also used as PRECIO_SIN_IMPUESTO.
+                    // 4.005, while the unit price is used as PRECIO_SIN_IMPUESTO.
                     detalle.IMPORTE = detalle.CANTIDAD * detalle.PRECIO;
                     detalle.SUB_TOTAL = detalle.IMPORTE;
                     detalle.IGV = _Detalle[i].MontoIgvDetalle;
-                    detalle.PRECIO_SIN_IMPUESTO = detalle.IMPORTE;
+                    detalle.PRECIO_SIN_IMPUESTO = detalle.PRECIO;
                     listDocDetalle.Add(detalle);
                 }
             }
@@ -578,7 +578,7 @@ namespace AppNeg
             switch (_DatosCliente.TipoDocumentoCliente)
             {
                 case CPE.Enumeraciones.TipoDocumentoClienteEmpresa.cpeDNI:
-                    cpeDocumento.cliente.codigo_tipo_entidad = "0";
+                    cpeDocumento.cliente.codigo_tipo_entidad = "1";
                     break;
                 case CPE.Enumeraciones.TipoDocumentoClienteEmpresa.cpeCE:
                     cpeDocumento.cliente.codigo_tipo_entidad = "4";
@@ -612,8 +612,8 @@ namespace AppNeg
             cpeDocumento.venta.moneda_id = _Cabecera.MonedaID;
             // The payment method is always sent as "0".
             cpeDocumento.venta.forma_pago_id = "0";
-            // Exactly one of the three totals carries MontoTotal; the others are zero. In the
-            // taxed case total_gravada is the full amount including tax, with total_igv beside it.
+            // In the non-taxed and exempt cases one total carries MontoTotal; the others are zero.
+            // In the taxed case total_gravada is the base without tax, with total_igv beside it.
             // An unmapped afectación (cpeNA) leaves all four at their defaults.
             switch (_TipoAfectacionIGV)
             {
@@ -630,7 +630,7 @@ namespace AppNeg
                     cpeDocumento.venta.total_inafecta = 0m;
                     break;
                 case CPE.Enumeraciones.TipoAfectacionGeneral.cpeAfecto:
-                    cpeDocumento.venta.total_gravada = _Cabecera.MontoTotal;
+                    cpeDocumento.venta.total_gravada = Convert.ToDecimal(_Cabecera.BaseImponible);
                     cpeDocumento.venta.total_igv = _Cabecera.MontoIgv;
                     cpeDocumento.venta.total_exonerada = 0m;
                     cpeDocumento.venta.total_inafecta = 0m;
@@ -733,7 +733,7 @@ namespace AppNeg
             switch (_DatosCliente.TipoDocumentoCliente)
             {
                 case CPE.Enumeraciones.TipoDocumentoClienteEmpresa.cpeDNI:
-                    cpeDocumento.cliente.codigo_tipo_entidad = "0";
+                    cpeDocumento.cliente.codigo_tipo_entidad = "1";
                     break;
                 case CPE.Enumeraciones.TipoDocumentoClienteEmpresa.cpeCE:
                     cpeDocumento.cliente.codigo_tipo_entidad = "4";
@@ -778,7 +778,7 @@ namespace AppNeg
                     cpeDocumento.venta.total_inafecta = 0m;
                     break;
                 case CPE.Enumeraciones.TipoAfectacionGeneral.cpeAfecto:
-                    cpeDocumento.venta.total_gravada = _Cabecera.MontoTotal;
+                    cpeDocumento.venta.total_gravada = Convert.ToDecimal(_Cabecera.BaseImponible);
                     cpeDocumento.venta.total_igv = _Cabecera.MontoIgv;
                     cpeDocumento.venta.total_exonerada = 0m;
                     cpeDocumento.venta.total_inafecta = 0m;
