@@ -192,7 +192,7 @@ namespace AppRep
             // xrTableCell4
             // 
             xrTableCell4.BackColor = Color.White;
-            xrTableCell4.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "((XRCell)sender).RowIndex + 1") });
+            xrTableCell4.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "[DataSource.CurrentRowIndex] + 1") });
             xrTableCell4.Font = new DXFont("Times New Roman", 6.75F, DXFontStyle.Regular, DXGraphicsUnit.Point, new DXFontAdditionalProperty("GdiCharSet", (byte)0));
             xrTableCell4.ForeColor = Color.Black;
             xrTableCell4.Multiline = true;
@@ -260,7 +260,7 @@ namespace AppRep
             // xrTableCell10
             // 
             xrTableCell10.BackColor = Color.White;
-            xrTableCell10.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "((XRTableCell)sender).RowIndex % 2 == 0 ? \r\nColor.White : Color.FromArgb(220, 231, 241)") });
+            xrTableCell10.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "BackColor", "Iif([DataSource.CurrentRowIndex] % 2 = 0, 'White', '#DCE7F1')") });
             xrTableCell10.Font = new DXFont("Times New Roman", 6.75F, DXFontStyle.Regular, DXGraphicsUnit.Point, new DXFontAdditionalProperty("GdiCharSet", (byte)0));
             xrTableCell10.ForeColor = Color.Black;
             xrTableCell10.Multiline = true;
@@ -294,7 +294,7 @@ namespace AppRep
             // xrTableCell13
             // 
             xrTableCell13.BackColor = Color.White;
-            xrTableCell13.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "Text", "((XRTableCell)sender).RowIndex % 2 == 0 ? \r\nColor.White : Color.FromArgb(220, 231, 241)") });
+            xrTableCell13.ExpressionBindings.AddRange(new ExpressionBinding[] { new ExpressionBinding("BeforePrint", "BackColor", "Iif([DataSource.CurrentRowIndex] % 2 = 0, 'White', '#DCE7F1')") });
             xrTableCell13.Font = new DXFont("Times New Roman", 6.75F, DXFontStyle.Regular, DXGraphicsUnit.Point, new DXFontAdditionalProperty("GdiCharSet", (byte)0));
             xrTableCell13.ForeColor = Color.Black;
             xrTableCell13.Multiline = true;
