@@ -703,6 +703,7 @@ namespace AppRep
             groupHeaderParam.Name = "groupHeaderParam";
 
             detailReportDeudas.Bands.AddRange(new Band[] { detailBandDeudas, groupHeaderDeudas });
+            detailReportDeudas.DataSource = objectDataSourceDeudas;
             detailReportDeudas.Dpi = 96f;
             detailReportDeudas.Level = 1;
             detailReportDeudas.Name = "detailReportDeudas";
