@@ -309,7 +309,7 @@ namespace AppRep
             this.xrLabel58179.StylePriority.UseTextAlignment = false;
             this.xrLabel58179.Text = "xrLabel58179";
             this.xrLabel58179.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.xrLabel58179.TextFormatString = "[PUEDESELECCIONARGRUPOS]";
+            this.xrLabel58179.TextFormatString = "{0}";
             // 
             // xrLabel58180
             // 
