@@ -173,8 +173,7 @@ namespace AppRep {
             this.detailTable.BorderWidth = 0.5F;
             this.detailTable.Dpi = 96F;
             this.detailTable.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Visible", "Iif([_IsItem] == \'PARCIAL\' or [_IsItem] == \'FINAL\' or [_IsItem] == \'TÍTULO\', True" +
-                    ",False)")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Visible", "True")});
             this.detailTable.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.detailTable.Name = "detailTable";
             this.detailTable.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -507,7 +506,7 @@ namespace AppRep {
             // 
             this.itemLabel.Dpi = 96F;
             this.itemLabel.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[_IsItem] != \'\'")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[_ItemDate]")});
             this.itemLabel.Font = new DevExpress.Drawing.DXFont("Arial", 7F);
             this.itemLabel.LocationFloat = new DevExpress.Utils.PointFloat(107F, 12.92F);
             this.itemLabel.Multiline = true;
