@@ -91,8 +91,8 @@ namespace AppRep
             objRecetaItem.DataSource = recetas.Where(t => t.NumIns == numIns && t.NS == ns && t.JE == je && t.Chofer == cho).ToList();
             objRecetaItem.ApplyFiltering();
             // This second assignment sets the data source of the recipe sub-report's Report, which
-            // excludes rows with NumIns 10000 but ignores the group keys.
-            objRecetaItem.Report.DataSource = recetas.Where(t => t.NumIns != 10000).ToList();
+            // excludes rows with NumIns 10000 and keeps only rows matching the group keys.
+            objRecetaItem.Report.DataSource = recetas.Where(t => t.NumIns != 10000 && t.NumIns == numIns && t.NS == ns && t.JE == je && t.Chofer == cho).ToList();
         }
 
         protected override void Dispose(bool disposing)
