@@ -337,7 +337,7 @@ namespace AppRep
             xrPageInfo2.SizeF = new SizeF(335f, 22f);
             xrPageInfo2.StyleName = "GroupHeaderStyle";
             xrPageInfo2.TextAlignment = TextAlignment.TopRight;
-            xrPageInfo2.TextFormatString = "Página {0:yyyy-MM-dd HH:mm} de {1}";
+            xrPageInfo2.TextFormatString = "Página {0} de {1}";
             reportHeaderBand1.Controls.AddRange(new XRControl[2] { xrPictureBox1, xrLabel3 });
             reportHeaderBand1.Dpi = 96f;
             reportHeaderBand1.HeightF = 85f;
