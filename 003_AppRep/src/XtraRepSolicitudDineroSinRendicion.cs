@@ -39,7 +39,7 @@ namespace AppRep {
         private DevExpress.XtraReports.UI.XRLabel valueLabel6;
         /// <summary>
         /// Bound to the request list, while the report itself is bound to the egress list. Each
-        /// request prints only through this band's group header, since its own detail band is 0 px
+        /// request prints through this band's detail band, once per row, while its group header is 0 px
         /// high.
         /// </summary>
         private DevExpress.XtraReports.UI.DetailReportBand detailReport;
@@ -369,13 +369,10 @@ namespace AppRep {
             // detailReportDetail
             // 
             this.detailReportDetail.Dpi = 96F;
-            this.detailReportDetail.HeightF = 0F;
+            this.detailReportDetail.HeightF = 157.36F;
             this.detailReportDetail.HierarchyPrintOptions.Indent = 19.2F;
             this.detailReportDetail.Name = b.ag(1157903997);
-            // 
-            // groupHeader
-            // 
-            this.groupHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.detailReportDetail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.headerValueLabel,
             this.separatorLabel1,
             this.separatorLabel2,
@@ -393,8 +390,11 @@ namespace AppRep {
             this.valueLabel3,
             this.valueLabel1,
             this.valueLabel2});
+            // 
+            // groupHeader
+            // 
             this.groupHeader.Dpi = 96F;
-            this.groupHeader.HeightF = 157.36F;
+            this.groupHeader.HeightF = 0F;
             this.groupHeader.Name = b.ag(1157905277);
             // 
             // headerValueLabel
