@@ -345,7 +345,7 @@ namespace AppRep {
             captionHeaderBand.Dpi = 96f;
             captionHeaderBand.GroupUnion = GroupUnion.WithFirstDetail;
             captionHeaderBand.HeightF = 26.88f;
-            captionHeaderBand.Level = 2;
+            captionHeaderBand.Level = 0;
             captionHeaderBand.Name = StringTable.Get(1157905277);
             // 
             // captionTable
