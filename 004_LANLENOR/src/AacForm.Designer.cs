@@ -264,7 +264,7 @@ public sealed class AacForm : XtraFormRibbonBase
 		this.btnNuevo.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("xnm.ImageOptions.SvgImage");
 		this.btnNuevo.Name = "iNuevo";
 		this.btnNuevo.RibbonStyle = RibbonItemStyles.Large;
-		this.btnNuevo.ItemClick += this.CloseForm_ItemClick;
+		this.btnNuevo.ItemClick += this.OpenAddDialog_ItemClick;
 		this.ribbonPageCategory.Name = "iRibbonCategory1";
 		this.ribbonPageCategory.Pages.AddRange(new RibbonPage[]
 		{
