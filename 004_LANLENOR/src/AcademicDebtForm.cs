@@ -126,8 +126,8 @@ public sealed class AcademicDebtForm : XtraFormRibbonBase
     }
 
     /// <summary>
-    /// Raised by barBtnExportarExcel. It needs a prior load: before that, DataSource is the
-    /// designer's BindingSource, the as-cast gives null and GroupBy throws.
+    /// Raised by barBtnExportarExcel. Before a load, DataSource is the designer's BindingSource,
+    /// so the as-cast gives null and the still empty lstCalenDesc is read instead.
     /// </summary>
     private void BarBtnImportarExcel_ItemClick(object sender, ItemClickEventArgs e)
     {
@@ -140,7 +140,7 @@ public sealed class AcademicDebtForm : XtraFormRibbonBase
         // Reads the whole bound list, not what the pivot shows, so rows hidden by view filters
         // still count. One recipient per PK_NUM_PENSUN, using only the group's first row. Rows
         // Deuda 100 and 50 with the same PK_NUM_PENSUN send 100, not 150.
-        foreach (var ite in (PivotGridControlMain.DataSource as List<ENTGetDeudasAcademicasCalendario_Result>).GroupBy(n => n.PK_NUM_PENSUN).Select(n => n.FirstOrDefault()).ToList())
+        foreach (var ite in ((PivotGridControlMain.DataSource as List<ENTGetDeudasAcademicasCalendario_Result>) ?? lstCalenDesc).GroupBy(n => n.PK_NUM_PENSUN).Select(n => n.FirstOrDefault()).ToList())
         {
             entPeMa = new ENTPersonaGeneral();
             entPeMa.NombresCompletos = ite.NombresApellidosAlumno;
