@@ -68,12 +68,12 @@ public sealed partial class AccountMovementWizardForm : XtraFormSimpleBase
     }
 
 	/// <summary>
-	/// Overrides the next page. With detailRadioButton checked, the wizard goes to mainAccountPage
+	/// Overrides the next page. With mainAccountRadioButton checked, the wizard goes to mainAccountPage
 	/// with its process button on; otherwise it goes to editMethodPage.
 	/// </summary>
 	private void AssignAccountPage_CloseFromNext(object sender, PageEventArgs e)
 	{
-		if (detailRadioButton.Checked == true)
+		if (mainAccountRadioButton.Checked == true)
 		{
 			e.Page = mainAccountPage;
 			editType = enTipoEdicionMovCuentas.I;
@@ -109,9 +109,10 @@ public sealed partial class AccountMovementWizardForm : XtraFormSimpleBase
 
 		if (editType == enTipoEdicionMovCuentas.I)
 		{
-			// Account ids must fit Int16. Empty, non-numeric or out-of-range text throws here, and
-			// this method has no catch.
-			if (accountService.mpModificarCuentasDeIngresoEgreso(editType, Convert.ToInt16(sourceAccountIdEdit.Text.Trim()), Convert.ToInt16(targetAccountIdEdit.Text.Trim()), enTipoEdicionMovCuentasEnIngEgr.CuentaPrincipal, null, null, enProcesos.MantenimientoCuentasIngresoEgreso))
+			// Account ids must fit Int16. Empty, non-numeric or out-of-range text leaves succeeded
+			// false.
+			short sourceId, targetId;
+			if (Int16.TryParse(sourceAccountIdEdit.Text.Trim(), out sourceId) && Int16.TryParse(targetAccountIdEdit.Text.Trim(), out targetId) && accountService.mpModificarCuentasDeIngresoEgreso(editType, sourceId, targetId, enTipoEdicionMovCuentasEnIngEgr.CuentaPrincipal, null, null, enProcesos.MantenimientoCuentasIngresoEgreso))
 			{
 				succeeded = true;
 			}
@@ -179,6 +180,12 @@ public sealed partial class AccountMovementWizardForm : XtraFormSimpleBase
 		if (entryId == string.Empty)
 		{
 			entryId = StringResources.Get(87229859);
+		}
+		int parsedEntryId;
+		if (!int.TryParse(entryId, out parsedEntryId))
+		{
+			e.Page = specificEntryPage;
+			return;
 		}
 		// Clearing first stops lines from an earlier entry being saved under the new entry id.
 		detailGrid.Rows.Clear();
