@@ -237,7 +237,7 @@ public sealed class AgendaForm : XtraFormRibbonBase
         this.mspRetornar.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringLookup.lbz(  91680096))));
         this.mspRetornar.Name = StringLookup.lbz(  91680432);
         this.mspRetornar.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.mspRetornar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mspRefresh_Click);
+        this.mspRetornar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mspRetornar_Click);
         // 
         // mspRefresh
         // 
@@ -246,7 +246,7 @@ public sealed class AgendaForm : XtraFormRibbonBase
         this.mspRefresh.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringLookup.lbz(  91680891))));
         this.mspRefresh.Name = StringLookup.lbz(  91681168);
         this.mspRefresh.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.mspRefresh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mspRetornar_Click);
+        this.mspRefresh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mspRefresh_Click);
         // 
         // ribPageCategory1
         // 
