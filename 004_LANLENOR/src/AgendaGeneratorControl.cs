@@ -45,8 +45,14 @@ public sealed class AgendaGeneratorControl : XtraUserControlBase
     private void btOk_Click(object sender, EventArgs e)
     {
         AppEnt.ENTAgenda objAgenda = new AppEnt.ENTAgenda();
-        objAgenda.PeriodoID = Convert.ToInt16(ccbePeriodo.EditValue);
-        // Convert.ToByte rounds the decimal and throws OverflowException outside 0 to 255.
+        List<object> lstPeriodosMarcados = ccbePeriodo.Properties.GetItems().GetCheckedValues();
+        if (lstPeriodosMarcados.Count != 1)
+        {
+            XtraMessageBox.Show("Seleccione un único periodo", "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
+        }
+        objAgenda.PeriodoID = Convert.ToInt16(lstPeriodosMarcados[0]);
+        // seEditar only takes whole numbers from 0 to 255, so the count fits a byte.
         objAgenda.CantSemanas = Convert.ToByte(seEditar.Value);
         List<AppEnt.ENTAgendaDetalle> lstDetalle = new List<AppEnt.ENTAgendaDetalle>();
 
@@ -177,6 +183,9 @@ public sealed class AgendaGeneratorControl : XtraUserControlBase
         seEditar.Name = StringResources.Get(87182137);
         seEditar.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
         seEditar.Properties.EditValueChangedFiringMode = EditValueChangedFiringMode.Default;
+        seEditar.Properties.IsFloatValue = false;
+        seEditar.Properties.MinValue = 0;
+        seEditar.Properties.MaxValue = 255;
         seEditar.Size = new Size(86, 20);
         seEditar.TabIndex = 438;
         // 

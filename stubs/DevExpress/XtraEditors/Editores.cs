@@ -434,7 +434,7 @@ namespace DevExpress.XtraEditors
             n.Minimum = limitado ? Properties.MinValue : decimal.MinValue;
             n.Maximum = limitado ? Math.Max(Properties.MinValue, Properties.MaxValue) : decimal.MaxValue;
             n.ReadOnly = Properties.ReadOnly;
-            n.DecimalPlaces = Decimales(Properties.Mask.EditMask) ?? Decimales(Properties.DisplayFormat.FormatString) ?? 0;
+            n.DecimalPlaces = !Properties.IsFloatValue ? 0 : Decimales(Properties.Mask.EditMask) ?? Decimales(Properties.DisplayFormat.FormatString) ?? 0;
             n.ThousandsSeparator = true;
         }
 

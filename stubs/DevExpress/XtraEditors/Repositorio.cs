@@ -177,6 +177,8 @@ namespace DevExpress.XtraEditors.Repository
         private decimal _min, _max;
         public decimal MinValue { get => _min; set { _min = value; OnPropertiesChanged(); } }
         public decimal MaxValue { get => _max; set { _max = value; OnPropertiesChanged(); } }
+        private bool _float = true;
+        public bool IsFloatValue { get => _float; set { _float = value; OnPropertiesChanged(); } }
         public event EventHandler ValueChanged;
         internal void RaiseValueChanged(object sender) => ValueChanged?.Invoke(sender, EventArgs.Empty);
         public override BaseEdit CreateEditor() => new SpinEdit();
