@@ -86,6 +86,8 @@ public sealed class AgendaRoomForm : XtraFormSimpleBase
 
     private void btnAceptar_Click(object sender, EventArgs e)
     {
+        var anteriores = agendaItems.ConvertAll(t => new { t.AulaID, t.ReferenciaAula, t.DireccionAula, t.Observaciones });
+
         foreach (RepAgenda temp in agendaItems)
         {
             temp.AulaID = Convert.ToInt16(this.rcombAulaID.SelectedValue);
@@ -94,10 +96,22 @@ public sealed class AgendaRoomForm : XtraFormSimpleBase
             temp.Observaciones = Convert.ToString(this.txtObservaciones.Text).Trim();
         }
 
-        // The dialog closes with OK even when the update returns false.
+        // When the update returns false the previous values are restored and the dialog stays open.
         if (new CNAgenda(WinAppSession.pAppSession).mpActualizarAulaAgendaDetalleDia(this.agendaItems))
         {
             MessageBox.Show("Se ha actualizado el aula de la sesión.", StringLookup.lbz(91653212), MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+        else
+        {
+            for (int i = 0; i < agendaItems.Count; i++)
+            {
+                agendaItems[i].AulaID = anteriores[i].AulaID;
+                agendaItems[i].ReferenciaAula = anteriores[i].ReferenciaAula;
+                agendaItems[i].DireccionAula = anteriores[i].DireccionAula;
+                agendaItems[i].Observaciones = anteriores[i].Observaciones;
+            }
+            MessageBox.Show("No se ha podido actualizar el aula de la sesión.", StringLookup.lbz(91653212), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return;
         }
 
         this.DialogResult = DialogResult.OK;
