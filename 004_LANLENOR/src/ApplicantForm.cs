@@ -402,6 +402,10 @@ public sealed class ApplicantForm : XtraFormRibbonBase
             // EndEdit pushes pending control edits into the bound entity before it is read. The
             // cast requires DataSource to hold an ENTPostulante instance, not the designer's Type.
             withBlock.EndEdit();
+            if (!(bsPostulante.DataSource is ENTPostulante))
+            {
+                return;
+            }
             var OptPostulante = (ENTPostulante)bsPostulante.DataSource;
             {
                 var withBlock1 = OptPostulante;
@@ -420,8 +424,8 @@ public sealed class ApplicantForm : XtraFormRibbonBase
                     withBlock1.ENTAdmisionPostulante = new List<ENTAdmisionPostulante>();
                 }
 
-                // Each click appends one more entry to the same list, including a retry after a
-                // failed save.
+                // Each click appends one entry to the list. It is taken off again when the save
+                // fails.
                 var AdPos = new ENTAdmisionPostulante();
                 {
                     var withBlock2 = AdPos;
@@ -442,6 +446,7 @@ public sealed class ApplicantForm : XtraFormRibbonBase
                 }
             }
 
+            OptPostulante.ENTAdmisionPostulante.RemoveAt(OptPostulante.ENTAdmisionPostulante.Count - 1);
             // On failure the message comes from the session's ErrorMsg filled by the save call.
             XtraMessageBox.Show(CNSistema.mpShowErrors(clsPostulante.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
