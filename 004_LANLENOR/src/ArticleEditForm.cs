@@ -137,7 +137,7 @@ public sealed class ArticleEditForm : XtraUserControlBase
                 this.ddlbxMarca.EditValue = Convert.ToInt32(wList[0].MarcaID);
                 this.bteProveedor.Tag = Convert.ToString(wList[0].ProveedorID).Trim();
                 this.bteProveedor.Text = Convert.ToString(wList[0].DescriProveedor == null ? string.Empty : wList[0].DescriProveedor).Trim();
-                this.cboPresentacion.SelectedValue = Convert.ToString(wList[0].PresentacionID.ToString()).Trim();
+                this.cboPresentacion.SelectedValue = Convert.ToInt32(wList[0].PresentacionID);
                 this.cboUnidadMedida.EditValue = Convert.ToString(wList[0].UnidadMedidaID == null ? string.Empty : wList[0].UnidadMedidaID.ToString()).Trim();
                 this.cboUnidadMedidaCompra.EditValue = Convert.ToString(wList[0].UnidadMedidaIDCompra == null ? string.Empty : wList[0].UnidadMedidaIDCompra.ToString()).Trim();
                 this.txtFactorUMedida.EditValue = Convert.ToString(wList[0].FactorUMedida.ToString()).Trim();
