@@ -406,7 +406,8 @@ public sealed class ArticleInventoryForm : AppBase.XtraFormRibbonBase
         {
             ENTGetArticulo_Result oArticuloAux = (ENTGetArticulo_Result)gridViewCaptura002.GetFocusedRow();
 
-            decimal precioUnitario = Convert.ToDecimal(Convert.ToString(((TextEdit)sender).EditValue).Trim() == string.Empty ? StringResources.Get(87229859) : ((TextEdit)sender).EditValue);
+            decimal precioUnitario;
+            decimal.TryParse(Convert.ToString(((TextEdit)sender).EditValue).Trim() == string.Empty ? StringResources.Get(87229859) : Convert.ToString(((TextEdit)sender).EditValue), out precioUnitario);
 
             if (precioUnitario > 0)
             {
@@ -460,7 +461,8 @@ public sealed class ArticleInventoryForm : AppBase.XtraFormRibbonBase
             grdExistencias.RefreshDataSource();
             ENTGetArticulo_Result oArticuloAux = (ENTGetArticulo_Result)gridViewCaptura002.GetFocusedRow();
 
-            decimal stock = Convert.ToDecimal(Convert.ToString(((TextEdit)sender).EditValue).Trim() == string.Empty ? StringResources.Get(87229859) : ((TextEdit)sender).EditValue);
+            decimal stock;
+            decimal.TryParse(Convert.ToString(((TextEdit)sender).EditValue).Trim() == string.Empty ? StringResources.Get(87229859) : Convert.ToString(((TextEdit)sender).EditValue), out stock);
 
             if (stock > 0)
             {
@@ -520,7 +522,10 @@ public sealed class ArticleInventoryForm : AppBase.XtraFormRibbonBase
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87186602));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
         ConsultarInformacionGeneral();
-        SplashScreenManager.CloseForm();
+        if (SplashScreenManager.Default != null)
+        {
+            SplashScreenManager.CloseForm();
+        }
     }
 
     /// <summary>
