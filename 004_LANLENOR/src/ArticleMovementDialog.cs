@@ -236,7 +236,7 @@ public sealed class ArticleMovementDialog : XtraUserControlBase
         }            
         if (intMotivoMovimientoID != 0)
         {
-            cboMotivo.EditValue = intMotivoMovimientoID.ToString();
+            cboMotivo.EditValue = intMotivoMovimientoID.ToString("000");
             cboMotivo.Enabled = false;
         }
         //cargar el tipo de documento
