@@ -66,11 +66,15 @@ public sealed class ArticlePriceDialog : XtraUserControlBase {
     }
     private void btOk_Click(object sender, EventArgs e) {
         // Blank input is read as "0.00" so it reaches the zero check instead of failing
-        // conversion. Other non-numeric text makes Convert.ToDecimal throw, and parsing follows
+        // conversion. Other non-numeric text shows a warning, and parsing follows
         // the current culture.
-        EnteredPrice = Convert.ToDecimal(((Control)txtMonto).Text.Trim() == string.Empty ? "0.00" : ((Control)txtMonto).Text.Trim());
+        if (!decimal.TryParse(((Control)txtMonto).Text.Trim() == string.Empty ? "0.00" : ((Control)txtMonto).Text.Trim(), out decimal parsedPrice)) {
+            XtraMessageBox.Show("Monto del registro no es válido.", "Fin del proceso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+            return;
+        }
+        EnteredPrice = parsedPrice;
         // Si no se asigna saldo.
-        if (ReferencePrice.ToString().Trim() == "0.00" || EnteredPrice.ToString().Trim() == "0.00") {
+        if (ReferencePrice.ToString().Trim() == "0.00" || EnteredPrice == 0) {
             XtraMessageBox.Show("Monto del registro no debe estar en blanco.", "Fin del proceso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
             return;
         }
