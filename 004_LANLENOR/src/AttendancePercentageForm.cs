@@ -89,7 +89,7 @@ public sealed class AttendancePercentageForm : XtraFormSimpleBase
         String pstrFiltroMatricula = Convert.ToString(acboFiltroMostrar.EditValue).Trim();
         // Only careers whose "Sel." toggle is on are sent to the report query.
         List<ENTCarrera> loListaCarreras = (from beCarrerasFiltro in
-                                                (cgrdCarreras.DataSource as List<ENTCarrera>)
+                                                ((cgrdCarreras.DataSource as List<ENTCarrera>) ?? new List<ENTCarrera>())
                                             where
                                                 beCarrerasFiltro.st_SelectColumn
                                             select
