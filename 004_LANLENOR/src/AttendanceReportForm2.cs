@@ -50,6 +50,7 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
 
         // The wait form opens before the data query, so it stays up while the rows load.
         SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        try {
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
 
@@ -76,7 +77,9 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
         
         Report.DataSource = registroNotasMed;                      
        
-        SplashScreenManager.CloseForm();
+        } finally {
+            SplashScreenManager.CloseForm();
+        }
         reportViewer.idz(Report);      
     }
 
