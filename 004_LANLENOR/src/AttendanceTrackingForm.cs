@@ -74,12 +74,18 @@ public sealed class AttendanceTrackingForm : XtraFormRibbonBase
 		dateTime = Convert.ToDateTime(dateEdit.DateTime);
 		IOverlaySplashScreenHandle overlaySplashScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(null, null, null, null, 100.0 / 255.0, null, null, null, null, null, null, null, null, null, null, null));
 		List<ENTGetAgendaDetalleDiaNuevo_Result> list = new List<ENTGetAgendaDetalleDiaNuevo_Result>();
-		// The checkbox picks both the query and, below, the report class. Both must agree, since
-		// each report is bound to the row list its own query returns.
-		list = ((!includeStudentsCheckEdit.Checked) ? cNAsistencias.mlObtenerAsistenciasSeguimiento(dateTime) : cNAsistencias.mlObtenerAsistenciasSeguimientoconAlumnos(dateTime));
-		// The overlay covers only the data fetch. Building and showing the report happen after it
-		// closes.
-		overlaySplashScreenHandle.Close();
+		try
+		{
+			// The checkbox picks both the query and, below, the report class. Both must agree, since
+			// each report is bound to the row list its own query returns.
+			list = ((!includeStudentsCheckEdit.Checked) ? cNAsistencias.mlObtenerAsistenciasSeguimiento(dateTime) : cNAsistencias.mlObtenerAsistenciasSeguimientoconAlumnos(dateTime));
+		}
+		finally
+		{
+			// The overlay covers only the data fetch. Building and showing the report happen after it
+			// closes.
+			overlaySplashScreenHandle.Close();
+		}
 		if (includeStudentsCheckEdit.Checked)
 		{
 			XtraRepAsistenciasSeguimientoConAlumnos xtraRepAsistenciasSeguimientoConAlumnos = new XtraRepAsistenciasSeguimientoConAlumnos(dateTime);
