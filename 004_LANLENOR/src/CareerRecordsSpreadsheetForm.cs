@@ -140,7 +140,10 @@ public sealed class CareerRecordsSpreadsheetForm : XtraFormRibbonBase
             _workbook.Worksheets[0].Cells[i + 1, 12].SetValueFromText(Convert.ToString(uwAlumnoInscrito[i].NombrePeriodoEgreso));
             _workbook.Worksheets[0].Cells[i + 1, 13].SetValueFromText(Convert.ToString(uwAlumnoInscrito[i].DescriModalidadServicio));
             _workbook.Worksheets[0].Cells[i + 1, 14].SetValueFromText(Convert.ToString(uwAlumnoInscrito[i].NroConstanciaEgreso));
-            _workbook.Worksheets[0].Cells[i + 1, 16].SetValueFromText(uwAlumnoInscrito[i].FechaEgreso.Value.Day.ToString() + "/" + uwAlumnoInscrito[i].FechaEgreso.Value.Month.ToString() + "/" + uwAlumnoInscrito[i].FechaEgreso.Value.Year.ToString());
+            if (uwAlumnoInscrito[i].FechaEgreso != null)
+            {
+                _workbook.Worksheets[0].Cells[i + 1, 16].SetValueFromText(uwAlumnoInscrito[i].FechaEgreso.Value.Day.ToString() + "/" + uwAlumnoInscrito[i].FechaEgreso.Value.Month.ToString() + "/" + uwAlumnoInscrito[i].FechaEgreso.Value.Year.ToString());
+            }
             _workbook.Worksheets[0].Cells[i + 1, 17].SetValueFromText(Convert.ToString(uwAlumnoInscrito[i].NroTituloInstitucion));
             // With no title date, column 18 is not touched and keeps whatever the template has
             // there.
