@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -193,7 +194,7 @@ public sealed class CashAdvanceControl : XtraUserControlBase
     }
     void QtImporteOri_EditValueChanged(object sender, EventArgs e)
     {
-	Convert.ToDecimal(this.QtImporteOri.Text.Trim() == string.Empty ? "0.00" : this.QtImporteOri.Text.Trim());
+	decimal.Parse(this.QtImporteOri.Text.Trim() == string.Empty ? "0.00" : this.QtImporteOri.Text.Trim(), NumberStyles.Currency, CultureInfo.CurrentCulture);
 	return;
     }
     void lookUpEditSolicitudes_EditValueChanged(object sender, EventArgs e)
