@@ -54,7 +54,7 @@ public sealed class CashBoxForm : AppBase.XtraFormRibbonBase
     }
 
     /// <summary>
-    /// Closes the window. This handler is wired to the ribbon button barAsignar.
+    /// Closes the window. No ribbon button is wired to this handler.
     /// </summary>
     private void barAsignar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
@@ -174,7 +174,7 @@ public sealed class CashBoxForm : AppBase.XtraFormRibbonBase
         barAsignar.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barAsignar.ImageOptions.SvgImage");
         barAsignar.Name = "barAsignar";
         barAsignar.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        barAsignar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barAsignar_ItemClick);
+        barAsignar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barAsignarDocumento_ItemClick);
         // 
         // barRefrescar
         // 
@@ -183,7 +183,7 @@ public sealed class CashBoxForm : AppBase.XtraFormRibbonBase
         barRefrescar.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("barRefrescar.ImageOptions.SvgImage");
         barRefrescar.Name = "barRefrescar";
         barRefrescar.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        barRefrescar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(barAsignarDocumento_ItemClick);
+        barRefrescar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler((s, ev) => Funciones());
         // 
         // RibbonPageCategory1
         // 
