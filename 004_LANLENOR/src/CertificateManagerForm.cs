@@ -156,8 +156,8 @@ public sealed partial class CertificateManagerForm : XtraFormRibbonBase
         CNAlumnoCertificado certificadoN = new CNAlumnoCertificado(WinAppSession.pAppSession);
 
         var certificado = ((ENTGetAlumnoCertificado_Result)gridViewMain.GetFocusedRow());
-        // With no career chosen this is 0, like the filter in FillGrillaData.
-        var carreraID = Convert.ToInt16(luEditCarreraId.EditValue);
+        // The focused row's own career, whatever career the lookup shows now.
+        var carreraID = Convert.ToInt16(certificado.CarreraID);
 
         // Loads the focused certificate by its AlumnoCertificadoID. It then keeps only the rows of
         // that row's own career, whatever the filter career is.
