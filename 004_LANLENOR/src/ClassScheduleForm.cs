@@ -62,8 +62,8 @@ public sealed class ClassScheduleForm : XtraFormSimpleBase
 
     private void gridSchedule_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        // A header click reports row -1, which has no entity.
-        if (e.RowIndex < 0)
+        // A header click reports row -1, which has no entity. Column 0 holds the hour, not a day.
+        if (e.RowIndex < 0 || e.ColumnIndex < 1)
         {
             return;
         }
