@@ -115,6 +115,8 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
 
+        try
+        {
         var DocenteID = string.Empty;
         string Auldo = string.Empty;
         // Builds the classroom ID list for the query, with a separator after each ID.
@@ -122,9 +124,10 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
         {
             Auldo = Auldo + row.AulaID.ToString() + StringResources.Get(87261836);
         }
-        // Drops the last character, which is the trailing separator. With no classrooms the length
-        // is 0, and Substring(0, -1) throws ArgumentOutOfRangeException.
-        Auldo = Auldo.Substring(0, Auldo.Length - 1);
+        // Drops the last character, which is the trailing separator. With no classrooms the string
+        // stays empty.
+        if (Auldo.Length > 0)
+            Auldo = Auldo.Substring(0, Auldo.Length - 1);
         DateTime fi = Convert.ToDateTime(entPlanEstudios.FechaInicio);
         DateTime ff = Convert.ToDateTime(entPlanEstudios.FechaFin);
 
@@ -186,7 +189,11 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
         }
         schedulerControlTaller.ResourceCategories.Add(searchanio);
         schedulerDataStorage1.RefreshData();
-        SplashScreenManager.CloseForm();
+        }
+        finally
+        {
+            SplashScreenManager.CloseForm();
+        }
     }
 
     private void mpConfigureScheduler()
