@@ -128,7 +128,7 @@ public sealed class ClientDataDialog : XtraUserControlBase
         // the update fails.
         ClientData = Documentocobro;
         AppNeg.CNSistema oCNSis = new AppNeg.CNSistema(WinAppSession.pAppSession);
-        if (pvarrow == "3")
+        if (_TipoPago == AppNeg.CNEnumeraciones.enPersonaNaturalOJuridica.Juridica)
         {
             // This branch reads _Enot.ProveedorClienteID, which only the constructor taking
             // ENTGetProveedorCliente_Result sets.
