@@ -1532,7 +1532,7 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
         // 
         amountSpinEdit.AutoHeight = false;
         amountSpinEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-        amountSpinEdit.MaskSettings.Set("EditMask", "dd/MM/yyyy");
+        amountSpinEdit.MaskSettings.Set("EditMask", "n");
         amountSpinEdit.MaxValue = new decimal(new int[] { 1000000, 0, 0, 0 });
         amountSpinEdit.MinValue = new decimal(new int[] { 1, 0, 0, 0 });
         amountSpinEdit.Name = "amountSpinEdit";
