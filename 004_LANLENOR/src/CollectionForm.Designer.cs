@@ -503,6 +503,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         }
         cgserie = Convert.ToString(documentSeriesLookUp.EditValue);
         documentNumberEdit.EditValue = string.Empty;
+        documentNumberEdit.Enabled = false;
         ENTDocumento cgmodelo;
         cgmodelo = bllIngreso.
             mpRetornarNroDocumento(Convert.ToString(documentTypeCombo2.EditValue).Trim(), AppNeg.CNEnumeraciones.enIngresoEgreso.cgIngreso, cgserie);
@@ -515,7 +516,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             {
                 return;
             }
-            if (Convert.ToBoolean(drActivo.DataView[0].Row["EsAutomatico"]))
+            if (Convert.ToBoolean(drActivo.Row["EsAutomatico"]))
             {
                 searchButton.Visible = true;
                 documentNumberEdit.Enabled = false;
@@ -526,7 +527,6 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                 documentNumberEdit.Enabled = true;
             }
         }
-        documentNumberEdit.Enabled = false;
         filterCheck.Checked = false;
     }
     private bool HasDetailsForPlan(int cgcodTipoMovCob, int cgcodProducto)
