@@ -385,6 +385,7 @@ public sealed class CollectionPosControl : XtraUserControlBase {
     /// </summary>
     private void m_fgTipoDocumento(string documento) {
         if (documento == StringResources.Get(87265143)) {
+            cmTxtProvClienteID.EditValue = null;
             cmCboTipoDoc.EditValue = StringResources.Get(87265143);
             cmCboTipoDoc.Enabled = true;
             cmTxtTipoDocumento.EditValue = StringResources.Get(87265143);
