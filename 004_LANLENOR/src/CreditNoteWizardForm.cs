@@ -839,7 +839,7 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
                 if (items.Where(k => k.Seleccionado == true).ToList().Count == 1)
                 {
                     // Generando el formulario para los descuentos
-                    DiscountInputPanel discountPanel = new DiscountInputPanel(Convert.ToDecimal(items[0].MontoCobrado));
+                    DiscountInputPanel discountPanel = new DiscountInputPanel(Convert.ToDecimal(items.First(k => k.Seleccionado == true).MontoCobrado));
                     // Cancelling the discount panel keeps the wizard on the items page. On OK, the
                     // panel's percentage is kept for the detail rows and its amount becomes the
                     // note total, which UpdateAmount leaves untouched in this mode.
