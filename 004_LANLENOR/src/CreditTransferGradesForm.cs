@@ -215,6 +215,7 @@ public sealed partial class CreditTransferGradesForm : AppBase.XtraFormRibbonBas
                 }
                 else
                 {
+                    gradesGrid.Rows.RemoveAt(e.RowIndex);
                     XtraMessageBox.Show("Fila eliminada con éxito", "Convalidación", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
