@@ -127,7 +127,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 // subject gets the new name.
                 details.Where(n => n.MateriaID == row.MateriaID).Select(detail =>
                 {
-                    detail.NombrePersonaAlternativo = cnPlantilla.otr.NombrePersona;
+                    detail.NombrePersona = cnPlantilla.otr.NombrePersona;
                     return detail;
                 }).ToList();
 
@@ -284,10 +284,10 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     else
                     {
                         var objSis = new AppNeg.CNSistema(AppBase.WinAppSession.pAppSession);
-                        // The threshold is 100 minus the configured absence setting. For example,
-                        // a setting of 30 gives 70, and a student whose absence percentage
-                        // converts to 71 or more gets the no-final-grade note, while 70 does not.
-                        var iPorcentaje = (100 - Convert.ToInt32(objSis.cgPorcentajeInasistencias));
+                        // The threshold is the configured absence setting. For example, with
+                        // a setting of 30 a student whose absence percentage converts to 31 or
+                        // more gets the no-final-grade note, while 30 does not.
+                        var iPorcentaje = Convert.ToInt32(objSis.cgPorcentajeInasistencias);
                         var lsAsistencias = lstAsistencias.Where(o => o.AlumnoID == viaRow.AlumnoID).ToList();
 
                         // A student with no attendance rows keeps an empty note. Only the first
