@@ -149,7 +149,7 @@ public sealed class DateRangeDialog : AppBase.XtraUserControlBase {
         date1.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
         date1.Properties.EditFormat.FormatString = "";
         date1.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-        date1.Properties.Mask.EditMask = "0dd/0mm/d0dd";
+        date1.Properties.Mask.EditMask = "dd/MM/yyyy";
         date1.Properties.Mask.PlaceHolder = '/';
         date1.Properties.Mask.UseMaskAsDisplayFormat = true;
         date1.Size = new Size(134, 20);
@@ -182,7 +182,7 @@ public sealed class DateRangeDialog : AppBase.XtraUserControlBase {
         date2.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
         date2.Properties.EditFormat.FormatString = "";
         date2.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-        date2.Properties.Mask.EditMask = "0dd/0mm/d0dd";
+        date2.Properties.Mask.EditMask = "dd/MM/yyyy";
         date2.Properties.Mask.PlaceHolder = '/';
         date2.Properties.Mask.UseMaskAsDisplayFormat = true;
         date2.Size = new Size(134, 20);
