@@ -70,14 +70,17 @@ public sealed partial class DebtEmailForm : XtraFormRibbonBase
         foreach (ENTPersonaGeneral _ENTPersonaGeneral in this.gridPersonas.DataSource as List<ENTPersonaGeneral>)
         {
             // A new client and message are created per grid row and disposed after sending. The
-            // message is exported from the report currently in the viewer. EnableSsl on port 587
+            // message is exported from a report built for that row's person. EnableSsl on port 587
             // upgrades the connection with STARTTLS.
+            XtraRepEmailDeuda _reportePersona = new XtraRepEmailDeuda(WinAppSession.pAppSession);
+            _reportePersona.DataSource = new List<ENTPersonaGeneral> { _ENTPersonaGeneral };
             using (SmtpClient smtpClient = new SmtpClient(_CNSistema.cgEmailSMTP, 587))
-            using (MailMessage msg = _reporte.ExportToMail("notificaciones@institucion.example", "notificaciones@institucion.example", NombreInstitucion))
+            using (MailMessage msg = _reportePersona.ExportToMail("notificaciones@institucion.example", _ENTPersonaGeneral.Email, NombreInstitucion))
             {
                 msg.From = new MailAddress("notificaciones@institucion.example", NombreInstitucion);
 
-                msg.To.Add(new MailAddress("notificaciones@institucion.example", "Usuario Ejemplo"));
+                msg.To.Clear();
+                msg.To.Add(new MailAddress(_ENTPersonaGeneral.Email, _ENTPersonaGeneral.NombresCompletos));
 
                 smtpClient.Credentials = new NetworkCredential("notificaciones@institucion.example", "<SMTP_PASSWORD>");
                 smtpClient.EnableSsl = true;
@@ -176,6 +179,9 @@ public sealed partial class DebtEmailForm : XtraFormRibbonBase
                 }
             }
         }
+
+        this.metListado = _ListadoPersona;
+        this.gridPersonas.DataSource = _ListadoPersona;
     }
 
     private void metFiltroReporteEtPostulado(object sender, EventArgs e)
