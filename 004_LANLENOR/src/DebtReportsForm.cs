@@ -155,6 +155,7 @@ public sealed class DebtReportsForm : XtraFormRibbonBase
         // Both the year and cycle handlers end up here, and nothing loads until both have a value.
         if (this.luCiclo.EditValue == null || this.luAnho.EditValue == null)
         {
+            this.chkCarreras.Properties.DataSource = this.bindingSourceCarreras;
             return;
         }
 
