@@ -21,7 +21,8 @@ public sealed class DiscountInputPanel :
         private void btOk_Click(object sender, EventArgs e)
         {
             // The amount is read back from the label, so it matches the two-decimal figure shown.
-            EnteredAmount = Convert.ToDecimal(lblImporteCalculado.Text);
+            if (!decimal.TryParse(lblImporteCalculado.Text, out var importe)) return;
+            EnteredAmount = importe;
             // An empty editor is stored as 0.
             Percentage = Convert.ToInt16(Convert.ToString(cboCantidadPorcentaje.EditValue) == string.Empty ? 0 : cboCantidadPorcentaje.EditValue);
             // The panel is expected to sit in a FlyoutDialog; the caller reads the OK result.
@@ -31,7 +32,7 @@ public sealed class DiscountInputPanel :
         }
         private void Opciones(){
             if (rgBusquedaBy.SelectedIndex == 0) {
-                var busqueda = Convert.ToDecimal(cboCantidadPorcentaje.EditValue);
+                var busqueda = Convert.ToDecimal(Convert.ToString(cboCantidadPorcentaje.EditValue) == string.Empty ? 0 : cboCantidadPorcentaje.EditValue);
                 if(busqueda <= 100)
                 {
                     // Percent mode shows the discount itself. For example, a total of 250 at 20
@@ -45,10 +46,11 @@ public sealed class DiscountInputPanel :
                     btOk.Enabled= false;
                 }
             } else {
-                // Amount mode shows what remains, e.g. 250 - 30 = 220.00. OK stays enabled or
-                // disabled as the last percent check left it.
-                var cantidad = totalAmount - Convert.ToDecimal(cboCantidadPorcentaje.EditValue);
+                // Amount mode shows what remains, e.g. 250 - 30 = 220.00. OK is enabled only
+                // while the remainder is not negative.
+                var cantidad = totalAmount - Convert.ToDecimal(Convert.ToString(cboCantidadPorcentaje.EditValue) == string.Empty ? 0 : cboCantidadPorcentaje.EditValue);
                 lblImporteCalculado.Text = cantidad.ToString("F2");
+                btOk.Enabled = cantidad >= 0;
             }
         }
         private void cboCantidadPorcentaje_EditValueChanged(object sender, EventArgs e)
