@@ -122,9 +122,8 @@ public sealed class DocumentSearchForm : AppBase.XtraFormSimpleBase
             {
                 documentosFiltrados.Clear();
                 var itemdoc = ((AppEnt.ENTGetDocumentosGenerados_Result)(e.Node.Tag));
-                // Filters on SerieDocumento alone; the bank of the selected node is not part of
-                // the match.
-                var list = (from o in documentos where o.SerieDocumento == itemdoc.SerieDocumento select o).ToList();
+                // Filters on SerieDocumento and on the bank of the selected node.
+                var list = (from o in documentos where o.SerieDocumento == itemdoc.SerieDocumento && o.BancoID == itemdoc.BancoID select o).ToList();
                 documentosFiltrados = list;
                 // Rebinding rebuilds the grid columns, so the visibility setup must run again
                 // after every DataSource change.
