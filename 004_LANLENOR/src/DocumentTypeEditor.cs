@@ -226,7 +226,7 @@ public sealed partial class DocumentTypeEditor : XtraUserControlBase
                 AccountEditControl _frmDescuento2 = new AccountEditControl(_lentidades2, _ent2Nue);
                 if (DialogHelper.ShowOverlaySplash(_frmDescuento2) == System.Windows.Forms.DialogResult.OK)
                 {
-                    var _ent2 = fnLoadAllCuenta().Where(w => w.CuentaID == Convert.ToInt16(this.ButtonEditCuenta.Tag)).SingleOrDefault();
+                    var _ent2 = fnLoadAllCuenta().Where(w => w.CuentaID == _frmDescuento2.SavedId).SingleOrDefault();
                     ButtonEditCuenta.Tag = _ent2.CuentaID;
                     ButtonEditCuenta.EditValue = _ent2.NombreCuenta;
                 }
