@@ -108,7 +108,7 @@ public sealed class DocumentViewForm : AppBase.XtraFormRibbonBase
     private void mmTipoImagen(string mipTipo, string mipNombreArchivoSustento) {
         // The stored type is upper case with its leading dot, e.g. "scan.Jpeg" gives ".JPEG".
         // Every later comparison in this class depends on that form.
-        mipTipo = mipTipo.ToUpper();
+        mipTipo = (mipTipo ?? string.Empty).ToUpper();
         this.mvgTipoImagen = mipTipo;
         // No separator is inserted between the storage URL and the file name.
         string mlrutaBase = AppBase.WinAppSession.pAppSession.UrlStorage + mipNombreArchivoSustento;
@@ -181,13 +181,20 @@ public sealed class DocumentViewForm : AppBase.XtraFormRibbonBase
             this.mvgPdfViewer.Visible = false;
             this.PictureView.Visible = false;
             this.ptDocuemntServerView.Visible = true;
-            using (WebClient docClient = new WebClient())
-            using (var mlfsData = new MemoryStream(docClient.DownloadData(mlrutaBase)))
+            try
             {
-                this.ptDocuemntServerView.LoadDocument(mlfsData);
-                // Read-only is set after loading, so the user can view, save and print the
-                // document but not edit it.
-                ptDocuemntServerView.ReadOnly = true;
+                using (WebClient docClient = new WebClient())
+                using (var mlfsData = new MemoryStream(docClient.DownloadData(mlrutaBase)))
+                {
+                    this.ptDocuemntServerView.LoadDocument(mlfsData);
+                    // Read-only is set after loading, so the user can view, save and print the
+                    // document but not edit it.
+                    ptDocuemntServerView.ReadOnly = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.InnerException == null ? ex.Message : ex.InnerException.Message, "Aviso", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         else if (mipTipo == ".DOC")
@@ -195,11 +202,18 @@ public sealed class DocumentViewForm : AppBase.XtraFormRibbonBase
             this.mvgPdfViewer.Visible = false;
             this.PictureView.Visible = false;
             this.ptDocuemntServerView.Visible = true;
-            using (WebClient docClient = new WebClient())
-            using (var mlfsData = new MemoryStream(docClient.DownloadData(mlrutaBase)))
+            try
             {
-                this.ptDocuemntServerView.LoadDocument(mlfsData);
-                ptDocuemntServerView.ReadOnly = true;
+                using (WebClient docClient = new WebClient())
+                using (var mlfsData = new MemoryStream(docClient.DownloadData(mlrutaBase)))
+                {
+                    this.ptDocuemntServerView.LoadDocument(mlfsData);
+                    ptDocuemntServerView.ReadOnly = true;
+                }
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.InnerException == null ? ex.Message : ex.InnerException.Message, "Aviso", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
         else
@@ -237,6 +251,13 @@ public sealed class DocumentViewForm : AppBase.XtraFormRibbonBase
         DetailBand1 = new DevExpress.XtraReports.UI.DetailBand();
         mlreport.Bands.Add(DetailBand1);
 
+        if (this.GetImageBox().ImageSource == null)
+        {
+            using (WebClient mlClient = new WebClient())
+            {
+                this.GetImageBox().ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(DXImage.FromStream(new MemoryStream(mlClient.DownloadData(this.GetImageBox().ImageUrl))));
+            }
+        }
         this.GetImageBox().ImageSource.Image.RotateFlip(mipDXRotateFlipType);
 
         DetailBand1.Controls.Add(this.GetImageBox());
@@ -266,7 +287,7 @@ public sealed class DocumentViewForm : AppBase.XtraFormRibbonBase
         lpdbImage.SizeF = new System.Drawing.SizeF(671F, 1060F);
         // The image is stretched to the box, so its aspect ratio is not kept.
         lpdbImage.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
-        // Kept so that rotation can reuse the loaded image without downloading it again.
+        // Kept so that rotation can reuse this box; its image is downloaded on the first rotation.
         this.SetImageBox(lpdbImage);
 
         DetailBand1.Controls.Add(lpdbImage);

@@ -63,6 +63,7 @@ namespace DevExpress.Drawing
         public Image NativeImage { get; private set; }
         public int Width => NativeImage?.Width ?? 0;
         public int Height => NativeImage?.Height ?? 0;
+        public static DXImage FromStream(System.IO.Stream stream) => new DXImage(Image.FromStream(stream));
         public void RotateFlip(DXRotateFlipType type) => NativeImage?.RotateFlip((RotateFlipType)(int)type);
         public static implicit operator DXImage(Image image) => image == null ? null : new DXImage(image);
         public static implicit operator Image(DXImage image) => image?.NativeImage;
