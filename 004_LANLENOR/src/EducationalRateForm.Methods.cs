@@ -60,7 +60,7 @@ public sealed partial class EducationalRateForm
         {
             nodeRates = AppNeg.CNTasaEducativa.mpObtenerTasasPorTipo(this.rates, Convert.ToInt32(pNodo.Name));
 
-            nodeRates = nodeRates.Where(rate => rate.Estado == true).ToList();
+            nodeRates = nodeRates.Where(rate => rate.Estado == true && rate.IndTasaEducativa == (this.rateFilter == enFiltroTipoTasaEducativa.Cartas)).ToList();
 
             this.rateGridControl.DataSource = nodeRates;
         }
@@ -68,10 +68,15 @@ public sealed partial class EducationalRateForm
         {
             List<AppEnt.ENTGetTasaEducativa_Result> allRates = new AppNeg.CNTasaEducativa(AppBase.WinAppSession.pAppSession).mlObtenerTasasEducativasAll();
 
-            this.rateGridControl.DataSource = allRates.Where(rate => rate.IndTasaEducativa == false && rate.Estado == true).ToList();
+            if (this.rateFilter == enFiltroTipoTasaEducativa.Cartas)
+            {
+                allRates = allRates.Where(rate => rate.IndTasaEducativa == true && rate.Estado == true).ToList();
+            }
 
-            // From here, rates holds the full unfiltered list, so later searches run over all
-            // rates.
+            this.rateGridControl.DataSource = allRates.Where(rate => rate.IndTasaEducativa == (this.rateFilter == enFiltroTipoTasaEducativa.Cartas) && rate.Estado == true).ToList();
+
+            // From here, rates holds the refetched list for the current mode, so later searches
+            // run over it.
             this.rates = allRates;
         }
     }
@@ -189,7 +194,7 @@ public sealed partial class EducationalRateForm
         // Contains is case-sensitive, and the box forces upper case. Empty text matches every row.
         var lista = rates.Where(p => $"{p.Nombre}{p.TipoTasaID}{p.TasaEducativaEquiID}{p.NombreEquivalente}".Contains(searchText)).ToList();
 
-        lista = lista.Where(rate => rate.Estado == true).ToList();
+        lista = lista.Where(rate => rate.Estado == true && rate.IndTasaEducativa == (this.rateFilter == enFiltroTipoTasaEducativa.Cartas)).ToList();
 
         this.rateGridControl.DataSource = lista;
         // The tree is rebuilt from the matches only.
