@@ -142,6 +142,16 @@ public sealed class EgresoControl : XtraUserControlBase
 
 
         ENTGetFondoPorTipo_Result wenFondo = (ENTGetFondoPorTipo_Result)luFondo.GetSelectedDataRow();
+        if (wenFondo == null)
+        {
+            XtraMessageBox.Show("Seleccione un fondo", "LANLENOR", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
+        }
+        if (txtMontoTotal.Text.Trim() == string.Empty)
+        {
+            XtraMessageBox.Show("Ingrese el monto total", "LANLENOR", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
+        }
 
 
 
