@@ -122,12 +122,12 @@ public sealed class EgresosReportForm : XtraFormRibbonBase
     }
     private void gvEgresos_CustomRowCellEdit(object sender, DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs e)
     {
-        // Picks an editor for each row. Rows whose state column reads "ANULADO" get the edit
-        // button, and all others get the read-only text editor.
+        // Picks an editor for each row. Rows whose state column does not read "ANULADO" get the
+        // edit button, and cancelled rows get the read-only text editor.
         if (e.Column.FieldName == "col_SerieyNro")
         {
             string altitude = (string)(sender as DevExpress.XtraGrid.Views.Grid.GridView).GetRowCellValue(e.RowHandle, "col_EstadoDoc");
-            if (altitude == "ANULADO")
+            if (altitude != "ANULADO")
                 e.RepositoryItem = btn_Editar;
             else
                 e.RepositoryItem = Txt_FechaSinModificar;
