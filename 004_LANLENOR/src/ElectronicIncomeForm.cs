@@ -136,12 +136,11 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
     }
 
     //Envío del ingreso electrónico seleccionado
-    private void btnActualizarError_Click(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+    private async void btnActualizarError_Click(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
     {
-        // The call is not awaited. The method contains no await, so it runs to completion on the
-        // UI thread. Any exception it throws is stored in the returned Task rather than raised
-        // here.
-        mpUpdateRegistroSUNAT();
+        // The call is awaited. The method contains no await, so it runs to completion on the
+        // UI thread. Any exception it throws is raised here.
+        await mpUpdateRegistroSUNAT();
     }
 
     //Envío del ingreso electrónico seleccionado
@@ -862,8 +861,8 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
 
         int Index = grvIngresos.FocusedRowHandle;
 
-        // Type 13 is voided through the egreso path. No return follows, so execution continues
-        // into the income path below.
+        // Type 13 is voided through the egreso path and returns without entering the income path
+        // below.
         if (pvILL.TipoDocumentoID == 13)
         {
             int CodigoEgreso = 0;
@@ -881,6 +880,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
             {
                 LoadIncomes();
             }
+            return;
         }
 
         CNIngreso pvNegIng = new CNIngreso(WinAppSession.pAppSession);
