@@ -280,6 +280,7 @@ public sealed partial class EnrollmentDetailForm : XtraFormSimpleBase
                     == string.Empty ? 0 : DgvDetalleMatricula.Rows[i].Cells["TituloGrid"].Value);
                 objGrabar.SeccionID = Convert.ToString(DgvDetalleMatricula.Rows[i].Cells["SeccionID"].Value);
                 objGrabar.EstadoMateriaID = Convert.ToString(DgvDetalleMatricula.Rows[i].Cells["EstadoMateriaID"].Value);
+                objGrabar.lRetiro = Convert.ToString(Convert.ToBoolean(DgvDetalleMatricula.Rows[i].Cells["ColRetiro"].Value));
                 listaGrabar.Add(objGrabar);
             }
             catch
