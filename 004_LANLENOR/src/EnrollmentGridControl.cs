@@ -162,8 +162,9 @@ public sealed class EnrollmentGridControl : System.Windows.Forms.UserControl {
       period.NombrePeriodo = enrollment.NombrePeriodo;
       periods.Add(period);
     }
-    // Only the selector is filled here; the grid content changes when the selected period changes.
+    // The selector is filled and the grid is filtered again, since the selected period may not change.
     periodCombo.Properties.DataSource = periods;
+    ApplyPeriodFilter();
   }
   void ApplyPeriodFilter() {
     // The filtered copy replaces the grid's data source, so later changes to the list are not seen
@@ -365,6 +366,7 @@ public sealed class EnrollmentGridControl : System.Windows.Forms.UserControl {
     groupColumn2.VisibleIndex = 1;
     column33.FieldName = StringResources.Get(87061665);
     column33.Name = StringResources.Get(87063373);
+    actionColumn.ColumnEdit = buttonEdit;
     actionColumn.FieldName = StringResources.Get(87233382);
     actionColumn.Name = StringResources.Get(87233393);
     actionColumn.Visible = true;
