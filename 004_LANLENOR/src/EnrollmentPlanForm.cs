@@ -326,7 +326,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         // excluded state never produce a period node, and the highest PeriodoID is listed first.
         var periods = studentEnrollments.Where(m => m.EstadoPeriodoID != StringLookup.Get(91536253)).GroupBy(m => m.PeriodoID).Select(g => g.FirstOrDefault()).OrderByDescending(m => m.PeriodoID).ToList();
         // With no enrollments the header is cleared and false is returned, so ShowStudentDetails
-        // skips the photo and the other panels. The tree and subject grids were already emptied
+        // skips the photo and clears the other panels. The tree and subject grids were already emptied
         // above.
         if (studentEnrollments.Count == 0)
         {
@@ -446,6 +446,13 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
             LoadPractices(currentStudentId);
             // Printing becomes available only after a student with enrollments has been loaded.
             printButton.Enabled = true;
+        }
+        else
+        {
+            proceedingsGridControl.DataSource = null;
+            incidentsGridControl.DataSource = null;
+            practicesGridControl.DataSource = null;
+            printButton.Enabled = false;
         }
 
         DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
