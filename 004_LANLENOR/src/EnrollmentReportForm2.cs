@@ -110,6 +110,9 @@ public sealed class EnrollmentReportForm2 : XtraFormRibbonBase
         cmbPeriodo.Properties.DisplayMember = "DescripcionPeriodo";
         cmbPeriodo.Properties.ValueMember = "PeriodoID";
         cmbPeriodo.ItemIndex = 0;
+        // Called directly: if the first period equals the previous one, the period combo's
+        // handler does not fire and levels would stay stale.
+        CargarSemestres();
     }
 
     private void CargarSemestres()
