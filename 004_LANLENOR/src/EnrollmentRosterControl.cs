@@ -154,7 +154,7 @@ public sealed partial class EnrollmentRosterControl : XtraUserControlBase
         List<ENTNominaAcademica> lstNomina = new List<ENTNominaAcademica>();
 
         // Reads the grid's current list, so students added by hand are included in both branches.
-        List<RepMatriculadosXGrupo> lstNominaImprimir = gdcLista.DataSource as List<RepMatriculadosXGrupo>;
+        List<RepMatriculadosXGrupo> lstNominaImprimir = gdcLista.DataSource as List<RepMatriculadosXGrupo> ?? new List<RepMatriculadosXGrupo>();
 
         if (tipoInicio == CNEnumeraciones.enTipoInicio.Normal)
         {
@@ -240,15 +240,16 @@ public sealed partial class EnrollmentRosterControl : XtraUserControlBase
 
     private void tgsTodos_Toggled(object sender, EventArgs e)
     {
-        // Sets every loaded row to the same value, overriding per-row marks.
+        // Sets every row in the grid to the same value, overriding per-row marks.
         bool sn = Convert.ToBoolean(tgsTodos.EditValue);
+        List<RepMatriculadosXGrupo> lstGrid = gdcLista.DataSource as List<RepMatriculadosXGrupo> ?? dsConsolidado;
 
-        foreach (RepMatriculadosXGrupo item in dsConsolidado)
+        foreach (RepMatriculadosXGrupo item in lstGrid)
         {
             item.Seleccionado = sn;
         }
 
-        gdcLista.DataSource = dsConsolidado;
+        gdcLista.DataSource = lstGrid;
         gdcLista.RefreshDataSource();
     }
 
