@@ -290,14 +290,11 @@ partial class EnrollmentWizardForm
         this.bmPlanPago.DockControls.Add(this.barDockControlLeft);
         this.bmPlanPago.DockControls.Add(this.barDockControlRight);
         this.bmPlanPago.DockControls.Add(this.sbdcPlanPago);
-        this.bmPlanPago.DockControls.Add(this.sbdcMaterias);
         this.bmPlanPago.Form = this;
         this.bmPlanPago.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
         this.ccInsertarCuota,
         this.zlkPlantillaPlanPago,
-        this.ccmnuDuplicarPago,
-        this.bbiAgregarMateria,
-        this.bbiRecargarMaterias});
+        this.ccmnuDuplicarPago});
         this.bmPlanPago.MainMenu = this.barPlanPago;
         this.bmPlanPago.MaxItemId = 8;
         this.bmPlanPago.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
@@ -421,7 +418,7 @@ partial class EnrollmentWizardForm
         this.sbdcMaterias.CausesValidation = false;
         this.sbdcMaterias.Dock = System.Windows.Forms.DockStyle.Top;
         this.sbdcMaterias.Location = new System.Drawing.Point(0, 0);
-        this.sbdcMaterias.Manager = this.bmPlanPago;
+        this.sbdcMaterias.Manager = this.bmMaterias;
         this.sbdcMaterias.Name = StringResources.Get(87190448);
         this.sbdcMaterias.Size = new System.Drawing.Size(877, 32);
         this.sbdcMaterias.Text = StringResources.Get(87190448);
@@ -1403,9 +1400,13 @@ partial class EnrollmentWizardForm
         this.bmMaterias.DockControls.Add(this.barDockControlMatBottom);
         this.bmMaterias.DockControls.Add(this.barDockControlMatLeft);
         this.bmMaterias.DockControls.Add(this.barDockControlMatRight);
+        this.bmMaterias.DockControls.Add(this.sbdcMaterias);
         this.bmMaterias.Form = this;
+        this.bmMaterias.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+        this.bbiAgregarMateria,
+        this.bbiRecargarMaterias});
         this.bmMaterias.MainMenu = this.barMaterias;
-        this.bmMaterias.MaxItemId = 2;
+        this.bmMaterias.MaxItemId = 8;
         // 
         // barMaterias
         // 
