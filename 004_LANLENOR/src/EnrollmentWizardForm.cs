@@ -210,11 +210,12 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
 
     /// <summary>
     /// wpPlanEstudios has AllowNext set to false, so picking a plan in the panel is the only way
-    /// forward from that page. Forward handling on wpMaterias still depends on the last value of
-    /// gbActualizo.
+    /// forward from that page. gbActualizo is set first so that wpMaterias runs its forward
+    /// handling.
     /// </summary>
     private void wucCarreraPeriodo_SelectionChanged(object sender, EventArgs e)
     {
+        gbActualizo = true;
         wizMatricula.SelectedPage = wpMaterias;
     }
 
