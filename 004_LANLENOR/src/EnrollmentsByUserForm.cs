@@ -60,8 +60,8 @@ public sealed class EnrollmentsByUserForm : AppBase.XtraFormRibbonBase
         int intPersonalID;
         // A null group selection converts to 0, so intOpE is never null here.
         intOpE = Convert.ToInt16(this.lkeGrupoEscolar.EditValue);
-        // The ID is parsed as Int16, so it must lie between -32768 and 32767.
-        intPersonalID = Convert.ToInt16(Convert.ToString(this.btnPersonal.Tag).Trim() == string.Empty ? StringResources.Get(87229859) : Convert.ToString(this.btnPersonal.Tag).Trim());
+        // The ID is parsed as Int32, matching the type of intPersonalID.
+        intPersonalID = Convert.ToInt32(Convert.ToString(this.btnPersonal.Tag).Trim() == string.Empty ? StringResources.Get(87229859) : Convert.ToString(this.btnPersonal.Tag).Trim());
         List<ENTGetMatriculasPorUsuario_Result> lista;
         DateTime? FechaInicial = null;
         DateTime? FechaFinal = null;
