@@ -285,10 +285,8 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                // This assumes the exception wraps an inner one. If InnerException is null, this
-                // line throws again from inside the catch, and the caller gets that exception
-                // instead of false.
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                // The inner exception's message is recorded when there is one, else the exception's own.
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
                 return false;
             }
         }
@@ -381,9 +379,8 @@ namespace AppNeg
                 }
                 catch (Exception ex)
                 {
-                    // As in the transaction method, this depends on a non-null InnerException. The
-                    // context is disposed on this path too, before false is returned.
-                    appSession.ErrorMsg.Add(ex.InnerException.Message);
+                    // As in the transaction method; the context is disposed on this path too, before false is returned.
+                    appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
                     db.Dispose();
                     return false;
                 }

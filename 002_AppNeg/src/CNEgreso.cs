@@ -43,7 +43,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                this.appSession.ErrorMsg.Add(ex.InnerException.Message);
+                this.appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
                 lbRetorno = false;
             }
             return lbRetorno;
@@ -320,7 +320,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
                 lbRetorno = false;
             }
 
@@ -422,7 +422,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
                 lbRetorno = false;
             }
 
@@ -1146,7 +1146,7 @@ namespace AppNeg
             }
             catch (Exception ex)
             {
-                appSession.ErrorMsg.Add(ex.InnerException.Message);
+                appSession.ErrorMsg.Add(ex.InnerException == null ? ex.Message : ex.InnerException.Message);
                 lbRetorno = false;
             }
 

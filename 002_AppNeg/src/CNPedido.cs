@@ -228,7 +228,7 @@ namespace AppNeg
             }
             catch (Exception _Exception)
             {
-                appSession.ErrorMsg.Add(_Exception.InnerException.Message);
+                appSession.ErrorMsg.Add(_Exception.InnerException == null ? _Exception.Message : _Exception.InnerException.Message);
 
                 return false;
             }
@@ -248,7 +248,7 @@ namespace AppNeg
             }
             catch (Exception _Exception)
             {
-                appSession.ErrorMsg.Add(_Exception.InnerException.Message);
+                appSession.ErrorMsg.Add(_Exception.InnerException == null ? _Exception.Message : _Exception.InnerException.Message);
 
                 return false;
             }

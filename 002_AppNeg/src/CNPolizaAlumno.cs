@@ -56,7 +56,7 @@ namespace AppNeg
             }
             catch (Exception wkEx)
             {
-                appSession.ErrorMsg.Add(wkEx.InnerException.Message);
+                appSession.ErrorMsg.Add(wkEx.InnerException == null ? wkEx.Message : wkEx.InnerException.Message);
                 return false;
             }            
         }
@@ -121,7 +121,7 @@ namespace AppNeg
                 }
                 catch (Exception wkEx)
                 {
-                    appSession.ErrorMsg.Add(wkEx.InnerException.Message);
+                    appSession.ErrorMsg.Add(wkEx.InnerException == null ? wkEx.Message : wkEx.InnerException.Message);
                     return false;
                 }
             }
