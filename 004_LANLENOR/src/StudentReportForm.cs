@@ -140,10 +140,10 @@ public sealed class StudentReportForm : XtraFormRibbonBase
             }
             else
             {
-                // The threshold is 100 minus the configured percentage. For example, a setting of
-                // 30 gives 70, and only a student whose value is above 70 (71 or more) gets the
-                // failing remark.
-                var L_obtenerPorcentajeInasitenciasDesdeConfiguracion = 100 - Convert.ToInt32(L_cnsistema.cgPorcentajeInasistencias);
+                // The threshold is the configured absence percentage. For example, with a setting
+                // of 30 only a student whose value is above 30 (31 or more) gets the failing
+                // remark.
+                var L_obtenerPorcentajeInasitenciasDesdeConfiguracion = Convert.ToInt32(L_cnsistema.cgPorcentajeInasistencias);
 
                 var Lasistencias = l_asistencias.Where(l => l.AlumnoID == l_alumnos_matriculados[i].AlumnoID).ToList();
                 if (Lasistencias.Count > 0)

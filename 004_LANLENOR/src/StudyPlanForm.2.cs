@@ -239,10 +239,10 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
                     else
                     {
                         var pNegSistema = new CNSistema(WinAppSession.pAppSession);
-                        // The threshold is 100 minus the configured setting. For example, a
-                        // setting of 30 gives 70: a value of 75 is marked, and exactly 70 is not,
+                        // The threshold is the configured absence setting. For example, a
+                        // setting of 30: a value of 35 is marked, and exactly 30 is not,
                         // because the test is strictly greater.
-                        var PorcentajeMaximoInasistencias = 100 - Convert.ToInt32(pNegSistema.cgPorcentajeInasistencias);
+                        var PorcentajeMaximoInasistencias = Convert.ToInt32(pNegSistema.cgPorcentajeInasistencias);
                         // Only the first matching record is read. A student with no attendance
                         // record keeps an empty mark.
                         var asistenciaPaso = Enumerable.ToList(listRegistroAsistencias.Where(a => a.AlumnoID.Equals(student.AlumnoID)));
