@@ -97,9 +97,14 @@ public sealed class AgendaRoomEditor : XtraUserControlBase
         {
             XtraMessageBox.Show("Actuaización exitosa.", "Agenda", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+        else
+        {
+            XtraMessageBox.Show("No se ha podido actualizar el aula de la sesión.", "Agenda", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return;
+        }
 
 
-        // Runs whether or not the update succeeded; the control must sit directly inside a
+        // Runs once the update succeeded; the control must sit directly inside a
         // FlyoutDialog.
         System.Windows.Forms.Form dialog = (base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
         dialog.DialogResult = System.Windows.Forms.DialogResult.OK;

@@ -73,9 +73,14 @@ public sealed class RoomAssignmentControl : XtraUserControlBase
         {
             XtraMessageBox.Show("Los datos se guardaron correctamente.", "Hora Agendada", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+        else
+        {
+            XtraMessageBox.Show("No se ha podido actualizar el aula de la sesión.", "Hora Agendada", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return;
+        }
 
 
-        // Runs whether or not the update succeeded; the control must sit directly inside a
+        // Runs once the update succeeded; the control must sit directly inside a
         // FlyoutDialog, otherwise the cast gives null.
         Form frmFlyout = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         frmFlyout.DialogResult = DialogResult.OK;
