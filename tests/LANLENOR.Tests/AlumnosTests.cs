@@ -234,6 +234,21 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LaCarreraDelAlumnoSinComentarioSeGraba()
+        {
+            var alumno = mlGrabarAlumno();
+            var carrera = mlCarrera();
+            mlMatricula(alumno.AlumnoID, carrera, "COC-A");
+            var cn = new CNAlumnoCarrera(BaseDatosLocal.Sesion());
+
+            var fila = cn.ObtenerCarrerasAlumno(alumno.AlumnoID, carrera, string.Empty).Single();
+            fila.Comentario = null;
+            fila.NroTotalCreditos = 80;
+            Assert.True(cn.mpGrabarAlumnoCarrera(fila, CNEnumeraciones.enModoEdicion.enModificacion));
+            Assert.Equal(80, cn.ObtenerCarrerasAlumno(alumno.AlumnoID, carrera, string.Empty).Single().NroTotalCreditos);
+        }
+
+        [Fact]
         public void LosGruposTerminadosSonLosDelUltimoSemestreDelPlanEnUnPeriodoCerrado()
         {
             var carrera = mlCarrera();

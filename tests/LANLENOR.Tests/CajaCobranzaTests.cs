@@ -640,6 +640,19 @@ namespace LANLENOR.Tests
             Assert.Equal("NO", guardada.SunatFactuElectSN);
         }
 
+        [Fact]
+        public void UnaSerieConFacturacionElectronicaEnYPideLosDatosDeSunat()
+        {
+            AppSession sesion = mlSesion(0);
+            short cajaID = mlCrearCaja();
+            CNCaja cnCaja = new CNCaja(sesion);
+            var serie = new ENTGetCajaTipoDocumento_Result { CajaID = cajaID, TipoDocumentoID = mlTipoDocumento(), SerieDoc = "F" + mlUnico(3), SunatFactuElectSN = "Y" };
+
+            Assert.False(cnCaja.mpGrabarCajaTipoDocSerie(serie));
+            Assert.Contains("Ingrese un Sunat RUC", sesion.ErrorMsg);
+            Assert.Empty(cnCaja.mpObtenerCajaTiposDocumentosSeries(cajaID, (short)serie.TipoDocumentoID, string.Empty));
+        }
+
         #endregion
     }
 }

@@ -128,6 +128,24 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LaListaLeidaSeEditaYSeGrabaAunqueUnaSesionNoTengaMotivo()
+        {
+            var cn = new CNFeriado(BaseDatosLocal.Sesion());
+            DateTime dia = mlFechaUnica();
+
+            // Como la grilla: se agrega a la lista que devuelve la lectura una sesión sin motivo, y luego se la edita ahí mismo.
+            var filas = cn.mpObtenerFeriadosXRangoFechas(dia, dia);
+            filas.Add(new ENTFeriado { FechaFeriado = dia, SesionID = 1, EstadoSesionID = 1 });
+            Assert.True(cn.mpGrabarFeriadoList(filas, CNEnumeraciones.enModoEdicion.Agregar, default(CNEnumeraciones.enProcesos)));
+            filas = cn.mpObtenerFeriadosXRangoFechas(dia, dia);
+            filas.Single(f => f.SesionID == 1).MotivoFeriado = "paro";
+            Assert.True(cn.mpGrabarFeriadoList(filas, CNEnumeraciones.enModoEdicion.Modificar, default(CNEnumeraciones.enProcesos)));
+
+            Assert.Equal("PARO", cn.mpObtenerFeriadosXFecha(dia).Single(f => f.SesionID == 1).MotivoFeriado);
+            Assert.True(cn.mlEliminarFeriado(dia, default(CNEnumeraciones.enProcesos)));
+        }
+
+        [Fact]
         public void LosTurnosSeGrabanContraLosLeidosYSeCambianSusHoras()
         {
             var cn = new CNTurno(BaseDatosLocal.Sesion());
@@ -321,6 +339,17 @@ namespace LANLENOR.Tests
             Assert.Equal(new[] { "01" }, CNUbigeo.mpObtenerProvincias(pais.PaisID, "15").Select(p => p.ProvinciaID).ToArray());
             Assert.Equal(new[] { "LIMA", "MIRAFLORES", "SAN ISIDRO" }, CNUbigeo.mpObtenerDistritos(pais.PaisID, "15", "01").Select(d => d.DistritoNombre).ToArray());
             Assert.Equal("LIMA - LIMA - SAN ISIDRO", CNFunciones.mpDevolverDescripcionUbigeoCompleto("1150131"));
+        }
+
+        // Como el reporte de padres y tutor (CNReportes.15): el departamento, la provincia y el distrito del código completo.
+        [Fact]
+        public void LaDescripcionDelUbigeoPorColumnaDaDepartamentoProvinciaYDistrito()
+        {
+            var cn = new CNFunciones(BaseDatosLocal.Sesion());
+
+            Assert.Equal("LIMA", cn.mpDevolverDescripcionUbigeo(Constantes.ColumnaDepartamentoUbigeo, "1150122"));
+            Assert.Equal("LIMA", cn.mpDevolverDescripcionUbigeo(Constantes.ColumnaProvinciaUbigeo, "1150122"));
+            Assert.Equal("MIRAFLORES", cn.mpDevolverDescripcionUbigeo(Constantes.ColumnaDistritoUbigeo, "1150122"));
         }
 
         // Las pantallas piden muchas listas por el nombre que les dio otra generación (Almacen, Sucursal,

@@ -302,6 +302,25 @@ namespace LANLENOR.Tests
             Assert.Equal(2, sesion.ErrorMsg.Count);
         }
 
+        [Fact]
+        public void AlModificarUnPlanQueNoEsPorDefectoElPorDefectoSeConserva()
+        {
+            string codigo = mlCodigo();
+            var sesion = BaseDatosLocal.Sesion();
+            var cnPlan = new CNPlanCurricular(sesion);
+            Assert.True(cnPlan.mpGrabarPlanCurricular(new ENTPlanCurricular { NombrePlanCurricular = "DEFECTO " + codigo, Abreviatura = codigo,
+                FechaHabilitacion = DateTime.Today, EstadoID = "A", XDefecto = true }, CNEnumeraciones.enProcesos.Alta), string.Join(" ", sesion.ErrorMsg));
+            short porDefecto = cnPlan.mpObtenerPlanCurricularXDefecto();
+            short otro = mlPlanCurricular("OTRO " + codigo);
+
+            // Como PlanCurricularEditor: solo se renombra el otro plan, que sigue sin ser el por defecto.
+            Assert.True(cnPlan.mpGrabarPlanCurricular(new ENTPlanCurricular { PlanCurricularID = otro, NombrePlanCurricular = "OTRO RENOMBRADO " + codigo,
+                Abreviatura = codigo, FechaHabilitacion = DateTime.Today, EstadoID = "A", XDefecto = false },
+                CNEnumeraciones.enProcesos.LANLENOR_Nomenclaturas_PlanCurricular_Modificar), string.Join(" ", sesion.ErrorMsg));
+
+            Assert.Equal(porDefecto, cnPlan.mpObtenerPlanCurricularXDefecto());
+        }
+
         #endregion
 
         #region Materias, temas e indicadores de competencia

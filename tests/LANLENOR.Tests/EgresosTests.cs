@@ -209,6 +209,21 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void ElIgvDeUnaFacturaDeEgresoEsElDieciochoPorCientoDeSuBase()
+        {
+            AppSession sesion = mlSesionConCaja();
+            int egresoID = mlEgresoPagado(sesion, out short tipoDoc, out ENTProveedorCliente proveedor, 118m);
+            // Factura (type 3) is the only type whose IGV the list recomputes, with the configured 18 (00081).
+            BaseDatosLocal.Ejecutar("UPDATE dbo.Egreso SET TipoDocumentoID = 3 WHERE EgresoID = {0} RETURNING 1", egresoID);
+
+            var fila = new CNReportes(sesion).mpObtenerEgresosDetalladosPorFecha(string.Empty, DateTime.Today, DateTime.Today, 0,
+                sesion.SucursalID, 0, sesion.CajaID, string.Empty, string.Empty, 0, CNEnumeraciones.enOrdenReproteEgresoDetallado.Ninguno)
+                .Single(x => x.EgresoID == egresoID);
+
+            Assert.Equal(18m, fila.MontoIgv);
+        }
+
+        [Fact]
         public void UnaNotaDeCreditoEmitidaNoSeAnula()
         {
             AppSession sesion = mlSesionConCaja();
@@ -469,6 +484,25 @@ namespace LANLENOR.Tests
             Assert.Equal(200m, diario.Single(x => x.NombreCuenta == nombreCaja).Debe);
             Assert.Equal(100m, diario.Single(x => x.NombreCuenta == nombrePensiones).Haber);
             Assert.Equal(2, new CNReportes(sesion).mpObtenerDatosLibroMayor(diario, 1).Count);
+        }
+
+        [Fact]
+        public void ElMayorSeArmaConElDiarioCompletoDeUnaVentaConSuFilaDeCierre()
+        {
+            AppSession sesion = mlSesionConCaja();
+            short tipoDoc = mlTipoDocumento(sesion);
+            DateTime fecha = new DateTime(2040, 1, 1).AddDays(new Random().Next(0, 20000));
+            string nombreCaja = "Caja " + mlCodigo(), nombrePensiones = "Pensiones " + mlCodigo();
+            int caja = mlCuenta(nombreCaja), pensiones = mlCuenta(nombrePensiones);
+            mlCombinacion(sesion, tipoDoc, caja, pensiones);
+            mlIngreso(sesion, tipoDoc, "6", 200m, pensiones, fecha);
+            var cnReportes = new CNReportes(sesion);
+
+            // The whole journal, as PzForm passes it: with the closing row of the sale, which has no account code.
+            List<ENTLibroDiario> diario = cnReportes.mpObtenerDatosLibroDiario("Venta", fecha, fecha);
+            Assert.Contains(diario, x => x.RegAsientoFinal && x.CodCuenta == null);
+
+            Assert.Equal(new[] { nombreCaja, nombrePensiones }, cnReportes.mpObtenerDatosLibroMayor(diario, 1).Select(x => x.NombreCuenta).OrderBy(x => x));
         }
 
         [Fact]

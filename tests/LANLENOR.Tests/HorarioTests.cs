@@ -457,7 +457,7 @@ namespace LANLENOR.Tests
             Assert.Equal(new[] { "ALVA PAREDES ANA", "ZEVALLOS PAREDES ANA" }, detalle.Select(d => d.NombresCompletosAlumno).ToArray());
             Assert.Equal(new[] { 1, 2 }, detalle.Select(d => d.Orden).ToArray());
             Assert.Equal(2, cn.mpObtenerPracticasCampoXAlumnoID(ana).Concat(cn.mpObtenerPracticasCampoXAlumnoID(luis)).Count(p => p.PracticaCampoID == practica.PracticaCampoID));
-            Assert.All(cn.mpObtenerPracticasCampoSinAgrupar(g.PeriodoID, 1, g.CarreraID, (byte)g.TurnoID, "A"), p => Assert.Equal(31, p.Promedio));
+            Assert.All(cn.mpObtenerPracticasCampoSinAgrupar(g.PeriodoID, 1, g.CarreraID, (byte)g.TurnoID, "A"), p => Assert.Equal(16, p.Promedio));
 
             // Cierre: horas reales y monto; cerrada no se borra ni se le quitan o cambian alumnos.
             Assert.True(cn.mpGrabarPracticaCampoEstadoUpdate(new ENTPracticaCampo { PracticaCampoID = practica.PracticaCampoID, TotalHorasReal = 5, HoraInicio = g.Inicio.AddHours(7), HoraFin = g.Inicio.AddHours(12), TotalAPagar = 75 }));

@@ -438,6 +438,27 @@ namespace LANLENOR.Tests
             Assert.Equal("Rechazada", lista.Single(x => x.AlumnoID == rechazante.AlumnoID).EstadoCertificadoPoliza);
         }
 
+        [Fact]
+        public void LaListaDeRegularesYRetiradosTraeAlRetiradoYNoAlAnulado()
+        {
+            var sesion = mlSesion();
+            short periodo = mlPeriodo(), carrera = mlCarrera("02");
+            int plan = mlGrupo(periodo, carrera, "1", mlMateria("BAR Y COCTELERIA", "C"));
+            var regular = mlAlumno();
+            var retirado = mlAlumno();
+            var anulado = mlAlumno();
+            mlMatricular(sesion, regular.AlumnoID, periodo, carrera, plan, "1");
+            int matRetirado = mlMatricular(sesion, retirado.AlumnoID, periodo, carrera, plan, "1");
+            int matAnulado = mlMatricular(sesion, anulado.AlumnoID, periodo, carrera, plan, "1");
+            // Retirado '2' y anulado '3' (enEstadoMatriculaBD).
+            BaseDatosLocal.Ejecutar("UPDATE dbo.Matricula SET EstadoID = CASE WHEN MatriculaID = {0} THEN '2' ELSE '3' END " +
+                "WHERE MatriculaID IN ({0}, {1}) RETURNING MatriculaID", matRetirado, matAnulado);
+
+            var lista = new CNMatricula(sesion).mpTraerListaAlumnosMatricula(periodo, 1, carrera, 0, 1, "1", CNEnumeraciones.enEstadoMatricula.enRegularesRetirados);
+
+            Assert.Equal(new[] { regular.AlumnoID, retirado.AlumnoID }.OrderBy(x => x), lista.Select(x => x.AlumnoID).OrderBy(x => x));
+        }
+
         #endregion
 
         #region Nómina oficial de matrícula

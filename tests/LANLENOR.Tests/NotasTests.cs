@@ -364,7 +364,8 @@ namespace LANLENOR.Tests
             // Las de un alumno: solo las suyas.
             var delAlumno = new CNReportes(s).mpObtenerNotasAlumnosAlumnoYGrupoGen(g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID,
                 g.Alumnos[1], 0, null, CNEnumeraciones.enTipoReporte.enReportePorAlumno);
-            Assert.Equal(16m, delAlumno.Single().NotaCargada);
+            Assert.Equal(16m, delAlumno.Single(f => f.TipoCriterioID == "P").NotaCargada);
+            Assert.Equal(0m, delAlumno.Single(f => f.TipoCriterioID == "E").NotaCargada);
         }
 
         [Fact]
