@@ -65,10 +65,9 @@ namespace AppNeg
         public List<ENTGetPracticaCampo_Result> mpObtenerPracticasCampoSinAgrupar(short _PeriodoID, byte _SemestreID, short _CarreraID, byte _TurnoID, string _SeccionID) {
             BDSIAEntities oDatos = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             List<ENTGetPracticaCampo_Result> Listar = oDatos.uspGetPracticaCampo(0, _PeriodoID, _SemestreID, _CarreraID, _TurnoID, _SeccionID, 0, null, null, string.Empty, appSession.CodEmpresa).ToList().Adapt<List<ENTGetPracticaCampo_Result>>();
-            // This is one row per PracticaCampoID, ordered by ID. It is not used for the average
-            // below.
+            // One row per PracticaCampoID, ordered by ID: the sessions whose average is filled in below.
             List<ENTGetPracticaCampo_Result> aux = Listar.GroupBy(x => new { x.PracticaCampoID }).Select(x => x.FirstOrDefault()).OrderBy(x => x.PracticaCampoID).ToList();
-            foreach (ENTGetPracticaCampo_Result item in Listar.GroupBy(x => new { x.PracticaCampoID }).Select(x => x.FirstOrDefault()).OrderBy(x => x.PracticaCampoID).ToList()) {
+            foreach (ENTGetPracticaCampo_Result item in aux) {
                 // The divisor is the row count of this session, one row per student. For example,
                 // if session 1 has grades 14 and 16, the value is 30 / 2 = 15. Sum skips null grades.
                 decimal promedio = Convert.ToDecimal( Listar.Where(x => x.PracticaCampoID == item.PracticaCampoID).Sum(x => x.Nota)) / Listar.Count(x => x.PracticaCampoID == item.PracticaCampoID);
