@@ -213,7 +213,7 @@ public sealed class EventsForm : XtraFormRibbonInit
         ListEventosAll.Clear();
         var _evento = new CNEvento(WinAppSession.pAppSession);
         List<ENTGetEventosAll_Result> ListEvento = new List<ENTGetEventosAll_Result>();
-        if (this._tipoEvento == CNEnumeraciones.enTiposEvento.mmsg_comunicado)
+        if (this._tipoEvento == CNEnumeraciones.enTiposEvento.mmsg_video)
         {
             ListEvento = _evento.mpObtenerEventosAll(0, "mmsg_video");
         }
@@ -357,13 +357,16 @@ public sealed class EventsForm : XtraFormRibbonInit
         SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption("Por favor, Espere...");
         SplashScreenManager.Default.SetWaitFormDescription("Cargando Vista Previa");
+        try
+        {
 
 
 
-        // Both previews are cleared first so that a post without a thumbnail or PDF does not keep
-        // showing the previous post's.
+        // The previews are cleared first so that a post without a thumbnail or full file does not
+        // keep showing the previous post's.
         pdvDocumentoPreview.CloseDocument();
         pceImagenMini.Image = null;
+        pceDocumentoFull.Image = null;
 
         if (entVerEvento.UrlArchivoMini != null)
         {
@@ -379,6 +382,7 @@ public sealed class EventsForm : XtraFormRibbonInit
             // A full file first goes to the picture editor with the PDF viewer hidden. The branch
             // below swaps the two only when the file is a PDF.
             pdvDocumentoPreview.Visible = false;
+            pceDocumentoFull.Visible = true;
         }
 
         var path = WinAppSession.pAppSession.UrlStorage + entVerEvento.UrlArchivoFull;
@@ -409,7 +413,16 @@ public sealed class EventsForm : XtraFormRibbonInit
         entNotificacionList.Add(entVerEvento);
         grvVerEventos.DataSource = entNotificacionList;
 
-        SplashScreenManager.CloseForm();
+        }
+        catch (Exception ex)
+        {
+            SplashScreenManager.CloseForm(false);
+            XtraMessageBox.Show((ex.InnerException == null ? ex.Message : ex.InnerException.Message), "Atención!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+        finally
+        {
+            SplashScreenManager.CloseForm(false);
+        }
 
         // VerEvento
         nbgNavFrame.SelectedPage = nbpVerEvento;
