@@ -371,7 +371,7 @@ public sealed class ExpenseDetailControl : XtraUserControlBase
     {
         // An empty value would make Convert.ToInt16 throw, so nothing changes until a type is
         // chosen.
-        if (cboDocumentType.EditValue.ToString() == String.Empty)
+        if (Convert.ToString(cboDocumentType.EditValue) == String.Empty)
         {
             return;
         }
