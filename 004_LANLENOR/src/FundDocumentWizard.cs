@@ -74,8 +74,10 @@ public sealed partial class FundDocumentWizard : XtraFormSimpleBase
             docu.BancoID = Convert.ToString(this.fondo.BancoID);
             docu.SerieDocumento = this.txtSerie.Text.Trim();
 
-            // Stores the whole cell text, series prefix included, as the document number.
-            docu.NroDocumento = Convert.ToString(this.dgvRegistro.Rows[i1].Cells["colCheque"].Value).Trim();
+            // Stores only the number that follows the series prefix as the document number.
+            string sCheque = Convert.ToString(this.dgvRegistro.Rows[i1].Cells["colCheque"].Value).Trim();
+            int iSep = sCheque.LastIndexOf(" - ");
+            docu.NroDocumento = (iSep < 0 ? sCheque : sCheque.Substring(iSep + 3)).Trim();
             arrayDocu.Add(docu);
         }
 
