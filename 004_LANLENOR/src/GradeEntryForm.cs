@@ -263,7 +263,7 @@ public sealed partial class GradeEntryForm : XtraFormRibbonBase
                     Nodes.Add(Convert.ToString(_Item.TipoCriterioID).Trim(), Convert.ToString(_Item.DescripcionTipoCriterio).Trim()).Tag = _Item;
 
                 // luego generamos los criterios por tipo de criterio configurados
-                foreach (var item in result.Where(a => a.TipoCriterioID == _Item.TipoCriterioID))
+                foreach (var item in result.Where(a => a.UnidadID == _Items.UnidadID && a.TipoCriterioID == _Item.TipoCriterioID))
                 {
                     // Name carries CriterioID and AfterSelect parses it into _CriterioID. Text
                     // comes from OrdenID, so OrdenID 2 shows as "Criterio 2".
