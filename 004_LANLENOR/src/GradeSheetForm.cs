@@ -462,9 +462,11 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
                     //seteamos el valor de las asistencias en la columna %asistencia
                     grdRegistroNotas.Rows[row].Cells["gAsistencias"].Value = asistenciasValor == "&nbsp;" ? "-" : asistenciasValor;
 
-                    // The INH rules apply only when cgDpioCero is "S" and attendance is at or
-                    // below cgPorcentajeInasistencias. Otherwise the calculated grade is kept.
-                    if (cnsistema.cgDpioCero == "S" && Convert.ToInt32(grdRegistroNotas.Rows[row].Cells["gAsistencias"].Value) <= Convert.ToInt32(cnsistema.cgPorcentajeInasistencias))
+                    // The INH rules apply only when cgDpioCero is "S" and attendance is a number at
+                    // or below cgPorcentajeInasistencias. Otherwise (a dash included) the calculated
+                    // grade is kept.
+                    int asistenciaFila;
+                    if (cnsistema.cgDpioCero == "S" && int.TryParse(Convert.ToString(grdRegistroNotas.Rows[row].Cells["gAsistencias"].Value), out asistenciaFila) && asistenciaFila <= Convert.ToInt32(cnsistema.cgPorcentajeInasistencias))
                     {
                         //------ ALUMNOS APT ---------
                         if (lsh[row].CondicionMatriculaID == "S")
@@ -486,9 +488,9 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
                         }
                         else
                         {
-                            // Takes the first record for this course in lsDetalleMat. An estado
-                            // other than "P", or no record at all, gives INH.
-                            var t = lsDetalleMat.Where(x => x.MateriaID == lsMateriasNotas[col].MateriaID).ToList();
+                            // Takes the first record for this student and course in lsDetalleMat.
+                            // An estado other than "P", or no record at all, gives INH.
+                            var t = lsDetalleMat.Where(x => x.AlumnoID == lsh[row].AlumnoID && x.MateriaID == lsMateriasNotas[col].MateriaID).ToList();
                             if (t.Count > 0)
                             {
                                 if (t[0].EstadoMateriaID != "P") //==> ALUMNO NO PROMOVIO
@@ -537,7 +539,9 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
                     reportePlan.TipoMateriaID = lsTipoMateria[0].TipoMateriaID;
                 }
                 reportePlan.EstadoMatriculaID = System.Convert.ToString(grdRegistroNotas.Rows[f].Cells["gEstadoMaticulaID"].Value);
-                reportePlan.PorcentajeAsistencia = System.Convert.ToInt32(grdRegistroNotas.Rows[f].Cells["gAsistencias"].Value);
+                int porcentajeAsistencia;
+                int.TryParse(System.Convert.ToString(grdRegistroNotas.Rows[f].Cells["gAsistencias"].Value), out porcentajeAsistencia);
+                reportePlan.PorcentajeAsistencia = porcentajeAsistencia;
                 reportePlan.CondicionIDMatricula = System.Convert.ToString(grdRegistroNotas.Rows[f].Cells["gcondicionID"].Value);
                 reportePlan.Nota = not;
                 lsReporte.Add(reportePlan);
