@@ -99,6 +99,11 @@ public sealed class GradeUpdateForm : XtraFormSimpleBase
         periodCombo.Enabled = true;
 
         statusTimer.Stop();
+        if (e.Error != null)
+        {
+            XtraMessageBox.Show(e.Error.Message, StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return;
+        }
         XtraMessageBox.Show(StringResources.Get(87516661), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Information);
     }
 
