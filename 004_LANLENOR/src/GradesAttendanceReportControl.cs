@@ -78,8 +78,10 @@ public sealed class GradesAttendanceReportControl : AppBase.XtraUserControlBase
         string seccionId = Convert.ToString(_pENTGetPlanEstudiosPorPeriodo_RresultClase.SeccionID).Trim();
 
         // The wait form is closed just before the preview opens, so the report never shows behind
-        // it. If a data call throws, nothing here closes it.
+        // it. If a data call throws, it is closed before the exception is passed on.
         SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        try
+        {
         SplashScreenManager.Default.SetWaitFormCaption(messages.LoadingData);
         SplashScreenManager.Default.SetWaitFormDescription(messages.LoadingWait);
 
@@ -97,6 +99,12 @@ public sealed class GradesAttendanceReportControl : AppBase.XtraUserControlBase
         SplashScreenManager.CloseForm();
         reportHost.xrm();
         DialogHelper.ShowOverlaySplash(reportHost);
+        }
+        catch
+        {
+            SplashScreenManager.CloseForm(false);
+            throw;
+        }
     }
 
     /// <summary>
@@ -106,6 +114,8 @@ public sealed class GradesAttendanceReportControl : AppBase.XtraUserControlBase
     {
         // The wait form opens over the main form before the attendance query runs.
         SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        try
+        {
         SplashScreenManager.Default.SetWaitFormCaption(messages.LoadingData);
         SplashScreenManager.Default.SetWaitFormDescription(messages.LoadingWait);
 
@@ -134,6 +144,12 @@ public sealed class GradesAttendanceReportControl : AppBase.XtraUserControlBase
         SplashScreenManager.CloseForm();
         reportHost.xrm();
         DialogHelper.ShowOverlaySplash(reportHost);
+        }
+        catch
+        {
+            SplashScreenManager.CloseForm(false);
+            throw;
+        }
     }
 
     #region Dispose
