@@ -51,6 +51,7 @@ public sealed class GroupGradesForm : XtraFormRibbonInit {
         string plan = Convert.ToString(pfBusUFDepAcaGrupoSold.CourseCode).Trim();
 
         SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        try {
 
         SplashScreenManager.Default.SetWaitFormCaption("Obteniendo información ...");
         SplashScreenManager.Default.SetWaitFormDescription("Un momento por favor ...");
@@ -63,8 +64,10 @@ public sealed class GroupGradesForm : XtraFormRibbonInit {
         repNotasXGrupo = new XtraRepNotasXGrupo(WinAppSession.pAppSession);
         repNotasXGrupo.DataSource = listaDetalleNotas;
 
+        } finally {
         // The wait form closes once the data is loaded, before the report is handed to the viewer.
         SplashScreenManager.CloseForm();
+        }
 
         pvVistaPreliminar.mpMostrarReporte(repNotasXGrupo);
     }
