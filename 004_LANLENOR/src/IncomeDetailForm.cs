@@ -253,8 +253,14 @@ public sealed class IncomeDetailForm : AppBase.XtraFormRibbonBase
         CNReportes cNReportes = new CNReportes(WinAppSession.pAppSession);
         CNEmpresa cnEmpresa = new CNEmpresa(WinAppSession.pAppSession);
         short codAgencia = Convert.ToInt16(cboAgencia.EditValue);
-        // This needs a selected cash desk row, because entCaja is read without a null check.
+        // This needs a selected cash desk row. Without one, the user is asked to choose a desk.
         var entCaja = (ENTGetCajasPorSucursal_Result)glueCaja.GetSelectedDataRow();
+        if (entCaja == null)
+        {
+            DevExpress.XtraEditors.XtraMessageBox.Show("Debe Seleccionar una caja", "Alerta",
+                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
+        }
         string codCaja = Convert.ToString(entCaja.CajaID).Trim();
         if (codCaja == string.Empty)
             codCaja = "0";
