@@ -162,7 +162,8 @@ public sealed class IncomeEntryControl : AppBase.XtraUserControlBase
             else
                 txtNumeroDocumento.Enabled = true;
         }
-        txtNumeroDocumento.Enabled = false;
+        else
+            txtNumeroDocumento.Enabled = false;
     }
 
     #region Eventos de Controles
@@ -392,10 +393,13 @@ public sealed class IncomeEntryControl : AppBase.XtraUserControlBase
                 SupplierCustomerControl frm = new SupplierCustomerControl();
                 if (DialogHelper.ShowOverlaySplash(frm) == DialogResult.OK)
                 {                        
-                    // Only the id and name are set here. Document type, number and address keep
-                    // whatever they held before.
+                    // The new client's id, name, document type, number and address replace the
+                    // previous client's.
                     btnCliente.Tag = Convert.ToInt32(frm.SavedRecord.ProveedorClienteID);
                     btnCliente.EditValue = frm.SavedRecord.RazonSocial;                        
+                    this.cboTipoDocCliente.EditValue = frm.SavedRecord.TipoDocumentoID;
+                    this.txtNroDocumento.EditValue = frm.SavedRecord.NroDocumento;
+                    this.txtDireccion.EditValue = frm.SavedRecord.Direccion;
                 }
                 break;
         }
