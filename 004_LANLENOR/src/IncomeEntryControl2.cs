@@ -223,7 +223,10 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
                 this.txtNumeroDoc.Enabled = true;
             }
         }
-        this.txtNumeroDoc.Enabled = false;
+        else
+        {
+            this.txtNumeroDoc.Enabled = false;
+        }
     }
     private void lkBanco_EditValueChanged(object sender, EventArgs e)
     {
