@@ -100,9 +100,14 @@ public sealed class IncrementDecrementDialog : AppBase.XtraFormSimpleBase
             haserror = false;
         }
 
-        // Empty text is replaced by a resource string before conversion. Non-numeric text makes
-        // Convert.ToDecimal throw FormatException. Parsing follows the current culture.
-        decimal val = Convert.ToDecimal(txtMonto.Text.Trim() == string.Empty ? StringResources.Get(87229496) : txtMonto.Text.Trim());
+        // Empty text is replaced by a resource string before conversion. Non-numeric text shows
+        // a warning and the dialog stays open. Parsing follows the current culture.
+        decimal val;
+        if (!decimal.TryParse(txtMonto.Text.Trim() == string.Empty ? StringResources.Get(87229496) : txtMonto.Text.Trim(), out val))
+        {
+            DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.Get(87090312), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
+        }
         if (haserror == true)
         {
             // Zero and negative amounts are rejected for raise and lower. The dialog then stays
