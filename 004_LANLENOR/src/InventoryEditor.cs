@@ -80,8 +80,8 @@ public sealed class InventoryEditor : XtraUserControlBase
         ENTInventario objEnt = new ENTInventario();
         // The hidden ID box is empty only when no ID was loaded, and an empty box is sent as 0.
         objEnt.InventarioID = Convert.ToInt16(txtInventarioID.Text.Trim() == string.Empty ? "0" : txtInventarioID.Text.Trim());
-        // Warehouse IDs above 255 throw here, and nothing in this handler catches it.
-        objEnt.AlmacenID = (Int16)Convert.ToByte(lkpAlmacen.EditValue);
+        // Warehouse IDs outside the Int16 range throw here, and nothing in this handler catches it.
+        objEnt.AlmacenID = Convert.ToInt16(lkpAlmacen.EditValue);
         objEnt.Descripcion = txtDescripcion.Text.Trim();
         objEnt.FechaInventario = dtFecha.DateTime;
         objEnt.SucursalID = Convert.ToInt16(lkpSucursal.EditValue);
