@@ -68,11 +68,11 @@ public sealed class InventoryForm : XtraFormRibbonBase
         // Rows whose EsSerie is null count as non-serial and are kept. The list replaces the
         // designer-bound bsLista as the grid source.
         gridInventarioP.DataSource = lista.Where(a => a.EsSerie == null || a.EsSerie == false).ToList();
-        List<ENTAlmacen> AlmacenesXSucursal = new CNAlmacen(WinAppSession.pAppSession).mpObtenerAlmacenesXSucursal(WinAppSession.pAppSession.SucursalID);
+        List<ENTAlmacen> AlmacenesXSucursal = new CNAlmacen(WinAppSession.pAppSession).mpObtenerAlmacenesXSucursal(lSuc);
         if (AlmacenesXSucursal.Count > 0)
         {
             // Replaces the warehouse passed to the constructor with the first warehouse of the
-            // session's branch, which may differ from lSuc. The constructor value stays only when
+            // branch lSuc. The constructor value stays only when
             // that branch has no warehouses. Convert.ToByte throws OverflowException above 255.
             lMVR = Convert.ToByte(AlmacenesXSucursal[0].AlmacenID);
         }
