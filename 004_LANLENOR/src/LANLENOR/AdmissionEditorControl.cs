@@ -70,9 +70,11 @@ namespace LANLENOR
             } else
             {
 
-                // Binds the caller's own object, so edits are written into it even if the save
-                // fails or the flyout is closed.
-                lst.Add(CurrentAdmission);
+                // Binds a copy, so the caller's object only receives the edits once the save
+                // succeeds.
+                var qCopia = new AppEnt.ENTGetAdmisionAll_Result();
+                mvCopyTo(CurrentAdmission, qCopia);
+                lst.Add(qCopia);
                 sqlEmpresa.DataSource = lst;
 
             }
@@ -109,7 +111,10 @@ namespace LANLENOR
                 // Stopped before closing so no further tick calls EndEdit after the save.
                 tmTimer.Stop();
 
-                this.CurrentAdmission = lst[0];
+                if (this.CurrentAdmission != null)
+                    mvCopyTo(lst[0], this.CurrentAdmission);
+                else
+                    this.CurrentAdmission = lst[0];
 
                 
                 XtraMessageBox.Show("Registro guardado","Admisión / Salida",
@@ -136,6 +141,15 @@ namespace LANLENOR
         private void tmTimer_Tick(object sender, EventArgs e)
         {
             sqlEmpresa.EndEdit();
+        }
+
+        private static void mvCopyTo(ENTGetAdmisionAll_Result src, ENTGetAdmisionAll_Result dst)
+        {
+            foreach (var p in typeof(ENTGetAdmisionAll_Result).GetProperties())
+            {
+                if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0)
+                    p.SetValue(dst, p.GetValue(src, null), null);
+            }
         }
 
         #region Generated Code
