@@ -54,6 +54,10 @@ namespace LANLENOR
 
         private void btnUnificar_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (btnArticuloDestino.Tag == null)
+            {
+                return;
+            }
 
             if (Convert.ToInt32(XtraMessageBox.Show(StringResources.Get(87046943), StringResources.Get(87271399), MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == (int)System.Windows.Forms.DialogResult.Yes)
             {
@@ -64,8 +68,7 @@ namespace LANLENOR
                 CNArticulo ba = new CNArticulo(WinAppSession.pAppSession);
 
 
-                // The target ID comes from the Tag set in the picker; if no target was picked, the
-                // Tag is null and this yields 0.
+                // The target ID comes from the Tag set in the picker.
                 int ArticuloIDDestino = Convert.ToInt32(btnArticuloDestino.Tag);
 
                 List<ENTGetUnificarArticulosValidacion_Result> lstRecetas = ba.mlValidarUnificacionArticulos(article.ArticuloID, ArticuloIDDestino);
