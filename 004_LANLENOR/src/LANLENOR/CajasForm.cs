@@ -109,9 +109,9 @@ namespace LANLENOR
                 if (listaCajasPersonalAsignado
                         .Where(x => x.PersonaID == item.PersonalID).ToList().Count > 0)
                 {
-                    item.PersonaCajaID = listaCajasPersonalAsignado[0].PersonaCajaID;
+                    item.PersonaCajaID = listaCajasPersonalAsignado.First(x => x.PersonaID == item.PersonalID).PersonaCajaID;
                     item.Seleccionado = true;
-                    lbNombreCajero.Text = listaCajasPersonalAsignado[0].NombresCompletosPersona;
+                    lbNombreCajero.Text = listaCajasPersonalAsignado.First(x => x.PersonaID == item.PersonalID).NombresCompletosPersona;
                 }
                 else
                 {
@@ -149,6 +149,12 @@ namespace LANLENOR
             CNCaja ocnCaja = new CNCaja(WinAppSession.pAppSession);
             ENTGetPersonalAll_Result selectedPersonal = (ENTGetPersonalAll_Result)grid_View_Cobradores.GetFocusedRow();
             ENTGetCajasAll_Result selectedCaja = (ENTGetCajasAll_Result)grid_View_CAJA.GetFocusedRow();
+            if (selectedCaja == null)
+            {
+                selectedPersonal.Seleccionado = !selectedPersonal.Seleccionado;
+                gridControl1.RefreshDataSource();
+                return;
+            }
 
             var oCajaPersona = new ENTCajaPersona();
             oCajaPersona.PersonaCajaID = selectedPersonal.PersonaCajaID;
