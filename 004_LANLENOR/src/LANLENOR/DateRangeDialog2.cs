@@ -189,6 +189,7 @@ namespace LANLENOR
             customPanel1.Name = "customPanel1";
             customPanel1.Size = new Size(449, 48);
             customPanel1.TabIndex = 356;
+            btnCancel.DialogResult = DialogResult.Cancel;
             btnCancel.Location = new Point(358, 13);
             btnCancel.Name = "btnCancel";
             btnCancel.Size = new Size(75, 23);
