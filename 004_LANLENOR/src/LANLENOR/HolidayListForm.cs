@@ -109,7 +109,8 @@ namespace LANLENOR
 
         private void dgwLista_DoubleClick(object sender, EventArgs e)
         {
-            var lENT = (ENTGetFeriadoAll_Result)gvVistaSolicitudes.GetFocusedRow();
+            var lENT = gvVistaSolicitudes.GetFocusedRow() as ENTGetFeriadoAll_Result;
+            if (lENT == null) return;
 
             HolidayEditForm vMantContratosCliente = new HolidayEditForm(new ENTFeriado() { FechaFeriado = lENT.FechaFeriado, MotivoFeriado = lENT.MotivoFeriado }, CNEnumeraciones.enModoEdicion.enEditarRegistro);
             if (vMantContratosCliente.ShowDialog() == DialogResult.OK)
