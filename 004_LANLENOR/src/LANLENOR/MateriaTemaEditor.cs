@@ -36,8 +36,9 @@ namespace LANLENOR
             ENTMateriaTema oEntidad = this.buzonEntMateriaTemaBindingSource.DataSource as ENTMateriaTema;
             
             // Only the first character of the selected value is stored as the type; an empty
-            // selection makes Substring throw.
-            oEntidad.TipoTemaID = Convert.ToString(cbMateria.EditValue).Substring(0,1).ToString();
+            // selection stays empty and the business layer reports it.
+            string tipoTema = Convert.ToString(cbMateria.EditValue);
+            oEntidad.TipoTemaID = tipoTema == string.Empty ? string.Empty : tipoTema.Substring(0,1).ToString();
             oEntidad.MateriaID = _fila.MateriaID;
             oEntidad.PlanCurricularID = _fila.PlanCurricularID;
             
