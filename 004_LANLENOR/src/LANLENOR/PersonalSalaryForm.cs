@@ -82,9 +82,15 @@ namespace LANLENOR
             sueldo.PersonalID          = personal.PersonalID;
             sueldo.TipoCondicionID     = Convert.ToString(cbTipoCondicion.EditValue).Trim();
             sueldo.TipoSueldoID        = Convert.ToString(cbTipoSueldo.EditValue).Trim();
-            // Parsed with the current culture. Empty or non-numeric text throws before anything is
-            // saved.
-            sueldo.MontoSueldo         = Convert.ToDecimal(txbMonto.Text);
+            // Parsed with the current culture. Empty or non-numeric text shows a message and nothing
+            // is saved.
+            decimal monto;
+            if (!decimal.TryParse(txbMonto.Text, out monto))
+            {
+                XtraMessageBox.Show("Ingrese un monto válido", "Mantenimiento de Personal", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            sueldo.MontoSueldo         = monto;
 
             if (negocio.mpGrabarSueldoPersonal(sueldo))
             {
