@@ -177,7 +177,7 @@ public sealed class MachineEditor : AppBase.XtraUserControlBase
 
     private void BindBrands()
     {
-        var brands = this.dataTypes.Where(d => d.Descripcion.ToString() != string.Empty).ToList();
+        var brands = this.dataTypes.Where(d => d.TipoID == StringResources.Get(87186308) && d.Descripcion.ToString() != string.Empty).ToList();
         this.saBrands.Properties.DataSource = brands;
         this.saBrands.Properties.DisplayMember = "Descripcion"; //?? Llamado al campo de la tabla.
         this.saBrands.Properties.ValueMember = "TipoDatosID";
