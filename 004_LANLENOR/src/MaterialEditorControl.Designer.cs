@@ -396,7 +396,7 @@ sealed partial class MaterialEditorControl
         // 
         this.txtURL.Location = new System.Drawing.Point(20, 399);
         this.txtURL.Name = StringResources.Get(87074267);
-        this.txtURL.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Lower;
+        this.txtURL.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
         this.txtURL.Properties.NullValuePrompt = StringResources.Get(87074272);
         this.txtURL.Size = new System.Drawing.Size(750, 20);
         this.txtURL.TabIndex = 398;
