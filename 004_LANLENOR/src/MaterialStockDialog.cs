@@ -32,8 +32,7 @@ public sealed class MaterialStockDialog : XtraUserControlBase
 
     private void Cargar(object sender, EventArgs e)
     {
-        // The editor keeps the default 0–100 range, so a CantidadActual outside that range throws
-        // here.
+        // The editor's range covers the Int32 values that Aceptar saves.
         numCantidadStock.Value = Convert.ToDecimal(material.CantidadActual);
     }
 
@@ -166,6 +165,8 @@ public sealed class MaterialStockDialog : XtraUserControlBase
         numCantidadStock.Size = new Size(120, 21);
         numCantidadStock.TabIndex = 386;
         numCantidadStock.TextAlign = HorizontalAlignment.Center;
+        numCantidadStock.Maximum = int.MaxValue;
+        numCantidadStock.Minimum = int.MinValue;
         // 
         // MaterialStockDialog
         // 
