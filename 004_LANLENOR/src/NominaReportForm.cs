@@ -213,6 +213,7 @@ public sealed class NominaReportForm : XtraFormRibbonBase
                 // Setting Checked raises CheckedChanged, which runs
                 // bcShowExcelAlumnosRDNominaB_ItemClick, so declaration B is built as soon as the
                 // data is loaded.
+                biShowExcelAlumnosRDNominaB.Checked = false;
                 biShowExcelAlumnosRDNominaB.Checked = true;
             }
 
@@ -446,7 +447,7 @@ public sealed class NominaReportForm : XtraFormRibbonBase
         workbook.Worksheets[0].Cells["F37"].SetValueFromText(mpoPlanBasicoAux.NombreCarrera);
         workbook.Worksheets[0].Cells["F38"].SetValueFromText(mpoPlanBasicoAux.SemestreID.ToString());
         workbook.Worksheets[0].Cells["F39"].SetValueFromText(mpoPlanBasicoAux.NombreTurno.ToString());
-        workbook.Worksheets[0].Cells["F400"].SetValueFromText(mpoPlanBasicoAux.SeccionID.ToString());
+        workbook.Worksheets[0].Cells["F40"].SetValueFromText(mpoPlanBasicoAux.SeccionID.ToString());
 
         // These dates come from the first roster row and stand for the whole section. That row's
         // FechaInicio and FechaFin must have values, because .Value on an empty nullable throws.
@@ -456,8 +457,8 @@ public sealed class NominaReportForm : XtraFormRibbonBase
             workbook.Worksheets[0].Cells["F45"].SetValueFromText(mpoListaNomina[0].FechaFin.Value.ToShortDateString());
         }
 
-        // Sheet 1's header cells are written only when the roster has more than 30 students.
-        if (mpoListaNomina.Count > 30)
+        // Sheet 1's header cells are written only when the roster has more than 27 students.
+        if (mpoListaNomina.Count > 27)
         {
             workbook.Worksheets[1].Cells["AJ70"].SetValueFromText(loSistema.cgUbigeoProvinciaInstitucion);
             workbook.Worksheets[1].Cells["F30"].SetValueFromText(loSistema.cgUbigeoDistritoInstitucion);
@@ -488,7 +489,7 @@ public sealed class NominaReportForm : XtraFormRibbonBase
             workbook.Worksheets[lnIndexFila2].Cells[lnIndexFila, 1].SetValueFromText(mpoListaNomina[i].CodReferencia);//Código de Referencia
             workbook.Worksheets[lnIndexFila2].Cells[lnIndexFila, 5].SetValueFromText(mpoListaNomina[i].NombresCompletosAlumno);//Alumno
             //Sexo
-            string lsSexo = mpoListaNomina[i].Sexo == "M" ? "MASCULINO" : mpoListaNomina[i].Sexo == "F" ? "M" : string.Empty;
+            string lsSexo = mpoListaNomina[i].Sexo == "M" ? "MASCULINO" : mpoListaNomina[i].Sexo == "F" ? "FEMENINO" : string.Empty;
             workbook.Worksheets[lnIndexFila2].Cells[lnIndexFila, 16].SetValueFromText(lsSexo);
             //Edad
             int lnEdad = CNFunciones.mpCalcularEdad(Convert.ToDateTime(mpoListaNomina[i].FechaNacimiento));
