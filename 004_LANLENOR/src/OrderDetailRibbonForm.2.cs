@@ -200,9 +200,11 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
 				movement.Observaciones = StringLookup.GetString(91674278);
 				movement.SucursalID = WinAppSession.pAppSession.SucursalID;
 
-				// Every movement gets the whole simplified set. For example, 3 orders and 5 detail
-				// rows give 3 movements of 5 lines each, 15 lines in all.
-				foreach (ENTGetPedido_Result detail in simplifiedDetails)
+				// Only the first movement gets the simplified set, so each quantity is recorded once.
+				// For example, 3 orders and 5 detail rows give 3 movements and 5 lines in all. The
+				// other movements carry an empty line list, which the save skips.
+				movement.ENTMovimientoArticuloDetalle = new List<ENTMovimientoArticuloDetalle>();
+				foreach (ENTGetPedido_Result detail in ped == orders[0] ? simplifiedDetails : new List<ENTGetPedido_Result>())
 				{
 					ENTMovimientoArticuloDetalle movementDetail = new ENTMovimientoArticuloDetalle();
 					movementDetail.MovimientoDetalleID = 0;
@@ -217,9 +219,6 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
 					movementDetail.Cantidad = detail.CantReal;
 					movementDetail.Precio = detail.Precio;
 
-					// The list is created only when the first line is added. If the simplified set
-					// is empty, the movement keeps a null detail list.
-					if (movement.ENTMovimientoArticuloDetalle == null) movement.ENTMovimientoArticuloDetalle = new List<ENTMovimientoArticuloDetalle>();
 					movement.ENTMovimientoArticuloDetalle.Add(movementDetail);
 				}
 
