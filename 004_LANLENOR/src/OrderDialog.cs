@@ -81,7 +81,7 @@ public sealed class OrderDialog : XtraFormSimpleBase
 		}
 		orderHeader.TipoPedidoID = System.Convert.ToString(orderTypeId);
 		orderHeader.DescripcionPedido = this.descriptionEdit.Text.Trim();
-		orderHeader.AliasPedido = this.aliasEdit.Text.Trim();
+		orderHeader.AliasPedido = this.aliasCheck.Checked ? this.aliasEdit.Text.Trim() : string.Empty;
 		orderHeader.FechaPedido = this.orderDatePicker.Value;
 		// Joins the date text, a separator and the chosen time, then parses it with the current
 		// culture. If the combo text is not a time, a FormatException is thrown.
