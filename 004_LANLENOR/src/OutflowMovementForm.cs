@@ -618,7 +618,7 @@ public sealed class OutflowMovementForm : AppBase.XtraFormRibbonBase
         this.bbnLimpiar.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("bbnLimpiar.ImageOptions.SvgImage")));
         this.bbnLimpiar.Name = "bbnLimpiar";
         this.bbnLimpiar.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.bbnLimpiar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbnMultiArticulo_ItemClick);
+        this.bbnLimpiar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbnLimpiar_ItemClick);
         // 
         // bbnEliminar
         // 
