@@ -115,7 +115,7 @@ public sealed class PaymentAccountWizard : XtraFormSimpleBase
 
         // The flag is trimmed and then compared case-sensitively with "s". A null selection
         // converts to ID 0.
-        if (lMedioPago.Where(p => p.MedioPagoID == idTipoMedioPagoInicial).ToList()[0].AfectaBanco == "s")
+        if (lMedioPago.Where(p => p.MedioPagoID == idTipoMedioPagoInicial).Select(p => p.AfectaBanco).FirstOrDefault() == "s")
         {
             this.slkBancoChequeInicial.Enabled = true;
             this.slkCtaBCChequeInicial.Enabled = true;
@@ -188,7 +188,7 @@ public sealed class PaymentAccountWizard : XtraFormSimpleBase
             lMedioPago.Add(entMedPag);
         }
 
-        if (lMedioPago.Where(p => p.MedioPagoID == idTipoMedioPagoCierre).ToList()[0].AfectaBanco == "s")
+        if (lMedioPago.Where(p => p.MedioPagoID == idTipoMedioPagoCierre).Select(p => p.AfectaBanco).FirstOrDefault() == "s")
         {
             this.slkBancoChequeCierre.Enabled = true;
             this.slkCtaBCChequeCierre.Enabled = true;
