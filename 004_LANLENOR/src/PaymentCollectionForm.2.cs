@@ -96,7 +96,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             {
                 hayDatosPrevios = true;
                 int planPagoFila = Convert.ToInt32(ldrFila.PlanPagoID);
-                foreach (var x in (detailGrid.DataSource as List<ENTCobranzaDetalle>).Where(DelegateCache.CobranzaDetallePredicate).ToList())
+                foreach (var x in ldsCobranzaDetalle.Where(DelegateCache.CobranzaDetallePredicate).ToList())
                 {
                     if (x.PlanPagoID == planPagoFila)
                     {
@@ -155,7 +155,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         if (sistemaNeg.cgMoraAutomatica == StringResources.Get(87238021))
         {
             // When late fees are limited to one payment type, other types get no fee line.
-            if (sistemaNeg.cgMoraSoloPension == StringResources.Get(87238021) && tipoPagoID != StringResources.Get(87240777)) { return; }
+            if (sistemaNeg.cgMoraSoloPension == StringResources.Get(87238021) && tipoPagoID != StringResources.Get(87240777)) { UpdateBalance(); UpdateTotal(); return; }
             int diasAtraso;
             // Days late are counted from the server date, not the workstation clock. TimeSpan.Days
             // drops any partial day, so due on the 10th and checked on the 13th gives 3. A zero or
@@ -292,7 +292,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             {
                 hayDatosPrevios = true;
                 int planPagoFila = Convert.ToInt32(ldrFila.PlanPagoID);
-                foreach (var x in detailGrid.DataSource as List<ENTCobranzaDetalle>)
+                foreach (var x in ldsCobranzaDetalle)
                 {
                     if (x.PlanPagoID == planPagoFila)
                     {
@@ -348,6 +348,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         {
             if (sistemaNeg.cgMoraSoloPension == StringResources.Get(87238021) && tipoPagoID != StringResources.Get(87240777))
             {
+                detailGrid.RefreshDataSource();
+                UpdateBalance();
+                UpdateTotal();
                 return;
             }
             diasAtraso = (WinAppSession.pAppSession.FechaServer - fechaVencimiento).Days;
@@ -364,7 +367,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                     ldrMora.TasaID = dr.TasaEducativaID;
                     ldrMora.Cantidad = 1;
                     ldrMora.DescripcionPago = dr.NombreTasa + StringResources.Get(87264592) + descripcionPago;
-                    ldrMora.PrecioUnitarioCobranza = montoPagado;
+                    ldrMora.PrecioUnitarioCobranza = vdecMora;
                     ldrMora.MontoAPagarCobranza = vdecMora;
                     ldrMora.MontoPagadoCobranza = vdecMora;
                     ldrMora.NroCuota = nroCuota;
