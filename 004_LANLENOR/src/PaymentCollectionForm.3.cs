@@ -36,7 +36,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase {
             DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.Get(87264334), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return;
          }
-         if (string.IsNullOrEmpty(SerieDoc)) {
+         if (string.IsNullOrEmpty(NroDocActualPago)) {
             DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.Get(87264362), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return;
          }
