@@ -351,12 +351,12 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         oENTIngreso.TipoDocumentoID = Convert.ToInt16(documentTypeCombo.EditValue);
         // The configured percentage must fit in a byte (0–255) or Convert.ToByte throws.
         oENTIngreso.PorIgv = Convert.ToByte(oSistema.cgPorcentajeIGV);
-        oENTIngreso.MontoTotal = Convert.ToDecimal(leftStatusLabel.Text);
         oENTIngreso.DeclaracionPagoID = declarationId;
         if (leftStatusLabel.Text.Trim() == string.Empty)
         {
             leftStatusLabel.Text = StringResources.Get(87229496);
         }
+        oENTIngreso.MontoTotal = Convert.ToDecimal(leftStatusLabel.Text);
         // Both calls take the same total and differ only in the selector, so base and tax always
         // come from one figure.
         oENTIngreso.BaseImponible = oFun.mpDevolverTotalSubtotalIgvDcto((enTotalBaseImponibleIgvDcto)1, Convert.ToDecimal(oENTIngreso.MontoTotal), true);
@@ -517,8 +517,8 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 return;
             }
             // A flag column in the document type data decides whether pendingButton shows. The
-            // value is read from the first row of the view.
-            if (Convert.ToBoolean(vmDataRow.DataView[0].Row[StringResources.Get(87264883)]))
+            // value is read from the selected row.
+            if (Convert.ToBoolean(vmDataRow.Row[StringResources.Get(87264883)]))
             {
                 pendingButton.Visible = true;
                 DocumentNumberEdit.Enabled = false;
