@@ -44,10 +44,10 @@ public sealed partial class PaymentMethodControl : XtraUserControlBase
 
         //verifico si el medio de pago afecta banco
         List<ENTMedioPago> lmIngreso = lIngreso.Where(m => m.MedioPagoID == cMedioPagoIDE).ToList();
-        // Assumes the selected ID exists in the data source. If nothing matches, indexing the
-        // empty list throws. The check is exact and case-sensitive: only a trimmed "SI" enables
+        // If the selected ID is not in the data source, the bank pickers are disabled and
+        // cleared. The check is exact and case-sensitive: only a trimmed "SI" enables
         // the bank pickers.
-        if (lmIngreso[0].AfectaBanco == "SI")
+        if (lmIngreso.Count > 0 && lmIngreso[0].AfectaBanco == "SI")
         {
             cbeBancoIng.Enabled = true;
             cbeCuentaIng.Enabled = true;
@@ -107,7 +107,7 @@ public sealed partial class PaymentMethodControl : XtraUserControlBase
 
         //verifico si el medio de pago afecta banco
         List<ENTMedioPago> lmIngreso = lEgreso.Where(m => m.MedioPagoID == cMedioPagoIDE).ToList();
-        if (lmIngreso[0].AfectaBanco == "SI")
+        if (lmIngreso.Count > 0 && lmIngreso[0].AfectaBanco == "SI")
         {
             cbeBancoEgr.Enabled = true;
             cbeCuentaEgr.Enabled = true;
