@@ -311,7 +311,10 @@ public sealed class PaymentPlanForm : XtraFormSimpleBase
     
     private void tsbPenalizacion_Click(object sender, EventArgs e)
     {
-        RefreshStudentHeader();
+        if (ApplyPenalty())
+        {
+            SavePaymentPlan();
+        }
     }    
     
     private void btnAplicar_Click(object sender, EventArgs e)
