@@ -669,6 +669,7 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 	/// </summary>
 	private void ButtonAccept_Click(object sender, EventArgs e)
 	{
+		StudentPlans.Clear();
 		for (int i = 0; i < gridPlans.Rows.Count; i++)
 		{
 			if (Convert.ToBoolean(gridPlans.Rows[i].Cells[nameof(colSelect)].Value))
@@ -767,8 +768,8 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 			}
 			// The row is ticked so it is included on Accept. It is made read-only so it can't be
 			// unticked or edited afterwards.
-			gridPlans.Rows[gridPlans.CurrentCell.RowIndex].Cells[nameof(colEstado)].Value = StringResources.Get(87235296);
 			gridPlans.Rows[gridPlans.CurrentCell.RowIndex].Cells[nameof(colSelect)].Value = true;
+			gridPlans.Rows[gridPlans.CurrentCell.RowIndex].Cells[nameof(colEstado)].Value = StringResources.Get(87235296);
 			gridPlans.Rows[gridPlans.CurrentCell.RowIndex].DefaultCellStyle.BackColor = Color.Red;
 			gridPlans.Rows[gridPlans.CurrentCell.RowIndex].ReadOnly = true;
 		}
@@ -857,7 +858,7 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		short paymentTypeId = Convert.ToInt16(gridPlans.Rows[rowIndex].Cells[nameof(colTipoPago)].Value);
 		string description = Convert.ToString(gridPlans.Rows[rowIndex].Cells[nameof(colDescripcion)].Value);
 		DateTime dueDate = Convert.ToDateTime(gridPlans.Rows[rowIndex].Cells[nameof(colFechaVencimiento)].Value);
-		byte month = Convert.ToByte(gridPlans.Rows[rowIndex].Cells[nameof(colMes)].Value);
+		byte month = Convert.ToByte((!string.IsNullOrEmpty(Convert.ToString(gridPlans.Rows[rowIndex].Cells[nameof(colMes)].Value))) ? gridPlans.Rows[rowIndex].Cells[nameof(colMes)].Value : dueDate.Month);
 		decimal amount = Convert.ToDecimal(gridPlans.Rows[rowIndex].Cells[nameof(colMonto)].Value);
 		int lastInstallment = 0;
 		// Payment type 1 can't be duplicated. Type 2 gets the number after the highest type-2
@@ -874,7 +875,7 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 			// When no type-2 row exists, lastInstallment stays 0 and dueDate keeps the source
 			// row's date. A type-2 copy then becomes installment 1, one month after the source
 			// date.
-			if (Convert.ToInt16(gridPlans.Rows[i].Cells[nameof(colTipoPago)].Value) == 2 && Convert.ToInt16(gridPlans.Rows[i].Cells[nameof(colNroCuota)].Value) > lastInstallment)
+			if (short.TryParse(Convert.ToString(gridPlans.Rows[i].Cells[nameof(colTipoPago)].Value), out short rowPaymentType) && rowPaymentType == 2 && Convert.ToInt16(gridPlans.Rows[i].Cells[nameof(colNroCuota)].Value) > lastInstallment)
 			{
 				lastInstallment = Convert.ToInt16(gridPlans.Rows[i].Cells[nameof(colNroCuota)].Value);
 				dueDate = Convert.ToDateTime(gridPlans.Rows[i].Cells[nameof(colFechaVencimiento)].Value);
