@@ -362,7 +362,7 @@ public sealed class PaymentPlanTemplateForm : XtraFormSimpleBase
             // the row being copied, so repeated copies keep stepping forward from the newest line.
             DateTime FechaPago = Convert.ToDateTime(ggSEgvwDetalle.Rows[ggSEgvwDetalle.Rows.Count - 1].Cells["fechaPagoPropDataGridViewTextBoxColumn1"].Value == null ? DateTime.Today : ggSEgvwDetalle.Rows[ggSEgvwDetalle.Rows.Count - 1].Cells["fechaPagoPropDataGridViewTextBoxColumn1"].Value);
 
-            byte mesId = Convert.ToByte(ggSEgvwDetalle.Rows[ggSEgvwDetalle.Rows.Count - 1].Cells["mesIDDataGridViewTextBoxColumn1"].Value == null ? DateTime.Today : ggSEgvwDetalle.Rows[ggSEgvwDetalle.Rows.Count - 1].Cells["mesIDDataGridViewTextBoxColumn1"].Value);
+            byte mesId = Convert.ToByte(ggSEgvwDetalle.Rows[ggSEgvwDetalle.Rows.Count - 1].Cells["mesIDDataGridViewTextBoxColumn1"].Value == null ? DateTime.Today.Month : ggSEgvwDetalle.Rows[ggSEgvwDetalle.Rows.Count - 1].Cells["mesIDDataGridViewTextBoxColumn1"].Value);
             // Only fee type "S" moves the date on; other types reuse the last row's date as is.
             // AddMonths clamps to the month's end, so 31 January becomes 28 or 29 February.
             if (sTipo == "S")
