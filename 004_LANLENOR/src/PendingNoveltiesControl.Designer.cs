@@ -45,7 +45,10 @@ public sealed class PendingNoveltiesControl : XtraUserControl
         }
         AppNeg.CNNovedad noveltyService = new AppNeg.CNNovedad(AppBase.WinAppSession.pAppSession);
         AppEnt.ENTNovedadDetalle noveltyDetail = new AppEnt.ENTNovedadDetalle();
-        noveltyDetail.NovedadID = novelties[0].NovedadID;
+        if (novelties.Count > 0)
+        {
+            noveltyDetail.NovedadID = novelties[0].NovedadID;
+        }
         noveltyService.mpGrabarMensajeDetalle(noveltyDetail);
         Form parent = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
         parent.DialogResult = System.Windows.Forms.DialogResult.OK;
