@@ -114,13 +114,13 @@ public sealed class PendingPaymentsControl : XtraUserControlBase
             DocumentViewForm form = new DocumentViewForm(row);
             form.ShowDialog();
         }
-        else if (tag == StringResources.Get(87064392))
+        else if (tag == StringResources.Get(87064392) && row != null)
         {
             // The existing list is cleared and refilled rather than replaced, so a caller already
             // holding it sees the new rows.
             GetSelectedRows().Clear();
-            // Keeps pending rows whose RecursoID differs from the focused row's RecursoID.
-            foreach (var item in GetPendingRows().Where(__ => __.RecursoID != row.RecursoID).ToList())
+            // Keeps pending rows whose DeclaracionPagoID matches the focused row's DeclaracionPagoID.
+            foreach (var item in GetPendingRows().Where(__ => __.DeclaracionPagoID == row.DeclaracionPagoID).ToList())
             {
                 GetSelectedRows().Add(item);
             }
