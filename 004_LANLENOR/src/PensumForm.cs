@@ -131,10 +131,9 @@ public sealed class PensumForm : XtraFormRibbonBase
     /// </summary>
     private void CargarMalla()
     {
-        barButtonItemAgregarMateria.Enabled = true;
-        barButtonItemMencion.Enabled = true;
-
         AppEnt.ENTGetPensunAll_Result rENTGetPensunAll_Result = (AppEnt.ENTGetPensunAll_Result)gridViewPensum.GetFocusedRow();
+        barButtonItemAgregarMateria.Enabled = rENTGetPensunAll_Result != null;
+        barButtonItemMencion.Enabled = rENTGetPensunAll_Result != null;
         if (rENTGetPensunAll_Result != null)
         {
             short pensunID = rENTGetPensunAll_Result.PensunID;
@@ -161,6 +160,8 @@ public sealed class PensumForm : XtraFormRibbonBase
         if (DialogHelper.ShowOverlaySplash(a) == System.Windows.Forms.DialogResult.OK)
         {
             AppEnt.ENTGetPensunAll_Result ent = (AppEnt.ENTGetPensunAll_Result)gridViewPensum.GetFocusedRow();
+            if (ent == null)
+                return;
 
             string idMateria = Convert.ToString(((LookupListControl)a).Subject.MateriaID).Trim();
             string nombreMateria = Convert.ToString(((LookupListControl)a).Subject.NombreMateria).Trim();
@@ -242,7 +243,7 @@ public sealed class PensumForm : XtraFormRibbonBase
         int rowHandle = gridViewMalla.FocusedRowHandle;
         List<AppEnt.ENTGetPensunPorCarreraYSemestre_Result> competence = gridControlMalla.DataSource as List<AppEnt.ENTGetPensunPorCarreraYSemestre_Result>;
 
-        if (competence != null)
+        if (competence != null && gridViewMalla.ViewRowHandleToDataSourceIndex(rowHandle) >= 0)
         {
             // Uses the data-source index rather than the row handle because the view is grouped
             // and sorted.
