@@ -413,6 +413,8 @@ public sealed class PensumForm2 : XtraFormRibbonBase
       {
           AppEnt.ENTGetPensunAll_Result pensunMateria = (AppEnt.ENTGetPensunAll_Result)this.pensumView.GetFocusedRow();
           AppEnt.ENTGetPensunPorCarreraYSemestre_Result materiaSeleccionada = (AppEnt.ENTGetPensunPorCarreraYSemestre_Result)this.planView.GetFocusedRow();
+          if (pensunMateria == null || materiaSeleccionada == null)
+              return;
           int nroSesion = 0;
           CNPlanSesion cNPlanSesion = new CNPlanSesion(WinAppSession.pAppSession);
           List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = cNPlanSesion.mpObtenerSesiones(Convert.ToInt16(pensunMateria.CarreraID), materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, 0);
@@ -545,6 +547,8 @@ public sealed class PensumForm2 : XtraFormRibbonBase
       {
           AppEnt.ENTGetPensunAll_Result pensunMateria = (AppEnt.ENTGetPensunAll_Result)this.pensumView.GetFocusedRow();
           AppEnt.ENTGetPensunPorCarreraYSemestre_Result materiaSeleccionada = (AppEnt.ENTGetPensunPorCarreraYSemestre_Result)this.planView.GetFocusedRow();
+          if (pensunMateria == null || materiaSeleccionada == null)
+              return;
           // The sheet for the whole subject passes 0 where varillas_ItemClick passes the focused
           // session's NroSesion.
           List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = new AppNeg.CNPlanSesion(WinAppSession.pAppSession).mpObtenerSesionesConDetalleReceta(Convert.ToInt16(pensunMateria.CarreraID), materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, 0);
@@ -560,6 +564,8 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           AppEnt.ENTGetPensunAll_Result pensunMateria = (AppEnt.ENTGetPensunAll_Result)this.pensumView.GetFocusedRow();
           AppEnt.ENTGetPensunPorCarreraYSemestre_Result materiaSeleccionada = (AppEnt.ENTGetPensunPorCarreraYSemestre_Result)this.planView.GetFocusedRow();
           AppEnt.ENTGetPlanSesionReceta_Result entGetPlanSesionReceta_Result = (AppEnt.ENTGetPlanSesionReceta_Result)this.sesionView.GetFocusedRow();
+          if (pensunMateria == null || materiaSeleccionada == null || entGetPlanSesionReceta_Result == null)
+              return;
           // Only the focused session's number is used to fetch rows. The other sessions that share
           // the subject are fetched only when their number matches.
           List<AppEnt.ENTGetPlanSesionReceta_Result> ltPlanSesionReceta = new AppNeg.CNPlanSesion(WinAppSession.pAppSession).mpObtenerSesionesConDetalleReceta(Convert.ToInt16(pensunMateria.CarreraID), materiaSeleccionada.MateriaID, WinAppSession.pAppSession.SucursalID, entGetPlanSesionReceta_Result.NroSesion);
