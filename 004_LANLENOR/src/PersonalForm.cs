@@ -169,7 +169,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
         // Button indexes follow designer order: 0 is the dropdown, 1 the glyph button, 2 the Up
         // button.
         if (e.Button.Index == 2) {
-            GenericTableForm moManTablaGenerica = new GenericTableForm(new AppEnt.ENTTablaGenerica() { Identificador = "01", CampoID = string.Empty, Descripcion = this.cboCargo.Text.Trim() }, "ADMINISTRAR CARGOS");
+            GenericTableForm moManTablaGenerica = new GenericTableForm(new AppEnt.ENTTablaGenerica() { Identificador = "01", CampoID = string.Empty, Descripcion = this.cboArea.Text.Trim() }, "ADMINISTRAR CARGOS");
             if (moManTablaGenerica.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 CargarAreas();
             }
@@ -180,12 +180,12 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
         if (e.Button.Index == 1) {
             AppEnt.ENTTablaGenerica mepTablaGenerico = new AppEnt.ENTTablaGenerica();
             mepTablaGenerico.Identificador = "01";
-            mepTablaGenerico.CampoID = Convert.ToString(this.cboCargo.EditValue).Trim();
-            mepTablaGenerico.Descripcion = this.cboCargo.Text.Trim();
+            mepTablaGenerico.CampoID = Convert.ToString(this.cboArea.EditValue).Trim();
+            mepTablaGenerico.Descripcion = this.cboArea.Text.Trim();
             GenericTableForm moManTablaGenerica = new GenericTableForm(mepTablaGenerico, "ADMINISTRAR CARGOS");
             if (moManTablaGenerica.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 CargarAreas();
-                this.cboCargo.EditValue = mepTablaGenerico.CampoID;
+                this.cboArea.EditValue = mepTablaGenerico.CampoID;
             }
         }
     }
@@ -227,9 +227,6 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
             } else {
                 mePersonal.TipoDocumentoID = TipoDocumentoID;
                 mePersonal.NroDocumento = NroDocumento;
-                mePersonal.FechaNacimiento = System.DateTime.Today;
-                mePersonal.FechaEntrada = System.DateTime.Today;
-                mePersonal.EstadoID = "00";
                 this.personalBindingSource.DataSource = mePersonal;
             }
 
