@@ -132,14 +132,14 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
     /// <param name="rolUsuario">Enero del ROL</param>
     private void pfFiltrarPersonalPorRol(short rolUsuario)
     {
-        // This overwrites vAllPersonal with one row per PersonalID, keeping the first. Until the
-        // next LoadData, a role filter matches only the RolUsuario of that kept row, not the
-        // person's other rows.
-        vAllPersonal = vAllPersonal
+        // Rows are matched to the role before one row per PersonalID is kept, so vAllPersonal
+        // keeps every row for later filters.
+        var vPersonalFuente = vAllPersonal
+            .Where(p => rolUsuario == 0 || p.RolUsuario == rolUsuario)
             .GroupBy(a => new { a.PersonalID })
             .Select(a => a.First())
             .ToList();
-        var vPersonalAgrupado = vAllPersonal
+        var vPersonalAgrupado = vPersonalFuente
             .GroupBy(a => new { a.PersonalID, a.ApellidoPaterno, a.ApellidoMaterno })
             .Select(a => a.First())
             .OrderBy(o => o.ApellidoPaterno)
@@ -231,8 +231,8 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
     /// </summary>
     private void mnuEliminar_Click(object sender, EventArgs e)
     {
-        // This is bound to the "Restablecer Password" menu item, yet it deletes the role in
-        // vENTRolSelected. That field must already be set by focusing a role. If the deletion
+        // It deletes the role in vENTRolSelected. That field must already be set by focusing a
+        // role. If the deletion
         // fails, the session's ErrorMsg is shown and nothing reloads.
         if (Convert.ToInt32(XtraMessageBox.Show("¿Está seguro de eliminar el siguiente Rol?", "Eliminar", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == (int)DialogResult.Yes)
         {
@@ -831,7 +831,7 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
         this.mnuReestablecerPassword.Name = "mnuReestablecerPassword";
         this.mnuReestablecerPassword.Size = new System.Drawing.Size(169, 22);
         this.mnuReestablecerPassword.Text = "Restablecer Password";
-        this.mnuReestablecerPassword.Click += new System.EventHandler(this.mnuEliminar_Click);
+        this.mnuReestablecerPassword.Click += new System.EventHandler(this.btnRestablecerPassword_Click);
         // 
         // cmsRol
         // 
