@@ -102,9 +102,9 @@ public sealed class PlanAdicionalControl : XtraUserControlBase
             CNPlanEstudios laCNPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
             ENTPlanEstudios laENTPlanEstudios = new ENTPlanEstudios();
 
-            // Converting to byte first means a period value above 255 throws OverflowException
-            // instead of being stored.
-            laENTPlanEstudios.PeriodoID = Convert.ToInt16(Convert.ToByte(ltxtPeriodo.EditValue));
+            // The period value is converted straight to a 16-bit value, so values above 255
+            // are stored.
+            laENTPlanEstudios.PeriodoID = Convert.ToInt16(ltxtPeriodo.EditValue);
             laENTPlanEstudios.CarreraID = Convert.ToInt16(atxtTemaTrabajoGraduacion.EditValue);
             laENTPlanEstudios.TurnoID = Convert.ToByte(ltxtTurno.EditValue);
             laENTPlanEstudios.SeccionID = Convert.ToString(ltxtSeccion.EditValue).Trim();
