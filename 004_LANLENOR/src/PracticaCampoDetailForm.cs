@@ -151,7 +151,7 @@ public sealed class PracticaCampoDetailForm : XtraFormRibbonBase
                                 var PlanPagos = laPlanPagoAlumnoXGrupo.Where(p => p.AlumnoID == item.AlumnoID).OrderByDescending(p => p.FechaLimite).ToList();
                                 if (PlanPagos.Count > 0)
                                 {
-                                    var laSeleccions = laListaExcluyente.Where(p => p.AlumnoID == item.AlumnoID).ToList();
+                                    var laSeleccions = laListaExcluyente.Where(p => p.AlumnoID == item.AlumnoID && p.PracticaCampoID != practicaCampo.PracticaCampoID).ToList();
                                     if (laSeleccions.Count > 0)
                                     {
                                         item.AsistioSN = "N";
