@@ -34,7 +34,7 @@ public sealed partial class PracticaCampoEdit : AppBase.XtraUserControlBase
 
     private void CalcularTotales()
     {
-        // A failed conversion, such as an empty time, leaves both totals at their previous values.
+        // A failed conversion, such as an empty time, clears both totals.
         try
         {
             decimal MontoXHora = Convert.ToDecimal(txtMontoXHora.EditValue);
@@ -57,6 +57,7 @@ public sealed partial class PracticaCampoEdit : AppBase.XtraUserControlBase
             DateTime horaFin = DateTime.Parse(hora.ToShortTimeString());
 
             TimeSpan diferencia = horaFin.Subtract(horaInicio);
+            if (diferencia < TimeSpan.Zero) diferencia = diferencia.Add(TimeSpan.FromDays(1));
             int TotalHoras = diferencia.Hours;                       //De este obtenemos el total de horas
             TominutoMinutos = diferencia.Minutes;                     //De este obtenemos el total de minutos
 
@@ -67,15 +68,16 @@ public sealed partial class PracticaCampoEdit : AppBase.XtraUserControlBase
 
             toresultado_redondeado = Math.Round(toTotalMinutosPorMonto + toresultado_MinutosMonto, 2);
 
-            // Hours and minutes are joined as text, so 7 h 30 min shows as 7.30 rather than 7.5.
-            // An end earlier than the start gives text like "-7.-30", which fails to parse, so
-            // neither field is updated.
-            totalaMostrarEnpantalla = Convert.ToDecimal(diferencia.Hours.ToString() + "." + diferencia.Minutes.ToString("00"));
+            // Hours are shown as a decimal fraction, so 7 h 30 min shows as 7.5.
+            // An end earlier than the start is taken as ending on the next day.
+            totalaMostrarEnpantalla = Math.Round(Convert.ToDecimal(diferencia.TotalHours), 2);
             spinTotalHoras.EditValue = totalaMostrarEnpantalla; 
             txtTotalAPagar.EditValue = toresultado_redondeado;
         }
         catch (Exception)
         {
+            spinTotalHoras.EditValue = null;
+            txtTotalAPagar.EditValue = null;
         }
     }
 
@@ -97,8 +99,8 @@ public sealed partial class PracticaCampoEdit : AppBase.XtraUserControlBase
             ENTPracticaCampo.PracticaCampoID = Convert.ToInt32(txtPracticaCampoID.EditValue);
             ENTPracticaCampo.HoraInicio = Convert.ToDateTime(timeHoraInicio.EditValue);
             ENTPracticaCampo.HoraFin = Convert.ToDateTime(timeHoraFin.EditValue);
-            // Stores the displayed hours.minutes value rounded to a whole number, so 7.30 is saved
-            // as 7.
+            // Stores the displayed hours rounded to a whole number, so 7.67 is saved
+            // as 8.
             ENTPracticaCampo.TotalHorasReal = Convert.ToByte(spinTotalHoras.EditValue);
             ENTPracticaCampo.TotalAPagar = Convert.ToDecimal(txtTotalAPagar.EditValue);
 
