@@ -210,8 +210,13 @@ public sealed class ProcedureEditControl : XtraUserControlBase
         obj.AlumnoID = Convert.ToInt32(txtalumno.Text.Trim() == string.Empty ? "0" : txtalumno.Text.Trim());
         obj.TipoDocumentoID = Convert.ToString(cbotipodoc.EditValue);
         obj.SerieDoc = Convert.ToString(txtserie.EditValue).Trim();
-        // Empty text becomes 0. Text that is not numeric makes Convert.ToInt32 throw
-        // FormatException.
+        // Empty text becomes 0. Text that is not numeric shows a warning and nothing is saved.
+        int liNumeroDoc;
+        if (Convert.ToString(txtnumero.EditValue).Trim() != string.Empty && !int.TryParse(Convert.ToString(txtnumero.EditValue).Trim(), out liNumeroDoc))
+        {
+            XtraMessageBox.Show("El número de documento debe ser numérico.", "Aviso del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
+        }
         obj.NumeroDoc = Convert.ToInt32(Convert.ToString(txtnumero.EditValue).Trim() == string.Empty ? "0" : Convert.ToString(txtnumero.EditValue).Trim());
         // Example: serie "B001" and number "45" give "B001-45". An empty number gives "B001-0".
         obj.NroDocumento = obj.SerieDoc + "-" + Convert.ToString(obj.NumeroDoc);
