@@ -230,6 +230,17 @@ public sealed class RecipeForm : AppBase.XtraFormRibbonBase
             string xvPreparacionPreliminar = Convert.ToString(memoCoccion.EditValue);
             string xvCocimiento = Convert.ToString(memoDecoracion.EditValue);
 
+            if (Convert.ToInt32(vViewer.RecetaDetalleID) == 0)
+            {
+                var vListaActual = this.gridViewDetalle.DataSource as List<ENTGetRecetaCabeceraDetalle_Result>;
+                if (vListaActual != null)
+                {
+                    vListaActual.Remove(vViewer);
+                    this.gridControlDetalle.RefreshDataSource();
+                }
+                return;
+            }
+
             bool vDelete = new CNReceta(WinAppSession.pAppSession).mpRecetaDetalleDelete(vViewer.RecetaDetalleID);
 
             if (vDelete)
@@ -367,6 +378,7 @@ public sealed class RecipeForm : AppBase.XtraFormRibbonBase
                         UnidadMedidaID = item.UnidadMedidaID,
                         DescriUnidadMedida = item.DescriUnidadMedida,
                         Precio = item.PrecioXUnidadMedida,
+                        PrecioXUnidadMedida = item.PrecioXUnidadMedida,
                     };
 
                     vLista.Add(nArticulo);
