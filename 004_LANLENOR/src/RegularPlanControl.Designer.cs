@@ -476,7 +476,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         0,
         0,
         0});
-        this.edCantidadMaximaAlumnos.Location = new System.Drawing.Point(20, 415);
+        this.edCantidadMaximaAlumnos.Location = new System.Drawing.Point(262, 415);
         this.edCantidadMaximaAlumnos.Name = "edCantidadMaximaAlumnos";
         this.edCantidadMaximaAlumnos.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -490,7 +490,7 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
         0,
         0,
         0});
-        this.edCantidadMinimaAlumnos.Location = new System.Drawing.Point(262, 415);
+        this.edCantidadMinimaAlumnos.Location = new System.Drawing.Point(20, 415);
         this.edCantidadMinimaAlumnos.Name = "edCantidadMinimaAlumnos";
         this.edCantidadMinimaAlumnos.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
