@@ -89,9 +89,13 @@ public sealed partial class RegularPlanControl : AppBase.XtraUserControlBase
 
         if (vLEntPlan.Count > 0)
         {
-            // The hidden plan id comes from the first semester row and is set only when rows
+            // The hidden plan id comes from the first semester row and is cleared when no rows
             // exist; a blank field saves as 0.
             edPensunID.Text = Convert.ToString(vLEntPlan[0].PensunID);
+        }
+        else
+        {
+            edPensunID.Text = string.Empty;
         }
 
         cbSemPensum.Properties.DataSource = vLEntPlan;
