@@ -148,13 +148,20 @@ public sealed class ReportForm : XtraFormRibbonBase
         //
         // Obtiene datos detallados de la Cobranza.
         //
+        List<ENTGetIngresosDetallados_Result> llCobranza;
         SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
-        SplashScreenManager.Default.SetWaitFormCaption("Obteniendo datos de la cobranza");
-        SplashScreenManager.Default.SetWaitFormDescription("Espere, por favor... ");
-        // The wait form is shown just before this query and closed right after it, so it only
-        // covers the data fetch.
-        List<ENTGetIngresosDetallados_Result> llCobranza = lnReportes.mpObtenerCobranzaDetalladaPorFecha(ldFechaDesde, ldFechaHasta);
-        SplashScreenManager.CloseForm();
+        try
+        {
+            SplashScreenManager.Default.SetWaitFormCaption("Obteniendo datos de la cobranza");
+            SplashScreenManager.Default.SetWaitFormDescription("Espere, por favor... ");
+            // The wait form is shown just before this query and closed right after it, so it only
+            // covers the data fetch.
+            llCobranza = lnReportes.mpObtenerCobranzaDetalladaPorFecha(ldFechaDesde, ldFechaHasta);
+        }
+        finally
+        {
+            SplashScreenManager.CloseForm();
+        }
         //
         // Valida si se obtuvieron registros.
         //
