@@ -105,6 +105,10 @@ public sealed class ReportViewHost : XtraUserControl
         reReporte.SetDisplayMode(DisplayMode.PrintLayout);
         reReporte.ZoomMode = ZoomMode.PageWidth;
         reReporte.RefreshReport();
+
+        //Mostrar en el Panel
+        reReportViewer = reReporte;
+        ResetViewer();
     }
 
     #region "Eventos"
