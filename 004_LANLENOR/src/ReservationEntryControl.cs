@@ -63,11 +63,11 @@ public sealed class ReservationEntryControl : XtraUserControlBase
             return;
         }
 
-        // Dates are compared as short date strings, so two values on the same calendar day are
+        // Dates are compared by calendar day, so an end on the same day as the start or earlier is
         // rejected even if their times differ.
-        if (eReserva.FechaInicio.Value.ToShortDateString() == eReserva.FechaFin.Value.ToShortDateString())
+        if (eReserva.FechaFin.Value.Date <= eReserva.FechaInicio.Value.Date)
         {
-            XtraMessageBox.Show("Fecha Inicio y Fecha Fin de la Reserva deben ser diferentes.", "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            XtraMessageBox.Show("Fecha Fin de la Reserva debe ser posterior a Fecha Inicio.", "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return;
             
         }
