@@ -610,7 +610,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
             foreach (var item2 in lEntMasivos.ToList())
             {
                 item2.MontoTotalVan = ldcTotalAnterior + ldcTotalMes;
-                item2.MontoTotalVienen = ldcTotalMes;
+                item2.MontoTotalVienen = ldcTotalAnterior;
             }
 
         }
