@@ -372,7 +372,7 @@ public sealed class ScheduleExportForm : AppBase.XtraFormRibbonBase
         this.bteImprimir.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87277861))));
         this.bteImprimir.Name = StringResources.Get(87278040);
         this.bteImprimir.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.bteImprimir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bteGuardar);
+        this.bteImprimir.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bteImprimir_ItemClick);
         // 
         // bteXlsx
         // 
@@ -381,7 +381,7 @@ public sealed class ScheduleExportForm : AppBase.XtraFormRibbonBase
         this.bteXlsx.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject(StringResources.Get(87278067))));
         this.bteXlsx.Name = StringResources.Get(87237678);
         this.bteXlsx.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.bteXlsx.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bteImprimir_ItemClick);
+        this.bteXlsx.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bteGuardar);
         // 
         // rpgExportar
         // 
