@@ -298,11 +298,11 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
             }
 
             // Under each teacher there is one child per distinct MateriaID, keyed by that id and
-            // sorted by subject name. Each child's Tag is mentpe, the teacher's first plan detail,
-            // from which mPrCapturarDatos reads PlanEstudiosDetalleID.
+            // sorted by subject name. Each child's Tag is that subject's first plan detail for the
+            // teacher, from which mPrCapturarDatos reads PlanEstudiosDetalleID.
             foreach (var itemMateria in lLstPlanEstudiosDetalle.Where(item2 => item2.DocenteID == item.DocenteID).GroupBy(item1 => item1.MateriaID).Select(item1 => item1.FirstOrDefault()).OrderBy(item1 => item1.NombreMateria).ToList())
             {
-                tvayudantia1.Nodes[Convert.ToString(mentpe.DocenteID)].Nodes.Add(Convert.ToString(itemMateria.MateriaID), itemMateria.NombreMateria).Tag = mentpe;
+                tvayudantia1.Nodes[Convert.ToString(mentpe.DocenteID)].Nodes.Add(Convert.ToString(itemMateria.MateriaID), itemMateria.NombreMateria).Tag = itemMateria;
             }
 
         }
@@ -791,7 +791,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
     private void dgvDisponibilidad_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
         // Columns 0 to 3 are the fixed session and hour columns; only date columns take a booking.
-        if (e.ColumnIndex >= 4)
+        if (e.ColumnIndex >= 4 && e.RowIndex >= 0)
         {
             if (txtAulaID.Text.Trim() == string.Empty)
             {
@@ -861,12 +861,13 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
                     lAGENInformacion.AgendaDetalleDiaID = lAGENDetalleDiaGrabado.AgendaDetalleDiaID;
                     lAGENInformacion.DocenteNombre = mStrAplazoDocenteNombre;
                     lAGENInformacion.MateriaNombre = mStrAplazoMateriaNombre;
-                    // Tooltip names come from the current rows of dgvTemasxMateria and dgvAulas;
-                    // with no current row they stay null.
-                    if (dgvTemasxMateria.CurrentRow != null)
+                    // Tooltip names come from the focused rows of gvTemas and gvAulas;
+                    // with no focused row they stay null.
+                    ENTMateriaTema lTemaAgenda = gvTemas.GetFocusedRow() as ENTMateriaTema;
+                    if (lTemaAgenda != null)
                     {
-                        lAGENInformacion.TemaNombre = Convert.ToString(dgvTemasxMateria.Rows[dgvTemasxMateria.CurrentRow.Index].Cells[StringResources.Get(87236273)].Value);
-                        if (Convert.ToString(dgvTemasxMateria.Rows[dgvTemasxMateria.CurrentRow.Index].Cells[StringResources.Get(87236256)].Value).Trim() == StringResources.Get(87235965))
+                        lAGENInformacion.TemaNombre = lTemaAgenda.NombreTema;
+                        if (Convert.ToString(gvTemas.GetFocusedRowCellValue(gcolTipoTema)).Trim() == StringResources.Get(87235965))
                         {
                             lAGENInformacion.TipoTemaNombre = StringResources.Get(87235957);
                         }
@@ -875,9 +876,10 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
                             lAGENInformacion.TipoTemaNombre = StringResources.Get(87235851);
                         }
                     }
-                    if (dgvAulas.CurrentRow != null)
+                    ENTGetAula_Result lAulaAgenda = gvAulas.GetFocusedRow() as ENTGetAula_Result;
+                    if (lAulaAgenda != null)
                     {
-                        lAGENInformacion.AulaNombre = Convert.ToString(dgvAulas.Rows[dgvAulas.CurrentRow.Index].Cells[StringResources.Get(87255787)].Value);
+                        lAGENInformacion.AulaNombre = lAulaAgenda.NombreAula;
                     }
                     dgvAgenda.Rows[mintFilaAgenda].Cells[mStrColumnaAgenda].Tag = lAGENInformacion;
                 }
@@ -895,6 +897,10 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
 
     private void dgvAgenda_CellClick(object sender, DataGridViewCellEventArgs e)
     {
+        if (dgvAgenda.CurrentRow == null || dgvAgenda.CurrentCell == null)
+        {
+            return;
+        }
         AgendaInformacion lAGENInformacion = (AgendaInformacion)dgvAgenda.Rows[dgvAgenda.CurrentRow.Index].Cells[dgvAgenda.CurrentCell.ColumnIndex].Tag;
         if (lAGENInformacion != null)
         {
