@@ -266,9 +266,9 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
             List<ENTPlanEstudiosDetalle> subjects = details.Where(detail => detail.DocenteID == teacher.DocenteID).GroupBy(detail => detail.MateriaID).Select(group => group.First()).OrderBy(detail => detail.NombreMateria).ToList();
             foreach (ENTPlanEstudiosDetalle subject in subjects)
             {
-                // The subject node Tag holds the teacher's first detail row, and the selection
-                // handler reads planDetailId from it.
-                teacherTree.Nodes[teacher.DocenteID.ToString()].Nodes.Add(subject.MateriaID.ToString(), subject.NombreMateria).Tag = teacher;
+                // The subject node Tag holds the first detail row of that subject for this
+                // teacher, and the selection handler reads planDetailId from it.
+                teacherTree.Nodes[teacher.DocenteID.ToString()].Nodes.Add(subject.MateriaID.ToString(), subject.NombreMateria).Tag = subject;
             }
         }
         return;
@@ -869,7 +869,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
     {
         // The separators are wired to this handler too. Their Tag is null, which Convert.ToString
         // turns into an empty string, so clicking one shows all classrooms.
-        string filter = Convert.ToString(((ToolStripButton)sender).Tag);
+        string filter = Convert.ToString(((ToolStripItem)sender).Tag);
         if (filter == StringResources.Get(87232643))
         {
             LoadClassrooms(StringResources.Get(87232643));
