@@ -299,6 +299,8 @@ public sealed class StudentAccessPanel : XtraUserControlBase
         // Verificar que se tenga por lo menos un correo
         var arrayCorreos = new System.Collections.Generic.List<System.Net.Mail.MailAddress>();
 
+        try
+        {
         if (txtEmailAlumno.Text.Trim() != string.Empty && chkEmailAlumno.Checked)
         {
             var correoDestinatario = new System.Net.Mail.MailAddress(txtEmailAlumno.Text.Trim());
@@ -321,6 +323,12 @@ public sealed class StudentAccessPanel : XtraUserControlBase
         {
             var correoDestinatario = new System.Net.Mail.MailAddress(txtEmailApoderado.Text.Trim());
             arrayCorreos.Add(correoDestinatario);
+        }
+        }
+        catch (FormatException)
+        {
+            XtraMessageBox.Show("Uno de los correos seleccionados no tiene un formato válido.", "LANLENOR", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
         }
 
         if (arrayCorreos.Count == 0)
