@@ -237,7 +237,7 @@ public sealed class StudentGradesForm : XtraFormRibbonBase
                 this.treeView.Nodes[Convert.ToString(item.UnidadID)].
                     Nodes.Add(Convert.ToString(item2.TipoCriterioID).Trim(), Convert.ToString(item2.DescripcionTipoCriterio).Trim()).Tag = item2;
 
-                foreach (var item3 in vgoListaRegistroNotasDocente.Where(c => c.TipoCriterioID == item2.TipoCriterioID))
+                foreach (var item3 in vgoListaRegistroNotasDocente.Where(c => c.UnidadID == item.UnidadID && c.TipoCriterioID == item2.TipoCriterioID))
                 {
 
                     TreeNode ChildNode = new TreeNode();
