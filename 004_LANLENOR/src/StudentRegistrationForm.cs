@@ -136,7 +136,7 @@ public sealed partial class StudentRegistrationForm : AppBase.XtraFormRibbonBase
         }
         else
         {
-            brMvGrabarAlumno.Enabled = false;
+            brMvGrabarAlumno.Enabled = true;
         }
         // Bound after all fields are filled, so the form shows the register data in one pass.
         ENTAlumnoBindingSource.DataSource = lv_Alumno;
@@ -207,6 +207,8 @@ public sealed partial class StudentRegistrationForm : AppBase.XtraFormRibbonBase
             brAgregarAlumno.Enabled = true;
             DevExpress.Spreadsheet.Cell cell1 = sheet[i, 0];
             string lv_Documento = Convert.ToString(cell1.Value);
+            if (lv_Documento.Trim() == string.Empty)
+                continue;
             // A cell reading "NroDocumento" ends the run early and closes the form. Nothing after
             // it is processed.
             if (lv_Documento == "NroDocumento")
@@ -220,9 +222,10 @@ public sealed partial class StudentRegistrationForm : AppBase.XtraFormRibbonBase
             txtNroDocumento.EditValue = lv_Documento;
             // The search runs synchronously and leaves the entity bound and mv_EncontroRENIEC set
             // before the next line reads it.
+            mv_EncontroRENIEC = false;
             cmdBuscarDocumento.PerformClick();
             // The search assigns this flag only for documents not yet registered. For an existing
-            // student it keeps the previous row's value.
+            // student it keeps the value cleared above.
             if (mv_EncontroRENIEC)
             {
                 // brAgregarAlumno is wired to btnGuardarCambios_Click, so this click saves the
