@@ -217,7 +217,7 @@ public sealed class StudyPlanControl : UserControl
             // The filtered list stays in plans; the grid gets only the reduced list built below.
             plans = plans.Where(MatchesFilter).ToList();
             gridControl.DataSource = plans
-                .GroupBy(plan => plan.PeriodoID)
+                .GroupBy(plan => plan.PlanEstudiosID)
                 .Select(group => group.FirstOrDefault())
                 .OrderBy(plan => plan.NombrePeriodo)
                 .ToList();
@@ -258,14 +258,13 @@ public sealed class StudyPlanControl : UserControl
             SetPeriodName(plan.NombrePeriodo);
             SetCareerId(plan.CarreraID);
             SetCareerName(plan.NombreCarrera);
-            SetShiftId(plan.SemestreID);
+            SetSemesterId(plan.SemestreID);
             SetTitle(plan.Titulo);
             // The title goes into both title and pending title, so both hold the same text right
             // after a row is focused.
             SetPendingTitle(plan.Titulo);
-            SetSectionId(plan.TurnoID);
+            SetShiftId(plan.TurnoID);
             SetShiftName(plan.NombreTurno);
-            SetShiftId(plan.SeccionID);
             SetSectionAlias(plan.AliasSeccion);
             // FechaInicio and FechaFin must hold values here, since Value throws when either is
             // null. They are formatted with the current culture's short date pattern.
@@ -607,6 +606,6 @@ public sealed class StudyPlanControl : UserControl
     }
     private bool MatchesFilter(ENTGetPlanEstudiosPorPeriodo_Result plan)
     {
-        return plan.SucursalID == System.Convert.ToInt16(semesterComboEdit.EditValue);
+        return plan.SemestreID == System.Convert.ToInt16(semesterComboEdit.EditValue);
     }
 }
