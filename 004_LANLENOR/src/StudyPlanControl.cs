@@ -90,6 +90,8 @@ public sealed partial class StudyPlanControl : UserControl
                 // The wait form covers the main form only for the query and binding; it is closed
                 // before returning.
                 SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+                try
+                {
                 SplashScreenManager.Default.SetWaitFormCaption("Buscando datos");
                 SplashScreenManager.Default.SetWaitFormDescription("Filtrando datos");
 
@@ -102,7 +104,11 @@ public sealed partial class StudyPlanControl : UserControl
 
                 SemesterId = intCarreraId;
                 PeriodName = ccCarreras.Text.Trim();
+                }
+                finally
+                {
                 SplashScreenManager.CloseForm();
+                }
             }
         }
         private void ccSucursal_EditValueChanged(Object sender, System.EventArgs e)
