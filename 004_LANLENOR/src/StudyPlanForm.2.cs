@@ -216,6 +216,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
 
                 if (listAlumnos.Count <= 0)
                 {
+                    SplashScreenManager.CloseForm();
                     DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.Get(87100828) + Environment.NewLine + Environment.NewLine + StringResources.Get(87100509), StringResources.Get(87100428), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     break;
                 }
