@@ -404,11 +404,10 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
 
         foreach (ENTGetPlanEstudiosPorPeriodo_Result k in xListGetPlanEstudiosPorPeriodo_Result)
         {
-            // FechaInicio and FechaFin are read with .Value, so every returned plan must have both
-            // dates or InvalidOperationException is thrown. A missing FechaCierreGrupo is replaced
-            // with resource text instead.
-            k.InformacionGeneral = StringResources.Get(87101138) + k.FechaInicio.Value.ToShortDateString() +
-                StringResources.Get(87101153) + k.FechaFin.Value.ToShortDateString() +
+            // A missing FechaInicio or FechaFin is shown as empty text. A missing FechaCierreGrupo
+            // is replaced with resource text instead.
+            k.InformacionGeneral = StringResources.Get(87101138) + (k.FechaInicio.HasValue ? k.FechaInicio.Value.ToShortDateString() : string.Empty) +
+                StringResources.Get(87101153) + (k.FechaFin.HasValue ? k.FechaFin.Value.ToShortDateString() : string.Empty) +
                 StringResources.Get(87101069) + (k.FechaCierreGrupo.HasValue ? k.FechaCierreGrupo.Value.ToShortDateString() : StringResources.Get(87101080)) + Environment.NewLine +
                 StringResources.Get(87235695) + k.SemestreID.ToString() + Environment.NewLine +
                 StringResources.Get(87101100) + k.UsuarioCreador;
@@ -484,6 +483,8 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         // The wait form opens before any check, so every exit below must close it. The early
         // return closes it before showing the message box.
         SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        try
+        {
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
 
@@ -520,8 +521,11 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         // reference sees it empty.
         Classrooms.Clear();
         Classrooms = neAula.mpObtenerAulas(0, xSucursalID);
-
-        SplashScreenManager.CloseForm();
+        }
+        finally
+        {
+            SplashScreenManager.CloseForm(false);
+        }
     }
 
     /// <summary>
