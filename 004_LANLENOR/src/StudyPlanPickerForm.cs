@@ -24,6 +24,8 @@ public sealed class StudyPlanPickerForm : XtraFormSimpleBase
     private CNPlanEstudios oCNPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
     private List<AppEnt.RepAgenda> mpAgenda = new List<AppEnt.RepAgenda>();
     private ENTGetPlanEstudiosPorPeriodo_Result _pPlanPorPeriodo = null;
+    private int pintIndicePeriodoCargado = -1;
+    private string pstrPeriodoCargado = string.Empty;
 
     /// <summary>
     /// The public fields below are set only when a section is chosen. If the dialog is closed any
@@ -86,6 +88,8 @@ public sealed class StudyPlanPickerForm : XtraFormSimpleBase
 
             string stTurno = Convert.ToString(cboTurnoPDF.SelectedValue).Trim();
             short intPeriodo = Convert.ToInt16(cboPeriodoPDF.SelectedValue);
+            pintIndicePeriodoCargado = cboPeriodoPDF.SelectedIndex;
+            pstrPeriodoCargado = cboPeriodoPDF.Text.Trim();
             LisTreePlanEstudios = oCNPlanEstudios.mpObtenerPlanesSegunPeriodo(intPeriodo, 0, stTurno).ToList();
 
             foreach (AppEnt.ENTGetPlanEstudiosPorPeriodo_Result item in oCNPlanEstudios.mpObtenerCarrerasPlanEstudios(LisTreePlanEstudios))
@@ -130,7 +134,7 @@ public sealed class StudyPlanPickerForm : XtraFormSimpleBase
         }
 
         catch (Exception Exp)
-        { Exp.Message.ToString(); }
+        { MessageBox.Show(Exp.Message); }
     }
 
     /// <summary>
@@ -159,14 +163,14 @@ public sealed class StudyPlanPickerForm : XtraFormSimpleBase
             PlanId = Convert.ToInt16(planEntityResult.PlanEstudiosID);
             // This comes from the row, while entPlanEstudios.PeriodoID above comes from the combo.
             PeriodId = Convert.ToInt16(planEntityResult.PeriodoID);
-            PeriodText = cboPeriodoPDF.Text.Trim();
+            PeriodText = pstrPeriodoCargado;
             PlanTitle = planEntityResult.Titulo;
             CareerName = planEntityResult.NombreCarrera;
             ShiftName = planEntityResult.NombreTurno;
             SectionAlias = planEntityResult.AliasSeccion;
 
             //asignando los atributos
-            SelectedRowId = Convert.ToInt32(((DataTable)(cboPeriodoPDF.DataSource)).Rows[cboPeriodoPDF.SelectedIndex][StringLookup.lbz(91741058)]);
+            SelectedRowId = Convert.ToInt32(((DataTable)(cboPeriodoPDF.DataSource)).Rows[pintIndicePeriodoCargado][StringLookup.lbz(91741058)]);
             basicPlan.PeriodoID = PeriodId;
             basicPlan.CarreraID = Convert.ToInt16(planEntityResult.CarreraID);
             basicPlan.SemestreID = Convert.ToByte(planEntityResult.SemestreID);
