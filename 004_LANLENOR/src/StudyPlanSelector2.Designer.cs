@@ -81,6 +81,7 @@ public sealed class StudyPlanSelector2 : AppBase.XtraUserControlBase
         catch (Exception ex)
         {
             string msg = ex.Message;
+            MessageBox.Show(this, msg, this.lblTituloBase.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 
