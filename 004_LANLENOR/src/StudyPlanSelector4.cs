@@ -281,19 +281,24 @@ public sealed partial class StudyPlanSelector4 : UserControl
         if (periodoID != 0 && tipoCarreraID != string.Empty && sucursalID != 0)
         {
             SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
-            SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
-            SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
-            // The service is queried by period and programme type only. The branch filter is
-            // applied to the result on the next line.
-            lstCursos = negocio.mpObtenerPlanesSegunPeriodo(periodoID, 0, tipoCarreraID);
-            lstCursos = lstCursos.Where(x => x.SucursalID == Convert.ToInt16(lueSucursal.EditValue)).ToList();
-            // lstCursos must stay the grid's source, because SelectedPlanes is built from it.
-            gcSelectCurso.DataSource = lstCursos;
+            try
+            {
+                SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
+                SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
+                // The service is queried by period and programme type only. The branch filter is
+                // applied to the result on the next line.
+                lstCursos = negocio.mpObtenerPlanesSegunPeriodo(periodoID, 0, tipoCarreraID);
+                lstCursos = lstCursos.Where(x => x.SucursalID == Convert.ToInt16(lueSucursal.EditValue)).ToList();
+                // lstCursos must stay the grid's source, because SelectedPlanes is built from it.
+                gcSelectCurso.DataSource = lstCursos;
 
-            SetSucursalShortValue(periodoID);
-            SetCarreraName(cbPeriodo.Text.Trim());
-
-            SplashScreenManager.CloseForm();
+                SetSucursalShortValue(periodoID);
+                SetCarreraName(cbPeriodo.Text.Trim());
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+            }
         }
     }
 
