@@ -167,6 +167,14 @@ public sealed class SubsanacionIngresoControl : XtraUserControlBase
                     btAceptar.Enabled = true;
                     reportViewer.ShowReport(nComprobanteIngreso as XtraReport);
                 }
+                SplashScreenManager.CloseForm();
+            }
+            else
+            {
+                SplashScreenManager.CloseForm();
+                XtraMessageBox.Show(Constantes.gcMSGMovimientoNoEncontrado, Constantes.gcMensajeValidacion, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                btAceptar.Enabled = false;
+                return;
             }
 
         }
