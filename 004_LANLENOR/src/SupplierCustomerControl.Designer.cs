@@ -60,7 +60,7 @@ using DevExpress.XtraEditors;
 		{
 			return new ENTProveedorCliente
 			{
-				ProveedorClienteID = (int)(Convert.ToInt16((txtProveedorClienteID.Text.Trim() == string.Empty) ? "0" : txtProveedorClienteID.Text.Trim())),
+				ProveedorClienteID = (int)(Convert.ToInt32((txtProveedorClienteID.Text.Trim() == string.Empty) ? "0" : txtProveedorClienteID.Text.Trim())),
 				RazonSocial = txtRazonSocial.Text.Trim(),
 				Direccion = txtDireccion.Text.Trim(),
 				TipoDocumentoID = Convert.ToInt32((Convert.ToString(cboPrqTipoDocumento.EditValue).Trim() == string.Empty) ? "0" : Convert.ToString(cboPrqTipoDocumento.EditValue).Trim()),
@@ -221,6 +221,7 @@ using DevExpress.XtraEditors;
 			else
 			{
 				DevExpress.XtraEditors.XtraMessageBox.Show(CNSistema.mpShowErrors(objCNProveedorCliente.appSession.ErrorMsg), "GRABAR", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
 			}
 
             Form objForm;
