@@ -138,8 +138,8 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
         // Worked example: on Wednesday (DayOfWeek 3) this is Today-2, the Monday. On Sunday (0) it
         // becomes Today+1.
         dtpDesde.Value = DateTime.Today.AddDays(-1 * ((int)DateTime.Today.DayOfWeek - 1));
-        // Worked example: Monday (1) gives Today+2, Friday (5) gives Today+6.
-        dtpHasta.Value = DateTime.Today.AddDays(((int)DateTime.Today.DayOfWeek + 1));
+        // Worked example: Monday (1) gives Today+6, Friday (5) gives Today+2, both the Sunday.
+        dtpHasta.Value = DateTime.Today.AddDays((7 - (int)DateTime.Today.DayOfWeek));
         cboCicloLectivo.Enabled = false;
         cboCarrera.Enabled = false;
         cboMateria.Enabled = false;
@@ -548,12 +548,12 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
                     {
                         foreach (RepAgenda item in listaAgenda.Where(el => el.PeriodoID == agendaRow.PeriodoID && el.PerLectivoID == agendaRow.PerLectivoID && el.PerTurnoID == agendaRow.PerTurnoID && el.MateriaOficialID == agendaRow.MateriaOficialID && el.Fecha == agendaRow.Fecha && el.SecSeccionID == agendaRow.SecSeccionID && el.PerSemID == agendaRow.PerSemID))
                         {
-                            agendaRow.AulaID = agendaRow.AulaID;
-                            agendaRow.NombreAula = agendaRow.NombreAula;
-                            agendaRow.ConfirmadoSN = StringResources.Get(87251298);
-                            agendaRow.ReferenciaAula = agendaRow.ReferenciaAula;
-                            agendaRow.DireccionAula = agendaRow.DireccionAula;
-                            agendaRow.Observaciones = agendaRow.Observaciones;
+                            item.AulaID = agendaRow.AulaID;
+                            item.NombreAula = agendaRow.NombreAula;
+                            item.ConfirmadoSN = StringResources.Get(87251298);
+                            item.ReferenciaAula = agendaRow.ReferenciaAula;
+                            item.DireccionAula = agendaRow.DireccionAula;
+                            item.Observaciones = agendaRow.Observaciones;
                         }
                     }
                     // fOrdenarGrilla reapplies column layout, replaces the button column and
