@@ -51,7 +51,9 @@ public sealed partial class TeacherSelectionForm : XtraFormSimpleBase
 
     private void btnAceptar_Click(object sender, EventArgs e)
     {
-        Close();
+        dgvEmpresa_CellDoubleClick(sender, null);
+        if (DialogResult != DialogResult.OK)
+            Close();
     }
 
     private void TeacherSelectionForm_Load(object sender, EventArgs e)
@@ -65,7 +67,8 @@ public sealed partial class TeacherSelectionForm : XtraFormSimpleBase
         if (dgvEmpresa.CurrentRow == null)
             return;
 
-        if (selectionMode == CNEnumeraciones.enModoSeleccion.Simple)
+        // The select button (no event args) selects in every mode; a double-click only in Simple.
+        if (selectionMode == CNEnumeraciones.enModoSeleccion.Simple || e == null)
         {
 
             //Creando entidad
@@ -78,7 +81,7 @@ public sealed partial class TeacherSelectionForm : XtraFormSimpleBase
             //Asignar los valores
             SelectedTeacher = lTEmpresa;
 
-            // Only this path sets OK; the button closes without it, so callers should read
+            // The select button runs this same path, so callers should read
             // SelectedTeacher only on OK.
             DialogResult = DialogResult.OK;
                 Close();
