@@ -457,6 +457,7 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                         // was in use.
                         grTramites(0, null, null, 0);
                     }
+                    return;
                 }
                 #endregion "Generar Reserva de Matricula"
 
@@ -524,8 +525,8 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
                 else
                 {
                     // This else pairs with the Postgrado_RetiroPostulante check above, so every
-                    // other motive, Reserva included, goes on to the section picker. The region
-                    // markers between them do not change that pairing.
+                    // other motive, except Reserva which returns above, goes on to the section
+                    // picker. The region markers between them do not change that pairing.
                     var frmAlumnoPeriodo = new SectionPickerControl(0, 0, AlumnoIDAtender, estadoMatricula, objMotivoTramite);
                     if (DialogHelper.ShowOverlaySplash(this, frmAlumnoPeriodo) == DialogResult.OK)
                     {
@@ -1445,8 +1446,8 @@ public sealed partial class TramiteListForm : XtraFormRibbonBase
         objFiltro.FilterDialog = new GradeHistoryDialog();
         if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), objFiltro.FilterDialog) == DialogResult.OK)
         {
-            // The dialog's Period value is passed where grTramites passes the state filter.
-            var objTramite = new CNTramite(WinAppSession.pAppSession).mpObtenerTramitesAll(0, 0, objFiltro.FilterDialog.StartDate, objFiltro.FilterDialog.EndDate, objFiltro.FilterDialog.Period);
+            // No state filter is applied; only the dialog's date range narrows the query.
+            var objTramite = new CNTramite(WinAppSession.pAppSession).mpObtenerTramitesAll(0, 0, objFiltro.FilterDialog.StartDate, objFiltro.FilterDialog.EndDate, 0);
             // When Subject holds the value compared here, no subject filter is applied.
             if (objFiltro.FilterDialog.Subject != StringResources.Get(87229859))
             {
