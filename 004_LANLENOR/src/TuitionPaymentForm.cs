@@ -451,7 +451,7 @@ public sealed class TuitionPaymentForm : AppBase.XtraFormRibbonBase
             txtNumero.Text = boletas[0].NumeroDoc;
             cboTipoDocumento.SelectedValue = boletas[0].TipoDocumentoID;
             cboMedioPago.SelectedValue = boletas[0].MedioPagoID;
-            lblDocumento.Text = boletas[0].SerieDoc + StringResources.Get(87236208) + boletas[0].NumeroDoc;
+            documentoTexto = boletas[0].SerieDoc + StringResources.Get(87236208) + boletas[0].NumeroDoc;
             dtpFechaDocumento.Value = System.Convert.ToDateTime(boletas[0].FechaDocumento);
             txtCodPersona.Text = System.Convert.ToString(boletas[0].PersonaID).Trim();
             codigoPersona = System.Convert.ToInt32(txtCodPersona.Text.Trim() == string.Empty ? StringResources.Get(87229859) : txtCodPersona.Text.Trim());
