@@ -60,9 +60,9 @@ public sealed class WarehouseEditor : XtraUserControlBase
     {
         //pasa los valores de los controles a la entidad
         AppEnt.ENTAlmacen lEntidad = new AppEnt.ENTAlmacen();
-        // A blank code is sent as 0. Any other text must parse as a byte (0..255). "300" throws
+        // A blank code is sent as 0. Any other text must parse as a short. "40000" throws
         // OverflowException and "A1" throws FormatException, and nothing here catches either.
-        lEntidad.AlmacenID = (short)Convert.ToByte(txtCodigo.Text.Trim() == string.Empty ? "0" : txtCodigo.Text.Trim());
+        lEntidad.AlmacenID = (short)Convert.ToInt16(txtCodigo.Text.Trim() == string.Empty ? "0" : txtCodigo.Text.Trim());
         lEntidad.NombreAlmacen = txtDescripccion.Text.Trim();
         // Convert.ToByte on a null EditValue gives 0, so an empty branch combo saves branch 0. A
         // string value such as "12" is parsed, and anything above 255 throws.
