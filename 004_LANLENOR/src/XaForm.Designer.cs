@@ -179,8 +179,15 @@ partial class XaForm
 		// 
 		// cDescripcion
 		// 
+		this.cDescripcion.Caption = "Estrctura forma de Pago";
 		this.cDescripcion.FieldName = "Descripcion";
 		this.cDescripcion.Name = "cDescripcion";
+		this.cDescripcion.OptionsColumn.AllowEdit = false;
+		this.cDescripcion.OptionsColumn.AllowFocus = false;
+		this.cDescripcion.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+		this.cDescripcion.OptionsFilter.AllowFilter = false;
+		this.cDescripcion.Visible = true;
+		this.cDescripcion.VisibleIndex = 0;
 		// 
 		// cTipoPago
 		// 
@@ -213,15 +220,8 @@ partial class XaForm
 		// 
 		// cPagosVencidos
 		// 
-		this.cPagosVencidos.Caption = "Estrctura forma de Pago";
 		this.cPagosVencidos.FieldName = "PagosVencidos";
 		this.cPagosVencidos.Name = "cPagosVencidos";
-		this.cPagosVencidos.OptionsColumn.AllowEdit = false;
-		this.cPagosVencidos.OptionsColumn.AllowFocus = false;
-		this.cPagosVencidos.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-		this.cPagosVencidos.OptionsFilter.AllowFilter = false;
-		this.cPagosVencidos.Visible = true;
-		this.cPagosVencidos.VisibleIndex = 0;
 		// 
 		// cPagosParciales
 		// 
