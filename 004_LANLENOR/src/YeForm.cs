@@ -236,6 +236,8 @@ public sealed class YeForm : AppBase.XtraFormRibbonBase
             // With the last argument false, this call does not throw when a wait form is already
             // open. The form is closed only at the end of this block.
             SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
+            try
+            {
             SplashScreenManager.Default.SetWaitFormCaption("Por favor espere");
             SplashScreenManager.Default.SetWaitFormDescription("Cargando deudas...");
             new CNEmpresa(WinAppSession.pAppSession);
@@ -259,7 +261,11 @@ public sealed class YeForm : AppBase.XtraFormRibbonBase
             // here and none is set.
             mpLimpiarVistaHistoria();
             mpDistribucionEst();
-            SplashScreenManager.CloseForm();
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+            }
         }
     }
 
