@@ -15,5 +15,6 @@ namespace AppEnt
         public int QuitadoRomaneo { get; set; }
         public string TipoAulaID { get; set; }
         public string UbicacionID { get; set; }
+        public Nullable<short> SucursalID { get; set; }
     }
 }

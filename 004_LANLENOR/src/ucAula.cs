@@ -106,6 +106,8 @@ public sealed class ucAula : XtraUserControlBase
             // ConvertirDeRGBAHexa used on save.
             pickColor.Color = AppNeg.CNFunciones.ConvertirDeHexaARGB(Convert.ToString(this.Room.ColorAula));
             txtDireccion.Text = Convert.ToString(Room.DireccionAula == null ? string.Empty : Room.DireccionAula).Trim();
+            if (this.Room.SucursalID != null)
+                txtSucursal.EditValue = Convert.ToString(this.Room.SucursalID).Trim();
         }
     }
     #endregion

@@ -5,10 +5,10 @@ SET search_path = dbo, jet, public;
 CREATE OR REPLACE FUNCTION dbo.uspGetAula(p_AulaID integer, p_SucursalID integer, p_EmpresaID varchar)
 RETURNS TABLE ("AulaID" integer, "NombreAula" varchar, "Activo" boolean, "ColorAula" varchar, "DireccionAula" varchar,
                "EstadoID" varchar, "MultimediaTipo" varchar, "Practica" boolean, "QuitadoRomaneo" integer,
-               "TipoAulaID" varchar, "UbicacionID" varchar)
+               "TipoAulaID" varchar, "UbicacionID" varchar, "SucursalID" smallint)
 LANGUAGE sql STABLE AS $$
     SELECT a.AulaID, a.NombreAula, a.Activo, a.ColorAula, a.DireccionAula, a.EstadoID, a.MultimediaTipo, a.Practica,
-           a.QuitadoRomaneo, a.TipoAulaID, a.UbicacionID
+           a.QuitadoRomaneo, a.TipoAulaID, a.UbicacionID, a.SucursalID
       FROM dbo.Aula a
      WHERE a.EmpresaID = p_EmpresaID
        AND (COALESCE(p_AulaID, 0) = 0 OR a.AulaID = p_AulaID)
