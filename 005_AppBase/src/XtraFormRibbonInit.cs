@@ -75,10 +75,10 @@ namespace AppBase
             base.OnKeyPress(e);
             if (pTodoMayusculas == true)
             {
-                char a = System.Char.ToUpper(e.KeyChar);
                 // Convert.ToChar needs a one-character string. QuitAccents swaps one character for
                 // one character, so the length stays 1.
-                e.KeyChar = System.Convert.ToChar(this.QuitAccents(a.ToString()));
+                char a = System.Convert.ToChar(this.QuitAccents(e.KeyChar.ToString()));
+                e.KeyChar = System.Char.ToUpper(a);
             }
         }
 
