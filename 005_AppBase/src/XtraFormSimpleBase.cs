@@ -59,10 +59,10 @@ namespace AppBase
             base.OnKeyPress(e);
             if (pTodoMayusculas == true)
             {
-                char a = System.Char.ToUpper(e.KeyChar);
+                char a = e.KeyChar;
                 // The one-character result keeps Convert.ToChar valid, because every replacement
                 // maps one character to one character.
-                e.KeyChar = System.Convert.ToChar(this.QuitAccents(a.ToString()));
+                e.KeyChar = System.Char.ToUpper(System.Convert.ToChar(this.QuitAccents(a.ToString())));
             }
         }
 
