@@ -51,8 +51,8 @@ namespace AppBase
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
-            char a = System.Char.ToUpper(e.KeyChar);
-            e.KeyChar = System.Convert.ToChar(this.QuitAccents(a.ToString()));
+            char a = System.Convert.ToChar(this.QuitAccents(e.KeyChar.ToString()));
+            e.KeyChar = System.Char.ToUpper(a);
         }
         /// <summary>
         /// Only the lowercase á é í ó ú are replaced. The output length always equals the input
