@@ -183,6 +183,8 @@ public sealed class CriterionGradesForm : XtraFormRibbonBase
         // The wait form covers the queries below. It is closed before the preview opens so it does
         // not sit over the modal viewer.
         SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        try
+        {
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
 
@@ -224,6 +226,12 @@ public sealed class CriterionGradesForm : XtraFormRibbonBase
 
         objVisor.PrepareDocument();
         DialogHelper.ShowOverlaySplash(objVisor);
+        }
+        catch
+        {
+            SplashScreenManager.CloseForm(false);
+            throw;
+        }
     }
 
     private void tsmiOpcion_Click(object sender, EventArgs e)

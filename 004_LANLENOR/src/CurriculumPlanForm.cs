@@ -383,11 +383,10 @@ public sealed partial class CurriculumPlanForm : AppBase.XtraFormRibbonBase
         foreach (var plan in plans)
         {
             var planItem = plan;
-            // Every listed plan must have FechaInicio and FechaFin, because .Value on a null date
-            // throws InvalidOperationException. A missing close date is shown as "Sin Cierre"
-            // instead.
-            planItem.InformacionGeneral = "Fecha Inicio: " + plan.FechaInicio.Value.ToShortDateString() +
-                "\r\nFecha Fin: " + plan.FechaFin.Value.ToShortDateString() +
+            // A missing FechaInicio or FechaFin is shown as empty text. A missing close date is
+            // shown as "Sin Cierre" instead.
+            planItem.InformacionGeneral = "Fecha Inicio: " + (plan.FechaInicio.HasValue ? plan.FechaInicio.Value.ToShortDateString() : string.Empty) +
+                "\r\nFecha Fin: " + (plan.FechaFin.HasValue ? plan.FechaFin.Value.ToShortDateString() : string.Empty) +
                 "\r\nFecha Cierre: "
             + (plan.FechaCierreGrupo.HasValue ? plan.FechaCierreGrupo.Value.ToShortDateString() : "Sin Cierre")
             + "" + Environment.NewLine + "Semestres: " + plan.SemestreID.ToString() + Environment.NewLine + "Usuario Creador: " + plan.UsuarioCreador;
@@ -454,6 +453,8 @@ public sealed partial class CurriculumPlanForm : AppBase.XtraFormRibbonBase
     private void LoadRooms()
     {
         DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
+        try
+        {
         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Cargando data");
         DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("Cargando Información");
 
@@ -496,9 +497,11 @@ public sealed partial class CurriculumPlanForm : AppBase.XtraFormRibbonBase
         classrooms.Clear();
         // The room list is replaced by the chosen branch's rooms on every refresh, not merged.
         classrooms = oAula.mpObtenerAulas(0, sucursalId);
-
-
-        DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+        }
+        finally
+        {
+            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+        }
     }
     private void OnTreeMouseDown(object s, System.Windows.Forms.MouseEventArgs i)
     {

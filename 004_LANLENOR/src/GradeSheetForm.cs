@@ -322,6 +322,8 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
             notasAlumnos.AddRange(lsNotas);
 
             SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+            try
+            {
             SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
             SplashScreenManager.Default.SetWaitFormDescription("Por favor espere.");
 
@@ -335,6 +337,12 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
             ctrlMuestraReporte.mpCargarReporte(xrep);
             ctrlMuestraReporte.Dock = DockStyle.Fill;
             pnl.Controls.Add(ctrlMuestraReporte);
+            }
+            catch
+            {
+                SplashScreenManager.CloseForm(false);
+                throw;
+            }
         }
     }
 

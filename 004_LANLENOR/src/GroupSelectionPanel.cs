@@ -251,6 +251,8 @@ public sealed class GroupSelectionPanel : System.Windows.Forms.UserControl
         if (periodoID != 0 && semestre != string.Empty && sucursalID != 0)
         {
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
+            try
+            {
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption(StringLookup.Get(91656116));
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription(StringLookup.Get(91656145));
 
@@ -282,8 +284,11 @@ public sealed class GroupSelectionPanel : System.Windows.Forms.UserControl
                 // every level.
                 viewPlan.ExpandGroupLevel(0);
             }
-
+            }
+            finally
+            {
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+            }
         }
 
     }

@@ -287,6 +287,8 @@ public sealed partial class StudyPlanPanel : System.Windows.Forms.UserControl
                 // The wait form is shown over the main form while the plans load and is closed at
                 // the end of this block.
                 SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+                try
+                {
                 SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
                 SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
                 listaPlanEstudioPorPeriodo = cNegocioPlanEstudio.mpObtenerPlanesSegunPeriodo(Convert.ToInt16(ccbPeriodo.EditValue), cCarreraID, string.Empty);
@@ -328,8 +330,11 @@ public sealed partial class StudyPlanPanel : System.Windows.Forms.UserControl
                 {
                     appGridView1.ExpandGroupLevel(0);
                 }
-
+                }
+                finally
+                {
                 SplashScreenManager.CloseForm();
+                }
             }
         }
 
