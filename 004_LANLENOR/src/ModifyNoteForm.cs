@@ -568,7 +568,8 @@ public sealed class ModifyNoteForm : XtraFormSimpleBase
 				else
 				{
 					//Verificando si hay Nota
-					if (this.txtNotaModificada.Text.Trim() == string.Empty)
+					decimal xNotaModificada;
+					if (!decimal.TryParse(this.txtNotaModificada.Text.Trim(), out xNotaModificada))
 					{
 						XtraMessageBox.Show(StringResources.Get(87513164), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						// Returning here keeps the form open for correction.
@@ -577,7 +578,6 @@ public sealed class ModifyNoteForm : XtraFormSimpleBase
 
 					//Hallando Variables
 					decimal xNotaAnterior = Convert.ToDecimal( this.txtNotaAnteriorValor.Text.Trim() );
-					decimal xNotaModificada = Convert.ToDecimal( this.txtNotaModificada.Text.Trim() );
 
 					//Mandando variables al metodo de Modificacion Lógico
 					if (obLogica.mpModificarNota( this.pIdPeriodo, this.pIdSeccion, this.pIdMateria, this.pCuenta, xNotaAnterior, xNotaModificada) )
