@@ -81,7 +81,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                         int planPagoBuscado = Convert.ToInt32(plan.PlanPagoID);
                         // Lines of type "TCD" are left out of the match, so they never satisfy the
                         // ordering requirement.
-                        foreach (AppEnt.ENTCobranzaDetalle cob in (((List<AppEnt.ENTCobranzaDetalle>)this.detailGrid.DataSource).Where(x => x.AbreviaturaTipoPago != "TCD").ToList()))
+                        foreach (AppEnt.ENTCobranzaDetalle cob in (detalles.Where(x => x.AbreviaturaTipoPago != "TCD").ToList()))
                         {
                             if (cob.PlanPagoID == planPagoBuscado)
                             {
@@ -142,7 +142,11 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                     // With the pension-only setting on, only type "03" instalments can receive a
                     // late fee.
                     if (sistema.cgMoraSoloPension == "1" && tipoPagoId != "03")
+                    {
+                        UpdateBalance();
+                        UpdateTotal();
                         return;
+                    }
 
                     int diasMora;
                     // TimeSpan.Days counts whole days only. A due date of the 10th against a
@@ -252,7 +256,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
             {
                 buscar = true;
                 int planPagoBuscado = Convert.ToInt32(plan.PlanPagoID);
-                foreach (AppEnt.ENTCobranzaDetalle cob in this.detailGrid.DataSource as List<AppEnt.ENTCobranzaDetalle>)
+                foreach (AppEnt.ENTCobranzaDetalle cob in detalles)
                 {
                     if (cob.PlanPagoID == planPagoBuscado)
                     {
@@ -305,7 +309,12 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         if (sistema.cgMoraAutomatica == "1")
         {
             if (sistema.cgMoraSoloPension == "1" && tipoPagoId != "03")
+            {
+                detailGrid.RefreshDataSource();
+                UpdateBalance();
+                UpdateTotal();
                 return;
+            }
 
             int diasMora;
             diasMora = (WinAppSession.pAppSession.FechaServer - fechaVencimiento).Days;
@@ -328,7 +337,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                     mora.Cantidad = Convert.ToInt16(1);
                     // Unlike the grid variant, this fee description carries no day count.
                     mora.DescripcionPago = resp.NombreTasa + " DE " + descripcionPago;
-                    mora.PrecioUnitarioCobranza = montoPagado;
+                    mora.PrecioUnitarioCobranza = montoMora;
                     mora.MontoAPagarCobranza = montoMora;
                     mora.MontoPagadoCobranza = montoMora;
                     mora.NroCuota = nroCuota;

@@ -363,12 +363,12 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         cgingreso.ProveedorClienteID = Convert.ToInt32(studentNameEdit.Text.Trim() == string.Empty ? "0" : studentNameEdit.Text.Trim());  //ClienteID
         cgingreso.TipoDocumentoID = Convert.ToInt16(documentTypeCombo2.EditValue);
         cgingreso.PorIgv = Convert.ToByte(sistema.cgPorcentajeIGV);
-        cgingreso.MontoTotal = Convert.ToDecimal(modeLabel.Text);
         cgingreso.DeclaracionPagoID = declarationPaymentId;
         if (modeLabel.Text.Trim() == (string.Empty))
         {
             modeLabel.Text = "0.00";
         }
+        cgingreso.MontoTotal = Convert.ToDecimal(modeLabel.Text);
         cgingreso.BaseImponible = cnfunciones.mpDevolverTotalSubtotalIgvDcto(AppNeg.CNEnumeraciones.enTotalBaseImponibleIgvDcto.cgBaseImponible,
                                                                             Convert.ToDecimal(cgingreso.MontoTotal), true);
         cgingreso.MontoIgv = cnfunciones.mpDevolverTotalSubtotalIgvDcto(AppNeg.CNEnumeraciones.enTotalBaseImponibleIgvDcto.cgIgv,
