@@ -157,7 +157,7 @@ public sealed class IncomeEntryControl : AppBase.XtraUserControlBase
             filaTipoDoc = (DataRowView)cboTipoDoc.GetSelectedDataRow();
             if (filaTipoDoc == null)
                 return;
-            if (Convert.ToBoolean(filaTipoDoc.DataView[0].Row[StringResources.Get(87264883)]))
+            if (Convert.ToBoolean(filaTipoDoc.Row[StringResources.Get(87264883)]))
                 txtNumeroDocumento.Enabled = false;
             else
                 txtNumeroDocumento.Enabled = true;

@@ -214,7 +214,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
             {
                 return;
             }
-            if (Convert.ToBoolean(fila.DataView[0].Row[StringResources.Get(87264883)]))
+            if (Convert.ToBoolean(fila.Row[StringResources.Get(87264883)]))
             {
                 this.txtNumeroDoc.Enabled = false;
             }
