@@ -342,6 +342,8 @@ sealed partial class MaterialEditorControl
         this.nuCantidad.Size = new System.Drawing.Size(42, 21);
         this.nuCantidad.TabIndex = 392;
         this.nuCantidad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+        this.nuCantidad.Maximum = int.MaxValue;
+        this.nuCantidad.Minimum = int.MinValue;
         // 
         // lbEditorial
         // 

@@ -99,8 +99,7 @@ public sealed partial class MaterialEditorControl : XtraUserControlBase
         oMaterial.AnioEdicion = Convert.ToInt16(cmbAnho.EditValue);
         oMaterial.CarreraID = Convert.ToInt16(cmbCarrera.EditValue);
         oMaterial.Tags = meTags.Text.Trim();
-        // The number of copies must fit in a byte (0–255), or the conversion throws.
-        oMaterial.CantidadActual = Convert.ToByte(nuCantidad.Value);
+        oMaterial.CantidadActual = Convert.ToInt32(nuCantidad.Value);
         oMaterial.UrlMaterial = lnkURL.Text.Trim();
 
         var list = grdListaAutoresImagen.DataSource as List<ENTGetMaterialXID_Result>;
