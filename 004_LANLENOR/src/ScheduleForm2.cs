@@ -676,7 +676,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
     private void availabilityGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
         // Columns 0 to 3 are the fixed columns, so only date columns can book.
-        if (e.ColumnIndex >= 4)
+        if (e.ColumnIndex >= 4 && e.RowIndex >= 0)
         {
             if (classroomIdBox.Text.Trim() == string.Empty)
             {
@@ -770,6 +770,10 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
     {
         // Reads the current cell rather than the event indexes, so the clicked cell is expected to
         // already be current.
+        if (agendaGrid.CurrentRow == null || agendaGrid.CurrentCell == null)
+        {
+            return;
+        }
         AppEnt.AgendaInformacion info = (AppEnt.AgendaInformacion)agendaGrid.Rows[agendaGrid.CurrentRow.Index].Cells[agendaGrid.CurrentCell.ColumnIndex].Tag;
         if (info != null)
         {
