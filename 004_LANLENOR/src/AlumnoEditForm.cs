@@ -180,7 +180,7 @@ public sealed partial class AlumnoEditForm : AppBase.XtraFormRibbonBase
          SplashScreenManager.CloseForm();
       }
       else
-         this.btnNuevo.Enabled = false;
+         this.btnNuevo.Enabled = true;
 
       // The default nationality is also written over a found student's value.
       loEnt.PaisIDNacionalidad = StringResources.Get( 87169108 );
