@@ -92,8 +92,8 @@ namespace AppBase
             base.OnKeyPress(e);
             if (pTodoMayusculas == true)
             {
-                char a = System.Char.ToUpper(e.KeyChar);
-                e.KeyChar = System.Convert.ToChar(this.mlQuitarTildes(a.ToString()));
+                char a = System.Convert.ToChar(this.mlQuitarTildes(e.KeyChar.ToString()));
+                e.KeyChar = System.Char.ToUpper(a);
             }
         }
 
