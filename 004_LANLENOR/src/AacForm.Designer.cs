@@ -110,7 +110,7 @@ public sealed class AacForm : XtraFormRibbonBase
 		}
 		WarehouseEditor ucPDA = new WarehouseEditor(new ENTAlmacen
 		{
-			AlmacenID = (short)Convert.ToByte(rowAlmacen.AlmacenID),
+			AlmacenID = (short)Convert.ToInt16(rowAlmacen.AlmacenID),
 			NombreAlmacen = Convert.ToString(rowAlmacen.NombreAlmacen),
 			SucursalID = (short)Convert.ToByte(rowAlmacen.SucursalID),
 			EstadoID = Convert.ToString(rowAlmacen.EstadoID)
