@@ -38,6 +38,13 @@ namespace LANLENOR.Tests
             Assert.Contains(cn.mpObtenerEventosActivos(0, "mmsg_comunicado", DateTime.Today.AddDays(2)), x => x.EventoID == evento.EventoID);
             Assert.DoesNotContain(cn.mpObtenerEventosActivos(0, "mmsg_comunicado", DateTime.Today.AddDays(5)), x => x.EventoID == evento.EventoID);
 
+            // EventsForm: la pantalla de comunicados lista el comunicado; la de videos, no.
+            AppBase.WinAppSession.pAppSession = BaseDatosLocal.Sesion();
+            using (var comunicados = new EventsForm(CNEnumeraciones.enTiposEvento.mmsg_comunicado))
+                Assert.Contains(comunicados.LoadEvents(), x => x.EventoID == evento.EventoID);
+            using (var videos = new EventsForm(CNEnumeraciones.enTiposEvento.mmsg_video))
+                Assert.DoesNotContain(videos.LoadEvents(), x => x.EventoID == evento.EventoID);
+
             // DocumentViewerForm: el archivo sube al contenedor de la empresa y el evento guarda su nombre.
             string local = Path.Combine(Path.GetTempPath(), "afiche" + mlUnico() + ".pdf");
             File.WriteAllText(local, "%PDF-1.4 afiche");
