@@ -176,7 +176,7 @@ public sealed class DocumentViewForm : AppBase.XtraFormRibbonBase
             }
         }
 
-        else if (mipTipo == ".DOCX")
+        else if (mipTipo == ".DOCX" || mipTipo == ".DOC")
         {
             this.mvgPdfViewer.Visible = false;
             this.PictureView.Visible = false;
@@ -189,25 +189,6 @@ public sealed class DocumentViewForm : AppBase.XtraFormRibbonBase
                     this.ptDocuemntServerView.LoadDocument(mlfsData);
                     // Read-only is set after loading, so the user can view, save and print the
                     // document but not edit it.
-                    ptDocuemntServerView.ReadOnly = true;
-                }
-            }
-            catch (Exception ex)
-            {
-                DevExpress.XtraEditors.XtraMessageBox.Show(ex.InnerException == null ? ex.Message : ex.InnerException.Message, "Aviso", System.Windows.Forms.MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
-        }
-        else if (mipTipo == ".DOC")
-        {
-            this.mvgPdfViewer.Visible = false;
-            this.PictureView.Visible = false;
-            this.ptDocuemntServerView.Visible = true;
-            try
-            {
-                using (WebClient docClient = new WebClient())
-                using (var mlfsData = new MemoryStream(docClient.DownloadData(mlrutaBase)))
-                {
-                    this.ptDocuemntServerView.LoadDocument(mlfsData);
                     ptDocuemntServerView.ReadOnly = true;
                 }
             }
