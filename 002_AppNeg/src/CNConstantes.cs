@@ -6,7 +6,7 @@ using System.Text;
 namespace AppNeg
 {
     /// <summary>
-    /// Constantes de asistencia y de la matrícula web (CNMatricula.3).
+    /// Constantes de asistencia y de la matrícula web (CNMatricula.ListaAsistenciaInicioSesion).
     /// </summary>
     public static class CNConstantes
     {
