@@ -43,7 +43,7 @@ namespace AppNeg
     }
 
     /// <summary>
-    /// Valores del reporte de estado de matrícula (CNReportes.20).
+    /// Valores del reporte de estado de matrícula (CNReportes.RegistrosYRendicion).
     /// </summary>
     public static class CNVar
     {

@@ -29,7 +29,7 @@ namespace AppNeg
     }
 
     /// <summary>
-    /// Códigos de empresa y filtros de los reportes de matriculados (CNReportes.3).
+    /// Códigos de empresa y filtros de los reportes de matriculados (CNReportes.CargaNotasYMatriculados).
     /// </summary>
     public static class Comun
     {
@@ -73,7 +73,7 @@ namespace AppNeg
     }
 
     /// <summary>
-    /// Valores del reporte de asistencia mensual y del cierre de caja (CNReportes.11).
+    /// Valores del reporte de asistencia mensual y del cierre de caja (CNReportes.AsistenciasYCierreCaja).
     /// </summary>
     public static class SessionConfidencial
     {

@@ -341,7 +341,7 @@ namespace LANLENOR.Tests
             Assert.Equal("LIMA - LIMA - SAN ISIDRO", CNFunciones.mpDevolverDescripcionUbigeoCompleto("1150131"));
         }
 
-        // Como el reporte de padres y tutor (CNReportes.15): el departamento, la provincia y el distrito del código completo.
+        // Como el reporte de padres y tutor (CNReportes.InformacionAlumno): el departamento, la provincia y el distrito del código completo.
         [Fact]
         public void LaDescripcionDelUbigeoPorColumnaDaDepartamentoProvinciaYDistrito()
         {
