@@ -12,7 +12,7 @@ using DevExpress.XtraTabbedMdi;
 public sealed partial class MainForm : XtraMainBase
 {
     #region "CONTROLES CON OTRO NOMBRE"
-    // MainForm.2.cs, MainForm.3.cs y MainForm_LANLENOR.cs llaman a los controles del diseñador por
+    // MainForm.Menu.cs, MainForm.Reports.cs y MainForm_LANLENOR.cs llaman a los controles del diseñador por
     // otros nombres; cada uno es el control que declara MainForm.cs en el mismo orden.
     private System.ComponentModel.IContainer wtt { get { return components; } }
     private RibbonPage pgsp { get { return ribbonPage1; } }
