@@ -1038,7 +1038,7 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroEntradaSalida (
 );
 
 -- ============================================================================================
--- Módulo D: alumnos (carreras y grupos del alumno, documentos entregados, incidencias,
+-- Alumnos (carreras y grupos del alumno, documentos entregados, incidencias,
 -- certificados, empresas donde trabaja o practica)
 -- ============================================================================================
 -- Datos de egreso y titulación del alumno en cada carrera; CodigoGrupo es su grupo (promoción).
@@ -1223,7 +1223,7 @@ CREATE TABLE IF NOT EXISTS dbo.AlumnoEmpresa (
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
--- Materias: las incidencias y el historial muestran sus nombres (los turnos, en el módulo B).
+-- Materias: las incidencias y el historial muestran sus nombres (los turnos, en la sección de catálogos).
 CREATE TABLE IF NOT EXISTS dbo.Materia (
     MateriaID               smallserial  PRIMARY KEY,
     CodigoMateria           varchar(20),
@@ -1297,7 +1297,7 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasConvalidacion (
 );
 
 -- ============================================================================================
--- Módulo C: admisión (procesos de admisión, postulantes y sus documentos)
+-- Admisión (procesos de admisión, postulantes y sus documentos)
 -- ============================================================================================
 -- Activo: false cuando la admisión se cierra (CNAdmision.mpCerrarAdmision, uspAdmisionUpdateEstado).
 CREATE TABLE IF NOT EXISTS dbo.Admision (
@@ -1373,7 +1373,7 @@ CREATE TABLE IF NOT EXISTS dbo.PostulanteDocumento (
 );
 
 -- ============================================================================================
--- Módulo B: catálogos y datos maestros (feriados, turnos, aulas, tipos de datos)
+-- Catálogos y datos maestros (feriados, turnos, aulas, tipos de datos)
 -- ============================================================================================
 -- Un feriado por fecha y sesión (SesionID 0: el día entero); HoraInicio/HoraFin acotan la franja.
 CREATE TABLE IF NOT EXISTS dbo.Feriado (
@@ -1432,7 +1432,7 @@ CREATE TABLE IF NOT EXISTS dbo.TipoDatos (
 );
 
 -- ============================================================================================
--- Módulo K: almacenes, artículos, inventarios, movimientos, recetas y pedidos de insumos
+-- Almacenes, artículos, inventarios, movimientos, recetas y pedidos de insumos
 -- ============================================================================================
 -- EstadoID '1' activo, '0' desactivado (CNEnumeraciones.mpObtenerEstadoActivo / Desactivado).
 CREATE TABLE IF NOT EXISTS dbo.Almacen (
@@ -1634,7 +1634,7 @@ CREATE TABLE IF NOT EXISTS dbo.PedidoRecetaArticuloDetalle (
 );
 
 -- ============================================================================================
--- Módulo J: egresos y contabilidad (fondos y cuentas bancarias, proveedores/clientes, detalle de
+-- Egresos y contabilidad (fondos y cuentas bancarias, proveedores/clientes, detalle de
 -- los ingresos que leen los egresos, la rendición y los libros)
 -- ============================================================================================
 CREATE TABLE IF NOT EXISTS dbo.IngresoDetalle (
@@ -1685,9 +1685,9 @@ CREATE TABLE IF NOT EXISTS dbo.TasaEducativaTipo (
 );
 
 -- ============================================================================================
--- Módulo H: asistencias (registro de cada sesión de clase y su detalle por alumno), trámites de
+-- Asistencias (registro de cada sesión de clase y su detalle por alumno), trámites de
 -- inasistencia que las justifican; y, para el seguimiento del día y las faltas seguidas, la agenda
--- de clases y las horas de clase (módulo F2), los títulos de ciclo y temas (módulo F1)
+-- de clases y las horas de clase, los títulos de ciclo y temas
 -- ============================================================================================
 -- Cabecera: una sesión de clase de un grupo (periodo, carrera, ciclo, materia, turno, sección).
 -- EstadoID: 'I' ingresada por el docente, 'E' por el formulario de edición; la reunión en línea (CNVIRReunion)
@@ -1754,7 +1754,7 @@ CREATE TABLE IF NOT EXISTS dbo.TramiteInasistencia (
     EmpresaID               varchar(10)  NOT NULL REFERENCES dbo.Empresa
 );
 
--- Agenda de clases de un periodo (módulo F2): semanas, y cada clase de cada día.
+-- Agenda de clases de un periodo: semanas, y cada clase de cada día.
 CREATE TABLE IF NOT EXISTS dbo.Agenda (
     AgendaID                serial       PRIMARY KEY,
     PeriodoID               smallint     NOT NULL REFERENCES dbo.Periodo,
@@ -1823,7 +1823,7 @@ CREATE TABLE IF NOT EXISTS dbo.HorasClases (
     Receso                  boolean      NOT NULL DEFAULT false
 );
 
--- Títulos de ciclo de cada malla y temas de las materias (módulo F1).
+-- Títulos de ciclo de cada malla y temas de las materias.
 CREATE TABLE IF NOT EXISTS dbo.PensunDetalleCiclo (
     PensunDetalleCicloID    serial       PRIMARY KEY,
     PensunID                smallint     NOT NULL REFERENCES dbo.Pensun,
@@ -1854,7 +1854,7 @@ CREATE TABLE IF NOT EXISTS dbo.MateriaTema (
 );
 
 -- ============================================================================================
--- Módulo A: personal, usuarios, roles, permisos y parámetros del sistema
+-- Personal, usuarios, roles, permisos y parámetros del sistema
 -- ============================================================================================
 -- Sueldo del personal: EstadoID 'A' vigente.
 CREATE TABLE IF NOT EXISTS dbo.PersonalSueldo (
@@ -1920,7 +1920,7 @@ CREATE TABLE IF NOT EXISTS dbo.CarreraTipoCriterio (
 );
 
 -- ============================================================================================
--- Módulo F2: horarios académicos, disponibilidad docente, agenda de prácticas, prácticas de
+-- Horarios académicos, disponibilidad docente, agenda de prácticas, prácticas de
 -- campo con máquinas y pólizas de seguro
 -- ============================================================================================
 -- Horas en que el docente puede dictar, por día de la semana; PeriodoID 0: en todo período.
@@ -2087,7 +2087,7 @@ CREATE TABLE IF NOT EXISTS dbo.PolizaAlumno (
 );
 
 -- ============================================================================================
--- Módulo E: matrícula (nómina oficial de cada grupo, registros de notas que la matrícula revisa o
+-- Matrícula (nómina oficial de cada grupo, registros de notas que la matrícula revisa o
 -- borra)
 -- ============================================================================================
 -- Nómina oficial de un grupo: los alumnos que van en ella (VisualizarSN 1 los muestra) y
@@ -2149,8 +2149,8 @@ CREATE TABLE IF NOT EXISTS dbo.RegistroNotasDetalleGen (
 
 
 -- ============================================================================================
--- Módulo I: caja y cobranzas (libro diario, plantillas de plan de pago y detalle de declaraciones;
--- el detalle de ingresos y los tipos de tasa están en la sección del módulo J)
+-- Caja y cobranzas (libro diario, plantillas de plan de pago y detalle de declaraciones;
+-- el detalle de ingresos y los tipos de tasa están en la sección de egresos)
 -- ============================================================================================
 -- Asientos de cada cobranza: CuentaContable es el nombre de la cuenta (CNEnumeraciones.enTasas / enCuenta).
 CREATE TABLE IF NOT EXISTS dbo.LibroDiario (
@@ -2204,7 +2204,7 @@ CREATE TABLE IF NOT EXISTS dbo.PlanPagoFactura (
 );
 
 -- ============================================================================================
--- Módulo F1: malla curricular, carreras, materias y planes de estudio
+-- Malla curricular, carreras, materias y planes de estudio
 -- ============================================================================================
 -- Prerrequisitos de una materia de la malla.
 CREATE TABLE IF NOT EXISTS dbo.MateriaPrerrequisito (
@@ -2229,7 +2229,7 @@ CREATE TABLE IF NOT EXISTS dbo.CarreraDetalleUnidad (
 );
 
 -- ============================================================================================
--- Módulo L: biblioteca (material, autores, editoriales y ubicaciones, préstamos), trámites (revisiones,
+-- Biblioteca (material, autores, editoriales y ubicaciones, préstamos), trámites (revisiones,
 -- reservas), eventos y comunicados, archivos subidos (recursos), novedades
 -- ============================================================================================
 -- Autores, editoriales y ubicaciones en una tabla: TipoID es el hash MD5 del número de la categoría
@@ -2417,7 +2417,7 @@ CREATE TABLE IF NOT EXISTS dbo.NovedadDetalle (
 );
 
 -- ============================================================================================
--- Módulo V: aula virtual (lecciones y sus desarrollos, cuestionarios, tareas y sus entregas,
+-- Aula virtual (lecciones y sus desarrollos, cuestionarios, tareas y sus entregas,
 -- reuniones), encuestas
 -- ============================================================================================
 -- Lecciones de un grupo (periodo, carrera, ciclo, materia, turno, sección), en su orden.
@@ -2647,8 +2647,8 @@ CREATE TABLE IF NOT EXISTS dbo.LogModNotas (
 );
 
 -- ============================================================================================
--- Módulo G: notas (criterios de evaluación de los registros de notas, que con su detalle están en
--- el módulo E, y las actas de subsanación con su pago)
+-- Notas (criterios de evaluación de los registros de notas, que con su detalle están en
+-- la sección de matrícula, y las actas de subsanación con su pago)
 -- ============================================================================================
 -- Criterio de evaluación de una cabecera; TipoCriterioID es la forma de evaluación (sus códigos
 -- vienen de HardData), UnidadDesempenioID el indicador de competencia que evalúa, si lo hay.

@@ -1,6 +1,6 @@
 -- Datos que necesita un primer inicio: la empresa, una sucursal, el administrador con su rol y
 -- permisos sobre todos los procesos, una caja, el período activo y los parámetros del sistema.
--- Usuario administrador: admin  (NroDocumento 'admin'), clave: Admin#2025  (ver el informe: la clave
+-- Usuario administrador: admin  (NroDocumento 'admin'), clave: Admin#2025  (la clave
 -- admin123 la marca como débil LoginForm, que entonces pide cambiarla antes de entrar).
 -- Se puede cargar más de una vez: lo que ya existe no se toca.
 SET search_path = dbo, jet, public;
@@ -533,7 +533,6 @@ SELECT 'E45MK', v.c, v.valor, v.d, 'TEXT', true
        ) AS v(c, valor, d)
 ON CONFLICT DO NOTHING;
 
--- Módulo D
 -- Contador con que se numeran las incidencias registradas juntas (CNAlumnoIncidencia).
 INSERT INTO dbo.Numeros (Tipo, Numero, EmpresaID) VALUES ('Incidencias', 0, 'E45MK')
 ON CONFLICT DO NOTHING;
@@ -543,7 +542,6 @@ UPDATE dbo.ConfiguracionSistema SET Valor = v.valor
   FROM (VALUES ('00178', '127.0.0.1'), ('00179', 'sistema@lanlenor.local'), ('00181', '25')) AS v(c, valor)
  WHERE EmpresaID = 'E45MK' AND Codigo = v.c;
 
--- Módulo B
 -- Ubigeo: el país (departamento, provincia y distrito '00'), algunos departamentos (provincia y distrito
 -- '00'), sus provincias (distrito '00') y distritos, con los códigos del INEI. El código completo de un
 -- lugar es país + departamento + provincia + distrito ("1150122"); el selector de lugares lista los
@@ -563,7 +561,6 @@ VALUES ('1', '00', '00', '00', 'PERU', 0),
        ('1', '15', '01', '31', 'SAN ISIDRO', 1)
 ON CONFLICT DO NOTHING;
 
--- Módulo L
 -- Estados del trámite (CNEnumeraciones.enEstadoTramite: 2 aprobado, 3 cerrado, 4 denegado; EnumEstadoTramite:
 -- 5 en corrección); los trámites nuevos quedan pendientes (1).
 INSERT INTO dbo.TablaGenerica (Identificador, CampoID, CampoCod, CampoTitulo, Descripcion, Orden, EmpresaID)
@@ -574,14 +571,12 @@ VALUES ('ESTTRA', '', '', 'ESTADO DEL TRAMITE', NULL, 0, 'E45MK'),
        ('ESTTRA', '4', '4', NULL, 'DENEGADO', 4, 'E45MK'),
        ('ESTTRA', '5', '5', NULL, 'EN CORRECCION', 5, 'E45MK');
 
--- Módulo A
 -- Parámetro que leen y graban GradeLockSettingsControl y CNConfiguracionSistema por su código.
 INSERT INTO dbo.ConfiguracionSistema (EmpresaID, Codigo, Valor, Descripcion, TipoControl, Visualizado)
 VALUES ('E45MK', 'PERMITIR_INGRESAR_NOTAS_MATERIAS_LIBERADAS', 'false', 'PermitirIngresarNotasMateriasLiberadas', 'BOOL', false)
 ON CONFLICT DO NOTHING;
 
 
--- Módulo I
 -- Monedas (enTabla.TablaMoneda): CampoID es el MonedaID de ingresos, tasas y saldos de caja
 -- ('1' soles, '2' dólares: Constantes.gMonedaDolares); DescripcionAux es el símbolo del comprobante.
 INSERT INTO dbo.TablaGenerica (Identificador, CampoID, CampoCod, Codigo, Descripcion, DescripcionAux, Orden, EmpresaID)

@@ -1,5 +1,5 @@
--- Procedimientos que llama CNMatricula. Módulo I escribió los que usan sus pantallas de cobranza y de
--- planes de pago: la última matrícula del alumno y sus cuotas.
+-- Procedimientos que llama CNMatricula. Los que usan las pantallas de cobranza y de planes de pago:
+-- la última matrícula del alumno y sus cuotas.
 SET search_path = dbo, jet, public;
 
 -- Última matrícula del alumno (la más reciente), o ninguna fila.
@@ -51,7 +51,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- ============================================================================================
--- Módulo E: la matrícula (asistente de matrícula, reproceso, detalle de materias, listas del grupo)
+-- La matrícula (asistente de matrícula, reproceso, detalle de materias, listas del grupo)
 -- ============================================================================================
 -- Estados de la matrícula (CNEnumeraciones.enEstadoMatriculaBD): '1' matriculado, '2' retirado,
 -- '3' anulado, '4' a '6' matriculado en el segundo a cuarto ingreso; '7' prematriculado

@@ -1,5 +1,5 @@
--- Procedimientos que llama CNPlanPago. Módulo I escribió el que usa la edición del plan de pago del
--- alumno (PaymentPlanForm).
+-- Procedimientos que llama CNPlanPago. El que usa la edición del plan de pago del alumno
+-- (PaymentPlanForm).
 SET search_path = dbo, jet, public;
 
 -- Modifica la cuota: descripción, vencimiento, montos, estado y tasa.
@@ -22,7 +22,7 @@ LANGUAGE sql AS $$
 $$;
 
 -- ============================================================================================
--- Módulo E: las cuotas que crea la matrícula y las que cambia un trámite
+-- Las cuotas que crea la matrícula y las que cambia un trámite
 -- ============================================================================================
 -- Cuota nueva del alumno (de su matrícula o sin ella, MatriculaID 0): estado '1' (vigente) y por saldo
 -- lo que queda por pagar. Carrera y turno, los de la matrícula. Devuelve el PlanPagoID.

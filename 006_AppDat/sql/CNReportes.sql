@@ -163,7 +163,7 @@ LANGUAGE sql STABLE AS $$
      ORDER BY l.FechaLog, l.AgendaDetalleDiaLogID;
 $$;
 
--- Módulo E: las materias que el alumno ya lleva (el asistente de matrícula no las vuelve a ofrecer) y
+-- Matrícula: las materias que el alumno ya lleva (el asistente de matrícula no las vuelve a ofrecer) y
 -- las estadísticas de matrícula.
 -- Materias de las matrículas (no anuladas) de los alumnos (AlumnoID separados por comas) en el período y
 -- carrera; semestre 0 y filtro de materias vacío (MateriaID separados por comas) no filtran.
@@ -250,7 +250,7 @@ $$;
 
 
 -- ============================================================================================
--- Módulo I: caja y cobranzas (cobranza detallada, comprobantes electrónicos, boletas, cierre de
+-- Caja y cobranzas (cobranza detallada, comprobantes electrónicos, boletas, cierre de
 -- caja, deudas por calendario)
 -- ============================================================================================
 
@@ -514,7 +514,7 @@ LANGUAGE sql STABLE AS $$
 $$;
 
 -- ============================================================================================
--- Reportes que ninguna pantalla llama (módulo V)
+-- Reportes que ninguna pantalla llama
 -- ============================================================================================
 
 -- Alumnos matriculados en el periodo (no los anulados, '3'), uno por matrícula, con su grupo y el
@@ -833,7 +833,7 @@ LANGUAGE sql STABLE AS $$
      ORDER BY e.FechaDocumento, e.EgresoID, d.EgresoDetalleID;
 $$;
 
--- Módulo G
+-- Notas
 -- Control de la carga de notas (GradeLoadLogForm): por cada criterio de los registros del período
 -- (docente 0: todos; unidad 0: todas; con fechas, los criterios programados entre ellas), cuántos
 -- alumnos tienen nota (CantidadED) y cuántos llevan la materia en el grupo; solo los criterios con a lo

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace LANLENOR.Tests
 {
-    // Módulo F1: carreras, mallas curriculares, materias, sesiones y grupos de cada periodo, por las clases
+    // Carreras, mallas curriculares, materias, sesiones y grupos de cada periodo, por las clases
     // de negocio como las llaman sus pantallas.
     public class CurriculoTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace LANLENOR.Tests
 {
-    // Module A: staff and software users, roles and their permissions, one's own password, procedure
+    // Staff and software users, roles and their permissions, one's own password, procedure
     // permissions, system parameters, the grade-entry lock, career grading settings and the till's
     // e-invoicing files.
     public class PersonalTests
