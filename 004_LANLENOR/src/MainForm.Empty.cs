@@ -1,5 +1,0 @@
-using AppBase;
-
-public sealed partial class MainForm : XtraMainBase
-{
-}
