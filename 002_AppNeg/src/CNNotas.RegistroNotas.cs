@@ -20,37 +20,37 @@ namespace AppNeg
         /// so the caller sees the full list, and the result is false if any message was added. The
         /// list is cleared first, so messages from an earlier call do not leak into this result.
         /// </summary>
-        private bool cbr(List<ENTGetPlanEstudiosDetalleXCamposTodos_Result> b, List<ENTTGEN> c, List<uspGetRegistroNotasXPeriodo_Result> @as, byte by, DateTime @do, DateTime dt)
+        private bool mlValidarRegistrosAutomaticos(List<ENTGetPlanEstudiosDetalleXCamposTodos_Result> listaMaterias, List<ENTTGEN> datosCriterio, List<uspGetRegistroNotasXPeriodo_Result> registros, byte unidadID, DateTime fechaInicio, DateTime fechaTermino)
         {
      
             appSession.ErrorMsg.Clear();
-            if (b.Count == 0)
+            if (listaMaterias.Count == 0)
             {
                 appSession.ErrorMsg.Add("No existen materias para registrar notas");
 
             }
 
-            if (dt<@do)
+            if (fechaTermino<fechaInicio)
             {
                 appSession.ErrorMsg.Add("La fecha de inicio no puede ser mayor a la fecha de inicio");
           
             }
 
-            if (c.Count()==0)
+            if (datosCriterio.Count()==0)
             {
                 appSession.ErrorMsg.Add("No existe criterios de evaluación");
                
             }
 
            
-            b.ForEach((_C) => 
+            listaMaterias.ForEach((_C) => 
             {
-                c.ForEach((dr) =>
+                datosCriterio.ForEach((dr) =>
                 {
                     // A criterion counts as already registered only when an existing row matches
                     // this subject's RegistroNotasID, the unit and the CampoID. Each subject and
                     // criterion pair that matches adds its own message.
-                    var registrosIgualesxCampoid = @as.Where(z => z.RegistroNotasID == _C.RegistroNotasID && z.UnidadID == by && z.CampoID.Equals(dr.CampoID)).ToList();
+                    var registrosIgualesxCampoid = registros.Where(z => z.RegistroNotasID == _C.RegistroNotasID && z.UnidadID == unidadID && z.CampoID.Equals(dr.CampoID)).ToList();
                     if (registrosIgualesxCampoid.Count > 0)
                     {
                         appSession.ErrorMsg.Add("El período: " + _C.NombrePeriodo + "; Carrera: " + _C.NombreCarrera + "; Módulo: " + _C.TituloModulo + "; Materia: " + _C.NombreMateria
@@ -105,7 +105,7 @@ namespace AppNeg
             // a new header.
             var ls = db.uspGetRegistroNotasXPeriodo(_C[0].PeriodoID).ToList();
 
-            if (!cbr(_C, datosCriterio, ls, unidadID, fechaInicio, fechaTermino))
+            if (!mlValidarRegistrosAutomaticos(_C, datosCriterio, ls, unidadID, fechaInicio, fechaTermino))
             {
                 return false;
             }
