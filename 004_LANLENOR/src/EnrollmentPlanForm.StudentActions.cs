@@ -40,7 +40,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase {
         StudentIncidentEditor editor = new StudentIncidentEditor(incidence, plan, CNEnumeraciones.enModoEdicion.Agregar);
         // Only an OK result reloads the form for this student; a cancelled editor changes nothing.
         if (DialogHelper.ShowFlyoutDialogWithOverlay(this, editor) == DialogResult.OK) {
-            InitializeComponent(studentId);
+            LoadIncidences(studentId);
         }
     }
     void ResolveIncidence(Object sender, ButtonPressedEventArgs e) {
@@ -60,7 +60,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase {
             if (incidenceService.mpActualizarEstadoIncidencia(selectedIncidence.AlumnoIncidenciaID, "D", CNEnumeraciones.enProcesos.t1001C0002P0003)) {
                 // Reload only after the service reports success; on failure the grid stays as it
                 // was and the session's error text is shown.
-                InitializeComponent(currentStudentId);
+                LoadIncidences(currentStudentId);
                 return;
             }
             XtraMessageBox.Show(CNSistema.mpShowErrors(incidenceService.appSession.ErrorMsg), "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Warning);

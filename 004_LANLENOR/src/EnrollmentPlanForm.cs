@@ -442,7 +442,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
             LoadProceedings(currentStudentId);
             // This overload loads the incident grid. It only shares its name with the
             // parameterless designer method called in the constructor.
-            InitializeComponent(currentStudentId);
+            LoadIncidences(currentStudentId);
             LoadPractices(currentStudentId);
             // Printing becomes available only after a student with enrollments has been loaded.
             printButton.Enabled = true;
@@ -515,7 +515,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         proceedingsGridControl.DataSource = proceedings;
         proceedingsView.ExpandAllGroups();
     }
-    private void InitializeComponent(int studentId)
+    private void LoadIncidences(int studentId)
     {
         var incidences = new CNAlumnoIncidencia(WinAppSession.pAppSession).mpObtenerIncidenciaXAlumno(studentId);
         incidences = incidences.OrderByDescending(i => i.id).ToList();
