@@ -7,6 +7,6 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
 	private bool MatchesSelectedSucursal(ENTGetPlanEstudiosPorPeriodo_Result plan)
 	{
 		// Null EditValue converts to 0, matching only SucursalID 0.
-		return plan.SucursalID == Convert.ToInt16(CareerCombo.EditValue);
+		return plan.SucursalID == Convert.ToInt16(BranchCombo.EditValue);
 	}
 }

@@ -213,7 +213,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.searchGroupBox = new DevExpress.XtraEditors.GroupControl();
         this.RefreshButton = new DevExpress.XtraEditors.SimpleButton();
         this.filterGroupBox = new DevExpress.XtraEditors.GroupControl();
-        this.CareerCombo = new AppBase.AppComboEdit();
+        this.BranchCombo = new AppBase.AppComboEdit();
         this.careerCombo = new AppBase.AppComboEdit();
         this.PeriodCombo = new AppBase.AppComboEdit();
         this.groupClosingDateEdit = new DevExpress.XtraEditors.DateEdit();
@@ -357,7 +357,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.searchGroupBox.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.filterGroupBox)).BeginInit();
         this.filterGroupBox.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(this.CareerCombo.Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.BranchCombo.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.careerCombo.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.PeriodCombo.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.groupClosingDateEdit.Properties)).BeginInit();
@@ -1107,7 +1107,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         // 
         // filterGroupBox
         // 
-        this.filterGroupBox.Controls.Add(this.CareerCombo);
+        this.filterGroupBox.Controls.Add(this.BranchCombo);
         this.filterGroupBox.Controls.Add(this.careerCombo);
         this.filterGroupBox.Controls.Add(this.PeriodCombo);
         this.filterGroupBox.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1118,25 +1118,25 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.filterGroupBox.TabIndex = 0;
         this.filterGroupBox.Text = StringResources.Get(87111158);
         // 
-        // CareerCombo
+        // BranchCombo
         // 
-        this.CareerCombo.Location = new System.Drawing.Point(15, 62);
-        this.CareerCombo.Name = StringResources.Get(87232772);
-        this.CareerCombo.pAbrirEnSetFocus = true;
-        this.CareerCombo.pCaptionDisplay = "";
-        this.CareerCombo.pDisplayMember = StringResources.Get(87255463);
-        this.CareerCombo.pFiltro1 = null;
-        this.CareerCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.BranchCombo.Location = new System.Drawing.Point(15, 62);
+        this.BranchCombo.Name = StringResources.Get(87232772);
+        this.BranchCombo.pAbrirEnSetFocus = true;
+        this.BranchCombo.pCaptionDisplay = "";
+        this.BranchCombo.pDisplayMember = StringResources.Get(87255463);
+        this.BranchCombo.pFiltro1 = null;
+        this.BranchCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-        this.CareerCombo.Properties.NullText = "";
-        this.CareerCombo.Properties.NullValuePrompt = StringResources.Get(87232790);
-        this.CareerCombo.pSeleccionarTodos = false;
-        this.CareerCombo.pTabla = AppNeg.enTabla.Sucursal;
-        this.CareerCombo.pTextoTodos = StringResources.Get(87248122);
-        this.CareerCombo.pUbicarPrimerItem = true;
-        this.CareerCombo.pValueMember = StringResources.Get(87245841);
-        this.CareerCombo.Size = new System.Drawing.Size(468, 20);
-        this.CareerCombo.TabIndex = 2;
+        this.BranchCombo.Properties.NullText = "";
+        this.BranchCombo.Properties.NullValuePrompt = StringResources.Get(87232790);
+        this.BranchCombo.pSeleccionarTodos = false;
+        this.BranchCombo.pTabla = AppNeg.enTabla.Sucursal;
+        this.BranchCombo.pTextoTodos = StringResources.Get(87248122);
+        this.BranchCombo.pUbicarPrimerItem = true;
+        this.BranchCombo.pValueMember = StringResources.Get(87245841);
+        this.BranchCombo.Size = new System.Drawing.Size(468, 20);
+        this.BranchCombo.TabIndex = 2;
         // 
         // careerCombo
         // 
@@ -2505,7 +2505,7 @@ public sealed partial class StudyPlanForm : AppBase.XtraFormRibbonBase
         this.searchGroupBox.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.filterGroupBox)).EndInit();
         this.filterGroupBox.ResumeLayout(false);
-        ((System.ComponentModel.ISupportInitialize)(this.CareerCombo.Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.BranchCombo.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.careerCombo.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.PeriodCombo.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.groupClosingDateEdit.Properties.CalendarTimeProperties)).EndInit();

@@ -379,7 +379,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
         var intPeriodoID = Convert.ToInt16(this.PeriodCombo.EditValue);
-        // The CareerCombo value is used as the SucursalId filter.
+        // The BranchCombo value is used as the SucursalId filter.
         var periodos = this.PlanService.mpObtenerPlanesSegunPeriodo(intPeriodoID, 0, string.Empty);
 
         // Only plans that match the chosen sucursal are listed. Groups start expanded.

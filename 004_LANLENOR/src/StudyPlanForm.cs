@@ -94,7 +94,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
     private DevExpress.XtraBars.BarSubItem reportsSubItem;
     private DevExpress.XtraBars.BarButtonItem exportItem;
     private DevExpress.XtraBars.BarButtonItem refreshItem;
-    private AppBase.AppComboEdit CareerCombo;
+    private AppBase.AppComboEdit BranchCombo;
     private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonGroupThird;
     private DevExpress.XtraBars.BarButtonItem configItem;
     private DevExpress.XtraBars.Navigation.TabPane tabPane2;
@@ -370,7 +370,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
             PeriodCombo.EditValue = Convert.ToString(xENTPeriodo.PeriodoID).Trim();
 
         // The session's SucursalID becomes the default campus.
-        CareerCombo.EditValue = Convert.ToString(WinAppSession.pAppSession.SucursalID).Trim();
+        BranchCombo.EditValue = Convert.ToString(WinAppSession.pAppSession.SucursalID).Trim();
 
     }
 
@@ -383,9 +383,9 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         var neGPE = new CNPensunDetalleCiclo(WinAppSession.pAppSession);
         planTreeView.Nodes.Clear();
 
-        // CareerCombo holds the campus id set in mvLoad. careerCombo differs only by case and
+        // BranchCombo holds the campus id set in mvLoad. careerCombo
         // supplies the xTd filter passed to the query.
-        int xSucursalID = Convert.ToInt16(CareerCombo.EditValue);
+        int xSucursalID = Convert.ToInt16(BranchCombo.EditValue);
         string xTd = Convert.ToString(careerCombo.EditValue).Trim();
         short xPeriodoID = Convert.ToInt16(PeriodCombo.EditValue);
 
@@ -498,7 +498,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         }
 
         // The campus id is read before LoadPlanTree and is reused for the classroom query below.
-        short xSucursalID = Convert.ToInt16(CareerCombo.EditValue);
+        short xSucursalID = Convert.ToInt16(BranchCombo.EditValue);
 
         AddSubjectItem.Enabled = false;
         ScheduleItem.Enabled = false;
