@@ -10,1552 +10,1552 @@ namespace AppRep
         /// </summary>
         private void InitializeComponent()
         {
-            this.cag = new System.ComponentModel.Container();
-            this.cah = new DevExpress.XtraReports.UI.TopMarginBand();
-            this.cal = new DevExpress.XtraReports.UI.XRLabel();
-            this.cai = new DevExpress.XtraReports.UI.BottomMarginBand();
-            this.cam = new DevExpress.XtraReports.UI.GroupHeaderBand();
-            this.can = new DevExpress.XtraReports.UI.XRLabel();
-            this.cao = new DevExpress.XtraReports.UI.GroupHeaderBand();
-            this.cap = new DevExpress.XtraReports.UI.XRLabel();
-            this.caq = new DevExpress.XtraReports.UI.GroupHeaderBand();
-            this.car = new DevExpress.XtraReports.UI.XRLabel();
-            this.cas = new DevExpress.XtraReports.UI.GroupHeaderBand();
-            this.cat = new DevExpress.XtraReports.UI.XRLabel();
-            this.cav = new DevExpress.XtraReports.UI.XRLabel();
-            this.ced = new DevExpress.XtraReports.UI.XRTable();
-            this.cee = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cef = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ceg = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ceh = new DevExpress.XtraReports.UI.XRTableCell();
-            this.caw = new DevExpress.XtraReports.UI.XRLabel();
-            this.cej = new DevExpress.XtraReports.UI.XRTable();
-            this.cek = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cel = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cem = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cen = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cax = new DevExpress.XtraReports.UI.XRLabel();
-            this.cer = new DevExpress.XtraReports.UI.XRTable();
-            this.ces = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cet = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ceu = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cev = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cay = new DevExpress.XtraReports.UI.XRLabel();
-            this.cex = new DevExpress.XtraReports.UI.XRTable();
-            this.cey = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cez = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cfa = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cfb = new DevExpress.XtraReports.UI.XRTableCell();
-            this.caz = new DevExpress.XtraReports.UI.XRLabel();
-            this.cff = new DevExpress.XtraReports.UI.XRTable();
-            this.cfg = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cfh = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cfi = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cfj = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cba = new DevExpress.XtraReports.UI.XRLabel();
-            this.cfl = new DevExpress.XtraReports.UI.XRTable();
-            this.cfm = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cfn = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cfo = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cfp = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbb = new DevExpress.XtraReports.UI.XRLabel();
-            this.cfs = new DevExpress.XtraReports.UI.XRTable();
-            this.cft = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cfu = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cfv = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cfw = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbc = new DevExpress.XtraReports.UI.XRLabel();
-            this.cfz = new DevExpress.XtraReports.UI.XRTable();
-            this.cga = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cgb = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cgc = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cgd = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbx = new DevExpress.XtraReports.UI.XRLabel();
-            this.cgf = new DevExpress.XtraReports.UI.XRTable();
-            this.cgg = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cgh = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cgi = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cgj = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cea = new DevExpress.XtraReports.UI.XRLabel();
-            this.cgl = new DevExpress.XtraReports.UI.XRTable();
-            this.cgm = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cgn = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cgo = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cgp = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ceb = new DevExpress.XtraReports.UI.XRLabel();
-            this.cgs = new DevExpress.XtraReports.UI.XRTable();
-            this.cgt = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cgu = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cgv = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cgw = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ceo = new DevExpress.XtraReports.UI.XRLabel();
-            this.cgz = new DevExpress.XtraReports.UI.XRTable();
-            this.cha = new DevExpress.XtraReports.UI.XRTableRow();
-            this.chb = new DevExpress.XtraReports.UI.XRTableCell();
-            this.chc = new DevExpress.XtraReports.UI.XRTableCell();
-            this.chd = new DevExpress.XtraReports.UI.XRTableCell();
-            this.caj = new DevExpress.XtraReports.UI.DetailBand();
-            this.cau = new DevExpress.XtraReports.UI.XRLabel();
-            this.cbe = new DevExpress.XtraReports.UI.XRTable();
-            this.cbf = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cbg = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbh = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbi = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbj = new DevExpress.XtraReports.UI.XRTable();
-            this.cbk = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cbl = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbm = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbn = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbs = new DevExpress.XtraReports.UI.XRTable();
-            this.cbt = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cbu = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbv = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbw = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cbz = new DevExpress.XtraReports.UI.XRTable();
-            this.cca = new DevExpress.XtraReports.UI.XRTableRow();
-            this.ccb = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccc = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccd = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccf = new DevExpress.XtraReports.UI.XRTable();
-            this.ccg = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cch = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cci = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccj = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccl = new DevExpress.XtraReports.UI.XRTable();
-            this.ccm = new DevExpress.XtraReports.UI.XRTableRow();
-            this.ccn = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cco = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccp = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccr = new DevExpress.XtraReports.UI.XRTable();
-            this.ccs = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cct = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccu = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccv = new DevExpress.XtraReports.UI.XRTableCell();
-            this.ccx = new DevExpress.XtraReports.UI.XRTable();
-            this.ccy = new DevExpress.XtraReports.UI.XRTableRow();
-            this.ccz = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cda = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdb = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdd = new DevExpress.XtraReports.UI.XRTable();
-            this.cde = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cdf = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdg = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdh = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdj = new DevExpress.XtraReports.UI.XRTable();
-            this.cdk = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cdl = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdm = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdn = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdp = new DevExpress.XtraReports.UI.XRTable();
-            this.cdq = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cdr = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cds = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdt = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdv = new DevExpress.XtraReports.UI.XRTable();
-            this.cdw = new DevExpress.XtraReports.UI.XRTableRow();
-            this.cdx = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdy = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cdz = new DevExpress.XtraReports.UI.XRTableCell();
-            this.cak = new DevExpress.DataAccess.ObjectBinding.ObjectDataSource(this.cag);
-            ((System.ComponentModel.ISupportInitialize)(this.ced)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cej)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cer)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cex)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cff)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cfl)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cfs)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cfz)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cgf)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cgl)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cgs)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cgz)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbe)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbj)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbs)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbz)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccf)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccl)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccr)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccx)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdd)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdj)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdp)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdv)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cak)).BeginInit();
+            this.components = new System.ComponentModel.Container();
+            this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.xlbTitulo = new DevExpress.XtraReports.UI.XRLabel();
+            this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.groupHeaderBand1 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xlbSede = new DevExpress.XtraReports.UI.XRLabel();
+            this.groupHeaderBand2 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xlbDia = new DevExpress.XtraReports.UI.XRLabel();
+            this.groupHeaderBand3 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xlbNivelAcademico = new DevExpress.XtraReports.UI.XRLabel();
+            this.groupHeaderBand4 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.xlbModalidadAcademica = new DevExpress.XtraReports.UI.XRLabel();
+            this.xlbEncCuota1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota1 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota1 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota2 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota2 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota3 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota3 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota4 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota4 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota5 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota5 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota5 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota6 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota6 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota7 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota7 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota7 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota8 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota8 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota8 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota9 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota9 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota9 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota10 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota10 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota10 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota11 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota11 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota11 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xlbEncCuota12 = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbEncCuota12 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrEncCuota12 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcEncMontoCuotaAPagar12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaPagado12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcEncMontoCuotaSaldo12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.detailBand1 = new DevExpress.XtraReports.UI.DetailBand();
+            this.xlbModalidad = new DevExpress.XtraReports.UI.XRLabel();
+            this.xtbCuota1 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota1 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo1 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota2 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota2 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo2 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota3 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota3 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo3 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota4 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota4 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo4 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota5 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota5 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo5 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota6 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota6 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo6 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota7 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota7 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo7 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota8 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota8 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo8 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota9 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota9 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo9 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota10 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota10 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo10 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota11 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota11 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo11 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtbCuota12 = new DevExpress.XtraReports.UI.XRTable();
+            this.xtrCuota12 = new DevExpress.XtraReports.UI.XRTableRow();
+            this.xtcMontoCuotaAPagar12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaPagado12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.xtcMontoCuotaSaldo12 = new DevExpress.XtraReports.UI.XRTableCell();
+            this.objectDataSource1 = new DevExpress.DataAccess.ObjectBinding.ObjectDataSource(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.objectDataSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
-            // cah
+            // topMarginBand1
             // 
-            this.cah.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.cal});
-            this.cah.HeightF = 50F;
-            this.cah.Name = "cah";
+            this.topMarginBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xlbTitulo});
+            this.topMarginBand1.HeightF = 50F;
+            this.topMarginBand1.Name = "topMarginBand1";
             // 
-            // cal
+            // xlbTitulo
             // 
-            this.cal.Font = new DevExpress.Drawing.DXFont("Arial", 12F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cal.LocationFloat = new DevExpress.Utils.PointFloat(0F, 10F);
-            this.cal.Name = "cal";
-            this.cal.SizeF = new System.Drawing.SizeF(1554F, 30F);
-            this.cal.Text = "Deudas por mes";
-            this.cal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xlbTitulo.Font = new DevExpress.Drawing.DXFont("Arial", 12F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbTitulo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 10F);
+            this.xlbTitulo.Name = "xlbTitulo";
+            this.xlbTitulo.SizeF = new System.Drawing.SizeF(1554F, 30F);
+            this.xlbTitulo.Text = "Deudas por mes";
+            this.xlbTitulo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
-            // cai
+            // bottomMarginBand1
             // 
-            this.cai.HeightF = 50F;
-            this.cai.Name = "cai";
+            this.bottomMarginBand1.HeightF = 50F;
+            this.bottomMarginBand1.Name = "bottomMarginBand1";
             // 
-            // cam
+            // groupHeaderBand1
             // 
-            this.cam.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.can});
-            this.cam.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
+            this.groupHeaderBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xlbSede});
+            this.groupHeaderBand1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("SedeID", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
-            this.cam.Level = 3;
-            this.cam.HeightF = 22F;
-            this.cam.Name = "cam";
+            this.groupHeaderBand1.Level = 3;
+            this.groupHeaderBand1.HeightF = 22F;
+            this.groupHeaderBand1.Name = "groupHeaderBand1";
             // 
-            // can
+            // xlbSede
             // 
-            this.can.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xlbSede.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[SedeID]")});
-            this.can.Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.can.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
-            this.can.Name = "can";
-            this.can.SizeF = new System.Drawing.SizeF(1554F, 20F);
-            this.can.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xlbSede.Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbSede.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
+            this.xlbSede.Name = "xlbSede";
+            this.xlbSede.SizeF = new System.Drawing.SizeF(1554F, 20F);
+            this.xlbSede.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // cao
+            // groupHeaderBand2
             // 
-            this.cao.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.cap});
-            this.cao.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
+            this.groupHeaderBand2.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xlbDia});
+            this.groupHeaderBand2.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("Dia", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
-            this.cao.Level = 2;
-            this.cao.HeightF = 22F;
-            this.cao.Name = "cao";
+            this.groupHeaderBand2.Level = 2;
+            this.groupHeaderBand2.HeightF = 22F;
+            this.groupHeaderBand2.Name = "groupHeaderBand2";
             // 
-            // cap
+            // xlbDia
             // 
-            this.cap.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xlbDia.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Dia]")});
-            this.cap.Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cap.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
-            this.cap.Name = "cap";
-            this.cap.SizeF = new System.Drawing.SizeF(1554F, 20F);
-            this.cap.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xlbDia.Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbDia.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
+            this.xlbDia.Name = "xlbDia";
+            this.xlbDia.SizeF = new System.Drawing.SizeF(1554F, 20F);
+            this.xlbDia.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // caq
+            // groupHeaderBand3
             // 
-            this.caq.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.car});
-            this.caq.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
+            this.groupHeaderBand3.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xlbNivelAcademico});
+            this.groupHeaderBand3.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("NivelAcademicoID", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
-            this.caq.Level = 1;
-            this.caq.HeightF = 22F;
-            this.caq.Name = "caq";
+            this.groupHeaderBand3.Level = 1;
+            this.groupHeaderBand3.HeightF = 22F;
+            this.groupHeaderBand3.Name = "groupHeaderBand3";
             // 
-            // car
+            // xlbNivelAcademico
             // 
-            this.car.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xlbNivelAcademico.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[NivelAcademicoID]")});
-            this.car.Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.car.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
-            this.car.Name = "car";
-            this.car.SizeF = new System.Drawing.SizeF(1554F, 20F);
-            this.car.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xlbNivelAcademico.Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbNivelAcademico.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
+            this.xlbNivelAcademico.Name = "xlbNivelAcademico";
+            this.xlbNivelAcademico.SizeF = new System.Drawing.SizeF(1554F, 20F);
+            this.xlbNivelAcademico.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // cas
+            // groupHeaderBand4
             // 
-            this.cas.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.cat,
-            this.cav,
-            this.caw,
-            this.cax,
-            this.cay,
-            this.caz,
-            this.cba,
-            this.cbb,
-            this.cbc,
-            this.cbx,
-            this.cea,
-            this.ceb,
-            this.ceo,
-            this.ced,
-            this.cej,
-            this.cer,
-            this.cex,
-            this.cff,
-            this.cfl,
-            this.cfs,
-            this.cfz,
-            this.cgf,
-            this.cgl,
-            this.cgs,
-            this.cgz});
-            this.cas.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
+            this.groupHeaderBand4.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xlbModalidadAcademica,
+            this.xlbEncCuota1,
+            this.xlbEncCuota2,
+            this.xlbEncCuota3,
+            this.xlbEncCuota4,
+            this.xlbEncCuota5,
+            this.xlbEncCuota6,
+            this.xlbEncCuota7,
+            this.xlbEncCuota8,
+            this.xlbEncCuota9,
+            this.xlbEncCuota10,
+            this.xlbEncCuota11,
+            this.xlbEncCuota12,
+            this.xtbEncCuota1,
+            this.xtbEncCuota2,
+            this.xtbEncCuota3,
+            this.xtbEncCuota4,
+            this.xtbEncCuota5,
+            this.xtbEncCuota6,
+            this.xtbEncCuota7,
+            this.xtbEncCuota8,
+            this.xtbEncCuota9,
+            this.xtbEncCuota10,
+            this.xtbEncCuota11,
+            this.xtbEncCuota12});
+            this.groupHeaderBand4.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("ModalidadAcademica", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
-            this.cas.Level = 0;
-            this.cas.HeightF = 60F;
-            this.cas.Name = "cas";
+            this.groupHeaderBand4.Level = 0;
+            this.groupHeaderBand4.HeightF = 60F;
+            this.groupHeaderBand4.Name = "groupHeaderBand4";
             // 
-            // cat
+            // xlbModalidadAcademica
             // 
-            this.cat.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xlbModalidadAcademica.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ModalidadAcademica]")});
-            this.cat.Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cat.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
-            this.cat.Name = "cat";
-            this.cat.SizeF = new System.Drawing.SizeF(1554F, 20F);
-            this.cat.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            // 
-            // cav
-            // 
-            this.cav.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cav.LocationFloat = new DevExpress.Utils.PointFloat(210F, 20F);
-            this.cav.Name = "cav";
-            this.cav.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.cav.Text = "Cuota 1";
-            this.cav.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // ced
-            // 
-            this.ced.LocationFloat = new DevExpress.Utils.PointFloat(210F, 40F);
-            this.ced.Name = "ced";
-            this.ced.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cee});
-            this.ced.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cee
-            // 
-            this.cee.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cef,
-            this.ceg,
-            this.ceh});
-            this.cee.Name = "cee";
-            this.cee.Weight = 1D;
-            // 
-            // cef
-            // 
-            this.cef.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cef.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cef.Name = "cef";
-            this.cef.Text = "A pagar";
-            this.cef.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cef.Weight = 1D;
-            // 
-            // ceg
-            // 
-            this.ceg.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.ceg.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.ceg.Name = "ceg";
-            this.ceg.Text = "Pagado";
-            this.ceg.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.ceg.Weight = 1D;
-            // 
-            // ceh
-            // 
-            this.ceh.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.ceh.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.ceh.Name = "ceh";
-            this.ceh.Text = "Saldo";
-            this.ceh.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.ceh.Weight = 1D;
-            // 
-            // caw
-            // 
-            this.caw.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.caw.LocationFloat = new DevExpress.Utils.PointFloat(322F, 20F);
-            this.caw.Name = "caw";
-            this.caw.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.caw.Text = "Cuota 2";
-            this.caw.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cej
-            // 
-            this.cej.LocationFloat = new DevExpress.Utils.PointFloat(322F, 40F);
-            this.cej.Name = "cej";
-            this.cej.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cek});
-            this.cej.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cek
-            // 
-            this.cek.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cel,
-            this.cem,
-            this.cen});
-            this.cek.Name = "cek";
-            this.cek.Weight = 1D;
-            // 
-            // cel
-            // 
-            this.cel.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cel.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cel.Name = "cel";
-            this.cel.Text = "A pagar";
-            this.cel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cel.Weight = 1D;
-            // 
-            // cem
-            // 
-            this.cem.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cem.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cem.Name = "cem";
-            this.cem.Text = "Pagado";
-            this.cem.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cem.Weight = 1D;
-            // 
-            // cen
-            // 
-            this.cen.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cen.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cen.Name = "cen";
-            this.cen.Text = "Saldo";
-            this.cen.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cen.Weight = 1D;
-            // 
-            // cax
-            // 
-            this.cax.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cax.LocationFloat = new DevExpress.Utils.PointFloat(434F, 20F);
-            this.cax.Name = "cax";
-            this.cax.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.cax.Text = "Cuota 3";
-            this.cax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cer
-            // 
-            this.cer.LocationFloat = new DevExpress.Utils.PointFloat(434F, 40F);
-            this.cer.Name = "cer";
-            this.cer.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.ces});
-            this.cer.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // ces
-            // 
-            this.ces.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cet,
-            this.ceu,
-            this.cev});
-            this.ces.Name = "ces";
-            this.ces.Weight = 1D;
-            // 
-            // cet
-            // 
-            this.cet.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cet.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cet.Name = "cet";
-            this.cet.Text = "A pagar";
-            this.cet.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cet.Weight = 1D;
-            // 
-            // ceu
-            // 
-            this.ceu.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.ceu.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.ceu.Name = "ceu";
-            this.ceu.Text = "Pagado";
-            this.ceu.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.ceu.Weight = 1D;
-            // 
-            // cev
-            // 
-            this.cev.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cev.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cev.Name = "cev";
-            this.cev.Text = "Saldo";
-            this.cev.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cev.Weight = 1D;
-            // 
-            // cay
-            // 
-            this.cay.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cay.LocationFloat = new DevExpress.Utils.PointFloat(546F, 20F);
-            this.cay.Name = "cay";
-            this.cay.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.cay.Text = "Cuota 4";
-            this.cay.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cex
-            // 
-            this.cex.LocationFloat = new DevExpress.Utils.PointFloat(546F, 40F);
-            this.cex.Name = "cex";
-            this.cex.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cey});
-            this.cex.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cey
-            // 
-            this.cey.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cez,
-            this.cfa,
-            this.cfb});
-            this.cey.Name = "cey";
-            this.cey.Weight = 1D;
-            // 
-            // cez
-            // 
-            this.cez.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cez.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cez.Name = "cez";
-            this.cez.Text = "A pagar";
-            this.cez.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cez.Weight = 1D;
-            // 
-            // cfa
-            // 
-            this.cfa.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfa.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfa.Name = "cfa";
-            this.cfa.Text = "Pagado";
-            this.cfa.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfa.Weight = 1D;
-            // 
-            // cfb
-            // 
-            this.cfb.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfb.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfb.Name = "cfb";
-            this.cfb.Text = "Saldo";
-            this.cfb.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfb.Weight = 1D;
-            // 
-            // caz
-            // 
-            this.caz.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.caz.LocationFloat = new DevExpress.Utils.PointFloat(658F, 20F);
-            this.caz.Name = "caz";
-            this.caz.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.caz.Text = "Cuota 5";
-            this.caz.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cff
-            // 
-            this.cff.LocationFloat = new DevExpress.Utils.PointFloat(658F, 40F);
-            this.cff.Name = "cff";
-            this.cff.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cfg});
-            this.cff.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cfg
-            // 
-            this.cfg.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cfh,
-            this.cfi,
-            this.cfj});
-            this.cfg.Name = "cfg";
-            this.cfg.Weight = 1D;
-            // 
-            // cfh
-            // 
-            this.cfh.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfh.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfh.Name = "cfh";
-            this.cfh.Text = "A pagar";
-            this.cfh.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfh.Weight = 1D;
-            // 
-            // cfi
-            // 
-            this.cfi.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfi.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfi.Name = "cfi";
-            this.cfi.Text = "Pagado";
-            this.cfi.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfi.Weight = 1D;
-            // 
-            // cfj
-            // 
-            this.cfj.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfj.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfj.Name = "cfj";
-            this.cfj.Text = "Saldo";
-            this.cfj.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfj.Weight = 1D;
-            // 
-            // cba
-            // 
-            this.cba.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cba.LocationFloat = new DevExpress.Utils.PointFloat(770F, 20F);
-            this.cba.Name = "cba";
-            this.cba.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.cba.Text = "Cuota 6";
-            this.cba.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cfl
-            // 
-            this.cfl.LocationFloat = new DevExpress.Utils.PointFloat(770F, 40F);
-            this.cfl.Name = "cfl";
-            this.cfl.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cfm});
-            this.cfl.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cfm
-            // 
-            this.cfm.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cfn,
-            this.cfo,
-            this.cfp});
-            this.cfm.Name = "cfm";
-            this.cfm.Weight = 1D;
-            // 
-            // cfn
-            // 
-            this.cfn.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfn.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfn.Name = "cfn";
-            this.cfn.Text = "A pagar";
-            this.cfn.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfn.Weight = 1D;
-            // 
-            // cfo
-            // 
-            this.cfo.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfo.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfo.Name = "cfo";
-            this.cfo.Text = "Pagado";
-            this.cfo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfo.Weight = 1D;
-            // 
-            // cfp
-            // 
-            this.cfp.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfp.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfp.Name = "cfp";
-            this.cfp.Text = "Saldo";
-            this.cfp.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfp.Weight = 1D;
-            // 
-            // cbb
-            // 
-            this.cbb.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cbb.LocationFloat = new DevExpress.Utils.PointFloat(882F, 20F);
-            this.cbb.Name = "cbb";
-            this.cbb.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.cbb.Text = "Cuota 7";
-            this.cbb.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cfs
-            // 
-            this.cfs.LocationFloat = new DevExpress.Utils.PointFloat(882F, 40F);
-            this.cfs.Name = "cfs";
-            this.cfs.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cft});
-            this.cfs.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cft
-            // 
-            this.cft.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cfu,
-            this.cfv,
-            this.cfw});
-            this.cft.Name = "cft";
-            this.cft.Weight = 1D;
-            // 
-            // cfu
-            // 
-            this.cfu.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfu.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfu.Name = "cfu";
-            this.cfu.Text = "A pagar";
-            this.cfu.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfu.Weight = 1D;
-            // 
-            // cfv
-            // 
-            this.cfv.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfv.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfv.Name = "cfv";
-            this.cfv.Text = "Pagado";
-            this.cfv.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfv.Weight = 1D;
-            // 
-            // cfw
-            // 
-            this.cfw.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cfw.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cfw.Name = "cfw";
-            this.cfw.Text = "Saldo";
-            this.cfw.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cfw.Weight = 1D;
-            // 
-            // cbc
-            // 
-            this.cbc.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cbc.LocationFloat = new DevExpress.Utils.PointFloat(994F, 20F);
-            this.cbc.Name = "cbc";
-            this.cbc.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.cbc.Text = "Cuota 8";
-            this.cbc.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cfz
-            // 
-            this.cfz.LocationFloat = new DevExpress.Utils.PointFloat(994F, 40F);
-            this.cfz.Name = "cfz";
-            this.cfz.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cga});
-            this.cfz.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cga
-            // 
-            this.cga.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cgb,
-            this.cgc,
-            this.cgd});
-            this.cga.Name = "cga";
-            this.cga.Weight = 1D;
-            // 
-            // cgb
-            // 
-            this.cgb.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgb.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgb.Name = "cgb";
-            this.cgb.Text = "A pagar";
-            this.cgb.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgb.Weight = 1D;
-            // 
-            // cgc
-            // 
-            this.cgc.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgc.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgc.Name = "cgc";
-            this.cgc.Text = "Pagado";
-            this.cgc.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgc.Weight = 1D;
-            // 
-            // cgd
-            // 
-            this.cgd.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgd.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgd.Name = "cgd";
-            this.cgd.Text = "Saldo";
-            this.cgd.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgd.Weight = 1D;
-            // 
-            // cbx
-            // 
-            this.cbx.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cbx.LocationFloat = new DevExpress.Utils.PointFloat(1106F, 20F);
-            this.cbx.Name = "cbx";
-            this.cbx.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.cbx.Text = "Cuota 9";
-            this.cbx.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cgf
-            // 
-            this.cgf.LocationFloat = new DevExpress.Utils.PointFloat(1106F, 40F);
-            this.cgf.Name = "cgf";
-            this.cgf.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cgg});
-            this.cgf.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cgg
-            // 
-            this.cgg.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cgh,
-            this.cgi,
-            this.cgj});
-            this.cgg.Name = "cgg";
-            this.cgg.Weight = 1D;
-            // 
-            // cgh
-            // 
-            this.cgh.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgh.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgh.Name = "cgh";
-            this.cgh.Text = "A pagar";
-            this.cgh.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgh.Weight = 1D;
-            // 
-            // cgi
-            // 
-            this.cgi.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgi.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgi.Name = "cgi";
-            this.cgi.Text = "Pagado";
-            this.cgi.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgi.Weight = 1D;
-            // 
-            // cgj
-            // 
-            this.cgj.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgj.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgj.Name = "cgj";
-            this.cgj.Text = "Saldo";
-            this.cgj.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgj.Weight = 1D;
-            // 
-            // cea
-            // 
-            this.cea.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cea.LocationFloat = new DevExpress.Utils.PointFloat(1218F, 20F);
-            this.cea.Name = "cea";
-            this.cea.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.cea.Text = "Cuota 10";
-            this.cea.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cgl
-            // 
-            this.cgl.LocationFloat = new DevExpress.Utils.PointFloat(1218F, 40F);
-            this.cgl.Name = "cgl";
-            this.cgl.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cgm});
-            this.cgl.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cgm
-            // 
-            this.cgm.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cgn,
-            this.cgo,
-            this.cgp});
-            this.cgm.Name = "cgm";
-            this.cgm.Weight = 1D;
-            // 
-            // cgn
-            // 
-            this.cgn.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgn.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgn.Name = "cgn";
-            this.cgn.Text = "A pagar";
-            this.cgn.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgn.Weight = 1D;
-            // 
-            // cgo
-            // 
-            this.cgo.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgo.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgo.Name = "cgo";
-            this.cgo.Text = "Pagado";
-            this.cgo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgo.Weight = 1D;
-            // 
-            // cgp
-            // 
-            this.cgp.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgp.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgp.Name = "cgp";
-            this.cgp.Text = "Saldo";
-            this.cgp.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgp.Weight = 1D;
-            // 
-            // ceb
-            // 
-            this.ceb.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.ceb.LocationFloat = new DevExpress.Utils.PointFloat(1330F, 20F);
-            this.ceb.Name = "ceb";
-            this.ceb.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.ceb.Text = "Cuota 11";
-            this.ceb.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cgs
-            // 
-            this.cgs.LocationFloat = new DevExpress.Utils.PointFloat(1330F, 40F);
-            this.cgs.Name = "cgs";
-            this.cgs.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cgt});
-            this.cgs.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cgt
-            // 
-            this.cgt.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cgu,
-            this.cgv,
-            this.cgw});
-            this.cgt.Name = "cgt";
-            this.cgt.Weight = 1D;
-            // 
-            // cgu
-            // 
-            this.cgu.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgu.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgu.Name = "cgu";
-            this.cgu.Text = "A pagar";
-            this.cgu.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgu.Weight = 1D;
-            // 
-            // cgv
-            // 
-            this.cgv.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgv.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgv.Name = "cgv";
-            this.cgv.Text = "Pagado";
-            this.cgv.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgv.Weight = 1D;
-            // 
-            // cgw
-            // 
-            this.cgw.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.cgw.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.cgw.Name = "cgw";
-            this.cgw.Text = "Saldo";
-            this.cgw.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.cgw.Weight = 1D;
-            // 
-            // ceo
-            // 
-            this.ceo.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.ceo.LocationFloat = new DevExpress.Utils.PointFloat(1442F, 20F);
-            this.ceo.Name = "ceo";
-            this.ceo.SizeF = new System.Drawing.SizeF(112F, 20F);
-            this.ceo.Text = "Cuota 12";
-            this.ceo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            // 
-            // cgz
-            // 
-            this.cgz.LocationFloat = new DevExpress.Utils.PointFloat(1442F, 40F);
-            this.cgz.Name = "cgz";
-            this.cgz.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cha});
-            this.cgz.SizeF = new System.Drawing.SizeF(112F, 20F);
-            // 
-            // cha
-            // 
-            this.cha.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.chb,
-            this.chc,
-            this.chd});
-            this.cha.Name = "cha";
-            this.cha.Weight = 1D;
-            // 
-            // chb
-            // 
-            this.chb.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.chb.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.chb.Name = "chb";
-            this.chb.Text = "A pagar";
-            this.chb.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.chb.Weight = 1D;
-            // 
-            // chc
-            // 
-            this.chc.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.chc.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.chc.Name = "chc";
-            this.chc.Text = "Pagado";
-            this.chc.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.chc.Weight = 1D;
-            // 
-            // chd
-            // 
-            this.chd.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
-            this.chd.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
-            this.chd.Name = "chd";
-            this.chd.Text = "Saldo";
-            this.chd.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
-            this.chd.Weight = 1D;
-            // 
-            // caj
-            // 
-            this.caj.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.cau,
-            this.cbe,
-            this.cbj,
-            this.cbs,
-            this.cbz,
-            this.ccf,
-            this.ccl,
-            this.ccr,
-            this.ccx,
-            this.cdd,
-            this.cdj,
-            this.cdp,
-            this.cdv});
-            this.caj.HeightF = 20F;
-            this.caj.Name = "caj";
-            // 
-            // cau
-            // 
-            this.cau.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xlbModalidadAcademica.Font = new DevExpress.Drawing.DXFont("Arial", 9F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbModalidadAcademica.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
+            this.xlbModalidadAcademica.Name = "xlbModalidadAcademica";
+            this.xlbModalidadAcademica.SizeF = new System.Drawing.SizeF(1554F, 20F);
+            this.xlbModalidadAcademica.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            // 
+            // xlbEncCuota1
+            // 
+            this.xlbEncCuota1.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota1.LocationFloat = new DevExpress.Utils.PointFloat(210F, 20F);
+            this.xlbEncCuota1.Name = "xlbEncCuota1";
+            this.xlbEncCuota1.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota1.Text = "Cuota 1";
+            this.xlbEncCuota1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota1
+            // 
+            this.xtbEncCuota1.LocationFloat = new DevExpress.Utils.PointFloat(210F, 40F);
+            this.xtbEncCuota1.Name = "xtbEncCuota1";
+            this.xtbEncCuota1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota1});
+            this.xtbEncCuota1.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota1
+            // 
+            this.xtrEncCuota1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar1,
+            this.xtcEncMontoCuotaPagado1,
+            this.xtcEncMontoCuotaSaldo1});
+            this.xtrEncCuota1.Name = "xtrEncCuota1";
+            this.xtrEncCuota1.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar1
+            // 
+            this.xtcEncMontoCuotaAPagar1.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar1.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar1.Name = "xtcEncMontoCuotaAPagar1";
+            this.xtcEncMontoCuotaAPagar1.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar1.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado1
+            // 
+            this.xtcEncMontoCuotaPagado1.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado1.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado1.Name = "xtcEncMontoCuotaPagado1";
+            this.xtcEncMontoCuotaPagado1.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado1.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo1
+            // 
+            this.xtcEncMontoCuotaSaldo1.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo1.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo1.Name = "xtcEncMontoCuotaSaldo1";
+            this.xtcEncMontoCuotaSaldo1.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo1.Weight = 1D;
+            // 
+            // xlbEncCuota2
+            // 
+            this.xlbEncCuota2.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota2.LocationFloat = new DevExpress.Utils.PointFloat(322F, 20F);
+            this.xlbEncCuota2.Name = "xlbEncCuota2";
+            this.xlbEncCuota2.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota2.Text = "Cuota 2";
+            this.xlbEncCuota2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota2
+            // 
+            this.xtbEncCuota2.LocationFloat = new DevExpress.Utils.PointFloat(322F, 40F);
+            this.xtbEncCuota2.Name = "xtbEncCuota2";
+            this.xtbEncCuota2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota2});
+            this.xtbEncCuota2.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota2
+            // 
+            this.xtrEncCuota2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar2,
+            this.xtcEncMontoCuotaPagado2,
+            this.xtcEncMontoCuotaSaldo2});
+            this.xtrEncCuota2.Name = "xtrEncCuota2";
+            this.xtrEncCuota2.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar2
+            // 
+            this.xtcEncMontoCuotaAPagar2.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar2.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar2.Name = "xtcEncMontoCuotaAPagar2";
+            this.xtcEncMontoCuotaAPagar2.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar2.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado2
+            // 
+            this.xtcEncMontoCuotaPagado2.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado2.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado2.Name = "xtcEncMontoCuotaPagado2";
+            this.xtcEncMontoCuotaPagado2.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado2.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo2
+            // 
+            this.xtcEncMontoCuotaSaldo2.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo2.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo2.Name = "xtcEncMontoCuotaSaldo2";
+            this.xtcEncMontoCuotaSaldo2.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo2.Weight = 1D;
+            // 
+            // xlbEncCuota3
+            // 
+            this.xlbEncCuota3.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota3.LocationFloat = new DevExpress.Utils.PointFloat(434F, 20F);
+            this.xlbEncCuota3.Name = "xlbEncCuota3";
+            this.xlbEncCuota3.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota3.Text = "Cuota 3";
+            this.xlbEncCuota3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota3
+            // 
+            this.xtbEncCuota3.LocationFloat = new DevExpress.Utils.PointFloat(434F, 40F);
+            this.xtbEncCuota3.Name = "xtbEncCuota3";
+            this.xtbEncCuota3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota3});
+            this.xtbEncCuota3.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota3
+            // 
+            this.xtrEncCuota3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar3,
+            this.xtcEncMontoCuotaPagado3,
+            this.xtcEncMontoCuotaSaldo3});
+            this.xtrEncCuota3.Name = "xtrEncCuota3";
+            this.xtrEncCuota3.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar3
+            // 
+            this.xtcEncMontoCuotaAPagar3.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar3.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar3.Name = "xtcEncMontoCuotaAPagar3";
+            this.xtcEncMontoCuotaAPagar3.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar3.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado3
+            // 
+            this.xtcEncMontoCuotaPagado3.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado3.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado3.Name = "xtcEncMontoCuotaPagado3";
+            this.xtcEncMontoCuotaPagado3.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado3.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo3
+            // 
+            this.xtcEncMontoCuotaSaldo3.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo3.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo3.Name = "xtcEncMontoCuotaSaldo3";
+            this.xtcEncMontoCuotaSaldo3.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo3.Weight = 1D;
+            // 
+            // xlbEncCuota4
+            // 
+            this.xlbEncCuota4.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota4.LocationFloat = new DevExpress.Utils.PointFloat(546F, 20F);
+            this.xlbEncCuota4.Name = "xlbEncCuota4";
+            this.xlbEncCuota4.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota4.Text = "Cuota 4";
+            this.xlbEncCuota4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota4
+            // 
+            this.xtbEncCuota4.LocationFloat = new DevExpress.Utils.PointFloat(546F, 40F);
+            this.xtbEncCuota4.Name = "xtbEncCuota4";
+            this.xtbEncCuota4.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota4});
+            this.xtbEncCuota4.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota4
+            // 
+            this.xtrEncCuota4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar4,
+            this.xtcEncMontoCuotaPagado4,
+            this.xtcEncMontoCuotaSaldo4});
+            this.xtrEncCuota4.Name = "xtrEncCuota4";
+            this.xtrEncCuota4.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar4
+            // 
+            this.xtcEncMontoCuotaAPagar4.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar4.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar4.Name = "xtcEncMontoCuotaAPagar4";
+            this.xtcEncMontoCuotaAPagar4.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar4.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado4
+            // 
+            this.xtcEncMontoCuotaPagado4.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado4.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado4.Name = "xtcEncMontoCuotaPagado4";
+            this.xtcEncMontoCuotaPagado4.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado4.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo4
+            // 
+            this.xtcEncMontoCuotaSaldo4.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo4.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo4.Name = "xtcEncMontoCuotaSaldo4";
+            this.xtcEncMontoCuotaSaldo4.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo4.Weight = 1D;
+            // 
+            // xlbEncCuota5
+            // 
+            this.xlbEncCuota5.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota5.LocationFloat = new DevExpress.Utils.PointFloat(658F, 20F);
+            this.xlbEncCuota5.Name = "xlbEncCuota5";
+            this.xlbEncCuota5.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota5.Text = "Cuota 5";
+            this.xlbEncCuota5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota5
+            // 
+            this.xtbEncCuota5.LocationFloat = new DevExpress.Utils.PointFloat(658F, 40F);
+            this.xtbEncCuota5.Name = "xtbEncCuota5";
+            this.xtbEncCuota5.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota5});
+            this.xtbEncCuota5.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota5
+            // 
+            this.xtrEncCuota5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar5,
+            this.xtcEncMontoCuotaPagado5,
+            this.xtcEncMontoCuotaSaldo5});
+            this.xtrEncCuota5.Name = "xtrEncCuota5";
+            this.xtrEncCuota5.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar5
+            // 
+            this.xtcEncMontoCuotaAPagar5.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar5.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar5.Name = "xtcEncMontoCuotaAPagar5";
+            this.xtcEncMontoCuotaAPagar5.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar5.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado5
+            // 
+            this.xtcEncMontoCuotaPagado5.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado5.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado5.Name = "xtcEncMontoCuotaPagado5";
+            this.xtcEncMontoCuotaPagado5.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado5.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo5
+            // 
+            this.xtcEncMontoCuotaSaldo5.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo5.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo5.Name = "xtcEncMontoCuotaSaldo5";
+            this.xtcEncMontoCuotaSaldo5.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo5.Weight = 1D;
+            // 
+            // xlbEncCuota6
+            // 
+            this.xlbEncCuota6.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota6.LocationFloat = new DevExpress.Utils.PointFloat(770F, 20F);
+            this.xlbEncCuota6.Name = "xlbEncCuota6";
+            this.xlbEncCuota6.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota6.Text = "Cuota 6";
+            this.xlbEncCuota6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota6
+            // 
+            this.xtbEncCuota6.LocationFloat = new DevExpress.Utils.PointFloat(770F, 40F);
+            this.xtbEncCuota6.Name = "xtbEncCuota6";
+            this.xtbEncCuota6.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota6});
+            this.xtbEncCuota6.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota6
+            // 
+            this.xtrEncCuota6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar6,
+            this.xtcEncMontoCuotaPagado6,
+            this.xtcEncMontoCuotaSaldo6});
+            this.xtrEncCuota6.Name = "xtrEncCuota6";
+            this.xtrEncCuota6.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar6
+            // 
+            this.xtcEncMontoCuotaAPagar6.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar6.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar6.Name = "xtcEncMontoCuotaAPagar6";
+            this.xtcEncMontoCuotaAPagar6.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar6.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado6
+            // 
+            this.xtcEncMontoCuotaPagado6.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado6.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado6.Name = "xtcEncMontoCuotaPagado6";
+            this.xtcEncMontoCuotaPagado6.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado6.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo6
+            // 
+            this.xtcEncMontoCuotaSaldo6.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo6.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo6.Name = "xtcEncMontoCuotaSaldo6";
+            this.xtcEncMontoCuotaSaldo6.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo6.Weight = 1D;
+            // 
+            // xlbEncCuota7
+            // 
+            this.xlbEncCuota7.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota7.LocationFloat = new DevExpress.Utils.PointFloat(882F, 20F);
+            this.xlbEncCuota7.Name = "xlbEncCuota7";
+            this.xlbEncCuota7.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota7.Text = "Cuota 7";
+            this.xlbEncCuota7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota7
+            // 
+            this.xtbEncCuota7.LocationFloat = new DevExpress.Utils.PointFloat(882F, 40F);
+            this.xtbEncCuota7.Name = "xtbEncCuota7";
+            this.xtbEncCuota7.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota7});
+            this.xtbEncCuota7.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota7
+            // 
+            this.xtrEncCuota7.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar7,
+            this.xtcEncMontoCuotaPagado7,
+            this.xtcEncMontoCuotaSaldo7});
+            this.xtrEncCuota7.Name = "xtrEncCuota7";
+            this.xtrEncCuota7.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar7
+            // 
+            this.xtcEncMontoCuotaAPagar7.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar7.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar7.Name = "xtcEncMontoCuotaAPagar7";
+            this.xtcEncMontoCuotaAPagar7.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar7.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado7
+            // 
+            this.xtcEncMontoCuotaPagado7.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado7.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado7.Name = "xtcEncMontoCuotaPagado7";
+            this.xtcEncMontoCuotaPagado7.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado7.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo7
+            // 
+            this.xtcEncMontoCuotaSaldo7.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo7.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo7.Name = "xtcEncMontoCuotaSaldo7";
+            this.xtcEncMontoCuotaSaldo7.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo7.Weight = 1D;
+            // 
+            // xlbEncCuota8
+            // 
+            this.xlbEncCuota8.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota8.LocationFloat = new DevExpress.Utils.PointFloat(994F, 20F);
+            this.xlbEncCuota8.Name = "xlbEncCuota8";
+            this.xlbEncCuota8.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota8.Text = "Cuota 8";
+            this.xlbEncCuota8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota8
+            // 
+            this.xtbEncCuota8.LocationFloat = new DevExpress.Utils.PointFloat(994F, 40F);
+            this.xtbEncCuota8.Name = "xtbEncCuota8";
+            this.xtbEncCuota8.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota8});
+            this.xtbEncCuota8.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota8
+            // 
+            this.xtrEncCuota8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar8,
+            this.xtcEncMontoCuotaPagado8,
+            this.xtcEncMontoCuotaSaldo8});
+            this.xtrEncCuota8.Name = "xtrEncCuota8";
+            this.xtrEncCuota8.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar8
+            // 
+            this.xtcEncMontoCuotaAPagar8.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar8.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar8.Name = "xtcEncMontoCuotaAPagar8";
+            this.xtcEncMontoCuotaAPagar8.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar8.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado8
+            // 
+            this.xtcEncMontoCuotaPagado8.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado8.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado8.Name = "xtcEncMontoCuotaPagado8";
+            this.xtcEncMontoCuotaPagado8.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado8.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo8
+            // 
+            this.xtcEncMontoCuotaSaldo8.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo8.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo8.Name = "xtcEncMontoCuotaSaldo8";
+            this.xtcEncMontoCuotaSaldo8.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo8.Weight = 1D;
+            // 
+            // xlbEncCuota9
+            // 
+            this.xlbEncCuota9.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota9.LocationFloat = new DevExpress.Utils.PointFloat(1106F, 20F);
+            this.xlbEncCuota9.Name = "xlbEncCuota9";
+            this.xlbEncCuota9.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota9.Text = "Cuota 9";
+            this.xlbEncCuota9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota9
+            // 
+            this.xtbEncCuota9.LocationFloat = new DevExpress.Utils.PointFloat(1106F, 40F);
+            this.xtbEncCuota9.Name = "xtbEncCuota9";
+            this.xtbEncCuota9.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota9});
+            this.xtbEncCuota9.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota9
+            // 
+            this.xtrEncCuota9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar9,
+            this.xtcEncMontoCuotaPagado9,
+            this.xtcEncMontoCuotaSaldo9});
+            this.xtrEncCuota9.Name = "xtrEncCuota9";
+            this.xtrEncCuota9.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar9
+            // 
+            this.xtcEncMontoCuotaAPagar9.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar9.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar9.Name = "xtcEncMontoCuotaAPagar9";
+            this.xtcEncMontoCuotaAPagar9.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar9.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado9
+            // 
+            this.xtcEncMontoCuotaPagado9.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado9.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado9.Name = "xtcEncMontoCuotaPagado9";
+            this.xtcEncMontoCuotaPagado9.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado9.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo9
+            // 
+            this.xtcEncMontoCuotaSaldo9.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo9.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo9.Name = "xtcEncMontoCuotaSaldo9";
+            this.xtcEncMontoCuotaSaldo9.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo9.Weight = 1D;
+            // 
+            // xlbEncCuota10
+            // 
+            this.xlbEncCuota10.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota10.LocationFloat = new DevExpress.Utils.PointFloat(1218F, 20F);
+            this.xlbEncCuota10.Name = "xlbEncCuota10";
+            this.xlbEncCuota10.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota10.Text = "Cuota 10";
+            this.xlbEncCuota10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota10
+            // 
+            this.xtbEncCuota10.LocationFloat = new DevExpress.Utils.PointFloat(1218F, 40F);
+            this.xtbEncCuota10.Name = "xtbEncCuota10";
+            this.xtbEncCuota10.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota10});
+            this.xtbEncCuota10.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota10
+            // 
+            this.xtrEncCuota10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar10,
+            this.xtcEncMontoCuotaPagado10,
+            this.xtcEncMontoCuotaSaldo10});
+            this.xtrEncCuota10.Name = "xtrEncCuota10";
+            this.xtrEncCuota10.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar10
+            // 
+            this.xtcEncMontoCuotaAPagar10.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar10.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar10.Name = "xtcEncMontoCuotaAPagar10";
+            this.xtcEncMontoCuotaAPagar10.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar10.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado10
+            // 
+            this.xtcEncMontoCuotaPagado10.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado10.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado10.Name = "xtcEncMontoCuotaPagado10";
+            this.xtcEncMontoCuotaPagado10.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado10.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo10
+            // 
+            this.xtcEncMontoCuotaSaldo10.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo10.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo10.Name = "xtcEncMontoCuotaSaldo10";
+            this.xtcEncMontoCuotaSaldo10.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo10.Weight = 1D;
+            // 
+            // xlbEncCuota11
+            // 
+            this.xlbEncCuota11.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota11.LocationFloat = new DevExpress.Utils.PointFloat(1330F, 20F);
+            this.xlbEncCuota11.Name = "xlbEncCuota11";
+            this.xlbEncCuota11.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota11.Text = "Cuota 11";
+            this.xlbEncCuota11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota11
+            // 
+            this.xtbEncCuota11.LocationFloat = new DevExpress.Utils.PointFloat(1330F, 40F);
+            this.xtbEncCuota11.Name = "xtbEncCuota11";
+            this.xtbEncCuota11.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota11});
+            this.xtbEncCuota11.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota11
+            // 
+            this.xtrEncCuota11.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar11,
+            this.xtcEncMontoCuotaPagado11,
+            this.xtcEncMontoCuotaSaldo11});
+            this.xtrEncCuota11.Name = "xtrEncCuota11";
+            this.xtrEncCuota11.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar11
+            // 
+            this.xtcEncMontoCuotaAPagar11.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar11.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar11.Name = "xtcEncMontoCuotaAPagar11";
+            this.xtcEncMontoCuotaAPagar11.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar11.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado11
+            // 
+            this.xtcEncMontoCuotaPagado11.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado11.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado11.Name = "xtcEncMontoCuotaPagado11";
+            this.xtcEncMontoCuotaPagado11.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado11.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo11
+            // 
+            this.xtcEncMontoCuotaSaldo11.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo11.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo11.Name = "xtcEncMontoCuotaSaldo11";
+            this.xtcEncMontoCuotaSaldo11.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo11.Weight = 1D;
+            // 
+            // xlbEncCuota12
+            // 
+            this.xlbEncCuota12.Font = new DevExpress.Drawing.DXFont("Arial", 7F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xlbEncCuota12.LocationFloat = new DevExpress.Utils.PointFloat(1442F, 20F);
+            this.xlbEncCuota12.Name = "xlbEncCuota12";
+            this.xlbEncCuota12.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xlbEncCuota12.Text = "Cuota 12";
+            this.xlbEncCuota12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            // 
+            // xtbEncCuota12
+            // 
+            this.xtbEncCuota12.LocationFloat = new DevExpress.Utils.PointFloat(1442F, 40F);
+            this.xtbEncCuota12.Name = "xtbEncCuota12";
+            this.xtbEncCuota12.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrEncCuota12});
+            this.xtbEncCuota12.SizeF = new System.Drawing.SizeF(112F, 20F);
+            // 
+            // xtrEncCuota12
+            // 
+            this.xtrEncCuota12.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcEncMontoCuotaAPagar12,
+            this.xtcEncMontoCuotaPagado12,
+            this.xtcEncMontoCuotaSaldo12});
+            this.xtrEncCuota12.Name = "xtrEncCuota12";
+            this.xtrEncCuota12.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaAPagar12
+            // 
+            this.xtcEncMontoCuotaAPagar12.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaAPagar12.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaAPagar12.Name = "xtcEncMontoCuotaAPagar12";
+            this.xtcEncMontoCuotaAPagar12.Text = "A pagar";
+            this.xtcEncMontoCuotaAPagar12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaAPagar12.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaPagado12
+            // 
+            this.xtcEncMontoCuotaPagado12.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaPagado12.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaPagado12.Name = "xtcEncMontoCuotaPagado12";
+            this.xtcEncMontoCuotaPagado12.Text = "Pagado";
+            this.xtcEncMontoCuotaPagado12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaPagado12.Weight = 1D;
+            // 
+            // xtcEncMontoCuotaSaldo12
+            // 
+            this.xtcEncMontoCuotaSaldo12.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+            this.xtcEncMontoCuotaSaldo12.Font = new DevExpress.Drawing.DXFont("Arial", 6F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.xtcEncMontoCuotaSaldo12.Name = "xtcEncMontoCuotaSaldo12";
+            this.xtcEncMontoCuotaSaldo12.Text = "Saldo";
+            this.xtcEncMontoCuotaSaldo12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.xtcEncMontoCuotaSaldo12.Weight = 1D;
+            // 
+            // detailBand1
+            // 
+            this.detailBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.xlbModalidad,
+            this.xtbCuota1,
+            this.xtbCuota2,
+            this.xtbCuota3,
+            this.xtbCuota4,
+            this.xtbCuota5,
+            this.xtbCuota6,
+            this.xtbCuota7,
+            this.xtbCuota8,
+            this.xtbCuota9,
+            this.xtbCuota10,
+            this.xtbCuota11,
+            this.xtbCuota12});
+            this.detailBand1.HeightF = 20F;
+            this.detailBand1.Name = "detailBand1";
+            // 
+            // xlbModalidad
+            // 
+            this.xlbModalidad.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Modalidad]")});
-            this.cau.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
-            this.cau.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
-            this.cau.Name = "cau";
-            this.cau.SizeF = new System.Drawing.SizeF(210F, 20F);
-            this.cau.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.xlbModalidad.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
+            this.xlbModalidad.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xlbModalidad.Name = "xlbModalidad";
+            this.xlbModalidad.SizeF = new System.Drawing.SizeF(210F, 20F);
+            this.xlbModalidad.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // cbe
+            // xtbCuota1
             // 
-            this.cbe.LocationFloat = new DevExpress.Utils.PointFloat(210F, 0F);
-            this.cbe.Name = "cbe";
-            this.cbe.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cbf});
-            this.cbe.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota1.LocationFloat = new DevExpress.Utils.PointFloat(210F, 0F);
+            this.xtbCuota1.Name = "xtbCuota1";
+            this.xtbCuota1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota1});
+            this.xtbCuota1.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // cbf
+            // xtrCuota1
             // 
-            this.cbf.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cbg,
-            this.cbh,
-            this.cbi});
-            this.cbf.Name = "cbf";
-            this.cbf.Weight = 1D;
+            this.xtrCuota1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar1,
+            this.xtcMontoCuotaPagado1,
+            this.xtcMontoCuotaSaldo1});
+            this.xtrCuota1.Name = "xtrCuota1";
+            this.xtrCuota1.Weight = 1D;
             // 
-            // cbg
+            // xtcMontoCuotaAPagar1
             // 
-            this.cbg.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar1]")});
-            this.cbg.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbg.Name = "cbg";
-            this.cbg.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbg.TextFormatString = "{0:n2}";
-            this.cbg.Weight = 1D;
+            this.xtcMontoCuotaAPagar1.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar1.Name = "xtcMontoCuotaAPagar1";
+            this.xtcMontoCuotaAPagar1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar1.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar1.Weight = 1D;
             // 
-            // cbh
+            // xtcMontoCuotaPagado1
             // 
-            this.cbh.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado1]")});
-            this.cbh.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbh.Name = "cbh";
-            this.cbh.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbh.TextFormatString = "{0:n2}";
-            this.cbh.Weight = 1D;
+            this.xtcMontoCuotaPagado1.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado1.Name = "xtcMontoCuotaPagado1";
+            this.xtcMontoCuotaPagado1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado1.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado1.Weight = 1D;
             // 
-            // cbi
+            // xtcMontoCuotaSaldo1
             // 
-            this.cbi.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo1]")});
-            this.cbi.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbi.Name = "cbi";
-            this.cbi.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbi.TextFormatString = "{0:n2}";
-            this.cbi.Weight = 1D;
+            this.xtcMontoCuotaSaldo1.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo1.Name = "xtcMontoCuotaSaldo1";
+            this.xtcMontoCuotaSaldo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo1.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo1.Weight = 1D;
             // 
-            // cbj
+            // xtbCuota2
             // 
-            this.cbj.LocationFloat = new DevExpress.Utils.PointFloat(322F, 0F);
-            this.cbj.Name = "cbj";
-            this.cbj.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cbk});
-            this.cbj.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota2.LocationFloat = new DevExpress.Utils.PointFloat(322F, 0F);
+            this.xtbCuota2.Name = "xtbCuota2";
+            this.xtbCuota2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota2});
+            this.xtbCuota2.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // cbk
+            // xtrCuota2
             // 
-            this.cbk.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cbl,
-            this.cbm,
-            this.cbn});
-            this.cbk.Name = "cbk";
-            this.cbk.Weight = 1D;
+            this.xtrCuota2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar2,
+            this.xtcMontoCuotaPagado2,
+            this.xtcMontoCuotaSaldo2});
+            this.xtrCuota2.Name = "xtrCuota2";
+            this.xtrCuota2.Weight = 1D;
             // 
-            // cbl
+            // xtcMontoCuotaAPagar2
             // 
-            this.cbl.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar2.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar2]")});
-            this.cbl.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbl.Name = "cbl";
-            this.cbl.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbl.TextFormatString = "{0:n2}";
-            this.cbl.Weight = 1D;
+            this.xtcMontoCuotaAPagar2.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar2.Name = "xtcMontoCuotaAPagar2";
+            this.xtcMontoCuotaAPagar2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar2.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar2.Weight = 1D;
             // 
-            // cbm
+            // xtcMontoCuotaPagado2
             // 
-            this.cbm.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado2.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado2]")});
-            this.cbm.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbm.Name = "cbm";
-            this.cbm.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbm.TextFormatString = "{0:n2}";
-            this.cbm.Weight = 1D;
+            this.xtcMontoCuotaPagado2.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado2.Name = "xtcMontoCuotaPagado2";
+            this.xtcMontoCuotaPagado2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado2.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado2.Weight = 1D;
             // 
-            // cbn
+            // xtcMontoCuotaSaldo2
             // 
-            this.cbn.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo2.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo2]")});
-            this.cbn.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbn.Name = "cbn";
-            this.cbn.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbn.TextFormatString = "{0:n2}";
-            this.cbn.Weight = 1D;
+            this.xtcMontoCuotaSaldo2.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo2.Name = "xtcMontoCuotaSaldo2";
+            this.xtcMontoCuotaSaldo2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo2.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo2.Weight = 1D;
             // 
-            // cbs
+            // xtbCuota3
             // 
-            this.cbs.LocationFloat = new DevExpress.Utils.PointFloat(434F, 0F);
-            this.cbs.Name = "cbs";
-            this.cbs.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cbt});
-            this.cbs.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota3.LocationFloat = new DevExpress.Utils.PointFloat(434F, 0F);
+            this.xtbCuota3.Name = "xtbCuota3";
+            this.xtbCuota3.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota3});
+            this.xtbCuota3.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // cbt
+            // xtrCuota3
             // 
-            this.cbt.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cbu,
-            this.cbv,
-            this.cbw});
-            this.cbt.Name = "cbt";
-            this.cbt.Weight = 1D;
+            this.xtrCuota3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar3,
+            this.xtcMontoCuotaPagado3,
+            this.xtcMontoCuotaSaldo3});
+            this.xtrCuota3.Name = "xtrCuota3";
+            this.xtrCuota3.Weight = 1D;
             // 
-            // cbu
+            // xtcMontoCuotaAPagar3
             // 
-            this.cbu.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar3.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar3]")});
-            this.cbu.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbu.Name = "cbu";
-            this.cbu.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbu.TextFormatString = "{0:n2}";
-            this.cbu.Weight = 1D;
+            this.xtcMontoCuotaAPagar3.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar3.Name = "xtcMontoCuotaAPagar3";
+            this.xtcMontoCuotaAPagar3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar3.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar3.Weight = 1D;
             // 
-            // cbv
+            // xtcMontoCuotaPagado3
             // 
-            this.cbv.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado3.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado3]")});
-            this.cbv.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbv.Name = "cbv";
-            this.cbv.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbv.TextFormatString = "{0:n2}";
-            this.cbv.Weight = 1D;
+            this.xtcMontoCuotaPagado3.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado3.Name = "xtcMontoCuotaPagado3";
+            this.xtcMontoCuotaPagado3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado3.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado3.Weight = 1D;
             // 
-            // cbw
+            // xtcMontoCuotaSaldo3
             // 
-            this.cbw.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo3.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo3]")});
-            this.cbw.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cbw.Name = "cbw";
-            this.cbw.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cbw.TextFormatString = "{0:n2}";
-            this.cbw.Weight = 1D;
+            this.xtcMontoCuotaSaldo3.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo3.Name = "xtcMontoCuotaSaldo3";
+            this.xtcMontoCuotaSaldo3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo3.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo3.Weight = 1D;
             // 
-            // cbz
+            // xtbCuota4
             // 
-            this.cbz.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
-            this.cbz.Name = "cbz";
-            this.cbz.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cca});
-            this.cbz.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota4.LocationFloat = new DevExpress.Utils.PointFloat(546F, 0F);
+            this.xtbCuota4.Name = "xtbCuota4";
+            this.xtbCuota4.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota4});
+            this.xtbCuota4.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // cca
+            // xtrCuota4
             // 
-            this.cca.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.ccb,
-            this.ccc,
-            this.ccd});
-            this.cca.Name = "cca";
-            this.cca.Weight = 1D;
+            this.xtrCuota4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar4,
+            this.xtcMontoCuotaPagado4,
+            this.xtcMontoCuotaSaldo4});
+            this.xtrCuota4.Name = "xtrCuota4";
+            this.xtrCuota4.Weight = 1D;
             // 
-            // ccb
+            // xtcMontoCuotaAPagar4
             // 
-            this.ccb.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar4.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar4]")});
-            this.ccb.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccb.Name = "ccb";
-            this.ccb.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccb.TextFormatString = "{0:n2}";
-            this.ccb.Weight = 1D;
+            this.xtcMontoCuotaAPagar4.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar4.Name = "xtcMontoCuotaAPagar4";
+            this.xtcMontoCuotaAPagar4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar4.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar4.Weight = 1D;
             // 
-            // ccc
+            // xtcMontoCuotaPagado4
             // 
-            this.ccc.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado4.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado4]")});
-            this.ccc.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccc.Name = "ccc";
-            this.ccc.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccc.TextFormatString = "{0:n2}";
-            this.ccc.Weight = 1D;
+            this.xtcMontoCuotaPagado4.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado4.Name = "xtcMontoCuotaPagado4";
+            this.xtcMontoCuotaPagado4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado4.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado4.Weight = 1D;
             // 
-            // ccd
+            // xtcMontoCuotaSaldo4
             // 
-            this.ccd.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo4.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo4]")});
-            this.ccd.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccd.Name = "ccd";
-            this.ccd.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccd.TextFormatString = "{0:n2}";
-            this.ccd.Weight = 1D;
+            this.xtcMontoCuotaSaldo4.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo4.Name = "xtcMontoCuotaSaldo4";
+            this.xtcMontoCuotaSaldo4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo4.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo4.Weight = 1D;
             // 
-            // ccf
+            // xtbCuota5
             // 
-            this.ccf.LocationFloat = new DevExpress.Utils.PointFloat(658F, 0F);
-            this.ccf.Name = "ccf";
-            this.ccf.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.ccg});
-            this.ccf.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota5.LocationFloat = new DevExpress.Utils.PointFloat(658F, 0F);
+            this.xtbCuota5.Name = "xtbCuota5";
+            this.xtbCuota5.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota5});
+            this.xtbCuota5.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // ccg
+            // xtrCuota5
             // 
-            this.ccg.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cch,
-            this.cci,
-            this.ccj});
-            this.ccg.Name = "ccg";
-            this.ccg.Weight = 1D;
+            this.xtrCuota5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar5,
+            this.xtcMontoCuotaPagado5,
+            this.xtcMontoCuotaSaldo5});
+            this.xtrCuota5.Name = "xtrCuota5";
+            this.xtrCuota5.Weight = 1D;
             // 
-            // cch
+            // xtcMontoCuotaAPagar5
             // 
-            this.cch.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar5.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar5]")});
-            this.cch.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cch.Name = "cch";
-            this.cch.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cch.TextFormatString = "{0:n2}";
-            this.cch.Weight = 1D;
+            this.xtcMontoCuotaAPagar5.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar5.Name = "xtcMontoCuotaAPagar5";
+            this.xtcMontoCuotaAPagar5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar5.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar5.Weight = 1D;
             // 
-            // cci
+            // xtcMontoCuotaPagado5
             // 
-            this.cci.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado5.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado5]")});
-            this.cci.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cci.Name = "cci";
-            this.cci.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cci.TextFormatString = "{0:n2}";
-            this.cci.Weight = 1D;
+            this.xtcMontoCuotaPagado5.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado5.Name = "xtcMontoCuotaPagado5";
+            this.xtcMontoCuotaPagado5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado5.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado5.Weight = 1D;
             // 
-            // ccj
+            // xtcMontoCuotaSaldo5
             // 
-            this.ccj.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo5.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo5]")});
-            this.ccj.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccj.Name = "ccj";
-            this.ccj.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccj.TextFormatString = "{0:n2}";
-            this.ccj.Weight = 1D;
+            this.xtcMontoCuotaSaldo5.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo5.Name = "xtcMontoCuotaSaldo5";
+            this.xtcMontoCuotaSaldo5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo5.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo5.Weight = 1D;
             // 
-            // ccl
+            // xtbCuota6
             // 
-            this.ccl.LocationFloat = new DevExpress.Utils.PointFloat(770F, 0F);
-            this.ccl.Name = "ccl";
-            this.ccl.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.ccm});
-            this.ccl.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota6.LocationFloat = new DevExpress.Utils.PointFloat(770F, 0F);
+            this.xtbCuota6.Name = "xtbCuota6";
+            this.xtbCuota6.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota6});
+            this.xtbCuota6.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // ccm
+            // xtrCuota6
             // 
-            this.ccm.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.ccn,
-            this.cco,
-            this.ccp});
-            this.ccm.Name = "ccm";
-            this.ccm.Weight = 1D;
+            this.xtrCuota6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar6,
+            this.xtcMontoCuotaPagado6,
+            this.xtcMontoCuotaSaldo6});
+            this.xtrCuota6.Name = "xtrCuota6";
+            this.xtrCuota6.Weight = 1D;
             // 
-            // ccn
+            // xtcMontoCuotaAPagar6
             // 
-            this.ccn.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar6.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar6]")});
-            this.ccn.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccn.Name = "ccn";
-            this.ccn.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccn.TextFormatString = "{0:n2}";
-            this.ccn.Weight = 1D;
+            this.xtcMontoCuotaAPagar6.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar6.Name = "xtcMontoCuotaAPagar6";
+            this.xtcMontoCuotaAPagar6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar6.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar6.Weight = 1D;
             // 
-            // cco
+            // xtcMontoCuotaPagado6
             // 
-            this.cco.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado6.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado6]")});
-            this.cco.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cco.Name = "cco";
-            this.cco.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cco.TextFormatString = "{0:n2}";
-            this.cco.Weight = 1D;
+            this.xtcMontoCuotaPagado6.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado6.Name = "xtcMontoCuotaPagado6";
+            this.xtcMontoCuotaPagado6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado6.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado6.Weight = 1D;
             // 
-            // ccp
+            // xtcMontoCuotaSaldo6
             // 
-            this.ccp.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo6.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo6]")});
-            this.ccp.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccp.Name = "ccp";
-            this.ccp.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccp.TextFormatString = "{0:n2}";
-            this.ccp.Weight = 1D;
+            this.xtcMontoCuotaSaldo6.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo6.Name = "xtcMontoCuotaSaldo6";
+            this.xtcMontoCuotaSaldo6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo6.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo6.Weight = 1D;
             // 
-            // ccr
+            // xtbCuota7
             // 
-            this.ccr.LocationFloat = new DevExpress.Utils.PointFloat(882F, 0F);
-            this.ccr.Name = "ccr";
-            this.ccr.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.ccs});
-            this.ccr.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota7.LocationFloat = new DevExpress.Utils.PointFloat(882F, 0F);
+            this.xtbCuota7.Name = "xtbCuota7";
+            this.xtbCuota7.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota7});
+            this.xtbCuota7.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // ccs
+            // xtrCuota7
             // 
-            this.ccs.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cct,
-            this.ccu,
-            this.ccv});
-            this.ccs.Name = "ccs";
-            this.ccs.Weight = 1D;
+            this.xtrCuota7.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar7,
+            this.xtcMontoCuotaPagado7,
+            this.xtcMontoCuotaSaldo7});
+            this.xtrCuota7.Name = "xtrCuota7";
+            this.xtrCuota7.Weight = 1D;
             // 
-            // cct
+            // xtcMontoCuotaAPagar7
             // 
-            this.cct.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar7.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar7]")});
-            this.cct.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cct.Name = "cct";
-            this.cct.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cct.TextFormatString = "{0:n2}";
-            this.cct.Weight = 1D;
+            this.xtcMontoCuotaAPagar7.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar7.Name = "xtcMontoCuotaAPagar7";
+            this.xtcMontoCuotaAPagar7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar7.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar7.Weight = 1D;
             // 
-            // ccu
+            // xtcMontoCuotaPagado7
             // 
-            this.ccu.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado7.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado7]")});
-            this.ccu.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccu.Name = "ccu";
-            this.ccu.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccu.TextFormatString = "{0:n2}";
-            this.ccu.Weight = 1D;
+            this.xtcMontoCuotaPagado7.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado7.Name = "xtcMontoCuotaPagado7";
+            this.xtcMontoCuotaPagado7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado7.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado7.Weight = 1D;
             // 
-            // ccv
+            // xtcMontoCuotaSaldo7
             // 
-            this.ccv.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo7.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo7]")});
-            this.ccv.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccv.Name = "ccv";
-            this.ccv.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccv.TextFormatString = "{0:n2}";
-            this.ccv.Weight = 1D;
+            this.xtcMontoCuotaSaldo7.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo7.Name = "xtcMontoCuotaSaldo7";
+            this.xtcMontoCuotaSaldo7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo7.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo7.Weight = 1D;
             // 
-            // ccx
+            // xtbCuota8
             // 
-            this.ccx.LocationFloat = new DevExpress.Utils.PointFloat(994F, 0F);
-            this.ccx.Name = "ccx";
-            this.ccx.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.ccy});
-            this.ccx.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota8.LocationFloat = new DevExpress.Utils.PointFloat(994F, 0F);
+            this.xtbCuota8.Name = "xtbCuota8";
+            this.xtbCuota8.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota8});
+            this.xtbCuota8.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // ccy
+            // xtrCuota8
             // 
-            this.ccy.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.ccz,
-            this.cda,
-            this.cdb});
-            this.ccy.Name = "ccy";
-            this.ccy.Weight = 1D;
+            this.xtrCuota8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar8,
+            this.xtcMontoCuotaPagado8,
+            this.xtcMontoCuotaSaldo8});
+            this.xtrCuota8.Name = "xtrCuota8";
+            this.xtrCuota8.Weight = 1D;
             // 
-            // ccz
+            // xtcMontoCuotaAPagar8
             // 
-            this.ccz.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar8.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar8]")});
-            this.ccz.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.ccz.Name = "ccz";
-            this.ccz.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.ccz.TextFormatString = "{0:n2}";
-            this.ccz.Weight = 1D;
+            this.xtcMontoCuotaAPagar8.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar8.Name = "xtcMontoCuotaAPagar8";
+            this.xtcMontoCuotaAPagar8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar8.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar8.Weight = 1D;
             // 
-            // cda
+            // xtcMontoCuotaPagado8
             // 
-            this.cda.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado8.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado8]")});
-            this.cda.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cda.Name = "cda";
-            this.cda.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cda.TextFormatString = "{0:n2}";
-            this.cda.Weight = 1D;
+            this.xtcMontoCuotaPagado8.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado8.Name = "xtcMontoCuotaPagado8";
+            this.xtcMontoCuotaPagado8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado8.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado8.Weight = 1D;
             // 
-            // cdb
+            // xtcMontoCuotaSaldo8
             // 
-            this.cdb.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo8.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo8]")});
-            this.cdb.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdb.Name = "cdb";
-            this.cdb.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdb.TextFormatString = "{0:n2}";
-            this.cdb.Weight = 1D;
+            this.xtcMontoCuotaSaldo8.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo8.Name = "xtcMontoCuotaSaldo8";
+            this.xtcMontoCuotaSaldo8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo8.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo8.Weight = 1D;
             // 
-            // cdd
+            // xtbCuota9
             // 
-            this.cdd.LocationFloat = new DevExpress.Utils.PointFloat(1106F, 0F);
-            this.cdd.Name = "cdd";
-            this.cdd.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cde});
-            this.cdd.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota9.LocationFloat = new DevExpress.Utils.PointFloat(1106F, 0F);
+            this.xtbCuota9.Name = "xtbCuota9";
+            this.xtbCuota9.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota9});
+            this.xtbCuota9.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // cde
+            // xtrCuota9
             // 
-            this.cde.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cdf,
-            this.cdg,
-            this.cdh});
-            this.cde.Name = "cde";
-            this.cde.Weight = 1D;
+            this.xtrCuota9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar9,
+            this.xtcMontoCuotaPagado9,
+            this.xtcMontoCuotaSaldo9});
+            this.xtrCuota9.Name = "xtrCuota9";
+            this.xtrCuota9.Weight = 1D;
             // 
-            // cdf
+            // xtcMontoCuotaAPagar9
             // 
-            this.cdf.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar9.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar9]")});
-            this.cdf.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdf.Name = "cdf";
-            this.cdf.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdf.TextFormatString = "{0:n2}";
-            this.cdf.Weight = 1D;
+            this.xtcMontoCuotaAPagar9.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar9.Name = "xtcMontoCuotaAPagar9";
+            this.xtcMontoCuotaAPagar9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar9.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar9.Weight = 1D;
             // 
-            // cdg
+            // xtcMontoCuotaPagado9
             // 
-            this.cdg.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado9.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado9]")});
-            this.cdg.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdg.Name = "cdg";
-            this.cdg.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdg.TextFormatString = "{0:n2}";
-            this.cdg.Weight = 1D;
+            this.xtcMontoCuotaPagado9.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado9.Name = "xtcMontoCuotaPagado9";
+            this.xtcMontoCuotaPagado9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado9.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado9.Weight = 1D;
             // 
-            // cdh
+            // xtcMontoCuotaSaldo9
             // 
-            this.cdh.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo9.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo9]")});
-            this.cdh.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdh.Name = "cdh";
-            this.cdh.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdh.TextFormatString = "{0:n2}";
-            this.cdh.Weight = 1D;
+            this.xtcMontoCuotaSaldo9.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo9.Name = "xtcMontoCuotaSaldo9";
+            this.xtcMontoCuotaSaldo9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo9.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo9.Weight = 1D;
             // 
-            // cdj
+            // xtbCuota10
             // 
-            this.cdj.LocationFloat = new DevExpress.Utils.PointFloat(1218F, 0F);
-            this.cdj.Name = "cdj";
-            this.cdj.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cdk});
-            this.cdj.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota10.LocationFloat = new DevExpress.Utils.PointFloat(1218F, 0F);
+            this.xtbCuota10.Name = "xtbCuota10";
+            this.xtbCuota10.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota10});
+            this.xtbCuota10.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // cdk
+            // xtrCuota10
             // 
-            this.cdk.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cdl,
-            this.cdm,
-            this.cdn});
-            this.cdk.Name = "cdk";
-            this.cdk.Weight = 1D;
+            this.xtrCuota10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar10,
+            this.xtcMontoCuotaPagado10,
+            this.xtcMontoCuotaSaldo10});
+            this.xtrCuota10.Name = "xtrCuota10";
+            this.xtrCuota10.Weight = 1D;
             // 
-            // cdl
+            // xtcMontoCuotaAPagar10
             // 
-            this.cdl.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar10.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar10]")});
-            this.cdl.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdl.Name = "cdl";
-            this.cdl.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdl.TextFormatString = "{0:n2}";
-            this.cdl.Weight = 1D;
+            this.xtcMontoCuotaAPagar10.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar10.Name = "xtcMontoCuotaAPagar10";
+            this.xtcMontoCuotaAPagar10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar10.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar10.Weight = 1D;
             // 
-            // cdm
+            // xtcMontoCuotaPagado10
             // 
-            this.cdm.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado10.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado10]")});
-            this.cdm.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdm.Name = "cdm";
-            this.cdm.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdm.TextFormatString = "{0:n2}";
-            this.cdm.Weight = 1D;
+            this.xtcMontoCuotaPagado10.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado10.Name = "xtcMontoCuotaPagado10";
+            this.xtcMontoCuotaPagado10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado10.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado10.Weight = 1D;
             // 
-            // cdn
+            // xtcMontoCuotaSaldo10
             // 
-            this.cdn.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo10.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo10]")});
-            this.cdn.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdn.Name = "cdn";
-            this.cdn.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdn.TextFormatString = "{0:n2}";
-            this.cdn.Weight = 1D;
+            this.xtcMontoCuotaSaldo10.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo10.Name = "xtcMontoCuotaSaldo10";
+            this.xtcMontoCuotaSaldo10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo10.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo10.Weight = 1D;
             // 
-            // cdp
+            // xtbCuota11
             // 
-            this.cdp.LocationFloat = new DevExpress.Utils.PointFloat(1330F, 0F);
-            this.cdp.Name = "cdp";
-            this.cdp.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cdq});
-            this.cdp.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota11.LocationFloat = new DevExpress.Utils.PointFloat(1330F, 0F);
+            this.xtbCuota11.Name = "xtbCuota11";
+            this.xtbCuota11.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota11});
+            this.xtbCuota11.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // cdq
+            // xtrCuota11
             // 
-            this.cdq.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cdr,
-            this.cds,
-            this.cdt});
-            this.cdq.Name = "cdq";
-            this.cdq.Weight = 1D;
+            this.xtrCuota11.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar11,
+            this.xtcMontoCuotaPagado11,
+            this.xtcMontoCuotaSaldo11});
+            this.xtrCuota11.Name = "xtrCuota11";
+            this.xtrCuota11.Weight = 1D;
             // 
-            // cdr
+            // xtcMontoCuotaAPagar11
             // 
-            this.cdr.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar11.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar11]")});
-            this.cdr.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdr.Name = "cdr";
-            this.cdr.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdr.TextFormatString = "{0:n2}";
-            this.cdr.Weight = 1D;
+            this.xtcMontoCuotaAPagar11.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar11.Name = "xtcMontoCuotaAPagar11";
+            this.xtcMontoCuotaAPagar11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar11.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar11.Weight = 1D;
             // 
-            // cds
+            // xtcMontoCuotaPagado11
             // 
-            this.cds.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado11.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado11]")});
-            this.cds.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cds.Name = "cds";
-            this.cds.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cds.TextFormatString = "{0:n2}";
-            this.cds.Weight = 1D;
+            this.xtcMontoCuotaPagado11.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado11.Name = "xtcMontoCuotaPagado11";
+            this.xtcMontoCuotaPagado11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado11.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado11.Weight = 1D;
             // 
-            // cdt
+            // xtcMontoCuotaSaldo11
             // 
-            this.cdt.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo11.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo11]")});
-            this.cdt.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdt.Name = "cdt";
-            this.cdt.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdt.TextFormatString = "{0:n2}";
-            this.cdt.Weight = 1D;
+            this.xtcMontoCuotaSaldo11.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo11.Name = "xtcMontoCuotaSaldo11";
+            this.xtcMontoCuotaSaldo11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo11.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo11.Weight = 1D;
             // 
-            // cdv
+            // xtbCuota12
             // 
-            this.cdv.LocationFloat = new DevExpress.Utils.PointFloat(1442F, 0F);
-            this.cdv.Name = "cdv";
-            this.cdv.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.cdw});
-            this.cdv.SizeF = new System.Drawing.SizeF(112F, 20F);
+            this.xtbCuota12.LocationFloat = new DevExpress.Utils.PointFloat(1442F, 0F);
+            this.xtbCuota12.Name = "xtbCuota12";
+            this.xtbCuota12.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.xtrCuota12});
+            this.xtbCuota12.SizeF = new System.Drawing.SizeF(112F, 20F);
             // 
-            // cdw
+            // xtrCuota12
             // 
-            this.cdw.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
-            this.cdx,
-            this.cdy,
-            this.cdz});
-            this.cdw.Name = "cdw";
-            this.cdw.Weight = 1D;
+            this.xtrCuota12.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+            this.xtcMontoCuotaAPagar12,
+            this.xtcMontoCuotaPagado12,
+            this.xtcMontoCuotaSaldo12});
+            this.xtrCuota12.Name = "xtrCuota12";
+            this.xtrCuota12.Weight = 1D;
             // 
-            // cdx
+            // xtcMontoCuotaAPagar12
             // 
-            this.cdx.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaAPagar12.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaAPagar12]")});
-            this.cdx.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdx.Name = "cdx";
-            this.cdx.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdx.TextFormatString = "{0:n2}";
-            this.cdx.Weight = 1D;
+            this.xtcMontoCuotaAPagar12.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaAPagar12.Name = "xtcMontoCuotaAPagar12";
+            this.xtcMontoCuotaAPagar12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaAPagar12.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaAPagar12.Weight = 1D;
             // 
-            // cdy
+            // xtcMontoCuotaPagado12
             // 
-            this.cdy.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaPagado12.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaPagado12]")});
-            this.cdy.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdy.Name = "cdy";
-            this.cdy.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdy.TextFormatString = "{0:n2}";
-            this.cdy.Weight = 1D;
+            this.xtcMontoCuotaPagado12.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaPagado12.Name = "xtcMontoCuotaPagado12";
+            this.xtcMontoCuotaPagado12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaPagado12.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaPagado12.Weight = 1D;
             // 
-            // cdz
+            // xtcMontoCuotaSaldo12
             // 
-            this.cdz.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
+            this.xtcMontoCuotaSaldo12.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[MontoCuotaSaldo12]")});
-            this.cdz.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
-            this.cdz.Name = "cdz";
-            this.cdz.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
-            this.cdz.TextFormatString = "{0:n2}";
-            this.cdz.Weight = 1D;
+            this.xtcMontoCuotaSaldo12.Font = new DevExpress.Drawing.DXFont("Arial", 6F);
+            this.xtcMontoCuotaSaldo12.Name = "xtcMontoCuotaSaldo12";
+            this.xtcMontoCuotaSaldo12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.xtcMontoCuotaSaldo12.TextFormatString = "{0:n2}";
+            this.xtcMontoCuotaSaldo12.Weight = 1D;
             // 
-            // cak
+            // objectDataSource1
             // 
-            this.cak.DataSource = typeof(AppEnt.ENTGetDeudasAcademicasCalendario_Result);
-            this.cak.Name = "cak";
+            this.objectDataSource1.DataSource = typeof(AppEnt.ENTGetDeudasAcademicasCalendario_Result);
+            this.objectDataSource1.Name = "objectDataSource1";
             // 
             // XtraRepDeudasXMes
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-            this.cah,
-            this.cai,
-            this.cam,
-            this.cao,
-            this.caq,
-            this.cas,
-            this.caj});
+            this.topMarginBand1,
+            this.bottomMarginBand1,
+            this.groupHeaderBand1,
+            this.groupHeaderBand2,
+            this.groupHeaderBand3,
+            this.groupHeaderBand4,
+            this.detailBand1});
             this.ComponentStorage.AddRange(new System.ComponentModel.IComponent[] {
-            this.cak});
-            this.DataSource = this.cak;
+            this.objectDataSource1});
+            this.DataSource = this.objectDataSource1;
             this.Font = new DevExpress.Drawing.DXFont("Arial", 9F);
             this.Landscape = true;
             this.Margins = new DevExpress.Drawing.DXMargins(50F, 50F, 50F, 50F);
@@ -1563,31 +1563,31 @@ namespace AppRep
             this.PageWidth = 1654;
             this.PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A3;
             this.Version = "23.1";
-            ((System.ComponentModel.ISupportInitialize)(this.ced)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cej)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cer)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cex)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cff)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cfl)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cfs)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cfz)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cgf)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cgl)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cgs)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cgz)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbe)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbj)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbs)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbz)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccf)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccl)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccr)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ccx)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdd)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdj)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdp)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cdv)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cak)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbEncCuota12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xtbCuota12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.objectDataSource1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 
         }
