@@ -5,7 +5,7 @@ namespace AppRep
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer gba = null;
+        private System.ComponentModel.IContainer components = null;
 
         #region Designer generated code
 
@@ -15,12 +15,12 @@ namespace AppRep
         /// </summary>
         private void InitializeComponent()
         {
-            this.gba = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.topMarginBand1 = new DevExpress.XtraReports.UI.TopMarginBand();
             this.bottomMarginBand1 = new DevExpress.XtraReports.UI.BottomMarginBand();
             this.xpiPagina = new DevExpress.XtraReports.UI.XRPageInfo();
             this.reportHeaderBand1 = new DevExpress.XtraReports.UI.ReportHeaderBand();
-            this.hlu = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.xpbLogoEmpresa = new DevExpress.XtraReports.UI.XRPictureBox();
             this.xlbTitulo = new DevExpress.XtraReports.UI.XRLabel();
             this.detailBand1 = new DevExpress.XtraReports.UI.DetailBand();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
@@ -49,17 +49,17 @@ namespace AppRep
             // reportHeaderBand1
             // 
             this.reportHeaderBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.hlu,
+            this.xpbLogoEmpresa,
             this.xlbTitulo});
             this.reportHeaderBand1.HeightF = 60F;
             this.reportHeaderBand1.Name = "reportHeaderBand1";
             // 
-            // hlu
+            // xpbLogoEmpresa
             // 
-            this.hlu.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
-            this.hlu.Name = "hlu";
-            this.hlu.SizeF = new System.Drawing.SizeF(100F, 50F);
-            this.hlu.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.xpbLogoEmpresa.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.xpbLogoEmpresa.Name = "xpbLogoEmpresa";
+            this.xpbLogoEmpresa.SizeF = new System.Drawing.SizeF(100F, 50F);
+            this.xpbLogoEmpresa.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
             // 
             // xlbTitulo
             // 
@@ -98,7 +98,7 @@ namespace AppRep
         private DevExpress.XtraReports.UI.BottomMarginBand bottomMarginBand1;
         private DevExpress.XtraReports.UI.XRPageInfo xpiPagina;
         private DevExpress.XtraReports.UI.ReportHeaderBand reportHeaderBand1;
-        private DevExpress.XtraReports.UI.XRPictureBox hlu;
+        private DevExpress.XtraReports.UI.XRPictureBox xpbLogoEmpresa;
         private DevExpress.XtraReports.UI.XRLabel xlbTitulo;
         private DevExpress.XtraReports.UI.DetailBand detailBand1;
     }

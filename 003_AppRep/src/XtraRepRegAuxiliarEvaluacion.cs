@@ -9,13 +9,13 @@ namespace AppRep {
             InitializeComponent();
             // The logo is set only when a session is passed; the parameterless constructor leaves
             // the header image unset.
-            hlu.ImageUrl = appSession.LogoEmpresa;
+            xpbLogoEmpresa.ImageUrl = appSession.LogoEmpresa;
         }
 
         protected override void Dispose(bool disposing) {
-            // Dispose gba only on explicit disposal, not from a finalizer.
-            if ((disposing && (gba != null))) {
-                gba.Dispose();
+            // Dispose components only on explicit disposal, not from a finalizer.
+            if ((disposing && (components != null))) {
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
