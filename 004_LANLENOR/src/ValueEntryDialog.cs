@@ -6,31 +6,31 @@ using System.Windows.Forms;
 public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
 {
     private int piIdEntidad;
-    private GroupSelectionPanel woLaTasa;
+    private GroupSelectionPanel selectedEditor;
     #region Constructor
 
     public ValueEntryDialog()
     {
         InitializeComponent();
-        SetSelectedEditor(wo);
+        SetSelectedEditor(groupSelectionPanel);
     }
 
     public ValueEntryDialog(Boolean paBoResumir, Boolean paBoPdf, string paSTipoDocumento, short paShAltoPDF, short paShAnchoPDF, short paShTamañoFuente)
     {
         InitializeComponent();
-        // Must follow InitializeComponent, which creates wo; called earlier it would store null.
-        SetSelectedEditor(wo);
+        // Must follow InitializeComponent, which creates groupSelectionPanel; called earlier it would store null.
+        SetSelectedEditor(groupSelectionPanel);
 
         // Applied after InitializeComponent so these values replace the designer defaults set on
-        // wo.
-        wo.FilterEnabled = paBoResumir;
-        wo.ExpandAllOnFilter = paBoPdf;
-        wo.TurnoFilterText2 = paSTipoDocumento;
-        wo.CarreraFilterId = paShAltoPDF;
-        wo.CarreraId = paShAnchoPDF;
-        wo.SucursalFilterId = paShTamañoFuente;
-        wo.EnableShiftCombo = true;
-        wo.EnableCareerCombo = true;
+        // groupSelectionPanel.
+        groupSelectionPanel.FilterEnabled = paBoResumir;
+        groupSelectionPanel.ExpandAllOnFilter = paBoPdf;
+        groupSelectionPanel.TurnoFilterText2 = paSTipoDocumento;
+        groupSelectionPanel.CarreraFilterId = paShAltoPDF;
+        groupSelectionPanel.CarreraId = paShAnchoPDF;
+        groupSelectionPanel.SucursalFilterId = paShTamañoFuente;
+        groupSelectionPanel.EnableShiftCombo = true;
+        groupSelectionPanel.EnableCareerCombo = true;
     }
 
     #endregion Constructor
@@ -49,12 +49,12 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
 
     public GroupSelectionPanel GetSelectedEditor()
     {
-        return woLaTasa;
+        return selectedEditor;
     }
 
     public void SetSelectedEditor(GroupSelectionPanel value)
     {
-        woLaTasa = value;
+        selectedEditor = value;
     }
 
     #endregion Propiedades
@@ -75,14 +75,14 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
     }
 
     /// <summary>
-    /// Wired to wo's completion event in InitializeComponent; btOk is hidden, so this is the only
+    /// Wired to groupSelectionPanel's completion event in InitializeComponent; btOk is hidden, so this is the only
     /// path that closes with OK.
     /// </summary>
-    private void wo_Finally(object sender, EventArgs e)
+    private void groupSelectionPanel_SelectionChanged(object sender, EventArgs e)
     {
         // Stored again so a caller reading GetSelectedEditor after the dialog closes gets the
         // embedded panel.
-        SetSelectedEditor(wo);
+        SetSelectedEditor(groupSelectionPanel);
         // Assumes the direct parent is a FlyoutDialog; with any other parent the cast yields null.
         Form parento = Parent as FlyoutDialog;
 
@@ -120,7 +120,7 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
     private void InitializeComponent()
     {
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ValueEntryDialog));
-        wo = new GroupSelectionPanel();
+        groupSelectionPanel = new GroupSelectionPanel();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl2Base)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl1Base)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.panelControl2Base)).BeginInit();
@@ -185,32 +185,32 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
         this.panelControl2Base.Appearance.Options.UseBackColor = true;
         this.panelControl2Base.Size = new System.Drawing.Size(8, 570);
         // 
-        // wo
+        // groupSelectionPanel
         // 
-        this.wo.Location = new System.Drawing.Point(10, 88);
-        this.wo.Name = "wo";
-        this.wo.SemestreFilter = ((short)(0));
-        this.wo.CarreraName = null;
-        this.wo.PeriodoId = null;
-        this.wo.StatusText2 = null;
-        this.wo.EndDateText2 = null;
-        this.wo.StartDateText2 = null;
-        this.wo.SemestreId2 = ((short)(0));
-        this.wo.PlanName2 = null;
-        this.wo.SearchText2 = string.Empty;
-        this.wo.TurnoId = ((short)(0));
-        this.wo.PeriodoName = null;
-        this.wo.UseAutoFilter2 = false;
-        this.wo.ReportTitle = null;
-        this.wo.CicloName2 = null;
-        this.wo.PageIndex = ((byte)(0));
-        this.wo.TurnoName = null;
-        this.wo.PageSize = ((byte)(0));
-        this.wo.SeccionName2 = null;
-        this.wo.AllowCellEditing2 = true;
-        this.wo.Size = new System.Drawing.Size(441, 429);
-        this.wo.TabIndex = 437;
-        this.wo.SelectionChanged += new System.EventHandler(this.wo_Finally);
+        this.groupSelectionPanel.Location = new System.Drawing.Point(10, 88);
+        this.groupSelectionPanel.Name = "groupSelectionPanel";
+        this.groupSelectionPanel.SemestreFilter = ((short)(0));
+        this.groupSelectionPanel.CarreraName = null;
+        this.groupSelectionPanel.PeriodoId = null;
+        this.groupSelectionPanel.StatusText2 = null;
+        this.groupSelectionPanel.EndDateText2 = null;
+        this.groupSelectionPanel.StartDateText2 = null;
+        this.groupSelectionPanel.SemestreId2 = ((short)(0));
+        this.groupSelectionPanel.PlanName2 = null;
+        this.groupSelectionPanel.SearchText2 = string.Empty;
+        this.groupSelectionPanel.TurnoId = ((short)(0));
+        this.groupSelectionPanel.PeriodoName = null;
+        this.groupSelectionPanel.UseAutoFilter2 = false;
+        this.groupSelectionPanel.ReportTitle = null;
+        this.groupSelectionPanel.CicloName2 = null;
+        this.groupSelectionPanel.PageIndex = ((byte)(0));
+        this.groupSelectionPanel.TurnoName = null;
+        this.groupSelectionPanel.PageSize = ((byte)(0));
+        this.groupSelectionPanel.SeccionName2 = null;
+        this.groupSelectionPanel.AllowCellEditing2 = true;
+        this.groupSelectionPanel.Size = new System.Drawing.Size(441, 429);
+        this.groupSelectionPanel.TabIndex = 437;
+        this.groupSelectionPanel.SelectionChanged += new System.EventHandler(this.groupSelectionPanel_SelectionChanged);
         // 
         // ValueEntryDialog
         // 
@@ -218,7 +218,7 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
         this.Appearance.Options.UseBackColor = true;
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-        this.Controls.Add(this.wo);
+        this.Controls.Add(this.groupSelectionPanel);
         this.Name = "oq";
         this.Size = new System.Drawing.Size(456, 570);
         this.Controls.SetChildIndex(this.panelControl2Base, 0);
@@ -228,7 +228,7 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
         this.Controls.SetChildIndex(this.btClose, 0);
         this.Controls.SetChildIndex(this.separatorControl2Base, 0);
         this.Controls.SetChildIndex(this.separatorControl1Base, 0);
-        this.Controls.SetChildIndex(this.wo, 0);
+        this.Controls.SetChildIndex(this.groupSelectionPanel, 0);
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl2Base)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl1Base)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.panelControl2Base)).EndInit();
@@ -238,5 +238,5 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
     }
 
     #endregion Designer generated code.
-    private GroupSelectionPanel wo;
+    private GroupSelectionPanel groupSelectionPanel;
 }
