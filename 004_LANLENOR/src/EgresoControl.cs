@@ -20,7 +20,7 @@ public sealed class EgresoControl : XtraUserControlBase
         InitializeComponent();
     }
 
-    CNFunciones wcn = new CNFunciones (WinAppSession.pAppSession);
+    CNFunciones cnFunciones = new CNFunciones (WinAppSession.pAppSession);
 
     public override void mvLoad()
     {
