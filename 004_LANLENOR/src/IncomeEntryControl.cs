@@ -72,7 +72,7 @@ public sealed class IncomeEntryControl : AppBase.XtraUserControlBase
     private System.Windows.Forms.Label lblMedioPago;
     private AppBase.AppComboEdit cboCondVenta;
     private System.Windows.Forms.Label lblCondVenta;
-    private CNFunciones fp = new CNFunciones(WinAppSession.pAppSession);
+    private CNFunciones cnFunciones = new CNFunciones(WinAppSession.pAppSession);
 
     public IncomeEntryControl()
     {
@@ -418,7 +418,7 @@ public sealed class IncomeEntryControl : AppBase.XtraUserControlBase
         txtMontoEditValueChanged();
     }
     /// <summary>
-    /// For operation "0101" the amount is split into base and IGV by fp and each part is rounded to
+    /// For operation "0101" the amount is split into base and IGV by cnFunciones and each part is rounded to
     /// 2 decimals. Math.Round uses banker's rounding, so 2.345 becomes 2.34 and 2.355 becomes 2.36.
     /// Any other code puts the whole amount into the base and leaves IGV blank, which Grabar saves
     /// as 0.00.
@@ -428,8 +428,8 @@ public sealed class IncomeEntryControl : AppBase.XtraUserControlBase
         decimal nroMonto = Convert.ToDecimal((txtMonto.Text.Trim() == string.Empty ? "0.00" : txtMonto.Text.Trim()));
         if (Convert.ToString(cboFacturElectronica.EditValue).Trim() == ("0101"))
         {
-            txtBaseImponible.EditValue = Convert.ToString(Math.Round(Convert.ToDecimal(fp.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.enBASEIMPONIBLE, Convert.ToDecimal(nroMonto), true)), 2)).Trim();
-            txtMontoIGV.EditValue = Convert.ToString(Math.Round(Convert.ToDecimal(fp.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.enIGV, Convert.ToDecimal(nroMonto), true)),2)).ToString().Trim();
+            txtBaseImponible.EditValue = Convert.ToString(Math.Round(Convert.ToDecimal(cnFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.enBASEIMPONIBLE, Convert.ToDecimal(nroMonto), true)), 2)).Trim();
+            txtMontoIGV.EditValue = Convert.ToString(Math.Round(Convert.ToDecimal(cnFunciones.mpDevolverTotalSubtotalIgvDcto(CNEnumeraciones.enTotalBaseImponibleIgvDcto.enIGV, Convert.ToDecimal(nroMonto), true)),2)).ToString().Trim();
         }
         else
         {
