@@ -8,7 +8,7 @@ using DevExpress.XtraBars.Docking2010.Customization;
 
 public sealed class DateRangeDialog : AppBase.XtraUserControlBase {
 	DateTime dt;
-    DateTime dttt;
+    DateTime dtFin;
 	private IContainer components;
     private DevExpress.XtraEditors.DateEdit date1;
     private DevExpress.XtraEditors.LabelControl labelControl1;
@@ -30,12 +30,12 @@ public sealed class DateRangeDialog : AppBase.XtraUserControlBase {
     }
     public DateTime GetEndDate()
     {
-        return dttt;
+        return dtFin;
     }
 
     public void SetEndDate(DateTime dtInicio)
     {
-        dttt = dtInicio;
+        dtFin = dtInicio;
     }
 
     public override void mvLoad()
