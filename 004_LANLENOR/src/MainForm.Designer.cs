@@ -497,7 +497,7 @@ partial class MainForm
         this.barButtonItem46.Id = 6;
         this.barButtonItem46.Name = "barButtonItem46";
         this.barButtonItem46.Tag = "xmb";
-        this.barButtonItem46.ItemClick += new ItemClickEventHandler(this.xmb);
+        this.barButtonItem46.ItemClick += new ItemClickEventHandler(this.AbrirAdmissionReport_ItemClick);
         // 
         // barButtonItem73
         // 
@@ -913,7 +913,7 @@ partial class MainForm
         this.barButtonItem44.Id = 58;
         this.barButtonItem44.Name = "barButtonItem44";
         this.barButtonItem44.Tag = "xlz";
-        this.barButtonItem44.ItemClick += new ItemClickEventHandler(this.xlz);
+        this.barButtonItem44.ItemClick += new ItemClickEventHandler(this.AbrirEntryReport_ItemClick);
         // 
         // barButtonItem45
         // 
@@ -921,7 +921,7 @@ partial class MainForm
         this.barButtonItem45.Id = 59;
         this.barButtonItem45.Name = "barButtonItem45";
         this.barButtonItem45.Tag = "xma";
-        this.barButtonItem45.ItemClick += new ItemClickEventHandler(this.xma);
+        this.barButtonItem45.ItemClick += new ItemClickEventHandler(this.AbrirExitReport_ItemClick);
         // 
         // barButtonItem40
         // 
@@ -1073,7 +1073,7 @@ partial class MainForm
         this.barButtonItem47.Id = 78;
         this.barButtonItem47.Name = "barButtonItem47";
         this.barButtonItem47.Tag = "xmc";
-        this.barButtonItem47.ItemClick += new ItemClickEventHandler(this.xmc);
+        this.barButtonItem47.ItemClick += new ItemClickEventHandler(this.SinAccion6_ItemClick);
         // 
         // barButtonItem2
         // 

@@ -20,30 +20,30 @@ public sealed partial class MainForm : XtraMainBase
     #region Cargar Componentes
     private void CrearItemsRibbon()
     {
-        List<ENTGetProcesosAll_Result> TempListaProcesos = wtq.mpCargarProcesos(Idioma.Texto001);
+        List<ENTGetProcesosAll_Result> TempListaProcesos = oCNSistema.mpCargarProcesos(Idioma.Texto001);
 
-        ListaPermisosRibbon = wtq.mpObtenerPermisosUsuario(ObtenerParametrosSistema().UsuarioID);
-        xct.Caption = WinAppSession.pAppSession.NombreRol;
+        ListaPermisosRibbon = oCNSistema.mpObtenerPermisosUsuario(ObtenerParametrosSistema().UsuarioID);
+        lblRol.Caption = WinAppSession.pAppSession.NombreRol;
 
         // The company decides which pages and items exist at all. With Texto016 all three stay;
-        // with Texto017 xdu and xdx stay and xen goes; with Texto018 xen stays and xdu and xdx go;
+        // with Texto017 ribbonPage7 and barButtonItem175 stay and barButtonItem188 goes; with Texto018 barButtonItem188 stays and ribbonPage7 and barButtonItem175 go;
         // with any other value all three are removed. This runs before the loops so removed pages
         // are never walked.
         if (ObtenerParametrosSistema().EmpresaID != Idioma.Texto016 && ObtenerParametrosSistema().EmpresaID != Idioma.Texto017)
         {
-            wtu.Pages.Remove(xdu);
-            wtu.Items.Remove(xdx);
+            ribbonControl.Pages.Remove(ribbonPage7);
+            ribbonControl.Items.Remove(barButtonItem175);
         }
         if (ObtenerParametrosSistema().EmpresaID != Idioma.Texto016 && ObtenerParametrosSistema().EmpresaID != Idioma.Texto018)
         {
-            wtu.Items.Remove(xen);
+            ribbonControl.Items.Remove(barButtonItem188);
         }
 
         ConfiguracionRibbon = new List<RibbonEstructura>();
 
         // The first pass hides every page and group. The second pass can only turn them back on,
         // so a page or group shows only if at least one of its items is permitted.
-        foreach (RibbonPage pgsi in wtu.Pages)
+        foreach (RibbonPage pgsi in ribbonControl.Pages)
         {
             foreach (RibbonPageGroup gri in pgsi.Groups)
             {
@@ -52,7 +52,7 @@ public sealed partial class MainForm : XtraMainBase
             pgsi.Visible = false;
         }
 
-        foreach (RibbonPage pgsi in wtu.Pages)
+        foreach (RibbonPage pgsi in ribbonControl.Pages)
         {
             foreach (RibbonPageGroup gri in pgsi.Groups)
             {
@@ -91,7 +91,7 @@ public sealed partial class MainForm : XtraMainBase
                     // permission.
                     if (subItemi.Item.Tag != null)
                     {
-                        if (wtq.mpVerificarFormulario(ListaPermisosRibbon, subItemi.Item.Tag.ToString()) != null)
+                        if (oCNSistema.mpVerificarFormulario(ListaPermisosRibbon, subItemi.Item.Tag.ToString()) != null)
                         {
                             subItemi.Item.Visibility = BarItemVisibility.Always;
                             //ON GRUPO
@@ -120,7 +120,7 @@ public sealed partial class MainForm : XtraMainBase
                                 // Every child link must have a Tag. The submenu is only raised
                                 // from Never to Always; if no child is permitted, it keeps
                                 // whatever visibility it already had.
-                                if (wtq.mpVerificarFormulario(ListaPermisosRibbon, bi.Item.Tag.ToString()) != null)
+                                if (oCNSistema.mpVerificarFormulario(ListaPermisosRibbon, bi.Item.Tag.ToString()) != null)
                                 {
                                     bi.Visible = true;
 
@@ -183,14 +183,14 @@ public sealed partial class MainForm : XtraMainBase
 
     private void TabbedView1_DocumentClosed(object sender, MdiTabPageEventArgs e)
     {
-        // The background xbx comes back only when the last tab closes. The ribbon always returns
-        // to pgsp, even when other tabs stay open.
-        if (xat.Pages.Count == 0)
+        // The background panelFondo comes back only when the last tab closes. The ribbon always returns
+        // to ribbonPage1, even when other tabs stay open.
+        if (xtraTabbedMdiManager.Pages.Count == 0)
         {
-            xbx.BringToFront();
-            xbx.Visible = true;
+            panelFondo.BringToFront();
+            panelFondo.Visible = true;
         }
-        wtu.SelectedPage = pgsp;
+        ribbonControl.SelectedPage = ribbonPage1;
     }
 
     private void OnRibbonMerge(object sender, RibbonMergeEventArgs e)
@@ -209,9 +209,9 @@ public sealed partial class MainForm : XtraMainBase
         }
         if (selectedPage != null)
         {
-            // The owner's previous page is kept in xbu only when the selection is actually
+            // The owner's previous page is kept in paginaAntesDeFusion only when the selection is actually
             // switched.
-            xbu = e.MergeOwner.SelectedPage;
+            paginaAntesDeFusion = e.MergeOwner.SelectedPage;
             e.MergeOwner.SelectedPage = selectedPage;
         }
     }
@@ -224,7 +224,7 @@ public sealed partial class MainForm : XtraMainBase
     {
         #region Activar Procesos
         // This is set before the mode switch, so it holds even for modes that open nothing.
-        wto = true;
+        bFormularioAbierto = true;
 
         #endregion
         switch (xtemp_OpcionAbrirFormulario)
@@ -243,9 +243,9 @@ public sealed partial class MainForm : XtraMainBase
 
                 // This is checked after Show. Pages[0] assumes the first merged category has at
                 // least one page.
-                if (wtu.MergedCategories.Count > 0)
+                if (ribbonControl.MergedCategories.Count > 0)
                 {
-                    wtu.SelectedPage = wtu.MergedCategories[0].Pages[0];
+                    ribbonControl.SelectedPage = ribbonControl.MergedCategories[0].Pages[0];
                 }
 
                 #region Procesos
@@ -299,23 +299,23 @@ public sealed partial class MainForm : XtraMainBase
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                 }
 
-                // xbx is hidden only after the child is shown, so the background stays until a
+                // panelFondo is hidden only after the child is shown, so the background stays until a
                 // form covers it. The DocumentClosed handler shows it again.
-                xbx.SendToBack();
-                xbx.Visible = false;
+                panelFondo.SendToBack();
+                panelFondo.Visible = false;
 
                 break;
             case CNEnumeraciones.enTypeOpenForm.enAbrirForm:
                 // ShowDialog blocks until the dialog closes, so Activate runs only after it has
-                // closed. This mode does not update ListaProcesoRibbon and leaves xbx as it is.
+                // closed. This mode does not update ListaProcesoRibbon and leaves panelFondo as it is.
                 xtempFormSimpleBase.ShowDialog();
                 xtempFormSimpleBase.Activate();
                 break;
             case CNEnumeraciones.enTypeOpenForm.enAbrirFormMDI:
                 xtempFormSimpleBase.MdiParent = this;
                 xtempFormSimpleBase.Show();
-                xbx.SendToBack();
-                xbx.Visible = false;
+                panelFondo.SendToBack();
+                panelFondo.Visible = false;
                 break;
             default:
                 break;
@@ -328,9 +328,9 @@ public sealed partial class MainForm : XtraMainBase
     private void CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm xtemp_OpcionAbrirFormulario, XtraFormRibbonInit xtempFormRibbonBase, BarButtonItem BarBtn)
     {
         #region Activar Procesos
-        wto = true;
+        bFormularioAbierto = true;
         #endregion
-        // This overload handles only enMDI. Any other mode only sets wto and opens nothing.
+        // This overload handles only enMDI. Any other mode only sets bFormularioAbierto and opens nothing.
         if (xtemp_OpcionAbrirFormulario == CNEnumeraciones.enTypeOpenForm.enMDI)
         {
             SplashScreenManager.ShowForm(this, typeof(CaptionedWaitForm), true, true, false);
@@ -340,9 +340,9 @@ public sealed partial class MainForm : XtraMainBase
             xtempFormRibbonBase.MdiParent = this;
             xtempFormRibbonBase.Show();
 
-            if (wtu.MergedCategories.Count > 0)
+            if (ribbonControl.MergedCategories.Count > 0)
             {
-                wtu.SelectedPage = wtu.MergedCategories[0].Pages[0];
+                ribbonControl.SelectedPage = ribbonControl.MergedCategories[0].Pages[0];
             }
 
             #region Procesos
@@ -387,13 +387,13 @@ public sealed partial class MainForm : XtraMainBase
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
             }
 
-            xbx.SendToBack();
-            xbx.Visible = false;
+            panelFondo.SendToBack();
+            panelFondo.Visible = false;
         }
     }
 
     /// <summary>
-    /// This opens the form without a wait screen, without setting wto and without updating
+    /// This opens the form without a wait screen, without setting bFormularioAbierto and without updating
     /// ListaProcesoRibbon.
     /// </summary>
     private void CargarFormularioMenuDirecto(AppNeg.CNEnumeraciones.enTypeOpenForm xtemp_OpcionAbrirFormulario, XtraFormRibbonBase xtempFormRibbonBase, XtraFormSimpleBase xtempFormSimpleBase, BarButtonItem BarBtn)
@@ -403,9 +403,9 @@ public sealed partial class MainForm : XtraMainBase
             case CNEnumeraciones.enTypeOpenForm.enMDI:
                 xtempFormRibbonBase.MdiParent = this;
                 xtempFormRibbonBase.Show();
-                if (wtu.MergedCategories.Count > 0)
+                if (ribbonControl.MergedCategories.Count > 0)
                 {
-                    wtu.SelectedPage = wtu.MergedCategories[0].Pages[0];
+                    ribbonControl.SelectedPage = ribbonControl.MergedCategories[0].Pages[0];
                 }
                 break;
             case CNEnumeraciones.enTypeOpenForm.enAbrirForm:
@@ -418,8 +418,8 @@ public sealed partial class MainForm : XtraMainBase
             default:
                 break;
         }
-        // This runs for every mode, but xbx is only sent back and never hidden here.
-        xbx.SendToBack();
+        // This runs for every mode, but panelFondo is only sent back and never hidden here.
+        panelFondo.SendToBack();
     }
 
     #region Backstage
@@ -443,17 +443,17 @@ public sealed partial class MainForm : XtraMainBase
         // Each of the three containers that holds a control gets the same command, so up to three
         // viewers act on one click. The first control in each must be a ReportViewerForm, or the
         // cast throws.
-        if (xck.Controls.Count > 0)
+        if (backstageViewClientControl2.Controls.Count > 0)
         {
-            DialogHelper.ShowInBackstageTabByKind((ReportViewerForm)(object)xck.Controls[0], tipo);
+            DialogHelper.ShowInBackstageTabByKind((ReportViewerForm)(object)backstageViewClientControl2.Controls[0], tipo);
         }
-        if (xaw.Controls.Count > 0)
+        if (backstageViewClientControl1.Controls.Count > 0)
         {
-            DialogHelper.ShowInBackstageTabByKind((ReportViewerForm)(object)xaw.Controls[0], tipo);
+            DialogHelper.ShowInBackstageTabByKind((ReportViewerForm)(object)backstageViewClientControl1.Controls[0], tipo);
         }
-        if (xda.Controls.Count > 0)
+        if (backstageViewClientControl3.Controls.Count > 0)
         {
-            DialogHelper.ShowInBackstageTabByKind((ReportViewerForm)(object)xda.Controls[0], tipo);
+            DialogHelper.ShowInBackstageTabByKind((ReportViewerForm)(object)backstageViewClientControl3.Controls[0], tipo);
         }
     }
     #endregion
@@ -462,13 +462,13 @@ public sealed partial class MainForm : XtraMainBase
     private void AbrirAei_ItemClick(object sender, ItemClickEventArgs e)
     {
         aei frm = new aei();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wui);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem1);
     }
 
     private void AbrirVn_ItemClick(object sender, ItemClickEventArgs e)
     {
         vn frm = new vn();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wul);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem4);
     }
 
     private void detailFormButton_ItemClick(object sender, ItemClickEventArgs e)
@@ -480,13 +480,13 @@ public sealed partial class MainForm : XtraMainBase
     private void AbrirYo_ItemClick(object sender, ItemClickEventArgs e)
     {
         yo frm = new yo();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xam);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem129);
     }
 
     private void AbrirKx_ItemClick(object sender, ItemClickEventArgs e)
     {
         kx frm = new kx();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xan);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem130);
     }
 
     private void SinAccion1_ItemClick(object sender, ItemClickEventArgs e)
@@ -500,7 +500,7 @@ public sealed partial class MainForm : XtraMainBase
     private void AbrirTl_ItemClick(object sender, ItemClickEventArgs e)
     {
         tl frm = new tl();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xau);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem134);
     }
 
     private void BackstageSalir_ItemClick(object sender, BackstageViewItemEventArgs e)
@@ -511,61 +511,61 @@ public sealed partial class MainForm : XtraMainBase
     private void AbrirCv_ItemClick(object sender, ItemClickEventArgs e)
     {
         cv frm = new cv();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xao);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem131);
     }
 
     private void AbrirAer_ItemClick(object sender, ItemClickEventArgs e)
     {
         aer frm = new aer();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wuq);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem8);
     }
 
     private void AbrirMl_ItemClick(object sender, ItemClickEventArgs e)
     {
         ml frm = new ml();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wur);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem9);
     }
 
     private void AbrirAat_ItemClick(object sender, ItemClickEventArgs e)
     {
         aat frm = new aat();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wut);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem10);
     }
 
     private void AbrirCurriculumPlan_ItemClick(object sender, ItemClickEventArgs e)
     {
         CurriculumPlanForm frm = new CurriculumPlanForm();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wuu);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem11);
     }
 
     private void AbrirEt_ItemClick(object sender, ItemClickEventArgs e)
     {
         et frm = new et();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wuw);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem12);
     }
 
     private void AbrirDq_ItemClick(object sender, ItemClickEventArgs e)
     {
         dq frm = new dq();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xbz);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem150);
     }
 
     private void AbrirRl_ItemClick(object sender, ItemClickEventArgs e)
     {
         rl frm = new rl();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wux);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem13);
     }
 
     private void AbrirNm_ItemClick(object sender, ItemClickEventArgs e)
     {
         nm frm = new nm();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wuy);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem14);
     }
 
     private void AbrirXm_ItemClick(object sender, ItemClickEventArgs e)
     {
         xm frm = new xm();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wyb);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem84);
     }
 
     private void SinAccion3_ItemClick(object sender, ItemClickEventArgs e)
@@ -575,33 +575,33 @@ public sealed partial class MainForm : XtraMainBase
     private void AbrirQm_ItemClick(object sender, ItemClickEventArgs e)
     {
         qm frm = new qm();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wuz);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem15);
     }
 
     private void AbrirCollection_ItemClick(object sender, ItemClickEventArgs e)
     {
         CollectionForm frm = new CollectionForm(CPE.Enumeraciones.TipoAfectacionGeneral.enInafectoIVG);
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wva);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem16);
     }
 
     private void AbrirQj_ItemClick(object sender, ItemClickEventArgs e)
     {
         qj frm = new qj();
-        // This shares wva with the Collection and Aee handlers, so opening any of the three
+        // This shares barButtonItem16 with the Collection and Aee handlers, so opening any of the three
         // updates the same ListaProcesoRibbon entries.
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wva);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem16);
     }
 
     private void AbrirAee_ItemClick(object sender, ItemClickEventArgs e)
     {
         aee frm = new aee();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wva);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem16);
     }
 
     private void AbrirXv_ItemClick(object sender, ItemClickEventArgs e)
     {
         AccountMovementWizardForm frm = new AccountMovementWizardForm();
-        // Opened directly as a modal dialog, this skips wto, the wait screen and the
+        // Opened directly as a modal dialog, this skips bFormularioAbierto, the wait screen and the
         // ListaProcesoRibbon update.
         frm.ShowDialog();
     }
@@ -621,31 +621,31 @@ public sealed partial class MainForm : XtraMainBase
     private void AbrirJa_ItemClick(object sender, ItemClickEventArgs e)
     {
         ja frm = new ja();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvd);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem19);
     }
 
     private void AbrirNa_ItemClick(object sender, ItemClickEventArgs e)
     {
         na frm = new na();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvd);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem19);
     }
 
     private void AbrirMr_ItemClick(object sender, ItemClickEventArgs e)
     {
         mr frm = new mr();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvg);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem21);
     }
 
     private void AbrirRd_ItemClick(object sender, ItemClickEventArgs e)
     {
         rd frm = new rd();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvw);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem35);
     }
 
     private void AbrirNk_ItemClick(object sender, ItemClickEventArgs e)
     {
         nk frm = new nk();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvl);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem25);
     }
 
     private void AbrirRf_ItemClick(object sender, ItemClickEventArgs e)
@@ -653,21 +653,21 @@ public sealed partial class MainForm : XtraMainBase
         if (WinAppSession.pAppSession.EmpresaID == Idioma.Texto016)
         {
             r frmPrevio = new r();
-            CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frmPrevio, null, wvm);
+            CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frmPrevio, null, barButtonItem26);
             rf frmEmpresa = new rf();
-            // Both forms are recorded through wvm, so the wvm entries keep rf's Proceso1, plus any
+            // Both forms are recorded through barButtonItem26, so the barButtonItem26 entries keep rf's Proceso1, plus any
             // Consulta flag set first by r.
-            CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frmEmpresa, null, wvm);
+            CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frmEmpresa, null, barButtonItem26);
             return;
         }
         rf frm = new rf();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvm);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem26);
     }
 
     private void AbrirHx_ItemClick(object sender, ItemClickEventArgs e)
     {
         hx frm = new hx();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvm);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem26);
     }
 
     private void AbrirZt_ItemClick(object sender, ItemClickEventArgs e)
@@ -675,25 +675,25 @@ public sealed partial class MainForm : XtraMainBase
         AccountTreeForm frm = new AccountTreeForm(1);
         // A three-argument call resolves to the XtraFormRibbonInit overload, which opens only in
         // enMDI mode.
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, wvj);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, barButtonItem23);
     }
 
     private void AbrirAeu_ItemClick(object sender, ItemClickEventArgs e)
     {
         aeu frm = new aeu();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvk);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem24);
     }
 
     private void AbrirYh_ItemClick(object sender, ItemClickEventArgs e)
     {
         yh frm = new yh();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wuz);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem15);
     }
 
     private void AbrirTg_ItemClick(object sender, ItemClickEventArgs e)
     {
         IncomeDetailForm frm = new IncomeDetailForm();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xbt);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem147);
     }
 
     private void AbrirLb_ItemClick(object sender, ItemClickEventArgs e)
@@ -701,19 +701,19 @@ public sealed partial class MainForm : XtraMainBase
         lb frm = new lb();
         // The form goes as the simple-form argument, so it opens as an MDI child with no wait
         // screen and no ListaProcesoRibbon update.
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enAbrirFormMDI, null, frm, wuz);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enAbrirFormMDI, null, frm, barButtonItem15);
     }
 
     private void AbrirGn_ItemClick(object sender, ItemClickEventArgs e)
     {
         gn frm = new gn();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wuz);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem15);
     }
 
     private void AbrirDg_ItemClick(object sender, ItemClickEventArgs e)
     {
         dg frm = new dg();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xbf);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem139);
     }
 
     private void AbrirReprocessEnrollment_ItemClick(object sender, ItemClickEventArgs e)
@@ -725,13 +725,13 @@ public sealed partial class MainForm : XtraMainBase
     private void AbrirCy_ItemClick(object sender, ItemClickEventArgs e)
     {
         cy frm = new cy();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xbz);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem150);
     }
 
     private void AbrirAes_ItemClick(object sender, ItemClickEventArgs e)
     {
         MaterialLibraryForm frm = new MaterialLibraryForm(CNEnumeraciones.enModoFormularioMaterialBiblioteca.enMantenimiento);
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvv);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem34);
     }
 
     private void entryExitReportButton_ItemClick(object sender, ItemClickEventArgs e)
@@ -752,13 +752,13 @@ public sealed partial class MainForm : XtraMainBase
         // assigns a new list that this form will not see, and before the first build the field may
         // be null.
         ni frm = new ni(ConfiguracionRibbon);
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvz);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem37);
     }
 
     private void AbrirRh_ItemClick(object sender, ItemClickEventArgs e)
     {
         rh frm = new rh();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, wwb);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, barButtonItem38);
     }
 
     private void SinAccion4_ItemClick(object sender, ItemClickEventArgs e)
@@ -772,53 +772,53 @@ public sealed partial class MainForm : XtraMainBase
     private void AbrirRecetasPropias_ItemClick(object sender, ItemClickEventArgs e)
     {
         RecipeListForm frm = new RecipeListForm(CNEnumeraciones.TipoAutorReceta.enPropio);
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xap);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem132);
     }
 
     private void AbrirRecetasTerceros_ItemClick(object sender, ItemClickEventArgs e)
     {
         RecipeListForm frm = new RecipeListForm(CNEnumeraciones.TipoAutorReceta.enTercero);
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, xaq);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem133);
     }
 
     private void AbrirOrderDetail_ItemClick(object sender, ItemClickEventArgs e)
     {
         OrderDetailRibbonForm frm = new OrderDetailRibbonForm();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvq);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem29);
     }
 
     private void AbrirDj_ItemClick(object sender, ItemClickEventArgs e)
     {
         dj frm = new dj();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wvr);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem30);
     }
 
     private void AbrirEnrollment_ItemClick(object sender, ItemClickEventArgs e)
     {
         dl frmPrevio = new dl();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frmPrevio, null, wyd);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frmPrevio, null, barButtonItem86);
         EnrollmentRibbonForm frm = new EnrollmentRibbonForm();
-        // Both forms go through wyd, so the wyd entries end with this form's Proceso1 and with the
+        // Both forms go through barButtonItem86, so the barButtonItem86 entries end with this form's Proceso1 and with the
         // Consulta flags from both forms added together.
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wyd);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem86);
     }
 
     private void AbrirTn_ItemClick(object sender, ItemClickEventArgs e)
     {
         tn frm = new tn();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, wwr);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, barButtonItem54);
     }
 
     private void AbrirKy_ItemClick(object sender, ItemClickEventArgs e)
     {
         ky frm = new ky();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wxt);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem76);
     }
 
     private void AbrirAcz_ItemClick(object sender, ItemClickEventArgs e)
     {
         acz frm = new acz();
-        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, wxt);
+        CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem76);
     }
     #endregion
 }

@@ -4,33 +4,33 @@ using DevExpress.XtraSpreadsheet;
 
 public sealed partial class MainForm : AppBase.XtraMainBase
 {
-    private void xlz(object sender, ItemClickEventArgs e)
+    private void AbrirEntryReport_ItemClick(object sender, ItemClickEventArgs e)
     {
         EntryExitReportForm LibroRegistroEntradaSalidaNuevo = new EntryExitReportForm(AppNeg.CNEnumeraciones.enTipoReporteEntradaSalida.PresentarRegistroEntrada);
-        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, LibroRegistroEntradaSalidaNuevo, null, this.wvx);
+        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, LibroRegistroEntradaSalidaNuevo, null, this.entryExitReportButton);
 
     }
 
     
-    private void xma(object sender, ItemClickEventArgs e)
+    private void AbrirExitReport_ItemClick(object sender, ItemClickEventArgs e)
     {
         // Same form as the entry report, but opened in exit mode.
         EntryExitReportForm LibroRegistroEntradaSalidaNuevo = new EntryExitReportForm(AppNeg.CNEnumeraciones.enTipoReporteEntradaSalida.PresentarRegistroSalida);
-        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, LibroRegistroEntradaSalidaNuevo, null, this.wvx);
+        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, LibroRegistroEntradaSalidaNuevo, null, this.entryExitReportButton);
 
     }
 
 
-    private void xmb(object sender, ItemClickEventArgs e)
+    private void AbrirAdmissionReport_ItemClick(object sender, ItemClickEventArgs e)
     {
-        // The buyer audit report opens against wup, not wvx like the register reports.
+        // The buyer audit report opens against detailFormButton, not entryExitReportButton like the register reports.
         AdmissionReportForm AAD = new AdmissionReportForm();
-        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, AAD, null, wup);
+        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, AAD, null, detailFormButton);
 
     }
 
 
-    private void xmc(object sender, ItemClickEventArgs e)
+    private void SinAccion6_ItemClick(object sender, ItemClickEventArgs e)
     {
     }
 
@@ -39,14 +39,14 @@ public sealed partial class MainForm : AppBase.XtraMainBase
 
     protected override void Dispose(bool disposing)
     {
-        // Release wtt only when disposing is true, meaning Dispose was called from code, and only
+        // Release components only when disposing is true, meaning Dispose was called from code, and only
         // if it was created.
-        if (disposing && (wtt != null))
+        if (disposing && (components != null))
         {
-            wtt.Dispose();
+            components.Dispose();
         }
 
-        // Call the base Dispose after releasing wtt, whether or not disposing is true, so the
+        // Call the base Dispose after releasing components, whether or not disposing is true, so the
         // form's own cleanup still runs.
         base.Dispose(disposing);
     }

@@ -13,75 +13,75 @@ using static AppNeg.CNEnumeraciones;
 public sealed partial class MainForm : XtraMainBase
 {
 	/// <summary>
-	/// A new form is built on every click and passed to xgf with the Ribbon kind. Some calls pass
+	/// A new form is built on every click and passed to CargarFormularioMenu with the Ribbon kind. Some calls pass
 	/// one control after the form, others pass null and then a control.
 	/// </summary>
 	private void OpenEfsrtRibbon(object sender, ItemClickEventArgs e)
 	{
 		StudentGradesForm2 efsrtForm = new StudentGradesForm2(enEFSRT.sinEFSRT);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtForm, null, barButtonItem2);
 	}
 
 	private void OpenNoteGroupQuery(object sender, ItemClickEventArgs e)
 	{
 		GroupGradesForm noteGroupQueryForm = new GroupGradesForm(enConsultaNotasGrupo.ilo);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, noteGroupQueryForm, wzi);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, noteGroupQueryForm, barButtonItem110);
 	}
 
 	private void OpenTmForm(object sender, ItemClickEventArgs e)
 	{
 		TmForm tmForm = new TmForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, tmForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, tmForm, null, barButtonItem2);
 	}
 
 	private void OpenTeForm(object sender, ItemClickEventArgs e)
 	{
 		TeForm teForm = new TeForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, teForm, null, xaa);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, teForm, null, barButtonItem122);
 	}
 
 	private void OpenGeForm(object sender, ItemClickEventArgs e)
 	{
 		IncidentsReportForm geForm = new IncidentsReportForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, geForm, null, wwz);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, geForm, null, barButtonItem60);
 	}
 
 	private void OpenYgForm(object sender, ItemClickEventArgs e)
 	{
 		YgForm ygForm = new YgForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, ygForm, wxt);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ygForm, barButtonItem76);
 	}
 
 	private void OpenGdForm(object sender, ItemClickEventArgs e)
 	{
 		GdForm gdForm = new GdForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, gdForm, null, wxt);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, gdForm, null, barButtonItem76);
 	}
 
 	private void OpenMyForm(object sender, ItemClickEventArgs e)
 	{
 		MyForm myForm = new MyForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, myForm, null, wxt);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, myForm, null, barButtonItem76);
 	}
 
 	/// <summary>
-	/// Dialogs routed through xgf use the Simple kind here or the Dialog kind elsewhere. They pass
+	/// Dialogs routed through CargarFormularioMenu use the Simple kind here or the Dialog kind elsewhere. They pass
 	/// null in the form slot and the dialog after it.
 	/// </summary>
 	private void ShowKqDialog(object sender, ItemClickEventArgs e)
 	{
 		KqDialog kqDialog = new KqDialog();
-		CargarFormularioMenu(enTypeOpenForm.enAbrirFormMDI, null, kqDialog, wxt);
+		CargarFormularioMenu(enTypeOpenForm.enAbrirFormMDI, null, kqDialog, barButtonItem76);
 	}
 
 	private void OpenEnrollmentInfo(object sender, ItemClickEventArgs e)
 	{
 		EnrollmentPlanForm enrollmentPlanForm = new EnrollmentPlanForm(enTiposPantallaInfMatricula.bru);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, enrollmentPlanForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, enrollmentPlanForm, null, barButtonItem2);
 	}
 
 	/// <summary>
-	/// Backstage item handler: covers this form with an overlay while abyg runs, then removes it.
+	/// Backstage item handler: covers this form with an overlay while SeleccionarCaja runs, then removes it.
 	/// </summary>
 	private void ShowBackstageWaitOverlay(object sender, BackstageViewItemEventArgs e)
 	{
@@ -89,74 +89,74 @@ public sealed partial class MainForm : XtraMainBase
 		// 255.0 literal keeps the division in floating point; 100 / 255 in integers would be 0 and
 		// the overlay fully transparent.
 		IOverlaySplashScreenHandle overlaySplashScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(null, null, null, null, 100 / 255.0, null, null, null, null, null, null, null, null, null, null, null));
-		abyg();
-		// The handle is closed after abyg returns, so the overlay stays up for the whole call.
+		SeleccionarCaja();
+		// The handle is closed after SeleccionarCaja returns, so the overlay stays up for the whole call.
 		overlaySplashScreenHandle.Close();
 	}
 
 	private void OpenYpForm(object sender, ItemClickEventArgs e)
 	{
 		YpForm ypForm = new YpForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, ypForm, null, wzk);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ypForm, null, barButtonItem111);
 	}
 
 	private void OpenAdjForm(object sender, ItemClickEventArgs e)
 	{
 		GradeLoadLogForm adjForm = new GradeLoadLogForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, adjForm, null, wzl);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, adjForm, null, barButtonItem112);
 	}
 
 	private void OpenPgForm(object sender, ItemClickEventArgs e)
 	{
 		AgendaLogForm pgForm = new AgendaLogForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, pgForm, null, wzm);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, pgForm, null, barButtonItem113);
 	}
 
 	private void OpenOvForm(object sender, ItemClickEventArgs e)
 	{
 		OvForm ovForm = new OvForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, ovForm, null, xbo);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ovForm, null, barButtonItem144);
 	}
 
 	private void OpenAdbForm(object sender, ItemClickEventArgs e)
 	{
 		AdbForm adbForm = new AdbForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, adbForm, xdp);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, adbForm, barButtonItem170);
 	}
 
 	private void OpenOwForm(object sender, ItemClickEventArgs e)
 	{
 		AcademicReportForm owForm = new AcademicReportForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, owForm, null, wzv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, owForm, null, barButtonItem118);
 	}
 
 	private void OpenTqForm(object sender, ItemClickEventArgs e)
 	{
 		TqForm tqForm = new TqForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, tqForm, null, wzw);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, tqForm, null, barButtonItem119);
 	}
 
 	private void OpenGiForm(object sender, ItemClickEventArgs e)
 	{
 		GiForm giForm = new GiForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, giForm, null, wzx);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, giForm, null, barButtonItem120);
 	}
 
 	private void OpenAdeForm(object sender, ItemClickEventArgs e)
 	{
 		AdeForm adeForm = new AdeForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, adeForm, null, wxs);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, adeForm, null, barButtonItem75);
 	}
 
 	private void OpenConglomerateForm(object sender, ItemClickEventArgs e)
 	{
 		GradeSheetForm conglomerateForm = new GradeSheetForm(enVisualizacionConglomerado.fpr);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, conglomerateForm, null, xbl);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, conglomerateForm, null, barButtonItem142);
 	}
 
 	/// <summary>
 	/// ShowDialog is modal, so the handler returns only after the dialog closes. This dialog is
-	/// shown directly, not through xgf.
+	/// shown directly, not through CargarFormularioMenu.
 	/// </summary>
 	private void ShowAnDialog(object sender, ItemClickEventArgs e)
 	{
@@ -174,31 +174,31 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenBlForm(object sender, ItemClickEventArgs e)
 	{
 		BlForm blForm = new BlForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, blForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, blForm, null, barButtonItem149);
 	}
 
 	private void ShowOuDialog(object sender, ItemClickEventArgs e)
 	{
 		OuDialog ouDialog = new OuDialog();
-		CargarFormularioMenu(enTypeOpenForm.enAbrirFormMDI, null, ouDialog, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enAbrirFormMDI, null, ouDialog, barButtonItem149);
 	}
 
 	private void OpenIcForm(object sender, ItemClickEventArgs e)
 	{
 		IcForm icForm = new IcForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, icForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, icForm, null, barButtonItem149);
 	}
 
 	private void OpenUrForm(object sender, ItemClickEventArgs e)
 	{
 		UrForm urForm = new UrForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, urForm, null, xbq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, urForm, null, barButtonItem146);
 	}
 
 	private void OpenKtForm(object sender, ItemClickEventArgs e)
 	{
 		KtForm ktForm = new KtForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, ktForm, wuz);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ktForm, barButtonItem15);
 	}
 
 	/// <summary>
@@ -208,12 +208,12 @@ public sealed partial class MainForm : XtraMainBase
 	private void ShowOverlayThenOpenCash(object sender, ItemClickEventArgs e)
 	{
 		IOverlaySplashScreenHandle overlaySplashScreenHandle = SplashScreenManager.ShowOverlayForm(this, new OverlayWindowOptions(null, null, null, null, 100 / 255.0, null, null, null, null, null, null, null, null, null, null, null));
-		abyg();
-		// CajaID is read after abyg has run. A zero or negative ID opens nothing, and the overlay
+		SeleccionarCaja();
+		// CajaID is read after SeleccionarCaja has run. A zero or negative ID opens nothing, and the overlay
 		// is still closed.
 		if (WinAppSession.pAppSession.CajaID > 0L)
 		{
-			// This xgf overload takes the ID and true instead of an open kind and a form.
+			// Not a CargarFormularioMenu call: VerificarArchivosCaja takes the ID and true instead of an open kind and a form.
 			VerificarArchivosCaja(WinAppSession.pAppSession.CajaID, true);
 		}
 		overlaySplashScreenHandle.Close();
@@ -235,21 +235,21 @@ public sealed partial class MainForm : XtraMainBase
 	}
 
 	/// <summary>
-	/// Empties xaw and xck, then restacks xbx depending on whether xat has any pages.
+	/// Empties backstageViewClientControl1 and backstageViewClientControl2, then restacks panelFondo depending on whether xtraTabbedMdiManager has any pages.
 	/// </summary>
 	private void RefreshRibbonPanels(object sender, EventArgs e)
 	{
-		xaw.Controls.Clear();
-		xck.Controls.Clear();
-		// With no pages, xbx is brought to the front. With one or more pages, it is sent behind
+		backstageViewClientControl1.Controls.Clear();
+		backstageViewClientControl2.Controls.Clear();
+		// With no pages, panelFondo is brought to the front. With one or more pages, it is sent behind
 		// the other controls.
-		if (xat.Pages.Count == 0)
+		if (xtraTabbedMdiManager.Pages.Count == 0)
 		{
-			xbx.BringToFront();
+			panelFondo.BringToFront();
 		}
 		else
 		{
-			xbx.SendToBack();
+			panelFondo.SendToBack();
 		}
 	}
 
@@ -260,16 +260,16 @@ public sealed partial class MainForm : XtraMainBase
 	{
 		if (e.KeyCode == Keys.Escape)
 		{
-			// Hides the backstage content first, then applies the same xbx stacking rule as
+			// Hides the backstage content first, then applies the same panelFondo stacking rule as
 			// RefreshRibbonPanels. Keep the two rules in step.
-			wtu.HideApplicationButtonContentControl();
-			if (xat.Pages.Count == 0)
+			ribbonControl.HideApplicationButtonContentControl();
+			if (xtraTabbedMdiManager.Pages.Count == 0)
 			{
-				xbx.BringToFront();
+				panelFondo.BringToFront();
 			}
 			else
 			{
-				xbx.SendToBack();
+				panelFondo.SendToBack();
 			}
 		}
 	}
@@ -277,22 +277,22 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenBiForm(object sender, ItemClickEventArgs e)
 	{
 		BiForm biForm = new BiForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, biForm, null, xbz);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, biForm, null, barButtonItem150);
 	}
 
 	/// <summary>
-	/// Same article type and same xgf arguments as OpenArticleListAlt.
+	/// Same article type and same CargarFormularioMenu arguments as OpenArticleListAlt.
 	/// </summary>
 	private void OpenArticleList73(object sender, ItemClickEventArgs e)
 	{
 		ArticleInventoryForm articleListForm = new ArticleInventoryForm(enTipoArticulos.Materiales);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xcd);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, barButtonItem154);
 	}
 
 	private void OpenArticleList65(object sender, ItemClickEventArgs e)
 	{
 		ArticleInventoryForm articleListForm = new ArticleInventoryForm(enTipoArticulos.Productos);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xce);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, barButtonItem155);
 	}
 
 	private void NoOpItemClickB(object sender, ItemClickEventArgs e)
@@ -311,55 +311,55 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenAbForm(object sender, ItemClickEventArgs e)
 	{
 		AbForm abForm = new AbForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, abForm, null, xch);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, abForm, null, barButtonItem157);
 	}
 
 	private void OpenRbForm(object sender, ItemClickEventArgs e)
 	{
 		ProcedureListForm rbForm = new ProcedureListForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, rbForm, null, xci);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, rbForm, null, barButtonItem158);
 	}
 
 	private void OpenTfForm(object sender, ItemClickEventArgs e)
 	{
 		TfForm tfForm = new TfForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, tfForm, null, xch);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, tfForm, null, barButtonItem157);
 	}
 
 	private void OpenYeForm(object sender, ItemClickEventArgs e)
 	{
 		YeForm yeForm = new YeForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, yeForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, yeForm, null, barButtonItem149);
 	}
 
 	private void OpenEkForm(object sender, ItemClickEventArgs e)
 	{
 		EkForm ekForm = new EkForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, ekForm, null, xdd);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ekForm, null, barButtonItem162);
 	}
 
 	private void OpenAuthorRecipe(object sender, ItemClickEventArgs e)
 	{
 		RecipeListForm recipeListForm = new RecipeListForm(TipoAutorReceta.FpruSmit);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, recipeListForm, null, xap);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, recipeListForm, null, barButtonItem132);
 	}
 
 	private void OpenZgForm(object sender, ItemClickEventArgs e)
 	{
 		DebtEmailForm zgForm = new DebtEmailForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, zgForm, null, xdh);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, zgForm, null, barButtonItem164);
 	}
 
 	private void OpenZvForm(object sender, ItemClickEventArgs e)
 	{
 		LANLENOR.StudentHistoryForm historyPivotForm = new LANLENOR.StudentHistoryForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, historyPivotForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, historyPivotForm, null, barButtonItem149);
 	}
 
 	private void OpenAacForm(object sender, ItemClickEventArgs e)
 	{
 		AacForm aacForm = new AacForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, aacForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, aacForm, null, barButtonItem149);
 	}
 
 	/// <summary>
@@ -368,7 +368,7 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenArticleListAlt(object sender, ItemClickEventArgs e)
 	{
 		ArticleInventoryForm articleListForm = new ArticleInventoryForm(enTipoArticulos.Materiales);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, xcd);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, articleListForm, null, barButtonItem154);
 	}
 
 	private void NoOpItemClickC(object sender, ItemClickEventArgs e)
@@ -399,37 +399,37 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenNfForm(object sender, ItemClickEventArgs e)
 	{
 		PensumForm2 nfForm = new PensumForm2();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, nfForm, null, xdo);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, nfForm, null, barButtonItem169);
 	}
 
 	private void OpenPayrollForm(object sender, ItemClickEventArgs e)
 	{
 		NominaReportForm payrollForm = new NominaReportForm(enTipoFormularioNomina.ipw);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, payrollForm, null, xbv);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, payrollForm, null, barButtonItem149);
 	}
 
 	private void OpenEfForm(object sender, ItemClickEventArgs e)
 	{
 		EfForm efForm = new EfForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, efForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, efForm, null, barButtonItem2);
 	}
 
 	private void OpenQyForm(object sender, ItemClickEventArgs e)
 	{
 		AgendaForm agendaForm = new AgendaForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaForm, null, barButtonItem2);
 	}
 
 	private void OpenEaForm(object sender, ItemClickEventArgs e)
 	{
 		EaForm eaForm = new EaForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, eaForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, eaForm, null, barButtonItem2);
 	}
 
 	private void OpenBxForm(object sender, ItemClickEventArgs e)
 	{
 		AttendanceTrackingForm attendanceTrackingForm = new AttendanceTrackingForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, attendanceTrackingForm, null, xdx);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, attendanceTrackingForm, null, barButtonItem175);
 	}
 
 	/// <summary>
@@ -438,41 +438,41 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenAgendaReportDefault(object sender, ItemClickEventArgs e)
 	{
 		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.ipy);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, barButtonItem2);
 	}
 
 	private void OpenAgendaReportOne(object sender, ItemClickEventArgs e)
 	{
 		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.iqe);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, barButtonItem2);
 	}
 
 	private void OpenAgendaReportTwo(object sender, ItemClickEventArgs e)
 	{
 		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.iqo);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, barButtonItem2);
 	}
 
 	private void OpenAcqForm(object sender, ItemClickEventArgs e)
 	{
 		AcqForm acqForm = new AcqForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, acqForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, acqForm, null, barButtonItem2);
 	}
 
 	private void OpenFlForm(object sender, ItemClickEventArgs e)
 	{
 		FlForm flForm = new FlForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, flForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, flForm, null, barButtonItem2);
 	}
 
 	private void OpenYlForm(object sender, ItemClickEventArgs e)
 	{
 		StudentReportForm studentReportForm = new StudentReportForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, studentReportForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, studentReportForm, null, barButtonItem2);
 	}
 
 	/// <summary>
-	/// Modal, shown directly rather than through xgf.
+	/// Modal, shown directly rather than through CargarFormularioMenu.
 	/// </summary>
 	private void ShowAdhDialog(object sender, ItemClickEventArgs e)
 	{
@@ -483,74 +483,74 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenViForm(object sender, ItemClickEventArgs e)
 	{
 		ParentView parentView = new ParentView();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, parentView, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, parentView, null, barButtonItem2);
 	}
 
 	private void OpenMvForm(object sender, ItemClickEventArgs e)
 	{
 		LANLENOR.HolidayListForm holidayListForm = new LANLENOR.HolidayListForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, holidayListForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, holidayListForm, null, barButtonItem2);
 	}
 
 	private void OpenOForm(object sender, ItemClickEventArgs e)
 	{
 		EducationalRateTypesForm educationalRateTypesForm = new EducationalRateTypesForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, educationalRateTypesForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, educationalRateTypesForm, null, barButtonItem2);
 	}
 
 	private void OpenXaForm(object sender, ItemClickEventArgs e)
 	{
 		XaForm xaForm = new XaForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, xaForm, xeh);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, xaForm, barButtonItem184);
 	}
 
 	private void OpenIuForm(object sender, ItemClickEventArgs e)
 	{
 		DocumentTypeForm documentTypeForm = new DocumentTypeForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, documentTypeForm, null, xeh);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, documentTypeForm, null, barButtonItem184);
 	}
 
 	private void OpenZtForm(object sender, ItemClickEventArgs e)
 	{
 		AccountTreeForm ztForm = new AccountTreeForm(2);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, ztForm, wvj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ztForm, barButtonItem23);
 	}
 
 	private void OpenHvForm(object sender, ItemClickEventArgs e)
 	{
 		PaymentCollectionForm hvForm = new PaymentCollectionForm(TipoAfectacionGeneral.enGravado);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, hvForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, hvForm, null, barButtonItem2);
 	}
 
 	private void OpenUlForm(object sender, ItemClickEventArgs e)
 	{
 		SalesLedgerForm salesLedgerForm = new SalesLedgerForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, salesLedgerForm, xeq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, salesLedgerForm, barButtonItem189);
 	}
 
 	/// <summary>
-	/// Same AdbForm as OpenAdbForm, but passed to xgf with xet instead of xdp.
+	/// Same AdbForm as OpenAdbForm, but passed to CargarFormularioMenu with barButtonItem190 instead of barButtonItem170.
 	/// </summary>
 	private void OpenAdbFormAlt(object sender, ItemClickEventArgs e)
 	{
 		AdbForm adbForm = new AdbForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, adbForm, xet);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, adbForm, barButtonItem190);
 	}
 
 	private void OpenBjForm(object sender, ItemClickEventArgs e)
 	{
 		BjForm bjForm = new BjForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, bjForm, xeu);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, bjForm, barButtonItem191);
 	}
 
 	private void OpenHkForm(object sender, ItemClickEventArgs e)
 	{
 		HkForm hkForm = new HkForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, hkForm, xev);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, hkForm, barButtonItem192);
 	}
 
 	/// <summary>
-	/// Modal, shown directly rather than through xgf.
+	/// Modal, shown directly rather than through CargarFormularioMenu.
 	/// </summary>
 	private void ShowXpDialog(object sender, ItemClickEventArgs e)
 	{
@@ -573,73 +573,73 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenUiFormDefault(object sender, ItemClickEventArgs e)
 	{
 		EventsForm uiForm = new EventsForm(enTiposEvento.mmsg_video);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xev);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, barButtonItem192);
 	}
 
 	/// <summary>
-	/// Same prog event type as OpenUiFormThird, but passed with xev instead of xfm.
+	/// Same prog event type as OpenUiFormThird, but passed with barButtonItem192 instead of barButtonItem204.
 	/// </summary>
 	private void OpenUiFormAlt(object sender, ItemClickEventArgs e)
 	{
 		EventsForm uiForm = new EventsForm(enTiposEvento.mmsg_comunicado);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xev);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, barButtonItem192);
 	}
 
 	private void OpenQgForm(object sender, ItemClickEventArgs e)
 	{
 		QgForm qgForm = new QgForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, qgForm, xfc);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, qgForm, barButtonItem198);
 	}
 
 	private void OpenLqForm(object sender, ItemClickEventArgs e)
 	{
 		LqForm lqForm = new LqForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, lqForm, xeq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, lqForm, barButtonItem189);
 	}
 
 	private void OpenPzForm(object sender, ItemClickEventArgs e)
 	{
 		PzForm pzForm = new PzForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, pzForm, xeq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, pzForm, barButtonItem189);
 	}
 
 	private void OpenLxForm(object sender, ItemClickEventArgs e)
 	{
 		CombinationForm lxForm = new CombinationForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, lxForm, xeq);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, lxForm, barButtonItem189);
 	}
 
 	private void OpenCtForm(object sender, ItemClickEventArgs e)
 	{
 		CtForm ctForm = new CtForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, ctForm, null, wva);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, ctForm, null, barButtonItem16);
 	}
 
 	/// <summary>
-	/// Same prog event type as OpenUiFormAlt, but passed with xfm instead of xev.
+	/// Same prog event type as OpenUiFormAlt, but passed with barButtonItem204 instead of barButtonItem192.
 	/// </summary>
 	private void OpenUiFormThird(object sender, ItemClickEventArgs e)
 	{
 		EventsForm uiForm = new EventsForm(enTiposEvento.mmsg_comunicado);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, xfm);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, uiForm, barButtonItem204);
 	}
 
 	private void OpenNoForm(object sender, ItemClickEventArgs e)
 	{
 		NoForm noForm = new NoForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, noForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, noForm, null, barButtonItem2);
 	}
 
 	private void OpenAalForm(object sender, ItemClickEventArgs e)
 	{
 		AalForm aalForm = new AalForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, aalForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, aalForm, null, barButtonItem2);
 	}
 
 	private void OpenIwForm(object sender, ItemClickEventArgs e)
 	{
 		ArticleMovementForm iwForm = new ArticleMovementForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, iwForm, null, xcd);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, iwForm, null, barButtonItem154);
 	}
 
 	private void OpenEfsrtModeForm(object sender, ItemClickEventArgs e)
@@ -664,18 +664,18 @@ public sealed partial class MainForm : XtraMainBase
 	}
 
 	/// <summary>
-	/// Opened through xgf with the Dialog kind, like ShowDxDialog, not with the Simple kind.
+	/// Opened through CargarFormularioMenu with the Dialog kind, like ShowDxDialog, not with the Simple kind.
 	/// </summary>
 	private void ShowAclDialog(object sender, ItemClickEventArgs e)
 	{
 		AclDialog aclDialog = new AclDialog();
-		CargarFormularioMenu(enTypeOpenForm.enAbrirForm, null, aclDialog, wui);
+		CargarFormularioMenu(enTypeOpenForm.enAbrirForm, null, aclDialog, barButtonItem1);
 	}
 
 	private void ShowDxDialog(object sender, ItemClickEventArgs e)
 	{
 		DxDialog dxDialog = new DxDialog();
-		CargarFormularioMenu(enTypeOpenForm.enAbrirForm, null, dxDialog, wui);
+		CargarFormularioMenu(enTypeOpenForm.enAbrirForm, null, dxDialog, barButtonItem1);
 	}
 
 	/// <summary>
@@ -684,12 +684,12 @@ public sealed partial class MainForm : XtraMainBase
 	private void OpenEfsrtRibbonAlt(object sender, ItemClickEventArgs e)
 	{
 		StudentGradesForm2 efsrtForm = new StudentGradesForm2(enEFSRT.Interesado);
-		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtForm, null, wuj);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, efsrtForm, null, barButtonItem2);
 	}
 
 	private void OpenGcForm(object sender, ItemClickEventArgs e)
 	{
 		AttendanceReportForm2 gcForm = new AttendanceReportForm2();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, gcForm, wzi);
+		CargarFormularioMenu(enTypeOpenForm.enMDI, gcForm, barButtonItem110);
 	}
 }
