@@ -199,7 +199,7 @@ public sealed class StudyPlanControl : UserControl
     /// </summary>
     private void LoadPlans()
     {
-        SplashScreenManager.ShowForm(MainForm.abyd(), typeof(CaptionedWaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(StringLookup.lbz(91656116));
         SplashScreenManager.Default.SetWaitFormDescription(StringLookup.lbz(91656145));
 
