@@ -338,7 +338,7 @@ public sealed class AgendaLogForm : XtraFormRibbonBase
 		this.reportViewer.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.reportViewer.Location = new System.Drawing.Point(341, 194);
 		this.reportViewer.Name = "nik";
-		this.reportViewer.idz(visualizacion_permitida: true);
+		this.reportViewer.SetShowToolbar(mostrar: true);
 		this.reportViewer.Size = new System.Drawing.Size(864, 390);
 		this.reportViewer.TabIndex = 414;
 		// 
@@ -410,7 +410,7 @@ public sealed class AgendaLogForm : XtraFormRibbonBase
 
 		reporte.DataSource = agenda;
 		
-		reportViewer.idz(reporte);
+		reportViewer.mpMostrarReporte(reporte);
 	}
 
 	private void BtnCerrar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -333,7 +333,7 @@ public sealed class ArticleInventoryForm : AppBase.XtraFormRibbonBase
         // active inventory was found.
         rptExistenciaAlmacen.DataSource = _dsArticulos;
         ReportPreviewHost vTemporalForm = new ReportPreviewHost(rptExistenciaAlmacen);
-        vTemporalForm.xrm();
+        vTemporalForm.mpGenerarReporte();
 
         //el plugin de previsualizacion solo requiere el usercontrol
         DialogHelper.ShowOverlaySplash(vTemporalForm);

@@ -80,7 +80,7 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
         } finally {
             SplashScreenManager.CloseForm();
         }
-        reportViewer.idz(Report);      
+        reportViewer.mpMostrarReporte(Report);      
     }
 
 
@@ -167,7 +167,7 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
         reportViewer.Dock = DockStyle.Fill;
         reportViewer.Location = new Point(336, 194);
         reportViewer.Name = StringResources.Get(87285976);
-        reportViewer.idz(true);
+        reportViewer.SetShowToolbar(true);
         reportViewer.Size = new Size(658, 478);
         reportViewer.TabIndex = 414;
         // tabPane

@@ -90,13 +90,13 @@ public sealed class AttendanceTrackingForm : XtraFormRibbonBase
 		{
 			XtraRepAsistenciasSeguimientoConAlumnos xtraRepAsistenciasSeguimientoConAlumnos = new XtraRepAsistenciasSeguimientoConAlumnos(dateTime);
 			xtraRepAsistenciasSeguimientoConAlumnos.DataSource = list;
-			reportViewer.idz(xtraRepAsistenciasSeguimientoConAlumnos);
+			reportViewer.mpMostrarReporte(xtraRepAsistenciasSeguimientoConAlumnos);
 		}
 		else
 		{
 			XtraRepAsistenciasSeguimientoSinAlumnos xtraRepAsistenciasSeguimientoSinAlumnos = new XtraRepAsistenciasSeguimientoSinAlumnos(dateTime);
 			xtraRepAsistenciasSeguimientoSinAlumnos.DataSource = list;
-			reportViewer.idz(xtraRepAsistenciasSeguimientoSinAlumnos);
+			reportViewer.mpMostrarReporte(xtraRepAsistenciasSeguimientoSinAlumnos);
 		}
 	}
 

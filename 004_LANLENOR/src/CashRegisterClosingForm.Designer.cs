@@ -443,7 +443,7 @@ public sealed partial class CashRegisterClosingForm : XtraFormSimpleBase
 		this.reportViewer.Dock = System.Windows.Forms.DockStyle.Fill;
 		this.reportViewer.Location = new System.Drawing.Point(341, 0);
 		this.reportViewer.Name = "reportViewer";
-		this.reportViewer.idz(true);
+		this.reportViewer.SetShowToolbar(true);
 		this.reportViewer.Size = new System.Drawing.Size(796, 612);
 		this.reportViewer.TabIndex = 375;
 		// 

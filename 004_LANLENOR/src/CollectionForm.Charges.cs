@@ -538,9 +538,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                 // A missing institutional email becomes an empty string before trimming, so the
                 // report never receives null.
                 if (alumno != null) { comprobantes[0].ClienteEmail = alumno.EmailInstitucional == null ? string.Empty : alumno.EmailInstitucional; comprobantes[0].ClienteEmail = comprobantes[0].ClienteEmail.Trim(); }
-                visorBoleta.xrj(comprobantes[0]);
+                visorBoleta.mpAsignarComprobantes(comprobantes[0]);
                 reporteBoleta.DataSource = comprobantes;
-                visorBoleta.xrm();
+                visorBoleta.ShowReport();
                 DialogHelper.ShowInBackstageTab(visorBoleta);
             }
             else
@@ -548,9 +548,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                 AppRep.XtraComprobanteOtros reporteOtros = new AppRep.XtraComprobanteOtros(WinAppSession.pAppSession);
                 ReportViewerForm visorOtros = new ReportViewerForm(reporteOtros);
                 if (alumno != null) { comprobantes[0].ClienteEmail = alumno.EmailInstitucional == null ? string.Empty : alumno.EmailInstitucional; comprobantes[0].ClienteEmail = comprobantes[0].ClienteEmail.Trim(); }
-                visorOtros.xrj(comprobantes[0]);
+                visorOtros.mpAsignarComprobantes(comprobantes[0]);
                 reporteOtros.DataSource = comprobantes;
-                visorOtros.xrm();
+                visorOtros.ShowReport();
                 DialogHelper.ShowInBackstageTab(visorOtros);
             }
 

@@ -213,9 +213,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             AppRep.XtraComprobanteBoletaFactura cgrep = new AppRep.XtraComprobanteBoletaFactura(WinAppSession.pAppSession);
                             ReportViewerForm cgPrint = new ReportViewerForm(cgrep);
                             cgList[0].ClienteEmail = selectedStudent.EmailInstitucional;
-                            cgPrint.xrj(cgList[0]);
+                            cgPrint.mpAsignarComprobantes(cgList[0]);
                             cgrep.DataSource = cgList;
-                            cgPrint.xrm();
+                            cgPrint.ShowReport();
                             DialogHelper.ShowInBackstageTab(cgPrint);
                         }
                         else
@@ -223,9 +223,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             AppRep.XtraComprobanteOtros cgrep = new AppRep.XtraComprobanteOtros(WinAppSession.pAppSession);
                             ReportViewerForm cgPrint = new ReportViewerForm(cgrep);
                             cgList[0].ClienteEmail = selectedStudent.EmailInstitucional;
-                            cgPrint.xrj(cgList[0]);
+                            cgPrint.mpAsignarComprobantes(cgList[0]);
                             cgrep.DataSource = cgList;
-                            cgPrint.xrm();
+                            cgPrint.ShowReport();
                             DialogHelper.ShowInBackstageTab(cgPrint);
                         }
                         break;
@@ -235,9 +235,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             AppRep.XtraComprobanteBoletaFactura cgrep = new AppRep.XtraComprobanteBoletaFactura(WinAppSession.pAppSession);
                             ReportViewerForm cgPrint = new ReportViewerForm(cgrep);
                             cgList[0].ClienteEmail = selectedStudent.EmailInstitucional;
-                            cgPrint.xrj(cgList[0]);
+                            cgPrint.mpAsignarComprobantes(cgList[0]);
                             cgrep.DataSource = cgList;
-                            cgPrint.xrm();
+                            cgPrint.ShowReport();
                             DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.icExportarPDF);
                         }
                         else
@@ -245,9 +245,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             AppRep.XtraComprobanteOtros cgrep = new AppRep.XtraComprobanteOtros(WinAppSession.pAppSession);
                             ReportViewerForm cgPrint = new ReportViewerForm(cgrep);
                             cgList[0].ClienteEmail = selectedStudent.EmailInstitucional;
-                            cgPrint.xrj(cgList[0]);
+                            cgPrint.mpAsignarComprobantes(cgList[0]);
                             cgrep.DataSource = cgList;
-                            cgPrint.xrm();
+                            cgPrint.ShowReport();
                             DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.icExportarPDF);
                         }
                         break;
@@ -257,9 +257,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             AppRep.XtraComprobanteBoletaFactura cgrep = new AppRep.XtraComprobanteBoletaFactura(WinAppSession.pAppSession);
                             ReportViewerForm cgPrint = new ReportViewerForm(cgrep);
                             cgList[0].ClienteEmail = selectedStudent.EmailInstitucional;
-                            cgPrint.xrj(cgList[0]);
+                            cgPrint.mpAsignarComprobantes(cgList[0]);
                             cgrep.DataSource = cgList;
-                            cgPrint.xrm();
+                            cgPrint.ShowReport();
                             DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.icExportarExcel);
                         }
                         else
@@ -267,9 +267,9 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
                             AppRep.XtraComprobanteOtros cgrep = new AppRep.XtraComprobanteOtros(WinAppSession.pAppSession);
                             ReportViewerForm cgPrint = new ReportViewerForm(cgrep);
                             cgList[0].ClienteEmail = selectedStudent.EmailInstitucional;
-                            cgPrint.xrj(cgList[0]);
+                            cgPrint.mpAsignarComprobantes(cgList[0]);
                             cgrep.DataSource = cgList;
-                            cgPrint.xrm();
+                            cgPrint.ShowReport();
                             DialogHelper.ShowInBackstageTabByKind(cgPrint, AppNeg.CNEnumeraciones.enImprimirExportar.icExportarExcel);
                         }
                         break;

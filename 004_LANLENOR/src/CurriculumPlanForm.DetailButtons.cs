@@ -157,7 +157,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 xtraHorarioDocentes.DataSource = xtraHorario;
 
                 var xtraRepHorarioDocente = new ReportViewerForm(xtraHorarioDocentes);
-                xtraRepHorarioDocente.xrm();
+                xtraRepHorarioDocente.ShowReport();
 
                 SplashScreenManager.CloseForm();
 
@@ -181,7 +181,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 xtraHorarioDocentesD.DataSource = xtraHorario;
 
                 var xtraRepHorarioDocenteD = new ReportViewerForm(xtraHorarioDocentesD);
-                xtraRepHorarioDocenteD.xrm();
+                xtraRepHorarioDocenteD.ShowReport();
 
                 SplashScreenManager.CloseForm();
 
@@ -214,7 +214,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 repRegistroAuxiliarNotas.DataSource = objRegNotas;
 
                 var form = new ReportViewerForm(repRegistroAuxiliarNotas);
-                form.xrm();
+                form.ShowReport();
 
                 SplashScreenManager.CloseForm();
 
@@ -312,7 +312,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 repRegistroAuxiliarAsistencias.DataSource = objRegNotas;
 
                 var form1 = new ReportViewerForm(repRegistroAuxiliarAsistencias);
-                form1.xrm();
+                form1.ShowReport();
 
                 SplashScreenManager.CloseForm();
 
@@ -346,7 +346,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 report.DataSource = carga;
 
                 var xtraFormCargaAcademica = new ReportViewerForm(report);
-                xtraFormCargaAcademica.xrm();
+                xtraFormCargaAcademica.ShowReport();
 
                 SplashScreenManager.CloseForm();
 

@@ -66,7 +66,7 @@ public sealed partial class DebtEmailForm : XtraFormRibbonBase
     {
         CNSistema _CNSistema = new CNSistema(WinAppSession.pAppSession);
         string NombreInstitucion = _CNSistema.cgNombreInstitucionCorto.Trim();
-        var _reporte = this.reportViewer.ibd;
+        var _reporte = this.reportViewer.pReporte;
         foreach (ENTPersonaGeneral _ENTPersonaGeneral in this.gridPersonas.DataSource as List<ENTPersonaGeneral>)
         {
             // A new client and message are created per grid row and disposed after sending. The

@@ -138,11 +138,11 @@ public sealed class DebtReportsForm : XtraFormRibbonBase
         List<ENTGetDeudasAcademicasCalendario_Result> lstDeudasXMes = cNReportes.mpObtenerAPagarPagadoYSaldoAlumnosXMes(lstDeudas, lstPensunCiclo, cicloAcademico);
         XtraRepDeudasXNroCuota xtraRepDeudasXNroCuota = new XtraRepDeudasXNroCuota();
         xtraRepDeudasXNroCuota.DataSource = liAlmn;
-        this.reportView1.idz(xtraRepDeudasXNroCuota);
+        this.reportView1.mpMostrarReporte(xtraRepDeudasXNroCuota);
 
         XtraRepDeudasXMes xtraRepDeudasXMes = new XtraRepDeudasXMes();
         xtraRepDeudasXMes.DataSource = lstDeudasXMes;
-        this.reportView2.idz(xtraRepDeudasXMes);
+        this.reportView2.mpMostrarReporte(xtraRepDeudasXMes);
     }
     private void CargarCarreras()
     {

@@ -373,9 +373,9 @@ public sealed class EgresosForm : XtraFormRibbonBase
 		}
 		// The first row is handed to the preview host before the report's DataSource is set to the
 		// full list.
-		reportPreviewHost.xrj(list[0]);
+		reportPreviewHost.mpAsignarComprobantes(list[0]);
 		((XtraReportBase)xtraComprobanteEgresos).DataSource = list;
-		reportPreviewHost.xrm();
+		reportPreviewHost.mpGenerarReporte();
 		DialogHelper.ShowOverlaySplash(reportPreviewHost);
 	}
 

@@ -97,7 +97,7 @@ public sealed class GradesAttendanceReportControl : AppBase.XtraUserControlBase
         DevExpress.XtraReports.UI.XtraReport _pReporte = _pXtraRepNotasXGrupo;
         ReportPreviewHost reportHost = new ReportPreviewHost(_pReporte);
         SplashScreenManager.CloseForm();
-        reportHost.xrm();
+        reportHost.mpGenerarReporte();
         DialogHelper.ShowOverlaySplash(reportHost);
         }
         catch
@@ -142,7 +142,7 @@ public sealed class GradesAttendanceReportControl : AppBase.XtraUserControlBase
         DevExpress.XtraReports.UI.XtraReport _pReporte = _pXtraRepAsistenciasXGrupo;
         ReportPreviewHost reportHost = new ReportPreviewHost(_pReporte);
         SplashScreenManager.CloseForm();
-        reportHost.xrm();
+        reportHost.mpGenerarReporte();
         DialogHelper.ShowOverlaySplash(reportHost);
         }
         catch

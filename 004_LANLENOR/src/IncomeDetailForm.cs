@@ -464,7 +464,7 @@ public sealed class IncomeDetailForm : AppBase.XtraFormRibbonBase
         cb.Parameters["xtraFechaFin"].Value = dteFechaFin.Text;
         cb.DataSource = bsIngresos.DataSource;
 
-        reportViewer.idz(cb);
+        reportViewer.mpMostrarReporte(cb);
     }
 
     /// <summary>
@@ -1284,7 +1284,7 @@ public sealed class IncomeDetailForm : AppBase.XtraFormRibbonBase
         this.reportViewer.Dock = System.Windows.Forms.DockStyle.Fill;
         this.reportViewer.Location = new System.Drawing.Point(363, 158);
         this.reportViewer.Name = "qyy";
-        this.reportViewer.idz(true);
+        this.reportViewer.SetShowToolbar(true);
         this.reportViewer.Size = new System.Drawing.Size(659, 609);
         this.reportViewer.TabIndex = 376;
         // 

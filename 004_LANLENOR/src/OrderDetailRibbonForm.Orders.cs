@@ -208,7 +208,7 @@ public sealed partial class OrderDetailRibbonForm : AppBase.XtraFormRibbonBase
         repInsumo.DataSource = lPedidoDetalle;
         ReportViewerForm xtraDesignPreview = new ReportViewerForm(repInsumo);
 
-        xtraDesignPreview.xrm();
+        xtraDesignPreview.ShowReport();
 
         DialogHelper.ShowInBackstageTab(xtraDesignPreview);
     }

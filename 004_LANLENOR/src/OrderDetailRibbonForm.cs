@@ -692,7 +692,7 @@ public sealed partial class OrderDetailRibbonForm : XtraFormRibbonBase
         XtraRepPedidoInsumoSimplificado xtraRepPedidoInsumoSimplificado = new XtraRepPedidoInsumoSimplificado(WinAppSession.pAppSession);
         xtraRepPedidoInsumoSimplificado.DataSource = list2;
         ReportViewerForm reportViewerForm = new ReportViewerForm(xtraRepPedidoInsumoSimplificado);
-        reportViewerForm.xrm();
+        reportViewerForm.ShowReport();
         DialogHelper.ShowInBackstageTab(reportViewerForm);
     }
 }

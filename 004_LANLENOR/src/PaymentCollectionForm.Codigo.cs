@@ -203,9 +203,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                             // passed to the preview host, so this assignment must stay ahead of
                             // that call.
                             listComprobante[0].ClienteEmail = currentStudent.EmailInstitucional;
-                            oRv.xrj(listComprobante[0]);
+                            oRv.mpAsignarComprobantes(listComprobante[0]);
                             oRepBoletaFactura.DataSource = listComprobante;
-                            oRv.xrm();
+                            oRv.mpGenerarReporte();
                             DialogHelper.ShowOverlaySplash(oRv);
                         }
                         else
@@ -213,9 +213,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                             XtraComprobanteOtros oRepComprobanteOtros = new XtraComprobanteOtros(WinAppSession.pAppSession);
                             ReportPreviewHost oRv = new ReportPreviewHost(oRepComprobanteOtros);
                             listComprobante[0].ClienteEmail = currentStudent.EmailInstitucional;
-                            oRv.xrj(listComprobante[0]);
+                            oRv.mpAsignarComprobantes(listComprobante[0]);
                             oRepComprobanteOtros.DataSource = listComprobante;
-                            oRv.xrm();
+                            oRv.mpGenerarReporte();
                             DialogHelper.ShowOverlaySplash(oRv);
                         }
                         break;
@@ -225,9 +225,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                             XtraComprobanteBoletaFactura oRepBoletaFactura = new XtraComprobanteBoletaFactura(WinAppSession.pAppSession);
                             ReportPreviewHost oRv = new ReportPreviewHost(oRepBoletaFactura);
                             listComprobante[0].ClienteEmail = currentStudent.EmailInstitucional;
-                            oRv.xrj(listComprobante[0]);
+                            oRv.mpAsignarComprobantes(listComprobante[0]);
                             oRepBoletaFactura.DataSource = listComprobante;
-                            oRv.xrm();
+                            oRv.mpGenerarReporte();
                             DialogHelper.ShowOverlaySplash(oRv, enImprimirExportar.enArchivoPDF);
                         }
                         else
@@ -235,9 +235,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                             XtraComprobanteOtros oRepComprobanteOtros = new XtraComprobanteOtros(WinAppSession.pAppSession);
                             ReportPreviewHost oRv = new ReportPreviewHost(oRepComprobanteOtros);
                             listComprobante[0].ClienteEmail = currentStudent.EmailInstitucional;
-                            oRv.xrj(listComprobante[0]);
+                            oRv.mpAsignarComprobantes(listComprobante[0]);
                             oRepComprobanteOtros.DataSource = listComprobante;
-                            oRv.xrm();
+                            oRv.mpGenerarReporte();
                             DialogHelper.ShowOverlaySplash(oRv, enImprimirExportar.enArchivoPDF);
                         }
                         break;
@@ -247,9 +247,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                             XtraComprobanteBoletaFactura oRepBoletaFactura = new XtraComprobanteBoletaFactura(WinAppSession.pAppSession);
                             ReportPreviewHost oRv = new ReportPreviewHost(oRepBoletaFactura);
                             listComprobante[0].ClienteEmail = currentStudent.EmailInstitucional;
-                            oRv.xrj(listComprobante[0]);
+                            oRv.mpAsignarComprobantes(listComprobante[0]);
                             oRepBoletaFactura.DataSource = listComprobante;
-                            oRv.xrm();
+                            oRv.mpGenerarReporte();
                             DialogHelper.ShowOverlaySplash(oRv, enImprimirExportar.enExportar);
                         }
                         else
@@ -257,9 +257,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                             XtraComprobanteOtros oRepComprobanteOtros = new XtraComprobanteOtros(WinAppSession.pAppSession);
                             ReportPreviewHost oRv = new ReportPreviewHost(oRepComprobanteOtros);
                             listComprobante[0].ClienteEmail = currentStudent.EmailInstitucional;
-                            oRv.xrj(listComprobante[0]);
+                            oRv.mpAsignarComprobantes(listComprobante[0]);
                             oRepComprobanteOtros.DataSource = listComprobante;
-                            oRv.xrm();
+                            oRv.mpGenerarReporte();
                             DialogHelper.ShowOverlaySplash(oRv, enImprimirExportar.enExportar);
                         }
                         break;

@@ -73,7 +73,7 @@ public sealed partial class PendingDocumentsForm : XtraFormRibbonBase
         XtraRepDocumentosPendientesAlumno xSD = new XtraRepDocumentosPendientesAlumno(WinAppSession.pAppSession);
         xSD.DataSource = datos;
 
-        reportViewer.idz(xSD);
+        reportViewer.mpMostrarReporte(xSD);
     }
 
     private void cbTipoCarrera_EditValueChanged(object sender, EventArgs e)

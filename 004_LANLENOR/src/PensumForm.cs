@@ -451,7 +451,7 @@ public sealed class PensumForm : XtraFormRibbonBase
         mXtraRepPensun.DataSource = _ENTGetPensunAll_Result;
 
         ReportPreviewHost x = new ReportPreviewHost(mXtraRepPensun);
-        x.xrm();
+        x.mpGenerarReporte();
         DialogHelper.ShowOverlaySplash(x);
     }
     /// <summary>

@@ -555,7 +555,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           AppRep.XtraPlanSesionReceta xtraPlanSesionReceta = new AppRep.XtraPlanSesionReceta(WinAppSession.pAppSession);
           xtraPlanSesionReceta.DataSource = ltPlanSesionReceta;
           ReportPreviewHost preview = new ReportPreviewHost(xtraPlanSesionReceta);
-          preview.xrm();
+          preview.mpGenerarReporte();
           DialogHelper.ShowOverlaySplash((XtraUserControl)preview);
       }
 
@@ -572,7 +572,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           AppRep.XtraPlanSesionReceta xtraPlanSesionReceta = new AppRep.XtraPlanSesionReceta(WinAppSession.pAppSession);
           xtraPlanSesionReceta.DataSource = ltPlanSesionReceta;
           ReportPreviewHost preview = new ReportPreviewHost(xtraPlanSesionReceta);
-          preview.xrm();
+          preview.mpGenerarReporte();
           DialogHelper.ShowOverlaySplash((XtraUserControl)preview);
       }
 

@@ -362,7 +362,7 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
             XtraRepFichaPersona vReport = new XtraRepFichaPersona(WinAppSession.pAppSession, vUrlDestino);
             vReport.DataSource = vLisPorRecaudar;
             ReportPreviewHost vf = new ReportPreviewHost(vReport);
-            vf.xrm();
+            vf.mpGenerarReporte();
             DialogHelper.ShowOverlaySplash(vf);
         }
     }

@@ -131,7 +131,7 @@ public sealed partial class RecipeListForm : XtraFormRibbonBase
         var lstReports = new AppRep.XtraRepRecetasLista(WinAppSession.pAppSession);
         lstReports.DataSource = reporte;
         var mitem = new ReportViewerForm(lstReports);
-        mitem.xrm();
+        mitem.ShowReport();
         DialogHelper.ShowInBackstageTab(mitem);
     }
 
@@ -157,7 +157,7 @@ public sealed partial class RecipeListForm : XtraFormRibbonBase
         var lstReports = new AppRep.XtraRepRecetasCabeceraDetalle(WinAppSession.pAppSession);
         lstReports.DataSource = reporte;
         var mitem = new ReportViewerForm(lstReports);
-        mitem.xrm();
+        mitem.ShowReport();
         DialogHelper.ShowInBackstageTab(mitem);
     }
 }

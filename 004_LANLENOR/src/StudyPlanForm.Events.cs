@@ -347,7 +347,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         List<ENTGetHorarioAcademico_Result> ghr = htp.mpObtenerHorarioPorPlanEstudiosDetalleID(SelectedPlan.PlanEstudiosID, 0, string.Empty, string.Empty, null, null);
         repHorarioPlan.DataSource = ghr;
         var pry = new ReportPreviewHost(repHorarioPlan);
-        pry.xrm();
+        pry.mpGenerarReporte();
         // The wait form is closed before the modal preview opens.
         SplashScreenManager.CloseForm();
         DialogHelper.ShowOverlaySplash(pry);

@@ -576,9 +576,9 @@ public sealed class TuitionPaymentForm : AppBase.XtraFormRibbonBase
                 // email becomes an empty string before it is trimmed.
                 if (alumnoDatos != null) { comprobantes[0].ClienteEmail = alumnoDatos.EmailInstitucional == null ? string.Empty : alumnoDatos.EmailInstitucional; comprobantes[0].ClienteEmail = comprobantes[0].ClienteEmail.Trim(); }
                 comprobantes[0].EmpresaNombre = sistema.cgNombreInstitucionCorto;
-                visorBoleta.xrj(comprobantes[0]);
+                visorBoleta.mpAsignarComprobantes(comprobantes[0]);
                 reporteBoleta.DataSource = comprobantes;
-                visorBoleta.xrm();
+                visorBoleta.mpGenerarReporte();
                 DialogHelper.ShowOverlaySplash(visorBoleta);
             }
             else
@@ -588,9 +588,9 @@ public sealed class TuitionPaymentForm : AppBase.XtraFormRibbonBase
                 ReportPreviewHost visorOtros = new ReportPreviewHost(reporteOtros);
                 if (alumnoDatos != null) { comprobantes[0].ClienteEmail = alumnoDatos.EmailInstitucional == null ? string.Empty : alumnoDatos.EmailInstitucional; comprobantes[0].ClienteEmail = comprobantes[0].ClienteEmail.Trim(); }
                 comprobantes[0].EmpresaNombre = sistema.cgNombreInstitucionCorto;
-                visorOtros.xrj(comprobantes[0]);
+                visorOtros.mpAsignarComprobantes(comprobantes[0]);
                 reporteOtros.DataSource = comprobantes;
-                visorOtros.xrm();
+                visorOtros.mpGenerarReporte();
                 DialogHelper.ShowOverlaySplash(visorOtros);
             }
         }

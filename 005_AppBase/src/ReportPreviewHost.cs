@@ -53,7 +53,6 @@ public partial class ReportPreviewHost : XtraUserControl
     #endregion
 
     #region Nombres con que las pantallas llaman a los metodos anteriores
-    public void xrj(EntImpresionComprobante comprobante) { this.mpAsignarComprobantes(comprobante); }
     public void mp_ObjetoReporteDocumento_Datos(EntImpresionComprobante comprobante) { this.mpAsignarComprobantes(comprobante); }
     public void LoadComprobante(EntImpresionComprobante comprobante) { this.mpAsignarComprobantes(comprobante); }
     public void Initialize(EntImpresionComprobante comprobante) { this.mpAsignarComprobantes(comprobante); }
@@ -61,7 +60,6 @@ public partial class ReportPreviewHost : XtraUserControl
     public void setPartidaCont(EntImpresionComprobante comprobante) { this.mpAsignarComprobantes(comprobante); }
     public void mpLoadLogo(EntImpresionComprobante comprobante) { this.mpAsignarComprobantes(comprobante); }
 
-    public void xrm() { this.mpGenerarReporte(); }
     public void x_recibeReporte() { this.mpGenerarReporte(); }
     public void mpFijarOrientacion() { this.mpGenerarReporte(); }
     public void mpPrint() { this.mpGenerarReporte(); }

@@ -65,11 +65,9 @@ public partial class ReportViewer2 : XtraUserControl
     #endregion
 
     #region Nombres con que las pantallas llaman a los metodos anteriores
-    public XtraReport ibd { get { return this.pReporte; } }
     public XtraReport ctrlMuestraReporte { get { return this.pReporte; } }
     public bool ShowToolbar { get { return this.pMostrarToolBar; } set { this.pMostrarToolBar = value; } }
 
-    public void idz(XtraReport reporte) { this.mpMostrarReporte(reporte); }
     public void ShowReport(XtraReport reporte) { this.mpMostrarReporte(reporte); }
     public void DisplayReport(XtraReport reporte) { this.mpMostrarReporte(reporte); }
     public void LoadReport(XtraReport reporte) { this.mpMostrarReporte(reporte); }
@@ -87,7 +85,6 @@ public partial class ReportViewer2 : XtraUserControl
     public void vista(XtraReport reporte) { this.mpMostrarReporte(reporte); }
     public void cargarImage(XtraReport reporte, bool mostrarBarra) { this.mpMostrarReporte(reporte); this.pMostrarToolBar = mostrarBarra; }
 
-    public void idz(bool visualizacion_permitida) { this.pMostrarToolBar = visualizacion_permitida; }
     public void EnableViewer(bool mostrar) { this.pMostrarToolBar = mostrar; }
     public void SetShowToolbar(bool mostrar) { this.pMostrarToolBar = mostrar; }
     public void SetToolbarVisible(bool mostrar) { this.pMostrarToolBar = mostrar; }

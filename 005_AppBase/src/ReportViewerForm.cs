@@ -26,7 +26,7 @@ public partial class ReportViewerForm : XtraUserControl
     }
 
     /// <summary>Names the document after the voucher's series and number.</summary>
-    public void xrj(EntImpresionComprobante comprobante)
+    public void mpAsignarComprobantes(EntImpresionComprobante comprobante)
     {
         if (comprobante != null && !string.IsNullOrEmpty(comprobante.TicketSerieNumero))
             this.mvReporte.DisplayName = comprobante.TicketSerieNumero.Trim();
@@ -49,7 +49,6 @@ public partial class ReportViewerForm : XtraUserControl
     #endregion
 
     #region Nombres con que las pantallas llaman a ShowReport
-    public void xrm() { this.ShowReport(); }
     public void LoadReport() { this.ShowReport(); }
     public void mpShowDialog() { this.ShowReport(); }
     #endregion

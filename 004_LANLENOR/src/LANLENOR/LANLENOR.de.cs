@@ -300,7 +300,7 @@ this.reportViewer.Appearance.Options.UseBackColor = true;
 this.reportViewer.Dock = System.Windows.Forms.DockStyle.Fill;
 this.reportViewer.Location = new System.Drawing.Point(375, 182);
 this.reportViewer.Name = StringResources.Get(87285976);
-this.reportViewer.idz(true);
+this.reportViewer.SetShowToolbar(true);
 this.reportViewer.Size = new System.Drawing.Size(610, 497);
 this.reportViewer.TabIndex = 415;
 // 
