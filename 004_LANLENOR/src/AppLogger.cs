@@ -10,8 +10,4 @@ public static class AppLogger
         FirstValue = first;
         SecondValue = second;
     }
-    public static void ghp(string first, string second)
-    {
-        SetValues(first, second);
-    }
 }

@@ -209,7 +209,7 @@ namespace LANLENOR
 
             string vstrTexto = ResourceAccessor.GetText02();
             ResourceAccessor.GetText03();
-            AppLogger.ghp("Program", "Inicio de la aplicación");
+            AppLogger.SetValues("Program", "Inicio de la aplicación");
 
             AutoUpdater.Mandatory = true;
             AutoUpdater.RunUpdateAsAdmin = true;
