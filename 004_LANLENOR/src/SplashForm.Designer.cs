@@ -6,7 +6,7 @@ partial class SplashForm
     /// Required method for Designer support - do not modify
     /// the contents of this method with the code editor.
     /// </summary>
-    private void xoe()
+    private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
         this.progressPanel = new DevExpress.XtraWaitForm.ProgressPanel();

@@ -11,8 +11,8 @@ public sealed partial class SplashForm : WaitForm
     private TableLayoutPanel tableLayoutPanel;
     public SplashForm()
     {
-        this.xoe();
-        // Set after xoe() so it overrides any value assigned there; the panel then sizes its
+        this.InitializeComponent();
+        // Set after InitializeComponent() so it overrides any value assigned there; the panel then sizes its
         // height to fit its caption and description.
         this.progressPanel.AutoHeight = true;
     }
