@@ -432,9 +432,9 @@ public sealed class PensumForm2 : XtraFormRibbonBase
               if (sesionDialog.SelectedOptionValue == "S" || sesionDialog.SelectedOptionValue == "I")
               {
                   AppEnt.ENTGetPlanSesionReceta_Result entGetPlanSesionReceta_Result = new AppEnt.ENTGetPlanSesionReceta_Result();
-                  // The saved number is whatever the dialog returns in now, which may differ from
+                  // The saved number is whatever the dialog returns in SessionNumber, which may differ from
                   // the suggestion passed in. Convert.ToByte throws above 255.
-                  entGetPlanSesionReceta_Result.NroSesion = Convert.ToByte(sesionDialog.now);
+                  entGetPlanSesionReceta_Result.NroSesion = Convert.ToByte(sesionDialog.SessionNumber);
                   entGetPlanSesionReceta_Result.DescriSesion = sesionDialog.EnteredText;
                   entGetPlanSesionReceta_Result.TipoSesionID = sesionDialog.SelectedOptionValue;
                   entGetPlanSesionReceta_Result.RecetaID = 1;
@@ -463,7 +463,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
                       foreach (AppEnt.ENTGetReceta_Result item in recipeSearch.SelectedRecipes)
                       {
                           AppEnt.ENTGetPlanSesionReceta_Result entGetPlanSesionReceta_Result = new AppEnt.ENTGetPlanSesionReceta_Result();
-                          entGetPlanSesionReceta_Result.NroSesion = Convert.ToByte(sesionDialog.now);
+                          entGetPlanSesionReceta_Result.NroSesion = Convert.ToByte(sesionDialog.SessionNumber);
                           entGetPlanSesionReceta_Result.DescriSesion = sesionDialog.EnteredText;
                           entGetPlanSesionReceta_Result.TipoSesionID = sesionDialog.SelectedOptionValue;
                           entGetPlanSesionReceta_Result.RecetaID = Convert.ToInt32(item.RecetaID);

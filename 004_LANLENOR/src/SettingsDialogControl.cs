@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 
 /// <summary>
 /// Datos de una sesión nueva del plan de sesiones (PensumForm2): número, descripción y tipo de sesión.
-/// Debe estar dentro de un FlyoutDialog; tras OK el llamador lee now, EnteredText y SelectedOptionValue.
+/// Debe estar dentro de un FlyoutDialog; tras OK el llamador lee SessionNumber, EnteredText y SelectedOptionValue.
 /// </summary>
 public sealed class SettingsDialogControl : AppBase.XtraUserControlBase
 {
@@ -15,7 +15,7 @@ public sealed class SettingsDialogControl : AppBase.XtraUserControlBase
     /// <summary>
     /// Número de la sesión; empieza con el sugerido por el llamador.
     /// </summary>
-    public int now;
+    public int SessionNumber;
     public string EnteredText = string.Empty;
     /// <summary>
     /// TipoSesionID elegido en el combo de tipos de sesión.
@@ -43,7 +43,7 @@ public sealed class SettingsDialogControl : AppBase.XtraUserControlBase
     public SettingsDialogControl(int pNroSesion)
     {
         InitializeComponent();
-        now = pNroSesion;
+        SessionNumber = pNroSesion;
         seNroSesion.Value = pNroSesion;
     }
 
@@ -60,7 +60,7 @@ public sealed class SettingsDialogControl : AppBase.XtraUserControlBase
             return;
         }
 
-        now = Convert.ToInt32(seNroSesion.Value);
+        SessionNumber = Convert.ToInt32(seNroSesion.Value);
         EnteredText = Convert.ToString(teDescripcion.EditValue).Trim();
         SelectedOptionValue = Convert.ToString(cbTipoSesion.EditValue).Trim();
 
