@@ -366,11 +366,11 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
     {           
         PartnerLookupForm oPartnerLookupForm = new PartnerLookupForm(default(PartnerLookupForm.SearchMode), default(PartnerLookupForm.SearchScope));
 
-        // The lookup's selected student (otn) is read only when the dialog returns OK; any other
+        // The lookup's selected student (SelectedStudent) is read only when the dialog returns OK; any other
         // result loads nothing.
         if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(oPartnerLookupForm) == DialogResult.OK)
         {
-            LoadStudent(oPartnerLookupForm.otn.AlumnoID.ToString(), oPartnerLookupForm.otn.NombresCompletosAlumno);
+            LoadStudent(oPartnerLookupForm.SelectedStudent.AlumnoID.ToString(), oPartnerLookupForm.SelectedStudent.NombresCompletosAlumno);
             return true;
         }
         else

@@ -66,14 +66,14 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                     // ToList forces the lazy Select to run. Without it the lambda never executes
                     // and no row gets the new subject. Every row with the old subject changes, not
                     // just the focused one.
-                    details.Where(detail => detail.MateriaID == selectedDetail.MateriaID).Select(n => { n.MateriaID = Convert.ToInt16(cnPlantilla.otp.MateriaID); return n; }).ToList();
+                    details.Where(detail => detail.MateriaID == selectedDetail.MateriaID).Select(n => { n.MateriaID = Convert.ToInt16(cnPlantilla.SelectedSubject.MateriaID); return n; }).ToList();
                     
                     detailGrid.DataSource = details;
                     detailView.FocusedRowHandle = iPlanEstudioID;
 
                     var objNegPlanEstudio = new AppNeg.CNPlanEstudios(AppBase.WinAppSession.pAppSession);
 
-                    if (!objNegPlanEstudio.mpActualizarMateriaPlanEstudiosDetalle(selectedDetail.PlanEstudiosDetalleID, Convert.ToInt16(cnPlantilla.otp.MateriaID)))
+                    if (!objNegPlanEstudio.mpActualizarMateriaPlanEstudiosDetalle(selectedDetail.PlanEstudiosDetalleID, Convert.ToInt16(cnPlantilla.SelectedSubject.MateriaID)))
                         XtraMessageBox.Show(AppNeg.CNSistema.mpShowErrors(objNegPlanEstudio.appSession.ErrorMsg), "Registro de Persona", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 break;
@@ -117,7 +117,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(cnPlantilla) != DialogResult.OK) break;
 
                 // The save runs first. On failure the handler returns before the grid is touched.
-                if (!objNegPlanEstudio.mpActualizarDocenteIDPlanEstudiosDetalle(row.PlanEstudiosDetalleID, cnPlantilla.otr.PersonalID))
+                if (!objNegPlanEstudio.mpActualizarDocenteIDPlanEstudiosDetalle(row.PlanEstudiosDetalleID, cnPlantilla.SelectedPersonnel.PersonalID))
                 {
                     XtraMessageBox.Show(AppNeg.CNSistema.mpShowErrors(objNegPlanEstudio.appSession.ErrorMsg), "Guardar Datos", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -127,7 +127,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
                 // subject gets the new name.
                 details.Where(n => n.MateriaID == row.MateriaID).Select(detail =>
                 {
-                    detail.NombrePersona = cnPlantilla.otr.NombrePersona;
+                    detail.NombrePersona = cnPlantilla.SelectedPersonnel.NombrePersona;
                     return detail;
                 }).ToList();
 
@@ -415,7 +415,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
         if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(cnPlantilla) == DialogResult.OK)
         {
             var objNeg = new AppNeg.CNPlanEstudios(AppBase.WinAppSession.pAppSession);
-            var bool1 = objNeg.mpActualizarDocenteIDAlternnoPlanEstudiosDetalle(row.PlanEstudiosDetalleID, cnPlantilla.otr.PersonalID);
+            var bool1 = objNeg.mpActualizarDocenteIDAlternnoPlanEstudiosDetalle(row.PlanEstudiosDetalleID, cnPlantilla.SelectedPersonnel.PersonalID);
             if (!bool1)
             {
                 XtraMessageBox.Show(AppNeg.CNSistema.mpShowErrors(objNeg.appSession.ErrorMsg), "Guardar Datos", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -424,7 +424,7 @@ public sealed partial class CurriculumPlanForm : XtraFormRibbonBase
 
             details.Where(n => n.MateriaID == row.MateriaID).Select(wf1 =>
             {
-                wf1.NombrePersonaAlternativo = cnPlantilla.otr.NombrePersona;
+                wf1.NombrePersonaAlternativo = cnPlantilla.SelectedPersonnel.NombrePersona;
                 return wf1;
             }).ToList();
 

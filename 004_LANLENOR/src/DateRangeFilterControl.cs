@@ -76,8 +76,8 @@ public sealed class DateRangeFilterControl : XtraUserControlBase
         if( DialogHelper.ShowFlyoutDialogOverlayOnMainForm(o) == System.Windows.Forms.DialogResult.OK )
         {
             // Tag carries the id that ends up in PartnerId; EditValue only shows the name.
-            txRazonSocial.Tag          = o.otq.ProveedorClienteID;
-            txRazonSocial.EditValue    = o.otq.RazonSocial;                                      
+            txRazonSocial.Tag          = o.SelectedPartner.ProveedorClienteID;
+            txRazonSocial.EditValue    = o.SelectedPartner.RazonSocial;                                      
         }
     }
     #endregion

@@ -42,8 +42,8 @@ public sealed class MoneyRequestDialog : XtraUserControlBase
         if (DialogHelper.ShowFlyoutDialogOverlayOnMainForm(lookup) == DialogResult.OK)
         {
             // The id goes in Tag for OkButton_Click to read; EditValue only shows the name.
-            btnEditPerson.Tag = Convert.ToInt32(lookup.otr.PersonalID);
-            btnEditPerson.EditValue = lookup.otr.NombresCompletosPersonal;
+            btnEditPerson.Tag = Convert.ToInt32(lookup.SelectedPersonnel.PersonalID);
+            btnEditPerson.EditValue = lookup.SelectedPersonnel.NombresCompletosPersonal;
         }
     }
 

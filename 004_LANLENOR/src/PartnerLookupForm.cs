@@ -48,11 +48,8 @@ public sealed partial class PartnerLookupForm : XtraUserControlBase
     public ENTAlumno SelectedStudent { get; private set; }
     public ENTPersonal SelectedPersonnel { get; private set; }
     public ENTMateria SelectedSubject { get; private set; }
-    public ENTProveedorCliente otq { get; private set; }
+    public ENTProveedorCliente SelectedPartner { get; private set; }
 
-    public ENTAlumno otn { get { return SelectedStudent; } }
-    public ENTPersonal otr { get { return SelectedPersonnel; } }
-    public ENTMateria otp { get { return SelectedSubject; } }
     public ENTMateria entTemporal { get { return SelectedSubject; } }
 
     #endregion
@@ -141,7 +138,7 @@ public sealed partial class PartnerLookupForm : XtraUserControlBase
         SelectedStudent = fila as ENTAlumno;
         SelectedPersonnel = fila as ENTPersonal;
         SelectedSubject = fila as ENTMateria;
-        otq = fila as ENTProveedorCliente;
+        SelectedPartner = fila as ENTProveedorCliente;
         Form parent = this.ParentForm;
         if (parent != null)
         {
