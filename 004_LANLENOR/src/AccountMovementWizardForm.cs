@@ -49,19 +49,19 @@ public sealed partial class AccountMovementWizardForm : XtraFormSimpleBase
             accountPicker = new AccountPickerForm(enTipoCuenta.Todas, string.Empty, enIngresoEgreso.IngresoEgreso);
             if (DialogHelper.ShowOverlaySplash(accountPicker) == DialogResult.OK)
             {
-                ((TextEdit)sender).Text = Convert.ToString(accountPicker.wmm);
+                ((TextEdit)sender).Text = Convert.ToString(accountPicker.CuentaID);
                 // sourceAccountIdEdit gets its Name from this same resource in
                 // InitializeComponent. A match means the source edit raised the event; any other
                 // sender is treated as the target edit.
                 if (((TextEdit)sender).Name == StringResources.Get(87071976))
                 {
-                    sourceAccountIdEdit.Text = Convert.ToString(accountPicker.wmm);
-                    sourceAccountNameEdit.Text = accountPicker.wmn;
+                    sourceAccountIdEdit.Text = Convert.ToString(accountPicker.CuentaID);
+                    sourceAccountNameEdit.Text = accountPicker.NombreCuenta;
                 }
                 else
                 {
-                    targetAccountIdEdit.Text = Convert.ToString(accountPicker.wmm);
-                    targetAccountNameEdit.Text = accountPicker.wmn;
+                    targetAccountIdEdit.Text = Convert.ToString(accountPicker.CuentaID);
+                    targetAccountNameEdit.Text = accountPicker.NombreCuenta;
                 }
             }
         }
@@ -236,8 +236,8 @@ public sealed partial class AccountMovementWizardForm : XtraFormSimpleBase
 				accountPicker = new AccountPickerForm(enTipoCuenta.Todas, string.Empty, enIngresoEgreso.IngresoEgreso);
 				if (DialogHelper.ShowOverlaySplash(accountPicker) == DialogResult.OK)
 				{
-					detailGrid.Rows[detailGrid.CurrentRow.Index].Cells[StringResources.Get(87071878)].Value = Convert.ToString(accountPicker.wmm);
-					detailGrid.Rows[detailGrid.CurrentRow.Index].Cells[StringResources.Get(87183328)].Value = accountPicker.wmn;
+					detailGrid.Rows[detailGrid.CurrentRow.Index].Cells[StringResources.Get(87071878)].Value = Convert.ToString(accountPicker.CuentaID);
+					detailGrid.Rows[detailGrid.CurrentRow.Index].Cells[StringResources.Get(87183328)].Value = accountPicker.NombreCuenta;
 				}
 			}
 		}

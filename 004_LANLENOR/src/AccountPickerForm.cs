@@ -8,7 +8,7 @@ using AppNeg;
 
 /// <summary>
 /// Panel that lists the chart of accounts for picking one. The callers open it in a flyout and,
-/// on OK, read the chosen account's id (wmm) and name (wmn).
+/// on OK, read the chosen account's id (CuentaID) and name (NombreCuenta).
 /// </summary>
 public sealed class AccountPickerForm : XtraUserControlBase
 {
@@ -17,9 +17,9 @@ public sealed class AccountPickerForm : XtraUserControlBase
     private readonly CNEnumeraciones.enIngresoEgreso mvIngresoEgreso;
     private List<ENTCuenta> mvCuentas = new List<ENTCuenta>();
 
-    public short wmm;
+    public short CuentaID;
 
-    public string wmn;
+    public string NombreCuenta;
 
     private System.ComponentModel.IContainer components;
     private DevExpress.XtraEditors.TextEdit txtBuscar;
@@ -78,8 +78,8 @@ public sealed class AccountPickerForm : XtraUserControlBase
         ENTCuenta cuenta = this.gridViewCuentas.GetFocusedRow() as ENTCuenta;
         if (cuenta == null)
             return;
-        this.wmm = Convert.ToInt16(cuenta.CuentaID);
-        this.wmn = cuenta.NombreCuenta;
+        this.CuentaID = Convert.ToInt16(cuenta.CuentaID);
+        this.NombreCuenta = cuenta.NombreCuenta;
         Form parent = this.ParentForm;
         if (parent != null)
         {

@@ -82,7 +82,7 @@ public sealed class CashAdvanceControl : XtraUserControlBase
 
     private void mpActualizarPanelDatos()
     {
-	PanelHelper.tku(ref QpDatos);
+	PanelHelper.EnableExpensePanel(ref QpDatos);
     }
 
     private void rbSerieNumero()
@@ -127,8 +127,8 @@ public sealed class CashAdvanceControl : XtraUserControlBase
 	qcuenta = new AccountPickerForm(CNEnumeraciones.enTipoCuenta.Todos, "", CNEnumeraciones.enIngresoEgreso.Todos);
 	if (DialogHelper.ShowOverlaySplash(qcuenta) == DialogResult.OK)
 	{
-	    QbAiCuenta.Tag = qcuenta.wmm;
-	    QbAiCuenta.EditValue = qcuenta.wmn;
+	    QbAiCuenta.Tag = qcuenta.CuentaID;
+	    QbAiCuenta.EditValue = qcuenta.NombreCuenta;
 	}
     }
     void QySADocumentoMoneda_SelectedValueChanged(object sender, EventArgs e)

@@ -335,7 +335,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
 
         if (DialogHelper.ShowFlyoutDialog(this, frm1) == DialogResult.OK)
         {
-            return frm1.qgc;
+            return frm1.DatosCliente;
         }
         return null;
     }

@@ -109,7 +109,7 @@ public sealed partial class CombinationForm : XtraFormRibbonInit
         {
             // The picked account and the focused combination's ID open the detail dialog. The tree
             // is refreshed only when that dialog returns OK.
-            var formEnabledElementsUsersDialog = new CombinationDetailControl(Convert.ToInt16(formEnabledElementsDialog.wmm), rowView.CombinacionID);
+            var formEnabledElementsUsersDialog = new CombinationDetailControl(Convert.ToInt16(formEnabledElementsDialog.CuentaID), rowView.CombinacionID);
             if (DialogHelper.ShowOverlaySplash(this, formEnabledElementsUsersDialog) == DialogResult.OK)
             {
                 // The focused tile handle is saved and restored so the same combination stays
@@ -173,7 +173,7 @@ public sealed partial class CombinationForm : XtraFormRibbonInit
             var cnCombinacion = new CNCombinacion(WinAppSession.pAppSession);
             AppEnt.ENTGetCombinacionAll_Result rowView = (ENTGetCombinacionAll_Result)treeListCombinacionDetalle.GetFocusedRow();
             // Convert.ToInt16 throws if the picked value is outside the Int16 range.
-            rowView.CuentaID = Convert.ToInt16(formEnabledSearchDialog.wmm);
+            rowView.CuentaID = Convert.ToInt16(formEnabledSearchDialog.CuentaID);
 
             if (cnCombinacion.mpActualizarCuentaDetalle(rowView))
             {

@@ -7,13 +7,13 @@ using CPE.Enumeraciones;
 /// <summary>
 /// Panel where the cashier types the customer printed on a receipt that is not sent
 /// electronically: name, identity document and address. Nothing is saved here; on OK the caller
-/// reads the data from qgc.
+/// reads the data from DatosCliente.
 /// </summary>
 public sealed class CustomerEntryDialog : XtraUserControlBase
 {
     #region Atributos
     /// <summary>Changes only when OK is pressed.</summary>
-    public DATOSCLIENTE qgc = new DATOSCLIENTE();
+    public DATOSCLIENTE DatosCliente = new DATOSCLIENTE();
 
     private System.ComponentModel.IContainer components;
     private DevExpress.XtraEditors.TextEdit edRazonSocial;
@@ -44,12 +44,12 @@ public sealed class CustomerEntryDialog : XtraUserControlBase
 
     private void btOk_Click(object sender, EventArgs e)
     {
-        this.qgc = new DATOSCLIENTE();
-        this.qgc.RazonSocialCliente = Convert.ToString(this.edRazonSocial.EditValue).Trim();
-        this.qgc.NroDocumentoCliente = Convert.ToString(this.edtNroDocumento.EditValue).Trim();
-        this.qgc.TipoDocumentoCliente = this.cmbTipoDocumento.EditValue is TipoDocumentoClienteEmpresa ? (TipoDocumentoClienteEmpresa)this.cmbTipoDocumento.EditValue : TipoDocumentoClienteEmpresa.enNoAplica;
-        this.qgc.DireccionCliente = Convert.ToString(this.edtDireccion.EditValue);
-        this.qgc.PaisCliente = CodigoPais.enPE;
+        this.DatosCliente = new DATOSCLIENTE();
+        this.DatosCliente.RazonSocialCliente = Convert.ToString(this.edRazonSocial.EditValue).Trim();
+        this.DatosCliente.NroDocumentoCliente = Convert.ToString(this.edtNroDocumento.EditValue).Trim();
+        this.DatosCliente.TipoDocumentoCliente = this.cmbTipoDocumento.EditValue is TipoDocumentoClienteEmpresa ? (TipoDocumentoClienteEmpresa)this.cmbTipoDocumento.EditValue : TipoDocumentoClienteEmpresa.enNoAplica;
+        this.DatosCliente.DireccionCliente = Convert.ToString(this.edtDireccion.EditValue);
+        this.DatosCliente.PaisCliente = CodigoPais.enPE;
         Form parent = this.ParentForm;
         if (parent != null)
         {

@@ -187,8 +187,8 @@ public sealed partial class DocumentTypeEditor : XtraUserControlBase
                 _frmBusqueda = new AccountPickerForm(CNEnumeraciones.enTipoCuenta.Auxiliar);
                 if (DialogHelper.ShowOverlaySplash(_frmBusqueda) == System.Windows.Forms.DialogResult.OK)
                 {
-                    ButtonEditCuenta.Tag = _frmBusqueda.wmm;
-                    ButtonEditCuenta.EditValue = _frmBusqueda.wmn;
+                    ButtonEditCuenta.Tag = _frmBusqueda.CuentaID;
+                    ButtonEditCuenta.EditValue = _frmBusqueda.NombreCuenta;
                     entGetTiposDocumentoAllResultBindingSource.EndEdit();
                 }
                 break;

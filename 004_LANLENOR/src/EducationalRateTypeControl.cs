@@ -103,8 +103,8 @@ public sealed partial class EducationalRateTypeControl : XtraUserControlBase
                 mfraCuenta = new AccountPickerForm(CNEnumeraciones.enTipoCuenta.CONTABL);
                 if (DialogHelper.ShowOverlaySplash(mfraCuenta) == System.Windows.Forms.DialogResult.OK)
                 {
-                    lbCuenta.Tag = mfraCuenta.wmm;
-                    lbCuenta.EditValue = mfraCuenta.wmn;
+                    lbCuenta.Tag = mfraCuenta.CuentaID;
+                    lbCuenta.EditValue = mfraCuenta.NombreCuenta;
                     this.bindingSourceBase.EndEdit();
                 }
                 break;

@@ -121,8 +121,8 @@ public sealed class EgresoControl : XtraUserControlBase
         {
             // Tag holds the chosen account and EditValue its description; both change only when
             // the picker returns OK, so cancelling keeps the earlier choice.
-            btCuenta.Tag = wEmpl.wmm;
-            btCuenta.EditValue = wEmpl.wmn;
+            btCuenta.Tag = wEmpl.CuentaID;
+            btCuenta.EditValue = wEmpl.NombreCuenta;
         }
     }
 

@@ -65,7 +65,7 @@ public sealed class EgresoRegistrationControl : AppBase.XtraUserControlBase
 
     private void mlCargarConfiguracionIni()
     {
-        PanelHelper.tku(ref pnPerfil);
+        PanelHelper.EnableExpensePanel(ref pnPerfil);
     }
 
     /// <summary>
@@ -111,8 +111,8 @@ public sealed class EgresoRegistrationControl : AppBase.XtraUserControlBase
         if (DialogHelper.ShowOverlaySplash(_frmCuenta) == DialogResult.OK)
         {
             // Tag keeps the account id read at save; EditValue only shows the name.
-            txConceptoID.Tag = _frmCuenta.wmm;
-            txConceptoID.EditValue = _frmCuenta.wmn;
+            txConceptoID.Tag = _frmCuenta.CuentaID;
+            txConceptoID.EditValue = _frmCuenta.NombreCuenta;
         }
     }
 

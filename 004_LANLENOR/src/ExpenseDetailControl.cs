@@ -362,8 +362,8 @@ public sealed class ExpenseDetailControl : XtraUserControlBase
         AccountPickerForm form = new AccountPickerForm(CNEnumeraciones.enTipoCuenta.Ninguno, String.Empty, CNEnumeraciones.enIngresoEgreso.Egreso);
         if (DialogHelper.ShowOverlaySplash(form) == DialogResult.OK)
         {
-            btnAccount.Tag = form.wmm;
-            btnAccount.EditValue = form.wmn;
+            btnAccount.Tag = form.CuentaID;
+            btnAccount.EditValue = form.NombreCuenta;
         }
     }
 

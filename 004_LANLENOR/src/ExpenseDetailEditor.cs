@@ -109,8 +109,8 @@ public sealed class ExpenseDetailEditor : XtraUserControl
         // Only an OK result from the picker replaces the current account.
         if (DialogHelper.ShowOverlaySplash(accountPicker) == DialogResult.OK)
         {
-            txtCuenta.Tag = accountPicker.wmm;
-            txtCuenta.EditValue = accountPicker.wmn;
+            txtCuenta.Tag = accountPicker.CuentaID;
+            txtCuenta.EditValue = accountPicker.NombreCuenta;
         }
     }
 

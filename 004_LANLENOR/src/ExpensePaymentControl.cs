@@ -94,7 +94,7 @@ public sealed class ExpensePaymentControl : XtraUserControlBase
 
     void mlInicializarFiltros()
     {
-        PanelHelper.tku(ref gbxDetalleNC);
+        PanelHelper.EnableExpensePanel(ref gbxDetalleNC);
     }
 
     void mlLimpiarDetalle()
@@ -191,8 +191,8 @@ public sealed class ExpensePaymentControl : XtraUserControlBase
             // Tag carries the value btOk_Click converts to Int16 as the detail's CuentaID;
             // EditValue is only what is shown. Both change only on OK, so cancelling keeps the
             // previous account.
-            txtCuentaContable.Tag = loCuentas.wmm;
-            txtCuentaContable.EditValue = loCuentas.wmn;
+            txtCuentaContable.Tag = loCuentas.CuentaID;
+            txtCuentaContable.EditValue = loCuentas.NombreCuenta;
         }
     }
 

@@ -482,7 +482,7 @@ public sealed class IncomeDetailForm : AppBase.XtraFormRibbonBase
     }
 
     /// <summary>
-    /// Tag receives zoE.wmm as a string, which is later parsed with Convert.ToInt16 as the account
+    /// Tag receives zoE.CuentaID as a string, which is later parsed with Convert.ToInt16 as the account
     /// id.
     /// </summary>
     private void bedCuenta_ButtonClick(System.Object sender, ButtonPressedEventArgs e)
@@ -490,8 +490,8 @@ public sealed class IncomeDetailForm : AppBase.XtraFormRibbonBase
         AccountPickerForm zoE = new AccountPickerForm(CNEnumeraciones.enTipoCuenta.Ahorro);
         if (DialogHelper.ShowOverlaySplash(zoE) == DialogResult.OK)
         {
-            bedCuenta.Tag = Convert.ToString(zoE.wmm);
-            bedCuenta.Text = zoE.wmn;
+            bedCuenta.Tag = Convert.ToString(zoE.CuentaID);
+            bedCuenta.Text = zoE.NombreCuenta;
         }
     }
 

@@ -93,7 +93,7 @@ public sealed class IncomeEntryControl : AppBase.XtraUserControlBase
 
     private void mpConfigurarPanelDocumento()
     {
-        PanelHelper.tkv(ref pnlDocumento);
+        PanelHelper.EnableIncomePanel(ref pnlDocumento);
     }
 
     /// <summary>

@@ -55,7 +55,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
     }
     private void ConfigurarPanel()
     {
-        PanelHelper.tkv(ref panel1);
+        PanelHelper.EnableIncomePanel(ref panel1);
     }
     private void lkMedioPago_EditValueChanged(object sender, EventArgs e)
     {

@@ -9,7 +9,7 @@ internal static class PanelHelper
     /// <summary>
     /// Deja habilitado el panel del documento de egreso: la serie y el número se buscan solo con el panel habilitado.
     /// </summary>
-    internal static void tku(ref Panel _Panel)
+    internal static void EnableExpensePanel(ref Panel _Panel)
     {
         _Panel.Enabled = true;
     }
@@ -17,7 +17,7 @@ internal static class PanelHelper
     /// <summary>
     /// Deja habilitado el panel del documento de ingreso: la serie y el número se buscan solo con el panel habilitado.
     /// </summary>
-    internal static void tkv(ref Panel _Panel)
+    internal static void EnableIncomePanel(ref Panel _Panel)
     {
         _Panel.Enabled = true;
     }

@@ -316,7 +316,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         CustomerEntryDialog oCliAppsClass = new CustomerEntryDialog(PersonNameLabel.Text, documentTypeCombo.Text.Trim(), vTipoDoc, paymentMethodCombo.Text, Convert.ToDecimal(leftStatusLabel.Text));
         if (DialogHelper.ShowOverlaySplash(this, oCliAppsClass) == DialogResult.OK)
         {
-            return oCliAppsClass.qgc;
+            return oCliAppsClass.DatosCliente;
         }
         return null;
     }
@@ -587,7 +587,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
 
     private void ResetToolbarPanel()
     {
-        PanelHelper.tkv(ref ribbonPanel);
+        PanelHelper.EnableIncomePanel(ref ribbonPanel);
         SaveButton.Enabled = false;
     }
 }

@@ -228,7 +228,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         leftStatusLabel.Text = StringResources.Get(87229496);
         rightStatusLabel.Text = StringResources.Get(87229496);
         this.StatusLabel.Text = string.Empty;
-        PanelHelper.tkv(ref ribbonPanel);
+        PanelHelper.EnableIncomePanel(ref ribbonPanel);
 
         documentTypeCombo.EditValue = Convert.ToString(mSistema.cgTipoDocXDefectoPantallaCobranza).Trim();
     }

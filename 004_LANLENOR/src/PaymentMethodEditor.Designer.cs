@@ -145,8 +145,8 @@ public sealed class PaymentMethodEditor : AppBase.XtraUserControlBase
                 planContable = new AccountPickerForm(AppNeg.CNEnumeraciones.enTipoCuenta.AfectaCaja);
                 if (DialogHelper.ShowOverlaySplash(planContable) == DialogResult.OK)
                 {
-                    buttonEdit4.Tag = planContable.wmm;
-                    buttonEdit4.EditValue = planContable.wmn;
+                    buttonEdit4.Tag = planContable.CuentaID;
+                    buttonEdit4.EditValue = planContable.NombreCuenta;
                     bindingSource.EndEdit();
                 }
                 break;
