@@ -460,7 +460,7 @@ namespace AppNeg
         public enum enTipoInterna_Contable_Cuenta { C = 2 }
         public enum enTipoLlamadaAdmision { Editar, Autorizacion }
         public enum enTipoPedido { Mesa, Llevar, TEC }
-        public enum enTipoReporteAgenda { Todas, AgendaAcademica, AgendaAcademicaDeta, ipy = Todas, iqe = AgendaAcademica, iqo = AgendaAcademicaDeta }
+        public enum enTipoReporteAgenda { Todas, AgendaAcademica, AgendaAcademicaDeta }
         public enum enTipoReporteEntradaSalida { PresentarRegistroEntrada, PresentarRegistroSalida }
         public enum enTiposActa { Regular, Blanco, Contabilidad, CFilialesSinEDI, CFilialesSinEDIS }
         public enum enTiposArchivo { Imagen, Documento, PDF, DOC, XLS, JPG, PNG }

@@ -437,19 +437,19 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void OpenAgendaReportDefault(object sender, ItemClickEventArgs e)
 	{
-		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.ipy);
+		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.Todas);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, barButtonItem2);
 	}
 
 	private void OpenAgendaReportOne(object sender, ItemClickEventArgs e)
 	{
-		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.iqe);
+		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.AgendaAcademica);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, barButtonItem2);
 	}
 
 	private void OpenAgendaReportTwo(object sender, ItemClickEventArgs e)
 	{
-		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.iqo);
+		AgendaReportForm agendaReportForm = new AgendaReportForm(enTipoReporteAgenda.AgendaAcademicaDeta);
 		CargarFormularioMenu(enTypeOpenForm.enMDI, agendaReportForm, null, barButtonItem2);
 	}
 
