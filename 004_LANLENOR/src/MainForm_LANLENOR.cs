@@ -568,7 +568,7 @@ public sealed partial class MainForm : XtraMainBase
 	}
 
 	/// <summary>
-	/// Uses the pyrg event type. OpenUiFormAlt and OpenUiFormThird use prog.
+	/// Uses the mmsg_video event type. OpenUiFormAlt and OpenUiFormThird use mmsg_comunicado.
 	/// </summary>
 	private void OpenUiFormDefault(object sender, ItemClickEventArgs e)
 	{
@@ -577,7 +577,7 @@ public sealed partial class MainForm : XtraMainBase
 	}
 
 	/// <summary>
-	/// Same prog event type as OpenUiFormThird, but passed with barButtonItem192 instead of barButtonItem204.
+	/// Same mmsg_comunicado event type as OpenUiFormThird, but passed with barButtonItem192 instead of barButtonItem204.
 	/// </summary>
 	private void OpenUiFormAlt(object sender, ItemClickEventArgs e)
 	{
@@ -616,7 +616,7 @@ public sealed partial class MainForm : XtraMainBase
 	}
 
 	/// <summary>
-	/// Same prog event type as OpenUiFormAlt, but passed with barButtonItem204 instead of barButtonItem192.
+	/// Same mmsg_comunicado event type as OpenUiFormAlt, but passed with barButtonItem204 instead of barButtonItem192.
 	/// </summary>
 	private void OpenUiFormThird(object sender, ItemClickEventArgs e)
 	{
@@ -649,7 +649,7 @@ public sealed partial class MainForm : XtraMainBase
 	}
 
 	/// <summary>
-	/// Differs from OpenEfsrtModeForm only in the mode passed, cp instead of ep.
+	/// Differs from OpenEfsrtModeForm only in the mode passed, Docente instead of CoordinadorPracticas.
 	/// </summary>
 	private void OpenEfsrtModeFormAlt(object sender, ItemClickEventArgs e)
 	{
@@ -679,7 +679,7 @@ public sealed partial class MainForm : XtraMainBase
 	}
 
 	/// <summary>
-	/// Differs from OpenEfsrtRibbon only in the enEFSRT value, lyd instead of lul.
+	/// Differs from OpenEfsrtRibbon only in the enEFSRT value, Interesado instead of sinEFSRT.
 	/// </summary>
 	private void OpenEfsrtRibbonAlt(object sender, ItemClickEventArgs e)
 	{
