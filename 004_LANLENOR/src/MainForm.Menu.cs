@@ -293,8 +293,8 @@ public sealed partial class MainForm : XtraMainBase
 
 
                 // CloseForm is called only when a splash manager is active.
-                var qqq = DevExpress.XtraSplashScreen.SplashScreenManager.Default;
-                if (qqq!=null)
+                var splashManager = DevExpress.XtraSplashScreen.SplashScreenManager.Default;
+                if (splashManager!=null)
                 {
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                 }
@@ -381,8 +381,8 @@ public sealed partial class MainForm : XtraMainBase
             }).ToList();
             #endregion
 
-            var qqq = DevExpress.XtraSplashScreen.SplashScreenManager.Default;
-            if (qqq != null)
+            var splashManager = DevExpress.XtraSplashScreen.SplashScreenManager.Default;
+            if (splashManager != null)
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
             }
