@@ -180,12 +180,12 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
     private bool isInitialized;
     private bool affectationAutoFillEnabled;
     private TipoAfectacionGeneral affectationType;
-    public PaymentCollectionForm(TipoAfectacionGeneral aht)
+    public PaymentCollectionForm(TipoAfectacionGeneral tipoAfectacion)
     {
         InitializeComponent();
         // Holds only until InitializeForm. It is overwritten when the cash box does not allow
         // choosing an affectation type.
-        affectationType = aht;
+        affectationType = tipoAfectacion;
         // The timer starts at construction, before InitializeForm sets isInitialized. Until then
         // isInitialized is false.
         refreshTimer.Start();
@@ -268,9 +268,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
     /// enLocalizar, enEditarLocalizar and enEditarGrabar all give the same state. Unknown values
     /// leave the toolbar as it is.
     /// </summary>
-    private void ApplyToolbarState(CNEnumeraciones.enEstadoBarraHerramientasStandar abw)
+    private void ApplyToolbarState(CNEnumeraciones.enEstadoBarraHerramientasStandar estadoBarra)
     {
-        switch (abw)
+        switch (estadoBarra)
         {
             case CNEnumeraciones.enEstadoBarraHerramientasStandar.enLocalizar:
                 ((DevExpress.XtraBars.BarItem)addButton).Enabled = true;
@@ -319,24 +319,24 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 return;
         }
     }
-    public void SelectStudent(string abx, string aby)
+    public void SelectStudent(string alumnoID, string nombreAlumno)
     {
         var mNAlumno = new CNAlumno(WinAppSession.pAppSession);
-        // Convert.ToInt32 throws FormatException when abx is not numeric. A null abx becomes 0.
-        var entitys = new CNMatricula(WinAppSession.pAppSession).mpInformacionMatricula(Convert.ToInt32(abx));
-        var mpObtenerAlumnoPorID = mNAlumno.mpObtenerAlumnoPorID(Convert.ToInt32(abx));
+        // Convert.ToInt32 throws FormatException when alumnoID is not numeric. A null alumnoID becomes 0.
+        var entitys = new CNMatricula(WinAppSession.pAppSession).mpInformacionMatricula(Convert.ToInt32(alumnoID));
+        var mpObtenerAlumnoPorID = mNAlumno.mpObtenerAlumnoPorID(Convert.ToInt32(alumnoID));
         currentStudent = mpObtenerAlumnoPorID;
         // With no enrolment information the screen goes straight into editing for this student,
         // and no prompt is shown.
         if (entitys is not null)
         {
-            PersonNameLabel.Text = aby.ToUpper();
-            studentId = Convert.ToInt32(abx);
+            PersonNameLabel.Text = nombreAlumno.ToUpper();
+            studentId = Convert.ToInt32(alumnoID);
         }
         else
         {
-            studentId = Convert.ToInt32(abx);
-            PersonNameLabel.Text = aby.ToUpper();
+            studentId = Convert.ToInt32(alumnoID);
+            PersonNameLabel.Text = nombreAlumno.ToUpper();
             // Must be false before PrepareNewCollection runs. Otherwise PrepareNewCollection would
             // open the student prompt again, which calls back into SelectStudent.
             isNewCollection = false;
@@ -344,7 +344,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         }
         // The plan is loaded in both branches. When the branch above ran PrepareNewCollection, the
         // plan is loaded after it.
-        var mpObtenerPlanPagoAlumno = new CNCobranza(WinAppSession.pAppSession).mpObtenerPlanPagoAlumno(Convert.ToInt32(abx));
+        var mpObtenerPlanPagoAlumno = new CNCobranza(WinAppSession.pAppSession).mpObtenerPlanPagoAlumno(Convert.ToInt32(alumnoID));
         BindPaymentPlans(mpObtenerPlanPagoAlumno);
     }
     public bool PromptForStudent()
