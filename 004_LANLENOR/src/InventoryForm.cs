@@ -24,7 +24,7 @@ using System.Runtime.CompilerServices;
 public sealed class InventoryForm : XtraFormRibbonBase
 {
 
-    byte lMVR;
+    byte lAlm;
     short lSuc;
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.DataGridViewTextBoxColumn colKey;
@@ -52,7 +52,7 @@ public sealed class InventoryForm : XtraFormRibbonBase
     public InventoryForm(byte intAlmID, short iSuc)
     {
         InitializeComponent();
-        lMVR = intAlmID;
+        lAlm = intAlmID;
         lSuc = iSuc;
     }
 
@@ -74,14 +74,14 @@ public sealed class InventoryForm : XtraFormRibbonBase
             // Replaces the warehouse passed to the constructor with the first warehouse of the
             // branch lSuc. The constructor value stays only when
             // that branch has no warehouses. Convert.ToByte throws OverflowException above 255.
-            lMVR = Convert.ToByte(AlmacenesXSucursal[0].AlmacenID);
+            lAlm = Convert.ToByte(AlmacenesXSucursal[0].AlmacenID);
         }
     }
     public void AddInventory()
     {
-        // Uses lMVR as LoadInventory last set it, so a new inventory goes to the branch's first
+        // Uses lAlm as LoadInventory last set it, so a new inventory goes to the branch's first
         // warehouse.
-        InventoryEditor form = new InventoryEditor(new ENTGetInventarioAll_Result { SucursalID = lSuc, AlmacenID = lMVR, FechaInventario = System.DateTime.Today, ProcesoInventarioID = "1" });
+        InventoryEditor form = new InventoryEditor(new ENTGetInventarioAll_Result { SucursalID = lSuc, AlmacenID = lAlm, FechaInventario = System.DateTime.Today, ProcesoInventarioID = "1" });
         DialogResult d = DialogHelper.ShowFlyoutDialog(this, form);
         if (d == System.Windows.Forms.DialogResult.OK)
         {
