@@ -751,7 +751,7 @@ public sealed partial class MainForm : XtraMainBase
         // The form gets the current ConfiguracionRibbon reference. A later CrearItemsRibbon
         // assigns a new list that this form will not see, and before the first build the field may
         // be null.
-        ni frm = new ni(ConfiguracionRibbon);
+        RolePermissionsForm frm = new RolePermissionsForm(ConfiguracionRibbon);
         CargarFormularioMenu(CNEnumeraciones.enTypeOpenForm.enMDI, frm, null, barButtonItem37);
     }
 

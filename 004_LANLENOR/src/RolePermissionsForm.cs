@@ -18,7 +18,7 @@ using LANLENOR;
 /// Permisos de cada rol sobre las opciones del menú principal: a la izquierda los roles, a la
 /// derecha las opciones (ConfiguracionRibbon de MainForm) con el acceso del rol elegido.
 /// </summary>
-public sealed class ni : XtraFormRibbonBase
+public sealed class RolePermissionsForm : XtraFormRibbonBase
 {
     #region Components
 
@@ -42,7 +42,7 @@ public sealed class ni : XtraFormRibbonBase
 
     #region Constructor and Destructor
 
-    public ni(List<RibbonEstructura> listEstructura)
+    public RolePermissionsForm(List<RibbonEstructura> listEstructura)
     {
         InitializeComponent();
         this.mlListaEstructura = listEstructura;
@@ -188,13 +188,13 @@ public sealed class ni : XtraFormRibbonBase
         this.pnlPermisos.Size = new System.Drawing.Size(750, 542);
         this.pnlPermisos.TabIndex = 2;
         // 
-        // ni
+        // RolePermissionsForm
         // 
         this.ClientSize = new System.Drawing.Size(1000, 700);
         this.Controls.Add(this.pnlPermisos);
         this.Controls.Add(this.gcRoles);
         this.Controls.Add(this.ribbonControl);
-        this.Name = "ni";
+        this.Name = "RolePermissionsForm";
         this.Ribbon = this.ribbonControl;
         this.Text = "Permisos por rol";
         ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
