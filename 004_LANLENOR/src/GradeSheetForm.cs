@@ -130,7 +130,7 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 
     void btnBuscar_Click(object sender, ItemClickEventArgs e)
     {
-        AnDialog planeva = new AnDialog(this, CNEnumeraciones.enNotasOAsistencias.Notas);
+        GroupCoursesDialog planeva = new GroupCoursesDialog(this, CNEnumeraciones.enNotasOAsistencias.Notas);
         if (planeva.ShowDialog() == DialogResult.OK)
         {
             if (planeva.PlanItems.Count > 0)

@@ -160,8 +160,8 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void ShowAnDialog(object sender, ItemClickEventArgs e)
 	{
-		AnDialog anDialog = new AnDialog(enNotasOAsistencias.fpr);
-		anDialog.ShowDialog();
+		GroupCoursesDialog groupCoursesDialog = new GroupCoursesDialog(enNotasOAsistencias.fpr);
+		groupCoursesDialog.ShowDialog();
 	}
 
 	/// <summary>
@@ -328,8 +328,8 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenYeForm(object sender, ItemClickEventArgs e)
 	{
-		YeForm yeForm = new YeForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, yeForm, null, barButtonItem149);
+		DebtPivotForm debtPivotForm = new DebtPivotForm();
+		CargarFormularioMenu(enTypeOpenForm.enMDI, debtPivotForm, null, barButtonItem149);
 	}
 
 	private void OpenEkForm(object sender, ItemClickEventArgs e)
@@ -358,8 +358,8 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenAacForm(object sender, ItemClickEventArgs e)
 	{
-		AacForm aacForm = new AacForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, aacForm, null, barButtonItem149);
+		WarehouseListForm warehouseListForm = new WarehouseListForm();
+		CargarFormularioMenu(enTypeOpenForm.enMDI, warehouseListForm, null, barButtonItem149);
 	}
 
 	/// <summary>
@@ -500,8 +500,8 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenXaForm(object sender, ItemClickEventArgs e)
 	{
-		XaForm xaForm = new XaForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, xaForm, barButtonItem184);
+		PaymentMethodStructureForm paymentMethodStructureForm = new PaymentMethodStructureForm();
+		CargarFormularioMenu(enTypeOpenForm.enMDI, paymentMethodStructureForm, barButtonItem184);
 	}
 
 	private void OpenIuForm(object sender, ItemClickEventArgs e)
@@ -545,8 +545,8 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenHkForm(object sender, ItemClickEventArgs e)
 	{
-		HkForm hkForm = new HkForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, hkForm, barButtonItem192);
+		DailyJournalForm dailyJournalForm = new DailyJournalForm();
+		CargarFormularioMenu(enTypeOpenForm.enMDI, dailyJournalForm, barButtonItem192);
 	}
 
 	/// <summary>
@@ -593,14 +593,14 @@ public sealed partial class MainForm : XtraMainBase
 
 	private void OpenLqForm(object sender, ItemClickEventArgs e)
 	{
-		LqForm lqForm = new LqForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, lqForm, barButtonItem189);
+		PurchaseLedgerForm purchaseLedgerForm = new PurchaseLedgerForm();
+		CargarFormularioMenu(enTypeOpenForm.enMDI, purchaseLedgerForm, barButtonItem189);
 	}
 
 	private void OpenPzForm(object sender, ItemClickEventArgs e)
 	{
-		PzForm pzForm = new PzForm();
-		CargarFormularioMenu(enTypeOpenForm.enMDI, pzForm, barButtonItem189);
+		GeneralLedgerForm generalLedgerForm = new GeneralLedgerForm();
+		CargarFormularioMenu(enTypeOpenForm.enMDI, generalLedgerForm, barButtonItem189);
 	}
 
 	private void OpenLxForm(object sender, ItemClickEventArgs e)

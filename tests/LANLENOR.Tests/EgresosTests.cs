@@ -498,7 +498,7 @@ namespace LANLENOR.Tests
             mlIngreso(sesion, tipoDoc, "6", 200m, pensiones, fecha);
             var cnReportes = new CNReportes(sesion);
 
-            // The whole journal, as PzForm passes it: with the closing row of the sale, which has no account code.
+            // The whole journal, as GeneralLedgerForm passes it: with the closing row of the sale, which has no account code.
             List<ENTLibroDiario> diario = cnReportes.mpObtenerDatosLibroDiario("Venta", fecha, fecha);
             Assert.Contains(diario, x => x.RegAsientoFinal && x.CodCuenta == null);
 

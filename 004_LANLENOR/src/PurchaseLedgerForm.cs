@@ -13,13 +13,13 @@ using AppEnt;
 using DevExpress.XtraBars;
 using DevExpress.XtraSplashScreen;
 
-public sealed partial class LqForm : XtraFormRibbonInit
+public sealed partial class PurchaseLedgerForm : XtraFormRibbonInit
 {
     #region Campos
     private IWorkbook workbook;
     #endregion
     #region Constructor
-    public LqForm()
+    public PurchaseLedgerForm()
     {
         InitializeComponent();
     }

@@ -1,4 +1,4 @@
-partial class LqForm
+partial class PurchaseLedgerForm
 {
     private System.ComponentModel.IContainer components;
     private System.Windows.Forms.BindingSource bindingSource;
@@ -36,7 +36,7 @@ partial class LqForm
 
     private void InitializeComponent()
     {
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LqForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PurchaseLedgerForm));
         this.bindingSource = new System.Windows.Forms.BindingSource();
         this.splitterControl = new DevExpress.XtraEditors.SplitterControl();
         this.tabPane = new DevExpress.XtraBars.Navigation.TabPane();
@@ -402,7 +402,7 @@ partial class LqForm
         this.ucVisorReportes.Size = new System.Drawing.Size(892, 554);
         this.ucVisorReportes.TabIndex = 415;
         // 
-        // LqForm
+        // PurchaseLedgerForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.ClientSize = new System.Drawing.Size(1267, 736);
@@ -410,7 +410,7 @@ partial class LqForm
         this.Controls.Add(this.splitterControl);
         this.Controls.Add(this.tabPane);
         this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.IconOptions.Icon")));
-        this.Name = "LqForm";
+        this.Name = "PurchaseLedgerForm";
         this.Ribbon = null;
         this.Text = "";
         this.Controls.SetChildIndex(this.ribbon, 0);

@@ -1,7 +1,7 @@
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 
-partial class XaForm
+partial class PaymentMethodStructureForm
 {
 	private System.ComponentModel.IContainer components;
 	private DevExpress.XtraBars.BarButtonItem buttonNuevo;
@@ -32,7 +32,7 @@ partial class XaForm
 	private void InitializeComponent()
 	{
 		this.components = new System.ComponentModel.Container();
-		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(XaForm));
+		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PaymentMethodStructureForm));
 		this.pageGroupMantenimiento = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
 		this.buttonNuevo = new DevExpress.XtraBars.BarButtonItem();
 		this.gridControl = new DevExpress.XtraGrid.GridControl();
@@ -314,7 +314,7 @@ partial class XaForm
 		this.barDockControl4.Manager = this.mgBarManager;
 		this.barDockControl4.Size = new System.Drawing.Size(0, 679);
 		// 
-		// XaForm
+		// PaymentMethodStructureForm
 		// 
 		this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -19,9 +19,9 @@ using AppRep;
 using AppEnt;
 using RCZAWizard;
 
-public sealed partial class XaForm : AppBase.XtraFormRibbonInit
+public sealed partial class PaymentMethodStructureForm : AppBase.XtraFormRibbonInit
 {
-	public XaForm()
+	public PaymentMethodStructureForm()
 	{
 		//Inicializar los Componentes de la Interfaz
 		InitializeComponent();

@@ -18,14 +18,14 @@ using RCZAWizard;
 using System.Diagnostics;
 
 
-#region ***** Class YeForm *****
+#region ***** Class DebtPivotForm *****
 
 /// <summary>
 /// Debt screen built on one pivot grid. Every view rebuilds the grid's fields from scratch and
 /// rebinds it to ListDeudasAcademicasCalendario, so no area, filter or width setting carries over
 /// when the user switches views.
 /// </summary>
-public sealed class YeForm : AppBase.XtraFormRibbonBase
+public sealed class DebtPivotForm : AppBase.XtraFormRibbonBase
 {
     #region Controles
     private System.ComponentModel.IContainer components;
@@ -99,7 +99,7 @@ public sealed class YeForm : AppBase.XtraFormRibbonBase
     #endregion
 
     #region Constructor
-    public YeForm()
+    public DebtPivotForm()
     {
         InitializeComponent();
     }
@@ -551,7 +551,7 @@ public sealed class YeForm : AppBase.XtraFormRibbonBase
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(YeForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DebtPivotForm));
         this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.ribbonControl1 = new DevExpress.XtraBars.Ribbon.RibbonControl();
@@ -1093,14 +1093,14 @@ public sealed class YeForm : AppBase.XtraFormRibbonBase
         this.fieldNombreEtapaAcademica.FieldName = "NombreEtapaAcademica";
         this.fieldNombreEtapaAcademica.Name = "fieldNombreEtapaAcademica";
         // 
-        // YeForm
+        // DebtPivotForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.ClientSize = new System.Drawing.Size(1205, 729);
         this.Controls.Add(this.splitContainerControl1);
         this.Controls.Add(this.ribbonControl1);
         this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.IconOptions.Icon")));
-        this.Name = "YeForm";
+        this.Name = "DebtPivotForm";
         this.Ribbon = this.ribbonControl1;
         this.Text = "Gestionar Deuda";
         ((System.ComponentModel.ISupportInitialize)(this.ribbonControl1)).EndInit();

@@ -17,9 +17,9 @@ using DevExpress.XtraSplashScreen;
 /// Report screen. The side panel picks account, year, month, branch and level. The viewer shows the
 /// ledger, and the text button writes the income export.
 /// </summary>
-public sealed class PzForm : AppBase.XtraFormRibbonInit
+public sealed class GeneralLedgerForm : AppBase.XtraFormRibbonInit
 {
-    public PzForm()
+    public GeneralLedgerForm()
     {
         InitializeComponent();
     }
@@ -257,7 +257,7 @@ public sealed class PzForm : AppBase.XtraFormRibbonInit
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PzForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GeneralLedgerForm));
         this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
         this.splitterControl1 = new DevExpress.XtraEditors.SplitterControl();
         this.tabPane1 = new DevExpress.XtraBars.Navigation.TabPane();
@@ -697,7 +697,7 @@ public sealed class PzForm : AppBase.XtraFormRibbonInit
         this.reportViewer1.Size = new System.Drawing.Size(892, 554);
         this.reportViewer1.TabIndex = 415;
         //
-        // PzForm
+        // GeneralLedgerForm
         //
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.ClientSize = new System.Drawing.Size(1267, 736);

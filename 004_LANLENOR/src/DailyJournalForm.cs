@@ -23,7 +23,7 @@ using AppRep;
 /// Accounting report screen. It previews the daily journal for a date range and exports one
 /// pipe-delimited line per income document to a temp text file, which is then opened.
 /// </summary>
-public sealed class HkForm : XtraFormRibbonInit
+public sealed class DailyJournalForm : XtraFormRibbonInit
 {
     IWorkbook workbook;
 
@@ -63,7 +63,7 @@ public sealed class HkForm : XtraFormRibbonInit
 
 
 
-    public HkForm()
+    public DailyJournalForm()
     {
         InitializeComponent();
     }
@@ -302,7 +302,7 @@ public sealed class HkForm : XtraFormRibbonInit
 
     private void InitializeComponent() {
         this.components = new System.ComponentModel.Container();
-        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(HkForm));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DailyJournalForm));
         this.bsRepMatriculadosXGrupo = new System.Windows.Forms.BindingSource(this.components);
         this.splitterSitioCampos = new DevExpress.XtraEditors.SplitterControl();
         this.tabPanePos = new DevExpress.XtraBars.Navigation.TabPane();
@@ -704,7 +704,7 @@ public sealed class HkForm : XtraFormRibbonInit
         this.lbTdoc.TabIndex = 477;
         this.lbTdoc.Text = "Tipo Documento";
         // 
-        // HkForm
+        // DailyJournalForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         this.ClientSize = new System.Drawing.Size(1267, 736);
@@ -712,7 +712,7 @@ public sealed class HkForm : XtraFormRibbonInit
         this.Controls.Add(this.splitterSitioCampos);
         this.Controls.Add(this.tabPanePos);
         this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("IconOptions.Icon")));
-        this.Name = "HkForm";
+        this.Name = "DailyJournalForm";
         this.Ribbon = null;
         this.Text = "Docentes";
         this.Controls.SetChildIndex(this.ribbon, 0);

@@ -13,7 +13,7 @@ using DevExpress.XtraEditors;
 /// for attendance it also returns the group's attendance records. Opened modally by
 /// MainForm.ShowAnDialog and by GradeSheetForm, whose subject tabs it builds on accept.
 /// </summary>
-public sealed class AnDialog : XtraFormSimpleBase
+public sealed class GroupCoursesDialog : XtraFormSimpleBase
 {
     #region Variables
 
@@ -31,12 +31,12 @@ public sealed class AnDialog : XtraFormSimpleBase
 
     #region Constructor
 
-    public AnDialog(CNEnumeraciones.enNotasOAsistencias pNotasOAsistencias)
+    public GroupCoursesDialog(CNEnumeraciones.enNotasOAsistencias pNotasOAsistencias)
         : this(null, pNotasOAsistencias)
     {
     }
 
-    public AnDialog(Form pFormularioPadre, CNEnumeraciones.enNotasOAsistencias pNotasOAsistencias)
+    public GroupCoursesDialog(Form pFormularioPadre, CNEnumeraciones.enNotasOAsistencias pNotasOAsistencias)
     {
         InitializeComponent();
         _FormularioPadre = pFormularioPadre;
@@ -154,7 +154,7 @@ public sealed class AnDialog : XtraFormSimpleBase
         this.btnCancelar.Text = "Cancelar";
         this.btnCancelar.Click += new EventHandler(this.btnCancelar_Click);
         // 
-        // AnDialog
+        // GroupCoursesDialog
         // 
         this.AcceptButton = this.btnAceptar;
         this.CancelButton = this.btnCancelar;
@@ -165,7 +165,7 @@ public sealed class AnDialog : XtraFormSimpleBase
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.MaximizeBox = false;
         this.MinimizeBox = false;
-        this.Name = "AnDialog";
+        this.Name = "GroupCoursesDialog";
         this.StartPosition = FormStartPosition.CenterParent;
         this.ResumeLayout(false);
     }

@@ -17,7 +17,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
-public sealed class AacForm : XtraFormRibbonBase
+public sealed class WarehouseListForm : XtraFormRibbonBase
 {
 	private System.ComponentModel.IContainer components = null;
 
@@ -72,7 +72,7 @@ public sealed class AacForm : XtraFormRibbonBase
 	private BarButtonItem btnExpandir = null;
 
 	private BarButtonItem btnColapsar = null;
-	public AacForm()
+	public WarehouseListForm()
 	{
 		this.InitializeComponent();
 	}
@@ -150,7 +150,7 @@ public sealed class AacForm : XtraFormRibbonBase
 	private void InitializeComponent()
 	{
 		this.components = new System.ComponentModel.Container();
-		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AacForm));
+		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WarehouseListForm));
 		EditorButtonImageOptions editorButtonImageOptions = new EditorButtonImageOptions();
 		SerializableAppearanceObject serializableAppearanceObject = new SerializableAppearanceObject();
 		SerializableAppearanceObject serializableAppearanceObject2 = new SerializableAppearanceObject();
