@@ -33,9 +33,9 @@ public sealed class DateRangeDialog : AppBase.XtraUserControlBase {
         return dtFin;
     }
 
-    public void SetEndDate(DateTime dtInicio)
+    public void SetEndDate(DateTime dtFinal)
     {
-        dtFin = dtInicio;
+        dtFin = dtFinal;
     }
 
     public override void mvLoad()
