@@ -69,7 +69,7 @@ namespace AppNeg
 
             // Zero and empty-string arguments are passed to this procedure so that only the
             // teacher id and the date range narrow the result.
-            List<uspGetHorarioAcademico_Result> cxListHorarioAcademico = dbEntities.uspGetHorarioAcademico((short)0, 0, docenteID.ToString(), fechaIni, fechaFin, string.Empty, appSession.CodEmpresa).ToList();
+            List<uspGetHorarioAcademico_Result> cxListHorarioAcademico = dbEntities.uspGetHorarioAcademico(0, 0, docenteID.ToString(), fechaIni, fechaFin, string.Empty, appSession.CodEmpresa).ToList();
 
             string strNombreEtapa;
             if (cxListHorarioAcademico.Count > 0)
@@ -235,7 +235,7 @@ namespace AppNeg
             }
             else
             {
-                List<uspGetHorarioAcademico_Result> dr = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)).uspGetHorarioAcademico((short)0, 0, docenteID.ToString(), fecha, fecha, string.Empty, appSession.CodEmpresa).ToList();
+                List<uspGetHorarioAcademico_Result> dr = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)).uspGetHorarioAcademico(0, 0, docenteID.ToString(), fecha, fecha, string.Empty, appSession.CodEmpresa).ToList();
                 if (dr.Count > 0)
                 {
 
@@ -774,7 +774,7 @@ namespace AppNeg
             {
                 int intAgendaDetalleDiaID = 0;
 
-                intAgendaDetalleDiaID = Convert.ToInt32(new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)).uspAgendaDetalleDiaInsert(_C.AgendaDetalleID, null, null, null, _C.PlanEstudiosDetalleID, _C.PeriodoID, _C.SemanaID, null, _C.SesionID, _C.AulaID, _C.DocenteID, (short)_C.MateriaID, _C.TemaID, Convert.ToDateTime(_C.Fecha), _C.HoraInicio, _C.HoraFin, appSession.CodEmpresa, appSession.SucursalID, appSession.UsuarioID).SingleOrDefault());
+                intAgendaDetalleDiaID = Convert.ToInt32(new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)).uspAgendaDetalleDiaInsert(_C.AgendaDetalleID, null, null, null, _C.PlanEstudiosDetalleID, _C.PeriodoID, _C.SemanaID, null, _C.SesionID, _C.AulaID, _C.DocenteID, _C.MateriaID, _C.TemaID, Convert.ToDateTime(_C.Fecha), _C.HoraInicio, _C.HoraFin, appSession.CodEmpresa, appSession.SucursalID, appSession.UsuarioID).SingleOrDefault());
 
                 // The caller's object is updated in place with the new id and then returned.
                 _C.AgendaDetalleDiaID = intAgendaDetalleDiaID;

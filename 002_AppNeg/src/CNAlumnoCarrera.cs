@@ -313,10 +313,10 @@ namespace AppNeg
                         alumnoCarrera.NroTotalCreditos,alumnoCarrera.NroTotalModulos,alumnoCarrera.ModalidadServicioID,alumnoCarrera.TipoSustentacionID,alumnoCarrera.NivelFormativoID,
                         alumnoCarrera.ModalidadSustentacionID,alumnoCarrera.FechaTitulacion,alumnoCarrera.UbigeoInstitucion,alumnoCarrera.DireccionInstitucion,alumnoCarrera.DocumentoAReemplazar,
                         alumnoCarrera.Idioma,alumnoCarrera.EstadoID,Convert.ToString(alumnoCarrera.Promocion), Convert.ToString(alumnoCarrera.NombreProyecto),
-                        (alumnoCarrera.Comentario ?? String.Empty).Trim().ToUpper(),alumnoCarrera.Concluido,alumnoCarrera.TituladoSiNo,this.appSession.UsuarioID, (Int16)this.appSession.SucursalID,this.appSession.CodEmpresa);
+                        (alumnoCarrera.Comentario ?? String.Empty).Trim().ToUpper(),alumnoCarrera.Concluido,alumnoCarrera.TituladoSiNo,this.appSession.UsuarioID, this.appSession.SucursalID,this.appSession.CodEmpresa);
                     // The group code is written in a separate procedure after the program data,
                     // inside the same transaction.
-                    dbContext.uspAlumnoCarreraUpdateCodigoGrupo(alumnoCarrera.AlumnoID, alumnoCarrera.CarreraID, alumnoCarrera.CodigoGrupo, (Int16)this.appSession.SucursalID, this.appSession.CodEmpresa);
+                    dbContext.uspAlumnoCarreraUpdateCodigoGrupo(alumnoCarrera.AlumnoID, alumnoCarrera.CarreraID, alumnoCarrera.CodigoGrupo, this.appSession.SucursalID, this.appSession.CodEmpresa);
                     scope.Complete();
                     dbContext.Dispose();
                 }
@@ -345,8 +345,8 @@ namespace AppNeg
                         alumno.NroTotalCreditos, alumno.NroTotalModulos, alumno.ModalidadServicioID, alumno.TipoSustentacionID, alumno.NivelFormativoID,
                         alumno.ModalidadSustentacionID, alumno.FechaTitulacion, alumno.UbigeoInstitucion, alumno.DireccionInstitucion, alumno.DocumentoAReemplazar,
                         alumno.Idioma, alumno.EstadoID, Convert.ToString(alumno.Promocion), Convert.ToString(alumno.NombreProyecto),
-                        (alumno.Comentario ?? String.Empty).Trim().ToUpper(), alumno.Concluido, alumno.TituladoSiNo, this.appSession.UsuarioID, (Int16)this.appSession.SucursalID, this.appSession.CodEmpresa);
-                        dbContext.uspAlumnoCarreraUpdateCodigoGrupo(alumno.AlumnoID, alumno.CarreraID, alumno.CodigoGrupo, (Int16)this.appSession.SucursalID, this.appSession.CodEmpresa);
+                        (alumno.Comentario ?? String.Empty).Trim().ToUpper(), alumno.Concluido, alumno.TituladoSiNo, this.appSession.UsuarioID, this.appSession.SucursalID, this.appSession.CodEmpresa);
+                        dbContext.uspAlumnoCarreraUpdateCodigoGrupo(alumno.AlumnoID, alumno.CarreraID, alumno.CodigoGrupo, this.appSession.SucursalID, this.appSession.CodEmpresa);
                     }
                     
                     scope.Complete();
@@ -363,7 +363,7 @@ namespace AppNeg
                 // This runs without a transaction scope, because it makes a single procedure call
                 // that updates only the group code.
                 BDSIAEntities dbContext = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
-                dbContext.uspAlumnoCarreraUpdateCodigoGrupo(_AlumnoCarrera.AlumnoID, _AlumnoCarrera.CarreraID , _AlumnoCarrera.CodigoGrupo, (Int16)this.appSession.SucursalID, this.appSession.CodEmpresa);
+                dbContext.uspAlumnoCarreraUpdateCodigoGrupo(_AlumnoCarrera.AlumnoID, _AlumnoCarrera.CarreraID , _AlumnoCarrera.CodigoGrupo, this.appSession.SucursalID, this.appSession.CodEmpresa);
                 dbContext.Dispose();               
 
                 return true;

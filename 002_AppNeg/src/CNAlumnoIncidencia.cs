@@ -56,7 +56,7 @@ namespace AppNeg
         public List<ENTGetAlumnoIncidencia_Result> mpObtenerIncidenciaXGrupo(PlanBasicoAux _PlanAux)
         {
             BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
-            List<ENTGetAlumnoIncidencia_Result> ListaAlumnoIncidencia = db.uspGetAlumnoIncidencia(0, null, null, _PlanAux.PeriodoID, (short)_PlanAux.SemestreID, _PlanAux.CarreraID, _PlanAux.MateriaID, _PlanAux.TurnoID, _PlanAux.SeccionID, appSession.CodEmpresa).ToList().Adapt<List<ENTGetAlumnoIncidencia_Result>>();
+            List<ENTGetAlumnoIncidencia_Result> ListaAlumnoIncidencia = db.uspGetAlumnoIncidencia(0, null, null, _PlanAux.PeriodoID, _PlanAux.SemestreID, _PlanAux.CarreraID, _PlanAux.MateriaID, _PlanAux.TurnoID, _PlanAux.SeccionID, appSession.CodEmpresa).ToList().Adapt<List<ENTGetAlumnoIncidencia_Result>>();
 
             ListaAlumnoIncidencia = ListaAlumnoIncidencia.Where(Item => Item.Activo == true).ToList();
 

@@ -36,7 +36,7 @@ namespace AppNeg
             BDSIAEntities oBDSIAEntities = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             // The stored procedure receives the MD5 hash of the enum's integer value as text, not
             // the value itself; 0 and the company code are passed unchanged.
-            List<ENTGetTipoModBibliotecaXTipo_Result> oTMBBEnt = (List<ENTGetTipoModBibliotecaXTipo_Result>)oBDSIAEntities.uspGetTipoModBibliotecaXTipo(CNCtrlPrivados.GetMd5Hash(((int)CNEnumeraciones.enTiposModBiblioteca.enAutores).ToString()),0, appSession.CodEmpresa).ToList().Adapt<List<ENTGetTipoModBibliotecaXTipo_Result>>();
+            List<ENTGetTipoModBibliotecaXTipo_Result> oTMBBEnt = oBDSIAEntities.uspGetTipoModBibliotecaXTipo(CNCtrlPrivados.GetMd5Hash(((int)CNEnumeraciones.enTiposModBiblioteca.enAutores).ToString()),0, appSession.CodEmpresa).ToList().Adapt<List<ENTGetTipoModBibliotecaXTipo_Result>>();
             oBDSIAEntities.Dispose();
             return oTMBBEnt;
         }
@@ -45,7 +45,7 @@ namespace AppNeg
         {
             BDSIAEntities oBDSIAEntities = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             // Same query as the author list, with the publisher type hashed instead.
-            List<ENTGetTipoModBibliotecaXTipo_Result> oTMBBEnt = (List<ENTGetTipoModBibliotecaXTipo_Result>)oBDSIAEntities.uspGetTipoModBibliotecaXTipo(CNCtrlPrivados.GetMd5Hash(((int)CNEnumeraciones.enTiposModBiblioteca.enEditorial).ToString()), 0, appSession.CodEmpresa).ToList().Adapt<List<ENTGetTipoModBibliotecaXTipo_Result>>();
+            List<ENTGetTipoModBibliotecaXTipo_Result> oTMBBEnt = oBDSIAEntities.uspGetTipoModBibliotecaXTipo(CNCtrlPrivados.GetMd5Hash(((int)CNEnumeraciones.enTiposModBiblioteca.enEditorial).ToString()), 0, appSession.CodEmpresa).ToList().Adapt<List<ENTGetTipoModBibliotecaXTipo_Result>>();
             oBDSIAEntities.Dispose();
             return oTMBBEnt;
         }
@@ -55,7 +55,7 @@ namespace AppNeg
             BDSIAEntities oBDSIAEntities = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             // Same query again with the location type hashed; the three list methods differ only
             // in this enum member.
-            List<ENTGetTipoModBibliotecaXTipo_Result> oTMBBEnt = (List<ENTGetTipoModBibliotecaXTipo_Result>)oBDSIAEntities.uspGetTipoModBibliotecaXTipo(CNCtrlPrivados.GetMd5Hash(((int)CNEnumeraciones.enTiposModBiblioteca.enUbicacion).ToString()), 0, appSession.CodEmpresa).ToList().Adapt<List<ENTGetTipoModBibliotecaXTipo_Result>>();
+            List<ENTGetTipoModBibliotecaXTipo_Result> oTMBBEnt = oBDSIAEntities.uspGetTipoModBibliotecaXTipo(CNCtrlPrivados.GetMd5Hash(((int)CNEnumeraciones.enTiposModBiblioteca.enUbicacion).ToString()), 0, appSession.CodEmpresa).ToList().Adapt<List<ENTGetTipoModBibliotecaXTipo_Result>>();
             oBDSIAEntities.Dispose();
             return oTMBBEnt;
         }

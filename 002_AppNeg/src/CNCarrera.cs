@@ -85,7 +85,7 @@ namespace AppNeg
         {
             // CarreraID 0 is passed here to get all programmes, filtered by branch in the same way
             // as mpObtenerCarrerasXIDBD.
-            List<ENTGetCarrera_Result> _Lista = mpObtenerCarrerasXIDBD((short)0);
+            List<ENTGetCarrera_Result> _Lista = mpObtenerCarrerasXIDBD(0);
             List<ENTCarrera> _Carreras = new List<ENTCarrera>();
             for (int i = 0; i < _Lista.Count; i++)
             {

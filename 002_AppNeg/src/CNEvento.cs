@@ -56,7 +56,7 @@ namespace AppNeg
                                                   .Adapt<List<ENTGetEventosAll_Result>>();
             foreach (var item in _Datos)
             {
-                foreach (var archivo in _DatosArchivo.Where(x => x.TablaID == (int)CNEnumeraciones.enTiposContenido.EVENTO).ToList())
+                foreach (var archivo in _DatosArchivo.Where(x => x.TablaID == CNEnumeraciones.enTiposContenido.EVENTO).ToList())
                 {
                     item.RecursoID = archivo.RecursoID;
                     item.PresentoVoucher = true;

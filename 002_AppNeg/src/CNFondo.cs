@@ -86,7 +86,7 @@ namespace AppNeg
                 _return.Add(_CuentaBanco);
             }
 
-            _return = _return.Where(o => o.EstadoID == (short)CNEnumeraciones.enEstadoActivo.Activo).ToList();
+            _return = _return.Where(o => o.EstadoID == CNEnumeraciones.enEstadoActivo.Activo).ToList();
 
 
             return _return;

@@ -1050,7 +1050,7 @@ namespace AppNeg
                 // Use reflection to get property names, to create table, Only first time, others will follow 
                 if (oProps == null)
                 {
-                    oProps = ((Type)rec.GetType()).GetProperties();
+                    oProps = rec.GetType().GetProperties();
                     foreach (PropertyInfo pi in oProps)
                     {
                         Type colType = pi.PropertyType;
@@ -1088,7 +1088,7 @@ namespace AppNeg
             {   // Use reflection to get property names, to create table, Only first time, others will follow 
                 if (oProps == null)
                 {
-                    oProps = ((Type)rec.GetType()).GetProperties();
+                    oProps = rec.GetType().GetProperties();
                     foreach (PropertyInfo pi in oProps)
                     {
                         campos.Add(pi.Name);

@@ -695,7 +695,7 @@ namespace AppNeg
                                         ENTAlumnoHistorico _AlumnoHistoricoAgregado2 = new ENTAlumnoHistorico();
 
                                         _AlumnoHistoricoAgregado2.PeriodoID = _PeriodoID;
-                                        _AlumnoHistoricoAgregado2.MatriculaID = (int)item6.MatriculaID;
+                                        _AlumnoHistoricoAgregado2.MatriculaID = item6.MatriculaID;
                                         _AlumnoHistoricoAgregado2.CondicionMatriculaID = item6.CondicionID;
                                         _AlumnoHistoricoAgregado2.EstadoMatriculaID = Convert.ToString(item6.EstadoID);
                                         _AlumnoHistoricoAgregado2.SemestreID = Convert.ToByte(item3.SemestreID);
@@ -718,7 +718,7 @@ namespace AppNeg
                                         ENTAlumnoHistorico _AlumnoHistoricoAgregado2 = new ENTAlumnoHistorico();
 
                                         _AlumnoHistoricoAgregado2.PeriodoID = _PeriodoID;
-                                        _AlumnoHistoricoAgregado2.MatriculaID = (int)item6.MatriculaID;
+                                        _AlumnoHistoricoAgregado2.MatriculaID = item6.MatriculaID;
                                         _AlumnoHistoricoAgregado2.CondicionMatriculaID = item6.CondicionID;
                                         _AlumnoHistoricoAgregado2.EstadoMatriculaID = Convert.ToString(item6.EstadoID);
                                         _AlumnoHistoricoAgregado2.SemestreID = Convert.ToByte(item3.SemestreID);
@@ -1074,7 +1074,7 @@ namespace AppNeg
                                         ENTAlumnoHistorico _AlumnoHistoricoAgregado2 = new ENTAlumnoHistorico();
 
                                         _AlumnoHistoricoAgregado2.PeriodoID = _PeriodoID;
-                                        _AlumnoHistoricoAgregado2.MatriculaID = (int)item6.MatriculaID;
+                                        _AlumnoHistoricoAgregado2.MatriculaID = item6.MatriculaID;
                                         _AlumnoHistoricoAgregado2.CondicionMatriculaID = item6.CondicionID;
                                         _AlumnoHistoricoAgregado2.EstadoMatriculaID = Convert.ToString(item6.EstadoID);
                                         _AlumnoHistoricoAgregado2.SemestreID = Convert.ToByte(item3.SemestreID);
@@ -1097,7 +1097,7 @@ namespace AppNeg
                                         ENTAlumnoHistorico _AlumnoHistoricoAgregado2 = new ENTAlumnoHistorico();
 
                                         _AlumnoHistoricoAgregado2.PeriodoID = _PeriodoID;
-                                        _AlumnoHistoricoAgregado2.MatriculaID = (int)item6.MatriculaID;
+                                        _AlumnoHistoricoAgregado2.MatriculaID = item6.MatriculaID;
                                         _AlumnoHistoricoAgregado2.CondicionMatriculaID = item6.CondicionID;
                                         _AlumnoHistoricoAgregado2.EstadoMatriculaID = Convert.ToString(item6.EstadoID);
                                         _AlumnoHistoricoAgregado2.SemestreID = Convert.ToByte(item3.SemestreID);

@@ -222,13 +222,13 @@ namespace AppNeg
             if (tipoUsuario == CNEnumeraciones._TipoAlumno)
             {
                 CNAlumno cnAlumno = new CNAlumno(appSession);
-                var getAlumno = (ENTAlumno)cnAlumno.mpObtenerAlumnoPorID(personaID);
+                var getAlumno = cnAlumno.mpObtenerAlumnoPorID(personaID);
                 _passwordActual = getAlumno.Password;
             }
             else
             {
                 CNPersonal cnPersonal = new CNPersonal(appSession);
-                var getPersonal = (ENTPersonal)cnPersonal.mpObtenerPersonalPorID(personaID);
+                var getPersonal = cnPersonal.mpObtenerPersonalPorID(personaID);
                 _passwordActual = getPersonal.Password;
             }
 

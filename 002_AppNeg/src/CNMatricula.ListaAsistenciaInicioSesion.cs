@@ -52,7 +52,7 @@ namespace AppNeg
                 // CNCarrera
                 CNCarrera obCNCarrera = new CNCarrera(this.appSession);
                 var entCarrera = obCNCarrera.mpObtenerCarrerasXIDBD(Convert.ToInt16(carreraID));
-                if (entCarrera.Count > 0 && ((AppEnt.uspGetCarrera)(entCarrera[0])).TipoCarreraID == CNConstantes.TipoCarreraVirtualID)
+                if (entCarrera.Count > 0 && entCarrera[0].TipoCarreraID == CNConstantes.TipoCarreraVirtualID)
                 {
                     // CNAgenda
                     CNAgenda obCNAgenda = new CNAgenda(appSession);
@@ -264,7 +264,7 @@ namespace AppNeg
                     if (obCNAsistencias.mpGrabarDatosAsistenciaEnWeb2022(entRegistroAsistenciaCab, entRegistroAsistenciaDetalle, docenteID, horarioAcademicoID))
                     {
                         List<uspGetRegistroAsistencias_Result> entAlumnosConAsistenciasAdd = new List<uspGetRegistroAsistencias_Result>(db.uspGetRegistroAsistencias(Convert.ToInt16(periodoID), Convert.ToByte(semestreID), Convert.ToInt16(carreraID), Convert.ToInt16(materiaID), Convert.ToByte(turnoID),
-                                                                                                        Convert.ToString(seccionID).Trim(), 0, (byte)0, fechaSesion, CNConstantes.RCadenaEstadoMatriculaRegular, this.appSession.CodEmpresa));
+                                                                                                        Convert.ToString(seccionID).Trim(), 0, 0, fechaSesion, CNConstantes.RCadenaEstadoMatriculaRegular, this.appSession.CodEmpresa));
 
                         foreach (var item in entAsistenciasAlumnos)
                         {

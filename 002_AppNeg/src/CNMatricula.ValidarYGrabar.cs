@@ -15,7 +15,7 @@ namespace AppNeg
         {
             // Keeps one row per programme for the given term, namely the first row met for each
             // CarreraID, ordered by CarreraID. An empty or non-matching list gives an empty list.
-            return (List<ENTGetMatriculasAlumno_Result>)_ListaMatriculas.Where(mm =>
+            return _ListaMatriculas.Where(mm =>
                       mm.PeriodoID == _PeriodoID).GroupBy(mm => mm.CarreraID).Select(
                       mm => mm.First()).OrderBy(mm => mm.CarreraID).ToList();
         }
@@ -25,7 +25,7 @@ namespace AppNeg
         /// </summary>
         public List<ENTGetMatriculasAlumno_Result> mpCargarSemestresSegunPeriodoCarrera(List<ENTGetMatriculasAlumno_Result> _ListaMatriculas, Int16 _PeriodoID, Int16 _CarreraID)
         {
-            return (List<ENTGetMatriculasAlumno_Result>)_ListaMatriculas.Where(mm =>
+            return _ListaMatriculas.Where(mm =>
                    mm.PeriodoID == _PeriodoID && mm.CarreraID == _CarreraID).GroupBy(mm => mm.SemestreID).Select(
                    mm => mm.First()).OrderBy(e=>e.SemestreID).ToList();
         }
@@ -35,7 +35,7 @@ namespace AppNeg
         /// </summary>
         public List<ENTGetMatriculasAlumno_Result> mpCargarMateriasSegunPeriodoCarreraSemestre(List<ENTGetMatriculasAlumno_Result> _ListaMatriculas, Int16 _PeriodoID, Int16 _CarreraID, byte semestreID)
         {
-            return (List<ENTGetMatriculasAlumno_Result>)_ListaMatriculas.Where(mm =>
+            return _ListaMatriculas.Where(mm =>
                    mm.PeriodoID == _PeriodoID && mm.CarreraID == _CarreraID && mm.SemestreID == semestreID).GroupBy(mm => mm.MateriaID).Select(
                    mm => mm.First()).OrderBy(e=>e.NombreMateria).ToList();
         }
@@ -45,7 +45,7 @@ namespace AppNeg
         /// </summary>
         public List<ENTGetMatriculasAlumno_Result> mpCargarTurnosSegunPeriodoCarreraSemestre(List<ENTGetMatriculasAlumno_Result> _ListaMatriculas, Int16 _PeriodoID, Int16 _CarreraID, byte _SemestreID)
         {
-            return (List<ENTGetMatriculasAlumno_Result>)_ListaMatriculas.Where(mm =>
+            return _ListaMatriculas.Where(mm =>
                    mm.PeriodoID == _PeriodoID && mm.CarreraID == _CarreraID && mm.SemestreID == _SemestreID).GroupBy(mm => mm.TurnoID).Select(
                    mm => mm.First()).OrderBy(e=>e.TurnoID).ToList();
         }
@@ -55,7 +55,7 @@ namespace AppNeg
         /// </summary>
         public List<ENTGetMatriculasAlumno_Result> mpCargarSeccionSegunPeriodoCarreraSemestreTurno(List<ENTGetMatriculasAlumno_Result> _ListaMatriculas, Int16 _PeriodoID, Int16 _CarreraID, byte _SemestreID, byte _TurnoID)
         {
-            return (List<ENTGetMatriculasAlumno_Result>)_ListaMatriculas.Where(mm =>
+            return _ListaMatriculas.Where(mm =>
                    mm.PeriodoID == _PeriodoID && mm.CarreraID == _CarreraID && mm.SemestreID == _SemestreID && mm.TurnoID == _TurnoID).GroupBy(mm => mm.SeccionID).Select(
                    mm => mm.First()).OrderBy(mm => mm.SeccionID).ToList();
         }
@@ -64,7 +64,7 @@ namespace AppNeg
         {
             // Groups by section and career group code together. The same section used by two
             // groups appears twice, and the result is ordered by section name rather than ID.
-            return (List<ENTGetMatriculasAlumno_Result>)_ListaMatriculas.Where(mm =>
+            return _ListaMatriculas.Where(mm =>
                    mm.PeriodoID == _PeriodoID && mm.CarreraID == _CarreraID && mm.SemestreID == _SemestreID && mm.TurnoID == _TurnoID).GroupBy(mm => new { mm.SeccionID, mm.CodigoGrupoCarrera }).Select(
                    mm => mm.First()).OrderBy(mm => mm.NombreSeccion).ToList();
         }
@@ -267,7 +267,7 @@ namespace AppNeg
                         _MatriculaIDResultado = Convert.ToInt32(
                             _EntityModel.uspMatriculaInsert(_Matricula.TipoMatriculaID, _Matricula.AlumnoID, _Matricula.PeriodoID, _Matricula.CarreraID,
                                                   _Matricula.SemestreID, _Matricula.TurnoID, _Matricula.SeccionID, _CodigoGrupoCarrera, _Matricula.FechaMatricula,
-                                                  _Matricula.CondicionID, _Matricula.PlanEstudiosID, (int)_Matricula.PensunID, _Matricula.Observaciones, appSession.UsuarioID, 
+                                                  _Matricula.CondicionID, _Matricula.PlanEstudiosID, _Matricula.PensunID, _Matricula.Observaciones, appSession.UsuarioID, 
                                                         _Matricula.SucursalID, appSession.CodEmpresa, _Matricula.ModoEstudioID).SingleOrDefault());
                        
                         // Each subject row uses the enrolment's SucursalID rather than a branch of

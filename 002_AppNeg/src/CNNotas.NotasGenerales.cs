@@ -155,15 +155,15 @@ namespace AppNeg
                 foreach (var item in coflistalumnos)
                 {
                     ENTGetNotasAlumnosGen_Result objAlummos = new ENTGetNotasAlumnosGen_Result();
-                    objAlummos.AlumnoID = ((AppEnt.uspGetListaAlumnos)item).AlumnoID;
-                    objAlummos.NombresAlumno = ((AppEnt.uspGetListaAlumnos)item).NombresAlumno;
-                    objAlummos.MatriculaID = ((AppEnt.uspGetListaAlumnos)item).MatriculaID;
-                    objAlummos.NroDocumento = ((AppEnt.uspGetListaAlumnos)item).NroDocumento;
-                    objAlummos.DescripcionCondicionMatricula = ((AppEnt.uspGetListaAlumnos)item).DescripcionCondicionMatricula;
-                    objAlummos.DescripcionEstadoMatricula = ((AppEnt.uspGetListaAlumnos)item).DescripcionEstadoMatricula;
-                    objAlummos.EstadoMatriculaID = ((AppEnt.uspGetListaAlumnos)item).EstadoMatriculaID;
-                    objAlummos.EstadoMateriaID = ((AppEnt.uspGetListaAlumnos)item).EstadoMateriaID;
-                    objAlummos.Sexo = Convert.ToString(((AppEnt.uspGetListaAlumnos)item).Sexo);
+                    objAlummos.AlumnoID = item.AlumnoID;
+                    objAlummos.NombresAlumno = item.NombresAlumno;
+                    objAlummos.MatriculaID = item.MatriculaID;
+                    objAlummos.NroDocumento = item.NroDocumento;
+                    objAlummos.DescripcionCondicionMatricula = item.DescripcionCondicionMatricula;
+                    objAlummos.DescripcionEstadoMatricula = item.DescripcionEstadoMatricula;
+                    objAlummos.EstadoMatriculaID = item.EstadoMatriculaID;
+                    objAlummos.EstadoMateriaID = item.EstadoMateriaID;
+                    objAlummos.Sexo = Convert.ToString(item.Sexo);
                     cofAlumnos.Add(objAlummos);
                 }
                 // Stepping i back after a removal re-checks the element that moved into the freed
@@ -186,9 +186,9 @@ namespace AppNeg
                 {
                     foreach (var item2 in cofNotasAlumnos.Where(c => c.MatriculaID == item.MatriculaID).OrderBy(z => z.OrdenID))
                     {
-                        item2.EstadoMateriaID = ((AppEnt.uspGetMatriculasAlumno)item).EstadoMateriaID;
-                        item2.MatriculaID = ((AppEnt.uspGetMatriculasAlumno)item).MatriculaID;
-                        item2.EstadoMatriculaID = ((AppEnt.uspGetMatriculasAlumno)item).EstadoID;
+                        item2.EstadoMateriaID = item.EstadoMateriaID;
+                        item2.MatriculaID = item.MatriculaID;
+                        item2.EstadoMatriculaID = item.EstadoID;
                     }
                 }
 

@@ -85,7 +85,7 @@ namespace AppNeg
             List<ENTUnidadCriterioNotaTipoCriterio> objListaUnidadesCriterios = objCNCriterioNota.mpObtenerUnidadCriterioNota();
             BDSIAEntities dc = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             List<ENTGetUnidadesCriterios_Result> arrUnidad = Mapster.TypeAdapter.Adapt<List<ENTGetUnidadesCriterios_Result>>(dc.uspGetUnidadesCriterios(periodoID, semestreID, carreraID,
-                materiaID, turnoID, seccionID, (byte?)unidadID, appSession.CodEmpresa).ToList());
+                materiaID, turnoID, seccionID, unidadID, appSession.CodEmpresa).ToList());
             foreach (ENTGetUnidadesCriterios_Result item in arrUnidad)
             {
                 List<ENTUnidadCriterioNotaTipoCriterio> derived = objListaUnidadesCriterios.Where(x => x.UnidadCriterioID == item.UnidadCriterioID).ToList<ENTUnidadCriterioNotaTipoCriterio>();

@@ -471,7 +471,7 @@ namespace AppNeg
                                                                             _lyRegistroDetalle.AlumnoID,
                                                                             _lyRegistroDetalle.Nota,
                                                                             appSession.UsuarioID,
-                                                                            (short?)appSession.SucursalID,
+                                                                            appSession.SucursalID,
                                                                             appSession.CodEmpresa);
                     }
                       
@@ -801,7 +801,7 @@ namespace AppNeg
                                                                                 _lyRegistroDetalle.Nota,
                                                                                 null,
                                                                                 appSession.UsuarioID,
-                                                                                (short?)appSession.SucursalID,
+                                                                                appSession.SucursalID,
                                                                                 appSession.CodEmpresa);
                         }
                     }
@@ -839,7 +839,7 @@ namespace AppNeg
                         BDSIAEntities _lyBDSIAEntities = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
 
                         _lyBDSIAEntities.uspRegistroNotaSubsaIngresoInsert(item.TipoID, item.PeriodoID, item.DocenteID, item.SemestreID, item.CarreraID, item.MateriaID, item.TurnoID,
-                            item.SeccionID, item.UnidadID, item.AlumnoID, item.IngresoID, item.NroActa, appSession.UsuarioID, (short?)appSession.SucursalID, appSession.CodEmpresa);
+                            item.SeccionID, item.UnidadID, item.AlumnoID, item.IngresoID, item.NroActa, appSession.UsuarioID, appSession.SucursalID, appSession.CodEmpresa);
 
                         _lyTransactionScope.Complete();
                         _lyBDSIAEntities.Dispose();
@@ -918,7 +918,7 @@ namespace AppNeg
                                                             item.FechaNota,
                                                             item.Observaciones,
                                                             appSession.UsuarioID,
-                                                            (short?)appSession.SucursalID, appSession.CodEmpresa);
+                                                            appSession.SucursalID, appSession.CodEmpresa);
                     }
                     foreach (ENTRegistroNotaConvalidacion item in gFilasDetaNotaModificadasConvalidacion)
                     {

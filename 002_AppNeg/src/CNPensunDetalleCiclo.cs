@@ -65,7 +65,7 @@ namespace AppNeg
                     }
                     else
                     {
-                        _db.uspPensunDetalleCicloUpdate((int)_NombreModulo.PensunDetalleCicloID, _NombreModulo.Titulo, _NombreModulo.NroResolucion, appSession.UsuarioID, appSession.CodEmpresa);
+                        _db.uspPensunDetalleCicloUpdate(_NombreModulo.PensunDetalleCicloID, _NombreModulo.Titulo, _NombreModulo.NroResolucion, appSession.UsuarioID, appSession.CodEmpresa);
                     }
                 }
                 else

@@ -506,7 +506,7 @@ namespace AppNeg
                         // matches, the empty catch skips the closed-period check and validation
                         // goes on.
                         var cosnulta = (from P in contextoDatos.Periodo
-                                        where (int)P.PeriodoID == (int)objPlanEstudios.PeriodoID
+                                        where P.PeriodoID == objPlanEstudios.PeriodoID
                                         select P).SingleOrDefault();
                         if (cosnulta != null)
                         {
@@ -674,7 +674,7 @@ namespace AppNeg
                             {
                                 // Regular plan details start with no teacher and no state. Credits
                                 // are converted to byte.
-                                contextoDatos.uspPlanEstudiosDetalleInsert(planEstudiosID, detalle.MateriaID, null, null, null, null, null, null, null, (byte?)Convert.ToByte(detalle.Creditos), null, null, null, null, appSession.UsuarioID,
+                                contextoDatos.uspPlanEstudiosDetalleInsert(planEstudiosID, detalle.MateriaID, null, null, null, null, null, null, null, Convert.ToByte(detalle.Creditos), null, null, null, null, appSession.UsuarioID,
                                                 obj.SucursalID, appSession.CodEmpresa);
                             }
                         }
@@ -751,7 +751,7 @@ namespace AppNeg
                 var contextoDatos = new AppDat.BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
 
                 contextoDatos.uspPlanEstudiosDetalleInsert(_PlanEstudiosIDCabecera, _MateriaID, _DocenteID, null, null, null,
-                    null, null, null, (byte?)_CreditosMateria, "A", null, null, null, appSession.UsuarioID, appSession.SucursalID,
+                    null, null, null, _CreditosMateria, "A", null, null, null, appSession.UsuarioID, appSession.SucursalID,
                     appSession.CodEmpresa);
                 ((IDisposable)contextoDatos).Dispose();
                 return true;

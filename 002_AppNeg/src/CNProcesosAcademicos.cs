@@ -164,7 +164,7 @@ namespace AppNeg
             }
             else
             {
-                _PlanEstudiosSemestre = _CNPlanEstudios.mpObtenerDetallePlanEstudiosTodosCampos(_PeriodoID, _SemestreID, _CarreraID, 0, (byte)CNEnumeraciones.enModulo.Todas, string.Empty);
+                _PlanEstudiosSemestre = _CNPlanEstudios.mpObtenerDetallePlanEstudiosTodosCampos(_PeriodoID, _SemestreID, _CarreraID, 0, CNEnumeraciones.enModulo.Todas, string.Empty);
             }
 
             //obtener lista de materias sin repetidas
@@ -195,7 +195,7 @@ namespace AppNeg
                 // OrdenRegistro stays 0 when the subject is missing from the current curriculum.
                 if (_MalCurExiste.Count > 0)
                 {
-                    reg.OrdenRegistro = (int)_MalCurExiste[0].Orden;
+                    reg.OrdenRegistro = _MalCurExiste[0].Orden;
                 }
 
 

@@ -347,15 +347,15 @@ namespace AppNeg
                     {
                          obeTotalIngreso = cnCaja.mpObtenerSaldosIngresosEgresos(_CajaID, CNTablas.TTIngreso, Convert.ToDateTime(_Fecha),
                                                                               Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoID]).Trim(),
-                                                                              Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim(), Convert.ToChar(lsMedioPago[posicionTPCaja].CampoID));
+                                                                              Convert.ToString(CNLogin.pMedioMovimiento[posicionMEP].MedioPagoID).Trim(), Convert.ToChar(lsMedioPago[posicionTPCaja].CampoID));
                          obeTotalEgreso = cnCaja.mpObtenerSaldosIngresosEgresos(_CajaID, CNTablas.TTEgreso, Convert.ToDateTime(_Fecha),
                                                                               Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoID]).Trim(),
-                                                                              Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim(), Convert.ToChar(lsMedioPago[posicionTPCaja].CampoID));
+                                                                              Convert.ToString(CNLogin.pMedioMovimiento[posicionMEP].MedioPagoID).Trim(), Convert.ToChar(lsMedioPago[posicionTPCaja].CampoID));
                         obeCierreCajaTotalEstructura = new ENTGetCierreCajaTotalEstructuraResult();
                         obeCierreCajaTotalEstructura.DescriTipoFondo = Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoDescripcion]);
-                        obeCierreCajaTotalEstructura.DescriMedioPago = ((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).Descripcion;
+                        obeCierreCajaTotalEstructura.DescriMedioPago = CNLogin.pMedioMovimiento[posicionMEP].Descripcion;
                         obeCierreCajaTotalEstructura.DescriMoneda = lsMedioPago[posicionTPCaja].Descripcion;
-                        obeCierreCajaTotalEstructura.AfectaBanco = Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).AfectaBanco);
+                        obeCierreCajaTotalEstructura.AfectaBanco = Convert.ToString(CNLogin.pMedioMovimiento[posicionMEP].AfectaBanco);
                         // lsDatosCaja does not change inside the loops, so the first pass fixes
                         // primeraCaja for every later row.
                         if(lsDatosCaja.Count >0)
@@ -365,11 +365,11 @@ namespace AppNeg
                         // the same fund, medium and currency.
                         if (primeraCaja == true)
                             compraSaldoInicial = Convert.ToDecimal(cnCaja.mpObtenerSaldosIniciales(_SucursalID, _CajaID, Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoID])
-                                                                                          , Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim()
+                                                                                          , Convert.ToString(CNLogin.pMedioMovimiento[posicionMEP].MedioPagoID).Trim()
                                                                                           , Convert.ToChar(lsMedioPago[posicionTPCaja].CampoID), _Fecha));
                         else
                             compraSaldoInicial = Convert.ToDecimal(cnCaja.mlObtenerDatosMonetarios(lsDatosCaja, Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoID]),
-                                                                                                  Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim(),
+                                                                                                  Convert.ToString(CNLogin.pMedioMovimiento[posicionMEP].MedioPagoID).Trim(),
                                                                                                   Convert.ToString(lsMedioPago[posicionTPCaja].CampoID)).SaldoInicial);
 
                         obeCierreCajaTotalEstructura.SaldoInicial = compraSaldoInicial;
@@ -382,7 +382,7 @@ namespace AppNeg
                         // fund, medium and currency.
                         obeSaldoIngresoEgreso =
                             lsDatosCaja.Where(pCajas => pCajas.TipoFondoID == Convert.ToString(dtTiposCajaXUsuario.Rows[reg][CNTablaCampos.TipoFondoID])
-                                                           && pCajas.MedioPagoID.ToString() == Convert.ToString(((MedioPago)CNLogin.pMedioMovimiento[posicionMEP]).MedioPagoID).Trim()
+                                                           && pCajas.MedioPagoID.ToString() == Convert.ToString(CNLogin.pMedioMovimiento[posicionMEP].MedioPagoID).Trim()
                                                            && pCajas.MonedaID == Convert.ToString(lsMedioPago[posicionTPCaja].CampoID)).SingleOrDefault();
                         // Without saved data for this combination, the delivered amount, the
                         // balance and the comments keep their defaults.

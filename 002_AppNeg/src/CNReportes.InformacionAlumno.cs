@@ -423,7 +423,7 @@ namespace AppNeg
                 // note has already been zeroed, and it becomes "-0", which parses to zero. A
                 // credit note whose amount is already negative would give a "--" string, and
                 // Convert.ToDecimal throws a FormatException on it.
-                if (item.TipoDocumentoID == (Int16)CNEnumeraciones.enTipoDocumentoElectronico.Notacreditoelectronica)
+                if (item.TipoDocumentoID == CNEnumeraciones.enTipoDocumentoElectronico.Notacreditoelectronica)
                 {
                     item.MontoTotal = Convert.ToDecimal("-" + item.MontoTotal.ToString());
                     item.MontoCobrado = Convert.ToDecimal("-" + item.MontoCobrado.ToString());

@@ -135,7 +135,7 @@ namespace AppNeg
                 var _LstPlanEstudios = cnplanestudios.mpObtenerDetallePlanEstudiosTodosCampos(_PeriodoID,
                                                                                                 _SemestreID,
                                                                                                 _CarreraID,
-                                                                                                (Byte)0,
+                                                                                                0,
                                                                                                 _TurnoID,
                                                                                                 _SeccionID);
                 var _LstPensunDetalleCicloAll = cnpensundetalleciclo.mpObtenerNombreEtapaAll();

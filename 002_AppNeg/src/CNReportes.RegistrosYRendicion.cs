@@ -132,9 +132,9 @@ namespace AppNeg
 																									.ToList().Adapt<List<ENTGetRendicion_Result>>();
 			foreach (var item in lstRendicion)
 			{
-				// Cantidad is cast to Decimal so the product is computed in decimal arithmetic.
+				// Cantidad and MonACobrarPrecio are both decimal, so the product is computed in decimal arithmetic.
 				// Any Importe that came back from the stored procedure is overwritten.
-				item.Importe = ((Decimal)item.Cantidad) * item.MonACobrarPrecio;
+				item.Importe = item.Cantidad * item.MonACobrarPrecio;
 			}
 
 			db.Dispose();

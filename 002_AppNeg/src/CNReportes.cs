@@ -118,11 +118,11 @@ namespace AppNeg
                 var carrera = _ListaCarreras.Where(s => Convert.ToInt16(s.CarreraID) == Convert.ToInt16(i.CarreraID))
                                                 .SingleOrDefault();
                 _Item.NombreCarrera = carrera.NombreCarrera;
-                _Item.CodigoAlumno = (string)i.CodigoAlumno;
-                _Item.NombresAlumno = (string)i.NombresCompletosAlumno;
-                _Item.EstadoIDMateria = (string)i.EstadoMateriaID;
+                _Item.CodigoAlumno = i.CodigoAlumno;
+                _Item.NombresAlumno = i.NombresCompletosAlumno;
+                _Item.EstadoIDMateria = i.EstadoMateriaID;
                 _Item.EstadoIDMatricula = Convert.ToString(i.EstadoMatriculaID);
-                _Item.SeccionID = (string)i.SeccionID;
+                _Item.SeccionID = i.SeccionID;
                 // Every MateriaID in the attendance rows must exist in the full subject list,
                 // otherwise dMateria is null and reading NombreMateria throws.
                 ENTMateria dMateria = listaMaterias.Where(s => s.MateriaID == Convert.ToInt16(i.MateriaID)).SingleOrDefault();

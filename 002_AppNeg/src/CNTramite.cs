@@ -345,7 +345,7 @@ namespace AppNeg
                 var fechaServidor = Convert.ToDateTime(Context.uspGetFechaServidor().SingleOrDefault());
                 // Single throws if the request does not exist for this company. Nothing is written
                 // in that case.
-                var model = Context.Tramite.Where(x => x.EmpresaID == appSession.CodEmpresa && x.TramiteID == (int)_Tramite.TramiteID).Single();
+                var model = Context.Tramite.Where(x => x.EmpresaID == appSession.CodEmpresa && x.TramiteID == _Tramite.TramiteID).Single();
                 model.EstadoTramiteID = CNEnumeraciones.enEstadoTramite.enCerrado;
                 model.AprobadoDenegado = CNEnumeraciones.enEstadoTramite.enAprobado;
                 model.FechaConclusion = fechaServidor;
@@ -378,7 +378,7 @@ namespace AppNeg
                 // The server date is read but not used by this update, which changes only
                 // MotivoID.
                 var fechaServidor = Convert.ToDateTime(Context.uspGetFechaServidor().SingleOrDefault());
-                var model = Context.Tramite.Where(x => x.EmpresaID == appSession.CodEmpresa && x.TramiteID == (int)tramite.TramiteID).Single();
+                var model = Context.Tramite.Where(x => x.EmpresaID == appSession.CodEmpresa && x.TramiteID == tramite.TramiteID).Single();
                 model.MotivoID = tramite.MotivoID;
                 Context.SaveChanges();
                 Context.Dispose();
@@ -638,7 +638,7 @@ namespace AppNeg
                     List<TramitePlanPago> list = new List<TramitePlanPago>();
                     using (BDSIAEntities db = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
                     {
-                        list = db.TramitePlanPago.Where(x => x.EmpresaID == appSession.CodEmpresa && x.TramiteID == (int?)_TramiteID).ToList();
+                        list = db.TramitePlanPago.Where(x => x.EmpresaID == appSession.CodEmpresa && x.TramiteID == _TramiteID).ToList();
                         // A request may generate its plan only once. Any existing TramitePlanPago
                         // row for this request blocks the save before anything is written.
                         if (list.Count > 0)
@@ -938,7 +938,7 @@ namespace AppNeg
 
                                     // An exemption passes null amount, balance and date and month
                                     // 0, leaving only the state and motive to change.
-                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, null, null, null, (byte)0, item.EstadoPlanPagoID, "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
+                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, null, null, null, 0, item.EstadoPlanPagoID, "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
                                 }
                             }
                             break;
@@ -952,7 +952,7 @@ namespace AppNeg
                                 {
                                     Context.uspTramitePlanPagoInsert(0, item.PlanPagoID, item.TramiteID, null, null, null, null, null, null, item.MontoOriginal, null, item.MontoNuevo, item.FechaAnterior, item.FechaNueva, appSession.UsuarioID, appSession.SucursalID, appSession.CodEmpresa);
 
-                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, null, null, null, (byte)0, item.EstadoPlanPagoID, "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
+                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, null, null, null, 0, item.EstadoPlanPagoID, "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
                                 }
                             }
                             break;
@@ -965,7 +965,7 @@ namespace AppNeg
 
                                     // Half and quarter scholarships pass MontoNuevo as both amount
                                     // and balance. The date stays null and the month stays 0.
-                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.MontoNuevo, null, (byte)0, item.EstadoPlanPagoID, "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
+                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.MontoNuevo, null, 0, item.EstadoPlanPagoID, "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
                                 }
                             }
                             break;
@@ -976,7 +976,7 @@ namespace AppNeg
                                 {
                                     Context.uspTramitePlanPagoInsert(0, item.PlanPagoID, item.TramiteID, null, null, null, null, null, null, item.MontoOriginal, null, item.MontoNuevo, item.FechaAnterior, item.FechaNueva, appSession.UsuarioID, appSession.SucursalID, appSession.CodEmpresa);
 
-                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.MontoNuevo, null, (byte)0, item.EstadoPlanPagoID, "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
+                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.MontoNuevo, null, 0, item.EstadoPlanPagoID, "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
                                 }
                             }
                             break;
@@ -990,7 +990,7 @@ namespace AppNeg
                                     // own TramiteID.
                                     Context.uspTramitePlanPagoInsert(_PlanBasicoTurnoSeccionAux.MatriculaID, item.PlanPagoID, _TramiteID, null, null, null, null, null, null, item.MontoOriginal, null, item.MontoNuevo, null, null, appSession.UsuarioID, appSession.SucursalID, appSession.CodEmpresa);
 
-                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.SaldoNuevo, null, (byte)0, "", "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
+                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.SaldoNuevo, null, 0, "", "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
                                 }
                             }
                             break;
@@ -1001,7 +1001,7 @@ namespace AppNeg
                                 {
                                     Context.uspTramitePlanPagoInsert(_PlanBasicoTurnoSeccionAux.MatriculaID, item.PlanPagoID, _TramiteID, null, null, null, null, null, null, item.MontoOriginal, null, item.MontoNuevo, null, null, appSession.UsuarioID, appSession.SucursalID, appSession.CodEmpresa);
 
-                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.SaldoNuevo, null, (byte)0, "", "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
+                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.SaldoNuevo, null, 0, "", "", _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
                                 }
                             }
                             break;
@@ -1017,7 +1017,7 @@ namespace AppNeg
 
                                     // Re-entered instalments pass the Actualizado and Generado
                                     // states.
-                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.SaldoNuevo, null, (byte)0, CNEnumeraciones.enEstadoPlanPago.enActualizado, CNEnumeraciones.enEstadoPlanPago.enGenerado, _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
+                                    Context.uspPlanPagoAlumnoMontoFechaUpdate(item.PlanPagoID, item.MontoNuevo, item.SaldoNuevo, null, 0, CNEnumeraciones.enEstadoPlanPago.enActualizado, CNEnumeraciones.enEstadoPlanPago.enGenerado, _MotivoID, appSession.UsuarioID, appSession.CodEmpresa);
                                 }
                             }
                             // New instalments for the re-entry are inserted after the existing
@@ -1388,7 +1388,7 @@ namespace AppNeg
                     BDSIAEntities Context = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
                     // Single throws unless exactly one applicant row matches company, applicant
                     // and admission. That exception lands in the catch.
-                    var model = Context.AdmisionPostulante.Where(x => x.EmpresaID == appSession.CodEmpresa && x.PostulanteID == (int?)dato.PostulanteID && x.AdmisionID == (int?)dato.AdmisionID).Single();
+                    var model = Context.AdmisionPostulante.Where(x => x.EmpresaID == appSession.CodEmpresa && x.PostulanteID == dato.PostulanteID && x.AdmisionID == dato.AdmisionID).Single();
                     model.EstadoID = CNEnumeraciones.enEstadoPostulante.enRetirado;
                     model.MotivoRetiroID = dato.MotivoRetiroID;
                     // The applicant change is saved before the approval call, and both sit in the

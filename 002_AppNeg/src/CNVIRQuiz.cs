@@ -39,7 +39,7 @@ namespace AppNeg
         {
             var Objbase = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             List<ENTGetQuiz_Result> Lclen = TypeAdapter.Adapt<List<ENTGetQuiz_Result>>(Objbase.uspGetQuiz(CuestionarioID,
-                leccionID, periodoID, carreraID, (Int16)semestreID, materiaID, turnoID, seccionID, appSession.CodEmpresa).ToList());
+                leccionID, periodoID, carreraID, semestreID, materiaID, turnoID, seccionID, appSession.CodEmpresa).ToList());
             Objbase.Dispose();
             return Lclen;
         }
@@ -64,7 +64,7 @@ namespace AppNeg
 
             var Objbase = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
             List<ENTGetQuiz_Result> Lclen = TypeAdapter.Adapt<List<ENTGetQuiz_Result>>(Objbase.uspGetQuiz(CuestionarioID,
-                  leccionID, periodoID, carreraID, (Int16)semestreID, materiaID, turnoID, seccionID, appSession.CodEmpresa).ToList())
+                  leccionID, periodoID, carreraID, semestreID, materiaID, turnoID, seccionID, appSession.CodEmpresa).ToList())
                 .Where(x => x.VisibleDocente == true).ToList();
             Objbase.Dispose();
             return Lclen;
@@ -111,7 +111,7 @@ namespace AppNeg
                     row.TotalPuntajeQuiz = iPuntajeQuiz;
                     var oPreguntaIDPregunta = Lisen.Where(x => x.QuizPreguntaID == row.QuizPreguntaID).SingleOrDefault();
 
-                    ((uspGetQuizPreguntaRespuesta)row).UrlImagenQuizPregunta = Convert.ToString(((uspGetQuizPreguntaRespuesta)row).UrlImagenQuizPregunta == null ? string.Empty : ((uspGetQuizPreguntaRespuesta)row).UrlImagenQuizPregunta);
+                    row.UrlImagenQuizPregunta = Convert.ToString(row.UrlImagenQuizPregunta == null ? string.Empty : row.UrlImagenQuizPregunta);
                 }
                 Objbase.Dispose();
                 return LstPreguntaRespuesta;
@@ -154,7 +154,7 @@ namespace AppNeg
                     row.TotalPuntajeQuiz = iPuntajeQuiz;
                     var oPreguntaIDPregunta = Lisen.Where(x => x.QuizPreguntaID == row.QuizPreguntaID).SingleOrDefault();
 
-                    ((uspGetQuizPreguntaRespuesta)row).UrlImagenQuizPregunta = Convert.ToString(((uspGetQuizPreguntaRespuesta)row).UrlImagenQuizPregunta == null ? string.Empty : ((uspGetQuizPreguntaRespuesta)row).UrlImagenQuizPregunta);
+                    row.UrlImagenQuizPregunta = Convert.ToString(row.UrlImagenQuizPregunta == null ? string.Empty : row.UrlImagenQuizPregunta);
                 }
 
                 Objbase.Dispose();
@@ -224,7 +224,7 @@ namespace AppNeg
                 // Only the id is concatenated into the SQL; it is an integer, so the text holds
                 // digits and an optional minus sign. This clears the image path to an empty string
                 // rather than null.
-                Objbase.uspEsquemaTablaSQL("UPDATE QuizPregunta SET UrlImagen = '' WHERE QuizPreguntaID = " + ((QuizPregunta)pregunta).QuizPreguntaID.ToString());
+                Objbase.uspEsquemaTablaSQL("UPDATE QuizPregunta SET UrlImagen = '' WHERE QuizPreguntaID = " + pregunta.QuizPreguntaID.ToString());
                 Objbase.Dispose();
 
                 appResult.StatusCode = AppResult.enStatusCode.Success;
@@ -412,7 +412,7 @@ namespace AppNeg
             {
                 // Only attempts in state T02 move to T01; any other state returns the result
                 // unchanged, with whatever status it already held.
-                if (((uspGetQuizAlumno)QuizAlumno).EstadoIDQuizAlumno == "T02")
+                if (QuizAlumno.EstadoIDQuizAlumno == "T02")
                 {
                     // La tarea está terminada
                     ///cambio al estado de tarea para corrección
@@ -420,7 +420,7 @@ namespace AppNeg
                     // The update is limited to the session's organisation as well as the attempt
                     // id.
                     Objbase.uspEsquemaTablaSQL("Update QuizAlumno SET EstadoIDQuizAlumno = 'T01' WHERE ORGA_ID = '" + appSession.CodEmpresa
-                + "' AND [QuizAlumnoId] = " + ((uspGetQuizAlumno)QuizAlumno).QuizAlumnoID.ToString() + "; ");
+                + "' AND [QuizAlumnoId] = " + QuizAlumno.QuizAlumnoID.ToString() + "; ");
                     Objbase.Dispose();
                     appResult.StatusCode = AppResult.enStatusCode.Success;
                 }
@@ -441,18 +441,18 @@ namespace AppNeg
         {
             // Grading likewise applies only to attempts in T02, moving them to T03 and saving the
             // teacher's note.
-            if (((uspGetQuizAlumno)quizAlumno).EstadoIDQuizAlumno == "T02")
+            if (quizAlumno.EstadoIDQuizAlumno == "T02")
             {
                 using (BDSIAEntities Objbase = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa)))
                 {
 
                     // La tarea está terminada
                     ///cambio al estado de tarea para corrección
-                    string observacion = (((uspGetQuizAlumno)quizAlumno).ObservacionDocente ?? string.Empty).Replace("'", "''");
+                    string observacion = (quizAlumno.ObservacionDocente ?? string.Empty).Replace("'", "''");
                     // Single quotes in the note are doubled before concatenation so the text stays
                     // inside one SQL string literal; a null note is stored as an empty string.
                     Objbase.uspEsquemaTablaSQL("UPDATE QuizAlumno SET ObservacionDocente = '" + observacion + "',"
-                    + "EstadoIDQuizAlumno = 'T03' WHERE [QuizAlumnoID] = " + ((uspGetQuizAlumno)quizAlumno).QuizAlumnoID.ToString());
+                    + "EstadoIDQuizAlumno = 'T03' WHERE [QuizAlumnoID] = " + quizAlumno.QuizAlumnoID.ToString());
                 }
                 appResult.StatusCode = AppResult.enStatusCode.Success;
             }
@@ -503,7 +503,7 @@ namespace AppNeg
             }
 
             // An end equal to the start is rejected as well; the end must be strictly later.
-            if (((Quiz)Cuestionario).FechaHoraFin <= ((Quiz)Cuestionario).FechaHoraInicio)
+            if (Cuestionario.FechaHoraFin <= Cuestionario.FechaHoraInicio)
             {
                 appSession.ErrorMsg.Add("La Fecha Fin siempre debe ser mayor que la Fecha Inicio");
             }
@@ -553,32 +553,32 @@ namespace AppNeg
                     var Objbase = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
                     // A QuizID of zero means a new quiz; the id returned by the insert is written
                     // back to the object so a later save on the same object becomes an update.
-                    if (((Quiz)cuestionario).QuizID == 0)
+                    if (cuestionario.QuizID == 0)
                     {
                         // SemestreID and TurnoID are cast to Byte, so values above 255 would throw
                         // an overflow only in a checked context and otherwise wrap.
-                        var resultado = Convert.ToInt32(Objbase.uspQuizInsert(((Quiz)cuestionario).LeccionID,
-                   cuestionario.DesarrolloID, cuestionario.TipoQuizID, cuestionario.PeriodoID, cuestionario.CarreraID, (Byte)cuestionario.SemestreID,
-                   cuestionario.MateriaID, (Byte)cuestionario.TurnoID, cuestionario.SeccionID, cuestionario.UnidadID,
+                        var resultado = Convert.ToInt32(Objbase.uspQuizInsert(cuestionario.LeccionID,
+                   cuestionario.DesarrolloID, cuestionario.TipoQuizID, cuestionario.PeriodoID, cuestionario.CarreraID, cuestionario.SemestreID,
+                   cuestionario.MateriaID, cuestionario.TurnoID, cuestionario.SeccionID, cuestionario.UnidadID,
                    cuestionario.TipoCriterioID, cuestionario.DescripcionCriterio,
-                   ((Quiz)cuestionario).Instrucciones, cuestionario.DescripcionCriterio, ((Quiz)cuestionario).Calificable, ((Quiz)cuestionario).FechaHoraInicio,
-                   ((Quiz)cuestionario).FechaHoraFin, ((Quiz)cuestionario).IntentosDisponibles,
+                   cuestionario.Instrucciones, cuestionario.DescripcionCriterio, cuestionario.Calificable, cuestionario.FechaHoraInicio,
+                   cuestionario.FechaHoraFin, cuestionario.IntentosDisponibles,
                         appSession.UsuarioID, appSession.UsuarioID, appSession.CodEmpresa).SingleOrDefault());
-                        ((Quiz)cuestionario).QuizID = resultado;
+                        cuestionario.QuizID = resultado;
 
                     }
                     else
                     {
                         //Modificar
-                        Objbase.uspQuizUpdate(((Quiz)cuestionario).QuizID,
-                            cuestionario.DesarrolloID, cuestionario.PeriodoID, cuestionario.CarreraID, (Byte)cuestionario.SemestreID,
-                   cuestionario.MateriaID, (Byte)cuestionario.TurnoID, cuestionario.SeccionID, cuestionario.UnidadID,
-                   cuestionario.TipoCriterioID, ((Quiz)cuestionario).CriterioID, cuestionario.DescripcionCriterio,
-                   ((Quiz)cuestionario).Instrucciones, ((Quiz)cuestionario).RegistroNotasID, cuestionario.DescripcionCriterio, ((Quiz)cuestionario).Calificable, ((Quiz)cuestionario).FechaHoraInicio,
-                   ((Quiz)cuestionario).FechaHoraFin, ((Quiz)cuestionario).IntentosDisponibles,
+                        Objbase.uspQuizUpdate(cuestionario.QuizID,
+                            cuestionario.DesarrolloID, cuestionario.PeriodoID, cuestionario.CarreraID, cuestionario.SemestreID,
+                   cuestionario.MateriaID, cuestionario.TurnoID, cuestionario.SeccionID, cuestionario.UnidadID,
+                   cuestionario.TipoCriterioID, cuestionario.CriterioID, cuestionario.DescripcionCriterio,
+                   cuestionario.Instrucciones, cuestionario.RegistroNotasID, cuestionario.DescripcionCriterio, cuestionario.Calificable, cuestionario.FechaHoraInicio,
+                   cuestionario.FechaHoraFin, cuestionario.IntentosDisponibles,
                         appSession.UsuarioID, appSession.UsuarioID, appSession.CodEmpresa);
                     }
-                    appResult.IDResult = ((Quiz)cuestionario).QuizID;
+                    appResult.IDResult = cuestionario.QuizID;
                     appResult.StatusCode = AppResult.enStatusCode.Success;
                     return appResult;
                 }
@@ -632,7 +632,7 @@ namespace AppNeg
                 foreach (ENTQuizRespuesta item in pregunta.ENTQuizRespuesta)
                 {
 
-                    if (string.IsNullOrEmpty(((QuizRespuesta)item).TituloOpcion))
+                    if (string.IsNullOrEmpty(item.TituloOpcion))
                     {
                         appResult.Msg.Add("Debe especificar el > Nro. Título de cada opción para la Pregunta");
 
@@ -672,22 +672,22 @@ namespace AppNeg
                     var Objbase = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
                     // Same insert-or-update rule as quizzes: zero inserts and the new id is stored
                     // back on the object.
-                    if (((QuizPregunta)pregunta).QuizPreguntaID == 0)
+                    if (pregunta.QuizPreguntaID == 0)
                     {
-                        var resultado = Convert.ToInt32(Objbase.uspQuizPreguntaInsert(((QuizPregunta)pregunta).QuizID,
+                        var resultado = Convert.ToInt32(Objbase.uspQuizPreguntaInsert(pregunta.QuizID,
                    pregunta.TituloPregunta, pregunta.TipoPreguntaID,
-                   (Byte)pregunta.Puntaje, ((QuizPregunta)pregunta).Retroalimentacion).SingleOrDefault());
-                        ((QuizPregunta)pregunta).QuizPreguntaID = resultado;
+                   pregunta.Puntaje, pregunta.Retroalimentacion).SingleOrDefault());
+                        pregunta.QuizPreguntaID = resultado;
 
                     }
                     else
                     {
                         //Modificar
-                        Objbase.uspPreguntaUpdate(((QuizPregunta)pregunta).QuizPreguntaID,
-                   pregunta.TituloPregunta, pregunta.TipoPreguntaID, ((QuizPregunta)pregunta).UrlImagen,
-                   (Byte)pregunta.Puntaje, ((QuizPregunta)pregunta).Retroalimentacion);
+                        Objbase.uspPreguntaUpdate(pregunta.QuizPreguntaID,
+                   pregunta.TituloPregunta, pregunta.TipoPreguntaID, pregunta.UrlImagen,
+                   pregunta.Puntaje, pregunta.Retroalimentacion);
                     }
-                    appResult.IDResult = ((QuizPregunta)pregunta).QuizPreguntaID;
+                    appResult.IDResult = pregunta.QuizPreguntaID;
                     appResult.StatusCode = AppResult.enStatusCode.Success;
                     return appResult;
                 }
@@ -744,9 +744,9 @@ namespace AppNeg
                 var Objbase = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
                 // Options are always inserted; there is no update path, so saving an existing
                 // option adds a new row.
-                var resultado = Convert.ToInt32(Objbase.uspQuizRespuestaInsert(((QuizRespuesta)opcionRespuesta).QuizPreguntaID,
-               ((QuizRespuesta)opcionRespuesta).TituloOpcion, opcionRespuesta.UrlImagenOpcion,
-               ((QuizRespuesta)opcionRespuesta).Correcta).SingleOrDefault());
+                var resultado = Convert.ToInt32(Objbase.uspQuizRespuestaInsert(opcionRespuesta.QuizPreguntaID,
+               opcionRespuesta.TituloOpcion, opcionRespuesta.UrlImagenOpcion,
+               opcionRespuesta.Correcta).SingleOrDefault());
 
 
                 appResult.IDResult = resultado;
@@ -779,7 +779,7 @@ namespace AppNeg
                 {
                     // The procedure receives the target quiz id and the source question id and
                     // copies the question with its options in the database.
-                    Objbase.uspGetPreguntaRespuestaInsert(((QuizPregunta)pregunta).QuizID, ((QuizPregunta)pregunta).QuizPreguntaID);
+                    Objbase.uspGetPreguntaRespuestaInsert(pregunta.QuizID, pregunta.QuizPreguntaID);
                 }
                 appResult.StatusCode = AppResult.enStatusCode.Success;
                 return appResult;

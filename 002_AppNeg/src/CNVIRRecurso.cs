@@ -363,7 +363,7 @@ namespace AppNeg
                         listaDatos.Add(item.SemestreID.ToString());
                         listaDatos.Add(item.MateriaID.ToString());
                         listaDatos.Add(item.TurnoID.ToString());
-                        listaDatos.Add(Constantes.mpComillaSimple + mlEscaparComillas(item.SeccionID == null ? String.Empty : (String)item.SeccionID.ToString()) + Constantes.mpComillaSimple);
+                        listaDatos.Add(Constantes.mpComillaSimple + mlEscaparComillas(item.SeccionID == null ? String.Empty : item.SeccionID.ToString()) + Constantes.mpComillaSimple);
                         listaDatos.Add(Constantes.mpComillaSimple + mlEscaparComillas(item.Tabla) + Constantes.mpComillaSimple);
                         listaDatos.Add(item.CampoID.ToString());
                         listaDatos.Add(Constantes.mpComillaSimple + mlEscaparComillas(item.TipoPersonaID.Trim()) + Constantes.mpComillaSimple);

@@ -205,7 +205,7 @@ namespace AppNeg
                     // written, and the existing TareaID is reported as the result.
                     if (Tarea.TareaAlumnoID == 0)
                     {
-                        var tareaRV = Convert.ToInt32(DBSIA.uspTareaAlumnoInsert((Int32)Tarea.TareaID, (Int32)Tarea.AlumnoID, Tarea.ComentarioAlumno, appSession.UsuarioID,appSession.CodEmpresa).SingleOrDefault());
+                        var tareaRV = Convert.ToInt32(DBSIA.uspTareaAlumnoInsert(Tarea.TareaID, Tarea.AlumnoID, Tarea.ComentarioAlumno, appSession.UsuarioID,appSession.CodEmpresa).SingleOrDefault());
                         // The value returned by the insert procedure replaces TareaID, and that
                         // value is what IDResult carries back to the caller.
                         Tarea.TareaID = tareaRV;

@@ -136,7 +136,7 @@ namespace AppNeg
                     c.DESCRIPCION = _Detalle[i].Descripcion.Trim();
                     // Every line is sent with unit code "ZZ" whatever the article's real unit.
                     c.UNIDAD_MEDIDA = "ZZ";
-                    c.CANTIDAD = (decimal)_Detalle[i].Cantidad;
+                    c.CANTIDAD = _Detalle[i].Cantidad;
                     c.PRECIO = _Detalle[i].MonACobrarPrecio;
                     if (_TipoAfectacionIGV == CPE.Enumeraciones.TipoAfectacionGeneral.cpeAfecto)
                     {
@@ -424,7 +424,7 @@ namespace AppNeg
                 detalle.CODIGO = _Detalle[i].CodigoArticulo.ToString();
                 detalle.DESCRIPCION = _Detalle[i].Descripcion.Trim();
                 detalle.UNIDAD_MEDIDA = "ZZ";
-                detalle.CANTIDAD = (decimal)_Detalle[i].Cantidad;
+                detalle.CANTIDAD = _Detalle[i].Cantidad;
                 // Here the price comes from MontoCobrado, whereas mpEnviarSunat uses
                 // MonACobrarPrecio.
                 detalle.PRECIO = _Detalle[i].MontoCobrado;
@@ -648,7 +648,7 @@ namespace AppNeg
             {
                 CPEDocumentoDetalle cpeDocumentoDetalle = new CPEDocumentoDetalle();
                 cpeDocumentoDetalle.producto = _Detalle[i].Descripcion.Trim();
-                cpeDocumentoDetalle.cantidad = (decimal)_Detalle[i].Cantidad;
+                cpeDocumentoDetalle.cantidad = _Detalle[i].Cantidad;
                 // precio_base is the price as charged, including tax on taxed sales.
                 cpeDocumentoDetalle.precio_base = _Detalle[i].MonACobrarPrecio;
                 cpeDocumentoDetalle.codigo_sunat = "-";
@@ -796,7 +796,7 @@ namespace AppNeg
             {
                 CPEDocumentoDetalle cpeDocumentoDetalle = new CPEDocumentoDetalle();
                 cpeDocumentoDetalle.producto = _Detalle[i].Descripcion.Trim();
-                cpeDocumentoDetalle.cantidad = (decimal)_Detalle[i].Cantidad;
+                cpeDocumentoDetalle.cantidad = _Detalle[i].Cantidad;
                 cpeDocumentoDetalle.precio_base = _Detalle[i].MonACobrarPrecio;
                 cpeDocumentoDetalle.codigo_sunat = "-";
                 cpeDocumentoDetalle.codigo_producto = _Detalle[i].CodigoArticulo.ToString();
