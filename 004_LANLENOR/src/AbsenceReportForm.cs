@@ -77,7 +77,7 @@ public sealed class AbsenceReportForm : XtraFormRibbonBase {
         // Mostrar Mensaje de espera
         var options = new DevExpress.XtraSplashScreen.OverlayWindowOptions(opacity: 100d / 255);
         // An opacity of 100/255 is about 39%. The overlay covers the main form, not just this one.
-        var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm((Control)MainFormProvider.GetMainForm(), options);
+        var handle = DevExpress.XtraSplashScreen.SplashScreenManager.ShowOverlayForm(MainFormProvider.GetMainForm(), options);
 
         // The program ID comes first and the period ID second, which is the reverse of the filter
         // order on screen. The call runs on the UI thread, so the overlay stays up until it

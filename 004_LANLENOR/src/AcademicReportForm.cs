@@ -611,7 +611,7 @@ public sealed class AcademicReportForm : XtraFormRibbonBase
     {
         // The wait form opens over the main form before the branch runs and closes at the end of
         // this handler, so it stays up for the whole GenerateReport call.
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
 

@@ -68,7 +68,7 @@ public sealed class AdmissionSelectorControl : XtraUserControlBase
 
     void mpBuscarSolicitudes()
     {
-        List<ENTGetAdmisionAll_Result> lstSolicitudAdmision = new CNAdmision(WinAppSession.pAppSession).mpObtenerProcesosAdmision((Int16)0);
+        List<ENTGetAdmisionAll_Result> lstSolicitudAdmision = new CNAdmision(WinAppSession.pAppSession).mpObtenerProcesosAdmision(0);
         // Replaces the designer's BindingSource; that source only supplies the column schema at
         // design time.
         gvCola.DataSource = lstSolicitudAdmision;

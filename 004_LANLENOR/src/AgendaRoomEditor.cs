@@ -73,7 +73,7 @@ public sealed class AgendaRoomEditor : XtraUserControlBase
     {
         try
         {
-            DataTable table =((DataTable)((ComboBox)cboAula).DataSource);
+            DataTable table =((DataTable)cboAula.DataSource);
             // Assumes list positions match table rows one to one. Any failure, such as having no
             // selection, is swallowed and the reference keeps its text.
             txtReferenciaAula.Text = Convert.ToString(table.Rows[cboAula.SelectedIndex]["Referencia"]).Trim();

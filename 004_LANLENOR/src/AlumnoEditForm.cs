@@ -68,7 +68,7 @@ public sealed partial class AlumnoEditForm : AppBase.XtraFormRibbonBase
       {
          AppNeg.CNAlumno loCNAlumno = new AppNeg.CNAlumno( AppBase.WinAppSession.pAppSession );
 
-         this.overlayHandle = DialogHelper.ShowOverlaySplash( (DevExpress.XtraBars.Ribbon.RibbonForm)MainFormProvider.GetMainForm() );
+         this.overlayHandle = DialogHelper.ShowOverlaySplash( MainFormProvider.GetMainForm() );
          AppEnt.ENTAlumno loEnt = loCNAlumno.mpObtenerAlumnosPorIDDT( Convert.ToInt32( this.alumnoRow.AlumnoID ), this.alumnoRow.TipoDocumentoID, this.alumnoRow.NroDocumento );
          if (loEnt != null)
          {
@@ -112,7 +112,7 @@ public sealed partial class AlumnoEditForm : AppBase.XtraFormRibbonBase
 
       AppNeg.CNUbigeo loUbigeo = new AppNeg.CNUbigeo( AppBase.WinAppSession.pAppSession );
 
-      this.overlayHandle = DialogHelper.ShowOverlaySplash( (DevExpress.XtraBars.Ribbon.RibbonForm)MainFormProvider.GetMainForm() );
+      this.overlayHandle = DialogHelper.ShowOverlaySplash( MainFormProvider.GetMainForm() );
       // Convert.ToInt16 turns a null selection into 0, which the check below rejects.
       // Convert.ToString turns a null number into an empty string.
       liTipoDocumentoID = Convert.ToInt16( this.cboTipoDocumento.EditValue );
@@ -154,7 +154,7 @@ public sealed partial class AlumnoEditForm : AppBase.XtraFormRibbonBase
 
          this.btnGrabar.Enabled = true;
          // This wait form is separate from the overlay and must close before the overlay does.
-         SplashScreenManager.ShowForm( (System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof( WaitForm ), true, true, false );
+         SplashScreenManager.ShowForm( MainFormProvider.GetMainForm(), typeof( WaitForm ), true, true, false );
          SplashScreenManager.Default.SetWaitFormCaption( StringResources.Get( 87169441 ) );
          SplashScreenManager.Default.SetWaitFormDescription( StringResources.Get( 87255045 ) );
          // The registry is always queried as a DNI, whatever document type was chosen.

@@ -51,7 +51,7 @@ public sealed class AmountInputPanel : XtraUserControlBase
     {
         // An empty field is converted from a fallback resource string, which AmountEdit_Validated
         // also treats as empty. Text that is not a number throws from Convert.ToDecimal.
-        SetAmount(Convert.ToDecimal(((Control)amountEdit).Text.Trim() == string.Empty ? StringResources.Get(87095707) : ((Control)amountEdit).Text.Trim()));
+        SetAmount(Convert.ToDecimal(amountEdit.Text.Trim() == string.Empty ? StringResources.Get(87095707) : amountEdit.Text.Trim()));
         // The amount is already stored before this check, so a refused zero stays readable through
         // GetAmount while the dialog stays open.
         if (GetAmount() == decimal.Zero)
@@ -84,10 +84,10 @@ public sealed class AmountInputPanel : XtraUserControlBase
     private void AmountEdit_Validated(object sender, EventArgs e)
     {
         // Text equal to the fallback string counts as empty and is cleared.
-        if (((Control)amountEdit).Text.Trim() == string.Empty || ((Control)amountEdit).Text.Trim() == StringResources.Get(87095707))
+        if (amountEdit.Text.Trim() == string.Empty || amountEdit.Text.Trim() == StringResources.Get(87095707))
         {
-            ((Control)amountEdit).Text = string.Empty;
-            ((Control)amountEdit).Focus();
+            amountEdit.Text = string.Empty;
+            amountEdit.Focus();
         }
     }
 
@@ -140,9 +140,9 @@ public sealed class AmountInputPanel : XtraUserControlBase
         lblTituloBase.Appearance.Options.UseFont = true;
         lblTituloBase.Appearance.Options.UseForeColor = true;
 
-        ((Control)lblTituloBase).Location = new System.Drawing.Point(23, 17);
-        ((Control)lblTituloBase).Size = new System.Drawing.Size(83, 24);
-        ((Control)lblTituloBase).Text = StringResources.Get(87231923);
+        lblTituloBase.Location = new System.Drawing.Point(23, 17);
+        lblTituloBase.Size = new System.Drawing.Size(83, 24);
+        lblTituloBase.Text = StringResources.Get(87231923);
 
 
 
@@ -154,25 +154,25 @@ public sealed class AmountInputPanel : XtraUserControlBase
         lblSubtituloBase.Appearance.Options.UseTextOptions = true;
     
         lblSubtituloBase.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-        ((Control)lblSubtituloBase).Size = new System.Drawing.Size(331, 19);
-    ((Control)lblSubtituloBase).Text = StringResources.Get(87070066);
+        lblSubtituloBase.Size = new System.Drawing.Size(331, 19);
+    lblSubtituloBase.Text = StringResources.Get(87070066);
         btClose.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
         btClose.ImageOptions.SvgImage = ((SvgImage)resources.GetObject(StringResources.Get(87247877)));
         btClose.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
-        ((Control)btClose).Location = new System.Drawing.Point(282, 309);
+        btClose.Location = new System.Drawing.Point(282, 309);
         btOk.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
         btOk.ImageOptions.SvgImage = ((SvgImage)resources.GetObject(StringResources.Get(87247905)));
         btOk.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
-        ((Control)btOk).Location = new System.Drawing.Point(190, 309);
-        ((Control)btOk).Click += new EventHandler(OkButton_Click);
-        ((Control)separatorControl2Base).Location = new System.Drawing.Point(13, 120);
+        btOk.Location = new System.Drawing.Point(190, 309);
+        btOk.Click += new EventHandler(OkButton_Click);
+        separatorControl2Base.Location = new System.Drawing.Point(13, 120);
         separatorControl2Base.LookAndFeel.SkinName = StringResources.Get(87248066);
         separatorControl2Base.LookAndFeel.UseDefaultLookAndFeel = false;
-        ((Control)separatorControl2Base).Size = new System.Drawing.Size(370, 23);
-        ((Control)separatorControl1Base).Location = new System.Drawing.Point(13, 278);
+        separatorControl2Base.Size = new System.Drawing.Size(370, 23);
+        separatorControl1Base.Location = new System.Drawing.Point(13, 278);
         separatorControl1Base.LookAndFeel.SkinName = StringResources.Get(87248066);
         separatorControl1Base.LookAndFeel.UseDefaultLookAndFeel = false;
-        ((Control)separatorControl1Base).Size = new System.Drawing.Size(355, 23);
+        separatorControl1Base.Size = new System.Drawing.Size(355, 23);
         tabPage1.Location = new System.Drawing.Point(4, 19);
         tabPage1.Name = StringResources.Get(87235731);
         tabPage1.Padding = new Padding(3);
@@ -189,23 +189,23 @@ public sealed class AmountInputPanel : XtraUserControlBase
         tabPage2.UseVisualStyleBackColor = true;
 
 
-        ((Control)amountEdit).Location = new System.Drawing.Point(96, 236);
-        ((Control)amountEdit).Name = StringResources.Get(87032697);
+        amountEdit.Location = new System.Drawing.Point(96, 236);
+        amountEdit.Name = StringResources.Get(87032697);
 
 
-        ((RepositoryItem)amountEdit.Properties).Appearance.Font = new System.Drawing.Font(StringResources.Get(87235647), 18f);
+        amountEdit.Properties.Appearance.Font = new System.Drawing.Font(StringResources.Get(87235647), 18f);
 
-        ((RepositoryItem)amountEdit.Properties).Appearance.Options.UseFont = true;
-        ((RepositoryItem)amountEdit.Properties).Appearance.Options.UseTextOptions = true;
+        amountEdit.Properties.Appearance.Options.UseFont = true;
+        amountEdit.Properties.Appearance.Options.UseTextOptions = true;
 
-        ((RepositoryItem)amountEdit.Properties).Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+        amountEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 
         amountEdit.Properties.Mask.EditMask = StringResources.Get(87070011);
         amountEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-        ((Control)amountEdit).Size = new System.Drawing.Size(202, 36);
-        ((Control)amountEdit).TabIndex = 0;
-        ((Control)amountEdit).KeyDown += new KeyEventHandler(AmountEdit_KeyDown);
-        ((Control)amountEdit).Validated += new EventHandler(AmountEdit_Validated);
+        amountEdit.Size = new System.Drawing.Size(202, 36);
+        amountEdit.TabIndex = 0;
+        amountEdit.KeyDown += new KeyEventHandler(AmountEdit_KeyDown);
+        amountEdit.Validated += new EventHandler(AmountEdit_Validated);
         amountLabel.AutoSize = true;
         amountLabel.Font = new System.Drawing.Font(StringResources.Get(87235647), 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         amountLabel.Location = new System.Drawing.Point(144, 214);
@@ -221,13 +221,13 @@ public sealed class AmountInputPanel : XtraUserControlBase
         messageLabel.TabIndex = 345;
         messageLabel.Text = StringResources.Get(87070174);
         messageLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-        ((Control)separatorControl).BackColor = System.Drawing.Color.Transparent;
-        ((Control)separatorControl).Location = new System.Drawing.Point(12, 277);
+        separatorControl.BackColor = System.Drawing.Color.Transparent;
+        separatorControl.Location = new System.Drawing.Point(12, 277);
         separatorControl.LookAndFeel.SkinName = StringResources.Get(87248066);
         separatorControl.LookAndFeel.UseDefaultLookAndFeel = false;
-        ((Control)separatorControl).Name = StringResources.Get(87242338);
-        ((Control)separatorControl).Size = new System.Drawing.Size(293, 21);
-        ((Control)separatorControl).TabIndex = 436;
+        separatorControl.Name = StringResources.Get(87242338);
+        separatorControl.Size = new System.Drawing.Size(293, 21);
+        separatorControl.TabIndex = 436;
         documentLabel.Font = new System.Drawing.Font(StringResources.Get(87235647), 12.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
         documentLabel.ForeColor = System.Drawing.Color.Black;
         documentLabel.Location = new System.Drawing.Point(12, 79);

@@ -149,7 +149,7 @@ public sealed class ApplicantForm : XtraFormRibbonBase
             {
                 {
                     var withBlock3 = new CNPostulante(WinAppSession.pAppSession);
-                    overlayHandle = DialogHelper.ShowOverlaySplash((DevExpress.XtraBars.Ribbon.RibbonForm)MainFormProvider.GetMainForm());
+                    overlayHandle = DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm());
                     // Loads the stored applicant by id, document and admission. If null comes
                     // back, the lookup controls stay enabled and the binding source keeps its
                     // designer type.
@@ -201,7 +201,7 @@ public sealed class ApplicantForm : XtraFormRibbonBase
     }
     private void btnOk_Click(object sender, EventArgs e)
     {
-        SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption("ESPERE... ");
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
         var clsUbigeo = new CNUbigeo(WinAppSession.pAppSession);
@@ -328,7 +328,7 @@ public sealed class ApplicantForm : XtraFormRibbonBase
                 }
             }
 
-            SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+            SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
             SplashScreenManager.Default.SetWaitFormCaption("CONSULTANDO A LA SUNAT.... ");
             SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
             // The national ID service is always queried as DNI, whatever document type was
@@ -381,7 +381,7 @@ public sealed class ApplicantForm : XtraFormRibbonBase
         else
         {
             SchoolEditor frm = new SchoolEditor();
-            if (DialogHelper.ShowOverlaySplash((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), frm) == DialogResult.OK)
+            if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), frm) == DialogResult.OK)
             {
                 this.beInstitucion.EditValue = frm.SavedInstitution.NombreInstitucion;
                 beInstitucion.Tag = frm.SavedInstitution.InstitucionID.ToString();

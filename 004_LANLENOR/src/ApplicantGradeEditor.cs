@@ -49,7 +49,7 @@ public sealed class ApplicantGradeEditor : XtraUserControlBase {
             DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.Get(87241748),
                                 StringResources.Get(87234316), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // Requires a FlyoutDialog parent; any other host leaves loForm null.
-            Form loForm = (Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form loForm = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             loForm.DialogResult = DialogResult.OK;
             loForm.Close();
         } else

@@ -514,7 +514,7 @@ public sealed class ArticleEditForm : XtraUserControlBase
     {
         // After Load the group data source is a List. Before that it is the designer's
         // BindingSource, and the as-cast yields null.
-        var pList = (List<ENTGetTipoDatosAll_Result>) (this.ddlbxGrupo.Properties.DataSource as List<ENTGetTipoDatosAll_Result>);
+        var pList = this.ddlbxGrupo.Properties.DataSource as List<ENTGetTipoDatosAll_Result>;
         ENTTipoDatos pENTTipoDatos = new ENTTipoDatos();
         pENTTipoDatos.TipoDatosID = Convert.ToInt32(this.ddlbxCategoria.EditValue);
         // The group ID must fit in a short. Convert.ToInt16 throws OverflowException above 32767,
@@ -705,10 +705,10 @@ public sealed class ArticleEditForm : XtraUserControlBase
         ((System.ComponentModel.ISupportInitialize)(this.ddlbxGrupo.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.bsTipoDatos)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.ddlbxCategoria.Properties)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)this.cboUnidadMedida).Properties)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)this.cboPerecedero).Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboUnidadMedida.Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboPerecedero.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.ddlbxMarca.Properties)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)this.cboUnidadMedidaCompra).Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboUnidadMedidaCompra.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.txtFactorUMedida.Properties)).BeginInit();
         this.SuspendLayout();
         // 
@@ -1150,9 +1150,9 @@ public sealed class ArticleEditForm : XtraUserControlBase
         this.cboUnidadMedida.pCaptionDisplay = StringResources.Get(87048609);
         this.cboUnidadMedida.pDisplayMember = null;
         this.cboUnidadMedida.pFiltro1 = StringResources.Get(87048266);
-        ((DevExpress.XtraEditors.LookUpEdit)this.cboUnidadMedida).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.cboUnidadMedida.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-        ((DevExpress.XtraEditors.LookUpEdit)this.cboUnidadMedida).Properties.NullText = string.Empty;
+        this.cboUnidadMedida.Properties.NullText = string.Empty;
         this.cboUnidadMedida.pSeleccionarTodos = true;
         this.cboUnidadMedida.pTabla = AppNeg.enTabla.UnidadMedida;
         this.cboUnidadMedida.pTextoTodos = StringResources.Get(87056156);
@@ -1170,9 +1170,9 @@ public sealed class ArticleEditForm : XtraUserControlBase
         this.cboPerecedero.pCaptionDisplay = StringResources.Get(87255180);
         this.cboPerecedero.pDisplayMember = null;
         this.cboPerecedero.pFiltro1 = string.Empty;
-        ((DevExpress.XtraEditors.LookUpEdit)this.cboPerecedero).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.cboPerecedero.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-        ((DevExpress.XtraEditors.LookUpEdit)this.cboPerecedero).Properties.NullText = string.Empty;
+        this.cboPerecedero.Properties.NullText = string.Empty;
         this.cboPerecedero.pSeleccionarTodos = true;
         this.cboPerecedero.pTabla = AppNeg.enTabla.Perecedero;
         this.cboPerecedero.pTextoTodos = StringResources.Get(87056156);
@@ -1212,9 +1212,9 @@ public sealed class ArticleEditForm : XtraUserControlBase
         this.cboUnidadMedidaCompra.pCaptionDisplay = StringResources.Get(87048609);
         this.cboUnidadMedidaCompra.pDisplayMember = null;
         this.cboUnidadMedidaCompra.pFiltro1 = StringResources.Get(87048266);
-        ((DevExpress.XtraEditors.LookUpEdit)this.cboUnidadMedidaCompra).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.cboUnidadMedidaCompra.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-        ((DevExpress.XtraEditors.LookUpEdit)this.cboUnidadMedidaCompra).Properties.NullText = string.Empty;
+        this.cboUnidadMedidaCompra.Properties.NullText = string.Empty;
         this.cboUnidadMedidaCompra.pSeleccionarTodos = true;
         this.cboUnidadMedidaCompra.pTabla = AppNeg.enTabla.UnidadMedida;
         this.cboUnidadMedidaCompra.pTextoTodos = StringResources.Get(87056156);
@@ -1337,10 +1337,10 @@ public sealed class ArticleEditForm : XtraUserControlBase
         ((System.ComponentModel.ISupportInitialize)(this.ddlbxGrupo.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.bsTipoDatos)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.ddlbxCategoria.Properties)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)this.cboUnidadMedida).Properties)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)this.cboPerecedero).Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboUnidadMedida.Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboPerecedero.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.ddlbxMarca.Properties)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)this.cboUnidadMedidaCompra).Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboUnidadMedidaCompra.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.txtFactorUMedida.Properties)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();

@@ -128,7 +128,7 @@ public sealed class ArticleMovementDialog : XtraUserControlBase
 
         // The control must be hosted in a FlyoutDialog; in any other parent the cast yields null
         // and setting DialogResult throws.
-        Form myForm = (Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+        Form myForm = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         myForm.DialogResult = DialogResult.OK;            
         myForm.Close();
 
@@ -141,12 +141,12 @@ public sealed class ArticleMovementDialog : XtraUserControlBase
         if (Convert.ToString(cboTipoMovimiento.EditValue).Trim() == StringResources.Get(87236216))
         {
             var itemCollection = maTD.Where(x => x.Valor2 == "0103" || x.Valor2 == "0104").ToList();
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)cboMotivo.Properties).DataSource = itemCollection;
+            cboMotivo.Properties.DataSource = itemCollection;
         }
         else
         {
             var itemCollection = maTD.Where(x => x.Valor2 == "0105").ToList();
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)cboMotivo.Properties).DataSource = itemCollection;
+            cboMotivo.Properties.DataSource = itemCollection;
         }
     }
     void cboTipoMovimiArticulo_EditValueChanged_1(object sender, EventArgs e)

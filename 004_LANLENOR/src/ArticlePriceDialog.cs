@@ -37,7 +37,7 @@ public sealed class ArticlePriceDialog : XtraUserControlBase {
         InitializeComponent();
         this.articleId = articleId;
         articleDescription = description;
-        ((Control)txtMonto).Focus();
+        txtMonto.Focus();
     }
     /// <summary>
     /// Evento para inicializar el formulario.
@@ -47,14 +47,14 @@ public sealed class ArticlePriceDialog : XtraUserControlBase {
         base.mvLoad();
 
         // Realizar la consulta
-        ((Control)lblArticulo).Text = articleDescription;
+        lblArticulo.Text = articleDescription;
         decimal lastPrice = new CNArticulo(WinAppSession.pAppSession).mpObtenerUltimoPrecioArticulo(articleId);
         // Only a positive last price is prefilled. A zero or negative result leaves the box empty
         // for manual entry.
         if (lastPrice > 0) {
-            ((Control)txtMonto).Text = Convert.ToString(lastPrice);
+            txtMonto.Text = Convert.ToString(lastPrice);
         } else {
-            ((Control)txtMonto).Enabled = true;
+            txtMonto.Enabled = true;
         }
     }
     /// <summary>
@@ -62,13 +62,13 @@ public sealed class ArticlePriceDialog : XtraUserControlBase {
     /// confirming.
     /// </summary>
     private void txtMonto_Validated(object sender, EventArgs e) {
-        ((Control)btOk).Focus();
+        btOk.Focus();
     }
     private void btOk_Click(object sender, EventArgs e) {
         // Blank input is read as "0.00" so it reaches the zero check instead of failing
         // conversion. Other non-numeric text shows a warning, and parsing follows
         // the current culture.
-        if (!decimal.TryParse(((Control)txtMonto).Text.Trim() == string.Empty ? "0.00" : ((Control)txtMonto).Text.Trim(), out decimal parsedPrice)) {
+        if (!decimal.TryParse(txtMonto.Text.Trim() == string.Empty ? "0.00" : txtMonto.Text.Trim(), out decimal parsedPrice)) {
             XtraMessageBox.Show("Monto del registro no es válido.", "Fin del proceso", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
             return;
         }
@@ -107,34 +107,34 @@ public sealed class ArticlePriceDialog : XtraUserControlBase {
         ((ISupportInitialize)txtMonto.Properties).BeginInit();
         ((ISupportInitialize)separatorControl1).BeginInit();
         SuspendLayout();
-        ((AppearanceObject)lblTituloBase.Appearance).Font = new Font("Tahoma", 16F);
-        ((AppearanceObject)lblTituloBase.Appearance).ForeColor = Color.FromArgb(74, 74, 74);
-        ((AppearanceOptions)lblTituloBase.Appearance.Options).UseFont = true;
-        ((AppearanceOptions)lblTituloBase.Appearance.Options).UseForeColor = true;
-        ((Control)lblTituloBase).Location = new Point(23, 23);
-        ((Control)lblTituloBase).Size = new Size(61, 24);
-        ((Control)lblTituloBase).Text = "Registro";
-        ((AppearanceObject)lblSubtituloBase.Appearance).Font = new Font("Tahoma", 9F);
-        ((AppearanceObject)lblSubtituloBase.Appearance).ForeColor = Color.DimGray;
-        ((AppearanceOptions)lblSubtituloBase.Appearance.Options).UseFont = true;
-        ((AppearanceOptions)lblSubtituloBase.Appearance.Options).UseForeColor = true;
-        ((AppearanceOptions)lblSubtituloBase.Appearance.Options).UseTextOptions = true;
-        ((AppearanceObject)lblSubtituloBase.Appearance).TextOptions.WordWrap = WordWrap.Wrap;
-        ((Control)lblSubtituloBase).Size = new Size(406, 40);
-        ((Control)lblSubtituloBase).Text = "Confirme el registro de saldo inicial de artículo.";
+        lblTituloBase.Appearance.Font = new Font("Tahoma", 16F);
+        lblTituloBase.Appearance.ForeColor = Color.FromArgb(74, 74, 74);
+        lblTituloBase.Appearance.Options.UseFont = true;
+        lblTituloBase.Appearance.Options.UseForeColor = true;
+        lblTituloBase.Location = new Point(23, 23);
+        lblTituloBase.Size = new Size(61, 24);
+        lblTituloBase.Text = "Registro";
+        lblSubtituloBase.Appearance.Font = new Font("Tahoma", 9F);
+        lblSubtituloBase.Appearance.ForeColor = Color.DimGray;
+        lblSubtituloBase.Appearance.Options.UseFont = true;
+        lblSubtituloBase.Appearance.Options.UseForeColor = true;
+        lblSubtituloBase.Appearance.Options.UseTextOptions = true;
+        lblSubtituloBase.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
+        lblSubtituloBase.Size = new Size(406, 40);
+        lblSubtituloBase.Text = "Confirme el registro de saldo inicial de artículo.";
         btClose.ImageOptions.ImageToTextAlignment = ImageAlignToText.LeftCenter;
-        ((ImageOptions)btClose.ImageOptions).SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btClose.ImageOptions.SvgImage");
-        ((ImageOptions)btClose.ImageOptions).SvgImageSize = new Size(20, 20);
-        ((Control)btClose).Location = new Point(340, 269);
+        btClose.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btClose.ImageOptions.SvgImage");
+        btClose.ImageOptions.SvgImageSize = new Size(20, 20);
+        btClose.Location = new Point(340, 269);
         btOk.ImageOptions.ImageToTextAlignment = ImageAlignToText.LeftCenter;
-        ((ImageOptions)btOk.ImageOptions).SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btOk.ImageOptions.SvgImage");
-        ((ImageOptions)btOk.ImageOptions).SvgImageSize = new Size(20, 20);
-        ((Control)btOk).Location = new Point(248, 269);
-        ((Control)btOk).Click += btOk_Click;
-        ((Control)separatorControl2Base).Location = new Point(23, 154);
+        btOk.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("btOk.ImageOptions.SvgImage");
+        btOk.ImageOptions.SvgImageSize = new Size(20, 20);
+        btOk.Location = new Point(248, 269);
+        btOk.Click += btOk_Click;
+        separatorControl2Base.Location = new Point(23, 154);
         separatorControl2Base.LookAndFeel.SkinName = "Office 2019 White";
         separatorControl2Base.LookAndFeel.UseDefaultLookAndFeel = false;
-        ((Control)separatorControl1Base).Location = new Point(23, 240);
+        separatorControl1Base.Location = new Point(23, 240);
         separatorControl1Base.LookAndFeel.SkinName = "Office 2019 White";
         separatorControl1Base.LookAndFeel.UseDefaultLookAndFeel = false;
         tabPage1.Location = new Point(4, 19);
@@ -159,32 +159,32 @@ public sealed class ArticlePriceDialog : XtraUserControlBase {
         lbl1.TabIndex = 6;
         lbl1.Text = "Precio de costo y saldo:";
         txtMonto.EnterMoveNextControl = true;
-        ((Control)txtMonto).Location = new Point(205, 191);
-        ((Control)txtMonto).Name = "txtMonto";
-        ((RepositoryItem)txtMonto.Properties).Appearance.Font = new Font("Microsoft Sans Serif", 17F, FontStyle.Regular, GraphicsUnit.Point, 0);
-        ((RepositoryItem)txtMonto.Properties).Appearance.Options.UseFont = true;
-        ((Control)txtMonto).Size = new Size(209, 36);
-        ((Control)txtMonto).TabIndex = 0;
-        ((Control)txtMonto).Validated += txtMonto_Validated;
-        ((Control)separatorControl1).Location = new Point(23, 56);
+        txtMonto.Location = new Point(205, 191);
+        txtMonto.Name = "txtMonto";
+        txtMonto.Properties.Appearance.Font = new Font("Microsoft Sans Serif", 17F, FontStyle.Regular, GraphicsUnit.Point, 0);
+        txtMonto.Properties.Appearance.Options.UseFont = true;
+        txtMonto.Size = new Size(209, 36);
+        txtMonto.TabIndex = 0;
+        txtMonto.Validated += txtMonto_Validated;
+        separatorControl1.Location = new Point(23, 56);
         separatorControl1.LookAndFeel.SkinName = "Office 2019 White";
         separatorControl1.LookAndFeel.UseDefaultLookAndFeel = false;
-        ((Control)separatorControl1).Name = "separatorControl1";
-        ((Control)separatorControl1).Size = new Size(403, 23);
-        ((Control)separatorControl1).TabIndex = 457;
-        ((AppearanceObject)lblArticulo.Appearance).Font = new Font("Tahoma", 9.25F, FontStyle.Bold, GraphicsUnit.Point, 1, true);
-        ((AppearanceObject)lblArticulo.Appearance).ForeColor = Color.DimGray;
-        ((AppearanceOptions)lblArticulo.Appearance.Options).UseFont = true;
-        ((AppearanceOptions)lblArticulo.Appearance.Options).UseForeColor = true;
-        ((AppearanceOptions)lblArticulo.Appearance.Options).UseTextOptions = true;
-        ((AppearanceObject)lblArticulo.Appearance).TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-        ((AppearanceObject)lblArticulo.Appearance).TextOptions.WordWrap = WordWrap.Wrap;
+        separatorControl1.Name = "separatorControl1";
+        separatorControl1.Size = new Size(403, 23);
+        separatorControl1.TabIndex = 457;
+        lblArticulo.Appearance.Font = new Font("Tahoma", 9.25F, FontStyle.Bold, GraphicsUnit.Point, 1, true);
+        lblArticulo.Appearance.ForeColor = Color.DimGray;
+        lblArticulo.Appearance.Options.UseFont = true;
+        lblArticulo.Appearance.Options.UseForeColor = true;
+        lblArticulo.Appearance.Options.UseTextOptions = true;
+        lblArticulo.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+        lblArticulo.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
         lblArticulo.AutoSizeMode = LabelAutoSizeMode.None;
-        ((Control)lblArticulo).Location = new Point(23, 106);
-        ((Control)lblArticulo).Name = "lblArticulo";
-        ((Control)lblArticulo).Size = new Size(413, 35);
-        ((Control)lblArticulo).TabIndex = 459;
-        ((Control)lblArticulo).Text = "Precio de costo para mercancías del {0} '{1}'.";
+        lblArticulo.Location = new Point(23, 106);
+        lblArticulo.Name = "lblArticulo";
+        lblArticulo.Size = new Size(413, 35);
+        lblArticulo.TabIndex = 459;
+        lblArticulo.Text = "Precio de costo para mercancías del {0} '{1}'.";
         base.Appearance.BackColor = Color.White;
         base.Appearance.Options.UseBackColor = true;
         base.AutoScaleDimensions = new SizeF(6F, 13F);

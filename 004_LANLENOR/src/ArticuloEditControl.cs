@@ -164,7 +164,7 @@ public sealed class ArticuloEditControl : XtraUserControlBase
             XtraMessageBox.Show("Se actualizo los datos correctamente", "LANLENOR", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             // Precondition: the direct parent must be a FlyoutDialog. With any other parent the
             // `as` cast yields null and setting DialogResult throws NullReferenceException.
-            Form dialogo = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form dialogo = base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             dialogo.DialogResult = System.Windows.Forms.DialogResult.OK;
             dialogo.Close();
         }

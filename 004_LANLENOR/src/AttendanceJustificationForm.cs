@@ -60,7 +60,7 @@ public sealed partial class AttendanceJustificationForm : XtraFormSimpleBase
         int alumnoId = Convert.ToInt32(idAlumno);
         // The switch is on the page being left. Only the welcome and date-selection pages do any
         // work.
-        switch (((DevExpress.XtraWizard.WizardPageEventArgs)e).Page.Name)
+        switch (e.Page.Name)
         {
             case "xtraWizardPageWelcome":
                 {

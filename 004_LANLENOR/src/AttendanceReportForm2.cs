@@ -49,7 +49,7 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
         string PerioModalidad = Convert.ToString(studyPlan.CourseCode);
 
         // The wait form opens before the data query, so it stays up while the rows load.
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         try {
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
@@ -63,7 +63,7 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
             , PerioModalidad
             , 0
             , null
-            , (enDesdeFormularioOReporte)enDesdeFormularioOReporte.enReporte);
+            , enDesdeFormularioOReporte.enReporte);
 
         Report = new XtraRepAsistenciasXGrupo(WinAppSession.pAppSession);
         // Trim() needs every one of these values to be non-null. The designer starts them at null,
@@ -202,25 +202,25 @@ public sealed class AttendanceReportForm2 : XtraFormRibbonInit {
         studyPlan.Location = new Point(2, 23);
         studyPlan.Name = StringResources.Get(87251004);
         studyPlan.ShiftId = (short)0;
-        studyPlan.CareerName = (string)null;
+        studyPlan.CareerName = null;
         studyPlan.PeriodId = 0;
-        studyPlan.TeacherFullName2 = (string)null;
-        studyPlan.EndDate2 = (string)null;
-        studyPlan.StartDate2 = (string)null;
+        studyPlan.TeacherFullName2 = null;
+        studyPlan.EndDate2 = null;
+        studyPlan.StartDate2 = null;
         studyPlan.SubjectId2 = (short)0;
-        studyPlan.SubjectName2 = (string)null;
+        studyPlan.SubjectName2 = null;
         studyPlan.SelectedTitle2 = string.Empty;
         studyPlan.PensumId = (short)0;
         studyPlan.SemesterId = (short)0;
-        studyPlan.PeriodName = (string)null;
+        studyPlan.PeriodName = null;
         studyPlan.AutoLoad2 = false;
         studyPlan.CareerId = 0;
-        studyPlan.CourseCode = (string)null;
-        studyPlan.SectionAlias2 = (string)null;
+        studyPlan.CourseCode = null;
+        studyPlan.SectionAlias2 = null;
         studyPlan.SectionId = (byte)0;
-        studyPlan.Title2 = (string)null;
+        studyPlan.Title2 = null;
         studyPlan.TeacherId = (byte)0;
-        studyPlan.ShiftName2 = (string)null;
+        studyPlan.ShiftName2 = null;
         studyPlan.EditingLocked2 = true;
         studyPlan.Size = new Size(332, 416);
         studyPlan.TabIndex = 0;

@@ -56,7 +56,7 @@ public sealed partial class CajaPersonaPickerControl : XtraUserControlBase
 
             // Requires the control to be hosted directly in a FlyoutDialog; otherwise frm is null
             // and setting DialogResult throws.
-            System.Windows.Forms.Form frm = (System.Windows.Forms.Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            System.Windows.Forms.Form frm = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             frm.DialogResult = System.Windows.Forms.DialogResult.OK;
             frm.Close();
         }

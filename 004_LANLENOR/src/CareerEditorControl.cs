@@ -115,7 +115,7 @@ public sealed class CareerEditorControl : AppBase.XtraUserControlBase
 
             // The control must sit directly inside a FlyoutDialog; under any other parent the cast
             // yields null and the next line throws after the record is already saved.
-            Form dialog = (Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form dialog = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             dialog.DialogResult = DialogResult.OK;
             dialog.Close();
         }

@@ -71,7 +71,7 @@ public sealed class CareerSelectionControl : AppBase.XtraUserControlBase
             // Requires the control to sit directly in a FlyoutDialog; any other parent gives null
             // here. Setting DialogResult before Close is what tells the caller a career was
             // chosen.
-            Form parent = (Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form parent = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             parent.DialogResult = DialogResult.OK;
             parent.Close();
 

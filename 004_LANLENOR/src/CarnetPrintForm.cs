@@ -283,56 +283,56 @@ public sealed class CarnetPrintForm : XtraFormRibbonBase
                 lRepCarnetAV.DataSource = lLstAlumnos;
                 ReportPreviewHost xtraFormRepCarnetAV = new ReportPreviewHost(lRepCarnetAV);
                 xtraFormRepCarnetAV.mpPrint();
-                DialogHelper.ShowOverlaySplash((XtraUserControl)xtraFormRepCarnetAV);
+                DialogHelper.ShowOverlaySplash(xtraFormRepCarnetAV);
                 break;
             case "20":
                 AppRep.XtraRepCarnet_TP lObjTP = new AppRep.XtraRepCarnet_TP(WinAppSession.pAppSession);
                 lObjTP.DataSource = lLstAlumnos;
                 ReportPreviewHost xfrTP = new ReportPreviewHost(lObjTP);
                 xfrTP.mpPrint();
-                DialogHelper.ShowOverlaySplash((XtraUserControl)xfrTP);
+                DialogHelper.ShowOverlaySplash(xfrTP);
                 break;
             case "10":
                 AppRep.XtraRepCarnet_ST lRepCarnetST = new AppRep.XtraRepCarnet_ST(WinAppSession.pAppSession);
                 lRepCarnetST.DataSource = lLstAlumnos;
                 ReportPreviewHost xfrST = new ReportPreviewHost(lRepCarnetST);
                 xfrST.mpPrint();
-                DialogHelper.ShowOverlaySplash((XtraUserControl)xfrST);
+                DialogHelper.ShowOverlaySplash(xfrST);
                 break;
             case "00":
                 AppRep.XtraRepCarnet_IA lRepCarnetIA = new AppRep.XtraRepCarnet_IA(WinAppSession.pAppSession);
                 lRepCarnetIA.DataSource = lLstAlumnos;
                 ReportPreviewHost xtraFormRepCarnetIA = new ReportPreviewHost(lRepCarnetIA);
                 xtraFormRepCarnetIA.mpPrint();
-                DialogHelper.ShowOverlaySplash((XtraUserControl)xtraFormRepCarnetIA);
+                DialogHelper.ShowOverlaySplash(xtraFormRepCarnetIA);
                 break;
             case "80":
                 AppRep.XtraRepCarnet_IT lObjIT = new AppRep.XtraRepCarnet_IT(WinAppSession.pAppSession);
                 lObjIT.DataSource = lLstAlumnos;
                 ReportPreviewHost xfrIT = new ReportPreviewHost(lObjIT);
                 xfrIT.mpPrint();
-                DialogHelper.ShowOverlaySplash((XtraUserControl)xfrIT);
+                DialogHelper.ShowOverlaySplash(xfrIT);
                 break;
             case "60":
                 AppRep.XtraRepCarnet_Vertical_FL lRepCarnetFL = new AppRep.XtraRepCarnet_Vertical_FL(WinAppSession.pAppSession);
                 lRepCarnetFL.DataSource = lLstAlumnos;
                 ReportPreviewHost xtraFormCarnetFL = new ReportPreviewHost(lRepCarnetFL);
                 xtraFormCarnetFL.mpPrint();
-                DialogHelper.ShowOverlaySplash((XtraUserControl)xtraFormCarnetFL);
+                DialogHelper.ShowOverlaySplash(xtraFormCarnetFL);
                 break;
             case "70":
                 AppRep.XtraRepCarnet_Vertical_ES lRepCarnetES = new AppRep.XtraRepCarnet_Vertical_ES(WinAppSession.pAppSession);
                 lRepCarnetES.DataSource = lLstAlumnos;
                 ReportPreviewHost xtraFormCarnetES = new ReportPreviewHost(lRepCarnetES);
                 xtraFormCarnetES.mpPrint();
-                DialogHelper.ShowOverlaySplash((XtraUserControl)xtraFormCarnetES);
+                DialogHelper.ShowOverlaySplash(xtraFormCarnetES);
                 break;
             case "40":
                 AppRep.XtraRepCarnet_SD lRepCarnetSD = new AppRep.XtraRepCarnet_SD(WinAppSession.pAppSession);
                 lRepCarnetSD.DataSource = lLstAlumnos;
                 ReportPreviewHost xtraFormRepCarnetSD = new ReportPreviewHost(lRepCarnetSD);
                 xtraFormRepCarnetSD.mpPrint();
-                DialogHelper.ShowOverlaySplash((XtraUserControl)xtraFormRepCarnetSD);
+                DialogHelper.ShowOverlaySplash(xtraFormRepCarnetSD);
                 break;
         }
     }

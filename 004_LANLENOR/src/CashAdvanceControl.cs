@@ -175,7 +175,7 @@ public sealed class CashAdvanceControl : XtraUserControlBase
 		{
 		    // This assumes the parent is a FlyoutDialog. Cancelling the editor closes the whole
 		    // dialog with Cancel.
-		    Form flyoutDialog = (Form)(Parent as FlyoutDialog);
+		    Form flyoutDialog = Parent as FlyoutDialog;
 		    flyoutDialog.DialogResult = DialogResult.Cancel;
 		    flyoutDialog.Close();
 		}

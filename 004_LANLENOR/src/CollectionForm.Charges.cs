@@ -372,7 +372,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         if (sistema.cgSeleccionaMatriculaEnCobranza == "1")
         {
             // matriculaId stays 0 when the setting is off or the dialog is not confirmed with OK.
-            SectionPickerControl eleccionMatricula = new SectionPickerControl((short)0, (short)0, personId, AppNeg.CNEnumeraciones.enEstadoMatricula.Reservada);
+            SectionPickerControl eleccionMatricula = new SectionPickerControl(0, 0, personId, AppNeg.CNEnumeraciones.enEstadoMatricula.Reservada);
 
             if (DialogHelper.ShowFlyoutDialog(MainForm.GetInstance(), eleccionMatricula) == System.Windows.Forms.DialogResult.OK)
             {
@@ -572,7 +572,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         IncomeReceiptSearchControl busqueda = new IncomeReceiptSearchControl();
         if (DialogHelper.ShowFlyoutDialog(MainForm.GetInstance(), busqueda) == System.Windows.Forms.DialogResult.OK)
         {
-            List<AppEnt.ENTGetTasaEducativaTipoAll_Result> tiposTasa = new AppNeg.CNTasaEducativaTipo(WinAppSession.pAppSession).mpObtenerTiposTasas((short)0);
+            List<AppEnt.ENTGetTasaEducativaTipoAll_Result> tiposTasa = new AppNeg.CNTasaEducativaTipo(WinAppSession.pAppSession).mpObtenerTiposTasas(0);
 
             // The flag is set before the fields are filled, marking the screen as holding an
             // issued receipt.

@@ -540,7 +540,7 @@ public sealed class CollectionPosControl : XtraUserControlBase {
                             jGeneradorReportes.mpAsignarComprobantes(olist[0]);
                             pRepComprobanteBoletaFactura.DataSource = olist;
                             jGeneradorReportes.mpFijarOrientacion();
-                            DialogHelper.ShowOverlaySplash((XtraUserControl)jGeneradorReportes);
+                            DialogHelper.ShowOverlaySplash(jGeneradorReportes);
                         } else {
                             XtraComprobanteOtros pRepComprobanteOtros = new XtraComprobanteOtros(WinAppSession.pAppSession);
                             ReportPreviewHost jGeneradorReportes = new ReportPreviewHost(pRepComprobanteOtros);
@@ -548,7 +548,7 @@ public sealed class CollectionPosControl : XtraUserControlBase {
                             jGeneradorReportes.mpAsignarComprobantes(olist[0]);
                             pRepComprobanteOtros.DataSource = olist;
                             jGeneradorReportes.mpFijarOrientacion();
-                            DialogHelper.ShowOverlaySplash((XtraUserControl)jGeneradorReportes);
+                            DialogHelper.ShowOverlaySplash(jGeneradorReportes);
                         }
                         break;
 

@@ -145,7 +145,7 @@ public sealed class CompetencyIndicatorDialog : XtraUserControlBase
 				XtraMessageBox.Show("El indicador se guardaado correctamente.", "JalteTia", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				// This needs Parent to be a FlyoutDialog. The OK result tells the caller the save
 				// succeeded.
-				Form flyoutDialog = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+				Form flyoutDialog = base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
 				flyoutDialog.DialogResult = DialogResult.OK;
 				flyoutDialog.Close();
 			}

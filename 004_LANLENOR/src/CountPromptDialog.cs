@@ -51,7 +51,7 @@ public sealed class CountPromptDialog : XtraUserControlBase
 
         // The control must sit directly inside a FlyoutDialog, because any other parent leaves
         // myForm null.
-        System.Windows.Forms.Form myForm = (System.Windows.Forms.Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+        System.Windows.Forms.Form myForm = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         
         myForm.DialogResult = DialogResult.OK;
         myForm.Close();

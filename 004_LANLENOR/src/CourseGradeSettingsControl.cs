@@ -65,8 +65,8 @@ public sealed partial class CourseGradeSettingsControl : AppBase.XtraUserControl
             // NumericUpDown keeps its default range of 0 to 100 here, so a stored value outside
             // that range makes this assignment throw.
             defaultUnitsSpin.Value = (decimal)careers[0].CantUnidadesXDefecto;
-            groupRequestDaysSpin.Value = (decimal)careers[0].CantPerXGrupoPedido;
-            minimumGradeSpin.Value = (decimal)careers[0].CNFNotaMinimaAprobatoria;
+            groupRequestDaysSpin.Value = careers[0].CantPerXGrupoPedido;
+            minimumGradeSpin.Value = careers[0].CNFNotaMinimaAprobatoria;
             scheduleConsistencyCheck.EditValue = careers[0].CNFControlaConsistenciaEnHorario;
         }
 
@@ -110,7 +110,7 @@ public sealed partial class CourseGradeSettingsControl : AppBase.XtraUserControl
         {
             XtraMessageBox.Show("Se actualizó con éxito", "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // The control must sit directly inside a FlyoutDialog for this cast to work.
-            Form flyout = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form flyout = base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             // DialogResult is set before Close so the caller sees OK and can reload.
             flyout.DialogResult = DialogResult.OK;
             flyout.Close();

@@ -38,13 +38,13 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
 
         new CNSistema(WinAppSession.pAppSession);
 
-        ((Control)paymentPanel).Enabled = false;
+        paymentPanel.Enabled = false;
         // The payment panel, disabled just above, is enabled by SearchReceipt once a receipt is
         // found. The note type combo is filled and then disabled, so only AssignNoteDocument
         // chooses its value.
         noteDocumentCombo.pTabla = enTabla.TP_DOCUMENTO_NC;
         noteDocumentCombo.mpLlenarCombo();
-        ((Control)noteDocumentCombo).Enabled = false;
+        noteDocumentCombo.Enabled = false;
 
     }
 
@@ -62,7 +62,7 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
     // Busqueda de la boleta y llenado de datos y el click en siguiente
     private bool SearchReceipt()
     {
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87046390));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
 
@@ -166,9 +166,9 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
 
         CPE.DATOSDOCUMENTO documento = new CPE.DATOSDOCUMENTO()
         {
-            SerieComprobante = ((Control)serieEdit).Text.Trim()
+            SerieComprobante = serieEdit.Text.Trim()
          ,
-            NumeroComprobante = ((Control)numberEdit).Text.Trim(),
+            NumeroComprobante = numberEdit.Text.Trim(),
         };
         if (Convert.ToBoolean(items[0].Electronico))
         {
@@ -294,7 +294,7 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         // Boleta Ingreso
         itemsGrid.DataSource = items;
 
-        ((Control)paymentPanel).Enabled = true;
+        paymentPanel.Enabled = true;
 
         return true;
     }
@@ -304,7 +304,7 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
     {
         decimal total = Convert.ToDecimal(((List<ENTGetBoletaIngreso_Result>)itemsGrid.DataSource).Where(k => k.Seleccionado == true).Sum(k => k.MontoCobrado));
 
-        ((Control)amountEdit).Enabled = false;
+        amountEdit.Enabled = false;
         // In discount mode the amount comes from the discount panel, so the sum must not overwrite
         // it. Example: selected rows charged 30.00 and 12.50 give 42.50, written with the resource
         // format string.
@@ -388,7 +388,7 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         if (XtraMessageBox.Show(StringResources.Get(87083233), StringResources.Get(87234375), MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question) == DialogResult.Yes)
         {
-            SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+            SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
             SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87083153));
             SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
 
@@ -819,7 +819,7 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
     /// </summary>
     private void WizardControl_SelectedPageChanging(object sender, WizardPageChangingEventArgs e)
     {
-        string pageName = ((System.Windows.Forms.Control)e.Page).Name;
+        string pageName = e.Page.Name;
         if (pageName == StringResources.Get(87085034))
         {
             if (!SearchReceipt())
@@ -990,22 +990,22 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         descriptionMemo = new MemoEdit();
         noteDocumentLabel = new System.Windows.Forms.Label();
         ((ISupportInitialize)wizardControl).BeginInit();
-        ((Control)wizardControl).SuspendLayout();
-        ((Control)searchPage).SuspendLayout();
+        wizardControl.SuspendLayout();
+        searchPage.SuspendLayout();
         ((ISupportInitialize)egresoIdEdit.Properties).BeginInit();
         ((ISupportInitialize)auxiliaryEdit.Properties).BeginInit();
         ((ISupportInitialize)ingresoIdEdit.Properties).BeginInit();
-        ((ISupportInitialize)((LookUpEdit)userCombo).Properties).BeginInit();
+        ((ISupportInitialize)userCombo.Properties).BeginInit();
         ((ISupportInitialize)serieEdit.Properties).BeginInit();
-        ((ISupportInitialize)((LookUpEdit)documentTypeCombo).Properties).BeginInit();
+        ((ISupportInitialize)documentTypeCombo.Properties).BeginInit();
         ((ISupportInitialize)numberEdit.Properties).BeginInit();
-        ((Control)modePage).SuspendLayout();
+        modePage.SuspendLayout();
         ((ISupportInitialize)modeRadioGroup.Properties).BeginInit();
-        ((Control)itemsPage).SuspendLayout();
+        itemsPage.SuspendLayout();
         ((ISupportInitialize)itemsGrid).BeginInit();
         ((ISupportInitialize)itemsBindingSource).BeginInit();
         ((ISupportInitialize)itemsView).BeginInit();
-        ((Control)paymentPage).SuspendLayout();
+        paymentPage.SuspendLayout();
         paymentPanel.SuspendLayout();
         ((ISupportInitialize)auxiliaryPaymentEdit.Properties).BeginInit();
         ((ISupportInitialize)amountEdit.Properties).BeginInit();
@@ -1026,14 +1026,14 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         //
         // wizardControl
         // 
-        ((Control)wizardControl).Controls.Add((Control)welcomePage);
-        ((Control)wizardControl).Controls.Add((Control)searchPage);
-        ((Control)wizardControl).Controls.Add((Control)completionPage);
-        ((Control)wizardControl).Controls.Add((Control)modePage);
-        ((Control)wizardControl).Controls.Add((Control)itemsPage);
-        ((Control)wizardControl).Controls.Add((Control)paymentPage);
-        ((Control)wizardControl).Dock = System.Windows.Forms.DockStyle.Fill;
-        ((Control)wizardControl).Name = StringResources.Get(87084559);
+        wizardControl.Controls.Add(welcomePage);
+        wizardControl.Controls.Add(searchPage);
+        wizardControl.Controls.Add(completionPage);
+        wizardControl.Controls.Add(modePage);
+        wizardControl.Controls.Add(itemsPage);
+        wizardControl.Controls.Add(paymentPage);
+        wizardControl.Dock = System.Windows.Forms.DockStyle.Fill;
+        wizardControl.Name = StringResources.Get(87084559);
         wizardControl.Pages.AddRange(new BaseWizardPage[] {
             welcomePage,
             searchPage,
@@ -1045,27 +1045,27 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         wizardControl.SelectedPageChanged += new WizardPageChangedEventHandler(WizardControl_SelectedPageChanged);
         wizardControl.SelectedPageChanging += new WizardPageChangingEventHandler(WizardControl_SelectedPageChanging);
         wizardControl.CustomizeCommandButtons += new WizardCustomizeCommandButtonsEventHandler(WizardControl_CustomizeCommandButtons);
-        ((Control)welcomePage).Name = StringResources.Get(87052576);
-        ((Control)welcomePage).Size = new System.Drawing.Size(549, 376);
-        ((Control)welcomePage).Text = StringResources.Get(87084571);
+        welcomePage.Name = StringResources.Get(87052576);
+        welcomePage.Size = new System.Drawing.Size(549, 376);
+        welcomePage.Text = StringResources.Get(87084571);
         // 
         // searchPage
         // 
-        ((Control)searchPage).Controls.Add((Control)egresoIdEdit);
-        ((Control)searchPage).Controls.Add((Control)auxiliaryEdit);
-        ((Control)searchPage).Controls.Add((Control)ingresoIdEdit);
-        ((Control)searchPage).Controls.Add((Control)numberLabel);
-        ((Control)searchPage).Controls.Add((Control)serieLabel);
-        ((Control)searchPage).Controls.Add((Control)documentTypeLabel);
-        ((Control)searchPage).Controls.Add((Control)userLabel);
-        ((Control)searchPage).Controls.Add((Control)userCombo);
-        ((Control)searchPage).Controls.Add((Control)serieEdit);
-        ((Control)searchPage).Controls.Add((Control)documentTypeCombo);
-        ((Control)searchPage).Controls.Add((Control)numberEdit);
+        searchPage.Controls.Add(egresoIdEdit);
+        searchPage.Controls.Add(auxiliaryEdit);
+        searchPage.Controls.Add(ingresoIdEdit);
+        searchPage.Controls.Add(numberLabel);
+        searchPage.Controls.Add(serieLabel);
+        searchPage.Controls.Add(documentTypeLabel);
+        searchPage.Controls.Add(userLabel);
+        searchPage.Controls.Add(userCombo);
+        searchPage.Controls.Add(serieEdit);
+        searchPage.Controls.Add(documentTypeCombo);
+        searchPage.Controls.Add(numberEdit);
         searchPage.DescriptionText = StringResources.Get(87084761);
-        ((Control)searchPage).Name = StringResources.Get(87085017);
-        ((Control)searchPage).Size = new System.Drawing.Size(734, 388);
-        ((Control)searchPage).Text = StringResources.Get(87084318);
+        searchPage.Name = StringResources.Get(87085017);
+        searchPage.Size = new System.Drawing.Size(734, 388);
+        searchPage.Text = StringResources.Get(87084318);
         // 
         // egresoIdEdit
         // 
@@ -1189,17 +1189,17 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         // 
         // completionPage
         // 
-        ((Control)completionPage).Name = StringResources.Get(87084963);
-        ((Control)completionPage).Size = new System.Drawing.Size(549, 399);
+        completionPage.Name = StringResources.Get(87084963);
+        completionPage.Size = new System.Drawing.Size(549, 399);
         // 
         // modePage
         // 
-        ((Control)modePage).Controls.Add((Control)discountModeLabel);
-        ((Control)modePage).Controls.Add((Control)itemModeLabel);
-        ((Control)modePage).Controls.Add((Control)totalModeLabel);
-        ((Control)modePage).Controls.Add((Control)modeRadioGroup);
-        ((Control)modePage).Name = StringResources.Get(87085034);
-        ((Control)modePage).Size = new System.Drawing.Size(734, 388);
+        modePage.Controls.Add(discountModeLabel);
+        modePage.Controls.Add(itemModeLabel);
+        modePage.Controls.Add(totalModeLabel);
+        modePage.Controls.Add(modeRadioGroup);
+        modePage.Name = StringResources.Get(87085034);
+        modePage.Size = new System.Drawing.Size(734, 388);
         // 
         // discountModeLabel
         // 
@@ -1253,21 +1253,21 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         // 
         // itemsPage
         // 
-        ((Control)itemsPage).Controls.Add((Control)itemsGrid);
+        itemsPage.Controls.Add(itemsGrid);
         itemsPage.DescriptionText = StringResources.Get(87084228);
-        ((Control)itemsPage).Name = StringResources.Get(87085042);
-        ((Control)itemsPage).Size = new System.Drawing.Size(734, 388);
-        ((Control)itemsPage).Text = StringResources.Get(87084160);
+        itemsPage.Name = StringResources.Get(87085042);
+        itemsPage.Size = new System.Drawing.Size(734, 388);
+        itemsPage.Text = StringResources.Get(87084160);
         // 
         // itemsGrid
         // 
         itemsGrid.DataSource = itemsBindingSource;
-        ((Control)itemsGrid).Dock = System.Windows.Forms.DockStyle.Fill;
-        ((Control)itemsGrid).Location = new System.Drawing.Point(0, 0);
+        itemsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+        itemsGrid.Location = new System.Drawing.Point(0, 0);
         itemsGrid.MainView = itemsView;
-        ((Control)itemsGrid).Name = StringResources.Get(87250287);
-        ((Control)itemsGrid).Size = new System.Drawing.Size(734, 388);
-        ((Control)itemsGrid).TabIndex = 0;
+        itemsGrid.Name = StringResources.Get(87250287);
+        itemsGrid.Size = new System.Drawing.Size(734, 388);
+        itemsGrid.TabIndex = 0;
         itemsGrid.ViewCollection.AddRange(new BaseView[] {
             itemsView});
         // 
@@ -1619,33 +1619,33 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         // 
         // paymentPage
         // 
-        ((Control)paymentPage).Controls.Add((Control)paymentPanel);
-        ((Control)paymentPage).Name = StringResources.Get(87084953);
-        ((Control)paymentPage).Size = new System.Drawing.Size(734, 388);
+        paymentPage.Controls.Add(paymentPanel);
+        paymentPage.Name = StringResources.Get(87084953);
+        paymentPage.Size = new System.Drawing.Size(734, 388);
         // 
         // paymentPanel
         // 
-        paymentPanel.Controls.Add((Control)auxiliaryPaymentEdit);
-        paymentPanel.Controls.Add((Control)currencyCombo);
-        paymentPanel.Controls.Add((Control)noteDocumentCombo);
-        paymentPanel.Controls.Add((Control)noteNumberTextBox);
-        paymentPanel.Controls.Add((Control)amountLabel);
-        paymentPanel.Controls.Add((Control)noteSerieLabel);
-        paymentPanel.Controls.Add((Control)paymentMethodCombo);
-        paymentPanel.Controls.Add((Control)noteSerieTextBox);
-        paymentPanel.Controls.Add((Control)currencyLabel);
-        paymentPanel.Controls.Add((Control)paymentMethodLabel);
-        paymentPanel.Controls.Add((Control)noteNumberLabel);
-        paymentPanel.Controls.Add((Control)noteDocumentLabel);
-        paymentPanel.Controls.Add((Control)bankAccountCombo);
-        paymentPanel.Controls.Add((Control)bankLabel);
-        paymentPanel.Controls.Add((Control)bankAccountLabel);
-        paymentPanel.Controls.Add((Control)chequeLabel);
-        paymentPanel.Controls.Add((Control)amountEdit);
-        paymentPanel.Controls.Add((Control)descriptionLabel);
-        paymentPanel.Controls.Add((Control)chequeNumberEdit);
-        paymentPanel.Controls.Add((Control)bankCombo);
-        paymentPanel.Controls.Add((Control)descriptionMemo);
+        paymentPanel.Controls.Add(auxiliaryPaymentEdit);
+        paymentPanel.Controls.Add(currencyCombo);
+        paymentPanel.Controls.Add(noteDocumentCombo);
+        paymentPanel.Controls.Add(noteNumberTextBox);
+        paymentPanel.Controls.Add(amountLabel);
+        paymentPanel.Controls.Add(noteSerieLabel);
+        paymentPanel.Controls.Add(paymentMethodCombo);
+        paymentPanel.Controls.Add(noteSerieTextBox);
+        paymentPanel.Controls.Add(currencyLabel);
+        paymentPanel.Controls.Add(paymentMethodLabel);
+        paymentPanel.Controls.Add(noteNumberLabel);
+        paymentPanel.Controls.Add(noteDocumentLabel);
+        paymentPanel.Controls.Add(bankAccountCombo);
+        paymentPanel.Controls.Add(bankLabel);
+        paymentPanel.Controls.Add(bankAccountLabel);
+        paymentPanel.Controls.Add(chequeLabel);
+        paymentPanel.Controls.Add(amountEdit);
+        paymentPanel.Controls.Add(descriptionLabel);
+        paymentPanel.Controls.Add(chequeNumberEdit);
+        paymentPanel.Controls.Add(bankCombo);
+        paymentPanel.Controls.Add(descriptionMemo);
         paymentPanel.Location = new System.Drawing.Point(165, 86);
         paymentPanel.Name = StringResources.Get(87243105);
         paymentPanel.Size = new System.Drawing.Size(426, 226);
@@ -1911,7 +1911,7 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
         AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         ClientSize = new System.Drawing.Size(766, 531);
-        Controls.Add((Control)wizardControl);
+        Controls.Add(wizardControl);
         FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
         IconOptions.Icon = (System.Drawing.Icon)resources.GetObject(StringResources.Get(87094203));
         MaximizeBox = false;
@@ -1920,23 +1920,23 @@ public sealed class CreditNoteWizardForm : XtraFormSimpleBase
         Text = StringResources.Get(87210074);
 
         ((ISupportInitialize)(wizardControl)).EndInit();
-        ((Control)(wizardControl)).ResumeLayout(false);
-        ((Control)(searchPage)).ResumeLayout(false);
-        ((Control)(searchPage)).PerformLayout();
+        wizardControl.ResumeLayout(false);
+        searchPage.ResumeLayout(false);
+        searchPage.PerformLayout();
         ((ISupportInitialize)(egresoIdEdit.Properties)).EndInit();
         ((ISupportInitialize)(auxiliaryEdit.Properties)).EndInit();
         ((ISupportInitialize)(ingresoIdEdit.Properties)).EndInit();
-        ((ISupportInitialize)(((LookUpEdit)userCombo).Properties)).EndInit();
+        ((ISupportInitialize)(userCombo.Properties)).EndInit();
         ((ISupportInitialize)(serieEdit.Properties)).EndInit();
-        ((ISupportInitialize)(((LookUpEdit)documentTypeCombo).Properties)).EndInit();
+        ((ISupportInitialize)(documentTypeCombo.Properties)).EndInit();
         ((ISupportInitialize)(numberEdit.Properties)).EndInit();
-        ((Control)(modePage)).ResumeLayout(false);
+        modePage.ResumeLayout(false);
         ((ISupportInitialize)(modeRadioGroup.Properties)).EndInit();
-        ((Control)(itemsPage)).ResumeLayout(false);
+        itemsPage.ResumeLayout(false);
         ((ISupportInitialize)(itemsGrid)).EndInit();
         ((ISupportInitialize)(itemsBindingSource)).EndInit();
         ((ISupportInitialize)(itemsView)).EndInit();
-        ((Control)(paymentPage)).ResumeLayout(false);
+        paymentPage.ResumeLayout(false);
         paymentPanel.ResumeLayout(false);
         paymentPanel.PerformLayout();
         ((ISupportInitialize)(auxiliaryPaymentEdit.Properties)).EndInit();

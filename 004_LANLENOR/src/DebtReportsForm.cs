@@ -79,7 +79,7 @@ public sealed class DebtReportsForm : XtraFormRibbonBase
         base.mvLoad();
         // The row goes in at index 0. Its value-member entry equals the edit value set below, so
         // the lookup opens on this added row.
-        DataTable table = ((LookUpEdit)this.luPlanEstudio).Properties.DataSource as DataTable;
+        DataTable table = this.luPlanEstudio.Properties.DataSource as DataTable;
         DataRow row = table.NewRow();
         row[StringResources.Get(87245841)] = StringResources.Get(87229859);
         row[StringResources.Get(87255463)] = StringResources.Get(87505544);

@@ -48,7 +48,7 @@ public sealed partial class DeclaracionCajaEditor : AppBase.XtraUserControlBase
                 XtraMessageBox.Show( StringResources.Get( 87194768 ), StringResources.Get( 87253896 ), MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
                 // Requires this control to be hosted directly in a FlyoutDialog. Setting
                 // DialogResult to OK tells the caller the payment was moved.
-                Form mlParentForm = (Form)( this.Parent as FlyoutDialog );
+                Form mlParentForm = this.Parent as FlyoutDialog;
                 mlParentForm.DialogResult = DialogResult.OK;
                 mlParentForm.Close();
             }

@@ -51,7 +51,7 @@ public sealed class DocumentTypeEditor2 : XtraUserControlBase {
             DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.Get(87243727),
                                 StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // Requires a FlyoutDialog parent; otherwise loForm is null and the next line throws.
-            Form loForm = (Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form loForm = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             loForm.DialogResult = DialogResult.OK;
             loForm.Close();
         } else

@@ -374,7 +374,7 @@ public sealed class EgresosForm : XtraFormRibbonBase
 		// The first row is handed to the preview host before the report's DataSource is set to the
 		// full list.
 		reportPreviewHost.mpAsignarComprobantes(list[0]);
-		((XtraReportBase)xtraComprobanteEgresos).DataSource = list;
+		xtraComprobanteEgresos.DataSource = list;
 		reportPreviewHost.mpGenerarReporte();
 		DialogHelper.ShowOverlaySplash(reportPreviewHost);
 	}

@@ -249,7 +249,7 @@ public sealed class EgresosReportForm : XtraFormRibbonBase
             List<ENTGetCajasPorSucursal_Result> listacaja = new List<ENTGetCajasPorSucursal_Result>();
             ENTGetCajasPorSucursal_Result _cajainsertada;
             // The branch id is converted to a byte, so an id above 255 throws and is caught below.
-            var listacajabd = uCNCaja.mpObtenerCajaPorSucursal(Convert.ToByte(cbSucursal.EditValue), (short)0);
+            var listacajabd = uCNCaja.mpObtenerCajaPorSucursal(Convert.ToByte(cbSucursal.EditValue), 0);
             // Only consecutive rows with the same CajaID collapse into one entry, e.g. ids 1,1,2,1
             // give 1,2,1. Because id starts at 0, a register with CajaID 0 is never added.
             short id = 0;

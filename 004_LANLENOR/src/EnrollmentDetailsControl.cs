@@ -184,7 +184,7 @@ public sealed partial class EnrollmentDetailsControl : XtraUserControlBase
 
         // This control must sit directly inside a FlyoutDialog. Otherwise the cast yields null and
         // the next line throws.
-        Form oFormPopup = (Form)(base.Parent as FlyoutDialog);
+        Form oFormPopup = base.Parent as FlyoutDialog;
         // DialogResult is set before Close so the flyout's caller sees OK.
         oFormPopup.DialogResult = DialogResult.OK;
         oFormPopup.Close();

@@ -178,7 +178,7 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
                 // throwing.
                 this.dateEdit.DateTime = System.Convert.ToDateTime(matchingEnrollments[index].FechaMatricula);
                 string txtModoEstudio = System.Convert.ToString(matchingEnrollments[index].ModoEstudioID).Trim();                    
-                this.shiftComboBox.EditValue = (string) txtModoEstudio;             
+                this.shiftComboBox.EditValue = txtModoEstudio;             
                 
                 this.notesMemo.Text = matchingEnrollments[index].Observaciones;
                 this.searchTextBox.Text = matchingEnrollments[index].NombrePersonaMatriculante == null ? string.Empty : matchingEnrollments[index].NombrePersonaMatriculante;
@@ -588,11 +588,11 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
 
         // The restructure form receives zero for both the numeric and the decimal amounts. The
         // reason, direction and caller values tell it that this screen is the one calling.
-        PaymentPlanForm2 restructureForm = new PaymentPlanForm2(this.currentStudentId, 0, this.academicPlan.MatriculaID, planData, 0, (decimal)0,
-                                                           (AppNeg.CNEnumeraciones.enMotivoTramite)AppNeg.CNEnumeraciones.enMotivoTramite.mtAddAlumnobSinPlanPagoxGM,
-                                                           (AppNeg.CNEnumeraciones.enIncrementarDisminuir)AppNeg.CNEnumeraciones.enIncrementarDisminuir.id00Disminuir,
+        PaymentPlanForm2 restructureForm = new PaymentPlanForm2(this.currentStudentId, 0, this.academicPlan.MatriculaID, planData, 0, 0,
+                                                           AppNeg.CNEnumeraciones.enMotivoTramite.mtAddAlumnobSinPlanPagoxGM,
+                                                           AppNeg.CNEnumeraciones.enIncrementarDisminuir.id00Disminuir,
                                                            CNAppMensajesUsuario.amMarcacionDocumento,
-                                                           (CNEnumeraciones.enLlamadaReestructuracionPlanPago)CNEnumeraciones.enLlamadaReestructuracionPlanPago.lr01_MatriculaDetalleXAlumno);
+                                                           CNEnumeraciones.enLlamadaReestructuracionPlanPago.lr01_MatriculaDetalleXAlumno);
 
         if (restructureForm.ShowDialog() == DialogResult.OK)
         {
@@ -692,11 +692,11 @@ public sealed partial class EnrollmentPlanForm : XtraFormRibbonBase
         planData.SeccionID = this.academicPlan.SeccionID;
         planData.CondicionIDMatricula = this.academicPlan.CondicionIDMatricula;
 
-        PaymentPlanForm2 restructureForm = new PaymentPlanForm2(this.currentStudentId, 0, this.academicPlan.MatriculaID, planData, 0, (decimal)0,
-                                                       (AppNeg.CNEnumeraciones.enMotivoTramite)AppNeg.CNEnumeraciones.enMotivoTramite.mtAddAlumnobSinPlanPagoxGM,
-                                                       (AppNeg.CNEnumeraciones.enIncrementarDisminuir)AppNeg.CNEnumeraciones.enIncrementarDisminuir.id00Disminuir,
+        PaymentPlanForm2 restructureForm = new PaymentPlanForm2(this.currentStudentId, 0, this.academicPlan.MatriculaID, planData, 0, 0,
+                                                       AppNeg.CNEnumeraciones.enMotivoTramite.mtAddAlumnobSinPlanPagoxGM,
+                                                       AppNeg.CNEnumeraciones.enIncrementarDisminuir.id00Disminuir,
                                                        CNAppMensajesUsuario.amMarcacionDocumento,
-                                                       (CNEnumeraciones.enLlamadaReestructuracionPlanPago)CNEnumeraciones.enLlamadaReestructuracionPlanPago.lr01_MatriculaDetalleXAlumno);
+                                                       CNEnumeraciones.enLlamadaReestructuracionPlanPago.lr01_MatriculaDetalleXAlumno);
 
         if (restructureForm.ShowDialog() == DialogResult.OK)
         {

@@ -292,7 +292,7 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
             if (wwHistorico.Count > 0)
             {
                 SubjectSelectionDialog wwSeleccion = new SubjectSelectionDialog(wwHistorico);
-                if (DialogHelper.ShowOverlaySplash((Form)this, wwSeleccion) == System.Windows.Forms.DialogResult.OK)
+                if (DialogHelper.ShowOverlaySplash(this, wwSeleccion) == System.Windows.Forms.DialogResult.OK)
                 {
                     // The chosen subjects are stamped with the current shift and plan title, so
                     // gcObtenerDetalleMatricula copies them into the detail rows.

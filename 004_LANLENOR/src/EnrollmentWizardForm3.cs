@@ -818,10 +818,10 @@ public sealed class EnrollmentWizardForm3 : AppBase.XtraFormSimpleBase
 								// Two items means the placeholder plus a single template; that
 								// template is picked and its plan built without user action. Any
 								// failure there is swallowed and the step still proceeds.
-								if (((ToolStripComboBox)this.templateCombo).Items.Count == 2)
+								if (this.templateCombo.Items.Count == 2)
 								{
-								    ((ToolStripComboBox) this.templateCombo).SelectedIndex = ((ToolStripComboBox) this.templateCombo).Items.Count - 1;
-									this.GeneratePaymentPlan(AppNeg.CNEnumeraciones.enTipoPlanPago.ExtraordinarioMatricula, Convert.ToInt32(((ComboBox)((ToolStripControlHost)this.templateCombo).Control).SelectedValue));									
+								    this.templateCombo.SelectedIndex = this.templateCombo.Items.Count - 1;
+									this.GeneratePaymentPlan(AppNeg.CNEnumeraciones.enTipoPlanPago.ExtraordinarioMatricula, Convert.ToInt32(((ComboBox)this.templateCombo.Control).SelectedValue));									
 								}
 							}
 							catch
@@ -894,7 +894,7 @@ public sealed class EnrollmentWizardForm3 : AppBase.XtraFormSimpleBase
         /// </summary>
         private void OnTemplateDropDownClosed(object sender, System.EventArgs e)
         {
-            this.GeneratePaymentPlan(AppNeg.CNEnumeraciones.enTipoPlanPago.ExtraordinarioMatricula, Convert.ToInt32(((ComboBox)((ToolStripControlHost)this.templateCombo).Control).SelectedValue));
+            this.GeneratePaymentPlan(AppNeg.CNEnumeraciones.enTipoPlanPago.ExtraordinarioMatricula, Convert.ToInt32(((ComboBox)this.templateCombo.Control).SelectedValue));
         }
 
         private void OnAddInstallmentClick(object sender, System.EventArgs e)
@@ -904,7 +904,7 @@ public sealed class EnrollmentWizardForm3 : AppBase.XtraFormSimpleBase
 
         private void OnImportClick(object sender, System.EventArgs e)
         {
-            this.GeneratePaymentPlan(AppNeg.CNEnumeraciones.enTipoPlanPago.ExtraordinarioMatricula, Convert.ToInt32(((ComboBox)((ToolStripControlHost)this.templateCombo).Control).SelectedValue));
+            this.GeneratePaymentPlan(AppNeg.CNEnumeraciones.enTipoPlanPago.ExtraordinarioMatricula, Convert.ToInt32(((ComboBox)this.templateCombo.Control).SelectedValue));
         }
 
         private void OnConditionChanged(object sender, System.EventArgs e)

@@ -45,7 +45,7 @@ public sealed class ExpenseDetailEditor : XtraUserControl
         decimal precio = Convert.ToDecimal(txtPrecio.EditValue == string.Empty ? StringResources.Get(87229859) : txtPrecio.EditValue);
         // Importe is quantity times unit price, e.g. 3 * 12.50 = 37.50. It is recomputed whenever
         // either field changes.
-        decimal totalvoucher = (int)cantidad * precio;
+        decimal totalvoucher = cantidad * precio;
         txtImporte.EditValue = totalvoucher;
     }
 

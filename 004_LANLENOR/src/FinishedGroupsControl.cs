@@ -102,7 +102,7 @@ public sealed class FinishedGroupsControl : XtraUserControlBase
     {
         base.mvLoad();
         // The wait form covers the programme load and is closed after either branch.
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
         if (careers == null)

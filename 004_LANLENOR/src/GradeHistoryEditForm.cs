@@ -96,7 +96,7 @@ public sealed class GradeHistoryEditForm : AppBase.XtraFormSimpleBase
         // Convert.ToInt16 throws OverflowException for values above 32767.
         record.MateriaID = Convert.ToInt16(SubjectId);
         record.NotaFinalSemestre = Convert.ToDecimal(grade);
-        if (historia.mpGrabarHistorialManual2(record, (Int32)Convert.ToInt16(HistoryRecord.AlumnoID)))
+        if (historia.mpGrabarHistorialManual2(record, Convert.ToInt16(HistoryRecord.AlumnoID)))
         {
             XtraMessageBox.Show(StringResources.Get(87243727), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // Only semester and grade are written back to HistoryRecord.

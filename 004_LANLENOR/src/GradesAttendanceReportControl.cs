@@ -79,7 +79,7 @@ public sealed class GradesAttendanceReportControl : AppBase.XtraUserControlBase
 
         // The wait form is closed just before the preview opens, so the report never shows behind
         // it. If a data call throws, it is closed before the exception is passed on.
-        SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         try
         {
         SplashScreenManager.Default.SetWaitFormCaption(messages.LoadingData);
@@ -113,7 +113,7 @@ public sealed class GradesAttendanceReportControl : AppBase.XtraUserControlBase
     private void btReporteAsis_Click(object sender, EventArgs e)
     {
         // The wait form opens over the main form before the attendance query runs.
-        SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         try
         {
         SplashScreenManager.Default.SetWaitFormCaption(messages.LoadingData);

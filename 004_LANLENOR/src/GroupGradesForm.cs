@@ -50,7 +50,7 @@ public sealed class GroupGradesForm : XtraFormRibbonInit {
         byte idGrupo = Convert.ToByte(pfBusUFDepAcaGrupoSold.TeacherId);
         string plan = Convert.ToString(pfBusUFDepAcaGrupoSold.CourseCode).Trim();
 
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         try {
 
         SplashScreenManager.Default.SetWaitFormCaption("Obteniendo información ...");

@@ -232,7 +232,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
     {
         short medioPagoId = Convert.ToInt16(this.lkMedioPago.EditValue);
         // An empty bank value becomes 0 first, because Convert.ToInt16 throws on an empty string.
-        short bancoId = Convert.ToInt16(string.IsNullOrEmpty(Convert.ToString(this.lkBanco.EditValue)) ? (object)0 : this.lkBanco.EditValue);
+        short bancoId = Convert.ToInt16(string.IsNullOrEmpty(Convert.ToString(this.lkBanco.EditValue)) ? 0 : this.lkBanco.EditValue);
         // Accounts are listed only when both a payment method and a bank are chosen; otherwise the
         // account list is emptied.
         if (medioPagoId > 0 && bancoId > 0)
@@ -456,7 +456,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
         this.lkCuentaBanco.pCaptionDisplay = null;
         this.lkCuentaBanco.pDisplayMember = null;
         this.lkCuentaBanco.pFiltro1 = string.Empty;
-        ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.lkCuentaBanco.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.lkCuentaBanco.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.lkCuentaBanco.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
         new DevExpress.XtraEditors.Controls.LookUpColumnInfo(StringResources.Get(87264288), StringResources.Get(87264288), 20, DevExpress.Utils.FormatType.None, string.Empty, false, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.Default),
@@ -485,7 +485,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
         this.lkTipoDocumento.pCaptionDisplay = null;
         this.lkTipoDocumento.pDisplayMember = null;
         this.lkTipoDocumento.pFiltro1 = string.Empty;
-        ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.lkTipoDocumento.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.lkTipoDocumento.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.lkTipoDocumento.Properties.NullText = string.Empty;
         this.lkTipoDocumento.pSeleccionarTodos = false;
@@ -502,7 +502,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
         this.txtFechaDocumento.EditValue = null;
         this.txtFechaDocumento.Location = new System.Drawing.Point(340, 121);
         this.txtFechaDocumento.Name = StringResources.Get(87274532);
-        ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.txtFechaDocumento.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.txtFechaDocumento.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.txtFechaDocumento.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -519,7 +519,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
         this.lkMoneda.pCaptionDisplay = null;
         this.lkMoneda.pDisplayMember = null;
         this.lkMoneda.pFiltro1 = StringResources.Get(87274727);
-        ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.lkMoneda.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.lkMoneda.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.lkMoneda.Properties.NullText = string.Empty;
         this.lkMoneda.pSeleccionarTodos = false;
@@ -552,7 +552,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
         this.lkBanco.pCaptionDisplay = null;
         this.lkBanco.pDisplayMember = null;
         this.lkBanco.pFiltro1 = StringResources.Get(87274745);
-        ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.lkBanco.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.lkBanco.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.lkBanco.Properties.NullText = string.Empty;
         this.lkBanco.pSeleccionarTodos = false;
@@ -572,7 +572,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
         this.lkTipoTarjeta.pCaptionDisplay = null;
         this.lkTipoTarjeta.pDisplayMember = null;
         this.lkTipoTarjeta.pFiltro1 = StringResources.Get(87274739);
-        ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.lkTipoTarjeta.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.lkTipoTarjeta.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.lkTipoTarjeta.Properties.NullText = string.Empty;
         this.lkTipoTarjeta.pSeleccionarTodos = false;
@@ -591,7 +591,7 @@ public sealed class IncomeEntryControl2 : AppBase.XtraUserControlBase
         this.lkMedioPago.pCaptionDisplay = null;
         this.lkMedioPago.pDisplayMember = null;
         this.lkMedioPago.pFiltro1 = null;
-        ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.lkMedioPago.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.lkMedioPago.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
         this.lkMedioPago.Properties.NullText = string.Empty;
         this.lkMedioPago.pSeleccionarTodos = false;

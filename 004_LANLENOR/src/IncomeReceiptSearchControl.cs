@@ -74,8 +74,8 @@ public sealed class IncomeReceiptSearchControl : XtraUserControlBase
             // Receipts are stored before the dialog closes, so a caller reading GetReceipts after
             // an OK result gets this search's list.
             SetReceipts(lcBoleta);
-            FlyoutDialog currentDialog = (Parent as FlyoutDialog) as FlyoutDialog;
-            Form f = currentDialog as Form;
+            FlyoutDialog currentDialog = Parent as FlyoutDialog;
+            Form f = currentDialog;
             // DialogResult is set before Close so the dialog reports OK. This assumes the panel's
             // parent is the FlyoutDialog.
             currentDialog.DialogResult = DialogResult.OK;

@@ -63,7 +63,7 @@ public sealed class InstallmentEditorControl : XtraUserControlBase
         // Skip still returns OK, but with an empty list, so the caller sees no new charge.
         Installments.Clear();
         // The panel must be hosted in a FlyoutDialog, or this cast throws.
-        Form frm = (Form)((FlyoutDialog)this.Parent);
+        Form frm = (FlyoutDialog)this.Parent;
         frm.DialogResult = DialogResult.OK;
         frm.Close();
     }
@@ -98,7 +98,7 @@ public sealed class InstallmentEditorControl : XtraUserControlBase
 
         this.Installments.Add(installment);
 
-        Form form = (Form)((FlyoutDialog)this.Parent);
+        Form form = (FlyoutDialog)this.Parent;
         form.DialogResult = DialogResult.OK;
         form.Close();
     }

@@ -48,7 +48,7 @@ public sealed class InventoryEditor : XtraUserControlBase
         base.mvLoad();
         txtInventarioID.Text = Convert.ToString(InventoryRecord.InventarioID);
         lkpAlmacen.EditValue = Convert.ToInt16(InventoryRecord.AlmacenID);
-        txtDescripcion.Text = (String)InventoryRecord.Descripcion;
+        txtDescripcion.Text = InventoryRecord.Descripcion;
         dtFecha.EditValue = Convert.ToDateTime(InventoryRecord.FechaInventario);
         lkpEstado.EditValue = Convert.ToString(InventoryRecord.EstadoID == null ? "" : InventoryRecord.EstadoID).Trim();
         // Setting the branch raises EditValueChanged, which reloads the warehouse list for that
@@ -95,7 +95,7 @@ public sealed class InventoryEditor : XtraUserControlBase
             MessageBoxButtons.OK, MessageBoxIcon.Information);
             // The parent must be the FlyoutDialog itself; otherwise frm is null and the next line
             // throws.
-            System.Windows.Forms.Form frm = (System.Windows.Forms.Form)(this.Parent as FlyoutDialog);
+            System.Windows.Forms.Form frm = this.Parent as FlyoutDialog;
             frm.DialogResult = DialogResult.OK;
             frm.Close();
         }

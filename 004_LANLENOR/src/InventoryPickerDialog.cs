@@ -29,7 +29,7 @@ public sealed partial class InventoryPickerDialog : AppBase.XtraUserControlBase
             // Warehouse ids above 255 throw OverflowException in this byte conversion.
             Byte almacenSel = Convert.ToByte(cmbAlmacen.SelectedValue);
             var invHeader = new CNInventario(AppBase.WinAppSession.pAppSession);
-            var xb = invHeader.mpObtenerInventarioXAlmacen((short)almacenSel);
+            var xb = invHeader.mpObtenerInventarioXAlmacen(almacenSel);
             cmbInventario.DataSource = xb;
             cmbInventario.DisplayMember = "ProcesoInventarioCorto";
             cmbInventario.ValueMember = "ProcesoInventarioID";

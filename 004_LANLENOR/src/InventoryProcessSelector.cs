@@ -49,7 +49,7 @@ public sealed partial class InventoryProcessSelector : XtraUserControlBase
             XtraMessageBox.Show("No hay Procesos de Inventario activo", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             // The control must be hosted directly in a FlyoutDialog; DialogResult.No tells the
             // caller nothing was chosen.
-            Form vForm = (Form)(Parent as FlyoutDialog);
+            Form vForm = Parent as FlyoutDialog;
             vForm.DialogResult = System.Windows.Forms.DialogResult.No;
             vForm.Close();
             return;
@@ -57,7 +57,7 @@ public sealed partial class InventoryProcessSelector : XtraUserControlBase
         var con = ((List<ENTGetInventarioAll_Result>)cmbNombre.DataSource)[0].ProcesoInventarioID;
         ProcessId = Convert.ToString(con);
         ProcessName = cmbNombre.Text.Trim();
-        Form vForm1 = (Form)(Parent as FlyoutDialog);
+        Form vForm1 = Parent as FlyoutDialog;
         vForm1.DialogResult = System.Windows.Forms.DialogResult.OK;
         vForm1.Close();
     }

@@ -155,7 +155,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 				foreach (ENTCarrera carrera in Careers)
 				{
 					BusquedaGeneral busquedaCarrera = new BusquedaGeneral();
-					busquedaCarrera.ID = (int)carrera.CarreraID;
+					busquedaCarrera.ID = carrera.CarreraID;
 					busquedaCarrera.Descripcion = carrera.NombreCarrera;
 					busquedaCarrera.TipoPlanID = carrera.TipoPlanID;
 					searchResults.Add(busquedaCarrera);
@@ -173,7 +173,7 @@ public sealed partial class LookupListControl : XtraUserControlBase {
 				foreach (ENTMateria materia in Subjects)
 				{
 					BusquedaGeneral busquedaMateria = new BusquedaGeneral();
-					busquedaMateria.ID = (int)materia.MateriaID;
+					busquedaMateria.ID = materia.MateriaID;
 					busquedaMateria.Descripcion = materia.NombreMateria;
 					searchResults.Add(busquedaMateria);
 				}

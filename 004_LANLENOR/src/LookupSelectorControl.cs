@@ -79,7 +79,7 @@ public sealed class LookupSelectorControl : XtraUserControlBase
 			this.Amount = System.Convert.ToDecimal(this.txtValor.Text);
 		}
 		// The control must sit directly inside a FlyoutDialog, or this cast yields null.
-		Form form = (Form)(base.Parent as FlyoutDialog);
+		Form form = base.Parent as FlyoutDialog;
 		form.DialogResult = DialogResult.OK;
 		form.Close();
 	}

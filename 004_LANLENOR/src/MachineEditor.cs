@@ -72,7 +72,7 @@ public sealed class MachineEditor : AppBase.XtraUserControlBase
     {
         ENTTipoDatos dataType = new ENTTipoDatos();
         dataType.TipoDatosID = Convert.ToInt32(this.saBrands.EditValue);
-        dataType.PadreID = (short)0;
+        dataType.PadreID = 0;
         dataType.TipoID = StringResources.Get(87186308);
         dataType.Descripcion = this.saBrands.Text;
 
@@ -216,7 +216,7 @@ public sealed class MachineEditor : AppBase.XtraUserControlBase
 
             // The panel must sit directly inside a FlyoutDialog. Setting DialogResult to OK before
             // Close lets the caller tell a save from a cancel and then read SavedMachine.
-            Form dialog = (Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form dialog = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             dialog.DialogResult = DialogResult.OK;
             dialog.Close();
         }

@@ -89,7 +89,7 @@ public sealed class MaterialDeliveryControl : XtraUserControlBase
         ((ISupportInitialize)separatorControl1Base).BeginInit();
         ((ISupportInitialize)panelControl2Base).BeginInit();
         ((ISupportInitialize)txtEdit.Properties).BeginInit();
-        ((ISupportInitialize)((LookUpEdit)AppComboEdit).Properties).BeginInit();
+        ((ISupportInitialize)AppComboEdit.Properties).BeginInit();
         SuspendLayout();
         lblTituloBase.Appearance.Font = new Font(StringResources.Get(87250321), 16f);
         lblTituloBase.Appearance.ForeColor = Color.FromArgb(74, 74, 74);
@@ -125,8 +125,8 @@ public sealed class MaterialDeliveryControl : XtraUserControlBase
         separatorControl1Base.LookAndFeel.SkinName = StringResources.Get(87248066);
         separatorControl1Base.LookAndFeel.UseDefaultLookAndFeel = false;
         separatorControl1Base.Size = new Size(417, 23);
-        ((XtraScrollableControl)panelControl2Base).Appearance.BackColor = Color.FromArgb(43, 87, 154);
-        ((XtraScrollableControl)panelControl2Base).Appearance.Options.UseBackColor = true;
+        panelControl2Base.Appearance.BackColor = Color.FromArgb(43, 87, 154);
+        panelControl2Base.Appearance.Options.UseBackColor = true;
         panelControl2Base.Size = new Size(8, 313);
         lblEstadoMaterial.AutoSize = true;
         lblEstadoMaterial.Location = new Point(23, 103);
@@ -153,8 +153,8 @@ public sealed class MaterialDeliveryControl : XtraUserControlBase
         AppComboEdit.pCaptionDisplay = null;
         AppComboEdit.pDisplayMember = null;
         AppComboEdit.pFiltro1 = StringResources.Get(87243280);
-        ((LookUpEdit)AppComboEdit).Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
-        ((LookUpEdit)AppComboEdit).Properties.NullText = string.Empty;
+        AppComboEdit.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
+        AppComboEdit.Properties.NullText = string.Empty;
         AppComboEdit.pSeleccionarTodos = false;
         AppComboEdit.pTabla = enTabla.EstadoMaterial;
         AppComboEdit.pTextoTodos = StringResources.Get(87248122);
@@ -187,7 +187,7 @@ public sealed class MaterialDeliveryControl : XtraUserControlBase
         ((ISupportInitialize)separatorControl1Base).EndInit();
         ((ISupportInitialize)panelControl2Base).EndInit();
         ((ISupportInitialize)txtEdit.Properties).EndInit();
-        ((ISupportInitialize)((LookUpEdit)AppComboEdit).Properties).EndInit();
+        ((ISupportInitialize)AppComboEdit.Properties).EndInit();
         ResumeLayout(false);
         PerformLayout();
     }

@@ -42,7 +42,7 @@ public sealed class MaterialMovementControl : XtraUserControlBase {
         // An empty memo gives an empty string rather than null, so Trim does not throw.
         movimiento.ObservacionesAlquiler = Convert.ToString(memoObservaciones.EditValue).Trim();
         // Each save lends exactly one copy, sent as a one-item list.
-        movimiento.Cantidad = (byte)1;
+        movimiento.Cantidad = 1;
         movimientos.Add(movimiento);
         CNBibliotecaMovimientoMaterial cnMovimiento = new CNBibliotecaMovimientoMaterial(WinAppSession.pAppSession);
         if (cnMovimiento.mpGrabarMovimientoMaterial(movimientos, CNEnumeraciones.enProcesos.LANLENOR_REP_AULA_VIRTUAL)) {

@@ -92,7 +92,7 @@ public sealed class MovementDialog : XtraUserControlBase
         // The control must be hosted in a FlyoutDialog: for any other parent the as-cast yields
         // null and the next lines throw. DialogResult is set before Close so the caller sees OK
         // once the flyout returns.
-        Form forma = (Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+        Form forma = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         forma.DialogResult = DialogResult.OK;
         forma.Close();
 

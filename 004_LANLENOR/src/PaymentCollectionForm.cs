@@ -212,7 +212,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
     private void ResetDefaults()
     {
         var mSistema = new CNSistema(WinAppSession.pAppSession);
-        ((DevExpress.XtraBars.BarItem)salesReportButton).Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+        salesReportButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
         ReceiptDateEdit.EditValue = DateTime.Today;
         paymentMethodCombo.EditValue = StringResources.Get(87265143);
         CheckNumberEdit.EditValue = string.Empty;
@@ -222,8 +222,8 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         bankAccountCombo.EditValue = null;
 
         CurrencyCombo.EditValue = StringResources.Get(87265143);
-        ((DevExpress.XtraBars.BarItem)PrintReceiptButton).Enabled = true;
-        ((DevExpress.XtraBars.BarItem)addButton).Enabled = true;
+        PrintReceiptButton.Enabled = true;
+        addButton.Enabled = true;
         customerIdEdit.Text = StringResources.Get(87229859);
         leftStatusLabel.Text = StringResources.Get(87229496);
         rightStatusLabel.Text = StringResources.Get(87229496);
@@ -243,19 +243,19 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         IsLoaded = false;
         seriesLookUp.EditValue = string.Empty;
         DocumentNumberEdit.EditValue = string.Empty;
-        ((DevExpress.XtraBars.BarItem)PrintReceiptButton).Enabled = false;
+        PrintReceiptButton.Enabled = false;
         DocumentNumberEdit.EditValue = string.Empty;
-        ((DevExpress.XtraBars.BarItem)SaveButton).Enabled = false;
+        SaveButton.Enabled = false;
         ResetToolbarPanel();
         ResetDefaults();
         // Both are null after clearing. Code that reads them before the next student is picked
         // must allow for null.
         currentStudent = null;
         currentProvider = null;
-        ((DevExpress.XtraBars.BarItem)PrintReceiptButton).Enabled = false;
-        ((DevExpress.XtraBars.BarItem)SaveButton).Enabled = false;
+        PrintReceiptButton.Enabled = false;
+        SaveButton.Enabled = false;
         PlanPagoGrid.Enabled = true;
-        ((DevExpress.XtraBars.BarItem)loadDeclarationItem).Enabled = true;
+        loadDeclarationItem.Enabled = true;
         refreshButton.Enabled = true;
         UpdatePendingDeclarationsButton();
         // Must run after ResetDefaults, which always hides the sales report button. Only this call
@@ -273,47 +273,47 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         switch (estadoBarra)
         {
             case CNEnumeraciones.enEstadoBarraHerramientasStandar.enLocalizar:
-                ((DevExpress.XtraBars.BarItem)addButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)CancelButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)editButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)EditItemButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)loadDeclarationItem).Enabled = true;
+                addButton.Enabled = true;
+                CancelButton.Enabled = true;
+                editButton.Enabled = false;
+                EditItemButton.Enabled = false;
+                loadDeclarationItem.Enabled = true;
                 actionPanel.Enabled = false;
                 return;
             // Editing locks new, cancel and declaration loading, turns on the action panel and
             // turns off receipt printing.
             case CNEnumeraciones.enEstadoBarraHerramientasStandar.enEditar:
-                ((DevExpress.XtraBars.BarItem)addButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)CancelButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)editButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)EditItemButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)PrintReceiptButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)loadDeclarationItem).Enabled = false;
+                addButton.Enabled = false;
+                CancelButton.Enabled = false;
+                editButton.Enabled = true;
+                EditItemButton.Enabled = true;
+                PrintReceiptButton.Enabled = false;
+                loadDeclarationItem.Enabled = false;
                 actionPanel.Enabled = true;
                 return;
             case CNEnumeraciones.enEstadoBarraHerramientasStandar.enEditarLocalizar:
-                ((DevExpress.XtraBars.BarItem)addButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)CancelButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)editButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)EditItemButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)loadDeclarationItem).Enabled = true;
+                addButton.Enabled = true;
+                CancelButton.Enabled = true;
+                editButton.Enabled = false;
+                EditItemButton.Enabled = false;
+                loadDeclarationItem.Enabled = true;
                 actionPanel.Enabled = false;
                 return;
             case CNEnumeraciones.enEstadoBarraHerramientasStandar.enEditarGrabar:
-                ((DevExpress.XtraBars.BarItem)addButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)CancelButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)editButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)EditItemButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)loadDeclarationItem).Enabled = true;
+                addButton.Enabled = true;
+                CancelButton.Enabled = true;
+                editButton.Enabled = false;
+                EditItemButton.Enabled = false;
+                loadDeclarationItem.Enabled = true;
                 actionPanel.Enabled = false;
                 return;
             // actionPanel and PrintReceiptButton keep whatever state they had before.
             case CNEnumeraciones.enEstadoBarraHerramientasStandar.enEditarGrabarLocalizar:
-                ((DevExpress.XtraBars.BarItem)addButton).Enabled = true;
-                ((DevExpress.XtraBars.BarItem)CancelButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)editButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)EditItemButton).Enabled = false;
-                ((DevExpress.XtraBars.BarItem)loadDeclarationItem).Enabled = false;
+                addButton.Enabled = true;
+                CancelButton.Enabled = false;
+                editButton.Enabled = false;
+                EditItemButton.Enabled = false;
+                loadDeclarationItem.Enabled = false;
                 return;
             default:
                 return;
@@ -404,11 +404,11 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
 
         if (pendingDeclarations.Count > 0)
         {
-            ((DevExpress.XtraBars.BarItem)loadDeclarationItem).Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            loadDeclarationItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
         }
         else
         {
-            ((DevExpress.XtraBars.BarItem)loadDeclarationItem).Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            loadDeclarationItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
         }
 
     }
@@ -435,11 +435,11 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             listFactElectronica.AddRange(listaBoletasFacElectronicaPagada);
             if (listFactElectronica.Count > 0)
             {
-                ((DevExpress.XtraBars.BarItem)salesReportButton).Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                salesReportButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
             }
             else
             {
-                ((DevExpress.XtraBars.BarItem)salesReportButton).Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+                salesReportButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             }
         }
     }

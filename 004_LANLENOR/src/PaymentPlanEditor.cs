@@ -109,7 +109,7 @@ public sealed class PaymentPlanEditor : DevExpress.XtraEditors.XtraUserControl
 
         // The control must sit directly in a FlyoutDialog; otherwise the cast gives null and the
         // next line throws.
-        Form dialog = (Form)(this.Parent as FlyoutDialog);
+        Form dialog = this.Parent as FlyoutDialog;
         dialog.DialogResult = DialogResult.OK;
         dialog.Close();
     }

@@ -955,12 +955,12 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		((ISupportInitialize)gridPlans).BeginInit();
 		((ISupportInitialize)pictureBoxIcon).BeginInit();
 		((ISupportInitialize)groupPayments).BeginInit();
-		((System.Windows.Forms.Control)groupPayments).SuspendLayout();
+		groupPayments.SuspendLayout();
 		toolStripActions.SuspendLayout();
-		((System.Windows.Forms.Control)panelBottom).SuspendLayout();
-		((System.Windows.Forms.Control)panelNotice).SuspendLayout();
+		panelBottom.SuspendLayout();
+		panelNotice.SuspendLayout();
 		SuspendLayout();
-		((System.Windows.Forms.Control)gridPlans).AllowDrop = true;
+		gridPlans.AllowDrop = true;
 		gridPlans.AllowUserToAddRows = false;
 		gridPlans.AllowUserToDeleteRows = false;
 		gridPlans.AllowUserToOrderColumns = true;
@@ -989,10 +989,10 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		gridPlans.Columns.AddRange(colPlanPagoId, colMatriculaId, colTipoPago, colDescripcion, colNroCuota, colFechaVencimiento, colMes, colMonto, colSaldo, colSelect, colTasaId, colObservacion, colEstado, colOrigFecha, colOrigMonto, colOrigSaldo, colOrigEstado, colOrigMes);
 		gridPlans.EditMode = DataGridViewEditMode.EditOnEnter;
 		gridPlans.GridColor = Color.WhiteSmoke;
-		((System.Windows.Forms.Control)gridPlans).Location = new Point(8, 87);
-		((System.Windows.Forms.Control)gridPlans).Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
+		gridPlans.Location = new Point(8, 87);
+		gridPlans.Margin = new System.Windows.Forms.Padding(0, 3, 0, 3);
 		gridPlans.MultiSelect = false;
-		((System.Windows.Forms.Control)gridPlans).Name = "gridPlans";
+		gridPlans.Name = "gridPlans";
 		gridPlans.pAlCargarRowsReadOnly = false;
 		gridPlans.pNoRepetirValorEnColumna = string.Empty;
 		gridPlans.pNumeroLinea = false;
@@ -1000,8 +1000,8 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		gridPlans.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
 		gridPlans.RowTemplate.DefaultCellStyle.Font = new Font(StringResources.Get(87235647), 7.5f);
 		gridPlans.SelectionMode = DataGridViewSelectionMode.CellSelect;
-		((System.Windows.Forms.Control)gridPlans).Size = new Size(839, 390);
-		((System.Windows.Forms.Control)gridPlans).TabIndex = 121;
+		gridPlans.Size = new Size(839, 390);
+		gridPlans.TabIndex = 121;
 		gridPlans.CellValueChanged += Grid_CellValueChanged;
 		gridPlans.CurrentCellDirtyStateChanged += Grid_CurrentCellDirtyStateChanged;
 		colPlanPagoId.DataPropertyName = "PlanPagoID";
@@ -1012,10 +1012,10 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		colMatriculaId.HeaderText = "MatriculaID";
 		colMatriculaId.Name = nameof(colMatriculaId);
 		colMatriculaId.Visible = false;
-		((DataGridViewColumn)colTipoPago).DataPropertyName = "TipoPagoID";
-		((DataGridViewComboBoxColumn)colTipoPago).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-		((DataGridViewColumn)colTipoPago).HeaderText = "TIPO PAGO";
-		((DataGridViewColumn)colTipoPago).Name = nameof(colTipoPago);
+		colTipoPago.DataPropertyName = "TipoPagoID";
+		colTipoPago.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+		colTipoPago.HeaderText = "TIPO PAGO";
+		colTipoPago.Name = nameof(colTipoPago);
 		colTipoPago.pAceptarNulo = true;
 		colTipoPago.pFiltro1 = "(1,2,3) ";
 		colTipoPago.pFiltro2 = null;
@@ -1025,10 +1025,10 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		colTipoPago.pTag3 = null;
 		colTipoPago.pTag4 = null;
 		colTipoPago.pTag5 = null;
-		((DataGridViewBand)colTipoPago).ReadOnly = true;
-		((DataGridViewBand)colTipoPago).Resizable = DataGridViewTriState.True;
-		((DataGridViewColumn)colTipoPago).SortMode = DataGridViewColumnSortMode.Automatic;
-		((DataGridViewColumn)colTipoPago).Width = 150;
+		colTipoPago.ReadOnly = true;
+		colTipoPago.Resizable = DataGridViewTriState.True;
+		colTipoPago.SortMode = DataGridViewColumnSortMode.Automatic;
+		colTipoPago.Width = 150;
 		colDescripcion.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
 		colDescripcion.DataPropertyName = "DescripcionPago";
 		colDescripcion.HeaderText = "Nro Cuota";
@@ -1038,21 +1038,21 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		colNroCuota.HeaderText = "Cuota";
 		colNroCuota.Name = nameof(colNroCuota);
 		colNroCuota.Width = 40;
-		((DataGridViewColumn)colFechaVencimiento).DataPropertyName = "FechaVencimiento";
-		((DataGridViewBand)colFechaVencimiento).DefaultCellStyle = new DataGridViewCellStyle
+		colFechaVencimiento.DataPropertyName = "FechaVencimiento";
+		colFechaVencimiento.DefaultCellStyle = new DataGridViewCellStyle
 		{
 			Format = "dd-MM-yyyy",
 			NullValue = null
 		};
-		((DataGridViewColumn)colFechaVencimiento).HeaderText = "Fecha";
-		((DataGridViewColumn)colFechaVencimiento).Name = nameof(colFechaVencimiento);
-		((DataGridViewBand)colFechaVencimiento).ReadOnly = true;
-		((DataGridViewBand)colFechaVencimiento).Resizable = DataGridViewTriState.True;
-		((DataGridViewColumn)colFechaVencimiento).SortMode = DataGridViewColumnSortMode.Automatic;
-		((DataGridViewColumn)colFechaVencimiento).Width = 70;
-		((DataGridViewComboBoxColumn)colMes).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-		((DataGridViewColumn)colMes).HeaderText = "Mes";
-		((DataGridViewColumn)colMes).Name = nameof(colMes);
+		colFechaVencimiento.HeaderText = "Fecha";
+		colFechaVencimiento.Name = nameof(colFechaVencimiento);
+		colFechaVencimiento.ReadOnly = true;
+		colFechaVencimiento.Resizable = DataGridViewTriState.True;
+		colFechaVencimiento.SortMode = DataGridViewColumnSortMode.Automatic;
+		colFechaVencimiento.Width = 70;
+		colMes.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+		colMes.HeaderText = "Mes";
+		colMes.Name = nameof(colMes);
 		colMes.pAceptarNulo = true;
 		colMes.pFiltro1 = null;
 		colMes.pFiltro2 = null;
@@ -1062,7 +1062,7 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		colMes.pTag3 = null;
 		colMes.pTag4 = null;
 		colMes.pTag5 = null;
-		((DataGridViewBand)colMes).ReadOnly = true;
+		colMes.ReadOnly = true;
 		colMonto.DataPropertyName = "MontoCuota";
 		colMonto.DefaultCellStyle = new DataGridViewCellStyle
 		{
@@ -1073,18 +1073,18 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		colMonto.Name = nameof(colMonto);
 		colMonto.ReadOnly = true;
 		colMonto.Width = 50;
-		((DataGridViewColumn)colSaldo).DataPropertyName = "SaldoCuota";
-		((DataGridViewBand)colSaldo).DefaultCellStyle = new DataGridViewCellStyle
+		colSaldo.DataPropertyName = "SaldoCuota";
+		colSaldo.DefaultCellStyle = new DataGridViewCellStyle
 		{
 			Format = "C2",
 			NullValue = "S/ 0.00"
 		};
-		((DataGridViewColumn)colSaldo).HeaderText = "Saldo";
-		((DataGridViewColumn)colSaldo).Name = nameof(colSaldo);
+		colSaldo.HeaderText = "Saldo";
+		colSaldo.Name = nameof(colSaldo);
 		colSaldo.pTag = null;
-		((DataGridViewBand)colSaldo).ReadOnly = true;
-		((DataGridViewBand)colSaldo).Resizable = DataGridViewTriState.True;
-		((DataGridViewColumn)colSaldo).Width = 50;
+		colSaldo.ReadOnly = true;
+		colSaldo.Resizable = DataGridViewTriState.True;
+		colSaldo.Width = 50;
 		colSelect.HeaderText = "";
 		colSelect.Name = nameof(colSelect);
 		colSelect.Resizable = DataGridViewTriState.True;
@@ -1117,9 +1117,9 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		colOrigEstado.Name = nameof(colOrigEstado);
 		colOrigEstado.ReadOnly = true;
 		colOrigEstado.Visible = false;
-		((DataGridViewComboBoxColumn)colOrigMes).DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-		((DataGridViewColumn)colOrigMes).HeaderText = "OrigMes";
-		((DataGridViewColumn)colOrigMes).Name = nameof(colOrigMes);
+		colOrigMes.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+		colOrigMes.HeaderText = "OrigMes";
+		colOrigMes.Name = nameof(colOrigMes);
 		colOrigMes.pAceptarNulo = true;
 		colOrigMes.pFiltro1 = null;
 		colOrigMes.pFiltro2 = null;
@@ -1129,9 +1129,9 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		colOrigMes.pTag3 = null;
 		colOrigMes.pTag4 = null;
 		colOrigMes.pTag5 = null;
-		((DataGridViewBand)colOrigMes).Resizable = DataGridViewTriState.True;
-		((DataGridViewColumn)colOrigMes).SortMode = DataGridViewColumnSortMode.Automatic;
-		((DataGridViewBand)colOrigMes).Visible = false;
+		colOrigMes.Resizable = DataGridViewTriState.True;
+		colOrigMes.SortMode = DataGridViewColumnSortMode.Automatic;
+		colOrigMes.Visible = false;
 		commitTimer.Tick += CommitTimer_Tick;
 		labelNote.AutoSize = true;
 		labelNote.Location = new Point(66, 32);
@@ -1146,17 +1146,17 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		pictureBoxIcon.SizeMode = PictureBoxSizeMode.AutoSize;
 		pictureBoxIcon.TabIndex = 361;
 		pictureBoxIcon.TabStop = false;
-		((DevExpress.XtraEditors.XtraScrollableControl)groupPayments).Appearance.BackColor = Color.Transparent;
-		((DevExpress.XtraEditors.XtraScrollableControl)groupPayments).Appearance.ForeColor = Color.Black;
-		((DevExpress.XtraEditors.XtraScrollableControl)groupPayments).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.XtraScrollableControl)groupPayments).Appearance.Options.UseForeColor = true;
-		((System.Windows.Forms.Control)groupPayments).Controls.Add(toolStripActions);
+		groupPayments.Appearance.BackColor = Color.Transparent;
+		groupPayments.Appearance.ForeColor = Color.Black;
+		groupPayments.Appearance.Options.UseBackColor = true;
+		groupPayments.Appearance.Options.UseForeColor = true;
+		groupPayments.Controls.Add(toolStripActions);
 		groupPayments.GroupStyle = DevExpress.Utils.GroupStyle.Title;
-		((System.Windows.Forms.Control)groupPayments).Location = new Point(8, 58);
-		((System.Windows.Forms.Control)groupPayments).Name = "groupPayments";
-		((System.Windows.Forms.Control)groupPayments).Size = new Size(839, 23);
-		((System.Windows.Forms.Control)groupPayments).TabIndex = 360;
-		((System.Windows.Forms.Control)groupPayments).Text = "Lista de pagos";
+		groupPayments.Location = new Point(8, 58);
+		groupPayments.Name = "groupPayments";
+		groupPayments.Size = new Size(839, 23);
+		groupPayments.TabIndex = 360;
+		groupPayments.Text = "Lista de pagos";
 		toolStripActions.AutoSize = false;
 		toolStripActions.BackColor = Color.Transparent;
 		toolStripActions.Dock = System.Windows.Forms.DockStyle.None;
@@ -1216,27 +1216,27 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		panelBottom.BackColor2 = Color.White;
 		panelBottom.BorderColor = Color.FromArgb(160, 160, 160);
 		panelBottom.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		((System.Windows.Forms.Control)panelBottom).Controls.Add(panelNotice);
-		((System.Windows.Forms.Control)panelBottom).Controls.Add(buttonCancel);
-		((System.Windows.Forms.Control)panelBottom).Controls.Add(buttonAccept);
+		panelBottom.Controls.Add(panelNotice);
+		panelBottom.Controls.Add(buttonCancel);
+		panelBottom.Controls.Add(buttonAccept);
 		panelBottom.Curvature = 5;
 		panelBottom.CurveMode = CustomPanel.CornerCurveMode.Left;
-		((System.Windows.Forms.Control)panelBottom).Dock = System.Windows.Forms.DockStyle.Bottom;
+		panelBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
 		panelBottom.GradientMode = CustomPanel.LinearGradientMode.Horizontal;
-		((System.Windows.Forms.Control)panelBottom).Location = new Point(0, 483);
-		((System.Windows.Forms.Control)panelBottom).Name = "panelBottom";
-		((System.Windows.Forms.Control)panelBottom).Size = new Size(856, 48);
-		((System.Windows.Forms.Control)panelBottom).TabIndex = 363;
+		panelBottom.Location = new Point(0, 483);
+		panelBottom.Name = "panelBottom";
+		panelBottom.Size = new Size(856, 48);
+		panelBottom.TabIndex = 363;
 		panelNotice.BackColor = Color.FromArgb(255, 255, 192);
 		panelNotice.BorderColor = Color.Maroon;
 		panelNotice.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-		((System.Windows.Forms.Control)panelNotice).Controls.Add(labelNotice);
+		panelNotice.Controls.Add(labelNotice);
 		panelNotice.Curvature = 1;
-		((System.Windows.Forms.Control)panelNotice).Location = new Point(6, 4);
-		((System.Windows.Forms.Control)panelNotice).Name = "panelNotice";
-		((System.Windows.Forms.Control)panelNotice).Padding = new System.Windows.Forms.Padding(3);
-		((System.Windows.Forms.Control)panelNotice).Size = new Size(678, 38);
-		((System.Windows.Forms.Control)panelNotice).TabIndex = 349;
+		panelNotice.Location = new Point(6, 4);
+		panelNotice.Name = "panelNotice";
+		panelNotice.Padding = new System.Windows.Forms.Padding(3);
+		panelNotice.Size = new Size(678, 38);
+		panelNotice.TabIndex = 349;
 		labelNotice.Dock = System.Windows.Forms.DockStyle.Fill;
 		labelNotice.ForeColor = Color.Maroon;
 		labelNotice.Location = new Point(3, 3);
@@ -1278,11 +1278,11 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		((ISupportInitialize)gridPlans).EndInit();
 		((ISupportInitialize)pictureBoxIcon).EndInit();
 		((ISupportInitialize)groupPayments).EndInit();
-		((System.Windows.Forms.Control)groupPayments).ResumeLayout(false);
+		groupPayments.ResumeLayout(false);
 		toolStripActions.ResumeLayout(false);
 		toolStripActions.PerformLayout();
-		((System.Windows.Forms.Control)panelBottom).ResumeLayout(false);
-		((System.Windows.Forms.Control)panelNotice).ResumeLayout(false);
+		panelBottom.ResumeLayout(false);
+		panelNotice.ResumeLayout(false);
 		ResumeLayout(false);
 		PerformLayout();
 	}

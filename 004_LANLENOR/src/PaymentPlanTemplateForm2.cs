@@ -337,7 +337,7 @@ public sealed class PaymentPlanTemplateForm2 : XtraFormRibbonBase
         int fila = gcvDetallePlantillaPlanPago.FocusedRowHandle;
 
         PaymentPlanEditor frm_Accion = new PaymentPlanEditor(ltsEntDetalle);
-        if (DialogHelper.ShowOverlaySplash(this, (XtraUserControl)frm_Accion) == DialogResult.OK)
+        if (DialogHelper.ShowOverlaySplash(this, frm_Accion) == DialogResult.OK)
         {
             // Every field is copied from the editor's result, including PlantillaDetalleID, which
             // identifies the line that mpEditarDetalle updates.

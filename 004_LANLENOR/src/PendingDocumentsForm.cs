@@ -44,7 +44,7 @@ public sealed partial class PendingDocumentsForm : XtraFormRibbonBase
             return;
         }
 
-        if (((List<object>)checkedComboBoxEdit1.Properties.GetItems().GetCheckedValues()).Count == 0)
+        if (checkedComboBoxEdit1.Properties.GetItems().GetCheckedValues().Count == 0)
         {
             XtraMessageBox.Show("Deberá seleccionar al menos un tipo de Carrera",
             "Atención", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -52,18 +52,18 @@ public sealed partial class PendingDocumentsForm : XtraFormRibbonBase
         }
             
         string cadenaCarrerasIds = "";
-        for (int i = 0; i < ((List<object>)checkedComboBoxEdit1.Properties.GetItems().GetCheckedValues()).Count; i++)
+        for (int i = 0; i < checkedComboBoxEdit1.Properties.GetItems().GetCheckedValues().Count; i++)
         {
             // Matches each ticked value to a program in the list loaded for the current type,
             // comparing both IDs as strings.
-            ENTCarrera z = GetCarreras().SingleOrDefault(q => ((List<object>)checkedComboBoxEdit1.Properties.GetItems().GetCheckedValues())[i].ToString() == q.CarreraID.ToString());
+            ENTCarrera z = GetCarreras().SingleOrDefault(q => checkedComboBoxEdit1.Properties.GetItems().GetCheckedValues()[i].ToString() == q.CarreraID.ToString());
 
             cadenaCarrerasIds = cadenaCarrerasIds + z.CarreraID.ToString() + ",";
         }
         // Tag holds the AlumnoID string from the search, or the cleared value. With no student
         // ever chosen it is null, which Convert.ToInt32 turns into 0.
         int alumnoID = Convert.ToInt32(textEdit1.Tag);
-        string  coResolucionID = Convert.ToString(((LookUpEdit)beResolucion).EditValue).Trim();
+        string  coResolucionID = Convert.ToString(beResolucion.EditValue).Trim();
 
         // Drops the trailing comma left by the loop, so "3,7," becomes "3,7". The check for at
         // least one ticked program above keeps the string from being empty here.

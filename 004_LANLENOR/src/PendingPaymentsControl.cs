@@ -126,7 +126,7 @@ public sealed class PendingPaymentsControl : XtraUserControlBase
             }
             // This expects the control to be the direct child of a FlyoutDialog. Closing with OK
             // is how the selection is reported back.
-            Form dialog = (Form)(this.Parent as FlyoutDialog);
+            Form dialog = this.Parent as FlyoutDialog;
             dialog.DialogResult = DialogResult.OK;
             dialog.Close();
         }

@@ -632,7 +632,7 @@ public sealed class PensumForm : XtraFormRibbonBase
         ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.FilterPanel)).BeginInit();
         this.FilterPanel.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)(this.cboPlanEstudios)).Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboPlanEstudios.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.GridPanel)).BeginInit();
         this.GridPanel.SuspendLayout();
         this.SuspendLayout();
@@ -1549,7 +1549,7 @@ public sealed class PensumForm : XtraFormRibbonBase
         ((System.ComponentModel.ISupportInitialize)(this.FilterPanel)).EndInit();
         this.FilterPanel.ResumeLayout(false);
         this.FilterPanel.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)(this.cboPlanEstudios)).Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboPlanEstudios.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.GridPanel)).EndInit();
         this.GridPanel.ResumeLayout(false);
         this.ResumeLayout(false);

@@ -345,7 +345,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
 
           // The order comes from the server for this curriculum and term. Convert.ToByte throws if
           // the returned value is above 255.
-          nuevoDetalle.Orden = Convert.ToByte(pensun.mpObtenerOrdenMateriasEnPensun((int)pensunMaterias.PensunID, SemestreID));
+          nuevoDetalle.Orden = Convert.ToByte(pensun.mpObtenerOrdenMateriasEnPensun(pensunMaterias.PensunID, SemestreID));
           nuevoDetalle.SemestreID = pensunMaterias.SemestreID;
           var pensunDetalle = new AppNeg.CNPensunDetalle(WinAppSession.pAppSession);
           // A result of 0 or less counts as a failed save. The plan is reloaded only on success.
@@ -499,7 +499,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
                   if (DialogHelper.ShowOverlaySplash(recipeSearch) == DialogResult.OK)
                   {
                       int recetaID1 = recipeSearch.SelectedRecipeId;
-                      if (@cNPlanSesion.mpModificarReceta((int)entGetPlanSesionReceta_Result.PlanSesionRecetaID, recetaID1))
+                      if (@cNPlanSesion.mpModificarReceta(entGetPlanSesionReceta_Result.PlanSesionRecetaID, recetaID1))
                       {
                           // CargarSesiones already restores the handle it read itself. Setting it
                           // again here uses the handle taken before the reload.
@@ -515,7 +515,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
               case 1:
                   // The && operator short-circuits, so the delete call runs only after Yes is
                   // answered.
-                  if (XtraMessageBox.Show("¿está seguro de eliminar la sesión completa?", "Eliminando sesión", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes && @cNPlanSesion.mpEliminarRecetaEnPlanSesion((int)entGetPlanSesionReceta_Result.PlanSesionRecetaID))
+                  if (XtraMessageBox.Show("¿está seguro de eliminar la sesión completa?", "Eliminando sesión", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes && @cNPlanSesion.mpEliminarRecetaEnPlanSesion(entGetPlanSesionReceta_Result.PlanSesionRecetaID))
                   {
                       this.CargarSesiones();
                       break;
@@ -556,7 +556,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           xtraPlanSesionReceta.DataSource = ltPlanSesionReceta;
           ReportPreviewHost preview = new ReportPreviewHost(xtraPlanSesionReceta);
           preview.mpGenerarReporte();
-          DialogHelper.ShowOverlaySplash((XtraUserControl)preview);
+          DialogHelper.ShowOverlaySplash(preview);
       }
 
       private void varillas_ItemClick(object sender, ItemClickEventArgs e)
@@ -573,7 +573,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           xtraPlanSesionReceta.DataSource = ltPlanSesionReceta;
           ReportPreviewHost preview = new ReportPreviewHost(xtraPlanSesionReceta);
           preview.mpGenerarReporte();
-          DialogHelper.ShowOverlaySplash((XtraUserControl)preview);
+          DialogHelper.ShowOverlaySplash(preview);
       }
 
     protected override void Dispose(bool disposing)

@@ -33,7 +33,7 @@ public sealed partial class PeriodCareerDialog : AppBase.XtraUserControlBase
         // Both lists are cleared first, so entries from an earlier OK press do not carry over.
         SelectedPeriods.Clear();
         List<ENTPeriodo> lisPeriodo = cmbPeriodo.Properties.DataSource as List<ENTPeriodo>;
-        foreach (var lsPeriodo in (List<object>)cmbPeriodo.Properties.GetItems().GetCheckedValues())
+        foreach (var lsPeriodo in cmbPeriodo.Properties.GetItems().GetCheckedValues())
         {
             // SingleOrDefault throws if two periods share a Codigo; checked values with no match
             // are skipped.
@@ -45,7 +45,7 @@ public sealed partial class PeriodCareerDialog : AppBase.XtraUserControlBase
         }
         SelectedCareers.Clear();
         List<ENTCarrera> lisCarrera = cmbCarrera.Properties.DataSource as List<ENTCarrera>;
-        foreach (var lsCarrera in (List<object>)cmbCarrera.Properties.GetItems().GetCheckedValues())
+        foreach (var lsCarrera in cmbCarrera.Properties.GetItems().GetCheckedValues())
         {
             ENTCarrera lCarrera = lisCarrera.Where(x => x.CarreraID == Convert.ToInt16(lsCarrera)).SingleOrDefault();
             if (lCarrera != null)

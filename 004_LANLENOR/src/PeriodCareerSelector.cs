@@ -64,7 +64,7 @@ public sealed partial class PeriodCareerSelector : XtraUserControlBase
                 SelectedCareers.Add(vClaveLocal1);
         }
         
-        Form vForm = (Form)(Parent as FlyoutDialog);
+        Form vForm = Parent as FlyoutDialog;
         vForm.DialogResult = System.Windows.Forms.DialogResult.OK;
         vForm.Close();
     }

@@ -24,7 +24,7 @@ public sealed class PeriodPickerControl : XtraUserControlBase
 		 base.mvLoad();
 
 		 List<ENTPeriodo> periodos = new CNPeriodo(WinAppSession.pAppSession).mpObtenerPeriodos();
-		 ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)this.cboPeriodo.Properties).DataSource = periodos;
+		 this.cboPeriodo.Properties.DataSource = periodos;
 	  }
 			       
 	  private void mpAceptar(Object sender, EventArgs e)

@@ -137,7 +137,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
         AppEnt.ENTPersonal mePersonal = (AppEnt.ENTPersonal)this.personalBindingSource.DataSource;
         // SucursalID has to convert to a byte (0–255). A larger or non-numeric value throws here,
         // before the save call is made.
-        AppEnt.ENTPersonal personal = moPer.mpGrabarPersonal(mePersonal, this.tipoRol, (short)Convert.ToByte(mePersonal.SucursalID), this.proceso);
+        AppEnt.ENTPersonal personal = moPer.mpGrabarPersonal(mePersonal, this.tipoRol, Convert.ToByte(mePersonal.SucursalID), this.proceso);
         // A null result means the save failed, and the messages are in the session's ErrorMsg. On
         // success the returned entity replaces Personal, and DialogResult OK tells the caller to
         // refresh.
@@ -202,7 +202,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
             // identity service is then queried, with a wait form shown only for the length of that
             // call.
             if (mePersonal.PersonalID == 0) {
-                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
                 DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Datos de la persona");
                 DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("Buscando registros...");
                 AppEnt.ENTEnte meDatosDNI = moSis.mpConsultarRUCDNI(AppNeg.CNEnumeraciones.enBuscarRUCDNI.DNI, NroDocumento);

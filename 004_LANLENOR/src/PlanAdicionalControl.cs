@@ -182,7 +182,7 @@ public sealed class PlanAdicionalControl : XtraUserControlBase
         if (e.Button.Index == 1)
         {
             CareerEditorControl laEspecialidadBusqForm = new CareerEditorControl(CNEnumeraciones.enTipoCarreraOCursosYOtros.Carrera);
-            if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm() as Form, laEspecialidadBusqForm) == DialogResult.OK)
+            if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), laEspecialidadBusqForm) == DialogResult.OK)
             {
                 mpCargarCarreras();
             }

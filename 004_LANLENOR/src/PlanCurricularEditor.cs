@@ -95,7 +95,7 @@ public sealed class PlanCurricularEditor : XtraUserControlBase
             XtraMessageBox.Show(StringResources.Get(87241748), StringResources.Get(87234316), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // Assumes the control sits directly inside a FlyoutDialog. Under any other parent the
             // cast yields null and the next line throws.
-            Form loFrm = (Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form loFrm = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             // Set before Close so the code that opened the flyout reads OK.
             loFrm.DialogResult = DialogResult.OK;
             loFrm.Close();

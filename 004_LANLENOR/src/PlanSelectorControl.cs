@@ -453,7 +453,7 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
             TurnoId(loEnt.TurnoID);
             SeccionId(loEnt.SeccionID);
             PlanEstudiosId(loEnt.PlanEstudiosID);
-            PensumId((int)loEnt.PensunID);
+            PensumId(loEnt.PensunID);
 
             PeriodName(loEnt.NombrePeriodo);
             CareerName(loEnt.NombreCarrera);
@@ -499,7 +499,7 @@ public sealed partial class PlanSelectorControl : AppBase.XtraUserControlBase
             TurnoId(loEnt.TurnoID);
             SeccionId(loEnt.SeccionID);
             PlanEstudiosId(loEnt.PlanEstudiosID);
-            PensumId((int)loEnt.PensunID);
+            PensumId(loEnt.PensunID);
 
             PeriodName(loEnt.NombrePeriodo);
             CareerName(loEnt.NombreCarrera);

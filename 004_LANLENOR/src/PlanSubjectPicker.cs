@@ -56,8 +56,8 @@ public sealed class PlanSubjectPicker : AppBase.XtraUserControlBase
 		{
 			groupSelectionPanel.CarreraFilterId = SelectedPlan.PeriodoID;
 			groupSelectionPanel.CarreraId = SelectedPlan.CarreraID;
-			groupSelectionPanel.SemestreFilterId = (short)SelectedPlan.SemestreID;
-			groupSelectionPanel.TurnoFilterId = (short)SelectedPlan.TurnoID;
+			groupSelectionPanel.SemestreFilterId = SelectedPlan.SemestreID;
+			groupSelectionPanel.TurnoFilterId = SelectedPlan.TurnoID;
 			groupSelectionPanel.TurnoFilterText2 = SelectedPlan.TipoCarreraID;
 			groupSelectionPanel.SucursalFilterId = SelectedPlan.SucursalID;
 		}

@@ -80,7 +80,7 @@ public sealed class PolicyDetailControl : XtraUserControlBase
 		ENTPolizaSeguro eNTPolizaSeguro = new ENTPolizaSeguro();
 		// An empty hidden id is converted from null to 0, so a new policy is sent with PolizaID 0;
 		// non-numeric text or a value above 32767 throws here.
-		eNTPolizaSeguro.PolizaID = Convert.ToInt16((txtIdPoliza.Text.Trim() == string.Empty) ? ((string)null) : txtIdPoliza.Text.Trim());
+		eNTPolizaSeguro.PolizaID = Convert.ToInt16((txtIdPoliza.Text.Trim() == string.Empty) ? null : txtIdPoliza.Text.Trim());
 		eNTPolizaSeguro.AseguradoraID = Convert.ToString(cmbAseguradoras.SelectedValue);
 		eNTPolizaSeguro.NroPoliza = txtNroPoliza.Text.Trim();
 		eNTPolizaSeguro.FechaInicio = dtpFechaInicio.DateTime;

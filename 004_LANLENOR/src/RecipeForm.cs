@@ -458,7 +458,7 @@ public sealed class RecipeForm : AppBase.XtraFormRibbonBase
 
         ReportPreviewHost _oVisor = new ReportPreviewHost(_oFormato);
         _oVisor.x_recibeReporte();
-        DialogHelper.ShowOverlaySplash((XtraUserControl)_oVisor); 
+        DialogHelper.ShowOverlaySplash(_oVisor); 
         
     }
 
@@ -634,7 +634,7 @@ public sealed class RecipeForm : AppBase.XtraFormRibbonBase
         ((System.ComponentModel.ISupportInitialize)(this.memoCoccion.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.memoCortesBasicos.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.memoAporteNutricional.Properties)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)this.cboTipoReceta).Properties)).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboTipoReceta.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.txtNombreReceta.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.memoPreparacion.Properties)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl)).BeginInit();
@@ -1422,9 +1422,9 @@ public sealed class RecipeForm : AppBase.XtraFormRibbonBase
         this.cboTipoReceta.pCaptionDisplay = null;
         this.cboTipoReceta.pDisplayMember = null;
         this.cboTipoReceta.pFiltro1 = StringResources.Get(87146530);
-        ((DevExpress.XtraEditors.LookUpEdit)this.cboTipoReceta).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+        this.cboTipoReceta.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-        ((DevExpress.XtraEditors.LookUpEdit)this.cboTipoReceta).Properties.NullText = string.Empty;
+        this.cboTipoReceta.Properties.NullText = string.Empty;
         this.cboTipoReceta.pSeleccionarTodos = false;
         this.cboTipoReceta.pTabla = (AppNeg.enTabla)11;
         this.cboTipoReceta.pTextoTodos = StringResources.Get(87248122);
@@ -1515,7 +1515,7 @@ public sealed class RecipeForm : AppBase.XtraFormRibbonBase
         ((System.ComponentModel.ISupportInitialize)(this.memoCoccion.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.memoCortesBasicos.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.memoAporteNutricional.Properties)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(((DevExpress.XtraEditors.LookUpEdit)this.cboTipoReceta).Properties)).EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.cboTipoReceta.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.txtNombreReceta.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.memoPreparacion.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.separatorControl)).EndInit();

@@ -96,7 +96,7 @@ public sealed class RecipeLookupForm : XtraUserControlBase
         }
 
         // The hosting flyout is set to OK before it closes, so its caller knows a choice was made.
-        Form topWindow = (Form)((System.Windows.Forms.Control)Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+        Form topWindow = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         topWindow.DialogResult = System.Windows.Forms.DialogResult.OK;
         topWindow.Close();
     }
@@ -115,7 +115,7 @@ public sealed class RecipeLookupForm : XtraUserControlBase
             if (item != null)
             {
                 SelectedRecipeId = item.RecetaID;
-                Form topWindow = (Form)((System.Windows.Forms.Control)Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+                Form topWindow = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
                 topWindow.DialogResult = System.Windows.Forms.DialogResult.OK;
                 topWindow.Close();
             }

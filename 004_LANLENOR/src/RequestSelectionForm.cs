@@ -97,10 +97,10 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
         CNSolicitudDinero requestService = new CNSolicitudDinero(WinAppSession.pAppSession);
         System.Collections.Generic.List<ENTGetSolicitudDineroAll_Result> requests =
             new System.Collections.Generic.List<ENTGetSolicitudDineroAll_Result>();
-        ((DataGridView)requestsGrid).Rows.Clear();
+        requestsGrid.Rows.Clear();
         // The status goes through Int16, so a StatusId outside -32768..32767 throws
         // OverflowException here.
-        requests = requestService.ObtenerSolicitudesXEstado((int)System.Convert.ToInt16(StatusId), System.Convert.ToString(filter)).ToList();
+        requests = requestService.ObtenerSolicitudesXEstado(System.Convert.ToInt16(StatusId), System.Convert.ToString(filter)).ToList();
         
         // Row i matches requests[i] only because the grid was just cleared and users cannot add
         // rows, so there is no placeholder row.
@@ -108,27 +108,27 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
              i < requests.Count;
              i++)
         {
-            ((DataGridView)requestsGrid).Rows.Add();
+            requestsGrid.Rows.Add();
 
-            ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556564)].Value =
-                (object)requests[i].SolicitudID;
+            requestsGrid.Rows[i].Cells[StringLookup.lbz(91556564)].Value =
+                requests[i].SolicitudID;
 
-            ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556605)].Value =
-                (object)requests[i].FechaSolicitud;
+            requestsGrid.Rows[i].Cells[StringLookup.lbz(91556605)].Value =
+                requests[i].FechaSolicitud;
 
-            ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556576)].Value =
-                (object)requests[i].MontoSolicitado;
+            requestsGrid.Rows[i].Cells[StringLookup.lbz(91556576)].Value =
+                requests[i].MontoSolicitado;
 
-            DataGridViewCell spentCell = ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556371)];
+            DataGridViewCell spentCell = requestsGrid.Rows[i].Cells[StringLookup.lbz(91556371)];
 
-            spentCell.Value = (object)requests[i]
+            spentCell.Value = requests[i]
                 .MontoGastado;
 
-            ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556413)].Value =
-                (object)requests[i].MedioPagoID;
+            requestsGrid.Rows[i].Cells[StringLookup.lbz(91556413)].Value =
+                requests[i].MedioPagoID;
 
-            ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556399)].Value =
-                (object)requests[i].Moneda;
+            requestsGrid.Rows[i].Cells[StringLookup.lbz(91556399)].Value =
+                requests[i].Moneda;
 
             decimal difference;
             difference = default;
@@ -139,8 +139,8 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
             {
                 difference = System.Convert.ToDecimal((requests[i].MontoSolicitado - requests[i].MontoGastado) * (-1));
 
-                ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556435)].Value =
-                    (object)difference;
+                requestsGrid.Rows[i].Cells[StringLookup.lbz(91556435)].Value =
+                    difference;
 
             }
             else
@@ -149,26 +149,26 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
                 difference = System.Convert.ToDecimal(requested - requests[i]
                     .MontoGastado);
 
-                ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556435)].Value =
-                    (object)difference;
+                requestsGrid.Rows[i].Cells[StringLookup.lbz(91556435)].Value =
+                    difference;
             }
 
 
-            ((DataGridView)requestsGrid).Rows[i].Cells[StringLookup.lbz(91556475)].Value = (object)requests[i].Concepto;
+            requestsGrid.Rows[i].Cells[StringLookup.lbz(91556475)].Value = requests[i].Concepto;
         }
     }
 
     private void SelectCurrentRow()
     {
         // On an empty grid the dialog stays open and SelectedCode keeps its previous value.
-        if (((DataGridView)requestsGrid).Rows.Count == 0)
+        if (requestsGrid.Rows.Count == 0)
         {
             return;
         }
 
         // The returned code is the id cell's text, trimmed. The caller gets this string, not the
         // request object.
-        SelectedCode = System.Convert.ToString(((DataGridView)requestsGrid).Rows[((DataGridView)requestsGrid).CurrentRow.Index].Cells[StringLookup.lbz(91556564)].Value).Trim
+        SelectedCode = System.Convert.ToString(requestsGrid.Rows[requestsGrid.CurrentRow.Index].Cells[StringLookup.lbz(91556564)].Value).Trim
             ();
 
         // DialogResult is set before Close so the caller sees OK. Closing any other way leaves no
@@ -181,7 +181,7 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
     {
         // The grid gets focus after loading so that Enter reaches Grid_KeyDown without a click.
         LoadRequests(StringLookup.lbz(91645197));
-        ((Control)requestsGrid).Focus();
+        requestsGrid.Focus();
     }
 
     private void Grid_KeyDown(object sender, KeyEventArgs e)
@@ -241,7 +241,7 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
         spareHiddenColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
         sparePaymentMethodColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
         spareCurrencyColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        ((System.Windows.Forms.Control)bottomPanel).SuspendLayout();
+        bottomPanel.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)requestsGrid).BeginInit();
         headerToolStrip.SuspendLayout();
         SuspendLayout();
@@ -249,16 +249,16 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
         bottomPanel.BackColor2 = System.Drawing.Color.White;
         bottomPanel.BorderColor = System.Drawing.Color.FromArgb(160, 160, 160);
         bottomPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-        ((System.Windows.Forms.Control)bottomPanel).Controls.Add((System.Windows.Forms.Control)closeButton);
-        ((System.Windows.Forms.Control)bottomPanel).Controls.Add((System.Windows.Forms.Control)acceptButton);
+        bottomPanel.Controls.Add(closeButton);
+        bottomPanel.Controls.Add(acceptButton);
         bottomPanel.Curvature = 5;
         bottomPanel.CurveMode = AppBase.CustomPanel.CornerCurveMode.None;
-        ((System.Windows.Forms.Control)bottomPanel).Dock = System.Windows.Forms.DockStyle.Bottom;
+        bottomPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
         bottomPanel.GradientMode = AppBase.CustomPanel.LinearGradientMode.Vertical;
-        ((System.Windows.Forms.Control)bottomPanel).Location = new System.Drawing.Point(0, 354);
-        ((System.Windows.Forms.Control)bottomPanel).Name = StringLookup.lbz(91747529);
-        ((System.Windows.Forms.Control)bottomPanel).Size = new System.Drawing.Size(696, 61);
-        ((System.Windows.Forms.Control)bottomPanel).TabIndex = 116;
+        bottomPanel.Location = new System.Drawing.Point(0, 354);
+        bottomPanel.Name = StringLookup.lbz(91747529);
+        bottomPanel.Size = new System.Drawing.Size(696, 61);
+        bottomPanel.TabIndex = 116;
         closeButton.Location = new System.Drawing.Point(606, 20);
         closeButton.Name = StringLookup.lbz(91665121);
         closeButton.Size = new System.Drawing.Size(75, 23);
@@ -274,39 +274,39 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
         acceptButton.Text = StringLookup.lbz(91664983);
         acceptButton.UseVisualStyleBackColor = true;
         acceptButton.Click += AcceptButton_Click;
-        ((System.Windows.Forms.Control)requestsGrid).AllowDrop = true;
-        ((System.Windows.Forms.DataGridView)requestsGrid).AllowUserToAddRows = false;
-        ((System.Windows.Forms.DataGridView)requestsGrid).AllowUserToDeleteRows = false;
-        ((System.Windows.Forms.DataGridView)requestsGrid).AllowUserToOrderColumns = true;
-        ((System.Windows.Forms.DataGridView)requestsGrid).AllowUserToResizeColumns = false;
-        ((System.Windows.Forms.DataGridView)requestsGrid).AllowUserToResizeRows = false;
+        requestsGrid.AllowDrop = true;
+        requestsGrid.AllowUserToAddRows = false;
+        requestsGrid.AllowUserToDeleteRows = false;
+        requestsGrid.AllowUserToOrderColumns = true;
+        requestsGrid.AllowUserToResizeColumns = false;
+        requestsGrid.AllowUserToResizeRows = false;
         alternatingRowStyle.BackColor = System.Drawing.Color.FromArgb(232, 241, 255);
         ((System.Windows.Forms.DataGridView)requestsGrid).AlternatingRowsDefaultCellStyle = alternatingRowStyle;
-        ((System.Windows.Forms.DataGridView)requestsGrid).BackgroundColor = System.Drawing.Color.White;
-        ((System.Windows.Forms.DataGridView)requestsGrid).BorderStyle = System.Windows.Forms.BorderStyle.None;
-        ((System.Windows.Forms.DataGridView)requestsGrid).CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.SingleHorizontal;
-        ((System.Windows.Forms.DataGridView)requestsGrid).ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
-        ((System.Windows.Forms.DataGridView)requestsGrid).ColumnHeadersHeight = 27;
-        ((System.Windows.Forms.DataGridView)requestsGrid).ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-        ((System.Windows.Forms.DataGridView)requestsGrid).Columns.AddRange((System.Windows.Forms.DataGridViewColumn[])new System.Windows.Forms.DataGridViewColumn[10] { (System.Windows.Forms.DataGridViewColumn)idColumn, (System.Windows.Forms.DataGridViewColumn)dateColumn, (System.Windows.Forms.DataGridViewColumn)requestedAmountColumn, (System.Windows.Forms.DataGridViewColumn)spentAmountColumn, (System.Windows.Forms.DataGridViewColumn)differenceColumn, (System.Windows.Forms.DataGridViewColumn)conceptColumn, (System.Windows.Forms.DataGridViewColumn)hiddenColumn1, (System.Windows.Forms.DataGridViewColumn)hiddenColumn2, (System.Windows.Forms.DataGridViewColumn)paymentMethodColumn, (System.Windows.Forms.DataGridViewColumn)currencyColumn });
-        ((System.Windows.Forms.Control)requestsGrid).Dock = System.Windows.Forms.DockStyle.Fill;
-        ((System.Windows.Forms.DataGridView)requestsGrid).EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-        ((System.Windows.Forms.DataGridView)requestsGrid).GridColor = System.Drawing.Color.WhiteSmoke;
-        ((System.Windows.Forms.Control)requestsGrid).Location = new System.Drawing.Point(0, 41);
-        ((System.Windows.Forms.DataGridView)requestsGrid).MultiSelect = false;
-        ((System.Windows.Forms.Control)requestsGrid).Name = StringLookup.lbz(91556461);
+        requestsGrid.BackgroundColor = System.Drawing.Color.White;
+        requestsGrid.BorderStyle = System.Windows.Forms.BorderStyle.None;
+        requestsGrid.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.SingleHorizontal;
+        requestsGrid.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+        requestsGrid.ColumnHeadersHeight = 27;
+        requestsGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+        requestsGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[10] { idColumn, dateColumn, requestedAmountColumn, spentAmountColumn, differenceColumn, conceptColumn, hiddenColumn1, hiddenColumn2, paymentMethodColumn, currencyColumn });
+        requestsGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+        requestsGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+        requestsGrid.GridColor = System.Drawing.Color.WhiteSmoke;
+        requestsGrid.Location = new System.Drawing.Point(0, 41);
+        requestsGrid.MultiSelect = false;
+        requestsGrid.Name = StringLookup.lbz(91556461);
         requestsGrid.pAlCargarRowsReadOnly = false;
         requestsGrid.pNoRepetirValorEnColumna = "";
         requestsGrid.pNumeroLinea = false;
-        ((System.Windows.Forms.DataGridView)requestsGrid).ReadOnly = true;
-        ((System.Windows.Forms.DataGridView)requestsGrid).RowHeadersVisible = false;
-        ((System.Windows.Forms.DataGridView)requestsGrid).RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-        ((System.Windows.Forms.DataGridView)requestsGrid).RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font(StringLookup.lbz(91683819), 7.5f);
-        ((System.Windows.Forms.DataGridView)requestsGrid).SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-        ((System.Windows.Forms.Control)requestsGrid).Size = new System.Drawing.Size(696, 313);
-        ((System.Windows.Forms.Control)requestsGrid).TabIndex = 1;
-        ((System.Windows.Forms.DataGridView)requestsGrid).CellMouseDoubleClick += Grid_CellMouseDoubleClick;
-        ((System.Windows.Forms.Control)requestsGrid).KeyDown += Grid_KeyDown;
+        requestsGrid.ReadOnly = true;
+        requestsGrid.RowHeadersVisible = false;
+        requestsGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+        requestsGrid.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font(StringLookup.lbz(91683819), 7.5f);
+        requestsGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+        requestsGrid.Size = new System.Drawing.Size(696, 313);
+        requestsGrid.TabIndex = 1;
+        requestsGrid.CellMouseDoubleClick += Grid_CellMouseDoubleClick;
+        requestsGrid.KeyDown += Grid_KeyDown;
         idColumn.HeaderText = StringLookup.lbz(91519421);
         idColumn.Name = StringLookup.lbz(91556564);
         idColumn.ReadOnly = true;
@@ -355,7 +355,7 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
         headerToolStrip.AutoSize = false;
         headerToolStrip.BackColor = System.Drawing.Color.Transparent;
         headerToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-        headerToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[1] { (System.Windows.Forms.ToolStripItem)titleLabel });
+        headerToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[1] { titleLabel });
         headerToolStrip.Location = new System.Drawing.Point(0, 0);
         headerToolStrip.Name = StringLookup.lbz(91677295);
         headerToolStrip.Size = new System.Drawing.Size(696, 41);
@@ -415,9 +415,9 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
         BackColor = System.Drawing.Color.White;
         base.ClientSize = new System.Drawing.Size(696, 415);
         base.ControlBox = false;
-        base.Controls.Add((System.Windows.Forms.Control)requestsGrid);
-        base.Controls.Add((System.Windows.Forms.Control)headerToolStrip);
-        base.Controls.Add((System.Windows.Forms.Control)bottomPanel);
+        base.Controls.Add(requestsGrid);
+        base.Controls.Add(headerToolStrip);
+        base.Controls.Add(bottomPanel);
         base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
         base.MaximizeBox = false;
         base.MinimizeBox = false;
@@ -425,7 +425,7 @@ public sealed class RequestSelectionForm : XtraFormSimpleBase
         base.Opacity = 1.0;
         Text = StringLookup.lbz(91556624);
         Load += Form_Load;
-        ((System.Windows.Forms.Control)bottomPanel).ResumeLayout(false);
+        bottomPanel.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)requestsGrid).EndInit();
         headerToolStrip.ResumeLayout(false);
         headerToolStrip.PerformLayout();

@@ -83,7 +83,7 @@ public sealed class ReservationEntryControl : XtraUserControlBase
         Reservation = eReserva;
 
         // The control must sit directly inside a FlyoutDialog. Any other parent gives null here.
-        Form f = (Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+        Form f = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         f.DialogResult = DialogResult.OK;
         f.Close();
 

@@ -100,7 +100,7 @@ public sealed partial class ResultsForm : AppBase.XtraFormRibbonBase
         // The panel's filters are seeded from the source group after the grid is loaded.
         this.ucConformacione1.SetFiltersActive(true);
         this.ucConformacione1.SetPeriodFilterText(this.m_unidadAcademicaActual);
-        this.ucConformacione1.SetSemesterFilter((short)this.m_matriculacion.SemestreID);
+        this.ucConformacione1.SetSemesterFilter(this.m_matriculacion.SemestreID);
         this.ucConformacione1.SetShiftFilter(this.m_numeroSemestreMatricula);
         this.ucConformacione1.SetPeriodFilter(this.m_matriculacion.PeriodoID);
         this.ucConformacione1.SetCareerTypeId(this.m_unidadAcademicaActual);

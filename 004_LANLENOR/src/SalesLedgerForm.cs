@@ -515,7 +515,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
 
         ENTGetSucursalAll_Result locEntSucursal = loCNSucursal.mpObtenerSucursalXID(pintCodigoSucursal);
 
-        List<ENTGetTiposDocumentoAll_Result> locEnteDocumentosGob = loCNTipoDocumento.mpObtenerTiposDocumento((Int16)0);
+        List<ENTGetTiposDocumentoAll_Result> locEnteDocumentosGob = loCNTipoDocumento.mpObtenerTiposDocumento(0);
 
         SplashScreenManager.ShowForm(this, typeof(CaptionedWaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(Msgs.gdlnMsgInforme);
@@ -670,7 +670,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         HardData loHarData = new HardData();
         List<ENTTGEN> lstTiposIdentiades = loHarData.mpObtenerTipoDocumentoPersona();
 
-        List<ENTGetTiposDocumentoAll_Result> locEnteDocumentosGob = loCNTipoDocumento.mpObtenerTiposDocumento((Int16)0);
+        List<ENTGetTiposDocumentoAll_Result> locEnteDocumentosGob = loCNTipoDocumento.mpObtenerTiposDocumento(0);
 
         SplashScreenManager.ShowForm(this, typeof(CaptionedWaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(Msgs.gdlnMsgInforme);

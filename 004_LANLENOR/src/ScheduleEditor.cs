@@ -144,7 +144,7 @@ public sealed class ScheduleEditor : XtraUserControlBase
 
         // The wait form is closed on both outcomes before any message box is shown, so the message
         // never opens while the wait form is still up.
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(Etiquetas.MSVE_0001);
         SplashScreenManager.Default.SetWaitFormDescription(Mensajes.POR_FAVOR_ESPERE);
 
@@ -158,7 +158,7 @@ public sealed class ScheduleEditor : XtraUserControlBase
 
             // The parent must be a FlyoutDialog. Otherwise the `as` cast gives null and setting
             // DialogResult throws.
-            Form parent = (Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form parent = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             parent.DialogResult = DialogResult.OK;
             parent.Close();
             return;

@@ -84,9 +84,9 @@ public sealed class ScheduleExportForm : AppBase.XtraFormRibbonBase
         // search.
         if (obeHorarioAcademico.Count > 0)
         {
-            ((DevExpress.XtraBars.BarItem)(this.bteXlsx)).Enabled = true;
-            ((DevExpress.XtraBars.BarItem)(this.bteImprimir)).Enabled = true;
-            ((System.Windows.Forms.Control)(this.SCReporte)).Visible = false;
+            this.bteXlsx.Enabled = true;
+            this.bteImprimir.Enabled = true;
+            this.SCReporte.Visible = false;
 
 
             // The workbook is the control's own document, so cells written through it show in the
@@ -104,7 +104,7 @@ public sealed class ScheduleExportForm : AppBase.XtraFormRibbonBase
             workbook.LoadDocument(ruta, DevExpress.Spreadsheet.DocumentFormat.Xlsx);
             // The wait form opens only after the template has loaded and closes once the last row
             // is written.
-            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Cargando Datos");
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("Espere unos minutos ...!");
             // Row 0 holds the template's header, so data rows start at index 1 and each record
@@ -134,7 +134,7 @@ public sealed class ScheduleExportForm : AppBase.XtraFormRibbonBase
                 j++;
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
-            ((System.Windows.Forms.Control)(this.SCReporte)).Visible = true;
+            this.SCReporte.Visible = true;
         }
     }
 

@@ -136,9 +136,9 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
         // result is fetched again on the next call.
         if (classrooms.Count == 0)
         {
-            classrooms = classroomService.mpObtenerAulas((short)0, WinAppSession.pAppSession.SucursalID);
+            classrooms = classroomService.mpObtenerAulas(0, WinAppSession.pAppSession.SucursalID);
             classrooms = (from aula in classrooms
-                          where (bool)aula.Activo
+                          where aula.Activo
                           select aula).ToList();
         }
         // Filter values are the same resource strings used as the toolbar button Tags. Any other
@@ -152,7 +152,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
         else if (filter == StringResources.Get(87236192))
         {
             filtered = (from aula in classrooms
-                        where (bool)aula.Practica
+                        where aula.Practica
                         select aula).ToList();
         }
         else if (filter == StringResources.Get(87236216))
@@ -246,7 +246,7 @@ public sealed class ScheduleForm2 : AppBase.XtraFormSimpleBase
     {
         CNPlanEstudios planService = new CNPlanEstudios(WinAppSession.pAppSession);
         ENTPlanEstudios plan = new ENTPlanEstudios();
-        plan.PlanEstudiosID = (int)Convert.ToInt16(planId);
+        plan.PlanEstudiosID = Convert.ToInt16(planId);
         List<ENTPlanEstudiosDetalle> details = planService.mpObtenerDetallePlan(plan);
         List<ENTPlanEstudiosDetalle> teachers = details.GroupBy(detail => detail.DocenteID).Select(group => group.First()).OrderBy(detail => detail.NombrePersona).ToList();
         teacherTree.Nodes.Clear();

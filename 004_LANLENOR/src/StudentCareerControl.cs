@@ -126,10 +126,10 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
             List<AppEnt.ENTGetMatriculasAlumno_Result> list = new CNMatricula(AppBase.WinAppSession.pAppSession).mpMatriculasAlumno(alumnoCarrera.AlumnoID, 0, 0);
             // Only enrolments with Orden above zero count, sorted ascending, so list[0] is the
             // earliest and the last item the latest. If none remain, the else branch below runs.
-            list = ((IEnumerable<AppEnt.ENTGetMatriculasAlumno_Result>)(from Item in list
+            list = (from Item in list
                                                                         where Item.Orden > 0
                                                                         orderby Item.Orden
-                                                                        select Item)).ToList();
+                                                                        select Item).ToList();
             if (list.Count > 0)
             {
                 // The curriculum comes from the first enrolment's PensunID only; later enrolments
@@ -272,7 +272,7 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
             XtraMessageBox.Show(StringResources.Get(87243727), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // The control is assumed to be hosted in a FlyoutDialog; setting DialogResult to OK
             // tells the caller the save succeeded.
-            Form form = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form form = base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             form.DialogResult = DialogResult.OK;
             form.Close();
         }
@@ -362,19 +362,19 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         ((System.ComponentModel.ISupportInitialize)dateEdit3.Properties.CalendarTimeProperties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)memoEdit1.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)separatorControl1).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit1).Properties).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit1.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)lookUpEditGrupo.Properties).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit2).Properties).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit3).Properties).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit2.Properties).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit3.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)textEdit1.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)textEdit2.Properties).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit4).Properties).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit5).Properties).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit4.Properties).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit5.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)textEdit3.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)buttonEditUbigeo.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)textEdit4.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)textEdit5.Properties).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit6).Properties).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit6.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)spinEdit1.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)spinEdit2.Properties).BeginInit();
         SuspendLayout();
@@ -569,9 +569,9 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         comboEdit1.pCaptionDisplay = StringResources.Get(87232983);
         comboEdit1.pDisplayMember = StringResources.Get(87256745);
         comboEdit1.pFiltro1 = null;
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit1).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit1).Properties.NullText = string.Empty;
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit1).Properties.NullValuePrompt = StringResources.Get(87232983);
+        comboEdit1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+        comboEdit1.Properties.NullText = string.Empty;
+        comboEdit1.Properties.NullValuePrompt = StringResources.Get(87232983);
         comboEdit1.pSeleccionarTodos = false;
         comboEdit1.pTabla = AppNeg.enTabla.Turnos;
         comboEdit1.pTextoTodos = StringResources.Get(87248122);
@@ -640,8 +640,8 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         comboEdit2.pCaptionDisplay = null;
         comboEdit2.pDisplayMember = null;
         comboEdit2.pFiltro1 = StringResources.Get(87545976);
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit2).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit2).Properties.NullText = string.Empty;
+        comboEdit2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+        comboEdit2.Properties.NullText = string.Empty;
         comboEdit2.pSeleccionarTodos = false;
         comboEdit2.pTabla = AppNeg.enTabla.Paises;
         comboEdit2.pTextoTodos = StringResources.Get(87248122);
@@ -667,9 +667,9 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         comboEdit3.pCaptionDisplay = StringResources.Get(87232983);
         comboEdit3.pDisplayMember = StringResources.Get(87256745);
         comboEdit3.pFiltro1 = null;
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit3).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit3).Properties.NullText = string.Empty;
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit3).Properties.NullValuePrompt = StringResources.Get(87232983);
+        comboEdit3.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+        comboEdit3.Properties.NullText = string.Empty;
+        comboEdit3.Properties.NullValuePrompt = StringResources.Get(87232983);
         comboEdit3.pSeleccionarTodos = false;
         comboEdit3.pTabla = AppNeg.enTabla.Turnos;
         comboEdit3.pTextoTodos = StringResources.Get(87248122);
@@ -737,8 +737,8 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         comboEdit4.pCaptionDisplay = null;
         comboEdit4.pDisplayMember = null;
         comboEdit4.pFiltro1 = StringResources.Get(87547755);
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit4).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit4).Properties.NullText = string.Empty;
+        comboEdit4.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+        comboEdit4.Properties.NullText = string.Empty;
         comboEdit4.pSeleccionarTodos = false;
         comboEdit4.pTabla = AppNeg.enTabla.Paises;
         comboEdit4.pTextoTodos = StringResources.Get(87248122);
@@ -764,8 +764,8 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         comboEdit5.pCaptionDisplay = null;
         comboEdit5.pDisplayMember = null;
         comboEdit5.pFiltro1 = StringResources.Get(87547687);
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit5).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit5).Properties.NullText = string.Empty;
+        comboEdit5.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+        comboEdit5.Properties.NullText = string.Empty;
         comboEdit5.pSeleccionarTodos = false;
         comboEdit5.pTabla = AppNeg.enTabla.Paises;
         comboEdit5.pTextoTodos = StringResources.Get(87248122);
@@ -871,9 +871,9 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         comboEdit6.pCaptionDisplay = StringResources.Get(87278632);
         comboEdit6.pDisplayMember = StringResources.Get(87232913);
         comboEdit6.pFiltro1 = StringResources.Get(87117469);
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit6).Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit6).Properties.NullText = string.Empty;
-        ((DevExpress.XtraEditors.LookUpEdit)comboEdit6).Properties.NullValuePrompt = StringResources.Get(87083808);
+        comboEdit6.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+        comboEdit6.Properties.NullText = string.Empty;
+        comboEdit6.Properties.NullValuePrompt = StringResources.Get(87083808);
         comboEdit6.pSeleccionarTodos = false;
         comboEdit6.pTabla = AppNeg.enTabla.Paises;
         comboEdit6.pTextoTodos = StringResources.Get(87248122);
@@ -1043,19 +1043,19 @@ public sealed class StudentCareerControl : AppBase.XtraUserControlBase
         ((System.ComponentModel.ISupportInitialize)dateEdit3.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)memoEdit1.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)separatorControl1).EndInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit1).Properties).EndInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit1.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)lookUpEditGrupo.Properties).EndInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit2).Properties).EndInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit3).Properties).EndInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit2.Properties).EndInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit3.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)textEdit1.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)textEdit2.Properties).EndInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit4).Properties).EndInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit5).Properties).EndInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit4.Properties).EndInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit5.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)textEdit3.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)buttonEditUbigeo.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)textEdit4.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)textEdit5.Properties).EndInit();
-        ((System.ComponentModel.ISupportInitialize)((DevExpress.XtraEditors.LookUpEdit)comboEdit6).Properties).EndInit();
+        ((System.ComponentModel.ISupportInitialize)comboEdit6.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)spinEdit1.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)spinEdit2.Properties).EndInit();
         ResumeLayout(false);

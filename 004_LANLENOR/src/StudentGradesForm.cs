@@ -200,7 +200,7 @@ public sealed class StudentGradesForm : XtraFormRibbonBase
         string seccion = Convert.ToString(iconoNotas1.GetCarreraCode()).Trim();
         CNSistema vlCNSistema = new CNSistema(WinAppSession.pAppSession);
 
-        List<ENTGetUnidadesCriterios_Result> vgoListaRegistroNotasDocente = vlCNCriterioNota.mpObtenerCriterioUnidad(carreraID, semestre, materiaID, competenciaID, turnoID, seccion, (byte)0);
+        List<ENTGetUnidadesCriterios_Result> vgoListaRegistroNotasDocente = vlCNCriterioNota.mpObtenerCriterioUnidad(carreraID, semestre, materiaID, competenciaID, turnoID, seccion, 0);
 
         // With no design, the panel stays unlocked and the tree stays empty so the user can change
         // the selection.

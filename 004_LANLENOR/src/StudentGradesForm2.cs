@@ -143,7 +143,7 @@ public sealed class StudentGradesForm2 : XtraFormRibbonBase
         short Carrera = Convert.ToInt16(this.cboCarrera.EditValue);
         #endregion
         List<ENTGetNotasAlumnosGen_Result> lstnotaAlumnos;
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
             SplashScreenManager.Default.SetWaitFormCaption("Reporte de Notas");
             SplashScreenManager.Default.SetWaitFormDescription("Realizando proceso...");
             #region NotasAlumno

@@ -69,7 +69,7 @@ public sealed class StudentIncidenceForm : XtraUserControlBase
 
     private void mlCerrar(DialogResult resultado)
     {
-        Form dialog = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+        Form dialog = base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         dialog.DialogResult = resultado;
         dialog.Close();
     }

@@ -156,7 +156,7 @@ public sealed class StudentIncidentEditor : XtraUserControlBase
             XtraMessageBox.Show("Información guardada correctamente.", "Guardar", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // The control must sit directly inside a FlyoutDialog. The dialog's result is set to
             // OK before closing so the caller can tell that a save happened.
-            Form dialog = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form dialog = base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             dialog.DialogResult = DialogResult.OK;
             dialog.Close();
         }

@@ -41,7 +41,7 @@ public sealed partial class StudentRegistrationForm : AppBase.XtraFormRibbonBase
 
         AppNeg.CNAlumno lp_CNAlumno = new AppNeg.CNAlumno(AppBase.WinAppSession.pAppSession);
 
-        mv_OverlayHandle = DialogHelper.ShowOverlaySplash((DevExpress.XtraBars.Ribbon.RibbonForm)MainFormProvider.GetMainForm());
+        mv_OverlayHandle = DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm());
 
         AppEnt.ENTAlumno lv_ENTAlumno = lp_CNAlumno.mpObtenerAlumnosPorIDDT(Convert.ToInt32(mv_AlumnoAgregar.AlumnoID), mv_AlumnoAgregar.TipoDocumentoID, mv_AlumnoAgregar.NroDocumento);
         if (lv_ENTAlumno != null)
@@ -66,7 +66,7 @@ public sealed partial class StudentRegistrationForm : AppBase.XtraFormRibbonBase
         AppNeg.CNSistema lp_CNSistema = new AppNeg.CNSistema(AppBase.WinAppSession.pAppSession);
         AppNeg.CNAlumno lp_CNAlumno = new AppNeg.CNAlumno(AppBase.WinAppSession.pAppSession);
 
-        mv_OverlayHandle = DialogHelper.ShowOverlaySplash((DevExpress.XtraBars.Ribbon.RibbonForm)MainFormProvider.GetMainForm());
+        mv_OverlayHandle = DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm());
         ls_TipoDocumento = Convert.ToInt16(cboTipoDocumento.EditValue);
         ls_Documento = Convert.ToString(txtNroDocumento.EditValue).Trim();
 
@@ -111,7 +111,7 @@ public sealed partial class StudentRegistrationForm : AppBase.XtraFormRibbonBase
             }
             brAgregarAlumno.Enabled = true;
 
-            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+            DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("Realizando consulta por webservice, por favor espere...");
             DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("Buscando en PIDE");
             // The register is always queried as DNI, whatever type was selected.

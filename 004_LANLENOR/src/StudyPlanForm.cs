@@ -389,7 +389,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         string xTd = Convert.ToString(careerCombo.EditValue).Trim();
         short xPeriodoID = Convert.ToInt16(PeriodCombo.EditValue);
 
-        var dtPensum = PlanService.mpObtenerPlanesSegunPeriodo(xPeriodoID, (short)0, xTd);
+        var dtPensum = PlanService.mpObtenerPlanesSegunPeriodo(xPeriodoID, 0, xTd);
         List<ENTGetPlanEstudiosPorPeriodo_Result> xListGetPlanEstudiosPorPeriodo_Result = dtPensum
             .ToList();
 

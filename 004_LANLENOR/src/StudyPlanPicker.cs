@@ -103,7 +103,7 @@ public sealed partial class StudyPlanPicker : XtraUserControlBase
             basicPlan.FechaFin = Convert.ToDateTime(eNTGetPlanEstudiosPorPeriodo_Result.FechaFin);
             // Precondition: this control must be the direct child of a FlyoutDialog. Any other
             // parent leaves the cast null.
-            Form xtraForm = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form xtraForm = base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             xtraForm.DialogResult = DialogResult.OK;
             xtraForm.Close();
         }

@@ -127,7 +127,7 @@ public sealed class SubjectEditor : XtraUserControlBase
         {
             XtraMessageBox.Show("Datos Modificados Satisfactoriamente", "Eventos", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // The control must be hosted directly in a FlyoutDialog, or win is null here.
-            Form win = (Form)(this.Parent as FlyoutDialog);
+            Form win = this.Parent as FlyoutDialog;
             win.DialogResult = System.Windows.Forms.DialogResult.OK;
             win.Close();
         }

@@ -64,7 +64,7 @@ public sealed class SubsanacionIngresoControl : XtraUserControlBase
 
     private void btImprimirBoleta_Click(object pSender, EventArgs pEventArgs)
     {
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption("Notificación");
         SplashScreenManager.Default.SetWaitFormDescription("Obteniendo recibo de pago...");
         reportViewer.ClearReport();
@@ -145,7 +145,7 @@ public sealed class SubsanacionIngresoControl : XtraUserControlBase
                     // Only the first row gets the email and institution name, but the whole list
                     // is bound to the report.
                     nComprobanteBoletaFactura.DataSource = lEntImpresionComprobante;
-                    reportViewer.ShowReport(nComprobanteBoletaFactura as XtraReport);
+                    reportViewer.ShowReport(nComprobanteBoletaFactura);
                     // Accept is enabled only once a voucher has actually been shown.
                     btAceptar.Enabled = true;
 
@@ -165,7 +165,7 @@ public sealed class SubsanacionIngresoControl : XtraUserControlBase
                     nComprobanteBoletaObserver.Notify(lEntImpresionComprobante[0]);
                     nComprobanteIngreso.DataSource = lEntImpresionComprobante;
                     btAceptar.Enabled = true;
-                    reportViewer.ShowReport(nComprobanteIngreso as XtraReport);
+                    reportViewer.ShowReport(nComprobanteIngreso);
                 }
                 SplashScreenManager.CloseForm();
             }

@@ -58,10 +58,10 @@ public sealed class SucursalEditorPanel : XtraUserControlBase
 		{
 			// The ID goes into a hidden text box so OnOkClick can read it back.
 			txtSucursalID.Text = Convert.ToString(Sucursal.SucursalID).Trim();
-			((TextEdit)this.txtNombreSucursal).Text = Sucursal.NombreSucursal;
-			((TextEdit)this.txtDireccion).Text = Sucursal.Direccion;
-			((TextEdit)this.txtTelefono).Text = Sucursal.Telefono;
-			((ListControl)this.cboEstado).SelectedValue = Convert.ToString(Sucursal.EstadoID).Trim();
+			this.txtNombreSucursal.Text = Sucursal.NombreSucursal;
+			this.txtDireccion.Text = Sucursal.Direccion;
+			this.txtTelefono.Text = Sucursal.Telefono;
+			this.cboEstado.SelectedValue = Convert.ToString(Sucursal.EstadoID).Trim();
 		}
 	}
 
@@ -73,10 +73,10 @@ public sealed class SucursalEditorPanel : XtraUserControlBase
 		ENTSucursal sucursalEntidad = new ENTSucursal
 		{
 			SucursalID = Convert.ToInt16(Convert.ToByte((this.txtSucursalID.Text.Trim() == string.Empty) ? "0" : this.txtSucursalID.Text.Trim())),
-			NombreSucursal = ((TextEdit)this.txtNombreSucursal).Text.Trim(),
-			Direccion = ((TextEdit)this.txtDireccion).Text.Trim(),
-			Telefono = ((TextEdit)this.txtTelefono).Text.Trim(),
-			EstadoID = Convert.ToString(((ListControl)this.cboEstado).SelectedValue)
+			NombreSucursal = this.txtNombreSucursal.Text.Trim(),
+			Direccion = this.txtDireccion.Text.Trim(),
+			Telefono = this.txtTelefono.Text.Trim(),
+			EstadoID = Convert.ToString(this.cboEstado.SelectedValue)
 		};
 		// The validation adds to the session's messages without clearing them, so a retry starts clean.
 		SUCURSAL.appSession.ErrorMsg.Clear();

@@ -75,7 +75,7 @@ public sealed partial class TeacherSelectionForm : XtraFormSimpleBase
             ENTPersonal lTEmpresa = new ENTPersonal();
 
             //Poblar entidad
-            lTEmpresa.PersonalID = (int)Convert.ToInt16(dgvEmpresa.Rows[dgvEmpresa.CurrentRow.Index].Cells[ColDEmpresaNombre.Name].Tag);
+            lTEmpresa.PersonalID = Convert.ToInt16(dgvEmpresa.Rows[dgvEmpresa.CurrentRow.Index].Cells[ColDEmpresaNombre.Name].Tag);
             lTEmpresa.NombresPersonal = Convert.ToString(dgvEmpresa.Rows[dgvEmpresa.CurrentRow.Index].Cells[ColDEmpresaNombre.Name].Value);
 
             //Asignar los valores

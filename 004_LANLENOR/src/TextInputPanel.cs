@@ -32,13 +32,13 @@ public sealed class TextInputPanel : XtraUserControlBase
 	public override void mvLoad()
 	{
 		base.mvLoad();
-		((TextEdit)this.txtIngreseData).EditValue = this.Value;
+		this.txtIngreseData.EditValue = this.Value;
 	}
 
 	private void OnOkClick(object sender, EventArgs e)
 	{
 		// A null EditValue becomes an empty string, not null.
-		Value = Convert.ToString(((TextEdit)this.txtIngreseData).EditValue);
+		Value = Convert.ToString(this.txtIngreseData.EditValue);
 		// Whitespace-only input is rejected, but Value keeps the untrimmed text.
 		if (Value.Trim() == string.Empty)
 		{

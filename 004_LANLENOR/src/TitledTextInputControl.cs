@@ -119,7 +119,7 @@ public sealed class TitledTextInputControl : XtraUserControlBase
     {
         // Expects to be hosted directly in a FlyoutDialog; the OK result and close go to that
         // dialog.
-        Form grupo = (Form)(Parent as FlyoutDialog);
+        Form grupo = Parent as FlyoutDialog;
         string observacion = Convert.ToString(txtObservacion.EditValue);
         // A null EditValue converts to an empty string, so null and whitespace-only input are both
         // rejected here and the dialog stays open.

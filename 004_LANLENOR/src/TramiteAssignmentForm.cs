@@ -190,7 +190,7 @@ public sealed class TramiteAssignmentForm : XtraUserControlBase
                     MessageBoxIcon.Information);
 
                 //Cerrar ventana
-                Form pForm = (Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+                Form pForm = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
                 pForm.DialogResult = DialogResult.OK;
                 pForm.Close();
             }
@@ -203,7 +203,7 @@ public sealed class TramiteAssignmentForm : XtraUserControlBase
             SelectedPersonalId = Convert.ToInt32(searchLookUpEditPersonalEncargado.EditValue);
             // The control must be hosted directly in a FlyoutDialog. Any other parent makes the
             // cast yield null and the Close call throws.
-            Form pForm = (Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            Form pForm = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             pForm.DialogResult = DialogResult.OK;
             pForm.Close();
         }

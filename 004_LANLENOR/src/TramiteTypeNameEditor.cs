@@ -51,7 +51,7 @@ public sealed class TramiteTypeNameEditor : XtraUserControlBase
         CNTramite nvCNTramite = new CNTramite(WinAppSession.pAppSession);
         // The ID is cast to int for the business call; a true result means the new description was
         // stored.
-        if (nvCNTramite.mpActualizarNombreTipoTramite((int)nvTramiteTipo.TramiteTipoID, nvTramiteTipoDescripcion))
+        if (nvCNTramite.mpActualizarNombreTipoTramite(nvTramiteTipo.TramiteTipoID, nvTramiteTipoDescripcion))
         {
             Form nvForm = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             // Setting DialogResult to OK tells the flyout's caller that the rename succeeded.

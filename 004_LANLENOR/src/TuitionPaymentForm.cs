@@ -121,7 +121,7 @@ public sealed class TuitionPaymentForm : AppBase.XtraFormRibbonBase
 
     private void tileViewTasas_ItemDoubleClick(object sender, TileViewItemClickEventArgs e)
     {
-        ENTGetTasaEducativa_Result tasa = (ENTGetTasaEducativa_Result)((TileView)e.Item.View).GetFocusedRow();
+        ENTGetTasaEducativa_Result tasa = (ENTGetTasaEducativa_Result)e.Item.View.GetFocusedRow();
 
         // Each double-click appends a new row with quantity 1, even for a rate already in the
         // grid. The price cell is editable only when the rate's amount is marked editable.

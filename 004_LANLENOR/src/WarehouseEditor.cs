@@ -62,11 +62,11 @@ public sealed class WarehouseEditor : XtraUserControlBase
         AppEnt.ENTAlmacen lEntidad = new AppEnt.ENTAlmacen();
         // A blank code is sent as 0. Any other text must parse as a short. "40000" throws
         // OverflowException and "A1" throws FormatException, and nothing here catches either.
-        lEntidad.AlmacenID = (short)Convert.ToInt16(txtCodigo.Text.Trim() == string.Empty ? "0" : txtCodigo.Text.Trim());
+        lEntidad.AlmacenID = Convert.ToInt16(txtCodigo.Text.Trim() == string.Empty ? "0" : txtCodigo.Text.Trim());
         lEntidad.NombreAlmacen = txtDescripccion.Text.Trim();
         // Convert.ToByte on a null EditValue gives 0, so an empty branch combo saves branch 0. A
         // string value such as "12" is parsed, and anything above 255 throws.
-        lEntidad.SucursalID = (short)Convert.ToByte(cboSucursal.EditValue);
+        lEntidad.SucursalID = Convert.ToByte(cboSucursal.EditValue);
         // The status is kept as a string. A null EditValue becomes an empty string rather than
         // null.
         lEntidad.EstadoID = Convert.ToString(cboEstado.EditValue);
@@ -82,7 +82,7 @@ public sealed class WarehouseEditor : XtraUserControlBase
 
             // This works only when the direct parent is a FlyoutDialog. Otherwise the as-cast
             // yields null and the next line throws.
-            System.Windows.Forms.Form form = (System.Windows.Forms.Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+            System.Windows.Forms.Form form = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
             // OK tells the code that opened the flyout that the record was stored.
             form.DialogResult = DialogResult.OK;
             form.Close();

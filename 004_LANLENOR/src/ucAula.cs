@@ -82,7 +82,7 @@ public sealed class ucAula : XtraUserControlBase
             DevExpress.XtraEditors.XtraMessageBox.Show("Datos Guardados. ", "(LANLENOR) Sistema Informático de Academias", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // The control must sit directly inside a FlyoutDialog. Otherwise the cast gives null
             // and the next line throws after the record is already saved.
-            Form form = (Form)(this.Parent as FlyoutDialog);
+            Form form = this.Parent as FlyoutDialog;
             // OK tells the caller the save succeeded. On failure the dialog stays open, showing
             // the session's error text.
             form.DialogResult = System.Windows.Forms.DialogResult.OK;

@@ -40,7 +40,7 @@ namespace AppRep
                 XtraMessageBox.Show(StringResources.Get(87495025), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The control must sit directly inside a FlyoutDialog; any other parent makes this
                 // null and the next line throws.
-                Form parent = (Form)(base.Parent as FlyoutDialog);
+                Form parent = base.Parent as FlyoutDialog;
                 // OK tells the caller that the alias was saved.
                 parent.DialogResult = DialogResult.OK;
                 parent.Close();

@@ -121,7 +121,7 @@ namespace LANLENOR
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 // Assumes the control's direct parent is the FlyoutDialog that hosts it.
-                Form frmFlyout = (Form)(this.Parent as FlyoutDialog);
+                Form frmFlyout = this.Parent as FlyoutDialog;
                 frmFlyout.DialogResult = DialogResult.OK;
                 frmFlyout.Close();
 

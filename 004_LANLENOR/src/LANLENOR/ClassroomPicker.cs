@@ -95,7 +95,7 @@ namespace LANLENOR
 		private void ConfirmSelection()
 		{
 			// With no focused row, as with an empty list, this is null and the dialog stays open.
-			ENTGetAula_Result focusedClassroom = (ENTGetAula_Result)((ColumnView)gridView).GetFocusedRow();
+			ENTGetAula_Result focusedClassroom = (ENTGetAula_Result)gridView.GetFocusedRow();
 			if (focusedClassroom != null)
 			{
 				SetSelectedClassroom(focusedClassroom);

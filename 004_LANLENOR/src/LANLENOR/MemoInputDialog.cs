@@ -19,7 +19,7 @@ namespace LANLENOR {
 
         private void OnOkClick(object sender, EventArgs e) {
             // Only OK writes Value back, trimmed; Cancel leaves the value passed in unchanged.
-            Value = ((System.Windows.Forms.Control)RemarksMemo).Text.Trim();
+            Value = RemarksMemo.Text.Trim();
             DialogResult = DialogResult.OK;
         }
     }

@@ -70,7 +70,7 @@ public sealed partial class PaymentCodeControl : AppBase.XtraUserControlBase
                 DevExpress.XtraEditors.XtraMessageBox.Show("El actualización código de pago del alumno se efectuo correctamente...", "Lordeza RENDATRO Ltda", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The control must sit directly inside a FlyoutDialog. Setting DialogResult to OK
                 // tells the caller the code was saved.
-                Form ofrm = (Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+                Form ofrm = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
                 ofrm.DialogResult = DialogResult.OK;
                 ofrm.Close();
             }

@@ -97,7 +97,7 @@ namespace LANLENOR
                 XtraMessageBox.Show("El Sueldo fue Grabado Satisfactoriamente", "Mantenimiento de Personal", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The panel must be hosted in a FlyoutDialog, or parent is null and the next line
                 // throws.
-                Form parent = (Form)(Parent as FlyoutDialog);
+                Form parent = Parent as FlyoutDialog;
                 parent.DialogResult = DialogResult.OK;
                 parent.Close();
             }

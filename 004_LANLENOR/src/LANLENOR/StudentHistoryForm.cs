@@ -209,7 +209,7 @@ namespace LANLENOR
             // The pass mark is loaded before the data sources are assigned. Cell colouring runs
             // while the pivot draws and compares against this field, so loading it later would
             // colour cells against the previous programme's mark.
-            dNotaMinAprobatoria = (decimal)oNegCarrera.mpObtenerNotaMinimaAprobatoria(iCarreraId);
+            dNotaMinAprobatoria = oNegCarrera.mpObtenerNotaMinimaAprobatoria(iCarreraId);
             
 
             SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);

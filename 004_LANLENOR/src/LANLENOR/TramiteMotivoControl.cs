@@ -71,7 +71,7 @@ namespace LANLENOR
             if (loCN.mpCorregirMotivoTramite(loTramite))
             {
                 // Closes the hosting flyout with OK so the caller knows the new reason was stored.
-                Form lof = (Form)(Parent as FlyoutDialog);
+                Form lof = Parent as FlyoutDialog;
                 lof.DialogResult = DialogResult.OK;
                 lof.Close();
             }

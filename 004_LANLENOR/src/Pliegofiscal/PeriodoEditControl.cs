@@ -120,7 +120,7 @@ namespace Pliegofiscal
                 XtraMessageBox.Show(StringResources.Get(87241748), StringResources.Get(87234316), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The panel must sit directly inside a FlyoutDialog. Otherwise the cast yields
                 // null and the next line throws.
-                xlpfpEmergente = (System.Windows.Forms.Form)(this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+                xlpfpEmergente = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
                 xlpfpEmergente.DialogResult = DialogResult.OK;
                 xlpfpEmergente.Close();
             }

@@ -81,7 +81,7 @@ namespace IXLANOR.Operaciones.NO
 
                 // Requires the control to sit directly in a FlyoutDialog. Any other parent leaves
                 // f null.
-                Form f = (Form)(this.Parent as FlyoutDialog);
+                Form f = this.Parent as FlyoutDialog;
 
                 f.DialogResult = DialogResult.OK;
                 f.Close();
