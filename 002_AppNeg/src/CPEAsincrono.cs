@@ -220,8 +220,7 @@ namespace AppNeg
                     // The configured process type always overrides the _TipoProceso argument. Any
                     // text other than the three known values, including an empty setting, selects
                     // production.
-                    string text = _CNSistema.cgSunatTipoProceso;
-                    switch (text)
+                    switch (_CNSistema.cgSunatTipoProceso)
                     {
                         case "Producción":
                             _ProcesoTipo = CPE.Enumeraciones.TipoProceso.cpeProduccion;
@@ -362,8 +361,7 @@ namespace AppNeg
             tipoDocumento = CPE.Enumeraciones.TipoDocumento.cpeError;
             // This throws a null reference if the document type ID is not in the cached list,
             // since TipoDocumentoGob is read from the SingleOrDefault result.
-            string text = Convert.ToString(CNLogin.pTipoDocumento.Where((ENTTipoDocumento obj) => obj.TipoDocumentoID == _Cabecera.TipoDocumentoID).SingleOrDefault().TipoDocumentoGob);
-            switch (text)
+            switch (Convert.ToString(CNLogin.pTipoDocumento.Where((ENTTipoDocumento obj) => obj.TipoDocumentoID == _Cabecera.TipoDocumentoID).SingleOrDefault().TipoDocumentoGob))
             {
                 case "07":
                     {
@@ -452,8 +450,7 @@ namespace AppNeg
                 }
             }
             procesoTipo = _TipoProceso;
-            string text2 = _CNSistema.cgSunatTipoProceso;
-            switch (text2)
+            switch (_CNSistema.cgSunatTipoProceso)
             {
                 case "Producción":
                     procesoTipo = CPE.Enumeraciones.TipoProceso.cpeProduccion;

@@ -654,8 +654,7 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 	/// </summary>
 	private Color GenerarColor(string status)
 	{
-		Color color = ((!(status == "CO")) ? ((!(status == "RF")) ? ((!(status == "PE")) ? Color.White : Color.Red) : Color.Yellow) : Color.GreenYellow);
-		return color;
+		return ((!(status == "CO")) ? ((!(status == "RF")) ? ((!(status == "PE")) ? Color.White : Color.Red) : Color.Yellow) : Color.GreenYellow);
 	}
 
 	private void ButtonCancel_Click(object sender, EventArgs e)
