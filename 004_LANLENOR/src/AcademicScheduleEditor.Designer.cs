@@ -258,7 +258,7 @@ public sealed partial class AcademicScheduleEditor : XtraUserControlBase
             }
         }
 
-        SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+        SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87038779));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
         if (horarioAcademico.mlValidarDatosAntesDeGrabar(horarios, StartDateEdit.DateTime, RecurrenceEndDateEdit.DateTime))
@@ -289,7 +289,7 @@ public sealed partial class AcademicScheduleEditor : XtraUserControlBase
         DateTime endDate = RecurrenceEndDateEdit.DateTime;
         if ((studyPlan.FechaFin.HasValue ? endDate > studyPlan.FechaFin.GetValueOrDefault() : false) || endDate < startDate)
         {
-            RecurrenceEndDateEdit.DateTime = Convert.ToDateTime((object)studyPlan.FechaFin);
+            RecurrenceEndDateEdit.DateTime = Convert.ToDateTime(studyPlan.FechaFin);
         }
     }
 }

@@ -72,7 +72,7 @@ partial class CareerGroupControl
         ((System.ComponentModel.ISupportInitialize)pViewPrincipal).BeginInit();
         ((System.ComponentModel.ISupportInitialize)pRepositoryItemBtnEditExaminar).BeginInit();
         ((System.ComponentModel.ISupportInitialize)LayoutPrincipal).BeginInit();
-        ((System.Windows.Forms.Control)LayoutPrincipal).SuspendLayout();
+        LayoutPrincipal.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)pLookUpTipoCarrera.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)pLookUpCarrera.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)pLayoutControlGroup).BeginInit();
@@ -310,7 +310,7 @@ partial class CareerGroupControl
         ((System.ComponentModel.ISupportInitialize)pViewPrincipal).EndInit();
         ((System.ComponentModel.ISupportInitialize)pRepositoryItemBtnEditExaminar).EndInit();
         ((System.ComponentModel.ISupportInitialize)LayoutPrincipal).EndInit();
-        ((System.Windows.Forms.Control)LayoutPrincipal).ResumeLayout(false);
+        LayoutPrincipal.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)pLookUpTipoCarrera.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)pLookUpCarrera.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)pLayoutControlGroup).EndInit();

@@ -55,8 +55,8 @@ public sealed partial class CashRegisterClosingForm : XtraFormSimpleBase
 		dateEdit.DateTime = DateTime.Today;
 		try
 		{
-			((ListControl)branchComboBox).SelectedIndex = 0;
-			((Control)branchComboBox).Refresh();
+			branchComboBox.SelectedIndex = 0;
+			branchComboBox.Refresh();
 		}
 		catch
 		{
@@ -71,7 +71,7 @@ public sealed partial class CashRegisterClosingForm : XtraFormSimpleBase
 			CNCaja cashRegisterLogic = new CNCaja(WinAppSession.pAppSession);
 			List<ENTGetCajasPorSucursal_Result> list = new List<ENTGetCajasPorSucursal_Result>();
 			short lastCashRegisterId = 0;
-			foreach (ENTGetCajasPorSucursal_Result item in cashRegisterLogic.mpObtenerCajaPorSucursal(Convert.ToByte(((ListControl)branchComboBox).SelectedValue), 0))
+			foreach (ENTGetCajasPorSucursal_Result item in cashRegisterLogic.mpObtenerCajaPorSucursal(Convert.ToByte(branchComboBox.SelectedValue), 0))
 			{
 				if (item.CajaID != lastCashRegisterId)
 				{
@@ -84,9 +84,9 @@ public sealed partial class CashRegisterClosingForm : XtraFormSimpleBase
 					list.Add(cashRegister);
 				}
 			}
-			((ComboBox)cashRegisterComboBox).DataSource = list;
-			((ListControl)cashRegisterComboBox).DisplayMember = StringResources.Get(87291869);
-			((ListControl)cashRegisterComboBox).ValueMember = StringResources.Get(87291691);
+			cashRegisterComboBox.DataSource = list;
+			cashRegisterComboBox.DisplayMember = StringResources.Get(87291869);
+			cashRegisterComboBox.ValueMember = StringResources.Get(87291691);
 		}
 		catch
 		{
@@ -115,8 +115,8 @@ public sealed partial class CashRegisterClosingForm : XtraFormSimpleBase
 	private void ShowClosingReport()
 	{
 		CNReportes reportLogic = new CNReportes(WinAppSession.pAppSession);
-		short cashRegisterId = Convert.ToInt16(((ListControl)cashRegisterComboBox).SelectedValue);
-		short branchId = Convert.ToInt16(((ListControl)branchComboBox).SelectedValue);
+		short cashRegisterId = Convert.ToInt16(cashRegisterComboBox.SelectedValue);
+		short branchId = Convert.ToInt16(branchComboBox.SelectedValue);
 		DateTime date = dateEdit.DateTime;
 		incomeByDocumentBindingSource.DataSource = reportLogic.mpObtenerCierreCajaIngresoXDocumento(date, branchId, cashRegisterId);
 		incomeByPaymentMethodBindingSource.DataSource = reportLogic.mpObtenerCierreCajaIngresoXMedioPago(cashRegisterId, branchId, date);

@@ -78,12 +78,12 @@ sealed partial class CertificateManagerForm
         repositoryItemButtonEditVerCertificado = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
         ((System.ComponentModel.ISupportInitialize)ribbonControl).BeginInit();
         ((System.ComponentModel.ISupportInitialize)tabPane1).BeginInit();
-        ((System.Windows.Forms.Control)tabPane1).SuspendLayout();
-        ((System.Windows.Forms.Control)tabNavigationPage1).SuspendLayout();
+        tabPane1.SuspendLayout();
+        tabNavigationPage1.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)groupControlAccion).BeginInit();
-        ((System.Windows.Forms.Control)groupControlAccion).SuspendLayout();
+        groupControlAccion.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)groupControlFiltro).BeginInit();
-        ((System.Windows.Forms.Control)groupControlFiltro).SuspendLayout();
+        groupControlFiltro.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)luEditCarreraId.Properties).BeginInit();
         ((System.ComponentModel.ISupportInitialize)searchLookUpEditCarreraIDView).BeginInit();
         ((System.ComponentModel.ISupportInitialize)gridControlMain).BeginInit();
@@ -169,27 +169,27 @@ sealed partial class CertificateManagerForm
         // 
         // tabPane1
         // 
-        ((System.Windows.Forms.Control)tabPane1).Controls.Add((System.Windows.Forms.Control)tabNavigationPage1);
-        ((System.Windows.Forms.Control)tabPane1).Dock = System.Windows.Forms.DockStyle.Left;
-        ((System.Windows.Forms.Control)tabPane1).Location = new System.Drawing.Point(0, 158);
-        ((System.Windows.Forms.Control)tabPane1).Name = "tabPane1";
-        ((DevExpress.XtraBars.Docking2010.Base.BaseMutableList<DevExpress.XtraBars.Navigation.NavigationPageBase>)((DevExpress.XtraBars.Navigation.NavigationFrame)tabPane1).Pages).AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] { tabNavigationPage1 });
-        ((DevExpress.XtraBars.Navigation.NavigationPane)tabPane1).RegularSize = new System.Drawing.Size(370, 581);
+        tabPane1.Controls.Add(tabNavigationPage1);
+        tabPane1.Dock = System.Windows.Forms.DockStyle.Left;
+        tabPane1.Location = new System.Drawing.Point(0, 158);
+        tabPane1.Name = "tabPane1";
+        tabPane1.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] { tabNavigationPage1 });
+        tabPane1.RegularSize = new System.Drawing.Size(370, 581);
         tabPane1.SelectedPage = tabNavigationPage1;
-        ((System.Windows.Forms.Control)tabPane1).Size = new System.Drawing.Size(370, 581);
-        ((System.Windows.Forms.Control)tabPane1).TabIndex = 415;
-        ((System.Windows.Forms.Control)tabPane1).Text = "tabPane1";
+        tabPane1.Size = new System.Drawing.Size(370, 581);
+        tabPane1.TabIndex = 415;
+        tabPane1.Text = "tabPane1";
         // 
         // tabNavigationPage1
         // 
-        ((DevExpress.XtraEditors.XtraScrollableControl)tabNavigationPage1).Appearance.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
-        ((DevExpress.XtraEditors.XtraScrollableControl)tabNavigationPage1).Appearance.Options.UseBackColor = true;
-        ((DevExpress.XtraBars.Navigation.NavigationPageBase)tabNavigationPage1).Caption = "Filtro";
-        ((System.Windows.Forms.Control)tabNavigationPage1).Controls.Add((System.Windows.Forms.Control)panelFiltro);
-        ((System.Windows.Forms.Control)tabNavigationPage1).Controls.Add((System.Windows.Forms.Control)groupControlAccion);
-        ((System.Windows.Forms.Control)tabNavigationPage1).Controls.Add((System.Windows.Forms.Control)groupControlFiltro);
-        ((System.Windows.Forms.Control)tabNavigationPage1).Name = "tabNavigationPage1";
-        ((DevExpress.XtraBars.Navigation.NavigationPageBase)tabNavigationPage1).Size = new System.Drawing.Size(370, 544);
+        tabNavigationPage1.Appearance.BackColor = System.Drawing.Color.FromArgb(240, 240, 240);
+        tabNavigationPage1.Appearance.Options.UseBackColor = true;
+        tabNavigationPage1.Caption = "Filtro";
+        tabNavigationPage1.Controls.Add(panelFiltro);
+        tabNavigationPage1.Controls.Add(groupControlAccion);
+        tabNavigationPage1.Controls.Add(groupControlFiltro);
+        tabNavigationPage1.Name = "tabNavigationPage1";
+        tabNavigationPage1.Size = new System.Drawing.Size(370, 544);
         // 
         // panelFiltro
         // 
@@ -202,20 +202,20 @@ sealed partial class CertificateManagerForm
         // 
         // groupControlAccion
         // 
-        ((System.Windows.Forms.Control)groupControlAccion).Controls.Add((System.Windows.Forms.Control)btnEjecutar);
-        ((System.Windows.Forms.Control)groupControlAccion).Dock = System.Windows.Forms.DockStyle.Top;
+        groupControlAccion.Controls.Add(btnEjecutar);
+        groupControlAccion.Dock = System.Windows.Forms.DockStyle.Top;
         groupControlAccion.GroupStyle = DevExpress.Utils.GroupStyle.Light;
-        ((System.Windows.Forms.Control)groupControlAccion).Location = new System.Drawing.Point(0, 67);
-        ((System.Windows.Forms.Control)groupControlAccion).Name = "groupControlAccion";
-        ((System.Windows.Forms.Control)groupControlAccion).Size = new System.Drawing.Size(370, 88);
-        ((System.Windows.Forms.Control)groupControlAccion).TabIndex = 4;
-        ((System.Windows.Forms.Control)groupControlAccion).Text = "Acciones";
+        groupControlAccion.Location = new System.Drawing.Point(0, 67);
+        groupControlAccion.Name = "groupControlAccion";
+        groupControlAccion.Size = new System.Drawing.Size(370, 88);
+        groupControlAccion.TabIndex = 4;
+        groupControlAccion.Text = "Acciones";
         // 
         // btnEjecutar
         // 
         btnEjecutar.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-        ((DevExpress.XtraEditors.BaseStyleControl)btnEjecutar).Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
-        ((DevExpress.XtraEditors.BaseStyleControl)btnEjecutar).Appearance.Options.UseFont = true;
+        btnEjecutar.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
+        btnEjecutar.Appearance.Options.UseFont = true;
         btnEjecutar.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
         btnEjecutar.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)resources.GetObject("btnEjecutar.ImageOptions.SvgImage"));
         btnEjecutar.Location = new System.Drawing.Point(10, 31);
@@ -227,27 +227,27 @@ sealed partial class CertificateManagerForm
         // 
         // groupControlFiltro
         // 
-        ((System.Windows.Forms.Control)groupControlFiltro).Controls.Add((System.Windows.Forms.Control)luEditCarreraId);
-        ((System.Windows.Forms.Control)groupControlFiltro).Dock = System.Windows.Forms.DockStyle.Top;
+        groupControlFiltro.Controls.Add(luEditCarreraId);
+        groupControlFiltro.Dock = System.Windows.Forms.DockStyle.Top;
         groupControlFiltro.GroupStyle = DevExpress.Utils.GroupStyle.Light;
-        ((System.Windows.Forms.Control)groupControlFiltro).Location = new System.Drawing.Point(0, 0);
-        ((System.Windows.Forms.Control)groupControlFiltro).Name = "groupControlFiltro";
-        ((System.Windows.Forms.Control)groupControlFiltro).Size = new System.Drawing.Size(370, 67);
-        ((System.Windows.Forms.Control)groupControlFiltro).TabIndex = 0;
-        ((System.Windows.Forms.Control)groupControlFiltro).Text = "Carrera";
+        groupControlFiltro.Location = new System.Drawing.Point(0, 0);
+        groupControlFiltro.Name = "groupControlFiltro";
+        groupControlFiltro.Size = new System.Drawing.Size(370, 67);
+        groupControlFiltro.TabIndex = 0;
+        groupControlFiltro.Text = "Carrera";
         // 
         // luEditCarreraId
         // 
-        ((System.Windows.Forms.Control)luEditCarreraId).Location = new System.Drawing.Point(10, 34);
-        ((System.Windows.Forms.Control)luEditCarreraId).Name = "luEditCarreraId";
-        ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)luEditCarreraId.Properties).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
-        ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)luEditCarreraId.Properties).DisplayMember = "NombreCortoCarreraRevalida";
-        ((DevExpress.XtraEditors.Repository.RepositoryItem)luEditCarreraId.Properties).NullText = "";
-        ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)luEditCarreraId.Properties).NullValuePrompt = "Todos";
-        ((DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEditBase)luEditCarreraId.Properties).PopupView = searchLookUpEditCarreraIDView;
-        ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)luEditCarreraId.Properties).ValueMember = "CarreraID";
-        ((System.Windows.Forms.Control)luEditCarreraId).Size = new System.Drawing.Size(349, 20);
-        ((System.Windows.Forms.Control)luEditCarreraId).TabIndex = 447;
+        luEditCarreraId.Location = new System.Drawing.Point(10, 34);
+        luEditCarreraId.Name = "luEditCarreraId";
+        luEditCarreraId.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
+        luEditCarreraId.Properties.DisplayMember = "NombreCortoCarreraRevalida";
+        luEditCarreraId.Properties.NullText = "";
+        luEditCarreraId.Properties.NullValuePrompt = "Todos";
+        luEditCarreraId.Properties.PopupView = searchLookUpEditCarreraIDView;
+        luEditCarreraId.Properties.ValueMember = "CarreraID";
+        luEditCarreraId.Size = new System.Drawing.Size(349, 20);
+        luEditCarreraId.TabIndex = 447;
         // 
         // searchLookUpEditCarreraIDView
         // 
@@ -377,11 +377,11 @@ sealed partial class CertificateManagerForm
         gridControlMain.Dock = System.Windows.Forms.DockStyle.Fill;
         gridControlMain.Location = new System.Drawing.Point(375, 158);
         gridControlMain.MainView = gridViewMain;
-        ((DevExpress.XtraEditors.Container.EditorContainer)gridControlMain).MenuManager = ribbonControl;
-        ((System.Windows.Forms.Control)gridControlMain).Name = "gridControlMain";
-        ((DevExpress.XtraEditors.Container.EditorContainer)gridControlMain).RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { repositoryItemButtonEditVerGradoTitulo, repositoryItemButtonEditVerCertificado, repositoryItemButtonEditVerEgresado });
-        ((System.Windows.Forms.Control)gridControlMain).Size = new System.Drawing.Size(603, 581);
-        ((System.Windows.Forms.Control)gridControlMain).TabIndex = 418;
+        gridControlMain.MenuManager = ribbonControl;
+        gridControlMain.Name = "gridControlMain";
+        gridControlMain.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { repositoryItemButtonEditVerGradoTitulo, repositoryItemButtonEditVerCertificado, repositoryItemButtonEditVerEgresado });
+        gridControlMain.Size = new System.Drawing.Size(603, 581);
+        gridControlMain.TabIndex = 418;
         gridControlMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { gridViewMain });
         // 
         // bindingSource1
@@ -391,10 +391,10 @@ sealed partial class CertificateManagerForm
         // gridViewMain
         // 
         gridViewMain.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colAlumnoID, colNombresCompletos, colDNI, colCarreraID, colTelefono, colCorreoElectronicoPersonal, colTelefono2, colFechaNacimiento, colNoCertificados, colCelular, colDireccion, colEgresoCarreraID, colEgresoNroResConsejo, colEgresoCarreraNombre, colEgresoFecha, colEgresoFolio, colVerEgresado, colVerGradoTitulo, colVerCertificado });
-        ((DevExpress.XtraGrid.Views.Base.BaseView)gridViewMain).GridControl = gridControlMain;
-        ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewMain).GroupCount = 1;
+        gridViewMain.GridControl = gridControlMain;
+        gridViewMain.GroupCount = 1;
         gridViewMain.GroupFormat = "{1}";
-        ((DevExpress.XtraGrid.Views.Base.BaseView)gridViewMain).Name = "gridViewMain";
+        gridViewMain.Name = "gridViewMain";
         gridViewMain.OptionsFind.AlwaysVisible = true;
         gridViewMain.OptionsFind.FindDelay = 100;
         gridViewMain.OptionsFind.FindNullPrompt = "Escriba texto a buscar...";
@@ -460,8 +460,8 @@ sealed partial class CertificateManagerForm
         // 
         colNoCertificados.AppearanceHeader.Options.UseTextOptions = true;
         colNoCertificados.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-        ((DevExpress.Utils.AppearanceOptions)colNoCertificados.AppearanceCell.Options).UseTextOptions = true;
-        ((DevExpress.Utils.AppearanceObject)colNoCertificados.AppearanceCell).TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+        colNoCertificados.AppearanceCell.Options.UseTextOptions = true;
+        colNoCertificados.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
         colNoCertificados.DisplayFormat.FormatString = "N0";
         colNoCertificados.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
         colNoCertificados.FieldName = "NoCertificados";
@@ -578,18 +578,18 @@ sealed partial class CertificateManagerForm
         Controls.Add(splitterControl1);
         Controls.Add(tabPane1);
         Controls.Add(ribbonControl);
-        ((DevExpress.XtraEditors.BaseFormIconOptions)IconOptions).Icon = ((System.Drawing.Icon)resources.GetObject("$this.IconOptions.Icon"));
+        IconOptions.Icon = ((System.Drawing.Icon)resources.GetObject("$this.IconOptions.Icon"));
         Name = "CertificateManagerForm";
         Ribbon = ribbonControl;
         Text = "Certificados";
         ((System.ComponentModel.ISupportInitialize)ribbonControl).EndInit();
         ((System.ComponentModel.ISupportInitialize)tabPane1).EndInit();
-        ((System.Windows.Forms.Control)tabPane1).ResumeLayout(false);
-        ((System.Windows.Forms.Control)tabNavigationPage1).ResumeLayout(false);
+        tabPane1.ResumeLayout(false);
+        tabNavigationPage1.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)groupControlAccion).EndInit();
-        ((System.Windows.Forms.Control)groupControlAccion).ResumeLayout(false);
+        groupControlAccion.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)groupControlFiltro).EndInit();
-        ((System.Windows.Forms.Control)groupControlFiltro).ResumeLayout(false);
+        groupControlFiltro.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)luEditCarreraId.Properties).EndInit();
         ((System.ComponentModel.ISupportInitialize)searchLookUpEditCarreraIDView).EndInit();
         ((System.ComponentModel.ISupportInitialize)gridControlMain).EndInit();

@@ -50,7 +50,7 @@ public sealed class PendingNoveltiesControl : XtraUserControl
             noveltyDetail.NovedadID = novelties[0].NovedadID;
         }
         noveltyService.mpGrabarMensajeDetalle(noveltyDetail);
-        Form parent = (Form)(base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+        Form parent = base.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
         parent.DialogResult = System.Windows.Forms.DialogResult.OK;
         parent.Close();
     }

@@ -81,7 +81,7 @@ public sealed class PensumEditControl : XtraUserControlBase {
         CNPensun objCN = new CNPensun(WinAppSession.pAppSession); 
         if (objCN.mpGrabarPensun(obj, CNEnumeraciones.enModoEdicion.enAgregacion) > 0) {
             XtraMessageBox.Show("¡Pensum Curricular creado exitosamente!", "Información.", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            Form ctrc = (Form)(this.Parent as FlyoutDialog);
+            Form ctrc = this.Parent as FlyoutDialog;
             ctrc.DialogResult = DialogResult.OK;
             ctrc.Close();
         }
@@ -93,7 +93,7 @@ public sealed class PensumEditControl : XtraUserControlBase {
     private void cbxCarreras_ButtonClick(object sender, ButtonPressedEventArgs e) {
         if (e.Button.Index == 1) {
             CareerEditorControl obj = new CareerEditorControl(CNEnumeraciones.enTipoCarreraOCursosYOtros.Carrera);
-            if (DialogHelper.ShowOverlaySplash((Form)MainFormProvider.GetMainForm(), obj) == DialogResult.OK) {
+            if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), obj) == DialogResult.OK) {
                 this.CargarCarreras();
             }
         }

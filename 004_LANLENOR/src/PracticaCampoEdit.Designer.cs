@@ -54,8 +54,8 @@ partial class PracticaCampoEdit
         // 
         // lblTituloBase
         // 
-        ((DevExpress.Utils.AppearanceObject)this.lblTituloBase.Appearance).Font = new System.Drawing.Font("Tahoma", 16F);
-        ((DevExpress.Utils.AppearanceObject)this.lblTituloBase.Appearance).ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(74)))), ((int)(((byte)(74)))));
+        this.lblTituloBase.Appearance.Font = new System.Drawing.Font("Tahoma", 16F);
+        this.lblTituloBase.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(74)))), ((int)(((byte)(74)))));
         this.lblTituloBase.Appearance.Options.UseFont = true;
         this.lblTituloBase.Appearance.Options.UseForeColor = true;
         this.lblTituloBase.Size = new System.Drawing.Size(144, 24);
@@ -63,30 +63,30 @@ partial class PracticaCampoEdit
         // 
         // lblSubtituloBase
         // 
-        ((DevExpress.Utils.AppearanceObject)this.lblSubtituloBase.Appearance).Font = new System.Drawing.Font("Tahoma", 9F);
-        ((DevExpress.Utils.AppearanceObject)this.lblSubtituloBase.Appearance).ForeColor = System.Drawing.Color.DimGray;
+        this.lblSubtituloBase.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
+        this.lblSubtituloBase.Appearance.ForeColor = System.Drawing.Color.DimGray;
         this.lblSubtituloBase.Appearance.Options.UseFont = true;
         this.lblSubtituloBase.Appearance.Options.UseForeColor = true;
         this.lblSubtituloBase.Appearance.Options.UseTextOptions = true;
-        ((DevExpress.Utils.AppearanceObject)this.lblSubtituloBase.Appearance).TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+        this.lblSubtituloBase.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
         this.lblSubtituloBase.Size = new System.Drawing.Size(365, 40);
         this.lblSubtituloBase.Text = "Registrar la cantidad de horas que se trabajó en la actividad";
         // 
         // btClose
         // 
         this.btClose.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-        ((DevExpress.Utils.ImageOptions)this.btClose.ImageOptions).SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btClose.ImageOptions.SvgImage")));
-        ((DevExpress.Utils.ImageOptions)this.btClose.ImageOptions).SvgImageSize = new System.Drawing.Size(20, 20);
+        this.btClose.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btClose.ImageOptions.SvgImage")));
+        this.btClose.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
         this.btClose.Location = new System.Drawing.Point(217, 296);
         this.btClose.Size = new System.Drawing.Size(120, 28);
         // 
         // btOk
         // 
-        ((DevExpress.XtraEditors.BaseStyleControl)(this.btOk)).Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+        this.btOk.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
         this.btOk.Appearance.Options.UseFont = true;
         this.btOk.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-        ((DevExpress.Utils.ImageOptions)this.btOk.ImageOptions).SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btOk.ImageOptions.SvgImage")));
-        ((DevExpress.Utils.ImageOptions)this.btOk.ImageOptions).SvgImageSize = new System.Drawing.Size(20, 20);
+        this.btOk.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btOk.ImageOptions.SvgImage")));
+        this.btOk.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
         this.btOk.Location = new System.Drawing.Point(91, 296);
         this.btOk.Size = new System.Drawing.Size(120, 28);
         this.btOk.Text = "Registrar Horas";
@@ -121,7 +121,7 @@ partial class PracticaCampoEdit
         this.timeHoraInicio.Name = "timeHoraInicio";
         this.timeHoraInicio.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-        ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.timeHoraInicio.Properties)).EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
+        this.timeHoraInicio.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
         this.timeHoraInicio.Properties.Mask.EditMask = "HH:mm";
         this.timeHoraInicio.Properties.Mask.UseMaskAsDisplayFormat = true;
         this.timeHoraInicio.Size = new System.Drawing.Size(122, 20);
@@ -135,7 +135,7 @@ partial class PracticaCampoEdit
         this.timeHoraFin.Name = "timeHoraFin";
         this.timeHoraFin.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-        ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.timeHoraFin.Properties)).EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
+        this.timeHoraFin.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
         this.timeHoraFin.Properties.Mask.EditMask = "HH:mm";
         this.timeHoraFin.Properties.Mask.UseMaskAsDisplayFormat = true;
         this.timeHoraFin.Size = new System.Drawing.Size(122, 20);
@@ -153,7 +153,7 @@ partial class PracticaCampoEdit
         this.spinTotalHoras.Name = "spinTotalHoras";
         this.spinTotalHoras.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-        ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.spinTotalHoras.Properties)).EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
+        this.spinTotalHoras.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
         this.spinTotalHoras.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
         this.spinTotalHoras.Size = new System.Drawing.Size(122, 20);
         this.spinTotalHoras.TabIndex = 3;

@@ -146,24 +146,24 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 
 	private void cargarControles()
 	{
-		((BarItem)bbiNuevo).Enabled = true;
-		((BarItem)bbiEditar).Enabled = false;
-		((BarItem)bbiEliminar).Enabled = false;
-		((Control)lbAlumno).Visible = false;
-		((Control)lblAlumnoTexto).Visible = false;
-		((Control)lbAlumno).Text = "0";
-		((Control)lblAlumnoTexto).Text = string.Empty;
-		((GridControl)gridControl2).DataSource = null;
-		((Control)panel1).Visible = false;
+		bbiNuevo.Enabled = true;
+		bbiEditar.Enabled = false;
+		bbiEliminar.Enabled = false;
+		lbAlumno.Visible = false;
+		lblAlumnoTexto.Visible = false;
+		lbAlumno.Text = "0";
+		lblAlumnoTexto.Text = string.Empty;
+		gridControl2.DataSource = null;
+		panel1.Visible = false;
 	}
 
 	private void LlenarGrillaTramite()
 	{
-		((GridControl)gridControl2).DataSource = null;
+		gridControl2.DataSource = null;
 		CNTramite oCNTramite = new CNTramite(WinAppSession.pAppSession);
-		int num = Convert.ToInt32((checked(((Control)lbAlumno).Text.Trim() == string.Empty) ? ("0") : ((Control)lbAlumno).Text.Trim()));
+		int num = Convert.ToInt32((checked(lbAlumno.Text.Trim() == string.Empty) ? ("0") : lbAlumno.Text.Trim()));
 		System.Collections.Generic.List<ENTGetTramite_Result> list = oCNTramite.mpObtenerTramiteXAlumno(num);
-		((GridControl)gridControl2).DataSource = (list);
+		gridControl2.DataSource = (list);
 	}
 
 	private void bbiNuevo_ItemClick(object sender, ItemClickEventArgs e)
@@ -171,27 +171,27 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 		LookupListControl frmSeleccionarAlumno = new LookupListControl((LookupListControl.SearchKind)0, (LookupListControl.SearchSource)0);
 		if (DialogHelper.ShowOverlaySplash(frmSeleccionarAlumno) == System.Windows.Forms.DialogResult.OK)
 		{
-			((Control)lbAlumno).Text = frmSeleccionarAlumno.Student.AlumnoID.ToString();
-			((Control)lblAlumnoTexto).Text = frmSeleccionarAlumno.Student.NombresCompletosAlumno;
-			((Control)lblAlumnoTexto).Visible = true;
-			((BarItem)bbiNuevo).Enabled = false;
-			((BarItem)bbiEditar).Enabled = true;
-			((BarItem)bbiEliminar).Enabled = true;
-			((Control)panel1).Visible = true;
+			lbAlumno.Text = frmSeleccionarAlumno.Student.AlumnoID.ToString();
+			lblAlumnoTexto.Text = frmSeleccionarAlumno.Student.NombresCompletosAlumno;
+			lblAlumnoTexto.Visible = true;
+			bbiNuevo.Enabled = false;
+			bbiEditar.Enabled = true;
+			bbiEliminar.Enabled = true;
+			panel1.Visible = true;
 			LlenarGrillaTramite();
 		}
 	}
 
 	private void bbiEditar_ItemClick(object sender, ItemClickEventArgs e)
 	{
-		int num = Convert.ToInt32((checked(((Control)lbAlumno).Text.Trim() == string.Empty) ? ("0") : ((Control)lbAlumno).Text.Trim()));
+		int num = Convert.ToInt32((checked(lbAlumno.Text.Trim() == string.Empty) ? ("0") : lbAlumno.Text.Trim()));
 		ProcedureEditControl frmTramite = new ProcedureEditControl(new ENTGetTramite_Result
 		{
 			AlumnoID = num,
-			NombresCompletosAlumno = ((Control)lblAlumnoTexto).Text.Trim(),
+			NombresCompletosAlumno = lblAlumnoTexto.Text.Trim(),
 			NroDocumento = (string.Empty)
 		}, (CNEnumeraciones.enModoEdicion)0, (CNEnumeraciones.enEstadoFormulario)1);
-		if (DialogHelper.ShowOverlaySplash((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), frmTramite) == System.Windows.Forms.DialogResult.OK)
+		if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), frmTramite) == System.Windows.Forms.DialogResult.OK)
 		{
 			LlenarGrillaTramite();
 		}
@@ -219,7 +219,7 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 
 	private void bbiCambio_ItemClick(object sender, ItemClickEventArgs e)
 	{
-		((Form)this).Close();
+		this.Close();
 	}
 
 	private void btnAccionesTramite_Click(object sender, EventArgs e)
@@ -243,7 +243,7 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 			break;
 		}
 		ProcedureEditControl frmTramite = new ProcedureEditControl(eNTGetTramite_Result, (CNEnumeraciones.enModoEdicion)1, tramiteEstado);
-		if (DialogHelper.ShowOverlaySplash((System.Windows.Forms.Form)MainFormProvider.GetMainForm(), frmTramite) == System.Windows.Forms.DialogResult.OK)
+		if (DialogHelper.ShowOverlaySplash(MainFormProvider.GetMainForm(), frmTramite) == System.Windows.Forms.DialogResult.OK)
 		{
 			LlenarGrillaTramite();
 		}
@@ -328,14 +328,14 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 		RowSelectColumn = new DevExpress.XtraGrid.Columns.GridColumn();
 		btnAccionesTramite = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
 		((System.ComponentModel.ISupportInitialize)panel1).BeginInit();
-		((Control)panel1).SuspendLayout();
+		panel1.SuspendLayout();
 		((System.ComponentModel.ISupportInitialize)picFoto.Properties).BeginInit();
 		((System.ComponentModel.ISupportInitialize)ribbonControl1).BeginInit();
 		((System.ComponentModel.ISupportInitialize)gridControl2).BeginInit();
 		((System.ComponentModel.ISupportInitialize)bdsGetTramite_Result).BeginInit();
 		((System.ComponentModel.ISupportInitialize)grdTramite).BeginInit();
 		((System.ComponentModel.ISupportInitialize)btnAccionesTramite).BeginInit();
-		((Control)this).SuspendLayout();
+		this.SuspendLayout();
 		imlSmallImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth8Bit;
 		imlSmallImages.ImageSize = new System.Drawing.Size(16, 16);
 		imlSmallImages.TransparentColor = System.Drawing.Color.Transparent;
@@ -344,9 +344,9 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 		imlLargeImages.TransparentColor = System.Drawing.Color.Transparent;
 		dataGridViewCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 		EstadoDS.DefaultCellStyle = dataGridViewCellStyle;
-		((DataGridViewColumn)EstadoDS).HeaderText = "Calendario";
-		((DataGridViewColumn)EstadoDS).Name = "EstadoDS";
-		((DataGridViewBand)EstadoDS).ReadOnly = true;
+		EstadoDS.HeaderText = "Calendario";
+		EstadoDS.Name = "EstadoDS";
+		EstadoDS.ReadOnly = true;
 		GradeCurrentHistoryID.DataPropertyName = "TramiteID";
 		GradeCurrentHistoryID.HeaderText = "GradeCurrentHistoryID";
 		GradeCurrentHistoryID.Name = "GradeCurrentHistoryID";
@@ -373,27 +373,27 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 		panel1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
 		panel1.Appearance.Options.UseBackColor = true;
 		panel1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-		((Control)panel1).Controls.Add((System.Windows.Forms.Control)picFoto);
-		((Control)panel1).Controls.Add((System.Windows.Forms.Control)lbAlumno);
-		((Control)panel1).Controls.Add((System.Windows.Forms.Control)lblAlumnoTexto);
-		((Control)panel1).Dock = System.Windows.Forms.DockStyle.Top;
-		((Control)panel1).Location = new System.Drawing.Point(0, 158);
-		((Control)panel1).Name = "panel1";
-		((Control)panel1).Size = new System.Drawing.Size(1280, 36);
-		((Control)panel1).TabIndex = 202;
+		panel1.Controls.Add(picFoto);
+		panel1.Controls.Add(lbAlumno);
+		panel1.Controls.Add(lblAlumnoTexto);
+		panel1.Dock = System.Windows.Forms.DockStyle.Top;
+		panel1.Location = new System.Drawing.Point(0, 158);
+		panel1.Name = "panel1";
+		panel1.Size = new System.Drawing.Size(1280, 36);
+		panel1.TabIndex = 202;
 		picFoto.EditValue = resources.GetObject("picFoto.EditValue");
-		((Control)picFoto).Location = new System.Drawing.Point(12, 2);
+		picFoto.Location = new System.Drawing.Point(12, 2);
 		picFoto.MenuManager = ribbonControl1;
-		((Control)picFoto).Name = "picFoto";
-		((DevExpress.XtraEditors.Repository.RepositoryItem)picFoto.Properties).Appearance.BackColor = System.Drawing.Color.Transparent;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)picFoto.Properties).Appearance.Options.UseBackColor = true;
-		((DevExpress.XtraEditors.Repository.RepositoryItem)picFoto.Properties).BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+		picFoto.Name = "picFoto";
+		picFoto.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+		picFoto.Properties.Appearance.Options.UseBackColor = true;
+		picFoto.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 		picFoto.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
-		((Control)picFoto).Size = new System.Drawing.Size(39, 32);
-		((Control)picFoto).TabIndex = 3;
+		picFoto.Size = new System.Drawing.Size(39, 32);
+		picFoto.TabIndex = 3;
 		ribbonControl1.ColorScheme = (DevExpress.XtraBars.Ribbon.RibbonControlColorScheme)8;
-		((DevExpress.XtraBars.BarItem)ribbonControl1.ExpandCollapseItem).Id = 0;
-		((DevExpress.XtraBars.BarItems)ribbonControl1.Items).AddRange(new DevExpress.XtraBars.BarItem[]
+		ribbonControl1.ExpandCollapseItem.Id = 0;
+		ribbonControl1.Items.AddRange(new DevExpress.XtraBars.BarItem[]
 		{
 			ribbonControl1.ExpandCollapseItem,
 			ribbonControl1.SearchEditItem,
@@ -405,48 +405,48 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 			bbgWindow,
 			bbiCambio
 		});
-		((System.Windows.Forms.Control)ribbonControl1).Location = new System.Drawing.Point(0, 0);
+		ribbonControl1.Location = new System.Drawing.Point(0, 0);
 		ribbonControl1.MaxItemId = 12;
-		((System.Windows.Forms.Control)ribbonControl1).Name = "ribbonControl1";
+		ribbonControl1.Name = "ribbonControl1";
 		ribbonControl1.PageCategories.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageCategory[1]
 		{
 			ribbonPageCategory1
 		});
-		((System.Windows.Forms.Control)ribbonControl1).Size = new System.Drawing.Size(1280, 158);
-		((DevExpress.XtraBars.BarItem)bbiNuevo).Caption = "Buscar Alumno";
-		((DevExpress.XtraBars.BarItem)bbiNuevo).Id = 1;
-		((DevExpress.Utils.ImageOptions)((DevExpress.XtraBars.BarItem)bbiNuevo).ImageOptions).SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("bbiNuevo.ImageOptions.SvgImage");
-		((DevExpress.XtraBars.BarItem)bbiNuevo).Name = "bbiNuevo";
-		((DevExpress.XtraBars.BarItem)bbiNuevo).RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-		((DevExpress.XtraBars.BarItem)bbiNuevo).ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bbiNuevo_ItemClick);
-		((DevExpress.XtraBars.BarItem)bbiEditar).Caption = "Registrar Trámite";
-		((DevExpress.XtraBars.BarItem)bbiEditar).Id = 2;
-		((DevExpress.Utils.ImageOptions)((DevExpress.XtraBars.BarItem)bbiEditar).ImageOptions).SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("bbiEditar.ImageOptions.SvgImage");
-		((DevExpress.XtraBars.BarItem)bbiEditar).Name = "bbiEditar";
-		((DevExpress.XtraBars.BarItem)bbiEditar).RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-		((DevExpress.XtraBars.BarItem)bbiEditar).ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bbiEditar_ItemClick);
-		((DevExpress.XtraBars.BarItem)bbiEliminar).Caption = "Limpiar";
-		((DevExpress.XtraBars.BarItem)bbiEliminar).Id = 3;
-		((DevExpress.Utils.ImageOptions)((DevExpress.XtraBars.BarItem)bbiEliminar).ImageOptions).SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("bbiEliminar.ImageOptions.SvgImage");
-		((DevExpress.XtraBars.BarItem)bbiEliminar).Name = "bbiEliminar";
-		((DevExpress.XtraBars.BarItem)bbiEliminar).RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-		((DevExpress.XtraBars.BarItem)bbiEliminar).ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bbiPreview_ItemClick);
-		((DevExpress.XtraBars.BarItem)bbiExportar).Caption = "Reporte";
-		((DevExpress.XtraBars.BarItem)bbiExportar).Id = 8;
-		((DevExpress.XtraBars.BarItem)bbiExportar).Name = "Reporte";
-		((DevExpress.XtraBars.BarItem)bbiPreview).Caption = "Reportes";
-		((DevExpress.XtraBars.BarItem)bbiPreview).Id = 9;
-		((DevExpress.XtraBars.BarItem)bbiPreview).Name = "Reportes";
-		((DevExpress.XtraBars.BarItem)bbgWindow).Caption = "Herramientas";
-		((DevExpress.XtraBars.BarItem)bbgWindow).CategoryGuid = new System.Guid("c3f1980c-4826-41fa-a63d-08e1ddc72261");
-		((DevExpress.XtraBars.BarItem)bbgWindow).Id = 10;
-		((DevExpress.XtraBars.BarItem)bbgWindow).Name = "Herramientas";
-		((DevExpress.XtraBars.BarItem)bbiCambio).Caption = "Salir";
-		((DevExpress.XtraBars.BarItem)bbiCambio).Id = 11;
-		((DevExpress.Utils.ImageOptions)((DevExpress.XtraBars.BarItem)bbiCambio).ImageOptions).SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("bbiCambio.ImageOptions.SvgImage");
-		((DevExpress.XtraBars.BarItem)bbiCambio).Name = "bbiCambio";
-		((DevExpress.XtraBars.BarItem)bbiCambio).RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-		((DevExpress.XtraBars.BarItem)bbiCambio).ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bbiCambio_ItemClick);
+		ribbonControl1.Size = new System.Drawing.Size(1280, 158);
+		bbiNuevo.Caption = "Buscar Alumno";
+		bbiNuevo.Id = 1;
+		bbiNuevo.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("bbiNuevo.ImageOptions.SvgImage");
+		bbiNuevo.Name = "bbiNuevo";
+		bbiNuevo.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+		bbiNuevo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bbiNuevo_ItemClick);
+		bbiEditar.Caption = "Registrar Trámite";
+		bbiEditar.Id = 2;
+		bbiEditar.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("bbiEditar.ImageOptions.SvgImage");
+		bbiEditar.Name = "bbiEditar";
+		bbiEditar.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+		bbiEditar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bbiEditar_ItemClick);
+		bbiEliminar.Caption = "Limpiar";
+		bbiEliminar.Id = 3;
+		bbiEliminar.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("bbiEliminar.ImageOptions.SvgImage");
+		bbiEliminar.Name = "bbiEliminar";
+		bbiEliminar.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+		bbiEliminar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bbiPreview_ItemClick);
+		bbiExportar.Caption = "Reporte";
+		bbiExportar.Id = 8;
+		bbiExportar.Name = "Reporte";
+		bbiPreview.Caption = "Reportes";
+		bbiPreview.Id = 9;
+		bbiPreview.Name = "Reportes";
+		bbgWindow.Caption = "Herramientas";
+		bbgWindow.CategoryGuid = new System.Guid("c3f1980c-4826-41fa-a63d-08e1ddc72261");
+		bbgWindow.Id = 10;
+		bbgWindow.Name = "Herramientas";
+		bbiCambio.Caption = "Salir";
+		bbiCambio.Id = 11;
+		bbiCambio.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject("bbiCambio.ImageOptions.SvgImage");
+		bbiCambio.Name = "bbiCambio";
+		bbiCambio.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+		bbiCambio.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(bbiCambio_ItemClick);
 		ribbonPageCategory1.Name = "ribbonPageCategory1";
 		ribbonPageCategory1.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[1]
 		{
@@ -461,44 +461,44 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 		});
 		ribbonPage1.Name = "ribbonPage1";
 		ribbonPage1.Text = "Trámite";
-		((DevExpress.XtraBars.BarItemLinkCollection)ribbonPageGroup2.ItemLinks).Add(bbiNuevo);
+		ribbonPageGroup2.ItemLinks.Add(bbiNuevo);
 		ribbonPageGroup2.Name = "ribbonPageGroup2";
 		ribbonPageGroup2.Text = "Acciones";
-		((DevExpress.XtraBars.BarItemLinkCollection)ribbonPageGroup3.ItemLinks).Add(bbiEditar);
-		((DevExpress.XtraBars.BarItemLinkCollection)ribbonPageGroup3.ItemLinks).Add(bbiEliminar);
+		ribbonPageGroup3.ItemLinks.Add(bbiEditar);
+		ribbonPageGroup3.ItemLinks.Add(bbiEliminar);
 		ribbonPageGroup3.Name = "ribbonPageGroup3";
 		ribbonPageGroup3.Text = "Herramientas";
-		((DevExpress.XtraBars.BarItemLinkCollection)ribbonPageGroup4.ItemLinks).Add(bbiCambio);
+		ribbonPageGroup4.ItemLinks.Add(bbiCambio);
 		ribbonPageGroup4.Name = "ribbonPageGroup4";
 		ribbonPageGroup4.Text = "Salir";
-		((Control)lbAlumno).Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-		((Control)lbAlumno).Location = new System.Drawing.Point(1195, 12);
-		((Control)lbAlumno).Name = "lbAlumno";
-		((Control)lbAlumno).Size = new System.Drawing.Size(75, 13);
-		((Control)lbAlumno).TabIndex = 2;
-		((Control)lbAlumno).Text = "lbAlumno";
-		((Control)lbAlumno).Visible = false;
-		((DevExpress.Utils.AppearanceObject)lblAlumnoTexto.Appearance).Font = new System.Drawing.Font("Tahoma", 9f, System.Drawing.FontStyle.Bold);
-		((DevExpress.Utils.AppearanceObject)lblAlumnoTexto.Appearance).ForeColor = System.Drawing.Color.Black;
-		((DevExpress.Utils.AppearanceOptions)lblAlumnoTexto.Appearance.Options).UseFont = true;
-		((DevExpress.Utils.AppearanceOptions)lblAlumnoTexto.Appearance.Options).UseForeColor = true;
-		((Control)lblAlumnoTexto).Location = new System.Drawing.Point(61, 11);
-		((Control)lblAlumnoTexto).Name = "lblAlumnoTexto";
-		((Control)lblAlumnoTexto).Size = new System.Drawing.Size(108, 14);
-		((Control)lblAlumnoTexto).TabIndex = 1;
-		((Control)lblAlumnoTexto).Text = "lblAlumnoTexto";
+		lbAlumno.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+		lbAlumno.Location = new System.Drawing.Point(1195, 12);
+		lbAlumno.Name = "lbAlumno";
+		lbAlumno.Size = new System.Drawing.Size(75, 13);
+		lbAlumno.TabIndex = 2;
+		lbAlumno.Text = "lbAlumno";
+		lbAlumno.Visible = false;
+		lblAlumnoTexto.Appearance.Font = new System.Drawing.Font("Tahoma", 9f, System.Drawing.FontStyle.Bold);
+		lblAlumnoTexto.Appearance.ForeColor = System.Drawing.Color.Black;
+		lblAlumnoTexto.Appearance.Options.UseFont = true;
+		lblAlumnoTexto.Appearance.Options.UseForeColor = true;
+		lblAlumnoTexto.Location = new System.Drawing.Point(61, 11);
+		lblAlumnoTexto.Name = "lblAlumnoTexto";
+		lblAlumnoTexto.Size = new System.Drawing.Size(108, 14);
+		lblAlumnoTexto.TabIndex = 1;
+		lblAlumnoTexto.Text = "lblAlumnoTexto";
 		gridControl2.DataSource = bdsGetTramite_Result;
-		((System.Windows.Forms.Control)gridControl2).Dock = System.Windows.Forms.DockStyle.Fill;
-		((System.Windows.Forms.Control)gridControl2).Location = new System.Drawing.Point(0, 194);
+		gridControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+		gridControl2.Location = new System.Drawing.Point(0, 194);
 		gridControl2.MainView = grdTramite;
-		((DevExpress.XtraEditors.Container.EditorContainer)gridControl2).MenuManager = ribbonControl1;
-		((System.Windows.Forms.Control)gridControl2).Name = "gridControl2";
-		((DevExpress.XtraEditors.Container.EditorContainer)gridControl2).RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[1]
+		gridControl2.MenuManager = ribbonControl1;
+		gridControl2.Name = "gridControl2";
+		gridControl2.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[1]
 		{
 			btnAccionesTramite
 		});
-		((System.Windows.Forms.Control)gridControl2).Size = new System.Drawing.Size(1280, 484);
-		((System.Windows.Forms.Control)gridControl2).TabIndex = 204;
+		gridControl2.Size = new System.Drawing.Size(1280, 484);
+		gridControl2.TabIndex = 204;
 		gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
 		{
 			grdTramite
@@ -534,14 +534,14 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 			RowSelectColumn
 		});
 		grdTramite.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFullFocus;
-		((DevExpress.XtraGrid.Views.Base.BaseView)grdTramite).GridControl = gridControl2;
+		grdTramite.GridControl = gridControl2;
 		grdTramite.Name = "grdTramite";
 		grdTramite.OptionsFind.AlwaysVisible = true;
 		grdTramite.OptionsFind.FindDelay = 100;
 		grdTramite.OptionsFind.FindNullPrompt = "Ingrese texto a buscar...";
 		grdTramite.OptionsFind.ShowFindButton = false;
 		grdTramite.OptionsView.ShowGroupPanel = false;
-		((DevExpress.XtraGrid.Views.Base.BaseView)grdTramite).DoubleClick += new System.EventHandler(btnAccionesTramite_Click);
+		grdTramite.DoubleClick += new System.EventHandler(btnAccionesTramite_Click);
 		TramiteID.FieldName = "TramiteID";
 		TramiteID.Name = "TramiteID";
 		StudentNumber.FieldName = "FechaTramite";
@@ -680,30 +680,30 @@ public sealed class ProcedureListForm : XtraFormRibbonBase
 		{
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, string.Empty, -1, true, true, false, imageOptions, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, string.Empty, null, null, DevExpress.Utils.ToolTipAnchor.Default)
 		});
-		((DevExpress.XtraEditors.Repository.RepositoryItem)btnAccionesTramite).Name = "btnAccionesTramite";
+		btnAccionesTramite.Name = "btnAccionesTramite";
 		btnAccionesTramite.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 		btnAccionesTramite.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(btnAccionesTramite_ButtonClick);
-		((DevExpress.XtraEditors.XtraForm)this).AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-		((DevExpress.XtraEditors.XtraForm)this).AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+		this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		((Control)this).ClientSize = new System.Drawing.Size(1280, 678);
-		((Control)this).Controls.Add((System.Windows.Forms.Control)gridControl2);
-		((Control)this).Controls.Add((System.Windows.Forms.Control)panel1);
-		((Control)this).Controls.Add((System.Windows.Forms.Control)ribbonControl1);
-		((DevExpress.XtraEditors.BaseFormIconOptions)((DevExpress.XtraEditors.XtraForm)this).IconOptions).Icon = (System.Drawing.Icon)resources.GetObject("rb.IconOptions.Icon");
-		((Form)this).Name = "ProcedureListForm";
+		this.Controls.Add(gridControl2);
+		this.Controls.Add(panel1);
+		this.Controls.Add(ribbonControl1);
+		this.IconOptions.Icon = (System.Drawing.Icon)resources.GetObject("rb.IconOptions.Icon");
+		this.Name = "ProcedureListForm";
 		this.Ribbon = ribbonControl1;
-		((System.Windows.Forms.Control)this).Text = "Registro de Remisión de Boleta";
-		((Form)this).Load += new System.EventHandler(ProcedureListForm_Load);
+		this.Text = "Registro de Remisión de Boleta";
+		this.Load += new System.EventHandler(ProcedureListForm_Load);
 		((System.ComponentModel.ISupportInitialize)panel1).EndInit();
-		((Control)panel1).ResumeLayout(false);
-		((Control)panel1).PerformLayout();
+		panel1.ResumeLayout(false);
+		panel1.PerformLayout();
 		((System.ComponentModel.ISupportInitialize)picFoto.Properties).EndInit();
 		((System.ComponentModel.ISupportInitialize)ribbonControl1).EndInit();
 		((System.ComponentModel.ISupportInitialize)gridControl2).EndInit();
 		((System.ComponentModel.ISupportInitialize)bdsGetTramite_Result).EndInit();
 		((System.ComponentModel.ISupportInitialize)grdTramite).EndInit();
 		((System.ComponentModel.ISupportInitialize)btnAccionesTramite).EndInit();
-		((Control)this).ResumeLayout(false);
-		((Control)this).PerformLayout();
+		this.ResumeLayout(false);
+		this.PerformLayout();
 	}
 }

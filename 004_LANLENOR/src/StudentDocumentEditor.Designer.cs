@@ -63,7 +63,7 @@ public sealed class StudentDocumentEditor : XtraUserControlBase
 		if(alumnoService.mpActualizarNroDocumento(StudentId, documentNumber))
 		{
 			DevExpress.XtraEditors.XtraMessageBox.Show(StringResources.Get(87034576), StringResources.Get(87253896), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
-			System.Windows.Forms.Form dialog = (System.Windows.Forms.Form)(Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog);
+			System.Windows.Forms.Form dialog = Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
 			dialog.DialogResult = System.Windows.Forms.DialogResult.OK;
 			dialog.Close();
 			return;

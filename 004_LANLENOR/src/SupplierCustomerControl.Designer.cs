@@ -60,7 +60,7 @@ using DevExpress.XtraEditors;
 		{
 			return new ENTProveedorCliente
 			{
-				ProveedorClienteID = (int)(Convert.ToInt32((txtProveedorClienteID.Text.Trim() == string.Empty) ? "0" : txtProveedorClienteID.Text.Trim())),
+				ProveedorClienteID = Convert.ToInt32((txtProveedorClienteID.Text.Trim() == string.Empty) ? "0" : txtProveedorClienteID.Text.Trim()),
 				RazonSocial = txtRazonSocial.Text.Trim(),
 				Direccion = txtDireccion.Text.Trim(),
 				TipoDocumentoID = Convert.ToInt32((Convert.ToString(cboPrqTipoDocumento.EditValue).Trim() == string.Empty) ? "0" : Convert.ToString(cboPrqTipoDocumento.EditValue).Trim()),
@@ -111,7 +111,7 @@ using DevExpress.XtraEditors;
 			short prmTipoDocumento = Convert.ToInt16(cboPrqTipoDocumento.EditValue);
 			string prmNroDocumento = Convert.ToString(txtNroDocumento.EditValue).Trim();
 
-			DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+			DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
 			DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("BUSCANDO DATOS DEL CLIENTE/PROVEEDOR");
 			DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("PROCESANDO...");
 			
@@ -151,7 +151,7 @@ using DevExpress.XtraEditors;
 				cboPrqEstado.Enabled = true; cboPrqEstado.EditValue = "ACT";
 			}
 			
-			DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm((Form)MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
+			DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
 			DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormCaption("BUSCANDO INFORMACION RUC/DNI ONLINE");
 			DevExpress.XtraSplashScreen.SplashScreenManager.Default.SetWaitFormDescription("PROCESANDO...");
 			

@@ -44,6 +44,6 @@ internal sealed class ValueHolder8<T0>
 	[System.Diagnostics.DebuggerHidden]
 	public override string ToString()
 	{
-		return string.Format(null, StringResources.Get("000250ff001f2e28033a2d3c320a"), (object)heldValue != null ? heldValue.ToString() : null);
+		return string.Format(null, StringResources.Get("000250ff001f2e28033a2d3c320a"), heldValue != null ? heldValue.ToString() : null);
 	}
 }

@@ -110,9 +110,9 @@ public sealed class WarehouseListForm : XtraFormRibbonBase
 		}
 		WarehouseEditor ucPDA = new WarehouseEditor(new ENTAlmacen
 		{
-			AlmacenID = (short)Convert.ToInt16(rowAlmacen.AlmacenID),
+			AlmacenID = Convert.ToInt16(rowAlmacen.AlmacenID),
 			NombreAlmacen = Convert.ToString(rowAlmacen.NombreAlmacen),
-			SucursalID = (short)Convert.ToByte(rowAlmacen.SucursalID),
+			SucursalID = Convert.ToByte(rowAlmacen.SucursalID),
 			EstadoID = Convert.ToString(rowAlmacen.EstadoID)
 		});
 		if (DialogHelper.ShowFlyoutDialog(this, ucPDA) == DialogResult.OK)

@@ -53,22 +53,22 @@ namespace LANLENOR
             // 
             // lblTituloBase
             // 
-            ((DevExpress.Utils.AppearanceObject)this.lblTituloBase.Appearance).Font = new System.Drawing.Font("Times New Roman", 16F);
-            ((DevExpress.Utils.AppearanceObject)this.lblTituloBase.Appearance).ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(74)))), ((int)(((byte)(74)))));
-            ((DevExpress.Utils.AppearanceOptions)this.lblTituloBase.Appearance.Options).UseFont = true;
-            ((DevExpress.Utils.AppearanceOptions)this.lblTituloBase.Appearance.Options).UseForeColor = true;
+            this.lblTituloBase.Appearance.Font = new System.Drawing.Font("Times New Roman", 16F);
+            this.lblTituloBase.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(74)))), ((int)(((byte)(74)))));
+            this.lblTituloBase.Appearance.Options.UseFont = true;
+            this.lblTituloBase.Appearance.Options.UseForeColor = true;
             this.lblTituloBase.Location = new System.Drawing.Point(21, 20);
             this.lblTituloBase.Size = new System.Drawing.Size(145, 24);
             this.lblTituloBase.Text = "Corregir Motivo";
             // 
             // lblSubtituloBase
             // 
-            ((DevExpress.Utils.AppearanceObject)this.lblSubtituloBase.Appearance).Font = new System.Drawing.Font("Segoe UI", 9F);
-            ((DevExpress.Utils.AppearanceObject)this.lblSubtituloBase.Appearance).ForeColor = System.Drawing.Color.DimGray;
-            ((DevExpress.Utils.AppearanceOptions)this.lblSubtituloBase.Appearance.Options).UseFont = true;
-            ((DevExpress.Utils.AppearanceOptions)this.lblSubtituloBase.Appearance.Options).UseForeColor = true;
-            ((DevExpress.Utils.AppearanceOptions)this.lblSubtituloBase.Appearance.Options).UseTextOptions = true;
-            ((DevExpress.Utils.AppearanceObject)this.lblSubtituloBase.Appearance).TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.lblSubtituloBase.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.lblSubtituloBase.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            this.lblSubtituloBase.Appearance.Options.UseFont = true;
+            this.lblSubtituloBase.Appearance.Options.UseForeColor = true;
+            this.lblSubtituloBase.Appearance.Options.UseTextOptions = true;
+            this.lblSubtituloBase.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.lblSubtituloBase.Location = new System.Drawing.Point(21, 45);
             this.lblSubtituloBase.Size = new System.Drawing.Size(343, 31);
             this.lblSubtituloBase.Text = "Escoja el motivo para poder corregirlo";
@@ -76,15 +76,15 @@ namespace LANLENOR
             // btClose
             // 
             this.btClose.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            ((DevExpress.Utils.ImageOptions)this.btClose.ImageOptions).SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btClose.ImageOptions.SvgImage")));
-            ((DevExpress.Utils.ImageOptions)this.btClose.ImageOptions).SvgImageSize = new System.Drawing.Size(20, 20);
+            this.btClose.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btClose.ImageOptions.SvgImage")));
+            this.btClose.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
             this.btClose.Location = new System.Drawing.Point(266, 168);
             // 
             // btOk
             // 
             this.btOk.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-            ((DevExpress.Utils.ImageOptions)this.btOk.ImageOptions).SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btOk.ImageOptions.SvgImage")));
-            ((DevExpress.Utils.ImageOptions)this.btOk.ImageOptions).SvgImageSize = new System.Drawing.Size(20, 20);
+            this.btOk.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btOk.ImageOptions.SvgImage")));
+            this.btOk.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
             this.btOk.Location = new System.Drawing.Point(174, 168);
             this.btOk.Click += new System.EventHandler(this.btOk_Click);
             // 
@@ -104,8 +104,8 @@ namespace LANLENOR
             // 
             // panelControl2Base
             // 
-            ((DevExpress.XtraEditors.XtraScrollableControl)this.panelControl2Base).Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(43)))), ((int)(((byte)(87)))), ((int)(((byte)(154)))));
-            ((DevExpress.XtraEditors.XtraScrollableControl)this.panelControl2Base).Appearance.Options.UseBackColor = true;
+            this.panelControl2Base.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(43)))), ((int)(((byte)(87)))), ((int)(((byte)(154)))));
+            this.panelControl2Base.Appearance.Options.UseBackColor = true;
             this.panelControl2Base.Size = new System.Drawing.Size(8, 208);
             // 
             // tabPage2
