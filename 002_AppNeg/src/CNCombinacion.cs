@@ -157,8 +157,8 @@ namespace AppNeg
             }
             else
             {
-                // Payment method 3 is the only one that also requires a bank account.
-                if (combinacion.MedioPagoID == 3 && combinacion.CuentaBancoID == 0)
+                // A deposit to an account is the only payment method that also requires a bank account.
+                if (combinacion.MedioPagoID == CNEnumeraciones.enMedioPago.enDepositoEnCta && combinacion.CuentaBancoID == 0)
                 {
                     appSession.ErrorMsg.Add(_DesBanco);
                 }

@@ -252,14 +252,14 @@ namespace AppNeg
         public bool mlValidarDatos(ENTCuenta cuenta)
         {
             appSession.ErrorMsg.Clear();
-            if (cuenta.TipoInternaContable == 0)
+            if (cuenta.TipoInternaContable == (int)CNEnumeraciones.enTipoCuenta.Ninguno)
             {
                 appSession.ErrorMsg.Add("Especificar el tipo de la cuenta/grupo(#)");
             }
 
-            // Type 2 requires a parent (ClaseID) and an accounting code; a null name shows as empty
+            // Type 2 (CONTABL) requires a parent (ClaseID) and an accounting code; a null name shows as empty
             // in the message there.
-            if (cuenta.TipoInternaContable == 2)
+            if (cuenta.TipoInternaContable == (int)CNEnumeraciones.enTipoCuenta.CONTABL)
                 if (cuenta.ClaseID == 0)
                 {
                     appSession.ErrorMsg.Add("Especificar cuenta padre para la cuenta/grupo: '" + cuenta.NombreCuenta?.Trim() + "'");
@@ -273,7 +273,7 @@ namespace AppNeg
                     appSession.ErrorMsg.Add("Especificar cuentas de movimiento diferentes para la cuenta/grupo: '" + cuenta.NombreCuenta?.Trim() + "'");
                 }
 
-            if (cuenta.TipoInternaContable == 2)
+            if (cuenta.TipoInternaContable == (int)CNEnumeraciones.enTipoCuenta.CONTABL)
                 if (String.IsNullOrEmpty(cuenta.CtaCnt))
                 {
                     appSession.ErrorMsg.Add("Código de contabilidad no puede estar vacío");

@@ -194,9 +194,9 @@ public sealed partial class DocumentTypeEditor : XtraUserControlBase
                 break;
             case 1:
                 List<ENTCuenta> _lentidades = fnLoadAllCuenta();
-                // The linked account must be of internal type 2, or nothing opens. SingleOrDefault
+                // The linked account must be of internal type 2 (CONTABL), or nothing opens. SingleOrDefault
                 // throws if the id appears more than once.
-                var _ent = _lentidades.Where(w => w.TipoInternaContable == 2 && w.CuentaID == Convert.ToInt16(this.ButtonEditCuenta.Tag)).SingleOrDefault();
+                var _ent = _lentidades.Where(w => w.TipoInternaContable == (int)CNEnumeraciones.enTipoCuenta.CONTABL && w.CuentaID == Convert.ToInt16(this.ButtonEditCuenta.Tag)).SingleOrDefault();
                 if (_ent == null)
                 {
                     return;

@@ -111,7 +111,7 @@ public sealed partial class EducationalRateTypeControl : XtraUserControlBase
             case 1:
                 var mENTCuentaAll = mpGetListCuentasId();
                 // SingleOrDefault throws if two accounts share the id; no match returns silently.
-                var mENTCuenta = mENTCuentaAll.Where(x => x.TipoInternaContable == 2 && x.CuentaID == Convert.ToInt16(lbCuenta.Tag)).SingleOrDefault();
+                var mENTCuenta = mENTCuentaAll.Where(x => x.TipoInternaContable == (int)CNEnumeraciones.enTipoInterna_Contable_Cuenta.C && x.CuentaID == Convert.ToInt16(lbCuenta.Tag)).SingleOrDefault();
                 if (mENTCuenta == null)
                 {
                     return;

@@ -126,7 +126,7 @@ public sealed class PaymentMethodEditor : AppBase.XtraUserControlBase
     private List<AppEnt.ENTCuenta> ObtenerCuentas()
     {
         AppNeg.CNCuenta cnCuenta = new AppNeg.CNCuenta(AppBase.WinAppSession.pAppSession);
-        List<AppEnt.ENTCuenta> lista = cnCuenta.mpObtenerCuentasAll(AppNeg.CNEnumeraciones.enIngresoEgreso.Ingreso).Where(obj => obj.TipoInternaContable == 2).ToList();
+        List<AppEnt.ENTCuenta> lista = cnCuenta.mpObtenerCuentasAll(AppNeg.CNEnumeraciones.enIngresoEgreso.Ingreso).Where(obj => obj.TipoInternaContable == (int)AppNeg.CNEnumeraciones.enTipoCuenta.CONTABL).ToList();
         AppEnt.ENTCuenta entCuenta = new AppEnt.ENTCuenta();
         entCuenta.CuentaID = 0;
         entCuenta.NombreCuenta = StringResources.Get(87181742);
@@ -153,7 +153,7 @@ public sealed class PaymentMethodEditor : AppBase.XtraUserControlBase
 
             case 1:
                 List<AppEnt.ENTCuenta> cuentasBanco1 = ObtenerCuentas();
-                AppEnt.ENTCuenta entCuentaBanco1 = cuentasBanco1.Where(cuenta => cuenta.TipoInternaContable == 2 && cuenta.CuentaID == Convert.ToInt16(buttonEdit4.Tag)).SingleOrDefault();
+                AppEnt.ENTCuenta entCuentaBanco1 = cuentasBanco1.Where(cuenta => cuenta.TipoInternaContable == (int)AppNeg.CNEnumeraciones.enTipoCuenta.CONTABL && cuenta.CuentaID == Convert.ToInt16(buttonEdit4.Tag)).SingleOrDefault();
                 if (entCuentaBanco1 == null)
                 {
                     return;
@@ -169,7 +169,7 @@ public sealed class PaymentMethodEditor : AppBase.XtraUserControlBase
                 AccountEditControl ventanaInterna1 = new AccountEditControl(cuentasBanco1, entCuentaBanco1);
                 if (DialogHelper.ShowOverlaySplash(ventanaInterna1) == DialogResult.OK)
                 {
-                    AppEnt.ENTCuenta entCuentaBanco1Selected = ObtenerCuentas().Where(cuenta => cuenta.TipoInternaContable == 2 && cuenta.CuentaID == Convert.ToInt16(buttonEdit4.Tag)).SingleOrDefault();
+                    AppEnt.ENTCuenta entCuentaBanco1Selected = ObtenerCuentas().Where(cuenta => cuenta.TipoInternaContable == (int)AppNeg.CNEnumeraciones.enTipoCuenta.CONTABL && cuenta.CuentaID == Convert.ToInt16(buttonEdit4.Tag)).SingleOrDefault();
                     buttonEdit4.Tag = entCuentaBanco1Selected.CuentaID;
                     buttonEdit4.EditValue = entCuentaBanco1Selected.NombreCuenta;
                 }
@@ -182,7 +182,7 @@ public sealed class PaymentMethodEditor : AppBase.XtraUserControlBase
                 AccountEditControl ventanaInterna2 = new AccountEditControl(cuentasBanco2, entCuentaBanco2);
                 if (DialogHelper.ShowOverlaySplash(ventanaInterna2) == DialogResult.OK)
                 {
-                    AppEnt.ENTCuenta entCuentaBanco2Selected = ObtenerCuentas().Where(cuenta => cuenta.TipoInternaContable == 2 && cuenta.CuentaID == Convert.ToInt16(buttonEdit4.Tag)).SingleOrDefault();
+                    AppEnt.ENTCuenta entCuentaBanco2Selected = ObtenerCuentas().Where(cuenta => cuenta.TipoInternaContable == (int)AppNeg.CNEnumeraciones.enTipoCuenta.CONTABL && cuenta.CuentaID == Convert.ToInt16(buttonEdit4.Tag)).SingleOrDefault();
                     buttonEdit4.Tag = entCuentaBanco2Selected.CuentaID;
                     buttonEdit4.EditValue = entCuentaBanco2Selected.NombreCuenta;
                 }
