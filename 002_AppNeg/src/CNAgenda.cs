@@ -13,14 +13,14 @@ namespace AppNeg
 {
     public class CNAgenda
     {
-        private AppSession arm;
+        private AppSession _appSession;
 
         public CNAgenda(AppSession sessionApp)
         {
             appSession = sessionApp;
         }
 
-        public AppSession appSession { get => arm; set => arm = value; }
+        public AppSession appSession { get => _appSession; set => _appSession = value; }
 
         public List<ENTGetAgenda_Result> mpObtenerAgendaPorPeriodo(short _PeriodoID)
         {

@@ -12,7 +12,7 @@ namespace AppNeg
 {
     public class CNCarrera
     {
-        private AppSession bdo;
+        private AppSession _appSession;
         public CNCarrera(AppSession sessionApp)
         {
             appSession = sessionApp;
@@ -23,8 +23,8 @@ namespace AppNeg
         #region Lectura
         public AppSession appSession
         {
-            set { bdo = value; }
-            get { return bdo; }
+            set { _appSession = value; }
+            get { return _appSession; }
         }
 
         //Carrera:

@@ -24,7 +24,7 @@ namespace AppNeg
         /// Backing field for appSession; every database call takes its connection string and
         /// company code from this session.
         /// </summary>
-        private AppSession bee;
+        private AppSession _appSession;
         private CNSQL bed = new CNSQL();
 
         #endregion Declaracion de Variables
@@ -43,8 +43,8 @@ namespace AppNeg
         #region Propiedades
         public AppSession appSession
         {
-            get { return bee; }
-            set { bee = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
         #endregion
 

@@ -21,7 +21,7 @@ namespace AppNeg
     public class CNHistoria
     {
         // Atributos del Objeto
-        private AppSession bkr;
+        private AppSession _appSession;
         /// <summary>
         /// Progress text updated step by step during the bulk rebuild, so it can be read while the
         /// process runs.
@@ -52,8 +52,8 @@ namespace AppNeg
         // propiedades de la sesion de usuarios
         public AppSession appSession
         {
-            get { return bkr; }
-            set { bkr = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
 
         /// <summary>

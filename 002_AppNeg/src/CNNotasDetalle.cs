@@ -23,11 +23,11 @@ namespace AppNeg
         {
             this.appSession = sessionApp;
         }
-        AppSession col;
+        AppSession _appSession;
         public AppEnt.AppSession appSession
         {
-            get { return col; }
-            set { col = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
         public static List<ENTRegistroNotaDetalle> gDatosNotasDetalle = new List<ENTRegistroNotaDetalle>();
         public static List<ENTRegistroNotaDetalle> gFilasAgregadas = new List<ENTRegistroNotaDetalle>();

@@ -28,12 +28,12 @@ namespace AppNeg
 
         #region Variables y Propiedades
 
-        private AppSession cpd;
+        private AppSession _appSession;
 
         /// <summary>
         /// Session de la aplicación.
         /// </summary>
-        public AppSession appSession { set { cpd = value; } get { return cpd; } }
+        public AppSession appSession { set { _appSession = value; } get { return _appSession; } }
 
         #endregion
 

@@ -10,7 +10,7 @@ namespace AppNeg
 {
     public class CNPedido
     {
-        private AppSession cpj;
+        private AppSession _appSession;
 
         /// <summary>
         /// Constructor de la capa de negocio CNPedido
@@ -32,11 +32,11 @@ namespace AppNeg
         {
             get
             {
-                return cpj;
+                return _appSession;
             }
             set
             {
-                cpj = value;
+                _appSession = value;
             }
         }
 

@@ -11,7 +11,7 @@ namespace AppNeg
 {
     public class CNPensunDetalle
     {
-        private AppSession csf;
+        private AppSession _appSession;
 
         public CNPensunDetalle(AppSession sessionApp)
         {
@@ -29,8 +29,8 @@ namespace AppNeg
 
         public AppSession appSession
         {
-            get { return csf; }
-            set { csf = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
 
         public List<ENTPensunDetalle> mpObtenerPensunDetalle(Int16 _PensumID, Byte _SemestreID, Int16 _PlanCurricularID)

@@ -11,7 +11,7 @@ namespace AppNeg
     {
         public static List<ENTPensunDetalleCiclo> gListNombreModulo;
 
-        private AppSession csg;
+        private AppSession _appSession;
 
         public CNPensunDetalleCiclo(AppSession sessionApp)
         {
@@ -20,8 +20,8 @@ namespace AppNeg
 
         public AppSession appSession
         {
-            get { return csg; }
-            set { csg = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
 
         public List<ENTGetPensunDetalleCicloAll_Result> mpObtenerNombreEtapaAll()

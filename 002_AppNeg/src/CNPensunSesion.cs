@@ -7,7 +7,7 @@ namespace AppNeg
     /// </summary>
     public class CNPensunSesion
     {
-        private AppSession csh;
+        private AppSession _appSession;
 
         public CNPensunSesion(AppSession sessionApp)
         {
@@ -16,8 +16,8 @@ namespace AppNeg
 
         public AppSession appSession
         {
-            get { return csh; }
-            set { csh = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
     }
 }

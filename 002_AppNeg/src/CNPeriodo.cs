@@ -12,7 +12,7 @@ namespace AppNeg
 {
     public class CNPeriodo
     {
-        private AppSession csi;
+        private AppSession _appSession;
 
         public CNPeriodo(AppSession sessionApp)
         {
@@ -141,8 +141,8 @@ namespace AppNeg
         #region Propiedades
         public AppSession appSession
         {
-            get { return csi; }
-            set { csi = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
         #endregion
 

@@ -25,7 +25,7 @@ namespace AppNeg
         {
             get { return CNLogin.pNombreUsuario; }
         }
-        private AppSession csq;
+        private AppSession _appSession;
 
         public enum enTipoPersonal
         {
@@ -41,8 +41,8 @@ namespace AppNeg
 
         public AppSession appSession
         {
-            get { return csq; }
-            set { csq = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
 
         #region MÉTODOS PARA EL ADMINISTRATIVO

@@ -21,7 +21,7 @@ namespace AppNeg
         /// A public list of plans exposed by this service.
         /// </summary>
         public BindingList<ENTPlanEstudios> gPlanesSegunPeriodoActivo;
-        AppSession cup;
+        AppSession _appSession;
         CNSQL cuo = new CNSQL();
         #endregion
 
@@ -40,8 +40,8 @@ namespace AppNeg
 
         public AppSession appSession
         {
-            get { return cup; }
-            set { cup = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
         #endregion
 

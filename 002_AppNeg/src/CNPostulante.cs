@@ -17,11 +17,11 @@ namespace AppNeg
 {
     public class CNPostulante
     {       
-        AppSession cxc;
+        AppSession _appSession;
         public AppSession appSession
         {
-            get { return cxc; }
-            set { cxc = value; }
+            get { return _appSession; }
+            set { _appSession = value; }
         }
         public HttpClient client = new HttpClient();
         public CNPostulante(AppSession sessionApp)

@@ -13,8 +13,8 @@ namespace AppNeg
     using System.Collections.Generic;
     public class CNVIRLeccion
     {
-        private AppSession era;
-        private AppResult erb;
+        private AppSession _appSession;
+        private AppResult _appResult;
         public CNVIRLeccion(AppSession sessionApp)
         {
             this.appSession = sessionApp;
@@ -25,22 +25,22 @@ namespace AppNeg
         {
             get
             {
-                return this.era;
+                return this._appSession;
             }
             set
             {
-                this.era = value;
+                this._appSession = value;
             }
         }
         public AppResult appResult
         {
             get
             {
-                return this.erb;
+                return this._appResult;
             }
             set
             {
-                this.erb = value;
+                this._appResult = value;
             }
         }
         public List<ENTGetLeccion_Result> mpObtenerLecciones(int leccionID, short periodoID, byte semestreID, short carreraID, short materiaID, byte turnoID, string seccionID)

@@ -9,10 +9,10 @@ namespace AppNeg
 {
     public class CNVIRQuiz
     {
-        private AppSession erg;
-        public AppSession appSession { get { return erg; } set { erg = value; } }
-        private AppResult erh;
-        public AppResult appResult { get { return erh; } set { erh = value; } }
+        private AppSession _appSession;
+        public AppSession appSession { get { return _appSession; } set { _appSession = value; } }
+        private AppResult _appResult;
+        public AppResult appResult { get { return _appResult; } set { _appResult = value; } }
 
         public CNVIRQuiz(AppSession sessionApp)
         {
