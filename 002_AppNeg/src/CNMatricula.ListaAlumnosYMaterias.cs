@@ -11,7 +11,7 @@ namespace AppNeg
 {
     public partial class CNMatricula
     {
-        private List<ENTGetListaAlumnos_Result> bsd;
+        private List<ENTGetListaAlumnos_Result> oListaAlumnos;
 
         #region "TraerListaAlumnosMatricula"
 
@@ -21,7 +21,7 @@ namespace AppNeg
                      String _SeccionID, CNEnumeraciones.enEstadoMatricula _EstadoMatricula)
         {
             var _Modelo = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(appSession.CodEmpresa));
-            bsd = TypeAdapter.Adapt<List<ENTGetListaAlumnos_Result>>(_Modelo.uspGetListaAlumnos(_PeriodoID,
+            oListaAlumnos = TypeAdapter.Adapt<List<ENTGetListaAlumnos_Result>>(_Modelo.uspGetListaAlumnos(_PeriodoID,
                 _SemestreID, _CarreraID,
                 _MateriaID, _TurnoID,
                 _SeccionID, appSession.CodEmpresa).ToList());
@@ -34,7 +34,7 @@ namespace AppNeg
                     // of the enEstadoMatriculaBD constants exactly. Duplicates are collapsed by
                     // NroDocumento, which must parse as an integer or Convert.ToInt32 throws. The
                     // first row of each group is kept.
-                    oMsg = bsd.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso2) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso3) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso4) == 0)
+                    oMsg = oListaAlumnos.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso2) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso3) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso4) == 0)
                           .GroupBy(x => Convert.ToInt32(x.NroDocumento))
                           .Select(group => group.FirstOrDefault())
                           .OrderBy(x => Convert.ToInt32(x.AlumnoID))
@@ -50,7 +50,7 @@ namespace AppNeg
 
                     // Withdrawn rows are collapsed per AlumnoID, so one student appears once even
                     // with several withdrawn enrollments.
-                    oMsg = bsd.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Retirado) == 0)
+                    oMsg = oListaAlumnos.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Retirado) == 0)
                           .GroupBy(x => Convert.ToInt32(x.AlumnoID))
                           .Select(group => group.FirstOrDefault())
                           .OrderBy(x => Convert.ToInt32(x.NroDocumento))
@@ -61,7 +61,7 @@ namespace AppNeg
 
                     // Annulled rows are collapsed per MatriculaID, so one student may appear more
                     // than once if they have several enrollments.
-                    oMsg = bsd.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Anulado) == 0)
+                    oMsg = oListaAlumnos.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Anulado) == 0)
                          .GroupBy(x => Convert.ToInt32(x.MatriculaID))
                          .Select(group => group.FirstOrDefault())
                          .OrderBy(x => Convert.ToInt32(x.NroDocumento))
@@ -72,7 +72,7 @@ namespace AppNeg
 
                     // This case covers the enrolled states plus Retirado, grouped per enrollment.
                     // The same positive AlumnoID filter applies when a subject is given.
-                    oMsg = bsd.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso2) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso3) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso4) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Retirado) == 0)
+                    oMsg = oListaAlumnos.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso2) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso3) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso4) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Retirado) == 0)
                      .GroupBy(x => Convert.ToInt32(x.MatriculaID))
                      .Select(group => group.FirstOrDefault())
                      .OrderBy(x => Convert.ToInt32(x.NroDocumento))
@@ -86,7 +86,7 @@ namespace AppNeg
                 case (enEstadoMatricula.enRegularesRetiradosAll):
                     // This case covers the enrolled states plus Retirado. It has no AlumnoID
                     // filter, even when a subject is given.
-                    oMsg = bsd.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso2) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso3) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso4) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Retirado) == 0)
+                    oMsg = oListaAlumnos.Where(x => string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso2) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso3) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Matriculado_ingreso4) == 0 || string.Compare(Convert.ToInt32(x.EstadoID).ToString(), CNEnumeraciones.enEstadoMatriculaBD.Retirado) == 0)
                      .GroupBy(x => Convert.ToInt32(x.MatriculaID))
                      .Select(group => group.FirstOrDefault())
                      .OrderBy(x => Convert.ToInt32(x.NroDocumento))
