@@ -25,7 +25,7 @@ namespace AppNeg
         /// company code from this session.
         /// </summary>
         private AppSession _appSession;
-        private CNSQL bed = new CNSQL();
+        private CNSQL oCNSQL = new CNSQL();
 
         #endregion Declaracion de Variables
 

@@ -22,7 +22,7 @@ namespace AppNeg
         /// </summary>
         public BindingList<ENTPlanEstudios> gPlanesSegunPeriodoActivo;
         AppSession _appSession;
-        CNSQL cuo = new CNSQL();
+        CNSQL oCNSQL = new CNSQL();
         #endregion
 
         #region Constructores
