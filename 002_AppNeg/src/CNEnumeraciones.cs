@@ -436,7 +436,7 @@ namespace AppNeg
         public enum enModoFormulario { Window, consulta }
         public enum enModoFormularioMaterialBiblioteca { enMantenimiento }
         public enum enModoSeleccion { Simple, TodosLosDocentes, ModoSeleccionPersonal }
-        public enum enNotasOAsistencias { Notas, fpr }
+        public enum enNotasOAsistencias { Notas, Asistencias }
         public enum enNumero { Singular }
         public enum enPersonaNaturalOJuridica { Natural, Juridica, cgPersonaNatural = Natural, cgPersonaJuridica = Juridica, enNatural = Natural, enJuridico = Juridica }
         public enum enProveedorFE : byte { Nubefact = 1, SapiSunat, FacturaCo }

@@ -160,7 +160,7 @@ public sealed partial class MainForm : XtraMainBase
 	/// </summary>
 	private void ShowAnDialog(object sender, ItemClickEventArgs e)
 	{
-		GroupCoursesDialog groupCoursesDialog = new GroupCoursesDialog(enNotasOAsistencias.fpr);
+		GroupCoursesDialog groupCoursesDialog = new GroupCoursesDialog(enNotasOAsistencias.Asistencias);
 		groupCoursesDialog.ShowDialog();
 	}
 
