@@ -46,7 +46,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             return;
         }
         ENTGetTasaEducativa_Result dr;
-        bool saco;
+        bool existeMismoPlan;
         bool hayDatosPrevios;
         string tipoPagoID;
         int matriculaID;
@@ -90,7 +90,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         if (sistemaNeg.cgItemsOrdenadosEnCobranza == StringResources.Get(87238021))
         {
             var indice = PlanPagoGridView.GetFocusedDataSourceRowIndex();
-            saco = false;
+            existeMismoPlan = false;
             hayDatosPrevios = false;
             for (int z = indice; z > 0; z--)
             {
@@ -100,13 +100,13 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 {
                     if (x.PlanPagoID == planPagoFila)
                     {
-                        saco = true;
+                        existeMismoPlan = true;
                         break;
                     }
                 }
             }
 
-            if (hayDatosPrevios == true && saco == false)
+            if (hayDatosPrevios == true && existeMismoPlan == false)
             {
                 XtraMessageBox.Show(StringResources.Get(87264908), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
@@ -243,7 +243,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         int matriculaID = Convert.ToInt32(ldrFila.MatriculaID);
         string descripcionPago;
         decimal montoPagado;
-        bool saco;
+        bool existeMismoPlan;
         bool hayDatosPrevios;
         int diasAtraso;
         decimal vdecMora;
@@ -284,7 +284,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         if (sistemaNeg.cgItemsOrdenadosEnCobranza == StringResources.Get(87238021))
         {
             var indice = PlanPagoGridView.GetFocusedDataSourceRowIndex();
-            saco = false;
+            existeMismoPlan = false;
             hayDatosPrevios = false;
             // The trailing break means the body runs at most once, so this is a single check. Any
             // focused index above zero needs an existing receipt line with the same plan id.
@@ -296,14 +296,14 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 {
                     if (x.PlanPagoID == planPagoFila)
                     {
-                        saco = true;
+                        existeMismoPlan = true;
                         break;
                     }
                 }
                 break;
             }
 
-            if (hayDatosPrevios == true && saco == false)
+            if (hayDatosPrevios == true && existeMismoPlan == false)
             {
                 XtraMessageBox.Show(StringResources.Get(87264908), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -686,42 +686,42 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 vldsItems.Clear();
             }
 
-            foreach (var vldr in facturaCopiada)
+            foreach (var ldrLineaCopiada in facturaCopiada)
             {
                 ldrTasaEducativa = new ENTCobranzaDetalle();
-                ldrTasaEducativa.TipoPagoID = Convert.ToString(vldr.TipoTasaID);
+                ldrTasaEducativa.TipoPagoID = Convert.ToString(ldrLineaCopiada.TipoTasaID);
                 // SingleOrDefault throws if two types share the same id. An unknown type leaves
                 // the type description empty.
-                tipoTasa = vldsTiposCargosAbonos.Where(t => t.TipoTasaID == vldr.TipoTasaID).SingleOrDefault();
+                tipoTasa = vldsTiposCargosAbonos.Where(t => t.TipoTasaID == ldrLineaCopiada.TipoTasaID).SingleOrDefault();
                 ldrTasaEducativa.DescriTipoPago = tipoTasa == null ? string.Empty : tipoTasa.Descripcion;
-                ldrTasaEducativa.TasaID = vldr.TasaID;
-                ldrTasaEducativa.Cantidad = vldr.Cantidad;
-                ldrTasaEducativa.DescripcionPago = vldr.Descripcion;
+                ldrTasaEducativa.TasaID = ldrLineaCopiada.TasaID;
+                ldrTasaEducativa.Cantidad = ldrLineaCopiada.Cantidad;
+                ldrTasaEducativa.DescripcionPago = ldrLineaCopiada.Descripcion;
 
                 // The description prefix is chosen by payment type code here, whereas new lines
                 // choose it by NroCuota being above zero.
-                if (Convert.ToString(vldr.TipoTasaID).Trim() == StringResources.Get(87265143))
+                if (Convert.ToString(ldrLineaCopiada.TipoTasaID).Trim() == StringResources.Get(87265143))
                 {
-                    ldrTasaEducativa.DescripcionPago = StringResources.Get(87264928) + Convert.ToString(vldr.Descripcion).Trim();
+                    ldrTasaEducativa.DescripcionPago = StringResources.Get(87264928) + Convert.ToString(ldrLineaCopiada.Descripcion).Trim();
                 }
-                else if (Convert.ToString(vldr.TipoTasaID).Trim() == StringResources.Get(87240777))
+                else if (Convert.ToString(ldrLineaCopiada.TipoTasaID).Trim() == StringResources.Get(87240777))
                 {
-                    ldrTasaEducativa.DescripcionPago = StringResources.Get(87264587) + Convert.ToString(vldr.NroCuota).Trim() + StringResources.Get(87236208) + Convert.ToString(vldr.Descripcion).Trim();
+                    ldrTasaEducativa.DescripcionPago = StringResources.Get(87264587) + Convert.ToString(ldrLineaCopiada.NroCuota).Trim() + StringResources.Get(87236208) + Convert.ToString(ldrLineaCopiada.Descripcion).Trim();
                 }
                 else
                 {
-                    ldrTasaEducativa.DescripcionPago = Convert.ToString(vldr.Descripcion).Trim();
+                    ldrTasaEducativa.DescripcionPago = Convert.ToString(ldrLineaCopiada.Descripcion).Trim();
                 }
 
-                ldrTasaEducativa.PrecioUnitarioCobranza = vldr.MonACobrarPrecio;
-                ldrTasaEducativa.MontoAPagarCobranza = vldr.MonACobrarPrecio;
+                ldrTasaEducativa.PrecioUnitarioCobranza = ldrLineaCopiada.MonACobrarPrecio;
+                ldrTasaEducativa.MontoAPagarCobranza = ldrLineaCopiada.MonACobrarPrecio;
                 // The paid amount comes from what was actually collected, so it can differ from
                 // the price and the amount due.
-                ldrTasaEducativa.MontoPagadoCobranza = vldr.MontoCobrado;
+                ldrTasaEducativa.MontoPagadoCobranza = ldrLineaCopiada.MontoCobrado;
 
-                ldrTasaEducativa.NroCuota = vldr.NroCuota;
-                ldrTasaEducativa.PlanPagoID = vldr.PlanPagoID;
-                ldrTasaEducativa.MonedaID = Convert.ToByte(vldr.MonedaID);
+                ldrTasaEducativa.NroCuota = ldrLineaCopiada.NroCuota;
+                ldrTasaEducativa.PlanPagoID = ldrLineaCopiada.PlanPagoID;
+                ldrTasaEducativa.MonedaID = Convert.ToByte(ldrLineaCopiada.MonedaID);
 
                 vldsItems.Add(ldrTasaEducativa);
 

@@ -190,7 +190,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         // isInitialized is false.
         refreshTimer.Start();
     }
-    private void BindPaymentPlans(List<ENTPlanPagoAlumno> aa)
+    private void BindPaymentPlans(List<ENTPlanPagoAlumno> planesPago)
     {
         // Reads studentId, so callers must set it first. The caller's list gets the withdrawn rows
         // added to it.
@@ -199,14 +199,14 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         // sorting.
         if (mpObtenerPlanPagoAlumnoMatriculasRetiradas.Count > 0)
         {
-            aa.AddRange(mpObtenerPlanPagoAlumnoMatriculasRetiradas);
+            planesPago.AddRange(mpObtenerPlanPagoAlumnoMatriculasRetiradas);
             // Rows from the current plan come before the withdrawn ones, so when both hold the
             // same FichaPagoID the current row is kept. For example, two rows with FichaPagoID 12
             // become one, the current one. The result is then sorted by due date and, on equal
             // dates, by EstadoPago.
-            aa = aa.GroupBy(abq => abq.FichaPagoID).Select(abq => abq.First()).OrderBy(abq => abq.FechaVencimiento).ThenBy(abq => abq.EstadoPago).ToList();
+            planesPago = planesPago.GroupBy(cuota => cuota.FichaPagoID).Select(grupo => grupo.First()).OrderBy(cuota => cuota.FechaVencimiento).ThenBy(cuota => cuota.EstadoPago).ToList();
         }
-        PlanPagoGrid.DataSource = aa;
+        PlanPagoGrid.DataSource = planesPago;
         mpObtenerCobranzasRetiradas(true);
     }
     private void ResetDefaults()
@@ -425,9 +425,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             DateTime finicioFacElect = DateTime.Today.AddDays(-1);
             DateTime ffinalFacElect = DateTime.Today;
             // Rows whose EstadoRejectedAceptedID is 3 are dropped before counting.
-            var listaFacElecIngreso = cNReportes.mpObtenerIngresosDetalladosSunat(0, finicioFacElect, ffinalFacElect, string.Empty).Where(ggm => ggm.EstadoRejectedAceptedID != 3).ToList();
-            var listaBoletasFacElectronicaNoPagada = listaFacElecIngreso.Where(ggm => ggm.EsBoletaFacturaElectronica == true && ggm.SiPagado == false).ToList();
-            var listaBoletasFacElectronicaPagada = listaFacElecIngreso.Where(ggm => ggm.EsBoletaFacturaElectronica == true && ggm.SiPagado == true).ToList();
+            var listaFacElecIngreso = cNReportes.mpObtenerIngresosDetalladosSunat(0, finicioFacElect, ffinalFacElect, string.Empty).Where(ingreso => ingreso.EstadoRejectedAceptedID != 3).ToList();
+            var listaBoletasFacElectronicaNoPagada = listaFacElecIngreso.Where(ingreso => ingreso.EsBoletaFacturaElectronica == true && ingreso.SiPagado == false).ToList();
+            var listaBoletasFacElectronicaPagada = listaFacElecIngreso.Where(ingreso => ingreso.EsBoletaFacturaElectronica == true && ingreso.SiPagado == true).ToList();
             var listFactElectronica = new List<ENTGetIngresoEgresoElectronico_Result>();
             // The two lists together hold every electronic receipt whose SiPagado is true or
             // false. So the button shows when at least one such receipt is in the window.

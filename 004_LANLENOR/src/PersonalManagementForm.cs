@@ -120,8 +120,8 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
     private void pfEditarPermisos()
     {
         // Reloads roles and both grids only when the dialog returns OK.
-        PersonalForm foj = new PersonalForm(AppNeg.CNEnumeraciones.enProcesos.PROC_MUESTRA_FMR_RESTRIC);
-        if (foj.ShowDialog() == DialogResult.OK)
+        PersonalForm vFormPersonal = new PersonalForm(AppNeg.CNEnumeraciones.enProcesos.PROC_MUESTRA_FMR_RESTRIC);
+        if (vFormPersonal.ShowDialog() == DialogResult.OK)
         {
             LoadData();
         }
@@ -203,8 +203,8 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
         entPersonal.EstadoCivil = p.EstadoCivil;
 
         // The personnel grids are reloaded only when the form closes with OK.
-        PersonalForm foj = new PersonalForm(entPersonal, AppNeg.CNEnumeraciones.enProcesos.PROC_MUESTRA_FMR_RESTRIC);
-        if (foj.ShowDialog() == DialogResult.OK)
+        PersonalForm vFormPersonal = new PersonalForm(entPersonal, AppNeg.CNEnumeraciones.enProcesos.PROC_MUESTRA_FMR_RESTRIC);
+        if (vFormPersonal.ShowDialog() == DialogResult.OK)
         {
             LoadData();
         }
@@ -455,8 +455,8 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
         {
             return;
         }
-        PersonalSettingsControl vkg = new PersonalSettingsControl(vPersonalSelected.PersonalID);
-        if (DialogHelper.ShowOverlaySplash(this, vkg) == DialogResult.OK)
+        PersonalSettingsControl vControlConfiguracion = new PersonalSettingsControl(vPersonalSelected.PersonalID);
+        if (DialogHelper.ShowOverlaySplash(this, vControlConfiguracion) == DialogResult.OK)
         {
             LoadData();
         }

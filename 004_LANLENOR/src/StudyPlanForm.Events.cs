@@ -311,12 +311,12 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         var frm = new LookupListControl(LookupListControl.SearchKind.nuevosGruposPlanEstudios, LookupListControl.SearchSource.buMaterias);
         if (DialogHelper.ShowOverlaySplash(frm) == DialogResult.OK)
         {
-            var pfm = new LookupListControl(LookupListControl.SearchKind.docentesPlanEstudios, LookupListControl.SearchSource.buEmpleados);
-            if (DialogHelper.ShowOverlaySplash(pfm) == DialogResult.OK)
+            var frmDocente = new LookupListControl(LookupListControl.SearchKind.docentesPlanEstudios, LookupListControl.SearchSource.buEmpleados);
+            if (DialogHelper.ShowOverlaySplash(frmDocente) == DialogResult.OK)
             {
                 // Convert.ToByte throws OverflowException when credits exceed 255.
                 var materia = new CNPlanEstudios(WinAppSession.pAppSession).mpPlanEstudiosDetalleInsert(SelectedPlan.PlanEstudiosID,
-                       Convert.ToInt16(frm.Subject.MateriaID), pfm.Staff.PersonalID, Convert.ToByte(frm.Subject.Creditos));
+                       Convert.ToInt16(frm.Subject.MateriaID), frmDocente.Staff.PersonalID, Convert.ToByte(frm.Subject.Creditos));
 
                 if (materia)
                 {
@@ -337,20 +337,20 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
     }
     private void OnPlanScheduleReportItemClick(object sender, ItemClickEventArgs e)
     {
-        var htp = new CNHorarioAcademico(WinAppSession.pAppSession);
+        var cnHorario = new CNHorarioAcademico(WinAppSession.pAppSession);
         SplashScreenManager.ShowForm(MainFormProvider.GetMainForm(), typeof(WaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(StringResources.Get(87255136));
         SplashScreenManager.Default.SetWaitFormDescription(StringResources.Get(87255045));
         var repHorarioPlan = new XtraRepHorarioAcademicoGrupo(WinAppSession.pAppSession);
 
         // The schedule is loaded by the selected plan's PlanEstudiosID.
-        List<ENTGetHorarioAcademico_Result> ghr = htp.mpObtenerHorarioPorPlanEstudiosDetalleID(SelectedPlan.PlanEstudiosID, 0, string.Empty, string.Empty, null, null);
-        repHorarioPlan.DataSource = ghr;
-        var pry = new ReportPreviewHost(repHorarioPlan);
-        pry.mpGenerarReporte();
+        List<ENTGetHorarioAcademico_Result> horario = cnHorario.mpObtenerHorarioPorPlanEstudiosDetalleID(SelectedPlan.PlanEstudiosID, 0, string.Empty, string.Empty, null, null);
+        repHorarioPlan.DataSource = horario;
+        var visor = new ReportPreviewHost(repHorarioPlan);
+        visor.mpGenerarReporte();
         // The wait form is closed before the modal preview opens.
         SplashScreenManager.CloseForm();
-        DialogHelper.ShowOverlaySplash(pry);
+        DialogHelper.ShowOverlaySplash(visor);
     }
     private void OnScheduleExportItemClick(object sender, ItemClickEventArgs e)
     {
@@ -400,9 +400,9 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
     }
     private void OnResultsClick(object sender, EventArgs e)
     {
-        ENTGetPlanEstudiosPorPeriodo_Result rft = (ENTGetPlanEstudiosPorPeriodo_Result)this.PlansView.GetFocusedRow();
+        ENTGetPlanEstudiosPorPeriodo_Result plan = (ENTGetPlanEstudiosPorPeriodo_Result)this.PlansView.GetFocusedRow();
         // The results form gets the career type and sucursal from the focused plan row.
-        var ob = new ResultsForm(rft, rft.TipoCarreraID, rft.SucursalID);
+        var ob = new ResultsForm(plan, plan.TipoCarreraID, plan.SucursalID);
         ob.ShowDialog();
     }
     private void OnGradeLockItemClick(object sender, ItemClickEventArgs e)
