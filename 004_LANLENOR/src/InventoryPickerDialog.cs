@@ -46,9 +46,9 @@ public sealed partial class InventoryPickerDialog : AppBase.XtraUserControlBase
         {
             XtraMessageBox.Show("Seleccione el inventario", "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             // Without an inventory the flyout closes with No rather than OK.
-            var lok = (Form)Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
-            lok.DialogResult = DialogResult.No;
-            lok.Close();
+            var flyout = (Form)Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
+            flyout.DialogResult = DialogResult.No;
+            flyout.Close();
             return;
         }
         processInventoryId = Convert.ToString(((List<ENTGetInventarioAll_Result>)cmbInventario.DataSource)[0].ProcesoInventarioID);

@@ -81,9 +81,9 @@ public sealed class PensumEditControl : XtraUserControlBase {
         CNPensun objCN = new CNPensun(WinAppSession.pAppSession); 
         if (objCN.mpGrabarPensun(obj, CNEnumeraciones.enModoEdicion.enAgregacion) > 0) {
             XtraMessageBox.Show("¡Pensum Curricular creado exitosamente!", "Información.", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            Form ctrc = this.Parent as FlyoutDialog;
-            ctrc.DialogResult = DialogResult.OK;
-            ctrc.Close();
+            Form objFlyout = this.Parent as FlyoutDialog;
+            objFlyout.DialogResult = DialogResult.OK;
+            objFlyout.Close();
         }
         else {
             XtraMessageBox.Show(CNSistema.mpShowErrors(objCN.appSession.ErrorMsg), "Información.", MessageBoxButtons.OK, MessageBoxIcon.Warning);

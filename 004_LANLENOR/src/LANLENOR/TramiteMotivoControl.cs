@@ -58,12 +58,12 @@ namespace LANLENOR
         {
             CNTramite loCN = new CNTramite(WinAppSession.pAppSession);
 
-            ENTGetTramite_Result lobc = mpTramite;
+            ENTGetTramite_Result loTramiteActual = mpTramite;
 
             // Only TramiteID and MotivoID are filled, and the rest of the entity keeps its
             // defaults.
             ENTTramite loTramite = new ENTTramite();
-            loTramite.TramiteID = lobc.TramiteID;
+            loTramite.TramiteID = loTramiteActual.TramiteID;
             // Convert.ToString turns a null EditValue into an empty string, so with no selection
             // an empty ID is sent.
             loTramite.MotivoID = Convert.ToString(cboTipoMotivo.EditValue);
@@ -71,9 +71,9 @@ namespace LANLENOR
             if (loCN.mpCorregirMotivoTramite(loTramite))
             {
                 // Closes the hosting flyout with OK so the caller knows the new reason was stored.
-                Form lof = Parent as FlyoutDialog;
-                lof.DialogResult = DialogResult.OK;
-                lof.Close();
+                Form loFlyout = Parent as FlyoutDialog;
+                loFlyout.DialogResult = DialogResult.OK;
+                loFlyout.Close();
             }
             else
             {
