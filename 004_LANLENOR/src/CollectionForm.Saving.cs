@@ -42,14 +42,14 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
         }
         else
         {
-            string cgv;
+            string cgMsgValidacion;
             if (Convert.ToInt16(bankCombo.EditValue) >= 1)
             {
                 string cgrefNroDoc = Convert.ToString(noteEdit.EditValue).Trim().TrimStart().TrimEnd();
-                cgv = objCobranza.mlValidarNroDocumentoReferencia(cgrefNroDoc, Convert.ToInt16(bankCombo.EditValue));
-                if (!string.IsNullOrEmpty(cgv))
+                cgMsgValidacion = objCobranza.mlValidarNroDocumentoReferencia(cgrefNroDoc, Convert.ToInt16(bankCombo.EditValue));
+                if (!string.IsNullOrEmpty(cgMsgValidacion))
                 {
-                    _ = DevExpress.XtraEditors.XtraMessageBox.Show(cgv, "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    _ = DevExpress.XtraEditors.XtraMessageBox.Show(cgMsgValidacion, "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
             }

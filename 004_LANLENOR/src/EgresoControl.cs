@@ -51,7 +51,7 @@ public sealed class EgresoControl : XtraUserControlBase
     {
         try
         {
-            CNCaja wocn = new CNCaja(WinAppSession.pAppSession);
+            CNCaja wcnCaja = new CNCaja(WinAppSession.pAppSession);
 
             ENTGetCajasPorSucursal_Result wenrGetCaja;
             List<ENTGetCajasPorSucursal_Result> wlCaja;
@@ -63,7 +63,7 @@ public sealed class EgresoControl : XtraUserControlBase
             // collapse only when the service returns them next to each other; the first row of
             // each run supplies the name, state and branch. Because the tracker starts at 0, a
             // leading row with CajaID 0 is never added.
-            foreach (ENTGetCajasPorSucursal_Result wen in wocn.mpObtenerCajaPorSucursal(Convert.ToByte(bedSucursal.EditValue), 0))
+            foreach (ENTGetCajasPorSucursal_Result wen in wcnCaja.mpObtenerCajaPorSucursal(Convert.ToByte(bedSucursal.EditValue), 0))
             {
                 if (wen.CajaID != wcCaja)
                 {

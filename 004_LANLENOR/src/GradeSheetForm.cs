@@ -183,7 +183,7 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
             XtraMessageBox.Show(StringResources.Get(87184511), "Mensaje", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
         }
-        Excel.Application xla;
+        Excel.Application excelApp;
         string strXLSTmpFile;
         string cvExtension = ".xlsx";
         CNFuncionesBase cnF = new CNFuncionesBase();
@@ -202,8 +202,8 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
         string cvRutaDataDest = Path.GetTempPath() + sFileTempName + cvExtension;
         System.IO.File.Copy(cvRutaTempPlantilla, cvRutaDataDest);
 
-        xla = new Excel.Application();
-        Excel._Workbook sourceWorkbook = xla.Workbooks.Open(cvRutaDataDest,
+        excelApp = new Excel.Application();
+        Excel._Workbook sourceWorkbook = excelApp.Workbooks.Open(cvRutaDataDest,
             System.Reflection.Missing.Value, System.Reflection.Missing.Value,
             System.Reflection.Missing.Value, System.Reflection.Missing.Value,
             System.Reflection.Missing.Value, System.Reflection.Missing.Value,
@@ -249,7 +249,7 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
                             options.SheetName = CNFunciones.mpRecortarCadena(tab.Text.Trim(), 31);
                             InfReporte.ExportToXls(strXLSTmpFile, options);
 
-                            Excel._Workbook targetWorkbook = xla.Workbooks.Open(strXLSTmpFile,
+                            Excel._Workbook targetWorkbook = excelApp.Workbooks.Open(strXLSTmpFile,
                                 System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                                 System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                                 System.Reflection.Missing.Value, System.Reflection.Missing.Value,
@@ -274,8 +274,8 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 
         Excel.Worksheet hojaResumen = (Excel.Worksheet)sourceWorkbook.Worksheets[1];
         mpLlenarHojaResumen(SelectedPlan, hojaResumen);
-        xla.ActiveWorkbook.Save();
-        xla.Visible = true;
+        excelApp.ActiveWorkbook.Save();
+        excelApp.Visible = true;
     }
 
     /// <summary>
@@ -367,12 +367,12 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 
         var v = cnMat.mpObtenerAlumnosMatriculadosPorGrupo(codPeriodo, codSemestre, codCarrera, 0, codTurno, Convert.ToString(codSeccion), CNEnumeraciones.enEstadoMatricula.Matriculado, CNEnumeraciones.enEstadoMateria.Aprobado);
 
-        // Grid row i is filled from lsh[i]. The grade loop below depends on that index match, so
+        // Grid row i is filled from lsAlumnos[i]. The grade loop below depends on that index match, so
         // the two must stay in the same order.
-        List<RepMatriculadosXGrupo> lsh = v.OrderBy(x => x.Apellidos).ToList();
+        List<RepMatriculadosXGrupo> lsAlumnos = v.OrderBy(x => x.Apellidos).ToList();
 
         string temp = string.Empty;
-        foreach (var dat in lsh)
+        foreach (var dat in lsAlumnos)
         {
             temp = temp + dat.AlumnoID + ",";
         }
@@ -421,51 +421,51 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 
         #region Rows
         int i;
-        for (i = 0; i < lsh.Count; i++)
+        for (i = 0; i < lsAlumnos.Count; i++)
         {
             grdRegistroNotas.Rows.Add();
 
-            grdRegistroNotas.Rows[i].Cells["gcodobj"].Value = lsh[i].AlumnoID;
-            grdRegistroNotas.Rows[i].Cells["gApeNomAlumno"].Value = lsh[i].NombresAlumno;
-            grdRegistroNotas.Rows[i].Cells["gcodnac"].Value = lsh[i].NroDocumento;
+            grdRegistroNotas.Rows[i].Cells["gcodobj"].Value = lsAlumnos[i].AlumnoID;
+            grdRegistroNotas.Rows[i].Cells["gApeNomAlumno"].Value = lsAlumnos[i].NombresAlumno;
+            grdRegistroNotas.Rows[i].Cells["gcodnac"].Value = lsAlumnos[i].NroDocumento;
             // The exclusion column holds the age computed from the birth date.
-            grdRegistroNotas.Rows[i].Cells["gexclusion"].Value = CNFunciones.mpCalcularEdad(System.Convert.ToDateTime(lsh[i].FechaNacimiento));
-            grdRegistroNotas.Rows[i].Cells["gEstadoMaticulaID"].Value = lsh[i].EstadoMatriculaID;
-            grdRegistroNotas.Rows[i].Cells["gcondicionID"].Value = lsh[i].CondicionMatriculaID;
+            grdRegistroNotas.Rows[i].Cells["gexclusion"].Value = CNFunciones.mpCalcularEdad(System.Convert.ToDateTime(lsAlumnos[i].FechaNacimiento));
+            grdRegistroNotas.Rows[i].Cells["gEstadoMaticulaID"].Value = lsAlumnos[i].EstadoMatriculaID;
+            grdRegistroNotas.Rows[i].Cells["gcondicionID"].Value = lsAlumnos[i].CondicionMatriculaID;
             // With "N" the enrollment ID is shown as the reference code. Any other value shows
             // CodReferencia.
             if (cnsistema.cgManejaCodigoReferencial == "N")
             {
-                grdRegistroNotas.Rows[i].Cells["gcodreferencial"].Value = lsh[i].MatriculaID;
+                grdRegistroNotas.Rows[i].Cells["gcodreferencial"].Value = lsAlumnos[i].MatriculaID;
             }
             else
             {
-                grdRegistroNotas.Rows[i].Cells["gcodreferencial"].Value = lsh[i].CodReferencia;
+                grdRegistroNotas.Rows[i].Cells["gcodreferencial"].Value = lsAlumnos[i].CodReferencia;
             }
-            if (lsh[i].Sexo == "O")
+            if (lsAlumnos[i].Sexo == "O")
             {
                 grdRegistroNotas.Rows[i].Cells["gcodsexo"].Value = "M";
             }
-            else if (lsh[i].Sexo == "M")
+            else if (lsAlumnos[i].Sexo == "M")
             {
                 grdRegistroNotas.Rows[i].Cells["gcodsexo"].Value = "O";
             }
         }
 
         int row;
-        for (row = 0; row < lsh.Count; row++)
+        for (row = 0; row < lsAlumnos.Count; row++)
         {
             for (int col = 0; col < lsMateriasNotas.Count; col++)
             {
                 // Only courses the student is enrolled in get a value. Other cells stay null and
                 // become "-" in the report list.
-                if (lsDetalleMat.Where(x => x.AlumnoID == lsh[row].AlumnoID && x.MateriaID == lsMateriasNotas[col].MateriaID).ToList().Count != 0)
+                if (lsDetalleMat.Where(x => x.AlumnoID == lsAlumnos[row].AlumnoID && x.MateriaID == lsMateriasNotas[col].MateriaID).ToList().Count != 0)
                 {
                     //obtenemos listado de cursos(notasalumnos) por materia y alumnoID filtrando la lista
-                    string codm = CNNotas.mpObtenerNotasXMateriaYAlumno(Convert.ToInt16(lsMateriasNotas[col].MateriaID), Convert.ToInt32(lsh[row].AlumnoID), lsNotasTodos);
+                    string notaValor = CNNotas.mpObtenerNotasXMateriaYAlumno(Convert.ToInt16(lsMateriasNotas[col].MateriaID), Convert.ToInt32(lsAlumnos[row].AlumnoID), lsNotasTodos);
 
                     //obtenemos las asistencias filtrando la lista de cursos (notas alumnos)
-                    string asistenciasValor = CNNotas.mpObtenerAsistenciasXMateriaYAlumno(Convert.ToInt16(lsMateriasNotas[col].MateriaID), Convert.ToInt32(lsh[row].AlumnoID), lsNotasTodos);
+                    string asistenciasValor = CNNotas.mpObtenerAsistenciasXMateriaYAlumno(Convert.ToInt16(lsMateriasNotas[col].MateriaID), Convert.ToInt32(lsAlumnos[row].AlumnoID), lsNotasTodos);
 
                     //seteamos el valor de las asistencias en la columna %asistencia
                     grdRegistroNotas.Rows[row].Cells["gAsistencias"].Value = asistenciasValor == "&nbsp;" ? "-" : asistenciasValor;
@@ -477,49 +477,49 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
                     if (cnsistema.cgDpioCero == "S" && int.TryParse(Convert.ToString(grdRegistroNotas.Rows[row].Cells["gAsistencias"].Value), out asistenciaFila) && asistenciaFila <= Convert.ToInt32(cnsistema.cgPorcentajeInasistencias))
                     {
                         //------ ALUMNOS APT ---------
-                        if (lsh[row].CondicionMatriculaID == "S")
+                        if (lsAlumnos[row].CondicionMatriculaID == "S")
                         {
-                            codm = string.Empty;
-                            if (lsh[row].EstadoMatriculaID == "R")
+                            notaValor = string.Empty;
+                            if (lsAlumnos[row].EstadoMatriculaID == "R")
                             {
-                                codm = "-";
+                                notaValor = "-";
                             }
                             else
                             {
-                                codm = "INH";
+                                notaValor = "INH";
                             }
                         }
                         //------ ALUMNOS REGULARES ---------
-                        else if (lsh[row].EstadoMatriculaID == "R")
+                        else if (lsAlumnos[row].EstadoMatriculaID == "R")
                         {
-                            codm = "-";
+                            notaValor = "-";
                         }
                         else
                         {
                             // Takes the first record for this student and course in lsDetalleMat.
                             // An estado other than "P", or no record at all, gives INH.
-                            var t = lsDetalleMat.Where(x => x.AlumnoID == lsh[row].AlumnoID && x.MateriaID == lsMateriasNotas[col].MateriaID).ToList();
+                            var t = lsDetalleMat.Where(x => x.AlumnoID == lsAlumnos[row].AlumnoID && x.MateriaID == lsMateriasNotas[col].MateriaID).ToList();
                             if (t.Count > 0)
                             {
                                 if (t[0].EstadoMateriaID != "P") //==> ALUMNO NO PROMOVIO
                                 {
-                                    codm = "INH";
+                                    notaValor = "INH";
                                 }
                             }
                             else
                             {
-                                codm = "INH";
+                                notaValor = "INH";
                             }
                         }
                     }
                     //------ EVALUAR INHABILITADO ---------
-                    if (lsh[row].CondicionMatriculaID == "S")
+                    if (lsAlumnos[row].CondicionMatriculaID == "S")
                     {
-                        grdRegistroNotas.Rows[row].Cells[col + cantidadPlanCol].Value = codm;
+                        grdRegistroNotas.Rows[row].Cells[col + cantidadPlanCol].Value = notaValor;
                     }
                     else
                     {
-                        grdRegistroNotas.Rows[row].Cells[col + cantidadPlanCol].Value = codm == string.Empty ? "-" : codm;
+                        grdRegistroNotas.Rows[row].Cells[col + cantidadPlanCol].Value = notaValor == string.Empty ? "-" : notaValor;
                     }
                 }
             }
@@ -558,7 +558,7 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 
         // Entries whose course was not found in lsMaterias2 are left out.
         List<PlanBasicoAux> ListaTemporal = lsReporte.Where(x => x.TipoMateriaID != null).ToList();
-        foreach (var dat in lsh)
+        foreach (var dat in lsAlumnos)
         {
             string observacion = string.Empty;
             bool pregradoretirado = false;

@@ -62,8 +62,8 @@ public sealed class MachineEditor : AppBase.XtraUserControlBase
     private void LoadDataTypes()
     {
         this.dataTypes.Clear();
-        CNTipoDatos lcl = new CNTipoDatos(WinAppSession.pAppSession);
-        this.dataTypes = lcl.mpObtenerTipoDatosAll();
+        CNTipoDatos dataTypeService = new CNTipoDatos(WinAppSession.pAppSession);
+        this.dataTypes = dataTypeService.mpObtenerTipoDatosAll();
         this.BindBrands();
         this.BindModels();
     }
@@ -199,7 +199,7 @@ public sealed class MachineEditor : AppBase.XtraUserControlBase
 
     private void btOk_Click(object sender, EventArgs e)
     {
-        CNMaquina lcl = new CNMaquina(WinAppSession.pAppSession);
+        CNMaquina machineService = new CNMaquina(WinAppSession.pAppSession);
         ENTMaquina machine = new ENTMaquina();
 
         // The hidden id field is empty for a new machine, so the machine is sent with id 0. All
@@ -210,7 +210,7 @@ public sealed class MachineEditor : AppBase.XtraUserControlBase
         machine.NombreMaquina = Convert.ToString(this.txtName.EditValue);
 
         // On failure the panel stays open and shows the session's error messages.
-        if (lcl.mpGrabarMaquina(machine))
+        if (machineService.mpGrabarMaquina(machine))
         {
             this.SavedMachine = machine;
 
@@ -221,7 +221,7 @@ public sealed class MachineEditor : AppBase.XtraUserControlBase
             dialog.Close();
         }
         else
-            XtraMessageBox.Show(CNSistema.mpShowErrors(lcl.appSession.ErrorMsg), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            XtraMessageBox.Show(CNSistema.mpShowErrors(machineService.appSession.ErrorMsg), "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
     }
 
     #endregion Eventos

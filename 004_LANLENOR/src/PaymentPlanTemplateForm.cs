@@ -182,8 +182,8 @@ public sealed class PaymentPlanTemplateForm : XtraFormSimpleBase
             ENTPlantillaPlanPago ePlanPlan;
             byte bTurno;
             CNPlantillaPlanPago cpp = new CNPlantillaPlanPago(WinAppSession.pAppSession);
-            List<ENTPlantillaPlanPagoDetalle> lppd = new List<ENTPlantillaPlanPagoDetalle>();
-            List<ENTGetPlantillaPlanPago_Result> ppp1 = new List<ENTGetPlantillaPlanPago_Result>();
+            List<ENTPlantillaPlanPagoDetalle> lstDetalles = new List<ENTPlantillaPlanPagoDetalle>();
+            List<ENTGetPlantillaPlanPago_Result> lstFilas = new List<ENTGetPlantillaPlanPago_Result>();
             // A shift of 4 goes with radioButton8. The load handler maps a stored 4 back to that
             // button.
             bTurno = 4;
@@ -214,7 +214,7 @@ public sealed class PaymentPlanTemplateForm : XtraFormSimpleBase
                 ePlanPlanDet.MontoAlt = Convert.ToDecimal(ggSEgvwDetalle.Rows[iI].Cells["costoTasaEsp"].Value == null ? 0 : ggSEgvwDetalle.Rows[iI].Cells["costoTasaEsp"].Value);
                 ePlanPlanDet.FechaPagoProp = Convert.ToDateTime(ggSEgvwDetalle.Rows[iI].Cells["fechaPagoPropDataGridViewTextBoxColumn1"].Value == null ? DateTime.Today : ggSEgvwDetalle.Rows[iI].Cells["fechaPagoPropDataGridViewTextBoxColumn1"].Value);
                 ePlanPlanDet.MesID = Convert.ToByte(ggSEgvwDetalle.Rows[iI].Cells["mesIDDataGridViewTextBoxColumn1"].Value);
-                lppd.Add(ePlanPlanDet);
+                lstDetalles.Add(ePlanPlanDet);
 
                 iPPlantanPago1 = new ENTGetPlantillaPlanPago_Result();
                 iPPlantanPago1.PlantillaID = Convert.ToInt32(tbPlantillaID.Text.Trim() == string.Empty ? "0" : tbPlantillaID.Text.Trim());
@@ -233,17 +233,17 @@ public sealed class PaymentPlanTemplateForm : XtraFormSimpleBase
                 iPPlantanPago1.MontoAlt = Convert.ToDecimal(ggSEgvwDetalle.Rows[iI].Cells["costoTasaEsp"].Value == null ? 0 : ggSEgvwDetalle.Rows[iI].Cells["costoTasaEsp"].Value);
                 iPPlantanPago1.FechaPagoProp = Convert.ToDateTime(ggSEgvwDetalle.Rows[iI].Cells["fechaPagoPropDataGridViewTextBoxColumn1"].Value == null ? DateTime.Today : ggSEgvwDetalle.Rows[iI].Cells["fechaPagoPropDataGridViewTextBoxColumn1"].Value);
                 iPPlantanPago1.MesID = Convert.ToByte(ggSEgvwDetalle.Rows[iI].Cells["mesIDDataGridViewTextBoxColumn1"].Value);
-                ppp1.Add(iPPlantanPago1);
+                lstFilas.Add(iPPlantanPago1);
 
             }
             // If shown with ShowDialog, setting DialogResult to OK on success closes the form. On
             // failure the error page is shown with Next disabled.
-            if (cpp.mpGrabarPlantilla(ePlanPlan, lppd))
+            if (cpp.mpGrabarPlantilla(ePlanPlan, lstDetalles))
             {
                 wizPlantillaPlan.NextTo(wizExitoPlanPlan);
                 // The caller's list is replaced only after a successful save. A failed or thrown
                 // save leaves the rows passed in untouched.
-                TemplateRows = ppp1;
+                TemplateRows = lstFilas;
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
             else
