@@ -361,19 +361,19 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
         // Keeps the full backend result for the editor. The Where calls below build new lists, so
         // this one stays unfiltered.
         listaAgendaCompleta = listaAgenda;
-        listaAgenda = listaAgenda.Where(eo => eo.Docente == CNPersonal.pNombreUsuario).ToList();
-        listaAgenda = listaAgenda.Where(eo => eo.PersonalID == PersonalID).ToList();
+        listaAgenda = listaAgenda.Where(fila => fila.Docente == CNPersonal.pNombreUsuario).ToList();
+        listaAgenda = listaAgenda.Where(fila => fila.PersonalID == PersonalID).ToList();
         // Collapses the result to one row per session (period, term, shift, subject, date,
         // section, semester, group, shift name), keeping the first of each group. It then sorts by
         // date.
-        listaAgenda = listaAgenda.GroupBy(eo => new { eo.PeriodoID, eo.PerLectivoID, eo.Periodo, eo.PerTurnoID, eo.MateriaOficialID, eo.PerLectivo, eo.Fecha, eo.SecSeccionID, eo.PerSemID, eo.Paralelo, eo.Turno }).
-            Select(eo => eo.First()).OrderBy(er => er.Fecha).ToList();
+        listaAgenda = listaAgenda.GroupBy(fila => new { fila.PeriodoID, fila.PerLectivoID, fila.Periodo, fila.PerTurnoID, fila.MateriaOficialID, fila.PerLectivo, fila.Fecha, fila.SecSeccionID, fila.PerSemID, fila.Paralelo, fila.Turno }).
+            Select(grupo => grupo.First()).OrderBy(fila => fila.Fecha).ToList();
 
         if (chkFiltrarPorFechas.Checked)
         {
             // Applied again on the grouped list. Both bounds are inclusive and are midnight
             // values.
-            listaAgenda = listaAgenda.Where(eo => eo.Fecha >= dteFechaDesde).Where(er => er.Fecha <= dteFechaHasta).ToList();
+            listaAgenda = listaAgenda.Where(fila => fila.Fecha >= dteFechaDesde).Where(fila => fila.Fecha <= dteFechaHasta).ToList();
         }
         dgvDatos.DataSource = listaAgenda;
         fOrdenarGrilla();
@@ -541,7 +541,7 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
                 // The editor gets every raw row of the session from the unfiltered result, matched
                 // on seven keys. The grid shows only the first row of each group built in
                 // fBuscarAgenda.
-                var frmEditarAgenda = new AgendaRoomForm(listaAgendaCompleta.Where(eo => eo.PeriodoID == filaSeleccionada.PeriodoID && eo.PerLectivoID == filaSeleccionada.PerLectivoID && eo.PerTurnoID == filaSeleccionada.PerTurnoID && eo.MateriaOficialID == filaSeleccionada.MateriaOficialID && eo.Fecha == filaSeleccionada.Fecha && eo.SecSeccionID == filaSeleccionada.SecSeccionID && eo.PerSemID == filaSeleccionada.PerSemID).ToList(), CNEnumeraciones.enEstadoFormulario.Nuevo);
+                var frmEditarAgenda = new AgendaRoomForm(listaAgendaCompleta.Where(fila => fila.PeriodoID == filaSeleccionada.PeriodoID && fila.PerLectivoID == filaSeleccionada.PerLectivoID && fila.PerTurnoID == filaSeleccionada.PerTurnoID && fila.MateriaOficialID == filaSeleccionada.MateriaOficialID && fila.Fecha == filaSeleccionada.Fecha && fila.SecSeccionID == filaSeleccionada.SecSeccionID && fila.PerSemID == filaSeleccionada.PerSemID).ToList(), CNEnumeraciones.enEstadoFormulario.Nuevo);
                 if (frmEditarAgenda.ShowDialog() == DialogResult.OK)
                 {
                     foreach (RepAgenda agendaRow in frmEditarAgenda.agendaItems)

@@ -103,7 +103,7 @@ public sealed class TuitionPaymentForm : AppBase.XtraFormRibbonBase
 
         // Only rates whose TipoAfectacionGeneralID equals the byte value of the type passed to the
         // constructor are listed.
-        tasas = tasas.Where(mq => mq.TipoAfectacionGeneralID == (byte)tipoAfectacion).ToList();
+        tasas = tasas.Where(tasa => tasa.TipoAfectacionGeneralID == (byte)tipoAfectacion).ToList();
 
         gridTasas.DataSource = tasas;
     }
