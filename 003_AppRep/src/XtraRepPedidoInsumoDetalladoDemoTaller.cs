@@ -61,14 +61,14 @@ namespace AppRep
             var numIns = Convert.ToInt32(this.lblNumIns.Value);
             var ns = Convert.ToInt32(this.lblNS.Value);
             var je = Convert.ToInt32(this.lblJE.Value);
-            var cho = string.Empty;
+            var chofer = string.Empty;
 
             // Both sides are trimmed, so a label with surrounding spaces still matches "Sin
             // Chofer"; only that exact text takes this branch, so any other label goes through the
             // Substring path.
             if (this.lblChofer.Value.ToString().Trim() == "Sin Chofer".Trim())
             {
-                cho = ("Sin Chofer");
+                chofer = ("Sin Chofer");
                 // The order header is shortened to 73 when there is no driver and restored to 108
                 // otherwise; the band height is set on each call, so the last group's value stays
                 // until the next group resets it.
@@ -79,7 +79,7 @@ namespace AppRep
                 // Substring(7, 2) needs at least 9 characters in the driver label, or it throws;
                 // the two characters taken from index 7 must equal the Chofer values in the recipe
                 // rows, or the sub-report gets no rows for that driver.
-                cho = Convert.ToString(this.lblChofer.Value.ToString().Substring(7, 2));
+                chofer = Convert.ToString(this.lblChofer.Value.ToString().Substring(7, 2));
                 this.groupHeaderPedido.HeightF = 108;
             }
 
@@ -88,11 +88,11 @@ namespace AppRep
             var objRecetaItem = snDetalle.ReportSource as XtraRepPedidoInsumoDetalladoRecetaDemoTaller;
             // A recipe row goes to this group only when all four keys match the current labels;
             // rows that match none of the printed groups never appear in any sub-report.
-            objRecetaItem.DataSource = recetas.Where(t => t.NumIns == numIns && t.NS == ns && t.JE == je && t.Chofer == cho).ToList();
+            objRecetaItem.DataSource = recetas.Where(t => t.NumIns == numIns && t.NS == ns && t.JE == je && t.Chofer == chofer).ToList();
             objRecetaItem.ApplyFiltering();
             // This second assignment sets the data source of the recipe sub-report's Report, which
             // excludes rows with NumIns 10000 and keeps only rows matching the group keys.
-            objRecetaItem.Report.DataSource = recetas.Where(t => t.NumIns != 10000 && t.NumIns == numIns && t.NS == ns && t.JE == je && t.Chofer == cho).ToList();
+            objRecetaItem.Report.DataSource = recetas.Where(t => t.NumIns != 10000 && t.NumIns == numIns && t.NS == ns && t.JE == je && t.Chofer == chofer).ToList();
         }
 
         protected override void Dispose(bool disposing)

@@ -338,12 +338,12 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
         {
             actualizando = true;
             SchedulerControl scheduler = schedulerControlTaller;
-            Appointment apt = schedulerControlTaller.DataStorage.CreateAppointment(AppointmentType.Normal);
-            apt.Start = DateTime.Now;
-            apt.End = DateTime.Now.AddMinutes(15);
+            Appointment appointment = schedulerControlTaller.DataStorage.CreateAppointment(AppointmentType.Normal);
+            appointment.Start = DateTime.Now;
+            appointment.End = DateTime.Now.AddMinutes(15);
 
             List<ENTGetAula_Result> lstaulaAsigandas = lstSchedulerAulas;
-            AcademicScheduleEditor frm = new AcademicScheduleEditor(scheduler, apt, 1, lstaulaAsigandas, entPlanEstudios);
+            AcademicScheduleEditor frm = new AcademicScheduleEditor(scheduler, appointment, 1, lstaulaAsigandas, entPlanEstudios);
 
             if (DialogHelper.ShowOverlaySplash(this, frm) == DialogResult.OK)
             {

@@ -265,7 +265,7 @@ public sealed class StudentGradesForm : XtraFormRibbonBase
 
     }
 
-    private void tb_FormularioRefrescar(TreeNode trvr)
+    private void tb_FormularioRefrescar(TreeNode nodo)
     {
         CNMatricula vlCNAlumno = new CNMatricula(WinAppSession.pAppSession);
         // The wait form stays open until CloseForm. Every return below closes it first, and any
@@ -282,18 +282,18 @@ public sealed class StudentGradesForm : XtraFormRibbonBase
         byte turnoID = Convert.ToByte(iconoNotas1.GetSectionId());
         string seccion = Convert.ToString(iconoNotas1.GetCarreraCode()).Trim();
         // The tree has only three levels, so vgiUnidadID is always set from the unit ancestor.
-        switch (trvr.Level)
+        switch (nodo.Level)
         {
             case 0:
-                vgiUnidadID = Convert.ToByte(trvr.Name);
+                vgiUnidadID = Convert.ToByte(nodo.Name);
                 break;
 
             case 1:
-                vgiUnidadID = Convert.ToByte(trvr.Parent.Name);
+                vgiUnidadID = Convert.ToByte(nodo.Parent.Name);
                 break;
 
             case 2:
-                vgiUnidadID = Convert.ToByte(trvr.Parent.Parent.Name);
+                vgiUnidadID = Convert.ToByte(nodo.Parent.Parent.Name);
                 break;
 
 
@@ -301,13 +301,13 @@ public sealed class StudentGradesForm : XtraFormRibbonBase
 
         // Unit and type nodes only update the labels and clear the criterion. Students load only
         // for a criterion node.
-        if (trvr.Level == 2)
+        if (nodo.Level == 2)
         {
-            lblUnidades.Text = trvr.Parent.Parent.Text;
-            lblUnidadesSeleccionada.Text = trvr.Text.ToUpper() + StringResources.Get(87236208) + trvr.ToolTipText.ToUpper();
+            lblUnidades.Text = nodo.Parent.Parent.Text;
+            lblUnidadesSeleccionada.Text = nodo.Text.ToUpper() + StringResources.Get(87236208) + nodo.ToolTipText.ToUpper();
             try
             {
-                vgiCriterioIDTag = Convert.ToInt32(trvr.Name);
+                vgiCriterioIDTag = Convert.ToInt32(nodo.Name);
             }
             catch
             {
@@ -335,7 +335,7 @@ public sealed class StudentGradesForm : XtraFormRibbonBase
         }
 
         // This cast holds because only level-2 nodes reach this point.
-        ENTGetUnidadesCriterios_Result criterio = (ENTGetUnidadesCriterios_Result)trvr.Tag;
+        ENTGetUnidadesCriterios_Result criterio = (ENTGetUnidadesCriterios_Result)nodo.Tag;
 
         // The criterion's grade details are fetched once, and each student's lookup below searches
         // this list.

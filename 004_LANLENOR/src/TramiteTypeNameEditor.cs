@@ -19,10 +19,10 @@ public sealed class TramiteTypeNameEditor : XtraUserControlBase
     private DevExpress.XtraEditors.TextEdit teMainteTramiteTipoDescripcion;
 
     #region "Eventos Públicos"  
-    public TramiteTypeNameEditor(ENTGetTramiteTipoAll_Result uu)
+    public TramiteTypeNameEditor(ENTGetTramiteTipoAll_Result tramiteTipo)
     {
         InitializeComponent();
-        nvTramiteTipo = uu;
+        nvTramiteTipo = tramiteTipo;
     }
 
     public override void mvLoad()
