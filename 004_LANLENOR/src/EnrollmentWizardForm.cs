@@ -132,16 +132,16 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
         // keep the previous pick.
         gwCodigoAlumno = string.Empty;
 
-        LookupListControl sx = new LookupListControl(LookupListControl.SearchKind.Student, LookupListControl.SearchSource.Students);
+        LookupListControl wwBuscarAlumno = new LookupListControl(LookupListControl.SearchKind.Student, LookupListControl.SearchSource.Students);
 
-        if (DialogHelper.ShowOverlaySplash(this, sx) == System.Windows.Forms.DialogResult.OK)
+        if (DialogHelper.ShowOverlaySplash(this, wwBuscarAlumno) == System.Windows.Forms.DialogResult.OK)
         {
             // Tag holds AlumnoID as a string and stays null until a student is chosen. Later
             // Convert.ToInt32(Tag) calls turn null into 0.
-            zcBuscarAlumno.Tag = Convert.ToString(sx.Student.AlumnoID).Trim();
-            gwAlumnoIDTemporal = sx.Student.AlumnoID;
-            zcBuscarAlumno.EditValue = sx.Student.NombresCompletosAlumno.Trim();
-            gwCodigoAlumno = Convert.ToString(sx.Student.CodigoAlumno == null ? string.Empty : sx.Student.CodigoAlumno).Trim();
+            zcBuscarAlumno.Tag = Convert.ToString(wwBuscarAlumno.Student.AlumnoID).Trim();
+            gwAlumnoIDTemporal = wwBuscarAlumno.Student.AlumnoID;
+            zcBuscarAlumno.EditValue = wwBuscarAlumno.Student.NombresCompletosAlumno.Trim();
+            gwCodigoAlumno = Convert.ToString(wwBuscarAlumno.Student.CodigoAlumno == null ? string.Empty : wwBuscarAlumno.Student.CodigoAlumno).Trim();
         }
     }
 
@@ -149,9 +149,9 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
     {
         CNAlumnoCarrera cnAsc = new CNAlumnoCarrera(AppBase.WinAppSession.pAppSession);
 
-        List<ENTGrupoCarrera> lwGC;
-        lwGC = cnAsc.mpObtenerGruposCarrera(Convert.ToInt16(wucCarreraPeriodo.GetCareerId()));
-        zlkGrupoCarrera.Properties.DataSource = lwGC;
+        List<ENTGrupoCarrera> lwGruposCarrera;
+        lwGruposCarrera = cnAsc.mpObtenerGruposCarrera(Convert.ToInt16(wucCarreraPeriodo.GetCareerId()));
+        zlkGrupoCarrera.Properties.DataSource = lwGruposCarrera;
         zlkGrupoCarrera.Properties.DisplayMember = "CodigoGrupo";
         zlkGrupoCarrera.Properties.ValueMember = "CodigoGrupo";
         zlkGrupoCarrera.Focus();
@@ -340,8 +340,8 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
 
     private void mtAgregarMateria()
     {
-        LookupListControl sx = new LookupListControl(LookupListControl.SearchKind.Subject, LookupListControl.SearchSource.Subjects);
-        if (DialogHelper.ShowOverlaySplash(sx) == System.Windows.Forms.DialogResult.OK)
+        LookupListControl wwBuscarMateria = new LookupListControl(LookupListControl.SearchKind.Subject, LookupListControl.SearchSource.Subjects);
+        if (DialogHelper.ShowOverlaySplash(wwBuscarMateria) == System.Windows.Forms.DialogResult.OK)
         {
             List<ENTGetMateriasParaMatricular_Result> wwMaterias = new List<ENTGetMateriasParaMatricular_Result>();
             // The grid starts bound to the designer BindingSource, which is not an IEnumerable of
@@ -353,8 +353,8 @@ public sealed partial class EnrollmentWizardForm : XtraFormSimpleBase
             }
 
             ENTGetMateriasParaMatricular_Result wwNueva = new ENTGetMateriasParaMatricular_Result();
-            wwNueva.MateriaID = Convert.ToInt16(sx.Subject.MateriaID);
-            wwNueva.NombreMateria = sx.Subject.NombreMateria;
+            wwNueva.MateriaID = Convert.ToInt16(wwBuscarMateria.Subject.MateriaID);
+            wwNueva.NombreMateria = wwBuscarMateria.Subject.NombreMateria;
 
             if (gwCondicionID == StringResources.Get(87277908))
             {

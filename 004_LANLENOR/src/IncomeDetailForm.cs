@@ -473,25 +473,25 @@ public sealed class IncomeDetailForm : AppBase.XtraFormRibbonBase
     /// </summary>
     private void bedTasa_ButtonClick(System.Object sender, ButtonPressedEventArgs e) 
     {
-        EducationalRateForm zhE = new EducationalRateForm(CNEnumeraciones.enTipoInicioFormEleccionTasa.Desembolso, CNEnumeraciones.enFiltroTipoTasaEducativa.Todas);
-        if (zhE.ShowDialog() == DialogResult.OK)
+        EducationalRateForm frmTasa = new EducationalRateForm(CNEnumeraciones.enTipoInicioFormEleccionTasa.Desembolso, CNEnumeraciones.enFiltroTipoTasaEducativa.Todas);
+        if (frmTasa.ShowDialog() == DialogResult.OK)
         {
-            bedTasa.Tag = Convert.ToString(zhE.SelectedRate.TasaEducativaID);
-            bedTasa.Text = zhE.SelectedRate.NombreTasa;
+            bedTasa.Tag = Convert.ToString(frmTasa.SelectedRate.TasaEducativaID);
+            bedTasa.Text = frmTasa.SelectedRate.NombreTasa;
         }
     }
 
     /// <summary>
-    /// Tag receives zoE.CuentaID as a string, which is later parsed with Convert.ToInt16 as the account
+    /// Tag receives frmCuenta.CuentaID as a string, which is later parsed with Convert.ToInt16 as the account
     /// id.
     /// </summary>
     private void bedCuenta_ButtonClick(System.Object sender, ButtonPressedEventArgs e)
     {
-        AccountPickerForm zoE = new AccountPickerForm(CNEnumeraciones.enTipoCuenta.Ahorro);
-        if (DialogHelper.ShowOverlaySplash(zoE) == DialogResult.OK)
+        AccountPickerForm frmCuenta = new AccountPickerForm(CNEnumeraciones.enTipoCuenta.Ahorro);
+        if (DialogHelper.ShowOverlaySplash(frmCuenta) == DialogResult.OK)
         {
-            bedCuenta.Tag = Convert.ToString(zoE.CuentaID);
-            bedCuenta.Text = zoE.NombreCuenta;
+            bedCuenta.Tag = Convert.ToString(frmCuenta.CuentaID);
+            bedCuenta.Text = frmCuenta.NombreCuenta;
         }
     }
 

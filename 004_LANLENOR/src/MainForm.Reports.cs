@@ -24,8 +24,8 @@ public sealed partial class MainForm : AppBase.XtraMainBase
     private void AbrirAdmissionReport_ItemClick(object sender, ItemClickEventArgs e)
     {
         // The buyer audit report opens against detailFormButton, not entryExitReportButton like the register reports.
-        AdmissionReportForm AAD = new AdmissionReportForm();
-        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, AAD, null, detailFormButton);
+        AdmissionReportForm ReporteAdmision = new AdmissionReportForm();
+        this.CargarFormularioMenu(AppNeg.CNEnumeraciones.enTypeOpenForm.enMDI, ReporteAdmision, null, detailFormButton);
 
     }
 

@@ -392,7 +392,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
     private void fboxTasaEducativaTipo(object sender, EventArgs e)
     {
         ENTCobranzaDetalle ldrTasaEducativa;
-        EducationalRateForm fCBoxT;
+        EducationalRateForm frmTasa;
         List<ENTCobranzaDetalle> vldsbusqT;
         CNSistema sistemaNeg;
         int matriculaSeleccionada = 0;
@@ -422,13 +422,13 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             filtroTasa = CNEnumeraciones.enFiltroTipoTasaEducativa.SinMatriculaNiCuota;
         }
 
-        fCBoxT = new EducationalRateForm(CNEnumeraciones.enTipoInicioFormEleccionTasa.Cobranza, filtroTasa);
+        frmTasa = new EducationalRateForm(CNEnumeraciones.enTipoInicioFormEleccionTasa.Cobranza, filtroTasa);
 
-        if (fCBoxT.ShowDialog() == DialogResult.OK)
+        if (frmTasa.ShowDialog() == DialogResult.OK)
         {
             // Both ids are compared as text, so the rate's currency and the combo value match
             // whatever their boxed types are.
-            if (Convert.ToString(fCBoxT.SelectedRate.MonedaID) != Convert.ToString(CurrencyCombo.EditValue))
+            if (Convert.ToString(frmTasa.SelectedRate.MonedaID) != Convert.ToString(CurrencyCombo.EditValue))
             {
                 XtraMessageBox.Show(StringResources.Get(87264799), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -445,17 +445,17 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             {
                 ldrTasaEducativa.MatriculaID = matriculaSeleccionada;
             }
-            ldrTasaEducativa.TipoPagoID = Convert.ToString(fCBoxT.SelectedRate.TipoTasaID);
-            ldrTasaEducativa.DescriTipoPago = fCBoxT.SelectedRate.DescriTipoTasa;
-            ldrTasaEducativa.TasaID = Convert.ToInt16(fCBoxT.SelectedRate.TasaEducativaID);
+            ldrTasaEducativa.TipoPagoID = Convert.ToString(frmTasa.SelectedRate.TipoTasaID);
+            ldrTasaEducativa.DescriTipoPago = frmTasa.SelectedRate.DescriTipoTasa;
+            ldrTasaEducativa.TasaID = Convert.ToInt16(frmTasa.SelectedRate.TasaEducativaID);
             ldrTasaEducativa.Cantidad = 1;
-            ldrTasaEducativa.DescripcionPago = fCBoxT.SelectedRate.NombreTasa;
-            ldrTasaEducativa.PrecioUnitarioCobranza = fCBoxT.SelectedRate.CostoTasa;
-            ldrTasaEducativa.MontoAPagarCobranza = fCBoxT.SelectedRate.CostoTasa;
-            ldrTasaEducativa.MontoPagadoCobranza = fCBoxT.SelectedRate.CostoTasa;
+            ldrTasaEducativa.DescripcionPago = frmTasa.SelectedRate.NombreTasa;
+            ldrTasaEducativa.PrecioUnitarioCobranza = frmTasa.SelectedRate.CostoTasa;
+            ldrTasaEducativa.MontoAPagarCobranza = frmTasa.SelectedRate.CostoTasa;
+            ldrTasaEducativa.MontoPagadoCobranza = frmTasa.SelectedRate.CostoTasa;
             // The chosen rate decides whether the amount on this line can be edited.
-            ldrTasaEducativa.MontoEditable = fCBoxT.SelectedRate.MontoEditable;
-            ldrTasaEducativa.MonedaID = Convert.ToByte(fCBoxT.SelectedRate.MonedaID);
+            ldrTasaEducativa.MontoEditable = frmTasa.SelectedRate.MontoEditable;
+            ldrTasaEducativa.MonedaID = Convert.ToByte(frmTasa.SelectedRate.MonedaID);
 
             vldsbusqT.Add(ldrTasaEducativa);
 

@@ -91,8 +91,8 @@ public sealed class WarehouseListForm : XtraFormRibbonBase
 	}
 	public void OpenAddDialog()
 	{
-		WarehouseEditor ucPDA = new WarehouseEditor();
-		if (DialogHelper.ShowFlyoutDialog(this, ucPDA) == DialogResult.OK)
+		WarehouseEditor editorAlmacen = new WarehouseEditor();
+		if (DialogHelper.ShowFlyoutDialog(this, editorAlmacen) == DialogResult.OK)
 		{
 			this.LoadAlmacenes();
 		}
@@ -108,14 +108,14 @@ public sealed class WarehouseListForm : XtraFormRibbonBase
 		{
 			return;
 		}
-		WarehouseEditor ucPDA = new WarehouseEditor(new ENTAlmacen
+		WarehouseEditor editorAlmacen = new WarehouseEditor(new ENTAlmacen
 		{
 			AlmacenID = Convert.ToInt16(rowAlmacen.AlmacenID),
 			NombreAlmacen = Convert.ToString(rowAlmacen.NombreAlmacen),
 			SucursalID = Convert.ToByte(rowAlmacen.SucursalID),
 			EstadoID = Convert.ToString(rowAlmacen.EstadoID)
 		});
-		if (DialogHelper.ShowFlyoutDialog(this, ucPDA) == DialogResult.OK)
+		if (DialogHelper.ShowFlyoutDialog(this, editorAlmacen) == DialogResult.OK)
 		{
 			this.LoadAlmacenes();
 		}

@@ -45,9 +45,9 @@ namespace LANLENOR
 
             if( _CNMateriaTema.mpGrabarMateriaTema(oEntidad) != null)
             {
-                System.Windows.Forms.Form foo = this.Parent as FlyoutDialog;
-                foo.DialogResult = System.Windows.Forms.DialogResult.OK;
-                foo.Close();
+                System.Windows.Forms.Form flyout = this.Parent as FlyoutDialog;
+                flyout.DialogResult = System.Windows.Forms.DialogResult.OK;
+                flyout.Close();
             }
             else
             {
