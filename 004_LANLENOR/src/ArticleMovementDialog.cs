@@ -137,15 +137,15 @@ public sealed class ArticleMovementDialog : XtraUserControlBase
     {
         // The motive rows are reloaded on every change of movement type. Rows with Valor2 "0706"
         // or "0703" are dropped before the per-type filter.
-        var maTD = new CNTablaGenerica(WinAppSession.pAppSession).mpDevolverDescripcionValorTGBD(StringResources.Get(87241143)).Where(x => x.Valor2 != "0706" && x.Valor2 != "0703").ToList();
+        var motivos = new CNTablaGenerica(WinAppSession.pAppSession).mpDevolverDescripcionValorTGBD(StringResources.Get(87241143)).Where(x => x.Valor2 != "0706" && x.Valor2 != "0703").ToList();
         if (Convert.ToString(cboTipoMovimiento.EditValue).Trim() == StringResources.Get(87236216))
         {
-            var itemCollection = maTD.Where(x => x.Valor2 == "0103" || x.Valor2 == "0104").ToList();
+            var itemCollection = motivos.Where(x => x.Valor2 == "0103" || x.Valor2 == "0104").ToList();
             cboMotivo.Properties.DataSource = itemCollection;
         }
         else
         {
-            var itemCollection = maTD.Where(x => x.Valor2 == "0105").ToList();
+            var itemCollection = motivos.Where(x => x.Valor2 == "0105").ToList();
             cboMotivo.Properties.DataSource = itemCollection;
         }
     }

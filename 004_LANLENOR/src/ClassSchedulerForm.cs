@@ -118,16 +118,16 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
         try
         {
         var DocenteID = string.Empty;
-        string Auldo = string.Empty;
+        string AulaIDs = string.Empty;
         // Builds the classroom ID list for the query, with a separator after each ID.
         foreach (ENTGetAula_Result row in lstSchedulerAulas)
         {
-            Auldo = Auldo + row.AulaID.ToString() + StringResources.Get(87261836);
+            AulaIDs = AulaIDs + row.AulaID.ToString() + StringResources.Get(87261836);
         }
         // Drops the last character, which is the trailing separator. With no classrooms the string
         // stays empty.
-        if (Auldo.Length > 0)
-            Auldo = Auldo.Substring(0, Auldo.Length - 1);
+        if (AulaIDs.Length > 0)
+            AulaIDs = AulaIDs.Substring(0, AulaIDs.Length - 1);
         DateTime fi = Convert.ToDateTime(entPlanEstudios.FechaInicio);
         DateTime ff = Convert.ToDateTime(entPlanEstudios.FechaFin);
 
@@ -137,7 +137,7 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
             DocenteID = entPlanEstudiosDetalle.DocenteID.ToString();
         }
         List<ENTGetHorarioAcademico_Result> lstHorarioAcademico = new CNHorarioAcademico(WinAppSession.pAppSession)
-                                                  .mpObtenerHorarioPorPlanEstudiosDetalleID(0, 0, DocenteID, Auldo, fi, ff);
+                                                  .mpObtenerHorarioPorPlanEstudiosDetalleID(0, 0, DocenteID, AulaIDs, fi, ff);
 
         // The subject filter runs on the returned rows, not in the query.
         if (chkAll_TallerRemediales.Checked == true)

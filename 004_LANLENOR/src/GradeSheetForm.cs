@@ -395,16 +395,16 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 
         List<ENTGetNotasAlumnosGen_Result> lsMateriasNotas = new List<ENTGetNotasAlumnosGen_Result>();
 
-        List<ENTGetPlanEstudiosDetalleXCamposTodos_Result> cpecp = new List<ENTGetPlanEstudiosDetalleXCamposTodos_Result>();
+        List<ENTGetPlanEstudiosDetalleXCamposTodos_Result> lsDocentesMateria = new List<ENTGetPlanEstudiosDetalleXCamposTodos_Result>();
 
         if (!booTodasSecciones)
         {
-            cpecp = Cpe.mpObtenerDetallePlanEstudiosTodosCampos(codPeriodo, codSemestre, codCarrera, 0, codTurno, codSeccion.ToString());
+            lsDocentesMateria = Cpe.mpObtenerDetallePlanEstudiosTodosCampos(codPeriodo, codSemestre, codCarrera, 0, codTurno, codSeccion.ToString());
         }
         else
         {
             // When all sections are included, turn 0 and an empty section are passed.
-            cpecp = Cpe.mpObtenerDetallePlanEstudiosTodosCampos(codPeriodo, codSemestre, codCarrera, 0, 0, string.Empty);
+            lsDocentesMateria = Cpe.mpObtenerDetallePlanEstudiosTodosCampos(codPeriodo, codSemestre, codCarrera, 0, 0, string.Empty);
         }
 
         foreach (var am in lsMaterias)
@@ -595,17 +595,17 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 
         #region DocentesPorMateria
         RCZAGrilla1.Rows.Clear();
-        // Teacher rows are matched to cpecp by position, not by MateriaID. When cpecp has fewer
+        // Teacher rows are matched to lsDocentesMateria by position, not by MateriaID. When lsDocentesMateria has fewer
         // entries, the exception is swallowed and that row stays blank.
         for (int ii = 0; ii < lsMateriasNotas.Count; ii++)
         {
             RCZAGrilla1.Rows.Add();
             try
             {
-                RCZAGrilla1.Rows[ii].Cells["xColumnDocenteID"].Value = cpecp[ii].DocenteID;
-                RCZAGrilla1.Rows[ii].Cells["xColumnMateriaID"].Value = cpecp[ii].MateriaID;
-                RCZAGrilla1.Rows[ii].Cells["xColumnMateriaDesc"].Value = cpecp[ii].NombreMateria;
-                RCZAGrilla1.Rows[ii].Cells["xColumnDocenteDesc"].Value = System.Convert.ToString(cpecp[ii].NombresDocente) == null ? string.Empty : System.Convert.ToString(cpecp[ii].NombresDocente).Trim();
+                RCZAGrilla1.Rows[ii].Cells["xColumnDocenteID"].Value = lsDocentesMateria[ii].DocenteID;
+                RCZAGrilla1.Rows[ii].Cells["xColumnMateriaID"].Value = lsDocentesMateria[ii].MateriaID;
+                RCZAGrilla1.Rows[ii].Cells["xColumnMateriaDesc"].Value = lsDocentesMateria[ii].NombreMateria;
+                RCZAGrilla1.Rows[ii].Cells["xColumnDocenteDesc"].Value = System.Convert.ToString(lsDocentesMateria[ii].NombresDocente) == null ? string.Empty : System.Convert.ToString(lsDocentesMateria[ii].NombresDocente).Trim();
             }
             catch (Exception)
             {

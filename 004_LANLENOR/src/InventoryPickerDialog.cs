@@ -29,8 +29,8 @@ public sealed partial class InventoryPickerDialog : AppBase.XtraUserControlBase
             // Warehouse ids above 255 throw OverflowException in this byte conversion.
             Byte almacenSel = Convert.ToByte(cmbAlmacen.SelectedValue);
             var invHeader = new CNInventario(AppBase.WinAppSession.pAppSession);
-            var xb = invHeader.mpObtenerInventarioXAlmacen(almacenSel);
-            cmbInventario.DataSource = xb;
+            var inventarios = invHeader.mpObtenerInventarioXAlmacen(almacenSel);
+            cmbInventario.DataSource = inventarios;
             cmbInventario.DisplayMember = "ProcesoInventarioCorto";
             cmbInventario.ValueMember = "ProcesoInventarioID";
         }

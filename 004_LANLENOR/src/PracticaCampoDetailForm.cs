@@ -237,12 +237,12 @@ public sealed class PracticaCampoDetailForm : XtraFormRibbonBase
         // A result of 6 is DialogResult.Yes.
         if (Convert.ToInt32(XtraMessageBox.Show(CNMensajes.lsConfirmarGrabar, CNLiterales.lsTituloFormulario, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == 6)
         {
-            var laCNEA = new CNPracticaCampo(WinAppSession.pAppSession);
+            var laCNPractica = new CNPracticaCampo(WinAppSession.pAppSession);
 
             if (ne_gciDetalle.DataSource != null)
             {
                 List<ENTGetPracticaCampoDetalle_Result> Items = (ne_gciDetalle.DataSource as IEnumerable<ENTGetPracticaCampoDetalle_Result>).ToList();
-                if (laCNEA.mpGrabarPracticaCampoDetalle((practicaCampo), Items))
+                if (laCNPractica.mpGrabarPracticaCampoDetalle((practicaCampo), Items))
                 {
                     XtraMessageBox.Show(CNMensajes.lsRegistroActualizado, CNLiterales.lsTituloFormulario, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -250,7 +250,7 @@ public sealed class PracticaCampoDetailForm : XtraFormRibbonBase
                     base.Close();
                 }
                 else
-                    XtraMessageBox.Show(CNSistema.mpShowErrors(laCNEA.appSession.ErrorMsg), CNLiterales.lsTituloFormulario, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(CNSistema.mpShowErrors(laCNPractica.appSession.ErrorMsg), CNLiterales.lsTituloFormulario, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
     }
@@ -305,17 +305,17 @@ public sealed class PracticaCampoDetailForm : XtraFormRibbonBase
 
         if (Convert.ToInt32(XtraMessageBox.Show(CNMensajes.lsConfirmarEliminacion, CNLiterales.lsTituloFormulario, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == 6)
         {
-            var laCNEA = new CNPracticaCampo(WinAppSession.pAppSession);
+            var laCNPractica = new CNPracticaCampo(WinAppSession.pAppSession);
             // The student is removed in the data layer first. The local list and the grid change
             // only if that call succeeds.
-            if (laCNEA.mpEliminarAlumnoDePracticaCampo(practicaCampo, Convert.ToInt32(lalDetalle.AlumnoID)))
+            if (laCNPractica.mpEliminarAlumnoDePracticaCampo(practicaCampo, Convert.ToInt32(lalDetalle.AlumnoID)))
             {
                 listaDetalle.RemoveAll(delegate (ENTGetPracticaCampoDetalle_Result x)
                 { return x.AlumnoID == lalDetalle.AlumnoID; });
                 ne_mvCargarGrilla();
             }
             else
-                XtraMessageBox.Show(CNSistema.mpShowErrors(laCNEA.appSession.ErrorMsg), CNLiterales.lsTituloFormulario, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(CNSistema.mpShowErrors(laCNPractica.appSession.ErrorMsg), CNLiterales.lsTituloFormulario, MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 

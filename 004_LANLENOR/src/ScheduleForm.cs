@@ -285,16 +285,16 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
         {
             Color mcolor;
 
-            ENTPlanEstudiosDetalle mentpe = item;
+            ENTPlanEstudiosDetalle mDetalle = item;
             // Node keys are DocenteID as text; the lookups below and mPrCapturarDatos parse them
             // back.
-            tvayudantia1.Nodes.Add(Convert.ToString(mentpe.DocenteID), mentpe.NombrePersona);
-            mcolor = mpObtenerColorPersonal(Convert.ToInt32(mentpe.DocenteID));
+            tvayudantia1.Nodes.Add(Convert.ToString(mDetalle.DocenteID), mDetalle.NombrePersona);
+            mcolor = mpObtenerColorPersonal(Convert.ToInt32(mDetalle.DocenteID));
 
             // White means no colour was found, so the node keeps the default text colour.
             if (mcolor != Color.White)
             {
-                tvayudantia1.Nodes[Convert.ToString(mentpe.DocenteID)].ForeColor = mcolor;
+                tvayudantia1.Nodes[Convert.ToString(mDetalle.DocenteID)].ForeColor = mcolor;
             }
 
             // Under each teacher there is one child per distinct MateriaID, keyed by that id and
@@ -302,7 +302,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
             // teacher, from which mPrCapturarDatos reads PlanEstudiosDetalleID.
             foreach (var itemMateria in lLstPlanEstudiosDetalle.Where(item2 => item2.DocenteID == item.DocenteID).GroupBy(item1 => item1.MateriaID).Select(item1 => item1.FirstOrDefault()).OrderBy(item1 => item1.NombreMateria).ToList())
             {
-                tvayudantia1.Nodes[Convert.ToString(mentpe.DocenteID)].Nodes.Add(Convert.ToString(itemMateria.MateriaID), itemMateria.NombreMateria).Tag = itemMateria;
+                tvayudantia1.Nodes[Convert.ToString(mDetalle.DocenteID)].Nodes.Add(Convert.ToString(itemMateria.MateriaID), itemMateria.NombreMateria).Tag = itemMateria;
             }
 
         }
@@ -635,20 +635,20 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
         foreach (var item in mLstAgendaInformacion)
         {
 
-            AgendaInformacion lACNS = new AgendaInformacion();
-            lACNS.AgendaDetalleDiaID = item.AgendaDetalleDiaID;
-            lACNS.DocenteNombre = item.NombreDocente;
-            lACNS.MateriaNombre = item.NombreMateria;
-            lACNS.TemaNombre = item.NombreTema;
-            lACNS.AulaNombre = item.NombreAula;
+            AgendaInformacion lAgendaInfo = new AgendaInformacion();
+            lAgendaInfo.AgendaDetalleDiaID = item.AgendaDetalleDiaID;
+            lAgendaInfo.DocenteNombre = item.NombreDocente;
+            lAgendaInfo.MateriaNombre = item.NombreMateria;
+            lAgendaInfo.TemaNombre = item.NombreTema;
+            lAgendaInfo.AulaNombre = item.NombreAula;
             if (item.TipoTemaID == StringResources.Get(87235965))
             {
-                lACNS.TipoTemaNombre = StringResources.Get(87235957);
+                lAgendaInfo.TipoTemaNombre = StringResources.Get(87235957);
 
             }
             else
             {
-                lACNS.TipoTemaNombre = StringResources.Get(87235851);
+                lAgendaInfo.TipoTemaNombre = StringResources.Get(87235851);
             }
             // mpObtenerColorPersonal returns White for a teacher with no colour, so White is read
             // as none and GreenYellow marks the lesson instead.
@@ -666,7 +666,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
 
 
             dgvAgenda.Rows[Convert.ToByte(item.SesionID) - 1].Cells[item.Fecha.Value.ToShortDateString()].Value = StringResources.Get(87235925);
-            dgvAgenda.Rows[Convert.ToByte(item.SesionID) - 1].Cells[item.Fecha.Value.ToShortDateString()].Tag = lACNS;
+            dgvAgenda.Rows[Convert.ToByte(item.SesionID) - 1].Cells[item.Fecha.Value.ToShortDateString()].Tag = lAgendaInfo;
 
         }
         bool mbolencontrado;

@@ -254,7 +254,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
     {
         ENTPlanEstudios xENT1;
         DateTime? FechaByDe;
-        var neGPE = new CNPlanEstudios(WinAppSession.pAppSession);
+        var negPlanEstudios = new CNPlanEstudios(WinAppSession.pAppSession);
         xENT1 = xENTPlanEstudios;
         if (xENT1 != null)
         {
@@ -300,7 +300,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
 
             // The detail query uses the argument. When called from the tree, only its
             // PlanEstudiosID is set.
-            List<ENTPlanEstudiosDetalle> xListPlanEstudiosDetalle = neGPE.mpObtenerDetallePlan(xENTPlanEstudios);
+            List<ENTPlanEstudiosDetalle> xListPlanEstudiosDetalle = negPlanEstudios.mpObtenerDetallePlan(xENTPlanEstudios);
             SubjectsGrid.DataSource = xListPlanEstudiosDetalle;
         }
     }
@@ -380,7 +380,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
     /// </summary>
     private void LoadPlanTree()
     {
-        var neGPE = new CNPensunDetalleCiclo(WinAppSession.pAppSession);
+        var negPensunCiclo = new CNPensunDetalleCiclo(WinAppSession.pAppSession);
         planTreeView.Nodes.Clear();
 
         // BranchCombo holds the campus id set in mvLoad. careerCombo

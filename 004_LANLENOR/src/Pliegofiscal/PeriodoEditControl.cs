@@ -38,25 +38,25 @@ namespace Pliegofiscal
         private DevExpress.XtraEditors.DateEdit dtFechaFin;
 
         //CONSTRUCTORES
-        public PeriodoEditControl(ENTPeriodo xpAs)
+        public PeriodoEditControl(ENTPeriodo xpPeriodo)
         {
             InitializeComponent();
             // Only read in mvLoad. Saving builds a fresh entity from the controls, so this object
             // is not changed here.
-            this.Periodo = xpAs;
+            this.Periodo = xpPeriodo;
         }
-        public PeriodoEditControl(ENTGetPeriodos_Result xpAs)
+        public PeriodoEditControl(ENTGetPeriodos_Result xpPeriodo)
         {
             InitializeComponent();
             // Copies the grid row into a new ENTPeriodo, so the row object itself is never edited.
             if (this.Periodo == null) this.Periodo = new ENTPeriodo();
-            this.Periodo.PeriodoID = xpAs.PeriodoID;
-            this.Periodo.NombrePeriodo = xpAs.NombrePeriodo;
-            this.Periodo.AnioPeriodo = xpAs.AnioPeriodo;
-            this.Periodo.FechaInicio = xpAs.FechaInicio;
-            this.Periodo.FechaFin = xpAs.FechaFin;
-            this.Periodo.XDefecto = xpAs.XDefecto;
-            this.Periodo.EstadoID = xpAs.EstadoID;
+            this.Periodo.PeriodoID = xpPeriodo.PeriodoID;
+            this.Periodo.NombrePeriodo = xpPeriodo.NombrePeriodo;
+            this.Periodo.AnioPeriodo = xpPeriodo.AnioPeriodo;
+            this.Periodo.FechaInicio = xpPeriodo.FechaInicio;
+            this.Periodo.FechaFin = xpPeriodo.FechaFin;
+            this.Periodo.XDefecto = xpPeriodo.XDefecto;
+            this.Periodo.EstadoID = xpPeriodo.EstadoID;
         }
         public PeriodoEditControl()
         {
