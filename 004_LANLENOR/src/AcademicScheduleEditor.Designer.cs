@@ -134,10 +134,10 @@ public sealed partial class AcademicScheduleEditor : XtraUserControlBase
         List<ENTHorarioAcademico> horarios;
         CNHorarioAcademico horarioAcademico;
         List<DateTime> fechas;
-        DateTime on = Convert.ToDateTime(StartTimeEdit.EditValue);
-        TimeSpan startTime = on.TimeOfDay;
-        on = Convert.ToDateTime(EndTimeEdit.EditValue);
-        if (on.TimeOfDay <= startTime)
+        DateTime hora = Convert.ToDateTime(StartTimeEdit.EditValue);
+        TimeSpan startTime = hora.TimeOfDay;
+        hora = Convert.ToDateTime(EndTimeEdit.EditValue);
+        if (hora.TimeOfDay <= startTime)
         {
             XtraMessageBox.Show("La hora de fin debe ser mayor a la hora de inicio", "LANLENOR", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
@@ -171,10 +171,10 @@ public sealed partial class AcademicScheduleEditor : XtraUserControlBase
             horario.AulaID = Convert.ToInt16(ClassroomLookUpEdit.EditValue);
             horario.DocenteID = studyPlan.DocenteID;
             horario.Fecha = fecha;
-            on = StartTimeEdit.Time;
-            horario.HoraInicio = on.TimeOfDay.ToString();
-            on = EndTimeEdit.Time;
-            horario.HoraFin = on.TimeOfDay.ToString();
+            hora = StartTimeEdit.Time;
+            horario.HoraInicio = hora.TimeOfDay.ToString();
+            hora = EndTimeEdit.Time;
+            horario.HoraFin = hora.TimeOfDay.ToString();
             horario.SucursalID = studyPlan.SucursalID;
             horario.SemanaID = Convert.ToByte(CNFunciones.mpObtenerNroSemana(fecha, StartDateEdit.DateTime, RecurrenceEndDateEdit.DateTime));
             switch (CNFunciones.mpDiaDeSemana(fecha.Day, fecha.Month, fecha.Year))

@@ -56,9 +56,9 @@ public sealed partial class PendingDocumentsForm : XtraFormRibbonBase
         {
             // Matches each ticked value to a program in the list loaded for the current type,
             // comparing both IDs as strings.
-            ENTCarrera z = GetCarreras().SingleOrDefault(q => checkedComboBoxEdit1.Properties.GetItems().GetCheckedValues()[i].ToString() == q.CarreraID.ToString());
+            ENTCarrera carrera = GetCarreras().SingleOrDefault(q => checkedComboBoxEdit1.Properties.GetItems().GetCheckedValues()[i].ToString() == q.CarreraID.ToString());
 
-            cadenaCarrerasIds = cadenaCarrerasIds + z.CarreraID.ToString() + ",";
+            cadenaCarrerasIds = cadenaCarrerasIds + carrera.CarreraID.ToString() + ",";
         }
         // Tag holds the AlumnoID string from the search, or the cleared value. With no student
         // ever chosen it is null, which Convert.ToInt32 turns into 0.

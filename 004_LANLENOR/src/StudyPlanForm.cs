@@ -399,7 +399,7 @@ public sealed partial class StudyPlanForm : XtraFormRibbonBase
         xListGetPlanEstudiosPorPeriodo_Result = xListGetPlanEstudiosPorPeriodo_Result
                     .Where(MatchesSelectedSucursal).ToList()
                     .GroupBy(d => d.PlanEstudiosID,
-                    (go, ld) => ld.OrderBy(d => d.FechaCreacion).First())
+                    (clave, grupo) => grupo.OrderBy(d => d.FechaCreacion).First())
                     .ToList();
 
         foreach (ENTGetPlanEstudiosPorPeriodo_Result k in xListGetPlanEstudiosPorPeriodo_Result)

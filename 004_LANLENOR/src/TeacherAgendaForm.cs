@@ -546,7 +546,7 @@ public sealed class TeacherAgendaForm : AppBase.XtraFormRibbonBase
                 {
                     foreach (RepAgenda agendaRow in frmEditarAgenda.agendaItems)
                     {
-                        foreach (RepAgenda item in listaAgenda.Where(el => el.PeriodoID == agendaRow.PeriodoID && el.PerLectivoID == agendaRow.PerLectivoID && el.PerTurnoID == agendaRow.PerTurnoID && el.MateriaOficialID == agendaRow.MateriaOficialID && el.Fecha == agendaRow.Fecha && el.SecSeccionID == agendaRow.SecSeccionID && el.PerSemID == agendaRow.PerSemID))
+                        foreach (RepAgenda item in listaAgenda.Where(fila => fila.PeriodoID == agendaRow.PeriodoID && fila.PerLectivoID == agendaRow.PerLectivoID && fila.PerTurnoID == agendaRow.PerTurnoID && fila.MateriaOficialID == agendaRow.MateriaOficialID && fila.Fecha == agendaRow.Fecha && fila.SecSeccionID == agendaRow.SecSeccionID && fila.PerSemID == agendaRow.PerSemID))
                         {
                             item.AulaID = agendaRow.AulaID;
                             item.NombreAula = agendaRow.NombreAula;
