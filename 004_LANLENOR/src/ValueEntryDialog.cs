@@ -84,10 +84,10 @@ public sealed class ValueEntryDialog : AppBase.XtraUserControlBase
         // embedded panel.
         SetSelectedEditor(groupSelectionPanel);
         // Assumes the direct parent is a FlyoutDialog; with any other parent the cast yields null.
-        Form parento = Parent as FlyoutDialog;
+        Form flyout = Parent as FlyoutDialog;
 
-        parento.DialogResult = DialogResult.OK;
-        parento.Close();
+        flyout.DialogResult = DialogResult.OK;
+        flyout.Close();
     }
 
     #endregion Eventos
