@@ -428,9 +428,9 @@ public sealed class CollectionPosControl : XtraUserControlBase {
         if (cmAppComboEditCuenta.Enabled) {
             // Bank values are parsed as Int16 here but saved as trimmed text in
             // m_fgObtenerEntidad, so they must be numeric strings. A null bank gives code 0.
-            Int16 oShoCod = Convert.ToInt16(cmAppComboEditBanco.EditValue);
+            Int16 oBancoID = Convert.ToInt16(cmAppComboEditBanco.EditValue);
             CNFondo cnBanco = new CNFondo(WinAppSession.pAppSession);
-            List<ENTCuentaBanco> olist = cnBanco.mpObtenerCuentasXBancoID(oShoCod);
+            List<ENTCuentaBanco> olist = cnBanco.mpObtenerCuentasXBancoID(oBancoID);
             cmAppComboEditCuenta.Properties.DataSource = olist;
             cmLblBanco.Text = cmAppComboEditBanco.Text;
         }

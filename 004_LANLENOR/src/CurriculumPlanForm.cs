@@ -13,7 +13,7 @@ public sealed partial class CurriculumPlanForm : AppBase.XtraFormRibbonBase
 {
     /// <summary>
     /// Holds 0 whenever no plan is selected; it is set from the level-3 node in OnPlanNodeSelected
-    /// and from pp in ShowPlanDetails.
+    /// and from oPlanEstudios in ShowPlanDetails.
     /// </summary>
     private int selectedPlanId;
     private TreeNode selectedNode;
@@ -240,15 +240,15 @@ public sealed partial class CurriculumPlanForm : AppBase.XtraFormRibbonBase
         InitializeComponent();
     }
 
-    public void ShowPlanDetails(AppEnt.ENTPlanEstudios pp)
+    public void ShowPlanDetails(AppEnt.ENTPlanEstudios oPlanEstudios)
     {
-        AppEnt.ENTPlanEstudios oEntidad = pp;
+        AppEnt.ENTPlanEstudios oEntidad = oPlanEstudios;
         AppNeg.CNPlanEstudios oNegocio = new AppNeg.CNPlanEstudios(WinAppSession.pAppSession);
 
         if (oEntidad != null)
         {
-            // The header and edits read selectedPlan, not pp, so selectedPlan must be assigned
-            // before this is called, as OnPlanNodeSelected does. pp only has to be non-null here
+            // The header and edits read selectedPlan, not oPlanEstudios, so selectedPlan must be assigned
+            // before this is called, as OnPlanNodeSelected does. oPlanEstudios only has to be non-null here
             // and is what the detail query receives.
             planNameLabel.Text = "Carrera: " + selectedPlan.NombreCarrera
                                          + " Periodo Lectivo: " + selectedPlan.Titulo
@@ -284,9 +284,9 @@ public sealed partial class CurriculumPlanForm : AppBase.XtraFormRibbonBase
                 .Trim().Replace("Sección " + selectedPlan.SeccionID + ": ", string.Empty).Trim();
             sectionTextEdit.Text = alias;
 
-            // The details are queried with pp, the entity built from the node, not with
+            // The details are queried with oPlanEstudios, the entity built from the node, not with
             // selectedPlan.
-            List<AppEnt.ENTPlanEstudiosDetalle> pPlanDetalles = oNegocio.mpObtenerDetallePlan(pp);
+            List<AppEnt.ENTPlanEstudiosDetalle> pPlanDetalles = oNegocio.mpObtenerDetallePlan(oPlanEstudios);
             detailGrid.DataSource = pPlanDetalles;
         }
     }
@@ -411,17 +411,17 @@ public sealed partial class CurriculumPlanForm : AppBase.XtraFormRibbonBase
         // instead, since the cast would fail on it.
         if (oTreeNode.Level == 3)
         {
-            AppEnt.ENTPlanEstudios sc = new AppEnt.ENTPlanEstudios();
-            AppEnt.ENTGetPlanEstudiosPorPeriodo_Result mp =
+            AppEnt.ENTPlanEstudios oPlanEstudios = new AppEnt.ENTPlanEstudios();
+            AppEnt.ENTGetPlanEstudiosPorPeriodo_Result oPlanPeriodo =
                 (AppEnt.ENTGetPlanEstudiosPorPeriodo_Result) e.Node.Tag;
 
             // Convert.ToInt16 throws OverflowException for a plan ID above 32767, so plan IDs must
             // fit in a short.
-            sc.PlanEstudiosID = System.Convert.ToInt16(mp.PlanEstudiosID);
-            selectedPlanId = System.Convert.ToInt16(mp.PlanEstudiosID);
+            oPlanEstudios.PlanEstudiosID = System.Convert.ToInt16(oPlanPeriodo.PlanEstudiosID);
+            selectedPlanId = System.Convert.ToInt16(oPlanPeriodo.PlanEstudiosID);
             selectedNode = oTreeNode;
-            selectedPlan = mp;
-            ShowPlanDetails(sc);
+            selectedPlan = oPlanPeriodo;
+            ShowPlanDetails(oPlanEstudios);
             addSubjectButton.Enabled = true;
             cancelButton.Enabled = true;
             refreshButton.Enabled = true;

@@ -43,10 +43,10 @@ public sealed partial class ElectronicReceiptsForm : XtraFormRibbonBase {
     public void LoadReceipts() {
          
         CNReportes nRepo = new CNReportes(pAppSession);
-        List<ENTGetIngresoEgresoElectronico_Result> phenvia = PDocumento;
-        phDocumento = phenvia;
+        List<ENTGetIngresoEgresoElectronico_Result> documentos = PDocumento;
+        phDocumento = documentos;
         
-        var reporte = phenvia.GroupBy(x => x.MovimientoID).Select(grp => grp.First()).ToList();
+        var reporte = documentos.GroupBy(x => x.MovimientoID).Select(grp => grp.First()).ToList();
         
         // The void counters are seeded only while the list is still empty, so counters that
         // already exist survive later reloads.

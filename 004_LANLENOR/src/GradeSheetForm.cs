@@ -25,7 +25,7 @@ public sealed class GradeSheetForm : XtraFormRibbonBase
 {
     #region Atributos
     CNEnumeraciones.enVisualizacionConglomerado pvLogIngreso;
-    CNPlanEstudios plencub = new CNPlanEstudios(AppBase.WinAppSession.pAppSession);
+    CNPlanEstudios cnPlanEstudios = new CNPlanEstudios(AppBase.WinAppSession.pAppSession);
     public PlanBasicoAux SelectedPlan = new PlanBasicoAux();
     /// <summary>
     /// Courses of the current plan, in tab order. Their order sets the order of the course columns

@@ -84,7 +84,7 @@ public sealed partial class MaterialEditorControl : XtraUserControlBase
 
     void btOk_Click(object sender, EventArgs e)
     {
-        var oBibOMat1 = new CNBibliotecaMaterial(WinAppSession.pAppSession);
+        var cnBibliotecaMaterial = new CNBibliotecaMaterial(WinAppSession.pAppSession);
         var oMaterial = new ENTMaterial();
         oMaterial.MaterialID = Convert.ToInt32(txtCalidadPR.Text.Trim() == string.Empty ? StringResources.Get(87229859) : txtCalidadPR.Text.Trim());
         oMaterial.CodigoMaterial = txtCodMaterial.Text.Trim();
@@ -115,7 +115,7 @@ public sealed partial class MaterialEditorControl : XtraUserControlBase
             lsAutorBibOMaterial.Add(oAutorBibOMaterial);
         }
 
-        if (oBibOMat1.mpGrabarMaterial(oMaterial, lsAutorBibOMaterial, CNEnumeraciones.enProcesos.mpRecojoTerminalesBiblioteca))
+        if (cnBibliotecaMaterial.mpGrabarMaterial(oMaterial, lsAutorBibOMaterial, CNEnumeraciones.enProcesos.mpRecojoTerminalesBiblioteca))
         {
             XtraMessageBox.Show(StringResources.Get(87241748), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Information);
             // The control must sit inside a FlyoutDialog. Setting its DialogResult tells the
@@ -126,7 +126,7 @@ public sealed partial class MaterialEditorControl : XtraUserControlBase
         }
         else
         {
-            XtraMessageBox.Show(CNSistema.mpShowErrors(oBibOMat1.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            XtraMessageBox.Show(CNSistema.mpShowErrors(cnBibliotecaMaterial.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
     }
     void cmdGuardar_Click(object sender, EventArgs e)
@@ -150,13 +150,13 @@ public sealed partial class MaterialEditorControl : XtraUserControlBase
     void RepositoryItemButtonEdit2_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
     {
         var objrow = (ENTGetMaterialXID_Result)gvListaAutoresImagen.GetFocusedRow();
-        var oBibOMat1 = new CNBibliotecaMaterial(WinAppSession.pAppSession);
+        var cnBibliotecaMaterial = new CNBibliotecaMaterial(WinAppSession.pAppSession);
         var _MaterialId = Convert.ToInt32(txtCalidadPR.Text.Trim() == string.Empty ? StringResources.Get(87229859) : txtCalidadPR.Text.Trim());
         var _MaterialAutorId = Convert.ToInt32(objrow.MaterialAutorID);
 
         // The delete is stored at once, not on save. The grid row is removed only after it
         // succeeds.
-        if (oBibOMat1.mpBorrarMaterialAutor(_MaterialId, _MaterialAutorId))
+        if (cnBibliotecaMaterial.mpBorrarMaterialAutor(_MaterialId, _MaterialAutorId))
         {
             var list = grdListaAutoresImagen.DataSource as List<ENTGetMaterialXID_Result>;
             list.RemoveAll(x => x.MaterialAutorID == _MaterialAutorId);
@@ -166,7 +166,7 @@ public sealed partial class MaterialEditorControl : XtraUserControlBase
         }
         else
         {
-            XtraMessageBox.Show(CNSistema.mpShowErrors(oBibOMat1.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            XtraMessageBox.Show(CNSistema.mpShowErrors(cnBibliotecaMaterial.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
     }
     void txtEditorial_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
