@@ -108,13 +108,13 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         // Replaces the focused row with a freshly read copy. Remove followed by Add moves it to
         // the end of the list, so the visible order depends on the grid's sort. The cast requires
         // the view to be bound to a List, as LoadIncomes does.
-        ENTGetIngresoEgresoElectronico_Result pvILL = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
-        List<ENTGetIngresoEgresoElectronico_Result> _list = pvNegReportes.mpObtenerIngresosDetalladosSunat(pvILL.MovimientoID);
+        ENTGetIngresoEgresoElectronico_Result pvIngreso = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
+        List<ENTGetIngresoEgresoElectronico_Result> _list = pvNegReportes.mpObtenerIngresosDetalladosSunat(pvIngreso.MovimientoID);
         // Only the first returned row is used. An empty result leaves the grid untouched.
         if(_list.Count > 0)
         {
             List<ENTGetIngresoEgresoElectronico_Result> gridDS = (List<ENTGetIngresoEgresoElectronico_Result>)grvIngresos.DataSource;
-            gridDS.Remove(pvILL);
+            gridDS.Remove(pvIngreso);
             gridDS.Add(_list[0]);
             gridControl1.DataSource = gridDS;
             gridControl1.RefreshDataSource();
@@ -153,27 +153,27 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         // afterwards. If the reloaded list differs, that position can hold a different movement.
         int _index = grvIngresos.FocusedRowHandle;
         /*Datos del Seguimiento*/
-        ENTGetIngresoEgresoElectronico_Result pvILL = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
+        ENTGetIngresoEgresoElectronico_Result pvIngreso = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
 
         // Documents of type 13 are refused here before any other check.
-        if (pvILL.TipoDocumentoID == 13)
+        if (pvIngreso.TipoDocumentoID == 13)
         {
             XtraMessageBox.Show(StringResources.Get(87130554), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
         else
         {
             // Rows already holding the accepted code are not sent again.
-            if (pvILL.CodMsgSunat == StringResources.Get(87229859))
+            if (pvIngreso.CodMsgSunat == StringResources.Get(87229859))
             {
                 XtraMessageBox.Show(StringResources.Get(87130213), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
-                if (pvILL != null)
+                if (pvIngreso != null)
                 {
                     // Provider 1 is sent directly and provider 2 through Nubefact. Provider 3 and
                     // any other value do nothing.
-                    switch (pvILL.ProveedorFacturacion)
+                    switch (pvIngreso.ProveedorFacturacion)
                     {
                         case 3:
 
@@ -181,7 +181,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                         case 1: //SUNAT
                             // Detail lines come from pvListaVentas, not from the single grid row,
                             // so every item line of the movement is sent.
-                            List<ENTGetIngresoEgresoElectronico_Result> lstIngresoDetalle = pvListaVentas.Where(x => x.MovimientoID == pvILL.MovimientoID).ToList();
+                            List<ENTGetIngresoEgresoElectronico_Result> lstIngresoDetalle = pvListaVentas.Where(x => x.MovimientoID == pvIngreso.MovimientoID).ToList();
                             foreach (ENTGetIngresoEgresoElectronico_Result _dh in lstIngresoDetalle)
                             {
                                 // PrecioSinIgv is recomputed from MonACobrarPrecio on the cached
@@ -191,10 +191,10 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                             }
 
                             DATOSCLIENTE cliente = new DATOSCLIENTE();
-                            cliente.NroDocumentoCliente = pvILL.NroDocumentoCliente;
-                            cliente.RazonSocialCliente = pvILL.NombreCliente;
+                            cliente.NroDocumentoCliente = pvIngreso.NroDocumentoCliente;
+                            cliente.RazonSocialCliente = pvIngreso.NombreCliente;
 
-                            String TipoDoc = Convert.ToString(pvILL.TipoDocumentoCliente).Trim();
+                            String TipoDoc = Convert.ToString(pvIngreso.TipoDocumentoCliente).Trim();
                             // Codes 3 and 6 both map to enCedDiplomaticaIdentidad, and any
                             // unlisted code maps to enNoAplic2.
                             switch (TipoDoc)
@@ -225,27 +225,27 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                                     break;
                             }
                             cliente.PaisCliente = CodigoPais.enPE; /*COD. PAIS*/
-                            cliente.DireccionCliente = pvILL.DireccionCliente;
+                            cliente.DireccionCliente = pvIngreso.DireccionCliente;
 
-                            CPEAsincrono pvEvenTri = new CPEAsincrono(WinAppSession.pAppSession);
+                            CPEAsincrono pvEnvio = new CPEAsincrono(WinAppSession.pAppSession);
 
-                            TipoProceso pvAferRet;
+                            TipoProceso pvTipoProceso;
 
                             // An unrecognised process setting falls back to enPrueba, so only an
                             // exact match selects production.
                             string tipoProceso = pvSisTipro.cgSunatTipoProceso;
                             if (tipoProceso == StringResources.Get(87130133))
-                                pvAferRet = TipoProceso.enPrueba;
+                                pvTipoProceso = TipoProceso.enPrueba;
                             else if (tipoProceso == StringResources.Get(87130158))
-                                pvAferRet = TipoProceso.enHomologacion;
+                                pvTipoProceso = TipoProceso.enHomologacion;
                             else if (tipoProceso == StringResources.Get(87187669))
-                                pvAferRet = TipoProceso.enProduccion;
+                                pvTipoProceso = TipoProceso.enProduccion;
                             else
-                                pvAferRet = TipoProceso.enPrueba;
+                                pvTipoProceso = TipoProceso.enPrueba;
 
                             // If the operation type matches none of the three codes, the
                             // affectation stays enNoAplica.
-                            String TipoIGV = Convert.ToString(pvILL.TipoOpeElectronica).Trim();
+                            String TipoIGV = Convert.ToString(pvIngreso.TipoOpeElectronica).Trim();
                             TipoAfectacionGeneral pvTA = TipoAfectacionGeneral.enNoAplica;
                             if (TipoIGV == StringResources.Get(87265039))
                                 pvTA = TipoAfectacionGeneral.enInafectoIVG;
@@ -256,7 +256,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
 
                             // The grid reloads only when sending succeeds; on failure the rows
                             // stay as they were.
-                            if (pvEvenTri.mpEnviarSunat(pvAferRet, cliente, pvILL, lstIngresoDetalle, pvTA))
+                            if (pvEnvio.mpEnviarSunat(pvTipoProceso, cliente, pvIngreso, lstIngresoDetalle, pvTA))
                             {
                                 LoadIncomes();
                                 grvIngresos.FocusedRowHandle = _index;
@@ -265,7 +265,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                             break;
                         case 2: //NUBEFACT
                             // A null response stores nothing and leaves the grid unchanged.
-                            Respuesta pvNFRTA = new CPEAsincrono(WinAppSession.pAppSession).mpEnviarIngresoSunatNubefact(pvILL.MovimientoID);
+                            Respuesta pvNFRTA = new CPEAsincrono(WinAppSession.pAppSession).mpEnviarIngresoSunatNubefact(pvIngreso.MovimientoID);
 
                             if(pvNFRTA != null)
                             {
@@ -273,7 +273,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                                 // When the provider reports acceptance, the accepted code is
                                 // stored instead of the provider's response code. The send, redate
                                 // and XML checks compare CodMsgSunat against that same code.
-                                _ingreso.mpActualizarEstadoEnvioFacturacionElectronica(pvILL.MovimientoID, pvNFRTA.aceptada_por_sunat ? StringResources.Get(87229859) : pvNFRTA.sunat_responsecode, pvNFRTA.mensaje_respuesta_sunat, pvNFRTA.codigo_hash, pvNFRTA.enlace_del_cdr, pvNFRTA.enlace_del_xml);
+                                _ingreso.mpActualizarEstadoEnvioFacturacionElectronica(pvIngreso.MovimientoID, pvNFRTA.aceptada_por_sunat ? StringResources.Get(87229859) : pvNFRTA.sunat_responsecode, pvNFRTA.mensaje_respuesta_sunat, pvNFRTA.codigo_hash, pvNFRTA.enlace_del_cdr, pvNFRTA.enlace_del_xml);
                                 LoadIncomes();
                                 grvIngresos.FocusedRowHandle = _index;
                                 grvIngresos.SelectRow(_index);
@@ -294,7 +294,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         ENTGetCajaTipoDocumento_Result pvGCTD;
         CNTipoDocumento pvNegTD = new CNTipoDocumento(WinAppSession.pAppSession);
         /*Datos del Seguimiento*/
-        ENTGetIngresoEgresoElectronico_Result pvILL = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
+        ENTGetIngresoEgresoElectronico_Result pvIngreso = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
 
         CNEmpresa pvNegEmp = new CNEmpresa(WinAppSession.pAppSession);
         CNSistema pvNegSis = new CNSistema(WinAppSession.pAppSession);
@@ -303,7 +303,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
 
         int Index = grvIngresos.FocusedRowHandle;
 
-        if (pvILL.TipoDocumentoID == 13)
+        if (pvIngreso.TipoDocumentoID == 13)
         {
             XtraMessageBox.Show(StringResources.Get(87130554), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
@@ -314,10 +314,10 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         {
             // This runs before the state check below, so it applies even when the void is then
             // refused.
-            pvNegIng.mpLimpiarAnulacionIngresoElectronico(Convert.ToInt32(pvILL.MovimientoID));
+            pvNegIng.mpLimpiarAnulacionIngresoElectronico(Convert.ToInt32(pvIngreso.MovimientoID));
 
             CNReportes pvNegRpt = new CNReportes(WinAppSession.pAppSession);
-            lstIngresoDetalle = pvNegIng.mpBuscarIngresoIngresoDetalleXID(Convert.ToInt32(pvILL.MovimientoID), pvILL.TipoIngresoID);
+            lstIngresoDetalle = pvNegIng.mpBuscarIngresoIngresoDetalleXID(Convert.ToInt32(pvIngreso.MovimientoID), pvIngreso.TipoIngresoID);
 
             if (lstIngresoDetalle.Count > 0)
             {
@@ -333,25 +333,25 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                 if (lstIngresoDetalle[0].TipoDocumentoID == 1 || lstIngresoDetalle[0].TipoDocumentoID == 3)
                 {
                     ENTCaja oCaja = pvNegCAJA.mpObtenerCajasXID(lstIngresoDetalle[0].CajaID);
-                    DateTime FechaDoc = Convert.ToDateTime(pvILL.FechaDocumento);
+                    DateTime FechaDoc = Convert.ToDateTime(pvIngreso.FechaDocumento);
                     int Codigo = 0;
                     // Codigo starts from the row's stored NroAnulacion and is overwritten by the
                     // session counter when the movement has one. For example, the first void
                     // attempt in a session takes the counter from 0 to 1 and sends 1, and the next
                     // attempt sends 2. A movement without an entry keeps NroAnulacion.
                     // Convert.ToInt16 throws OverflowException above 32767.
-                    Codigo = Convert.ToInt16(pvILL.NroAnulacion);
+                    Codigo = Convert.ToInt16(pvIngreso.NroAnulacion);
                     //Asignar anulaciones
-                    foreach (ENTAnulacionesIngreso _Ra in lstAnulaciones.Where(x => x.IngresoID == pvILL.MovimientoID))
+                    foreach (ENTAnulacionesIngreso _Ra in lstAnulaciones.Where(x => x.IngresoID == pvIngreso.MovimientoID))
                     {
                         _Ra.CantAnulaciones = _Ra.CantAnulaciones + 1;
                         Codigo = _Ra.CantAnulaciones;
                         // The number is written back onto the grid row object, where it stays
                         // visible until the next reload.
-                        pvILL.NroAnulacion = Codigo;
+                        pvIngreso.NroAnulacion = Codigo;
                     }
 
-                    Transmitir pvEvenTri = new Transmitir();
+                    Transmitir pvEnvio = new Transmitir();
                     CPE_RTA pvRTA = new CPE_RTA();
 
                     TipoDocumento pvTD = TipoDocumento.enNoAplica;
@@ -375,17 +375,17 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                     String NumeroDoc = lstIngresoDetalle[0].NumeroDoc;
 
 
-                    TipoProceso pvAferRet;
+                    TipoProceso pvTipoProceso;
 
                     string tipoProceso = pvNegSis.cgSunatTipoProceso;
                     if (tipoProceso == StringResources.Get(87130133))
-                        pvAferRet = TipoProceso.enPrueba;
+                        pvTipoProceso = TipoProceso.enPrueba;
                     else if (tipoProceso == StringResources.Get(87130158))
-                        pvAferRet = TipoProceso.enHomologacion;
+                        pvTipoProceso = TipoProceso.enHomologacion;
                     else if (tipoProceso == StringResources.Get(87187669))
-                        pvAferRet = TipoProceso.enProduccion;
+                        pvTipoProceso = TipoProceso.enProduccion;
                     else
-                        pvAferRet = TipoProceso.enPrueba;
+                        pvTipoProceso = TipoProceso.enPrueba;
 
                     // The first configuration row matching box, type and series supplies
                     // the company data. With none, a message is shown and nothing is sent.
@@ -455,22 +455,22 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                     // If the document is already reported as voided, the void is recorded without
                     // transmitting anything. The hashes then come from the freshly constructed
                     // CPE_RTA, not from any response.
-                    if (pvEvenTri.mpConsultaBajaDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento))
+                    if (pvEnvio.mpConsultaBajaDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento))
                     {
-                        pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvILL.NroTicketAnula));
+                        pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvIngreso.NroTicketAnula));
                     }
                     else
                     {
-                        string TipoOpe = pvILL.TipoOpeElectronica;
+                        string TipoOpe = pvIngreso.TipoOpeElectronica;
                         if (TipoOpe == StringResources.Get(87265039))
                         {
                             switch (lstIngresoDetalle[0].TipoDocumentoID)
                             {
                                 case 1:
-                                    pvRTA = pvEvenTri.mpTransmitirResumenBoletaBoleta(TipoDocumento.enBOLETA, pvAferRet, TipoAfectacionDocumentoIGV.enBoletaInafecta, oEmpresa, oDocumento, Codigo);
+                                    pvRTA = pvEnvio.mpTransmitirResumenBoletaBoleta(TipoDocumento.enBOLETA, pvTipoProceso, TipoAfectacionDocumentoIGV.enBoletaInafecta, oEmpresa, oDocumento, Codigo);
                                     break;
                                 case 3:
-                                    pvRTA = pvEvenTri.mpTransmitirResumenBoletaBoleta(TipoDocumento.enFACTURA, pvAferRet, TipoAfectacionDocumentoIGV.enFacturaYOtrosDocInafectos, oEmpresa, oDocumento, Codigo);
+                                    pvRTA = pvEnvio.mpTransmitirResumenBoletaBoleta(TipoDocumento.enFACTURA, pvTipoProceso, TipoAfectacionDocumentoIGV.enFacturaYOtrosDocInafectos, oEmpresa, oDocumento, Codigo);
                                     break;
                             }
                             // A two-second pause before the ticket query, taken in this branch
@@ -479,35 +479,35 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
 
                             // The ticket used for the query is the msj_sunat text returned by the
                             // summary transmission.
-                            pvCPERTA = pvEvenTri.mpConsultarTicket(pvAferRet, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
+                            pvCPERTA = pvEnvio.mpConsultarTicket(pvTipoProceso, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
                         }
                         else if (TipoOpe == StringResources.Get(87264870))
                         {
                             switch (lstIngresoDetalle[0].TipoDocumentoID)
                             {
                                 case 1:
-                                    pvRTA = pvEvenTri.mpTransmitirResumenBoletaBoleta(TipoDocumento.enBOLETA, pvAferRet, TipoAfectacionDocumentoIGV.enAfectoIGV, oEmpresa, oDocumento, Codigo);
+                                    pvRTA = pvEnvio.mpTransmitirResumenBoletaBoleta(TipoDocumento.enBOLETA, pvTipoProceso, TipoAfectacionDocumentoIGV.enAfectoIGV, oEmpresa, oDocumento, Codigo);
                                     break;
                                 case 3:
-                                    pvRTA = pvEvenTri.mpTransmitirResumenBoletaBoleta(TipoDocumento.enFACTURA, pvAferRet, TipoAfectacionDocumentoIGV.enAfectoIGV, oEmpresa, oDocumento, Codigo);
+                                    pvRTA = pvEnvio.mpTransmitirResumenBoletaBoleta(TipoDocumento.enFACTURA, pvTipoProceso, TipoAfectacionDocumentoIGV.enAfectoIGV, oEmpresa, oDocumento, Codigo);
                                     break;
                             }
-                            pvCPERTA = pvEvenTri.mpConsultarTicket(pvAferRet, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
+                            pvCPERTA = pvEnvio.mpConsultarTicket(pvTipoProceso, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
                         }
 
                         // The void status is checked a second time after transmitting. The result
                         // decides whether the void is stored as confirmed or is stored with the
                         // code and message returned by the ticket query.
-                        if (pvEvenTri.mpConsultaBajaDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento))
+                        if (pvEnvio.mpConsultaBajaDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento))
                         {
-                            pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvILL.NroTicketAnula));
+                            pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvIngreso.NroTicketAnula));
                         }
                         else
                         {
                             // A message containing the resource text is stored as a fixed
                             // replacement text; any other message is stored as received.
                             string mensaje = (pvCPERTA.msj_sunat.Contains(StringResources.Get(87130285)) ? StringResources.Get(87130297) : pvCPERTA.msj_sunat);
-                            pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.cod_sunat, mensaje, pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvILL.NroTicketAnula));
+                            pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.cod_sunat, mensaje, pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvIngreso.NroTicketAnula));
                         }
                     }
                     LoadIncomes();
@@ -552,7 +552,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         DATOSDOCUMENTO oDocumento;
         ENTGetCajaTipoDocumento_Result pvGCTD;
         CNTipoDocumento pvNegTD = new CNTipoDocumento(WinAppSession.pAppSession);
-        ENTGetIngresoEgresoElectronico_Result pvILL = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
+        ENTGetIngresoEgresoElectronico_Result pvIngreso = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
         CNEmpresa pvNegEmp = new CNEmpresa(WinAppSession.pAppSession);
         CNSistema pvNegSis = new CNSistema(WinAppSession.pAppSession);
 
@@ -564,16 +564,16 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         if (pvNegSis.cgSunatFacturacionElectronica == StringResources.Get(87238021))
         {
             CNReportes pvNegRpt = new CNReportes(WinAppSession.pAppSession);
-            lstIngresoDetalle = pvNegIng.mpBuscarIngresoIngresoDetalleXID(Convert.ToInt32(pvILL.MovimientoID), pvILL.TipoIngresoID);
+            lstIngresoDetalle = pvNegIng.mpBuscarIngresoIngresoDetalleXID(Convert.ToInt32(pvIngreso.MovimientoID), pvIngreso.TipoIngresoID);
 
             if (lstIngresoDetalle.Count > 0)
             {
                 if (lstIngresoDetalle[0].TipoDocumentoID == 1 || lstIngresoDetalle[0].TipoDocumentoID == 3)
                 {
                     ENTCaja oCaja = pvNegCAJA.mpObtenerCajasXID(lstIngresoDetalle[0].CajaID);
-                    DateTime FechaDoc = Convert.ToDateTime(pvILL.FechaDocumento);
+                    DateTime FechaDoc = Convert.ToDateTime(pvIngreso.FechaDocumento);
 
-                    Transmitir pvEvenTri = new Transmitir();
+                    Transmitir pvEnvio = new Transmitir();
                     CPE_RTA pvRTA = new CPE_RTA();
 
                     pvNegTD.mpObtenerTipoDocumento(lstIngresoDetalle[0].TipoDocumentoID);
@@ -645,7 +645,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                     }
 
                     CPE_RTA pvCPERTA = new CPE_RTA();
-                    pvCPERTA = pvEvenTri.mpConsultaValidezDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento);
+                    pvCPERTA = pvEnvio.mpConsultaValidezDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento);
 
                     // A null response, or a message matching none of the patterns below, shows
                     // nothing. Each match shows the message with its own icon.
@@ -723,18 +723,18 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
     private void dtFechaDocumento_EditValueChanged(object sender, EventArgs e)
     {
         int _index = grvIngresos.FocusedRowHandle;
-        ENTGetIngresoEgresoElectronico_Result pvILL = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
+        ENTGetIngresoEgresoElectronico_Result pvIngreso = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
         // The ToShortDateString round trip drops the time part. Both the formatting and the
         // parsing use the current culture, so they stay consistent with each other.
         DateTime _FechaNueva = Convert.ToDateTime(((DateEdit)sender).DateTime.ToShortDateString());
 
         // Only rows with no response code at all, null or empty, can be redated. The confirmation
         // dialog appears only when that holds, because && short-circuits and skips it otherwise.
-        if (pvILL.CodMsgSunat != StringResources.Get(87229859) && string.IsNullOrEmpty(pvILL.CodMsgSunat)
+        if (pvIngreso.CodMsgSunat != StringResources.Get(87229859) && string.IsNullOrEmpty(pvIngreso.CodMsgSunat)
             && XtraMessageBox.Show(StringResources.Get(87131961) + Environment.NewLine + StringResources.Get(87167245), StringResources.Get(87234375), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
         {
             CNIngreso pvNegIng = new CNIngreso(WinAppSession.pAppSession);
-            if (!pvNegIng.mpActualizarFechaDocumento(pvILL.MovimientoID, _FechaNueva))
+            if (!pvNegIng.mpActualizarFechaDocumento(pvIngreso.MovimientoID, _FechaNueva))
             {
                 XtraMessageBox.Show(CNSistema.mpShowErrors(pvNegIng.appSession.ErrorMsg), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -760,26 +760,26 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         CNEmpresa pvNegEmp = new CNEmpresa(WinAppSession.pAppSession);
         CNSistema pvNegSis = new CNSistema(WinAppSession.pAppSession);
         int _index = grvIngresos.FocusedRowHandle;
-        ENTGetIngresoEgresoElectronico_Result pvILL = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
+        ENTGetIngresoEgresoElectronico_Result pvIngreso = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
 
         // XML can only be generated for rows that hold the accepted code.
-        if (pvILL.CodMsgSunat != StringResources.Get(87229859))
+        if (pvIngreso.CodMsgSunat != StringResources.Get(87229859))
         {
             XtraMessageBox.Show(StringResources.Get(87132140), StringResources.Get(87253896), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
         }
 
-        List<ENTGetIngresoEgresoElectronico_Result> lstIngresoDetalle = pvListaVentas.Where(x => x.MovimientoID == pvILL.MovimientoID).ToList();
+        List<ENTGetIngresoEgresoElectronico_Result> lstIngresoDetalle = pvListaVentas.Where(x => x.MovimientoID == pvIngreso.MovimientoID).ToList();
         foreach (ENTGetIngresoEgresoElectronico_Result _dh in lstIngresoDetalle)
         {
             _dh.PrecioSinIgv = pvNegFunciones.mpDevolverPrecioSinIgv(Convert.ToDecimal(_dh.MonACobrarPrecio));
         }
 
         DATOSCLIENTE cliente = new DATOSCLIENTE();
-        cliente.NroDocumentoCliente = pvILL.NroDocumentoCliente;
-        cliente.RazonSocialCliente = pvILL.NombreCliente;
+        cliente.NroDocumentoCliente = pvIngreso.NroDocumentoCliente;
+        cliente.RazonSocialCliente = pvIngreso.NombreCliente;
 
-        String TipoDoc = Convert.ToString(pvILL.TipoDocumentoCliente).Trim();
+        String TipoDoc = Convert.ToString(pvIngreso.TipoDocumentoCliente).Trim();
         switch (TipoDoc)
         {
             case "0":
@@ -808,23 +808,23 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                 break;
         }
         cliente.PaisCliente = CodigoPais.enPE;
-        cliente.DireccionCliente = pvILL.DireccionCliente;
+        cliente.DireccionCliente = pvIngreso.DireccionCliente;
 
-        CPEAsincrono pvEvenTri = new CPEAsincrono(WinAppSession.pAppSession);
+        CPEAsincrono pvEnvio = new CPEAsincrono(WinAppSession.pAppSession);
 
-        TipoProceso pvAferRet;
+        TipoProceso pvTipoProceso;
 
         string tipoProceso = pvNegSis.cgSunatTipoProceso;
         if (tipoProceso == StringResources.Get(87130133))
-            pvAferRet = TipoProceso.enPrueba;
+            pvTipoProceso = TipoProceso.enPrueba;
         else if (tipoProceso == StringResources.Get(87130158))
-            pvAferRet = TipoProceso.enHomologacion;
+            pvTipoProceso = TipoProceso.enHomologacion;
         else if (tipoProceso == StringResources.Get(87187669))
-            pvAferRet = TipoProceso.enProduccion;
+            pvTipoProceso = TipoProceso.enProduccion;
         else
-            pvAferRet = TipoProceso.enPrueba;
+            pvTipoProceso = TipoProceso.enPrueba;
 
-        String TipoIGV = Convert.ToString(pvILL.TipoOpeElectronica).Trim();
+        String TipoIGV = Convert.ToString(pvIngreso.TipoOpeElectronica).Trim();
         TipoAfectacionGeneral pvTA = TipoAfectacionGeneral.enNoAplica;
         if (TipoIGV == StringResources.Get(87265039))
             pvTA = TipoAfectacionGeneral.enInafectoIVG;
@@ -834,7 +834,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
             pvTA = TipoAfectacionGeneral.enGravado;
 
         // The file is offered for download only when generation returns a response.
-        CPE_RTA pvRTA = pvEvenTri.mpGenerarXML(pvAferRet, cliente, pvILL, lstIngresoDetalle, pvTA);
+        CPE_RTA pvRTA = pvEnvio.mpGenerarXML(pvTipoProceso, cliente, pvIngreso, lstIngresoDetalle, pvTA);
         if (pvRTA != null)
         {
             btn_XML(pvRTA.ruta_archivo);
@@ -851,7 +851,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         ENTGetCajaTipoDocumento_Result pvGCTD;
         CNTipoDocumento pvNegTD = new CNTipoDocumento(WinAppSession.pAppSession);
         /*Datos del Seguimiento*/
-        ENTGetIngresoEgresoElectronico_Result pvILL = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
+        ENTGetIngresoEgresoElectronico_Result pvIngreso = (ENTGetIngresoEgresoElectronico_Result)grvIngresos.GetFocusedRow();
 
         CNEmpresa pvNegEmp = new CNEmpresa(WinAppSession.pAppSession);
         CNSistema pvNegSis = new CNSistema(WinAppSession.pAppSession);
@@ -863,20 +863,20 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
 
         // Type 13 is voided through the egreso path and returns without entering the income path
         // below.
-        if (pvILL.TipoDocumentoID == 13)
+        if (pvIngreso.TipoDocumentoID == 13)
         {
             int CodigoEgreso = 0;
-            CodigoEgreso = Convert.ToInt16(pvILL.NroAnulacion);
+            CodigoEgreso = Convert.ToInt16(pvIngreso.NroAnulacion);
             //Asignar anulaciones
-            foreach (ENTAnulacionesIngreso _Ra in lstAnulaciones.Where(x => x.IngresoID == pvILL.MovimientoID))
+            foreach (ENTAnulacionesIngreso _Ra in lstAnulaciones.Where(x => x.IngresoID == pvIngreso.MovimientoID))
             {
                 _Ra.CantAnulaciones = _Ra.CantAnulaciones + 1;
                 CodigoEgreso = _Ra.CantAnulaciones;
-                pvILL.NroAnulacion = CodigoEgreso;
+                pvIngreso.NroAnulacion = CodigoEgreso;
             }
             // The document reference is the series and number joined with no separator, for
             // example "B001" and "45" giving "B00145".
-            if (pvNegEgr.mpAnularEgresoXID(Convert.ToInt32(pvILL.MovimientoID), 0, StringResources.Get(87131907), 0, 13, pvILL.SerieDoc + pvILL.NumeroDoc, CodigoEgreso))
+            if (pvNegEgr.mpAnularEgresoXID(Convert.ToInt32(pvIngreso.MovimientoID), 0, StringResources.Get(87131907), 0, 13, pvIngreso.SerieDoc + pvIngreso.NumeroDoc, CodigoEgreso))
             {
                 LoadIncomes();
             }
@@ -886,11 +886,11 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         CNIngreso pvNegIng = new CNIngreso(WinAppSession.pAppSession);
         if (pvNegSis.cgSunatFacturacionElectronica == StringResources.Get(87238021))
         {
-            pvNegIng.mpLimpiarAnulacionIngresoElectronico(Convert.ToInt32(pvILL.MovimientoID));
+            pvNegIng.mpLimpiarAnulacionIngresoElectronico(Convert.ToInt32(pvIngreso.MovimientoID));
 
             CNReportes pvNegRpt = new CNReportes(WinAppSession.pAppSession);
-            lstIngresoDetalle = pvNegIng.mpBuscarIngresoIngresoDetalleXID(Convert.ToInt32(pvILL.MovimientoID), pvILL.TipoIngresoID);
-            List<ENTGetEgreso_Result> _lstEgreso = pvNegEgr.mpBuscarEgresoXID(Convert.ToInt32(pvILL.MovimientoID)).ToList();
+            lstIngresoDetalle = pvNegIng.mpBuscarIngresoIngresoDetalleXID(Convert.ToInt32(pvIngreso.MovimientoID), pvIngreso.TipoIngresoID);
+            List<ENTGetEgreso_Result> _lstEgreso = pvNegEgr.mpBuscarEgresoXID(Convert.ToInt32(pvIngreso.MovimientoID)).ToList();
 
             if (lstIngresoDetalle.Count > 0)
             {
@@ -905,22 +905,22 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                     // Provider 1 builds and transmits the void directly and provider 2 voids
                     // through Nubefact. Other providers send nothing, but the grid still reloads
                     // below.
-                    switch (pvILL.ProveedorFacturacion)
+                    switch (pvIngreso.ProveedorFacturacion)
                     {
                         case 1: //SUNAT
                             ENTCaja oCaja = pvNegCAJA.mpObtenerCajasXID(lstIngresoDetalle[0].CajaID);
-                            DateTime FechaDoc = Convert.ToDateTime(pvILL.FechaDocumento);
+                            DateTime FechaDoc = Convert.ToDateTime(pvIngreso.FechaDocumento);
                             int Codigo = 0;
-                            Codigo = Convert.ToInt16(pvILL.NroAnulacion);
+                            Codigo = Convert.ToInt16(pvIngreso.NroAnulacion);
                             //Asignar anulaciones
-                            foreach (ENTAnulacionesIngreso _Ra in lstAnulaciones.Where(x => x.IngresoID == pvILL.MovimientoID))
+                            foreach (ENTAnulacionesIngreso _Ra in lstAnulaciones.Where(x => x.IngresoID == pvIngreso.MovimientoID))
                             {
                                 _Ra.CantAnulaciones = _Ra.CantAnulaciones + 1;
                                 Codigo = _Ra.CantAnulaciones;
-                                pvILL.NroAnulacion = Codigo;
+                                pvIngreso.NroAnulacion = Codigo;
                             }
 
-                            Transmitir pvEvenTri = new Transmitir();
+                            Transmitir pvEnvio = new Transmitir();
                             CPE_RTA pvRTA = new CPE_RTA();
 
                             TipoDocumento pvTD = TipoDocumento.enNoAplica;
@@ -944,17 +944,17 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                             String NumeroDoc = lstIngresoDetalle[0].NumeroDoc;
 
 
-                            TipoProceso pvAferRet;
+                            TipoProceso pvTipoProceso;
 
                             string tipoProceso = pvNegSis.cgSunatTipoProceso;
                             if (tipoProceso == StringResources.Get(87130133))
-                                pvAferRet = TipoProceso.enPrueba;
+                                pvTipoProceso = TipoProceso.enPrueba;
                             else if (tipoProceso == StringResources.Get(87130158))
-                                pvAferRet = TipoProceso.enHomologacion;
+                                pvTipoProceso = TipoProceso.enHomologacion;
                             else if (tipoProceso == StringResources.Get(87187669))
-                                pvAferRet = TipoProceso.enProduccion;
+                                pvTipoProceso = TipoProceso.enProduccion;
                             else
-                                pvAferRet = TipoProceso.enPrueba;
+                                pvTipoProceso = TipoProceso.enPrueba;
 
                             pvGCTD = new ENTGetCajaTipoDocumento_Result();
                             List<ENTGetCajaTipoDocumento_Result> oCajaTipoDocumento = pvNegCAJA.mpObtenerCajaTiposDocumentosSeries(lstIngresoDetalle[0].CajaID, lstIngresoDetalle[0].TipoDocumentoID, lstIngresoDetalle[0].SerieDoc);
@@ -1013,13 +1013,13 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
 
                             CPE_RTA pvCPERTA = new CPE_RTA();
 
-                            if (pvEvenTri.mpConsultaBajaDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento))
+                            if (pvEnvio.mpConsultaBajaDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento))
                             {
-                                pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvILL.NroTicketAnula));
+                                pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvIngreso.NroTicketAnula));
                             }
                             else
                             {
-                                string TipoOpe = pvILL.TipoOpeElectronica;
+                                string TipoOpe = pvIngreso.TipoOpeElectronica;
                                 if (TipoOpe == StringResources.Get(87265039))
                                 {
                                     switch (lstIngresoDetalle[0].TipoDocumentoID)
@@ -1027,38 +1027,38 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                                         case 1:
                                             // Boletas are voided with an IGV affectation. Facturas
                                             // use mpBajaFactura, which takes none.
-                                            pvRTA = pvEvenTri.mpBajaBoleta(pvAferRet, TipoAfectacionDocumentoIGV.enBoletaInafecta, oEmpresa, oDocumento, Codigo);
+                                            pvRTA = pvEnvio.mpBajaBoleta(pvTipoProceso, TipoAfectacionDocumentoIGV.enBoletaInafecta, oEmpresa, oDocumento, Codigo);
                                             break;
                                         case 3:
-                                            pvRTA = pvEvenTri.mpBajaFactura(pvAferRet, oEmpresa, oDocumento, Codigo);
+                                            pvRTA = pvEnvio.mpBajaFactura(pvTipoProceso, oEmpresa, oDocumento, Codigo);
                                             break;
                                     }
                                     System.Threading.Thread.Sleep(2000);
 
-                                    pvCPERTA = pvEvenTri.mpConsultarTicket(pvAferRet, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
+                                    pvCPERTA = pvEnvio.mpConsultarTicket(pvTipoProceso, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
                                 }
                                 else if (TipoOpe == StringResources.Get(87264870))
                                 {
                                     switch (lstIngresoDetalle[0].TipoDocumentoID)
                                     {
                                         case 1:
-                                            pvRTA = pvEvenTri.mpBajaBoleta(pvAferRet, TipoAfectacionDocumentoIGV.enAfectoIGV, oEmpresa, oDocumento, Codigo);
+                                            pvRTA = pvEnvio.mpBajaBoleta(pvTipoProceso, TipoAfectacionDocumentoIGV.enAfectoIGV, oEmpresa, oDocumento, Codigo);
                                             break;
                                         case 3:
-                                            pvRTA = pvEvenTri.mpBajaFactura(pvAferRet, oEmpresa, oDocumento, Codigo);
+                                            pvRTA = pvEnvio.mpBajaFactura(pvTipoProceso, oEmpresa, oDocumento, Codigo);
                                             break;
                                     }
-                                    pvCPERTA = pvEvenTri.mpConsultarTicket(pvAferRet, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
+                                    pvCPERTA = pvEnvio.mpConsultarTicket(pvTipoProceso, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
                                 }
 
-                                if (pvEvenTri.mpConsultaBajaDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento))
+                                if (pvEnvio.mpConsultaBajaDocumento(oEmpresa, Convert.ToInt16(lstIngresoDetalle[0].TipoDocumentoID), oDocumento))
                                 {
-                                    pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvILL.NroTicketAnula));
+                                    pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvIngreso.NroTicketAnula));
                                 }
                                 else
                                 {
                                     string mensaje = (pvCPERTA.msj_sunat.Contains(StringResources.Get(87130285)) ? StringResources.Get(87130297) : pvCPERTA.msj_sunat);
-                                    pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.cod_sunat, mensaje, pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvILL.NroTicketAnula));
+                                    pvNegIng.mpAnularIngresoElectronico(Convert.ToInt32(lstIngresoDetalle[0].IngresoID), pvCPERTA.cod_sunat, mensaje, pvCPERTA.hash_cpe, pvCPERTA.hash_cdr, Convert.ToString(pvIngreso.NroTicketAnula));
                                 }
                             }
                             break;

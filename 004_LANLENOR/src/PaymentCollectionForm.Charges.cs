@@ -393,7 +393,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
     {
         ENTCobranzaDetalle ldrTasaEducativa;
         EducationalRateForm frmTasa;
-        List<ENTCobranzaDetalle> vldsbusqT;
+        List<ENTCobranzaDetalle> vldsCobranzaDetalle;
         CNSistema sistemaNeg;
         int matriculaSeleccionada = 0;
         new CNEmpresa(WinAppSession.pAppSession);
@@ -434,10 +434,10 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 return;
             }
 
-            vldsbusqT = detailGrid.DataSource as List<ENTCobranzaDetalle>;
-            if (vldsbusqT == null)
+            vldsCobranzaDetalle = detailGrid.DataSource as List<ENTCobranzaDetalle>;
+            if (vldsCobranzaDetalle == null)
             {
-                vldsbusqT = new List<ENTCobranzaDetalle>();
+                vldsCobranzaDetalle = new List<ENTCobranzaDetalle>();
             }
 
             ldrTasaEducativa = new ENTCobranzaDetalle();
@@ -457,9 +457,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             ldrTasaEducativa.MontoEditable = frmTasa.SelectedRate.MontoEditable;
             ldrTasaEducativa.MonedaID = Convert.ToByte(frmTasa.SelectedRate.MonedaID);
 
-            vldsbusqT.Add(ldrTasaEducativa);
+            vldsCobranzaDetalle.Add(ldrTasaEducativa);
 
-            detailGrid.DataSource = vldsbusqT;
+            detailGrid.DataSource = vldsCobranzaDetalle;
             detailGrid.RefreshDataSource();
 
             UpdateTotal();
