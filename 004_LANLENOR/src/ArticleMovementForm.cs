@@ -160,10 +160,10 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
   }
   private void newButton_ItemClick(object sender, ItemClickEventArgs e)
   {
-    ArticleMovementDialog _su = new ArticleMovementDialog(this.inventoryId, this.warehouseId);
-    if (DialogHelper.ShowOverlaySplash(_su) == DialogResult.OK)
+    ArticleMovementDialog movementDialog = new ArticleMovementDialog(this.inventoryId, this.warehouseId);
+    if (DialogHelper.ShowOverlaySplash(movementDialog) == DialogResult.OK)
     {
-      this.movement = _su.objMovimientoArticulo;
+      this.movement = movementDialog.objMovimientoArticulo;
       // Reason 2 is the only one that shows a supplier, series and number and keeps the header
       // editable through editButtonPanel.
       if (this.movement.MotivoMovimientoID == 2)
@@ -173,9 +173,9 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
         this.numberLabel.Text = "Número";
         // articleType decides which articles the picker in addButton_ItemClick offers.
         this.articleType = enTipoArticulos.ProductosParaLaVenta;
-        this.supplierValueLabel.Text = _su.objMovimientoArticulo.NombreProveedor;
-        this.seriesValueLabel.Text = _su.objMovimientoArticulo.Serie;
-        this.numberValueLabel.Text = _su.objMovimientoArticulo.Numero.ToString();
+        this.supplierValueLabel.Text = movementDialog.objMovimientoArticulo.NombreProveedor;
+        this.seriesValueLabel.Text = movementDialog.objMovimientoArticulo.Serie;
+        this.numberValueLabel.Text = movementDialog.objMovimientoArticulo.Numero.ToString();
         this.editButtonPanel.Visible = true;
       }
       else
@@ -192,8 +192,8 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
         this.stockColumn.Visible = false;
         this.editButtonPanel.Visible = false;
       }
-      this.typeValueLabel.Text = _su.objMovimientoArticulo.DescriTipoMovimiento;
-      this.reasonValueLabel.Text = _su.objMovimientoArticulo.DescriMotivo;
+      this.typeValueLabel.Text = movementDialog.objMovimientoArticulo.DescriTipoMovimiento;
+      this.reasonValueLabel.Text = movementDialog.objMovimientoArticulo.DescriMotivo;
       // New stays disabled while a movement is open, so the header can only be replaced through
       // Cancel, Save or the edit panel.
       this.newButton.Enabled = false;
@@ -262,20 +262,20 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
     string strSerie = this.movement.Serie;
     int intNumero = Convert.ToInt32(this.movement.Numero);
     string strNombreProveedor = this.movement.NombreProveedor;
-    var _su = new ArticleMovementDialog(this.inventoryId, this.warehouseId, strTipoMovimientoID, bytMotivoMovimientoID, intProveedorClienteID, strNombreProveedor, intTipoDocumentoID, strSerie, intNumero);
-    if (DialogHelper.ShowOverlaySplash(_su) == DialogResult.OK)
+    var movementDialog = new ArticleMovementDialog(this.inventoryId, this.warehouseId, strTipoMovimientoID, bytMotivoMovimientoID, intProveedorClienteID, strNombreProveedor, intTipoDocumentoID, strSerie, intNumero);
+    if (DialogHelper.ShowOverlaySplash(movementDialog) == DialogResult.OK)
     {
       // This handler leaves articleType and editButtonPanel as they are; only labels and column
       // visibility follow the new reason.
-      this.movement = _su.objMovimientoArticulo;
+      this.movement = movementDialog.objMovimientoArticulo;
       if (this.movement.MotivoMovimientoID == 2)
       {
         this.documentLabel.Text = "Documento";
         this.seriesLabel.Text = "Serie";
         this.numberLabel.Text = "Número";
-        this.supplierValueLabel.Text = _su.objMovimientoArticulo.NombreProveedor;
-        this.seriesValueLabel.Text = _su.objMovimientoArticulo.Serie;
-        this.numberValueLabel.Text = _su.objMovimientoArticulo.Numero.ToString();
+        this.supplierValueLabel.Text = movementDialog.objMovimientoArticulo.NombreProveedor;
+        this.seriesValueLabel.Text = movementDialog.objMovimientoArticulo.Serie;
+        this.numberValueLabel.Text = movementDialog.objMovimientoArticulo.Numero.ToString();
       }
       else
       {
@@ -288,8 +288,8 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
         this.warehouseColumn.Visible = false;
         this.stockColumn.Visible = false;
       }
-      this.typeValueLabel.Text = _su.objMovimientoArticulo.DescriTipoMovimiento;
-      this.reasonValueLabel.Text = _su.objMovimientoArticulo.DescriMotivo;
+      this.typeValueLabel.Text = movementDialog.objMovimientoArticulo.DescriTipoMovimiento;
+      this.reasonValueLabel.Text = movementDialog.objMovimientoArticulo.DescriMotivo;
       this.newButton.Enabled = false;
       this.addButton.Enabled = true;
       this.removeButton.Enabled = true;

@@ -58,17 +58,17 @@ public sealed partial class CajaTipoDocumentoEditor : XtraUserControlBase {
     /// Evento que se activa al presionar el boton del editor.
     /// </summary>
     private void ambCCertificadoDire_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-        var _q = new UbigeoSelectionForm();
-        if (_q.ShowDialog() == DialogResult.OK) {
-            ambCCertificadoDire.Tag = _q.SubUbigeoCode;
-            ambCCertificadoDire.EditValue = _q.UbigeoText;
+        var frmUbigeo = new UbigeoSelectionForm();
+        if (frmUbigeo.ShowDialog() == DialogResult.OK) {
+            ambCCertificadoDire.Tag = frmUbigeo.SubUbigeoCode;
+            ambCCertificadoDire.EditValue = frmUbigeo.UbigeoText;
 
             // Writes the location fields straight onto the record. After mvLoad this is the same
             // object the binding source saves.
-            Ent_EMITIPODOC.SunatUbigeo = _q.SubUbigeoCode;
-            Ent_EMITIPODOC.SunatDepartamento = _q.DepartmentName;
-            Ent_EMITIPODOC.SunatProvincia = _q.ProvinceName;
-            Ent_EMITIPODOC.SunatDistrito = _q.DistrictName;
+            Ent_EMITIPODOC.SunatUbigeo = frmUbigeo.SubUbigeoCode;
+            Ent_EMITIPODOC.SunatDepartamento = frmUbigeo.DepartmentName;
+            Ent_EMITIPODOC.SunatProvincia = frmUbigeo.ProvinceName;
+            Ent_EMITIPODOC.SunatDistrito = frmUbigeo.DistrictName;
         }
     }
 

@@ -94,15 +94,15 @@ public sealed class ClientDataDialog : XtraUserControlBase
 
         // The hidden tbxClipCodigo holds the AlumnoID or ProveedorClienteID written by mvLoad.
         // Empty text becomes 0, and non-numeric text makes Convert.ToInt32 throw.
-        var pentipodoc = System.Convert.ToInt32(this.tbxClipCodigo.Text.Trim() == string.Empty ? "0" : this.tbxClipCodigo.Text.Trim());
-        var pvarrow = System.Convert.ToString(this.cmbTipoDocumento.EditValue).Trim();
+        var pvCodigoCliente = System.Convert.ToInt32(this.tbxClipCodigo.Text.Trim() == string.Empty ? "0" : this.tbxClipCodigo.Text.Trim());
+        var pvTipoDocumento = System.Convert.ToString(this.cmbTipoDocumento.EditValue).Trim();
         Documentocobro = new DATOSCLIENTE();
         Documentocobro.NroDocumentoCliente = System.Convert.ToString(this.edtNroDocumento.EditValue).Trim();
         Documentocobro.RazonSocialCliente = System.Convert.ToString(this.edRazonSocial.EditValue).Trim();
 
         // Only codes "1", "2" and "3" get a specific type. "10" and every other code, including an
         // empty selection, become enNoAplica.
-        switch (pvarrow)
+        switch (pvTipoDocumento)
         {
             case "1":
                 Documentocobro.TipoDocumentoCliente = CPE.Enumeraciones.TipoDocumentoClienteEmpresa.enDNI;
@@ -132,7 +132,7 @@ public sealed class ClientDataDialog : XtraUserControlBase
         {
             // This branch reads _Enot.ProveedorClienteID, which only the constructor taking
             // ENTGetProveedorCliente_Result sets.
-            if (oCNSis.mpActualizarDatosCliente("ACTDATOSPROP", _Enot.ProveedorClienteID, pvarrow, Documentocobro.NroDocumentoCliente, Documentocobro.DireccionCliente))
+            if (oCNSis.mpActualizarDatosCliente("ACTDATOSPROP", _Enot.ProveedorClienteID, pvTipoDocumento, Documentocobro.NroDocumentoCliente, Documentocobro.DireccionCliente))
             {
                 // The control must be hosted in a FlyoutDialog. DialogResult OK tells the caller
                 // the save succeeded.
@@ -147,7 +147,7 @@ public sealed class ClientDataDialog : XtraUserControlBase
         {
             // The name goes only into ClientData. The update receives the ID, type code, number
             // and address.
-            if (oCNSis.mpActualizarDatosCliente("ACTDATOSALUM", pentipodoc, pvarrow, Documentocobro.NroDocumentoCliente, Documentocobro.DireccionCliente))
+            if (oCNSis.mpActualizarDatosCliente("ACTDATOSALUM", pvCodigoCliente, pvTipoDocumento, Documentocobro.NroDocumentoCliente, Documentocobro.DireccionCliente))
             {
                 var frm1 = (Form)(base.Parent as FlyoutDialog);
                 frm1.DialogResult = DialogResult.OK;

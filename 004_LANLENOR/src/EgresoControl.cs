@@ -63,16 +63,16 @@ public sealed class EgresoControl : XtraUserControlBase
             // collapse only when the service returns them next to each other; the first row of
             // each run supplies the name, state and branch. Because the tracker starts at 0, a
             // leading row with CajaID 0 is never added.
-            foreach (ENTGetCajasPorSucursal_Result wen in wcnCaja.mpObtenerCajaPorSucursal(Convert.ToByte(bedSucursal.EditValue), 0))
+            foreach (ENTGetCajasPorSucursal_Result wenCaja in wcnCaja.mpObtenerCajaPorSucursal(Convert.ToByte(bedSucursal.EditValue), 0))
             {
-                if (wen.CajaID != wcCaja)
+                if (wenCaja.CajaID != wcCaja)
                 {
-                    wcCaja = wen.CajaID;
+                    wcCaja = wenCaja.CajaID;
                     wenrGetCaja = new ENTGetCajasPorSucursal_Result();
-                    wenrGetCaja.CajaID = wen.CajaID;
-                    wenrGetCaja.EstadoCajaID = wen.EstadoCajaID;
-                    wenrGetCaja.NombreCaja = wen.NombreCaja;
-                    wenrGetCaja.SucursalID = wen.SucursalID;
+                    wenrGetCaja.CajaID = wenCaja.CajaID;
+                    wenrGetCaja.EstadoCajaID = wenCaja.EstadoCajaID;
+                    wenrGetCaja.NombreCaja = wenCaja.NombreCaja;
+                    wenrGetCaja.SucursalID = wenCaja.SucursalID;
                     wlCaja.Add(wenrGetCaja);
                 }
             }
@@ -131,7 +131,7 @@ public sealed class EgresoControl : XtraUserControlBase
     private void mpProcesarPATR(object sender, EventArgs e)
     {
         CNSistema wcnSis = new CNSistema(WinAppSession.pAppSession);
-        CNMovimiento wocnmov = new CNMovimiento(WinAppSession.pAppSession);
+        CNMovimiento wcnMovimiento = new CNMovimiento(WinAppSession.pAppSession);
 
         ENTEgreso wenrEgreso;
         ENTEgresoDetalle wenrEgresoDetalle;

@@ -182,12 +182,12 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                             // Detail lines come from pvListaVentas, not from the single grid row,
                             // so every item line of the movement is sent.
                             List<ENTGetIngresoEgresoElectronico_Result> lstIngresoDetalle = pvListaVentas.Where(x => x.MovimientoID == pvIngreso.MovimientoID).ToList();
-                            foreach (ENTGetIngresoEgresoElectronico_Result _dh in lstIngresoDetalle)
+                            foreach (ENTGetIngresoEgresoElectronico_Result _detalle in lstIngresoDetalle)
                             {
                                 // PrecioSinIgv is recomputed from MonACobrarPrecio on the cached
                                 // entries each time. Repeated sends therefore produce the same
                                 // values.
-                                _dh.PrecioSinIgv = pvNegFunciones.mpDevolverPrecioSinIgv(Convert.ToDecimal(_dh.MonACobrarPrecio));
+                                _detalle.PrecioSinIgv = pvNegFunciones.mpDevolverPrecioSinIgv(Convert.ToDecimal(_detalle.MonACobrarPrecio));
                             }
 
                             DATOSCLIENTE cliente = new DATOSCLIENTE();
@@ -770,9 +770,9 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
         }
 
         List<ENTGetIngresoEgresoElectronico_Result> lstIngresoDetalle = pvListaVentas.Where(x => x.MovimientoID == pvIngreso.MovimientoID).ToList();
-        foreach (ENTGetIngresoEgresoElectronico_Result _dh in lstIngresoDetalle)
+        foreach (ENTGetIngresoEgresoElectronico_Result _detalle in lstIngresoDetalle)
         {
-            _dh.PrecioSinIgv = pvNegFunciones.mpDevolverPrecioSinIgv(Convert.ToDecimal(_dh.MonACobrarPrecio));
+            _detalle.PrecioSinIgv = pvNegFunciones.mpDevolverPrecioSinIgv(Convert.ToDecimal(_detalle.MonACobrarPrecio));
         }
 
         DATOSCLIENTE cliente = new DATOSCLIENTE();

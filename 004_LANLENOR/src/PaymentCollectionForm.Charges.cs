@@ -537,7 +537,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
     {
         new CNSistema(WinAppSession.pAppSession);
         List<EntImpresionComprobante> vldsComprobante;
-        ENTAlumno vendalumno;
+        ENTAlumno venAlumno;
         XtraComprobanteBoletaFactura Comprobantepago;
         XtraComprobanteOtros gubiascComprobanteOtros;
         CNAlumno alumnoNeg = new CNAlumno(WinAppSession.pAppSession);
@@ -553,7 +553,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         vldsComprobante = venComprobante.mpObtenerComprobanteIngreso(vCodigoPagoi, StringResources.Get(87264841));
         if (vldsComprobante.Count > 0)
         {
-            vendalumno = alumnoNeg.mpObtenerAlumnoPorID(vldsComprobante[0].ClientePersonaID);
+            venAlumno = alumnoNeg.mpObtenerAlumnoPorID(vldsComprobante[0].ClientePersonaID);
 
             // Document type ids 1 and 3 print with the XtraComprobanteBoletaFactura layout, and
             // every other type uses XtraComprobanteOtros.
@@ -562,11 +562,11 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 Comprobantepago = new XtraComprobanteBoletaFactura(WinAppSession.pAppSession);
                 var oVista = new ReportPreviewHost(Comprobantepago);
 
-                if (vendalumno != null)
+                if (venAlumno != null)
                 {
                     // A null institutional email becomes an empty string before trimming, so the
                     // report never gets null.
-                    vldsComprobante[0].ClienteEmail = vendalumno.EmailInstitucional == null ? string.Empty : vendalumno.EmailInstitucional;
+                    vldsComprobante[0].ClienteEmail = venAlumno.EmailInstitucional == null ? string.Empty : venAlumno.EmailInstitucional;
                     vldsComprobante[0].ClienteEmail = vldsComprobante[0].ClienteEmail.Trim();
                 }
 
@@ -583,9 +583,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                 gubiascComprobanteOtros = new XtraComprobanteOtros(WinAppSession.pAppSession);
                 var gubvldsPV = new ReportPreviewHost(gubiascComprobanteOtros);
 
-                if (vendalumno != null)
+                if (venAlumno != null)
                 {
-                    vldsComprobante[0].ClienteEmail = vendalumno.EmailInstitucional == null ? string.Empty : vendalumno.EmailInstitucional;
+                    vldsComprobante[0].ClienteEmail = venAlumno.EmailInstitucional == null ? string.Empty : venAlumno.EmailInstitucional;
                     vldsComprobante[0].ClienteEmail = vldsComprobante[0].ClienteEmail.Trim();
                 }
 

@@ -87,7 +87,7 @@ namespace LANLENOR
         /// Emails a staff member an HTML note confirming the correction. Any exception is shown in
         /// a message box, not thrown.
         /// </summary>
-        private void mpFormatoCorreoPersonalCoord(ENTGetTramite_Result lo, ENTPersonal loPersonal)
+        private void mpFormatoCorreoPersonalCoord(ENTGetTramite_Result loTramiteActual, ENTPersonal loPersonal)
         {
             try
             {
@@ -111,16 +111,16 @@ namespace LANLENOR
                 string lstrEmail = loPersonal.Email;
                 // Sender display name is institution plus document number, for example "Name - N°
                 // 123".
-                string lstrEmail2 = lstrNombreInstitucion + " - N° " + lo.NroDocumento.ToString();
+                string lstrEmail2 = lstrNombreInstitucion + " - N° " + loTramiteActual.NroDocumento.ToString();
 
                 ms.Seek(0, System.IO.SeekOrigin.Begin);
                 loEmail = new MailMessage();
                 loEmail.From = new MailAddress(loCNSistema.cgEmailCorreo, lstrEmail2);
-                loEmail.To.Add(new MailAddress(lstrEmail, lo.NombresCompletosAlumno));
+                loEmail.To.Add(new MailAddress(lstrEmail, loTramiteActual.NombresCompletosAlumno));
                 loEmail.IsBodyHtml = true;
                 loEmail.Subject = "¡CONFIRMACION DE CORRECION! - TRAMITE";
 
-                loEmail.Body = "<p>Hola " + loPersonal.NombresCompletosPersonal + "," + "</p>" + "<p>El alumno(a) :  " + lo.NombresCompletosAlumno + " , ha tenido a bien corregido su " + lo.DescripcionTipoDocumento + ",  " + "N° " + lo.NroDocumento + "<br>" + "Total de Días : " + lo.Observacion + "<br>" + "Tipo Trámite : " + lo.DescripcionAnotacion;
+                loEmail.Body = "<p>Hola " + loPersonal.NombresCompletosPersonal + "," + "</p>" + "<p>El alumno(a) :  " + loTramiteActual.NombresCompletosAlumno + " , ha tenido a bien corregido su " + loTramiteActual.DescripcionTipoDocumento + ",  " + "N° " + loTramiteActual.NroDocumento + "<br>" + "Total de Días : " + loTramiteActual.Observacion + "<br>" + "Tipo Trámite : " + loTramiteActual.DescripcionAnotacion;
 
                 // Host, port and credentials come from system configuration, and SSL is always on.
                 // A non-numeric port makes Convert.ToInt32 throw, which the catch below reports.
