@@ -539,7 +539,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
         List<EntImpresionComprobante> vldsComprobante;
         ENTAlumno venAlumno;
         XtraComprobanteBoletaFactura Comprobantepago;
-        XtraComprobanteOtros gubiascComprobanteOtros;
+        XtraComprobanteOtros ComprobanteOtros;
         CNAlumno alumnoNeg = new CNAlumno(WinAppSession.pAppSession);
 
         SplashScreenManager.ShowForm(this, typeof(WaitForm), true, true, false);
@@ -580,8 +580,8 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
             }
             else
             {
-                gubiascComprobanteOtros = new XtraComprobanteOtros(WinAppSession.pAppSession);
-                var gubvldsPV = new ReportPreviewHost(gubiascComprobanteOtros);
+                ComprobanteOtros = new XtraComprobanteOtros(WinAppSession.pAppSession);
+                var oVista = new ReportPreviewHost(ComprobanteOtros);
 
                 if (venAlumno != null)
                 {
@@ -589,11 +589,11 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
                     vldsComprobante[0].ClienteEmail = vldsComprobante[0].ClienteEmail.Trim();
                 }
 
-                gubvldsPV.setPartidaCont(vldsComprobante[0]);
-                gubiascComprobanteOtros.DataSource = vldsComprobante;
-                gubvldsPV.Print();
+                oVista.setPartidaCont(vldsComprobante[0]);
+                ComprobanteOtros.DataSource = vldsComprobante;
+                oVista.Print();
 
-                DialogHelper.ShowOverlaySplash(gubvldsPV);
+                DialogHelper.ShowOverlaySplash(oVista);
             }
             // The wait form is closed on both branches. After a reprint, the form is reset for a
             // new collection.

@@ -670,7 +670,7 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
 
         }
         bool mbolencontrado;
-        AgendaInformacion lACNSSS;
+        AgendaInformacion lInfoFeriado;
         foreach (var item in mlstFeriados)
         {
             mbolencontrado = false;
@@ -684,12 +684,12 @@ public sealed class ScheduleForm : AppBase.XtraFormRibbonBase
             }
             if (mbolencontrado && Convert.ToString(item.EstadoSesionID) == StringResources.Get(87251298) && Convert.ToString(dgvAgenda.Rows[Convert.ToInt32(item.SesionID - 1)].Tag).Trim() != StringResources.Get(87236159))
             {
-                lACNSSS = new AgendaInformacion();
-                lACNSSS.DocenteNombre = item.MotivoFeriado;
+                lInfoFeriado = new AgendaInformacion();
+                lInfoFeriado.DocenteNombre = item.MotivoFeriado;
                 // Holiday cells get an AgendaInformacion whose DocenteNombre carries the holiday
                 // reason, so the click tooltip shows it.
                 dgvAgenda.Rows[Convert.ToInt32(item.SesionID - 1)].Cells[item.FechaFeriado.Value.ToShortDateString()].Style.BackColor = Color.Silver;
-                dgvAgenda.Rows[Convert.ToInt32(item.SesionID - 1)].Cells[item.FechaFeriado.Value.ToShortDateString()].Tag = lACNSSS;
+                dgvAgenda.Rows[Convert.ToInt32(item.SesionID - 1)].Cells[item.FechaFeriado.Value.ToShortDateString()].Tag = lInfoFeriado;
             }
         }
     }

@@ -81,7 +81,7 @@ public sealed class TramiteTypeNameEditor : XtraUserControlBase
     private void InitializeComponent()
     {
         this.components = new System.ComponentModel.Container();
-        System.ComponentModel.ComponentResourceManager uusNvResources = new System.ComponentModel.ComponentResourceManager(typeof(TramiteTypeNameEditor));
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TramiteTypeNameEditor));
         this.separatorControl1 = new DevExpress.XtraEditors.SeparatorControl();
         this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
         this.teMainteTramiteTipoDescripcion = new DevExpress.XtraEditors.TextEdit();
@@ -117,14 +117,14 @@ public sealed class TramiteTypeNameEditor : XtraUserControlBase
         // btClose
         // 
         this.btClose.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-        this.btClose.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(uusNvResources.GetObject("btAceptar.ImageOptions.SvgImage")));
+        this.btClose.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btAceptar.ImageOptions.SvgImage")));
         this.btClose.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
         this.btClose.Location = new System.Drawing.Point(306, 183);
         // 
         // btOk
         // 
         this.btOk.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-        this.btOk.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(uusNvResources.GetObject("btCancelar.ImageOptions.SvgImage")));
+        this.btOk.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btCancelar.ImageOptions.SvgImage")));
         this.btOk.ImageOptions.SvgImageSize = new System.Drawing.Size(20, 20);
         this.btOk.Location = new System.Drawing.Point(214, 183);
         this.btOk.Click += new System.EventHandler(this.Botton_Click);

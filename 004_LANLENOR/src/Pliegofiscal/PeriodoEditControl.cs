@@ -115,14 +115,14 @@ namespace Pliegofiscal
 
             if (xloCNPeriodo.mpGrabarPeriodo(xloENTPeriodo))
             {
-                System.Windows.Forms.Form xlpfpEmergente;
+                System.Windows.Forms.Form flyout;
 
                 XtraMessageBox.Show(StringResources.Get(87241748), StringResources.Get(87234316), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The panel must sit directly inside a FlyoutDialog. Otherwise the cast yields
                 // null and the next line throws.
-                xlpfpEmergente = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
-                xlpfpEmergente.DialogResult = DialogResult.OK;
-                xlpfpEmergente.Close();
+                flyout = this.Parent as DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog;
+                flyout.DialogResult = DialogResult.OK;
+                flyout.Close();
             }
             else
             {
