@@ -140,15 +140,15 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
     // two calls, the last typed value would not be saved.
     this.detailView.CloseEditor();
     this.detailView.UpdateCurrentRow();
-    CNMovimientoArticulo cNCAM = new CNMovimientoArticulo(WinAppSession.pAppSession);
+    CNMovimientoArticulo cnMovimientoArticulo = new CNMovimientoArticulo(WinAppSession.pAppSession);
     // This is null when no article was added since the last reset, and it is passed to the
     // business call as is.
     var ENTMADetailLIST = this.detailGrid.DataSource as List<ENTMovimientoArticuloDetalle>;
     // On failure the method returns before ResetForm, so the header and rows stay on screen for
     // another attempt.
-    if (!cNCAM.mpGrabarDatosMovimiento(this.movement, ENTMADetailLIST, enProcesos.Inventario_de_por_Vida))
+    if (!cnMovimientoArticulo.mpGrabarDatosMovimiento(this.movement, ENTMADetailLIST, enProcesos.Inventario_de_por_Vida))
     {
-      XtraMessageBox.Show(CNSistema.mpShowErrors(cNCAM.appSession.ErrorMsg), "Grabar Datos!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+      XtraMessageBox.Show(CNSistema.mpShowErrors(cnMovimientoArticulo.appSession.ErrorMsg), "Grabar Datos!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       return;
     }
     XtraMessageBox.Show("Todos los datos han sido grabados satisfactoriamente", "Grabar Datos!", MessageBoxButtons.OK, MessageBoxIcon.Information);

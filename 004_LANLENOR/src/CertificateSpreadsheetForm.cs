@@ -138,8 +138,8 @@ public sealed class CertificateSpreadsheetForm : AppBase.XtraFormRibbonBase
     }
     private void cgConfigPagina(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        LANLENOR.SystemParametersForm objFormim = new LANLENOR.SystemParametersForm();
-        objFormim.ShowDialog();
+        LANLENOR.SystemParametersForm objFormParametros = new LANLENOR.SystemParametersForm();
+        objFormParametros.ShowDialog();
     }
     private void cgCerrarFormulario(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {

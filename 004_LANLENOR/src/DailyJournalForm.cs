@@ -188,14 +188,14 @@ public sealed class DailyJournalForm : XtraFormRibbonInit
         int rCodigo = Convert.ToInt32(this.cmbMes.EditValue);
         short rcodigo_sede = Convert.ToInt16(this.cmbSucursal.EditValue);
 
-        CNTipoDocumento odmintipoDoc = new CNTipoDocumento(WinAppSession.pAppSession);
+        CNTipoDocumento cnTipoDocumento = new CNTipoDocumento(WinAppSession.pAppSession);
         CNSucursal odminSucursal = new CNSucursal(WinAppSession.pAppSession);
         CNFuncionesBase CNFuncionesBase = new CNFuncionesBase();
 
         List<ENTTGEN> rlistaTiposDocumentos = new HardData().mpObtenerTipoDocumentoPersona();
         odminSucursal.mpObtenerSucursalXID(rcodigo_sede);
 
-        List<ENTGetTiposDocumentoAll_Result> rlistaTipoDoc = odmintipoDoc.mpObtenerTiposDocumento(0);
+        List<ENTGetTiposDocumentoAll_Result> rlistaTipoDoc = cnTipoDocumento.mpObtenerTiposDocumento(0);
 
         SplashScreenManager.ShowForm(MainForm.GetInstance(), typeof(CaptionedWaitForm), true, true, false);
         SplashScreenManager.Default.SetWaitFormCaption(ConstSahiWin.Load);

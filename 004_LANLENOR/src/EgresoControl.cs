@@ -137,7 +137,7 @@ public sealed class EgresoControl : XtraUserControlBase
         ENTEgresoDetalle wenrEgresoDetalle;
 
 
-        CNEgreso wocnEgre = new CNEgreso(WinAppSession.pAppSession);
+        CNEgreso wcnEgreso = new CNEgreso(WinAppSession.pAppSession);
         CNFunciones wcnFun = new CNFunciones(WinAppSession.pAppSession);
 
 
@@ -204,7 +204,7 @@ public sealed class EgresoControl : XtraUserControlBase
            
                 // Only a result above zero counts as saved; otherwise the errors gathered in the
                 // session are shown and the dialog stays open so the user can correct and retry.
-                if (wocnEgre.mpGrabarEgreso(wenrEgreso, wloEgresoDetalle, WinAppSession.pAppSession.EmpresaID) > 0)
+                if (wcnEgreso.mpGrabarEgreso(wenrEgreso, wloEgresoDetalle, WinAppSession.pAppSession.EmpresaID) > 0)
                 {
                     XtraMessageBox.Show("Se grabó Correctamente", "LANLENOR", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // The dialog closes with OK only after a successful save.
@@ -214,7 +214,7 @@ public sealed class EgresoControl : XtraUserControlBase
                 }
                 else
                 {
-                    XtraMessageBox.Show((CNSistema.mpShowErrors(wocnEgre.appSession.ErrorMsg)), "LANLENOR", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show((CNSistema.mpShowErrors(wcnEgreso.appSession.ErrorMsg)), "LANLENOR", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             
             

@@ -332,7 +332,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
 
           string id = Convert.ToString(lookup.Subject.MateriaID).Trim();
           string descri = Convert.ToString(lookup.Subject.NombreMateria).Trim();
-          short angnCredito = Convert.ToInt16(lookup.Subject.Creditos);
+          short creditos = Convert.ToInt16(lookup.Subject.Creditos);
 
           AppEnt.ENTPensunDetalle nuevoDetalle = new AppEnt.ENTPensunDetalle();
           nuevoDetalle.PensunID = Convert.ToInt16(pensunMaterias.PensunID);

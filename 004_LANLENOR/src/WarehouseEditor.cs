@@ -24,12 +24,12 @@ public sealed class WarehouseEditor : XtraUserControlBase
     private AppBase.AppComboEdit cboSucursal;
     private AppBase.AppComboEdit cboEstado;
 
-    public WarehouseEditor(AppEnt.ENTAlmacen aen_dat)
+    public WarehouseEditor(AppEnt.ENTAlmacen almacen)
     {
         this.mFCrearPantalla();
         // mvLoad reads this field, so it has to be set before mvLoad runs. It is assigned after
         // the controls exist so the load step has targets to fill.
-        warehouse = aen_dat;
+        warehouse = almacen;
     }
 
     public WarehouseEditor()

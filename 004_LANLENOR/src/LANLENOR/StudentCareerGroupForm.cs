@@ -92,7 +92,7 @@ namespace LANLENOR
 
         private void lkCarrera_EditValueChanged(object sender, EventArgs e)
         {
-            CNAlumnoCarrera cnAlb = new CNAlumnoCarrera(WinAppSession.pAppSession);
+            CNAlumnoCarrera cnAlumnoCarrera = new CNAlumnoCarrera(WinAppSession.pAppSession);
             int id = Convert.ToInt32(alumno.AlumnoID);
 
             // A null program value converts to 0, so the event is ignored until a program is
