@@ -398,7 +398,7 @@ public sealed class CarnetPrintForm : XtraFormRibbonBase
         lGdGridView.UpdateCurrentRow();
     }
 
-    private void repporitemtogeditvaluechanged(object sender, EventArgs e)
+    private void riePersonalToggleSwitch_EditValueChanged(object sender, EventArgs e)
     {
         GridView lGdGridView = ((sender as BaseEdit).Parent as GridControl).MainView as GridView;
         lGdGridView.PostEditor();
@@ -1363,7 +1363,7 @@ public sealed class CarnetPrintForm : XtraFormRibbonBase
         this.riePersonalToggleSwitch.Name = StringResources.Get(87262701);
         this.riePersonalToggleSwitch.OffText = StringResources.Get(87236596);
         this.riePersonalToggleSwitch.OnText = StringResources.Get(87236494);
-        this.riePersonalToggleSwitch.EditValueChanged += new System.EventHandler(this.repporitemtogeditvaluechanged);
+        this.riePersonalToggleSwitch.EditValueChanged += new System.EventHandler(this.riePersonalToggleSwitch_EditValueChanged);
         // 
         // colFotoPersonal
         // 

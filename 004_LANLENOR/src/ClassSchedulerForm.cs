@@ -52,13 +52,13 @@ public sealed partial class ClassSchedulerForm : XtraFormRibbonBase
     /// <summary>
     /// Keeps the caller's objects as given; nothing is loaded until mvLoad.
     /// </summary>
-    public ClassSchedulerForm(ENTGetPlanEstudiosPorPeriodo_Result search, ENTPlanEstudiosDetalle searchd, List<ENTGetAula_Result> searchs)
+    public ClassSchedulerForm(ENTGetPlanEstudiosPorPeriodo_Result search, ENTPlanEstudiosDetalle searchDetalle, List<ENTGetAula_Result> searchAulas)
     {
         InitializeComponent();
 
         entPlanEstudios = search;
-        entPlanEstudiosDetalle = searchd;
-        lstSchedulerAulas = searchs;
+        entPlanEstudiosDetalle = searchDetalle;
+        lstSchedulerAulas = searchAulas;
     }
     #endregion
 

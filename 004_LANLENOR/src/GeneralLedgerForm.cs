@@ -156,7 +156,7 @@ public sealed class GeneralLedgerForm : AppBase.XtraFormRibbonInit
         //---------------------------------
         string aIDTabla = Guid.NewGuid().ToString();
         // The GUID name makes each export a new file in the temp folder.
-        string aHorap = System.IO.Path.GetTempPath() + aIDTabla + ".txt";
+        string aRutaArchivo = System.IO.Path.GetTempPath() + aIDTabla + ".txt";
 
         //Se procesa todos los ingresos del mes
         AppNeg.CNReportes vSt = new AppNeg.CNReportes(WinAppSession.pAppSession);
@@ -173,7 +173,7 @@ public sealed class GeneralLedgerForm : AppBase.XtraFormRibbonInit
         .OrderBy(c => c.FechaDocumento).ToList();
 
         // AppendText creates the file because its name is new. It writes UTF-8.
-        var aStre = System.IO.File.AppendText(aHorap);
+        var aStre = System.IO.File.AppendText(aRutaArchivo);
 
         // The finally closes the writer if a row throws. A second Close on a closed writer has no
         // effect.
@@ -240,7 +240,7 @@ public sealed class GeneralLedgerForm : AppBase.XtraFormRibbonInit
 
         SplashScreenManager.CloseForm();
         // Opens the file with the program associated with .txt. The file stays in the temp folder.
-        System.Diagnostics.Process.Start(aHorap);
+        System.Diagnostics.Process.Start(aRutaArchivo);
     }
 
     //---------------------------------------------------------------

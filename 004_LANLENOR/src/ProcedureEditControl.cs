@@ -248,10 +248,10 @@ public sealed class ProcedureEditControl : XtraUserControlBase
                 {
                     // The record is reloaded by id so the mail uses the stored NroDocumento and
                     // descriptions rather than the form values.
-                    var ListPeramite = cn.mpObtenerTramiteXID(Convert.ToInt32(liIDTramite), null, null);
-                    if (ListPeramite.Count > 0)
+                    var ListTramite = cn.mpObtenerTramiteXID(Convert.ToInt32(liIDTramite), null, null);
+                    if (ListTramite.Count > 0)
                     {
-                        sendMail(ListPeramite[0], eEntPersonalAprobat);
+                        sendMail(ListTramite[0], eEntPersonalAprobat);
                     }
                 }
 

@@ -62,7 +62,7 @@ public sealed class StudentReportForm : XtraFormRibbonBase
 
     private void mvCargarDatos()
     {
-        CNProcesosAcademicos L_cnPrecoAcademico = new CNProcesosAcademicos(WinAppSession.pAppSession);
+        CNProcesosAcademicos L_cnProcesosAcademicos = new CNProcesosAcademicos(WinAppSession.pAppSession);
         CNMatricula L_cnMatricula = new CNMatricula(WinAppSession.pAppSession);
         CNReportes L_cnReportes = new CNReportes(WinAppSession.pAppSession);
         CNAsistencias L_cnAsistencia = new CNAsistencias(WinAppSession.pAppSession);

@@ -140,7 +140,7 @@ public sealed class SubjectEditor : XtraUserControlBase
     /// <summary>
     /// Writing the result back needs Subject to be set.
     /// </summary>
-    private void MyObjetivosTEW(object sender, EventArgs e)
+    private void MyObjectivesButton_Click(object sender, EventArgs e)
     {
         MaterialEditForm frm = new MaterialEditForm(this.Subject);
         if (frm.ShowDialog() == DialogResult.OK)
@@ -371,7 +371,7 @@ public sealed class SubjectEditor : XtraUserControlBase
         this.btnObjectives.TabIndex = 7;
         this.btnObjectives.Text = "Objetivos";
         this.btnObjectives.Visible = false;
-        this.btnObjectives.Click += new System.EventHandler(this.MyObjetivosTEW);
+        this.btnObjectives.Click += new System.EventHandler(this.MyObjectivesButton_Click);
         // 
         // cboSubjectType
         // 
