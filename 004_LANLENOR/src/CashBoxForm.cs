@@ -127,8 +127,8 @@ public sealed class CashBoxForm : AppBase.XtraFormRibbonBase
         List<ENTSaldosCaja> lSaldosCaja;
         lSaldosCaja = new List<ENTSaldosCaja>();
 
-        CashBalanceForm us = new CashBalanceForm(lSaldosIniciales, Convert.ToDateTime(dtpFechaProceso.DateTime), CNEnumeraciones.enEstadoCaja.ABIERTO);
-        if (us.ShowDialog() == DialogResult.OK)
+        CashBalanceForm frmSaldos = new CashBalanceForm(lSaldosIniciales, Convert.ToDateTime(dtpFechaProceso.DateTime), CNEnumeraciones.enEstadoCaja.ABIERTO);
+        if (frmSaldos.ShowDialog() == DialogResult.OK)
         {
             foreach (var oSaldoInicial in lSaldosIniciales)
             {
@@ -148,7 +148,7 @@ public sealed class CashBoxForm : AppBase.XtraFormRibbonBase
                 oSaldoCaja.ComentarioInicial = oSaldoInicial.ComentarioInicial;
                 // Entered balances are matched by fund type and payment method only, not by
                 // currency. If several match, the first one wins.
-                var saldosIngresados = us.Balances.Where(w => w.TipoFondoID == oSaldoCaja.TipoFondoID
+                var saldosIngresados = frmSaldos.Balances.Where(w => w.TipoFondoID == oSaldoCaja.TipoFondoID
                                             && w.MedioPagoID == oSaldoCaja.MedioPagoID).ToList();
 
                 if (saldosIngresados.Count > 0)
@@ -292,9 +292,9 @@ public sealed class CashBoxForm : AppBase.XtraFormRibbonBase
         List<ENTGetDatosSaldosCaja_Result> lSaldosIniciales;
         lSaldosIniciales = (List<ENTGetDatosSaldosCaja_Result>)gridSaldos.DataSource;
 
-        CashBalanceForm us = new CashBalanceForm(lSaldosIniciales, Convert.ToDateTime(dtpFechaProceso.DateTime), CNEnumeraciones.enEstadoCaja.CERRADO);
+        CashBalanceForm frmSaldos = new CashBalanceForm(lSaldosIniciales, Convert.ToDateTime(dtpFechaProceso.DateTime), CNEnumeraciones.enEstadoCaja.CERRADO);
 
-        if (us.ShowDialog() == DialogResult.OK)
+        if (frmSaldos.ShowDialog() == DialogResult.OK)
         {
             foreach (var oSaldoInicial in lSaldosIniciales)
             {
@@ -312,7 +312,7 @@ public sealed class CashBoxForm : AppBase.XtraFormRibbonBase
                 oSaldoCaja.MontoSaldo = Convert.ToDecimal(oSaldoInicial.MontoSaldo);
                 oSaldoCaja.CajaID = WinAppSession.pAppSession.CajaID;
                 oSaldoCaja.ComentarioFinal = oSaldoInicial.ComentarioFinal;
-                var saldosIngresados = us.Balances.Where(w => w.TipoFondoID == oSaldoCaja.TipoFondoID
+                var saldosIngresados = frmSaldos.Balances.Where(w => w.TipoFondoID == oSaldoCaja.TipoFondoID
                                             && w.MedioPagoID == oSaldoCaja.MedioPagoID).ToList();
 
                 if (saldosIngresados.Count > 0)

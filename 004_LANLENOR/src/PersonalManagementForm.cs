@@ -523,8 +523,8 @@ public sealed class PersonalManagementForm : XtraFormRibbonInit
     private void repositoryItemButtonEditHorario_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
     {
         ENTGetPersonalAll_Result vRolSelected = (ENTGetPersonalAll_Result)grvPersonal.GetFocusedRow();
-        ScheduleEditor vt = new ScheduleEditor(vRolSelected.PersonalID);
-        DialogHelper.ShowOverlaySplash(this, vt);
+        ScheduleEditor vEditorHorario = new ScheduleEditor(vRolSelected.PersonalID);
+        DialogHelper.ShowOverlaySplash(this, vEditorHorario);
     }
     private void gcRoles_DoubleClick(object sender, EventArgs e)
     {
