@@ -336,7 +336,7 @@ namespace AppNeg
                 {
                     Personal personal = lanlenor.Personal.Where(y => y.EmpresaID == appSession.CodEmpresa && y.PersonalID == _PersonalID).Single();
                     personal.Password = personal.NroDocumento;
-                    personal.RestablecerPassword = false;
+                    personal.RestablecerPassword = true;
                     personal.PasswordTemporal = null;
                     lanlenor.SaveChanges();
                 }

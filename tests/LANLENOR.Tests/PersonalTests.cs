@@ -123,7 +123,7 @@ namespace LANLENOR.Tests
 
             BaseDatosLocal.Ejecutar("UPDATE jet.Personal SET Password = 'olvidada' WHERE PersonalID = {0} RETURNING 1", personal.PersonalID);
             Assert.True(cnPersonal.mpReestablecerContraseniaPersonal(personal.PersonalID));
-            Assert.NotNull(new CNLogin(sesion).mpWebVerificarPersona(BaseDatosLocal.Empresa, personal.NroDocumento, personal.NroDocumento, CNEnumeraciones.TipoInicioApp.Escritorio));
+            Assert.True(new CNLogin(sesion).mpWebVerificarPersona(BaseDatosLocal.Empresa, personal.NroDocumento, personal.NroDocumento, CNEnumeraciones.TipoInicioApp.Escritorio).RestablecerPassword);
         }
 
         [Fact]

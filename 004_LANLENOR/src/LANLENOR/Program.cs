@@ -215,7 +215,7 @@ namespace LANLENOR
             AutoUpdater.RunUpdateAsAdmin = true;
             AutoUpdater.Synchronous = true;
             AutoUpdater.UpdateMode = Mode.ForcedDownload;
-            AutoUpdater.Start("http://" + connectionString + ":8083/updates/LANLENOR.xml");
+            AutoUpdater.Start("https://" + connectionString + ":8083/updates/LANLENOR.xml");
 
 
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
