@@ -10,6 +10,7 @@ namespace AppEnt
         public System.DateTime FechaRegistro { get; set; }
         public Nullable<System.DateTime> FechaSesion { get; set; }
         public string HorasAsistidas { get; set; }
+        public int MateriaID { get; set; }
         public int MatriculaID { get; set; }
     }
 }

@@ -188,15 +188,15 @@ namespace AppNeg
                 // EstadoID holds the attended hours as text.
                 ENTRepAsistenciasAlumno.EstadoID = Convert.ToString(RegistroAsistencia.HorasAsistidas);
                 ENTRepAsistenciasAlumno.DescriJustificacion = RegistroAsistencia.DescripcionJustificacion;
-                // SingleOrDefault returns null when nothing matches and throws when more than one
-                // career shares the code. With no match, the name is left empty.
-                var objectCarrera = lCarreras.Where(x => x.CodigoUniversitario == RegistroAsistencia.CarreraID).SingleOrDefault();
+                // SingleOrDefault returns null when nothing matches. With no match, the name is left
+                // empty.
+                var objectCarrera = lCarreras.Where(x => x.CarreraID == RegistroAsistencia.CarreraID).SingleOrDefault();
                 if (objectCarrera != null)
                 {
                     ENTRepAsistenciasAlumno.NombreCarrera = objectCarrera.NombreCarrera;
                 }
 
-                var objectMateria = lMaterias.Where(x => x.CodigoUniversitario == RegistroAsistencia.CarreraID).SingleOrDefault();
+                var objectMateria = lMaterias.Where(x => x.MateriaID == RegistroAsistencia.MateriaID).SingleOrDefault();
                 if (objectMateria != null)
                 {
                     ENTRepAsistenciasAlumno.NombreMateria = objectMateria.NombreMateria;

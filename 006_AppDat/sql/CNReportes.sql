@@ -89,19 +89,20 @@ LANGUAGE sql STABLE AS $$
        AND (COALESCE(p_EstadoMatricula, '') <> 'S' OR COALESCE(m.EstadoID = 'RET' OR md.EstadoMateriaID = 'RET', false) = false);
 $$;
 
--- Inasistencias (no vino o faltó) de los alumnos de un periodo entre dos fechas, con su matrícula y la
+-- Inasistencias (no vino o faltó) de los alumnos de un periodo entre dos fechas, con su materia, su matrícula y la
 -- semana de la agenda del periodo en que cayó la sesión. Materia "0" o vacía y alumno 0 no filtran.
 CREATE OR REPLACE FUNCTION dbo.uspGetRegistroAsistenciasXAlumno(p_PeriodoID integer, p_FechaInicio timestamp,
     p_FechaFin timestamp, p_MateriaID varchar, p_AlumnoID integer, p_CodEmpresa varchar)
 RETURNS TABLE ("AgendaAcademicaDetalleID" integer, "CarreraID" integer, "DescripcionJustificacion" varchar,
-               "FechaRegistro" timestamp, "FechaSesion" timestamp, "HorasAsistidas" varchar, "MatriculaID" integer)
+               "FechaRegistro" timestamp, "FechaSesion" timestamp, "HorasAsistidas" varchar, "MateriaID" integer,
+               "MatriculaID" integer)
 LANGUAGE sql STABLE AS $$
     SELECT (SELECT ad.AgendaDetalleID FROM dbo.AgendaDetalle ad JOIN dbo.Agenda ag ON ag.AgendaID = ad.AgendaID
              WHERE ag.PeriodoID = r.PeriodoID AND ag.EmpresaID = r.EmpresaID
                AND r.FechaSesion::date BETWEEN ad.FechaInicio::date AND ad.FechaFin::date
              ORDER BY ad.AgendaDetalleID LIMIT 1),
            r.CarreraID::integer, d.DescripcionJustificacion, r.FechaSesion, r.FechaSesion, d.HorasAsistidas,
-           COALESCE(m.MatriculaID, 0)
+           r.MateriaID::integer, COALESCE(m.MatriculaID, 0)
       FROM dbo.RegistroAsistencia r
       JOIN dbo.RegistroAsistenciaDetalle d ON d.RegistroAsistenciaID = r.RegistroAsistenciaID
       LEFT JOIN dbo.Matricula m ON m.AlumnoID = d.AlumnoID AND m.PeriodoID = r.PeriodoID AND m.CarreraID = r.CarreraID

@@ -911,6 +911,8 @@ namespace LANLENOR.Tests
             Assert.Equal(new[] { "N", "F" }, filas.Select(x => x.EstadoID));
             Assert.Equal("Sin aviso", filas[1].DescriJustificacion);
             Assert.All(filas, x => Assert.Equal("ALUMNOA QUISPE ROSA", x.NombresCompletos));
+            Assert.All(filas, x => Assert.StartsWith("COCINA", x.NombreCarrera));
+            Assert.All(filas, x => Assert.StartsWith("SALSAS", x.NombreMateria));
             Assert.Empty(cn.mpObtenerAsistenciaAcademicaAlumnos(g.PeriodoID, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), -1));
         }
 
