@@ -142,10 +142,9 @@ namespace AppNeg
                 _Item.PorcentajeInasistencia = Convert.ToDecimal(_porcentajeasis.PorInasistencia);
                 _Result.Add(_Item);
             }
-            // Only the upper limit is applied to the attendance percentage, so a limit of 70 keeps
-            // students at 70 or below; _RangoInferior and _Orden do not affect the result, and the
-            // final order is by career name only.
-            _Result = _Result.Where(s => s.Porcentaje <= _RangoSuperior).OrderBy(s => s.NombreCarrera).ToList();
+            // Both limits are inclusive, so limits of 50 and 70 keep students from 50 to 70;
+            // _Orden does not affect the result, and the final order is by career name only.
+            _Result = _Result.Where(s => s.Porcentaje >= _RangoInferior && s.Porcentaje <= _RangoSuperior).OrderBy(s => s.NombreCarrera).ToList();
             return _Result;
         }
 

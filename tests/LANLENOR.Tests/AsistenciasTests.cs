@@ -207,6 +207,8 @@ namespace LANLENOR.Tests
             Assert.Equal(33m, fila.Porcentaje);
             Assert.Equal(67m, fila.PorcentajeInasistencia);
             Assert.StartsWith("MASAS", fila.NombreMateria);
+            Assert.Empty(cn.mlObtenerPorcentajeAsistenciaAlumnosRango(g.PeriodoID, "", carreras, 0, 50, 70, g.Alumnos[1], "",
+                CNEnumeraciones.enAsistenciasAlumnoConFiltroRetirados.Todos));
         }
 
         [Fact]
