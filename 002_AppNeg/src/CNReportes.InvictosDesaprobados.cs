@@ -48,9 +48,9 @@ namespace AppNeg
                         // below are distinct students, while the CantMatr* counts are raw
                         // enrolment rows.
                         var vHistoricoPer = vDatHistorico.Where(x => x.PeriodoIDActual == DPeriodo.PeriodoID).GroupBy(x => x.AlumnoID).Select(x => x.FirstOrDefault()).OrderBy(x => x.AlumnoID).ToList();
-                        // Built only from students of this period already in vHistoricoPer, so
-                        // every entry here also appears there.
-                        var vHistoricoInvictosPer = vDatHistorico.Where(x => x.PeriodoIDActual == DPeriodo.PeriodoID && vHistoricoPer.Exists(y => y.AlumnoID == x.AlumnoID)).GroupBy(x => x.AlumnoID).Select(x => x.FirstOrDefault()).ToList();
+                        // Students of this period with no failed history row in it, so every
+                        // entry here also appears in vHistoricoPer.
+                        var vHistoricoInvictosPer = vDatHistorico.Where(x => x.PeriodoIDActual == DPeriodo.PeriodoID && !vDatHistorico.Exists(y => y.PeriodoIDActual == DPeriodo.PeriodoID && y.AlumnoID == x.AlumnoID && y.ContaDesaprobados > 0)).GroupBy(x => x.AlumnoID).Select(x => x.FirstOrDefault()).ToList();
                         // Any student found in the never-failed set is excluded here. The two
                         // period-level sets are therefore disjoint.
                         var vHistoricoDesapPer = vHistoricoPer.Where(x => !vHistoricoInvictosPer.Exists(y => y.AlumnoID == x.AlumnoID)).GroupBy(x => x.AlumnoID).Select(x => x.FirstOrDefault()).ToList();
