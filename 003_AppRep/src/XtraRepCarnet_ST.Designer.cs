@@ -130,7 +130,7 @@ namespace AppRep
             // 
             this.txtSeguro.Dpi = 96F;
             this.txtSeguro.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[IsEnferma]==True?[Enfermedad]:\'---\'")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[NroPolizaCertificado]")});
             this.txtSeguro.Font = new DevExpress.Drawing.DXFont("Arial", 6.75F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty[] {
             new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", ((byte)(0)))});
             this.txtSeguro.ForeColor = System.Drawing.Color.Black;
