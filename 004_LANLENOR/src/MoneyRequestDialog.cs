@@ -49,9 +49,14 @@ public sealed class MoneyRequestDialog : XtraUserControlBase
 
     private void OkButton_Click(object sender, EventArgs e)
     {
-        // A blank, whitespace-only or null request number becomes 0. Other text must parse as a
-        // whole number, or Convert.ToInt32 throws.
-        Request.SolicitudID = Convert.ToInt32(Convert.ToString(txtRequestId.EditValue).Trim() == string.Empty ? 0 : txtRequestId.EditValue);
+        // A blank, whitespace-only or null request number becomes 0. Other text that is not a
+        // whole number shows a warning and the dialog stays open.
+        if (!int.TryParse(Convert.ToString(txtRequestId.EditValue).Trim() == string.Empty ? "0" : Convert.ToString(txtRequestId.EditValue).Trim(), out int requestId))
+        {
+            DevExpress.XtraEditors.XtraMessageBox.Show("El número de solicitud debe ser numérico.", "Aviso del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return;
+        }
+        Request.SolicitudID = requestId;
         // Tag stays null until a person is picked, and Convert.ToInt32(null) yields 0.
         Request.PersonaID = Convert.ToInt32(btnEditPerson.Tag);
 
