@@ -265,11 +265,11 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
     var movementDialog = new ArticleMovementDialog(this.inventoryId, this.warehouseId, strTipoMovimientoID, bytMotivoMovimientoID, intProveedorClienteID, strNombreProveedor, intTipoDocumentoID, strSerie, intNumero);
     if (DialogHelper.ShowOverlaySplash(movementDialog) == DialogResult.OK)
     {
-      // This handler leaves articleType and editButtonPanel as they are; only labels and column
-      // visibility follow the new reason.
+      // The article kind, labels, columns and edit panel follow the new reason, as in New.
       this.movement = movementDialog.objMovimientoArticulo;
       if (this.movement.MotivoMovimientoID == 2)
       {
+        this.articleType = enTipoArticulos.ProductosParaLaVenta;
         this.documentLabel.Text = "Documento";
         this.seriesLabel.Text = "Serie";
         this.numberLabel.Text = "Número";
@@ -279,6 +279,7 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
       }
       else
       {
+        this.articleType = enTipoArticulos.ProductosParaLaProduccion;
         this.documentLabel.Text = string.Empty;
         this.seriesLabel.Text = string.Empty;
         this.numberLabel.Text = string.Empty;
@@ -287,6 +288,7 @@ public sealed class ArticleMovementForm : XtraFormRibbonBase
         this.numberValueLabel.Text = string.Empty;
         this.warehouseColumn.Visible = false;
         this.stockColumn.Visible = false;
+        this.editButtonPanel.Visible = false;
       }
       this.typeValueLabel.Text = movementDialog.objMovimientoArticulo.DescriTipoMovimiento;
       this.reasonValueLabel.Text = movementDialog.objMovimientoArticulo.DescriMotivo;
