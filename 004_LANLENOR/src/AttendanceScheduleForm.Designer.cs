@@ -252,7 +252,7 @@ partial class AttendanceScheduleForm
         this.btnActualizar.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnActualizar.ImageOptions.SvgImage")));
         this.btnActualizar.Name = "btnActualizar";
         this.btnActualizar.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-        this.btnActualizar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCerrarBarButtonClick);
+        this.btnActualizar.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnActualizar_ItemClick);
         // 
         // btnSesionesProgramadas
         // 

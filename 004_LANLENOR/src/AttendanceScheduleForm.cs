@@ -19,7 +19,7 @@ using System.Windows.Forms;
 public sealed partial class AttendanceScheduleForm : AppBase.XtraFormRibbonBase
 {
     /// <summary>
-    /// This is set when a date is picked and is read later in the focus handler. Before any pick it
+    /// This is set when a date is picked and is read later in the focus and refresh handlers. Before any pick it
     /// holds default(DateTime).
     /// </summary>
     DateTime fechaAsistencia;
@@ -52,6 +52,12 @@ public sealed partial class AttendanceScheduleForm : AppBase.XtraFormRibbonBase
             fechaAsistencia = dlgFecha.GetSelectedDate();
             CargarHorario(objParametros.FechaInicio, objParametros.FechaFin);
         }
+    }
+
+    private void btnActualizar_ItemClick(object sender, ItemClickEventArgs e)
+    {
+        // Reloads the sessions of the date last picked.
+        CargarHorario(fechaAsistencia, fechaAsistencia);
     }
     #endregion Eventos del Form
 
