@@ -39,8 +39,8 @@ partial class CaptionedWaitForm
         this.progressPanel1.Appearance.Options.UseBackColor = true;
         this.progressPanel1.AppearanceCaption.BackColor = System.Drawing.Color.Transparent;
         this.progressPanel1.AppearanceCaption.Options.UseBackColor = true;
-        this.progressPanel1.AppearanceDescription.ForeColor = System.Drawing.Color.Transparent;
-        this.progressPanel1.AppearanceDescription.Options.UseForeColor = true;
+        this.progressPanel1.AppearanceDescription.BackColor = System.Drawing.Color.Transparent;
+        this.progressPanel1.AppearanceDescription.Options.UseBackColor = true;
         this.progressPanel1.BarAnimationElementThickness = 2;
         this.progressPanel1.Caption = "";
         this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Top;
