@@ -160,7 +160,7 @@ public sealed partial class CareerManagementForm : XtraFormRibbonBase {
     void xuImprimiAdicionales(object oSender, ItemClickEventArgs oE) {
         // Filters the rows currently bound to the grid through the cached predicate. ToList hands
         // the new form its own list, so filtering there does not change the grid's list.
-        CareerRecordsSpreadsheetForm frmAdiciones = new CareerRecordsSpreadsheetForm((this.gvxBase.DataSource as List<ENTGetCarrerasAlumno_Result>).Where(PredicateCache.CareerFilter ?? (PredicateCache.CareerFilter = PredicateCache.Instance.Matches)).ToList());
+        CareerRecordsSpreadsheetForm frmAdiciones = new CareerRecordsSpreadsheetForm((this.gvxBase.DataSource as List<ENTGetCarrerasAlumno_Result> ?? new List<ENTGetCarrerasAlumno_Result>()).Where(PredicateCache.CareerFilter ?? (PredicateCache.CareerFilter = PredicateCache.Instance.Matches)).ToList());
         frmAdiciones.ShowDialog();
     }
 
