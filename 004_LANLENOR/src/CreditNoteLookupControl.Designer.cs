@@ -205,7 +205,7 @@ partial class CreditNoteLookupControl
         this.cboNCSerie.Location = new System.Drawing.Point(126, 45);
         this.cboNCSerie.Name = "cboNCSerie";
         this.cboNCSerie.pAbrirEnSetFocus = false;
-        this.cboNCSerie.pCaptionDisplay = "Cuenta";
+        this.cboNCSerie.pCaptionDisplay = "Tipo Documento";
         this.cboNCSerie.pDisplayMember = "Descripcion";
         this.cboNCSerie.pFiltro1 = null;
         this.cboNCSerie.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -214,7 +214,7 @@ partial class CreditNoteLookupControl
         this.cboNCSerie.Properties.NullText = "";
         this.cboNCSerie.Properties.NullValuePrompt = "Núm. Autorización SRI:";
         this.cboNCSerie.pSeleccionarTodos = false;
-        this.cboNCSerie.pTabla = AppNeg.enTabla.CuentaBanco;
+        this.cboNCSerie.pTabla = AppNeg.enTabla.TP_DOCUMENTO_IC;
         this.cboNCSerie.pTextoTodos = "(Todos)";
         this.cboNCSerie.pUbicarPrimerItem = true;
         this.cboNCSerie.pValueMember = "ID";
