@@ -409,9 +409,7 @@ namespace AppNeg
                 _Item.TallaPantalon = Convert.ToByte(_Alumno.TallaPantalon);
                 _Item.CantVacunasCovid = Convert.ToByte(_Alumno.CantVacunasCovid);
 
-                // FotoSN is read from the new _Item, not from the database row, so it has its
-                // default value when this check runs.
-                if (_Item.FotoSN==true)
+                if (_Alumno.FotoSN==true)
                 {
                     // The photo path is the configured folder, then the document number, then
                     // ".jpg". For example, document "12345678" gives the folder followed by
@@ -486,7 +484,7 @@ namespace AppNeg
                 _Item.TallaPantalon = Convert.ToByte(_Alumno.TallaPantalon);
                 _Item.CantVacunasCovid = Convert.ToByte(_Alumno.CantVacunasCovid);
 
-                if (_Item.FotoSN == true)
+                if (_Alumno.FotoSN == true)
                 {
                     _Item.FotoPersona = _CNSistema.cgSIAPPFotosPersonas + _Alumno.NroDocumento + ".jpg";
                 }

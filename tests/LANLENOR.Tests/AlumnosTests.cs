@@ -97,6 +97,18 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LaBusquedaDeUnAlumnoConFotoDevuelveSuFoto()
+        {
+            string nro = mlNroUnico();
+            var cn = new CNAlumno(BaseDatosLocal.Sesion());
+            var alumno = cn.mpGrabarAlumno(mlAlumnoNuevo(nro));
+            BaseDatosLocal.Ejecutar("UPDATE dbo.Alumno SET FlgFoto = 1 WHERE AlumnoID = {0} RETURNING AlumnoID", alumno.AlumnoID);
+
+            Assert.EndsWith("/" + nro + ".jpg", cn.mpObtenerAlumnosPorIDDT(0, 1, nro).FotoPersona);
+            Assert.EndsWith("/" + nro + ".jpg", cn.mpObtenerAlumnosPorIDDTO(0, 1, nro).FotoPersona);
+        }
+
+        [Fact]
         public void ElRegistroRechazaUnAlumnoSinApellidoOConDniCorto()
         {
             var cn = new CNAlumno(BaseDatosLocal.Sesion());
