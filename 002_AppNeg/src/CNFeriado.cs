@@ -8,9 +8,8 @@ using Mapster;
 namespace AppNeg
 {
     /// <summary>
-    /// Business rules for holidays. The four static lists are shared by every instance and every
-    /// session in the process. The originals loaded by one caller are the baseline for the next
-    /// save.
+    /// Business rules for holidays. The four lists belong to the instance, so the originals an
+    /// instance loads are the baseline for that instance's next save.
     /// </summary>
     public class CNFeriado
     {
@@ -23,10 +22,10 @@ namespace AppNeg
         /// Baseline for mpGrabarFeriadoList. Only mpObtenerFeriadosXFecha and
         /// mpObtenerFeriadosXRangoFechas refill it, so one of them must run before a list is saved.
         /// </summary>
-        public static List<ENTFeriado> gFilasOriginales = new List<ENTFeriado>();
-        public static List<ENTFeriado> gFilasAgregadas = new List<ENTFeriado>();
-        public static List<ENTFeriado> gFilasModificadas = new List<ENTFeriado>();
-        public static List<ENTFeriado> gFilasEliminadas = new List<ENTFeriado>();
+        public List<ENTFeriado> gFilasOriginales = new List<ENTFeriado>();
+        public List<ENTFeriado> gFilasAgregadas = new List<ENTFeriado>();
+        public List<ENTFeriado> gFilasModificadas = new List<ENTFeriado>();
+        public List<ENTFeriado> gFilasEliminadas = new List<ENTFeriado>();
 
         public AppSession appSession { get; set; }
 
@@ -35,7 +34,7 @@ namespace AppNeg
         /// result row is a fresh copy, so later edits to the inputs do not reach the lists. The
         /// three result lists are cleared first, so results from a previous call never carry over.
         /// </summary>
-        public static void mpControlListaDetalle(List<ENTFeriado> FeriadoModificada, List<ENTFeriado> FeriadoOriginal)
+        public void mpControlListaDetalle(List<ENTFeriado> FeriadoModificada, List<ENTFeriado> FeriadoOriginal)
         {
             gFilasAgregadas.Clear();
             gFilasModificadas.Clear();
@@ -161,7 +160,7 @@ namespace AppNeg
 
         public List<ENTFeriado> mpObtenerFeriadosXFecha(DateTime _Fecha)
         {
-            // Replaces the shared baseline. Any edit list built from earlier originals is now
+            // Replaces this instance's baseline. Any edit list built from earlier originals is now
             // compared against these rows.
             gFilasOriginales.Clear();
 
@@ -347,7 +346,7 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// The diff runs before validation, so the shared lists change even when validation fails.
+        /// The diff runs before validation, so the instance lists change even when validation fails.
         /// Only added and changed rows are written here.
         /// </summary>
         public bool mpGrabarFeriadoList(List<ENTFeriado> _Feriado, CNEnumeraciones.enModoEdicion _Accion, CNEnumeraciones.enProcesos _Proceso)
@@ -381,7 +380,7 @@ namespace AppNeg
         }
 
         /// <summary>
-        /// One call both inserts and updates, with the time window. It does not use the shared
+        /// One call both inserts and updates, with the time window. It does not use the instance
         /// lists.
         /// </summary>
         public bool mpGrabarFeriadoSingle(ENTFeriado _Feriado)

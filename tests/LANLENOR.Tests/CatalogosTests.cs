@@ -128,6 +128,24 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void DosUsuariosEditanFeriadosDeDiasDistintosSinPisarseLaLectura()
+        {
+            var cnA = new CNFeriado(BaseDatosLocal.Sesion());
+            var cnB = new CNFeriado(BaseDatosLocal.Sesion());
+            DateTime diaA = mlFechaUnica(), diaB = mlFechaUnica();
+            Assert.True(new CNFeriado(BaseDatosLocal.Sesion()).mpGrabarFeriadoList(new List<ENTFeriado> { new ENTFeriado { FechaFeriado = diaA, MotivoFeriado = "paro", SesionID = 1, EstadoSesionID = 1 } }, CNEnumeraciones.enModoEdicion.Agregar, default(CNEnumeraciones.enProcesos)));
+
+            // A lee su día, B lee otro día, y luego A graba el cambio de su fila leída.
+            var filasA = cnA.mpObtenerFeriadosXFecha(diaA);
+            cnB.mpObtenerFeriadosXFecha(diaB);
+            filasA[0].MotivoFeriado = "paro nacional";
+            Assert.True(cnA.mpGrabarFeriadoList(filasA, CNEnumeraciones.enModoEdicion.Modificar, default(CNEnumeraciones.enProcesos)));
+
+            Assert.Equal("PARO NACIONAL", cnA.mpObtenerFeriadosXFecha(diaA).Single().MotivoFeriado);
+            Assert.True(cnA.mlEliminarFeriado(diaA, default(CNEnumeraciones.enProcesos)));
+        }
+
+        [Fact]
         public void LaListaLeidaSeEditaYSeGrabaAunqueUnaSesionNoTengaMotivo()
         {
             var cn = new CNFeriado(BaseDatosLocal.Sesion());
