@@ -134,9 +134,8 @@ namespace AppNeg
             List<ENTMateria> lstMaterias = new List<ENTMateria>();
             BDSIAEntities ctx = new BDSIAEntities(CNConexiones.mpConnetionDinamyc
                 (appSession.CodEmpresa));         
-            // carreraID is not passed on; the same unfiltered call with zeros is made, so every
-            // subject of the company comes back with only identity, names and credits filled.
-            foreach (var item in ctx.uspGetMateriasAll(appSession.CodEmpresa, 0, 0).ToList().Adapt<List<ENTGetMateriasAll_Result>>())
+            // Only the career's subjects come back, with only identity, names and credits filled.
+            foreach (var item in ctx.uspGetMateriasAll(appSession.CodEmpresa, carreraID, 0).ToList().Adapt<List<ENTGetMateriasAll_Result>>())
             {
                 mat = new ENTMateria();
                 mat.MateriaID = item.MateriaID;

@@ -353,6 +353,19 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LasMateriasDeUnaCarreraSonSoloLasDeEsaCarrera()
+        {
+            string codigo = mlCodigo();
+            short carrera = mlCarrera("CARRERA " + codigo);
+            short materia = Convert.ToInt16(BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.Materia (NombreMateria, Creditos, TipoMateriaID, CarreraID, EmpresaID) VALUES ({0}, 2, 'T', {1}, {2}) " +
+                "RETURNING MateriaID::integer", "TESIS " + codigo, carrera, BaseDatosLocal.Empresa));
+            mlMateria("OTRA " + codigo, 1);
+
+            Assert.Equal(new[] { (int)materia }, new CNMateria(BaseDatosLocal.Sesion()).mpObtenerMateriasPorCarrera(carrera).Select(m => m.MateriaID).ToArray());
+        }
+
+        [Fact]
         public void UnaMateriaSinTipoNoSeGraba()
         {
             var sesion = BaseDatosLocal.Sesion();
