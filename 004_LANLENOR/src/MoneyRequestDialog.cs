@@ -51,7 +51,8 @@ public sealed class MoneyRequestDialog : XtraUserControlBase
     {
         // A blank, whitespace-only or null request number becomes 0. Other text that is not a
         // whole number shows a warning and the dialog stays open.
-        if (!int.TryParse(Convert.ToString(txtRequestId.EditValue).Trim() == string.Empty ? "0" : Convert.ToString(txtRequestId.EditValue).Trim(), out int requestId))
+        string requestText = Convert.ToString(txtRequestId.EditValue).Trim();
+        if (!int.TryParse(requestText == string.Empty ? "0" : requestText, out int requestId))
         {
             DevExpress.XtraEditors.XtraMessageBox.Show("El número de solicitud debe ser numérico.", "Aviso del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return;
