@@ -58,6 +58,14 @@ public sealed class MovementDialog : XtraUserControlBase
 
     void btOk_Click(object sender, EventArgs e)
     {
+        Movement.MotivoMovimientoID = gMotivoMovimientoID;
+        Movement.TipoMovimientoID = gTipo;
+        Movement.AlmacenID = gAlmacenID;
+        Movement.TipoDocumentoID = gTipoDocumentoID;
+        Movement.Serie = gSerie;
+        Movement.ProveedorClienteID = Convert.ToInt32(cbeProveedorCliente.EditValue);
+        Movement.NombreProveedor = cbeProveedorCliente.Text.Trim();
+
         // Only movement reason 2 requires supplier and document details. The checks run in a fixed
         // order and each returns early, so the user sees just the first missing field and the
         // dialog stays open.
