@@ -182,7 +182,7 @@ public sealed class PaymentMethodEditor : AppBase.XtraUserControlBase
                 AccountEditControl ventanaInterna2 = new AccountEditControl(cuentasBanco2, entCuentaBanco2);
                 if (DialogHelper.ShowOverlaySplash(ventanaInterna2) == DialogResult.OK)
                 {
-                    AppEnt.ENTCuenta entCuentaBanco2Selected = ObtenerCuentas().Where(cuenta => cuenta.TipoInternaContable == (int)AppNeg.CNEnumeraciones.enTipoCuenta.CONTABL && cuenta.CuentaID == Convert.ToInt16(buttonEdit4.Tag)).SingleOrDefault();
+                    AppEnt.ENTCuenta entCuentaBanco2Selected = ObtenerCuentas().Where(cuenta => cuenta.TipoInternaContable == (int)AppNeg.CNEnumeraciones.enTipoCuenta.CONTABL && cuenta.CuentaID == ventanaInterna2.SavedId).SingleOrDefault();
                     buttonEdit4.Tag = entCuentaBanco2Selected.CuentaID;
                     buttonEdit4.EditValue = entCuentaBanco2Selected.NombreCuenta;
                 }
