@@ -46,18 +46,18 @@ public sealed class RemedialDatesWizard : XtraFormSimpleBase
 
         // Convert.ToInt16 turns a null combo value into 0.
         short pSucursalID  = Convert.ToInt16(ucSucursalID.EditValue);
-        string pCicloAcadId = Convert.ToString(ucCicloAcademico.EditValue).Trim();
+        short pCicloAcadId = Convert.ToInt16(ucCicloAcademico.EditValue);
         short pPlanEstudiosId = Convert.ToInt16(ucPlanEstudios.EditValue);
 
         var planEstudiosDetalle = cnPlanEstudios.mpObtenerDetallePlanEstudiosTodosCampos(
-                                                                         pPlanEstudiosId, 
+                                                                         pCicloAcadId, 
                                                                          0, 
                                                                          0, 
                                                                          0,
                                                                          0,
                                                                          String.Empty).ToList();
 
-        // Only the plan ID is passed to the query; the campus is filtered here on the client.
+        // Only the period is passed to the query; the campus is filtered here on the client.
         planEstudiosDetalle = planEstudiosDetalle.Where(y => y.SucursalID == pSucursalID).ToList();
 
         gcPlanEstudiosDetalle.DataSource = planEstudiosDetalle;
