@@ -688,7 +688,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         var ldtFechaInicioNew = dtpFechaGeneralInicio.DateTime;
         var ldtFechaFinNew = dtpFechaGeneralFin.DateTime;
 
-        List<ENTGetIngresoEgresoElectronicoFechaDoc_Result> loEnts = loCNReportes.mpObtenerIngresosDetalladosSunatFechaDoc(0, ldtFechaInicioNew, ldtFechaFinNew);
+        List<ENTGetIngresoEgresoElectronicoFechaDoc_Result> loEnts = loCNReportes.mpObtenerIngresosDetalladosSunatFechaDoc(0, ldtFechaInicioNew, ldtFechaFinNew).Where(z => z.SucursalID == pintCodigoSucursal).ToList();
 
         var loEntsTmp = loEnts.GroupBy(z => new
         {
