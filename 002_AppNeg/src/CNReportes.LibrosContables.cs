@@ -243,9 +243,9 @@ namespace AppNeg
             }
 
             // BancoID and CuentaBancoID are never set on these rows, so grouping separates only by
-            // bank and account name, and the result keeps one movement per bank account.
+            // bank and account name; every movement is kept, listed account by account in date order.
             return vpDatosTabla.GroupBy(x => new { x.BancoID, x.NombreBanco, x.CuentaBancoID, x.NombreCuentaBanco })
-                .Select(x => x.First()).ToList().OrderBy(x => x.BancoID).ToList();
+                .SelectMany(x => x).ToList().OrderBy(x => x.BancoID).ToList();
         }
 
         public List<ENTGetIngresoEgresoElectronico_Result> mpObtenerIngresosDetalladosSunat(int ingresoID)

@@ -1276,7 +1276,7 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
-        public void LaConciliacionBancariaDaUnMovimientoPorCuentaDelBancoConElIngresoAlHaber()
+        public void LaConciliacionBancariaDaCadaMovimientoDeLaCuentaDelBancoConElIngresoAlHaber()
         {
             string nro = mlNroUnico();
             int fondo = mlEntero("INSERT INTO dbo.Fondo (TipoFondoID, MonedaID, NombreFondo, CtaCte, EmpresaID) VALUES ('BANCOS', 'PEN', 'CTA CORRIENTE', {0}, {1}) " +
@@ -1290,10 +1290,10 @@ namespace LANLENOR.Tests
 
             var filas = new CNReportes(BaseDatosLocal.Sesion()).mpObtenerDatosConciliacionBancaria(dia, dia);
 
-            var cuenta = filas.Single(x => x.NombreCuentaBanco == "191-" + nro + "-CTA CORRIENTE");
-            Assert.Equal("Ingreso", cuenta.TipoCompraOVenta);
-            Assert.Contains(cuenta.Haber, new[] { 500m, 120m });
-            Assert.Equal(dia.ToShortDateString(), cuenta.FechaString);
+            var cuenta = filas.Where(x => x.NombreCuentaBanco == "191-" + nro + "-CTA CORRIENTE").ToList();
+            Assert.All(cuenta, x => Assert.Equal("Ingreso", x.TipoCompraOVenta));
+            Assert.Equal(new[] { 120m, 500m }, cuenta.Select(x => x.Haber).OrderBy(x => x));
+            Assert.All(cuenta, x => Assert.Equal(dia.ToShortDateString(), x.FechaString));
         }
 
         #endregion
