@@ -125,9 +125,9 @@ namespace AppNeg
                         _IndiceAprovechamiento.PorAluTituPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(_IndiceAprovechamiento.CantAluTituPer * 100)
                                                                                               / Convert.ToDecimal(_IndiceAprovechamiento.CantAluEgrePer == 0 ? 1 : _IndiceAprovechamiento.CantAluEgrePer), 1);
 
-                        // Unlike the other indicators, this one is not multiplied by 100. For
-                        // example, 3 working of 4 titled gives 0.75, not 75.
-                        _IndiceAprovechamiento.PorAluTituTrabPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(_IndiceAprovechamiento.CantAluTituTrabPer)
+                        // Working titled students against titled students, as a percentage like
+                        // the other indicators. For example, 3 working of 4 titled gives 75.
+                        _IndiceAprovechamiento.PorAluTituTrabPer = CNFunciones.mpDevolverDecimal(Convert.ToDecimal(_IndiceAprovechamiento.CantAluTituTrabPer * 100)
                                                                                               / Convert.ToDecimal(_IndiceAprovechamiento.CantAluTituPer == 0 ? 1 : _IndiceAprovechamiento.CantAluTituPer), 1);
 
                         //Cantidad de alumnos promovidos

@@ -1201,6 +1201,22 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LaInsercionLaboralDaElPorcentajeDeTituladosQueTrabajan()
+        {
+            var matriculas = new[] { true, true, true, false }.Select((trabaja, i) => new ENTDHBGetMatriculasAll_Result
+            {
+                PeriodoID = 90, NombrePeriodo = "2024-I", CarreraID = 5, SemestreID = 6, MatriculaID = i + 1,
+                EstadoCicloAA = (int)ENTEstadoCicloAlum.Titulado, TrabajaBolPe = trabaja
+            }).ToList();
+            var periodos = new List<ENTPeriodo> { new ENTPeriodo { PeriodoID = 90, NombrePeriodo = "2024-I" } };
+
+            var insercion = new CNReportes(BaseDatosLocal.Sesion()).mpDHBObtenerInsercionLaboraL(matriculas, periodos).Single();
+
+            Assert.Equal(75m, insercion.PorAluTituTrabPer);
+            Assert.Equal(75m, insercion.PorAluTrabPer);
+        }
+
+        [Fact]
         public void LasMateriasMatriculadasSalenDeUnAlumnoODeVariosYSeFiltranPorMateria()
         {
             var g = mlGrupo(2);
