@@ -5,5 +5,6 @@ namespace AppEnt
     public partial class uspGetLeccion
     {
         public string EstadoLeccionID { get; set; }
+        public int Favorito { get; set; }
     }
 }

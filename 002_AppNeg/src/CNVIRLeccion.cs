@@ -53,7 +53,7 @@ namespace AppNeg
         public List<ENTGetLeccion_Result> mpObtenerLeccionesFavoritas(int leccionID, short periodoID, byte semestreID, short carreraID, short materiaID, byte turnoID, string seccionID)
         {
             BDSIAEntities pocDb = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
-            List<ENTGetLeccion_Result> plcLecciones = pocDb.uspGetLeccion(leccionID, periodoID, carreraID, semestreID, materiaID, turnoID, seccionID, this.appSession.CodEmpresa).ToList().Adapt<List<ENTGetLeccion_Result>>().Where(w => w.EstadoLeccionID == "HAB").ToList();
+            List<ENTGetLeccion_Result> plcLecciones = pocDb.uspGetLeccion(leccionID, periodoID, carreraID, semestreID, materiaID, turnoID, seccionID, this.appSession.CodEmpresa).ToList().Adapt<List<ENTGetLeccion_Result>>().Where(w => w.Favorito == 1).ToList();
             pocDb.Dispose();
             return plcLecciones;
         }

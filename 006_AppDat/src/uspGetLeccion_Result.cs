@@ -5,5 +5,6 @@ namespace AppDat
     public partial class uspGetLeccion_Result
     {
         public string EstadoLeccionID { get; set; }
+        public int Favorito { get; set; }
     }
 }

@@ -136,6 +136,8 @@ namespace LANLENOR.Tests
             Assert.Single(cn.mpObtenerLeccionesFavoritas(0, g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, (byte)g.TurnoID, g.SeccionID));
             Assert.Equal(1, mlEntero("SELECT Favorito FROM AdmVirtual.Leccion WHERE Id = {0}", primera.LeccionID));
             Assert.False(cn.mpAgregarLeccionAFavoritos(primera.LeccionID, "SI"));
+            Assert.True(cn.mpAgregarLeccionAFavoritos(primera.LeccionID, "0"));
+            Assert.Empty(cn.mpObtenerLeccionesFavoritas(0, g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, (byte)g.TurnoID, g.SeccionID));
         }
 
         [Fact]
