@@ -531,10 +531,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         var loEnts = loCNReportes.mpObtenerIngresosDetalladosSunatFechaDoc(0, ldtFechaInicioNew, ldtFechaFinNew).GroupBy(z => new
         {
             z.ID
-        }).Select(z => new ENTGetIngresoEgresoElectronicoFechaDoc_Result
-        {
-            ID = z.Key.ID
-        }).OrderBy(z => z.FechaDocumento).ToList();
+        }).Select(z => z.First()).OrderBy(z => z.FechaDocumento).ToList();
 
         SplashScreenManager.CloseForm();
 
@@ -594,9 +591,7 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
         var liSuma = loEntsNormalizado.GroupBy(z => new
         {
             z.FechaDocumento.Month
-        }).Select(z => new ENTGetIngresoEgresoElectronicoFechaDoc_Result
-        {
-        }).OrderBy(z => z.FechaDocumento.Month).ToList();
+        }).Select(z => z.First()).OrderBy(z => z.FechaDocumento.Month).ToList();
 
         foreach (var item in liSuma)
         {
@@ -692,11 +687,8 @@ public sealed class SalesLedgerForm : XtraFormRibbonInit
 
         var loEntsTmp = loEnts.GroupBy(z => new
         {
-            Ano = z.FechaDocumento.Year
-        }).Select(z => new ENTGetIngresoEgresoElectronicoFechaDoc_Result
-        {
-            ID = z.Key.Ano
-        }).OrderBy(z => z.FechaDocumento).ToList();
+            z.ID
+        }).Select(z => z.First()).OrderBy(z => z.FechaDocumento).ToList();
 
         using (StreamWriter file = File.AppendText(fpath))
         {
