@@ -576,6 +576,17 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           DialogHelper.ShowOverlaySplash(preview);
       }
 
+      private void imprimir_ItemClick(object sender, ItemClickEventArgs e)
+      {
+          // The report lists the same curricula as the left grid: every plan, as CargarPensum reads
+          // them.
+          AppRep.XtraRepPensun xtraRepPensun = new AppRep.XtraRepPensun(WinAppSession.pAppSession);
+          xtraRepPensun.DataSource = new AppNeg.CNPensun(WinAppSession.pAppSession).mpObtenerMallaCurricularAll(0);
+          ReportPreviewHost preview = new ReportPreviewHost(xtraRepPensun);
+          preview.mpGenerarReporte();
+          DialogHelper.ShowOverlaySplash(preview);
+      }
+
     protected override void Dispose(bool disposing)
     {
         // The components container owns the binding sources, the context menu and the bar manager
@@ -861,7 +872,7 @@ public sealed class PensumForm2 : XtraFormRibbonBase
           imprimirButton.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("lus.ImageOptions.SvgImage")));
           imprimirButton.Name = "barButtonItem1";
           imprimirButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
-          imprimirButton.ItemClick += cerrar_ItemClick;
+          imprimirButton.ItemClick += imprimir_ItemClick;
           // 
           // fichaSesionButton
           // 
