@@ -334,8 +334,8 @@ public sealed partial class StudentListForm : XtraFormRibbonBase
 		persona.TipoID = StringResources.Get(87232643);
 		persona.ApellidoPaterno = objENTGetAlumnosAll.ApellidoPaterno;
 		persona.ApellidoMaterno = objENTGetAlumnosAll.ApellidoMaterno;
-		persona.ApellidoPaterno = objENTGetAlumnosAll.PrimerNombre + StringResources.Get(87235925) +
-		                          objENTGetAlumnosAll.SegundoNombre;
+		persona.NombreUsuario = objENTGetAlumnosAll.PrimerNombre + StringResources.Get(87235925) +
+		                        objENTGetAlumnosAll.SegundoNombre;
 		persona.NombresCompletosUsuario = objENTGetAlumnosAll.NombresCompletos;
 		persona.Sexo = objENTGetAlumnosAll.Sexo;
 		persona.FechaNacimiento = Convert.ToDateTime(objENTGetAlumnosAll.FechaNacimiento);
