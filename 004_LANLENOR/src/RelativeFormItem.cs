@@ -25,7 +25,8 @@ using DevExpress.XtraTreeList.Nodes;
 public sealed partial class RelativeForm : XtraFormRibbonBase {
   /// <summary>
   /// Edits one father, mother or guardian of student mAlumnoID. mTipoPariente picks which, never
-  /// changes after construction, and decides both the load query and the sex forced at save.
+  /// changes after construction, and decides both the load query and whether the sex is forced
+  /// at save (father and mother only).
   /// </summary>
   private CNEnumeraciones.enTipoPariente mTipoPariente;
   private int mAlumnoID;
@@ -270,7 +271,8 @@ public sealed partial class RelativeForm : XtraFormRibbonBase {
     // The check box is hidden in the designer, so its value comes only from its binding.
     loPariente.EmitirComprobanteVenta = nNoEmitirComprobantes.Checked;
 
-    // Sex is forced by kind, replacing any value the registry lookup supplied.
+    // Father and mother get their sex by kind. A guardian keeps the sex the registry lookup or
+    // the stored record supplied, and only a missing one is filled with "M".
     switch (mTipoPariente) {
       case CNEnumeraciones.enTipoPariente.ePadre:
         loPariente.Sexo = "M";
@@ -279,7 +281,7 @@ public sealed partial class RelativeForm : XtraFormRibbonBase {
         loPariente.Sexo = "F";
         break;
       case CNEnumeraciones.enTipoPariente.eTutor:
-        loPariente.Sexo = "M";
+        if (string.IsNullOrEmpty(Convert.ToString(loPariente.Sexo).Trim())) loPariente.Sexo = "M";
         break;
     }
 

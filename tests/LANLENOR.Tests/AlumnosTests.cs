@@ -146,6 +146,34 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LaMadreYLaTutoraSeGuardanConSuSexo()
+        {
+            var alumno = mlGrabarAlumno();
+            var cn = new CNAlumno(BaseDatosLocal.Sesion());
+            var madre = new ENTPariente
+            {
+                AlumnoID = alumno.AlumnoID, ApellidoPaterno = "MAMANI", ApellidoMaterno = "CCORI", Nombres = "ELENA",
+                TipoDocumentoID = "1", NroDocumento = mlNroUnico(), Sexo = "F", Direccion = "JR. AYACUCHO 120"
+            };
+            var tutora = new ENTPariente
+            {
+                AlumnoID = alumno.AlumnoID, ApellidoPaterno = "LOPEZ", ApellidoMaterno = "RUIZ", Nombres = "ANA",
+                TipoDocumentoID = "1", NroDocumento = mlNroUnico(), Sexo = "F", Direccion = "CALLE 1",
+                TipoPersonaID = Parametros.enTipoPersona.enTutor, TipoParienteID = "OTR", ParentescoTutor = "TIA"
+            };
+
+            Assert.True(cn.mpGrabarPadrePadreTutor(madre, CNEnumeraciones.enTipoPariente.eMadre));
+            Assert.Equal("F", cn.mpObtenerMadreAlumnosPorIDDT(alumno.AlumnoID).Sexo);
+            Assert.True(cn.mpGrabarPadrePadreTutor(tutora, CNEnumeraciones.enTipoPariente.Apoderado));
+            var leida = cn.mpObtenerTutorAlumnosPorIDDT(alumno.AlumnoID);
+            Assert.Equal("F", leida.Sexo);
+
+            leida.TelefonoMovil = "987654321";
+            Assert.True(cn.mpGrabarPadrePadreTutor(leida, CNEnumeraciones.enTipoPariente.eTutor));
+            Assert.Equal("F", cn.mpObtenerTutorAlumnosPorIDDT(alumno.AlumnoID).Sexo);
+        }
+
+        [Fact]
         public void ElTutorSinParentescoSeRechaza()
         {
             var alumno = mlGrabarAlumno();
