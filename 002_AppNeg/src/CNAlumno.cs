@@ -1117,7 +1117,7 @@ namespace AppNeg
                                         _Tutor.ProfesionID,
                                         _Tutor.LugarTrabajo,
                                         _Tutor.GradoInstruccionID,
-                                        null,
+                                        _Tutor.ParentescoTutor,
                                         this.appSession.UsuarioID,
                                         this.appSession.SucursalID, this.appSession.CodEmpresa);
                     }
@@ -1143,7 +1143,7 @@ namespace AppNeg
                                         _Tutor.ProfesionID,
                                         _Tutor.LugarTrabajo,
                                         _Tutor.GradoInstruccionID,
-                                        null,
+                                        _Tutor.ParentescoTutor,
                                         this.appSession.UsuarioID,
                                         this.appSession.CodEmpresa);
                     }

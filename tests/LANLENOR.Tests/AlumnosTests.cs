@@ -146,7 +146,7 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
-        public void LaMadreYLaTutoraSeGuardanConSuSexo()
+        public void LaMadreYLaTutoraSeGuardanConSuSexoYElParentesco()
         {
             var alumno = mlGrabarAlumno();
             var cn = new CNAlumno(BaseDatosLocal.Sesion());
@@ -167,6 +167,7 @@ namespace LANLENOR.Tests
             Assert.True(cn.mpGrabarPadrePadreTutor(tutora, CNEnumeraciones.enTipoPariente.Apoderado));
             var leida = cn.mpObtenerTutorAlumnosPorIDDT(alumno.AlumnoID);
             Assert.Equal("F", leida.Sexo);
+            Assert.Equal("TIA", leida.ParentescoTutor);
 
             leida.TelefonoMovil = "987654321";
             Assert.True(cn.mpGrabarPadrePadreTutor(leida, CNEnumeraciones.enTipoPariente.eTutor));
