@@ -488,9 +488,10 @@ namespace AppNeg
                     }
                     else
                     {
-                        foreach (var _det in _IngresoDetalle)
+                        // Each plan item is reverted by its own note line's amount.
+                        foreach (var _det in lEDeta)
                         {
-                            Enty.uspPlanPagoAlumnoRevertirItem(_det.PlanPagoID, _ECabe.MontoTotal, this.appSession.UsuarioID);
+                            Enty.uspPlanPagoAlumnoRevertirItem(_det.PlanPagoID, _det.MontoPagado, this.appSession.UsuarioID);
                         }
                     }
 

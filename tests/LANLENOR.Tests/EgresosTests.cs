@@ -186,6 +186,46 @@ namespace LANLENOR.Tests
                 Assert.Equal((int?)proveedor.ProveedorClienteID, nota.PersonaID);
             }
         }
+
+        [Fact]
+        public void LaNotaDeCreditoPorItemDevuelveACadaCuotaSoloLoDeSuLinea()
+        {
+            AppSession sesion = mlSesionConCaja();
+            short tipoNota = mlTipoDocumento(sesion, "NC02");
+            int alumnoID = (int)BaseDatosLocal.Ejecutar("INSERT INTO dbo.Alumno (NroDocumento, ApellidoPaterno, Nombres, TipoDocumentoID, EmpresaID) " +
+                "VALUES ({0}, 'PRUEBA', 'ALUMNO NOTA', 1, {1}) RETURNING AlumnoID", "T-NC-" + mlCodigo(), BaseDatosLocal.Empresa);
+            // Two fees of 100: the receipt paid 30 of each; the first had 50 paid before by another receipt.
+            Func<decimal, int> cuota = saldo => (int)BaseDatosLocal.Ejecutar(
+                "INSERT INTO dbo.PlanPagoAlumno (AlumnoID, TipoPagoID, MesID, NroCuota, DescripcionPago, FechaVencimiento, MonedaID, MontoCuota, SaldoCuota, EmpresaID) " +
+                "VALUES ({0}, 1, 1, 1, 'PENSION', CURRENT_DATE, 1, 100, {1}, {2}) RETURNING PlanPagoID", alumnoID, saldo, BaseDatosLocal.Empresa);
+            int primera = cuota(20m), segunda = cuota(70m);
+            int cuentaID = mlCuenta("Notas de credito");
+            var nota = new ENTEgreso
+            {
+                TipoFondoID = "001", MedioPagoID = 1, MonedaID = "PEN", CajaID = sesion.CajaID, ConCreID = "S", TipoDocumentoID = tipoNota,
+                SerieDoc = "NC02", NumeroDoc = "1", PersonaID = alumnoID, FechaDocumento = DateTime.Today, FechaCancelacion = DateTime.Today,
+                MontoTotal = 60m, TipoEgresoID = CNEnumeraciones.enTipoEgreso.NotaDeCredito, TipoNCID = 7, TipoPersonaID = "001"
+            };
+            var lineas = new List<ENTEgresoDetalle>();
+            var cobradas = new List<ENTIngresoDetalle>();
+            foreach (int planPagoID in new[] { primera, segunda })
+            {
+                lineas.Add(new ENTEgresoDetalle { PlanPagoID = planPagoID, CuentaID = cuentaID, Descripcion = "PENSION", Cantidad = 1, MonAPagarPrecio = 30m, MontoPagado = 30m });
+                cobradas.Add(new ENTIngresoDetalle { PlanPagoID = planPagoID, Descripcion = "PENSION", Cantidad = 1, MonACobrarPrecio = 30m, MontoCobrado = 30m });
+            }
+
+            int egresoID = new CNEgreso(sesion).mpNotaDeCreditoEmisionElectronica(CPE.Enumeraciones.TipoAfectacionGeneral.INAFECTO, 0, nota, lineas, new CPE.DATOSCLIENTE(),
+                new ENTIngreso { TipoDocumentoID = tipoNota, Electronico = false }, cobradas, CPE.Enumeraciones.MotivoNotaCreditoNotaDebito.enDevolucionPorItem,
+                sesion.SucursalID, sesion.CodEmpresa);
+
+            Assert.True(egresoID > 0, string.Join("; ", sesion.ErrorMsg));
+            using (var db = BaseDatosLocal.Contexto())
+            {
+                Func<int, decimal> saldo = id => db.Database.SqlQuery<decimal>("SELECT SaldoCuota FROM dbo.PlanPagoAlumno WHERE PlanPagoID = {0}", id).Single();
+                Assert.Equal(50m, saldo(primera));
+                Assert.Equal(100m, saldo(segunda));
+            }
+        }
         #endregion
 
         #region Lista de egresos y correcciones
