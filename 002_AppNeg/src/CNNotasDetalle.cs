@@ -290,12 +290,13 @@ namespace AppNeg
         {
             CNReportes _lyReportes = new CNReportes(appSession);
 
-            gFilasDetaNotaOriginalesSubsanacion.Clear();
+            gFilasDetaNotaOriginalesConvalidacion.Clear();
 
             List<ENTGetRegistroNotaConvalidacion_Result> _lyBD = _lyReportes.mpObtenerRegistroNotasConvalidacion(_PeriodoID, _SemestreID, _CarreraID, _MateriaID, _TurnoID, _SeccionID, _AlumnoID, _RegistroNotasConvalidacion).ToList();
             foreach (ENTGetRegistroNotaConvalidacion_Result item in _lyBD)
             {
                 item.EstadoMateriaID = CNEnumeraciones.enTabla.enTablaTabla.GetHashCode() + "-" + CNEnumeraciones.enValoresEstadosMateria.enAprobada.GetHashCode();
+                gFilasDetaNotaOriginalesConvalidacion.Add(item.Adapt<ENTRegistroNotaConvalidacion>());
             }
             return _lyBD;
         }

@@ -305,6 +305,13 @@ namespace LANLENOR.Tests
             Assert.True(cn.mpGrabarConvalidacion(new List<ENTRegistroNotaConvalidacion> { conv }, CNEnumeraciones.enProcesos.Convalidacion));
             Assert.Equal(17m, cn.mpObtenerRegistroNotasConvalidacion(0, 0, 0, 0, 0, "", g.Alumnos[0], null).Single().Nota);
 
+            // As the screen does: loaded, edited and saved; the load is what the save compares against.
+            CNNotasDetalle.gFilasDetaNotaOriginalesConvalidacion.Clear();
+            cn.mpObtenerRegistroNotasConvalidacion(0, 0, 0, 0, 0, "", g.Alumnos[0], null);
+            conv.Nota = 18;
+            Assert.True(cn.mpGrabarConvalidacion(new List<ENTRegistroNotaConvalidacion> { conv }, CNEnumeraciones.enProcesos.Convalidacion));
+            Assert.Equal(18m, cn.mpObtenerRegistroNotasConvalidacion(0, 0, 0, 0, 0, "", g.Alumnos[0], null).Single().Nota);
+
             // Una fila sin materia y con nota mayor que 20 se rechaza.
             Assert.False(cn.mpGrabarConvalidacion(new List<ENTRegistroNotaConvalidacion> { new ENTRegistroNotaConvalidacion
             {
