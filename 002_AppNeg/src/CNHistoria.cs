@@ -483,6 +483,10 @@ namespace AppNeg
             List<ENTAlumnoHistorico> _ListaMatriculado = new List<ENTAlumnoHistorico>();
 
 
+            // The deletes and the rebuild share one transaction, so an error part way through leaves the
+            // scope's history as it was. The limit follows CommandTimeout = 0 below: the rebuild can be long.
+            using var _Transaccion = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, System.Transactions.TransactionManager.MaximumTimeout);
+
             // The scope decides both what is deleted and which enrolments are reloaded. In each
             // case the delete with final argument 0 runs before the one with final argument 1, and
             // both run before the enrolment query.
@@ -862,6 +866,8 @@ namespace AppNeg
 
             lEstadoProceso = "Proceso Finalizado...";
 
+            _Transaccion.Complete();
+
             // Cierra la conexión a la BD
             dbContext.Dispose();
             #endregion
@@ -893,6 +899,10 @@ namespace AppNeg
             _ListaMatriculadosPeriodoIDCarreraID = new List<ENTGetMatriculasAlumnoParametrosAll_Result>();
             List<ENTAlumnoHistorico> _ListaMatriculado = new List<ENTAlumnoHistorico>();
 
+
+            // The deletes and the rebuild share one transaction, so an error part way through leaves the
+            // scope's history as it was. The limit follows CommandTimeout = 0 below: the rebuild can be long.
+            using var _Transaccion = new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Required, System.Transactions.TransactionManager.MaximumTimeout);
 
             switch (tipoProceso)
             {
@@ -1226,6 +1236,8 @@ namespace AppNeg
             dbContext.uspActualizacionProcesosXPeriodoID(Convert.ToInt16(_PeriodoID));
 
             lEstadoProceso = "Proceso Finalizado...";
+
+            _Transaccion.Complete();
 
             // Cierra la conexión a la BD
             dbContext.Dispose();

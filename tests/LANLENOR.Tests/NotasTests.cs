@@ -276,6 +276,22 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void ElHistorialSeRehaceYSiElProcesoFallaAMitadQuedaElQueHabia()
+        {
+            var g = mlGrupo(1);
+            BaseDatosLocal.Ejecutar("UPDATE dbo.Matricula SET SeccionID = 'A1' WHERE AlumnoID = {0} RETURNING 0", g.Alumnos[0]);
+            var cn = new CNHistoria(BaseDatosLocal.Sesion());
+
+            cn.mlProcesoActualizacionNota(g.PeriodoID, 0, 0, 0, string.Empty, g.Alumnos[0], CNEnumeraciones.enProcesoHistorial.enPorAlumno);
+            Assert.Single(cn.mlObtenerHistoriaPorAlumnoID(g.Alumnos[0], g.CarreraID));
+
+            // The group's rebuild stops after its deletes (a two-character section fails the single-character
+            // conversion of the convalidation query); the history it had deleted is still there.
+            Assert.Throws<FormatException>(() => cn.mlProcesoActualizacionNota(g.PeriodoID, g.CarreraID, 1, 1, "A1", 0, CNEnumeraciones.enProcesoHistorial.enPorGrupo));
+            Assert.Single(cn.mlObtenerHistoriaPorAlumnoID(g.Alumnos[0], g.CarreraID));
+        }
+
+        [Fact]
         public void LaConvalidacionSeGrabaSeCorrigeYSeElimina()
         {
             var g = mlGrupo(1);
