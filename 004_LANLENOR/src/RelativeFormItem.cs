@@ -281,7 +281,7 @@ public sealed partial class RelativeForm : XtraFormRibbonBase {
         loPariente.Sexo = "F";
         break;
       case CNEnumeraciones.enTipoPariente.eTutor:
-        if (string.IsNullOrEmpty(Convert.ToString(loPariente.Sexo).Trim())) loPariente.Sexo = "M";
+        if (string.IsNullOrWhiteSpace(loPariente.Sexo)) loPariente.Sexo = "M";
         break;
     }
 
