@@ -138,10 +138,11 @@ public sealed class AcademicDebtForm : XtraFormRibbonBase
 
         lstPeMail = new List<ENTPersonaGeneral>();
         // Reads the whole bound list, not what the pivot shows, so rows hidden by view filters
-        // still count. One recipient per PK_NUM_PENSUN, using only the group's first row. Rows
-        // Deuda 100 and 50 with the same PK_NUM_PENSUN send 100, not 150.
-        foreach (var ite in ((PivotGridControlMain.DataSource as List<ENTGetDeudasAcademicasCalendario_Result>) ?? lstCalenDesc).GroupBy(n => n.PK_NUM_PENSUN).Select(n => n.FirstOrDefault()).ToList())
+        // still count. One recipient per PK_NUM_PENSUN, named from the group's first row; the
+        // debt is the group's total. Rows Deuda 100 and 50 with the same PK_NUM_PENSUN send 150.
+        foreach (var grp in ((PivotGridControlMain.DataSource as List<ENTGetDeudasAcademicasCalendario_Result>) ?? lstCalenDesc).GroupBy(n => n.PK_NUM_PENSUN).ToList())
         {
+            var ite = grp.First();
             entPeMa = new ENTPersonaGeneral();
             entPeMa.NombresCompletos = ite.NombresApellidosAlumno;
             // Rows with a missing or rejected address are skipped. The list can end up empty, and
@@ -149,9 +150,9 @@ public sealed class AcademicDebtForm : XtraFormRibbonBase
             if (!String.IsNullOrEmpty(ite.Email) && CNFunciones.mpValidarEmail(ite.Email))
             {
                 entPeMa.Email = ite.Email;
-                entPeMa.MontoDeudaVencida = Convert.ToDecimal(ite.Deuda);
+                entPeMa.MontoDeudaVencida = grp.Sum(n => Convert.ToDecimal(n.Deuda));
                 entPeMa.TelefonoEmpresa = cnSist.cgTelefonoInstitucion;
-                entPeMa.MontoDeudaVencida = Convert.ToDecimal(ite.Deuda);
+                entPeMa.MontoDeudaVencida = grp.Sum(n => Convert.ToDecimal(n.Deuda));
                 lstPeMail.Add(entPeMa);
             }
         }

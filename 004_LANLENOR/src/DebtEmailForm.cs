@@ -157,10 +157,11 @@ public sealed partial class DebtEmailForm : XtraFormRibbonBase
         List<ENTPersonaGeneral> _ListadoPersona = new List<ENTPersonaGeneral>();
         ENTPersonaGeneral _ENTPersonaGeneral;
 
-        // Rows are grouped by CodigoPersona and only the first row per person is kept. For
-        // example, three debt rows for one person give one entry with the first row's Deuda.
-        foreach (ENTGetDeudasAcademicasCalendario_Result _Item in _Listado.GroupBy(c => new { c.CodigoPersona }).Select(g => g.FirstOrDefault()).ToList())
+        // Rows are grouped by CodigoPersona; each person gets one entry named from the first row
+        // and carrying the total Deuda of all their rows.
+        foreach (var _Grupo in _Listado.GroupBy(c => new { c.CodigoPersona }).ToList())
         {
+            ENTGetDeudasAcademicasCalendario_Result _Item = _Grupo.First();
             _ENTPersonaGeneral = new ENTPersonaGeneral();
             _ENTPersonaGeneral.NombresCompletos = _Item.NombresApellidosAlumno;
             // People with an empty or invalid email are left out.
@@ -170,10 +171,10 @@ public sealed partial class DebtEmailForm : XtraFormRibbonBase
                 {
 
                     _ENTPersonaGeneral.Email = _Item.Email;
-                    _ENTPersonaGeneral.MontoDeudaVencida = Convert.ToDecimal(_Item.Deuda);
+                    _ENTPersonaGeneral.MontoDeudaVencida = _Grupo.Sum(g => Convert.ToDecimal(g.Deuda));
                     _ENTPersonaGeneral.TelefonoEmpresa = _CNSistema.cgTelefonoInstitucion;
 
-                    _ENTPersonaGeneral.MontoDeudaVencida = Convert.ToDecimal(_Item.Deuda);
+                    _ENTPersonaGeneral.MontoDeudaVencida = _Grupo.Sum(g => Convert.ToDecimal(g.Deuda));
 
                     _ListadoPersona.Add(_ENTPersonaGeneral);
                 }

@@ -152,10 +152,11 @@ public sealed class DebtPivotForm : AppBase.XtraFormRibbonBase
         lst = new List<ENTPersonaGeneral>();
         // The pivot's source is used only when it is the loaded list. Until a view binds that list
         // it is the designer BindingSource, the cast gives null and the member list is used
-        // instead. Rows are grouped by nd_CodigoAlumno and only the first row of each student is
-        // kept, so that row's Deuda is the amount sent, not a total over the student's rows.
-        foreach (ENTGetDeudasAcademicasCalendario_Result datos in (pivotGridControl1.DataSource as List<ENTGetDeudasAcademicasCalendario_Result> ?? ListDeudasAcademicasCalendario).GroupBy(p => p.nd_CodigoAlumno).Select(p => p.FirstOrDefault()).ToList())
+        // instead. Rows are grouped by nd_CodigoAlumno; the first row of each student gives the
+        // name and address, and the amount sent is the total Deuda over the student's rows.
+        foreach (var grupo in (pivotGridControl1.DataSource as List<ENTGetDeudasAcademicasCalendario_Result> ?? ListDeudasAcademicasCalendario).GroupBy(p => p.nd_CodigoAlumno).ToList())
         {
+            ENTGetDeudasAcademicasCalendario_Result datos = grupo.First();
             ENTPersonaGeneral item = new ENTPersonaGeneral();
 
             item.NombresCompletos = datos.NombresApellidosAlumno;
@@ -166,10 +167,10 @@ public sealed class DebtPivotForm : AppBase.XtraFormRibbonBase
             {
                 item.Email = datos.Email;
                 // A null Deuda converts to 0.
-                item.MontoDeudaVencida = Convert.ToDecimal(datos.Deuda);
+                item.MontoDeudaVencida = grupo.Sum(p => Convert.ToDecimal(p.Deuda));
                 // Every item carries the same institution phone, taken from CNSistema.
                 item.TelefonoEmpresa = objCNSistema.cgTelefonoInstitucion;
-                item.MontoDeudaVencida = Convert.ToDecimal(datos.Deuda);
+                item.MontoDeudaVencida = grupo.Sum(p => Convert.ToDecimal(p.Deuda));
                 lst.Add(item);
             }
         }
