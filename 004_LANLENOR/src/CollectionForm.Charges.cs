@@ -247,7 +247,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
 
         if (sistema.cgItemsOrdenadosEnCobranza == "1")
         {
-            int indice = planGridView.GetFocusedDataSourceRowIndex();
+            int indice = (this.planGrid.DataSource as List<AppEnt.ENTPlanPagoAlumno>).IndexOf(plan);
             bool buscar = false;
             bool encontrado = false;
             // As in the grid variant, the first plan row is exempt from the ordering check. Here

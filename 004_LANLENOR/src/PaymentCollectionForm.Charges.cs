@@ -283,11 +283,11 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
 
         if (sistemaNeg.cgItemsOrdenadosEnCobranza == StringResources.Get(87238021))
         {
-            var indice = PlanPagoGridView.GetFocusedDataSourceRowIndex();
+            var indice = (PlanPagoGrid.DataSource as List<ENTPlanPagoAlumno>).IndexOf(ldrFila);
             existeMismoPlan = false;
             hayDatosPrevios = false;
             // The trailing break means the body runs at most once, so this is a single check. Any
-            // focused index above zero needs an existing receipt line with the same plan id.
+            // plan index above zero needs an existing receipt line with the same plan id.
             for (int z = indice; z > 0; z--)
             {
                 hayDatosPrevios = true;
