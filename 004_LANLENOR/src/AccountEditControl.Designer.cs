@@ -203,7 +203,7 @@ sealed partial class AccountEditControl
         // 
         // lkpTipoCuentaID
         // 
-        this.lkpTipoCuentaID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "EstadoID", true));
+        this.lkpTipoCuentaID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "TipoCuentaContableID", true));
         this.lkpTipoCuentaID.Location = new System.Drawing.Point(183, 203);
         this.lkpTipoCuentaID.Name = "lkpTipoCuentaID";
         this.lkpTipoCuentaID.pAbrirEnSetFocus = false;
