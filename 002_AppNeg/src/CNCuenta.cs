@@ -257,10 +257,10 @@ namespace AppNeg
                 appSession.ErrorMsg.Add("Especificar el tipo de la cuenta/grupo(#)");
             }
 
-            // Type 2 (CONTABL) requires a parent (ClaseID) and an accounting code; a null name shows as empty
+            // Type 2 (CONTABL) requires a parent (GrupoID) and an accounting code; a null name shows as empty
             // in the message there.
             if (cuenta.TipoInternaContable == (int)CNEnumeraciones.enTipoCuenta.CONTABL)
-                if (cuenta.ClaseID == 0)
+                if (cuenta.GrupoID == 0)
                 {
                     appSession.ErrorMsg.Add("Especificar cuenta padre para la cuenta/grupo: '" + cuenta.NombreCuenta?.Trim() + "'");
                 }

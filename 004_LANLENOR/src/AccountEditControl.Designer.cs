@@ -251,7 +251,7 @@ sealed partial class AccountEditControl
         // 
         // SearchLookUpEditPadreID
         // 
-        this.SearchLookUpEditPadreID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "ClaseID", true));
+        this.SearchLookUpEditPadreID.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.tdeditbs, "GrupoID", true));
         this.SearchLookUpEditPadreID.Location = new System.Drawing.Point(23, 155);
         this.SearchLookUpEditPadreID.Name = "SearchLookUpEditPadreID";
         this.SearchLookUpEditPadreID.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

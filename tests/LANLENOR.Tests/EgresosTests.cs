@@ -402,6 +402,22 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void UnaCuentaPorCobrarConPadreYCodigoSeGrabaBajoSuPadre()
+        {
+            AppSession sesion = BaseDatosLocal.Sesion();
+            var cnCuenta = new CNCuenta(sesion);
+            int padreID = cnCuenta.mpGrabarCuenta(new ENTCuenta { TipoInternaContable = 1, NombreCuenta = "Socios " + mlCodigo() }).IDResult;
+
+            AppResult hijaResult = new CNCuenta(sesion).mpGrabarCuenta(new ENTCuenta { TipoInternaContable = 2, GrupoID = (short)padreID, CtaCnt = "12", NombreCuenta = "Socio " + mlCodigo() });
+
+            Assert.NotNull(hijaResult);
+            ENTCuenta hija = cnCuenta.mpObtenerCuentasAll(CNEnumeraciones.enIngresoEgreso.INGRESO_EGRESO, "1=1").Single(x => x.CuentaID == hijaResult.IDResult);
+            Assert.Equal(padreID, hija.GrupoID);
+            Assert.True(cnCuenta.mpEliminarCuenta(hija));
+            Assert.True(cnCuenta.mpEliminarCuenta(new ENTCuenta { CuentaID = padreID }));
+        }
+
+        [Fact]
         public void LaCuentaPrincipalPasaATodasLasLineasYUnaLineaCambiaSola()
         {
             AppSession sesion = mlSesionConCaja();
