@@ -232,10 +232,9 @@ public sealed class ArticleEditForm : XtraUserControlBase
         wENTArticulo.PresentacionID = Convert.ToInt32(this.cboPresentacion.SelectedValue);
         wENTArticulo.UnidadMedidaID = Convert.ToString(this.cboUnidadMedida.EditValue);
         wENTArticulo.UnidadMedidaIDCompra = Convert.ToString(this.cboUnidadMedidaCompra.EditValue);
-        // The factor must hold a number. The designer starts it as string.Empty, and
-        // Convert.ToDecimal throws FormatException on an empty string. Parsing follows the current
-        // culture.
-        wENTArticulo.FactorUMedida = Convert.ToDecimal(this.txtFactorUMedida.EditValue);
+        // An empty factor (the designer starts it as string.Empty) is saved as 0, which the
+        // procedure stores as 1. Parsing follows the current culture.
+        wENTArticulo.FactorUMedida = Convert.ToDecimal(Convert.ToString(this.txtFactorUMedida.EditValue).Trim() == string.Empty ? "0" : this.txtFactorUMedida.EditValue);
         // Tag is a string when loaded and an int after the supplier picker. Both go through
         // Convert.ToString first, and a null or blank tag is replaced by a resource string before
         // the integer conversion.
