@@ -82,9 +82,9 @@ public sealed class ExpenseDetailEditor : XtraUserControl
         Detail.Descripcion = Convert.ToString(txtDescripcion.EditValue).Trim();
         // The account id comes from Tag, which the picker sets; the text shown is only the name.
         Detail.CuentaID = Convert.ToInt16(Convert.ToString(txtCuenta.Tag).Trim() == string.Empty ? StringResources.Get(87229859) : Convert.ToString(txtCuenta.Tag).Trim());
-        // Quantity goes through Convert.ToByte, so values outside 0–255 throw instead of being
-        // saved.
-        Detail.Cantidad = (Int16)Convert.ToByte(Convert.ToString(txtCantidad.EditValue) == string.Empty ? StringResources.Get(87229859) : Convert.ToString(txtCantidad.EditValue));
+        // Quantity goes through Convert.ToInt16, so values outside -32768–32767 throw instead of
+        // being saved.
+        Detail.Cantidad = Convert.ToInt16(Convert.ToString(txtCantidad.EditValue) == string.Empty ? StringResources.Get(87229859) : Convert.ToString(txtCantidad.EditValue));
         Detail.MonAPagarPrecio = Convert.ToDecimal(Convert.ToString(txtPrecio.EditValue).Trim() == string.Empty ? StringResources.Get(87229496) : txtPrecio.EditValue);
         // Importe is taken from the computed field, not recalculated here.
         Detail.Importe = Convert.ToDecimal(txtImporte.EditValue);
