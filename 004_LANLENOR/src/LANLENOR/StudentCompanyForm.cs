@@ -69,7 +69,7 @@ namespace LANLENOR
             pivotGridControl.Fields[nameof(ENTGetAlumnoEmpresa_Result.PivotC20ApellidoMaterno)].SetAreaPosition(DevExpress.XtraPivotGrid.PivotArea.RowArea, 4);
             pivotGridControl.Fields[nameof(ENTGetAlumnoEmpresa_Result.PivotC21Nombres)].SetAreaPosition(DevExpress.XtraPivotGrid.PivotArea.RowArea, 5);
             pivotGridControl.Fields[nameof(ENTGetAlumnoEmpresa_Result.PivotC19Email)].SetAreaPosition(DevExpress.XtraPivotGrid.PivotArea.RowArea, 6);
-            pivotGridControl.Fields[nameof(ENTGetAlumnoEmpresa_Result.PivotC6MOrigen)].SetAreaPosition(DevExpress.XtraPivotGrid.PivotArea.DataArea, 0);
+            pivotGridControl.Fields[nameof(ENTGetAlumnoEmpresa_Result.PivotC6MOrigen)].SetAreaPosition(DevExpress.XtraPivotGrid.PivotArea.RowArea, 0);
             pivotGridControl.Fields[nameof(ENTGetAlumnoEmpresa_Result.PivotC22ckCorrection)].SetAreaPosition(DevExpress.XtraPivotGrid.PivotArea.DataArea, 1);
 
 
