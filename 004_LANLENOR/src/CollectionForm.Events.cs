@@ -319,9 +319,9 @@ public sealed partial class CollectionForm : XtraFormRibbonBase
 
         ENTCobranzaDetalle _objCobranzaDetalle = (ENTCobranzaDetalle)pendingGridView.GetFocusedRow();
 
-        // Only quantities above 1 recompute the amount, for example 3 × 25.50 = 76.50. A quantity
-        // of 1 or less leaves the amount as it was.
-        if (_qta > 1)
+        // Quantities of 1 or more recompute the amount, for example 3 × 25.50 = 76.50 and back to
+        // 1 × 25.50 = 25.50. A quantity below 1 leaves the amount as it was.
+        if (_qta >= 1)
         {
             decimal _monto = _qta * _objCobranzaDetalle.PrecioUnitarioCobranza;
             _objCobranzaDetalle.MontoPagadoCobranza = _monto;

@@ -292,9 +292,9 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase {
    private void UpdatePaidAmount(object sender, EventArgs e) {
       decimal mdecCantidad = Convert.ToDecimal(((SpinEdit)sender).Value);
       AppEnt.ENTCobranzaDetalle mlCobranzaDetalle = (AppEnt.ENTCobranzaDetalle)this.detailView.GetFocusedRow();
-      // Only quantities above 1 recompute the amount, for example 3 × 25 = 75; a quantity of 1 or
-      // less leaves the paid amount as it is.
-      if (mdecCantidad > 1) {
+      // Quantities of 1 or more recompute the amount, for example 3 × 25 = 75 and back to 1 × 25 =
+      // 25; a quantity below 1 leaves the paid amount as it is.
+      if (mdecCantidad >= 1) {
          decimal mdecMontoPagado = mdecCantidad * mlCobranzaDetalle.PrecioUnitarioCobranza;
          mlCobranzaDetalle.MontoPagadoCobranza = mdecMontoPagado;
          // Pushes the edited row back through the binding source.
