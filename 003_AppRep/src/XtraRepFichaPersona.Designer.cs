@@ -208,7 +208,7 @@ namespace AppRep
             // xrLabel58173
             // 
             this.xrLabel58173.Dpi = 96F;
-            this.xrLabel58173.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CTRNUMDOC]")});
+            this.xrLabel58173.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[NroDocumento]")});
             this.xrLabel58173.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58173.LocationFloat = new DevExpress.Utils.PointFloat(134F, 35.71997F);
             this.xrLabel58173.Multiline = true;
@@ -223,7 +223,7 @@ namespace AppRep
             // xrLabel58174
             // 
             this.xrLabel58174.Dpi = 96F;
-            this.xrLabel58174.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CTRTELEFONOPERSONAL]")});
+            this.xrLabel58174.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[TelefonoMovil]")});
             this.xrLabel58174.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58174.LocationFloat = new DevExpress.Utils.PointFloat(134F, 180.08F);
             this.xrLabel58174.Multiline = true;
@@ -238,7 +238,7 @@ namespace AppRep
             // xrLabel58175
             // 
             this.xrLabel58175.Dpi = 96F;
-            this.xrLabel58175.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CTRTELEFONOFIJO]")});
+            this.xrLabel58175.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[TelefonoFijo]")});
             this.xrLabel58175.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58175.LocationFloat = new DevExpress.Utils.PointFloat(134F, 202.16F);
             this.xrLabel58175.Multiline = true;
@@ -253,7 +253,7 @@ namespace AppRep
             // xrLabel58176
             // 
             this.xrLabel58176.Dpi = 96F;
-            this.xrLabel58176.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CPENOMBRE]")});
+            this.xrLabel58176.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[NombresPersonal]")});
             this.xrLabel58176.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58176.LocationFloat = new DevExpress.Utils.PointFloat(134F, 57.79993F);
             this.xrLabel58176.Multiline = true;
@@ -298,7 +298,7 @@ namespace AppRep
             // xrLabel58179
             // 
             this.xrLabel58179.Dpi = 96F;
-            this.xrLabel58179.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CPENOMBRE2]")});
+            this.xrLabel58179.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[ApellidoMaterno]")});
             this.xrLabel58179.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58179.LocationFloat = new DevExpress.Utils.PointFloat(134F, 101.96F);
             this.xrLabel58179.Multiline = true;
@@ -344,7 +344,7 @@ namespace AppRep
             // xrLabel58182
             // 
             this.xrLabel58182.Dpi = 96F;
-            this.xrLabel58182.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CTRSOCIAL]")});
+            this.xrLabel58182.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Email]")});
             this.xrLabel58182.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58182.LocationFloat = new DevExpress.Utils.PointFloat(134F, 224.2399F);
             this.xrLabel58182.Multiline = true;
@@ -359,7 +359,7 @@ namespace AppRep
             // xrLabel58185
             // 
             this.xrLabel58185.Dpi = 96F;
-            this.xrLabel58185.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CPEESTADOCIVIL]")});
+            this.xrLabel58185.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[EstadoCivil]")});
             this.xrLabel58185.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58185.LocationFloat = new DevExpress.Utils.PointFloat(134F, 321.2F);
             this.xrLabel58185.Multiline = true;
@@ -374,7 +374,7 @@ namespace AppRep
             // xrLabel58186
             // 
             this.xrLabel58186.Dpi = 96F;
-            this.xrLabel58186.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CPEGENERO]")});
+            this.xrLabel58186.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Sexo]")});
             this.xrLabel58186.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58186.LocationFloat = new DevExpress.Utils.PointFloat(134F, 343.28F);
             this.xrLabel58186.Multiline = true;
@@ -797,7 +797,7 @@ namespace AppRep
             // xrLabel58213
             // 
             this.xrLabel58213.Dpi = 96F;
-            this.xrLabel58213.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[CSSCODIGO]")});
+            this.xrLabel58213.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[FechaNacimiento]")});
             this.xrLabel58213.Font = new DevExpress.Drawing.DXFont("Arial", 8F);
             this.xrLabel58213.LocationFloat = new DevExpress.Utils.PointFloat(134F, 365.36F);
             this.xrLabel58213.Multiline = true;
