@@ -78,7 +78,7 @@ namespace AppRep
 				return;
 			}
       
-			// Overrides the ImageUrl set by the [Alumno.ImageFilename] expression binding on this
+			// Overrides the ImageUrl set by the [FotoPersona] expression binding on this
 			// picture box, because this handler is attached after that binding in
 			// InitializeComponent. The value is used as a file path or URL, not as image bytes.
 			string imgFilename = GetCurrentColumnValue("bvt").ToString();
@@ -219,7 +219,7 @@ namespace AppRep
 			this.XrBarCode1.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[]
 			                                     {
 			                                       new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text",
-			                                                                                       "[Alumno.NumeroDocumento]")
+			                                                                                       "[NroDocumento]")
 			                                     });
 			this.XrBarCode1.LocationFloat = new DevExpress.Utils.PointFloat(9F, 9.080017F);
 			this.XrBarCode1.Module = 1.92F;
@@ -239,7 +239,7 @@ namespace AppRep
 			this.XrPictureBoxFoto.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[]
 			                                     {
 			                                       new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "ImageUrl",
-			                                                                                       "[Alumno.ImageFilename]")
+			                                                                                       "[FotoPersona]")
 			                                     });
 			this.XrPictureBoxFoto.ImageAlignment = DevExpress.XtraPrinting.ImageAlignment.MiddleCenter;
 			this.XrPictureBoxFoto.LocationFloat = new DevExpress.Utils.PointFloat(263F, 13.80988F);
@@ -341,7 +341,7 @@ namespace AppRep
 			this.XrLabel4.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[]
 			                                     {
 			                                       new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text",
-			                                                                                       "[Alumno.NombreCompleto]")
+			                                                                                       "[NombresCompletosAlumno]")
 			                                     });
 			this.XrLabel4.Font = new DevExpress.Drawing.DXFont("Arial", 6.75F, DevExpress.Drawing.DXFontStyle.Bold,
 			                                              DevExpress.Drawing.DXGraphicsUnit.Point,
