@@ -203,7 +203,7 @@ namespace AppRep
             // 
             this.txtImage.Dpi = 96F;
             this.txtImage.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "ImageUrl", "[ImagenCadena]")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "ImageUrl", "[FotoPersona]")});
             this.txtImage.ImageAlignment = DevExpress.XtraPrinting.ImageAlignment.MiddleCenter;
             this.txtImage.LocationFloat = new DevExpress.Utils.PointFloat(78F, 31.51013F);
             this.txtImage.Name = "txtImage";
