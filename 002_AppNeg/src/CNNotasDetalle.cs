@@ -541,7 +541,7 @@ namespace AppNeg
                     _lyValores.Add(_lyCNFunciones.mpGetDateTimeString());
                     _lyValores.Add(appSession.UsuarioID.ToString());
                     _lyValores.Add(appSession.SucursalID.ToString());
-                    _lyValores.Add("'" + appSession.CodEmpresa.ToString().Replace("'", "''") + "'");
+                    _lyValores.Add(_lyCNFunciones.mpGetDateTimeString());
                     string[] _FilaArray = _lyValores.ToArray();
                     _lyFila.Add(_FilaArray);
                 }                
@@ -620,7 +620,7 @@ namespace AppNeg
                     _lyValores.Add(_lyCNFunciones.mpGetDateTimeString());
                     _lyValores.Add(appSession.UsuarioID.ToString());
                     _lyValores.Add(appSession.SucursalID.ToString());
-                    _lyValores.Add("'" + appSession.CodEmpresa.ToString().Replace("'", "''") + "'");
+                    _lyValores.Add(_lyCNFunciones.mpGetDateTimeString());
                     string[] _FilaArray = _lyValores.ToArray();
                     _lyFila.Add(_FilaArray);
                 }
@@ -677,7 +677,7 @@ namespace AppNeg
                 List<string> _lyColumnas = new List<string>();
                 _lyColumnas.Add("TipoID");
                 _lyColumnas.Add("PeriodoID");
-                _lyColumnas.Add("PersonalID");
+                _lyColumnas.Add("DocenteID");
                 _lyColumnas.Add("SemestreID");
                 _lyColumnas.Add("CarreraID");
                 _lyColumnas.Add("MateriaID");
@@ -687,9 +687,9 @@ namespace AppNeg
                 _lyColumnas.Add("AlumnoID");
                 _lyColumnas.Add("Nota");
                 _lyColumnas.Add("FechaNota");
-                _lyColumnas.Add("PersonalID");
+                _lyColumnas.Add("UsuarioID");
                 _lyColumnas.Add("SucursalID");
-                _lyColumnas.Add("FechaRegistro");
+                _lyColumnas.Add("EmpresaID");
                 List<string[]> _lyFila = new List<string[]>();
                 foreach (ENTRegistroNotaDetalleGen _lyRegistroDetalle in _RegistroDetalleNotas)
                 {
@@ -722,7 +722,7 @@ namespace AppNeg
                 BDSIAEntities _lyBDSIAEntities = new BDSIAEntities(CNConexiones.mpConnetionDinamyc(this.appSession.CodEmpresa));
                 try
                 {
-                    var _Script = _lyCNSQL.mpArmarCadenaInsertSQL("RegistroNotaSubsanacion", _lyColumnas, _lyFila);                
+                    var _Script = _lyCNSQL.mpArmarCadenaInsertSQL("RegistroNotasSubsanacion", _lyColumnas, _lyFila);                
                     _lyBDSIAEntities.uspEsquemaTablaSQL(_Script);                
                     _lyTransactionScope.Complete();
                     _lyBDSIAEntities.Dispose();

@@ -362,6 +362,24 @@ namespace LANLENOR.Tests
         }
 
         [Fact]
+        public void LasNotasDelAulaVirtualYLasDeSubsanacionWebSeGraban()
+        {
+            var g = mlGrupo(1);
+            var criterio = mlCrearCriterios(g, 1).First();
+            var s = BaseDatosLocal.Sesion();
+            var cn = new CNNotasDetalle(s);
+            var filas = new List<ENTRegistroNotaDetalleGen> { new ENTRegistroNotaDetalleGen
+            {
+                RegistroNotasID = criterio.RegistroNotasID, CriterioID = criterio.CriterioID, AlumnoID = g.Alumnos[0], Nota = 13
+            } };
+
+            Assert.True(cn.mpGrabarNotasWeb(filas, g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, 1, null), string.Join(";", s.ErrorMsg));
+            Assert.Equal(13m, cn.mpObtenerNotaAlumnoGen(g.Alumnos[0], cn.mpObtenerRegistroDetalleNotaGen(criterio.RegistroNotasID, criterio.CriterioID)));
+            Assert.True(cn.mpGrabarNotasSubsanacionWeb(filas, g.PeriodoID, g.SemestreID, g.CarreraID, g.MateriaID, g.TurnoID, g.SeccionID, 4), string.Join(";", s.ErrorMsg));
+            Assert.Equal(13, (int)BaseDatosLocal.Ejecutar("SELECT Nota FROM dbo.RegistroNotasSubsanacion WHERE AlumnoID = {0} AND MateriaID = {1}", g.Alumnos[0], g.MateriaID));
+        }
+
+        [Fact]
         public void LasNotasDelGrupoSeLeenPorAlumnoConSuMateriaDocenteYCriterios()
         {
             var g = mlGrupo(2);
