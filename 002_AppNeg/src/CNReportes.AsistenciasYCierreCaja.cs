@@ -109,7 +109,7 @@ namespace AppNeg
                                         }
                                         else
                                         {
-                                            obeRegistro.AsistioFalto = SessionConfidencial.ValorInasistencia;
+                                            obeRegistro.AsistioFalto = SessionConfidencial.NumeroUno;
                                         }
 
                                     }

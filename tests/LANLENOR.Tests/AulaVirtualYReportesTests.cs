@@ -973,6 +973,8 @@ namespace LANLENOR.Tests
             Assert.Equal(habiles.Select(d => d.ToShortDateString()), filas.Select(x => x.Fecha));
             Assert.Equal("1", filas.Single(x => x.Fecha == lunes.ToShortDateString()).AsistioFalto);
             Assert.Equal("F", filas.Single(x => x.Fecha == new DateTime(2024, 4, 9).ToShortDateString()).AsistioFalto);
+            // A weekday without a record nor a schedule is not an absence.
+            Assert.Equal("1", filas.Single(x => x.Fecha == new DateTime(2024, 4, 10).ToShortDateString()).AsistioFalto);
             Assert.Equal(1, filas[0].NroReg);
         }
 
