@@ -457,9 +457,10 @@ public sealed partial class ElectronicReceiptsForm : XtraFormRibbonBase {
                     }
                     else
                     {
-                        // A request is sent only for the inafecto code and the one code matched
-                        // below. Any other type goes straight to the second check with an empty
-                        // rpta.
+                        // A request is sent only for the inafecto code and the codes matched
+                        // below; the exonerated code is voided like the taxed one, as the send
+                        // code sends it with the taxed flag. Any other type goes straight to the
+                        // second check with an empty rpta.
                         switch (rowfocus.TipoOpeElectronica)
                         {
                             case AppEnt.Enumeraciones.pkIgvInafectoIGV:
@@ -485,7 +486,7 @@ public sealed partial class ElectronicReceiptsForm : XtraFormRibbonBase {
                             }
                             default:
                             {
-                                if (rowfocus.TipoOpeElectronica == StringResources.Get(87264870))
+                                if (rowfocus.TipoOpeElectronica == StringResources.Get(87264870) || rowfocus.TipoOpeElectronica == AppEnt.Enumeraciones.pkIgvExoneradoIGV)
                                 {
                                     switch (data[0].TipoDocumentoID)
                                     {
