@@ -481,7 +481,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
                             // summary transmission.
                             pvCPERTA = pvEnvio.mpConsultarTicket(pvTipoProceso, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
                         }
-                        else if (TipoOpe == StringResources.Get(87264870))
+                        else if (TipoOpe == StringResources.Get(87264870) || TipoOpe == StringResources.Get(87264876))
                         {
                             switch (lstIngresoDetalle[0].TipoDocumentoID)
                             {
@@ -1037,7 +1037,7 @@ public sealed partial class ElectronicIncomeForm : XtraFormRibbonBase
 
                                     pvCPERTA = pvEnvio.mpConsultarTicket(pvTipoProceso, pvTD, oEmpresa, oDocumento.FechaEnvio, pvRTA.msj_sunat, Codigo);
                                 }
-                                else if (TipoOpe == StringResources.Get(87264870))
+                                else if (TipoOpe == StringResources.Get(87264870) || TipoOpe == StringResources.Get(87264876))
                                 {
                                     switch (lstIngresoDetalle[0].TipoDocumentoID)
                                     {
