@@ -676,9 +676,8 @@ namespace AppNeg
                 // The same absolute URL is set as BaseAddress and then posted to, so the setting
                 // must be a full URL or new Uri throws.
                 httpClient.BaseAddress = new Uri(url);
-                // text is already JSON, so serializing it again sends a quoted JSON string that
-                // holds the document. The service has to unwrap that string before parsing.
-                StringContent stringContent = new StringContent(JsonConvert.SerializeObject(text), Encoding.UTF8, "application/json");
+                // text is already the document as JSON and is sent as the body as it is.
+                StringContent stringContent = new StringContent(text, Encoding.UTF8, "application/json");
                 using (HttpResponseMessage response = await httpClient.PostAsync(url, stringContent))
                 {
                     // The body is read before the status check so it is available. A non-success
@@ -819,7 +818,7 @@ namespace AppNeg
             {
                 string url = _CNSistema.cgUrlAPIEnvioDocumentosSunat;
                 httpClient.BaseAddress = new Uri(url);
-                StringContent stringContent = new StringContent(JsonConvert.SerializeObject(text), Encoding.UTF8, "application/json");
+                StringContent stringContent = new StringContent(text, Encoding.UTF8, "application/json");
                 using (HttpResponseMessage response = await httpClient.PostAsync(url, stringContent))
                 {
                     result = response.Content.ReadAsStringAsync().Result;

@@ -455,6 +455,64 @@ namespace LANLENOR.Tests
             Assert.Null(cnReportes.mpObtenerIngresosDetalladosSunat(ingresoID).Single().NroTicketAnula);
         }
 
+        [Fact]
+        public void ElServicioJsonRecibeElComprobanteComoObjeto()
+        {
+            AppSession sesion = mlSesion(mlCrearCaja());
+            mlAbrirCaja(sesion, 0m);
+            short tipo = mlTipoDocumento();
+            CNLogin.pTipoDocumento = null;
+            new CNLogin(sesion).mpCargarTiposDocumento();
+            string serie = mlSerie(sesion.CajaID, tipo, true);
+            int alumnoID = mlAlumno();
+            ENTIngreso ingreso = mlIngreso(sesion, tipo, serie, alumnoID, 90m);
+            ingreso.TipoOpeElectronica = Enumeraciones.pkIgvInafectoIGV;
+            int ingresoID = mlCobrar(sesion, ingreso, mlLinea(mlCuota(alumnoID, 90m), null, 90m, 90m));
+            Assert.True(ingresoID > 0, string.Join(" | ", sesion.ErrorMsg));
+
+            // Un servicio local toma el lugar del de envío: guarda el cuerpo recibido y responde un rechazo, que no se graba.
+            var libre = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            libre.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)libre.LocalEndpoint).Port + "/";
+            libre.Stop();
+            var servicio = new System.Net.HttpListener();
+            servicio.Prefixes.Add(url);
+            servicio.Start();
+            string cuerpo = null;
+            var atencion = System.Threading.Tasks.Task.Run(() =>
+            {
+                System.Net.HttpListenerContext contexto = servicio.GetContext();
+                using (var lector = new System.IO.StreamReader(contexto.Request.InputStream))
+                {
+                    cuerpo = lector.ReadToEnd();
+                }
+                byte[] rechazo = System.Text.Encoding.UTF8.GetBytes("{\"respuesta_sunat_codigo\":\"99\"}");
+                contexto.Response.ContentType = "application/json";
+                contexto.Response.ContentLength64 = rechazo.Length;
+                contexto.Response.OutputStream.Write(rechazo, 0, rechazo.Length);
+                contexto.Response.Close();
+            });
+            new CNLogin(sesion).mpCargarParametrosDeSistema();
+            ENTConfiguracionSistema parametro = CNLogin.pConfiguracionSistema.Single(x => x.EmpresaID == sesion.CodEmpresa && x.Codigo == "00231");
+            string anterior = parametro.Valor;
+            parametro.Valor = url;
+            try
+            {
+                // En el pool de hilos: esperada en el hilo de la prueba, sus continuaciones quedarían bloqueadas.
+                System.Threading.Tasks.Task.Run(() => new CPEAsincrono(sesion).ApiTransmitirDocumentoBoletaFactura(ingresoID)).Wait();
+                Assert.True(atencion.Wait(10000));
+            }
+            finally
+            {
+                parametro.Valor = anterior;
+                servicio.Close();
+            }
+
+            // El cuerpo es el comprobante mismo, un objeto JSON, y no un texto que lo contiene.
+            Newtonsoft.Json.Linq.JObject documento = Newtonsoft.Json.Linq.JObject.Parse(cuerpo);
+            Assert.Equal(serie, (string)documento["venta"]["serie"]);
+        }
+
         #endregion
 
         #region Deudas
