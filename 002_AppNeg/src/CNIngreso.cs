@@ -1017,7 +1017,9 @@ namespace AppNeg
         /// <summary>
         /// Validates and saves a receipt with its detail lines. For boletas and facturas under
         /// electronic invoicing, it also transmits the document to SUNAT and stores the reply.
-        /// Returns the new IngresoID, or 0 on any failure with the reason in ErrorMsg.
+        /// Returns the new IngresoID, or 0 when the receipt could not be saved, with the reason in
+        /// ErrorMsg. A failure while transmitting or storing the reply keeps the saved receipt and
+        /// its IngresoID, with the reason in ErrorMsg.
         /// </summary>
         public int mpGrabarIngreso(AppEnt.ENTIngreso _Ingreso, List<ENTIngresoDetalle> _IngresoDetalle, CPE.DATOSCLIENTE _DatosCliente, string _CuentaOTasa, CPE.Enumeraciones.TipoAfectacionGeneral _TipoAfectacionIGV, 
             short _SucursalID, string _EmpresaID)
@@ -1044,8 +1046,9 @@ namespace AppNeg
 
                 lCajaSeries = lTipoDocAPresentar[0];
                 
-                // Header, details, request update and SUNAT reply commit as one unit. A throw
-                // after transmission rolls back a document that SUNAT already accepted.
+                // Header, details and request update commit as one unit. The scope is completed
+                // and ended before the document is transmitted, so a slow send or a failing reply
+                // update cannot roll back a receipt that SUNAT already accepted.
                 using (TransactionScope _trans = new TransactionScope())
                 {
                     int _IngresoID = 0;
@@ -1073,6 +1076,10 @@ namespace AppNeg
                     {
                         entities.uspSolicitudEstadoUpdate(_Ingreso.SolicitudID, this.appSession.CodEmpresa);
                     }
+
+                    _trans.Complete();
+                    _trans.Dispose();
+                    _Numero_a = Convert.ToInt32(_IngresoID);
 
                     //FACTURACION ELECTRONICA SUNAT
                     if (_Ingreso.TipoDocumentoID == 1 || _Ingreso.TipoDocumentoID == 3)
@@ -1221,11 +1228,7 @@ namespace AppNeg
 
                         }
                     }
-                    _trans.Complete();
                     entities.Dispose();
-                    // The id is returned only after the scope completes, so any earlier exception
-                    // leaves the result at 0.
-                    _Numero_a = Convert.ToInt32(_IngresoID);
                 }
             }
             catch (Exception ex)
