@@ -169,7 +169,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
         // Button indexes follow designer order: 0 is the dropdown, 1 the glyph button, 2 the Up
         // button.
         if (e.Button.Index == 2) {
-            GenericTableForm moManTablaGenerica = new GenericTableForm(new AppEnt.ENTTablaGenerica() { Identificador = "01", CampoID = string.Empty, Descripcion = this.cboArea.Text.Trim() }, "ADMINISTRAR CARGOS");
+            GenericTableForm moManTablaGenerica = new GenericTableForm(new AppEnt.ENTTablaGenerica() { Identificador = "01", CampoID = string.Empty, Descripcion = this.cboArea.Text.Trim() }, "LISTA DE ÁREAS");
             if (moManTablaGenerica.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 CargarAreas();
             }
@@ -182,7 +182,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
             mepTablaGenerico.Identificador = "01";
             mepTablaGenerico.CampoID = Convert.ToString(this.cboArea.EditValue).Trim();
             mepTablaGenerico.Descripcion = this.cboArea.Text.Trim();
-            GenericTableForm moManTablaGenerica = new GenericTableForm(mepTablaGenerico, "ADMINISTRAR CARGOS");
+            GenericTableForm moManTablaGenerica = new GenericTableForm(mepTablaGenerico, "LISTA DE ÁREAS");
             if (moManTablaGenerica.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 CargarAreas();
                 this.cboArea.EditValue = mepTablaGenerico.CampoID;
@@ -272,7 +272,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
     /// </summary>
     private void cboCargo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
         if (e.Button.Index == 2) {
-            GenericTableForm moManTablaGenerica = new GenericTableForm(new AppEnt.ENTTablaGenerica() { Identificador = "02", CampoID = string.Empty, Descripcion = this.cboCargo.Text.Trim() }, "LISTA DE ÁREAS");
+            GenericTableForm moManTablaGenerica = new GenericTableForm(new AppEnt.ENTTablaGenerica() { Identificador = "02", CampoID = string.Empty, Descripcion = this.cboCargo.Text.Trim() }, "ADMINISTRAR CARGOS");
             if (moManTablaGenerica.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 CargarCargos();
             }
@@ -285,7 +285,7 @@ public sealed class PersonalForm : AppBase.XtraFormRibbonBase {
             mepTablaGenerico.Identificador = "02";
             mepTablaGenerico.CampoID = Convert.ToString(this.cboCargo.EditValue).Trim();
             mepTablaGenerico.Descripcion = this.cboCargo.Text.Trim();
-            GenericTableForm moManTablaGenerica = new GenericTableForm(mepTablaGenerico, "LISTA DE ÁREAS");
+            GenericTableForm moManTablaGenerica = new GenericTableForm(mepTablaGenerico, "ADMINISTRAR CARGOS");
             if (moManTablaGenerica.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 // The list is reloaded first, and then the edited item's ID is reselected so the
                 // selection survives the new data source.
