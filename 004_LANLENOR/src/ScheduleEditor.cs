@@ -283,7 +283,7 @@ public sealed class ScheduleEditor : XtraUserControlBase
         this.EndTimeEdit.EditValue = new System.DateTime(2005, 3, 31, 0, 0, 0, 0);
         this.EndTimeEdit.Location = new System.Drawing.Point(228, 177);
         this.EndTimeEdit.Name = "cbxHoraInicio";
-        this.EndTimeEdit.Properties.AccessibleName = "Hora de Inicio";
+        this.EndTimeEdit.Properties.AccessibleName = "Hora de Fin";
         this.EndTimeEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton()});
         this.EndTimeEdit.Properties.MaskSettings.Set("MaskManagerType", "^\\s*(0\\d|1[0-2])\\s*:\\s*([0-5][0-9])\\s*:\\s*([0-5][0-9])\\s*(?:a\\.\\s?m\\.|p\\.\\s?m\\.)\\s*$");
@@ -296,7 +296,7 @@ public sealed class ScheduleEditor : XtraUserControlBase
         this.StartTimeEdit.EditValue = new System.DateTime(2005, 3, 31, 0, 0, 0, 0);
         this.StartTimeEdit.Location = new System.Drawing.Point(86, 177);
         this.StartTimeEdit.Name = "cbxHoraFin";
-        this.StartTimeEdit.Properties.AccessibleName = "Hora de Fin";
+        this.StartTimeEdit.Properties.AccessibleName = "Hora de Inicio";
         this.StartTimeEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
         new DevExpress.XtraEditors.Controls.EditorButton()});
         this.StartTimeEdit.Properties.MaskSettings.Set("MaskManagerType", "^\\s*(0\\d|1[0-2])\\s*:\\s*([0-5][0-9])\\s*:\\s*([0-5][0-9])\\s*(?:a\\.\\s?m\\.|p\\.\\s?m\\.)\\s*$");
@@ -306,12 +306,12 @@ public sealed class ScheduleEditor : XtraUserControlBase
         // 
         // StartLabel
         // 
-        this.StartLabel.AccessibleName = "Hora de Fin";
+        this.StartLabel.AccessibleName = "Hora de Inicio";
         this.StartLabel.Location = new System.Drawing.Point(50, 181);
         this.StartLabel.Name = "labelControl3";
         this.StartLabel.Size = new System.Drawing.Size(30, 13);
         this.StartLabel.TabIndex = 443;
-        this.StartLabel.Text = "Hora Fin";
+        this.StartLabel.Text = "Inicio";
         // 
         // EndLabel
         // 
@@ -320,7 +320,7 @@ public sealed class ScheduleEditor : XtraUserControlBase
         this.EndLabel.Name = "labelControl4";
         this.EndLabel.Size = new System.Drawing.Size(28, 13);
         this.EndLabel.TabIndex = 444;
-        this.EndLabel.Text = "Inicio";
+        this.EndLabel.Text = "Hora Fin";
         // 
         // ESTADO_RENTABBindingSource
         // 
