@@ -132,9 +132,9 @@ public sealed class StudentReportForm : XtraFormRibbonBase
                 L_hoja = 1;
             }
             libroExcel.Worksheets[L_hoja].Cells[L_numeroFila, 2].SetValueFromText(l_alumnos_matriculados[i].NombresAlumno);
-            // Active students get their state text in column index 49 (AX). Every other student is
-            // checked against the attendance records instead.
-            if (l_alumnos_matriculados[i].EstadoMatriculaID == Convert.ToString(Convert.ToInt16(CNEnumeraciones.enEstadoEstadoMatricula.Activo)))
+            // A student who is no longer active gets the state text in column index 49 (AX). Every
+            // active student is checked against the attendance records instead.
+            if (l_alumnos_matriculados[i].EstadoMatriculaID != Convert.ToString(Convert.ToInt16(CNEnumeraciones.enEstadoEstadoMatricula.Activo)))
             {
                 libroExcel.Worksheets[L_hoja].Cells[L_numeroFila, 49].SetValueFromText(l_alumnos_matriculados[i].DescripcionEstadoMatricula);
             }
@@ -157,7 +157,7 @@ public sealed class StudentReportForm : XtraFormRibbonBase
                 }
                 else
                 {
-                    // A non-active student with no attendance record at all gets this remark,
+                    // An active student with no attendance record at all gets this remark,
                     // whatever the threshold.
                     libroExcel.Worksheets[L_hoja].Cells[L_numeroFila, 49].SetValueFromText("No asistió a clases");
                 }
