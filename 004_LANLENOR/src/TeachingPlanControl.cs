@@ -446,8 +446,8 @@ public sealed class TeachingPlanControl : UserControl
     }
 
     /// <summary>
-    /// Loads the same way as LoadByTeacher, but the final grid shows only rows whose esPaso is
-    /// true.
+    /// Loads the same way as LoadByTeacher, but the final grid shows only rows whose esPaso
+    /// equals the flag given.
     /// </summary>
     public void LoadByTeacherWithFilter(int estudianteID, bool esPaso)
     {
@@ -543,7 +543,7 @@ public sealed class TeachingPlanControl : UserControl
 
         List<ENTGetPlanEstudiosPorDocente_Result> temp = planes.Where(x => x.TipoCarreraID == filtro.CarreraID && x.PeriodoID == filtro.periodoID).ToList();
         // The esPaso filter is applied on top of the period and programme-type match.
-        temp = temp.Where(x => x.esPaso == true).ToList();
+        temp = temp.Where(x => x.esPaso == esPaso).ToList();
 
         gridControlMallas.DataSource = temp;
         gridControlMallas.RefreshDataSource();
