@@ -21,8 +21,10 @@ public sealed class DiscountInputPanel :
         private void btOk_Click(object sender, EventArgs e)
         {
             // The amount is read back from the label, so it matches the two-decimal figure shown.
+            // The label holds the discount in percent mode and what remains in amount mode, so
+            // in both the caller gets the discount.
             if (!decimal.TryParse(lblImporteCalculado.Text, out var importe)) return;
-            EnteredAmount = importe;
+            EnteredAmount = rgBusquedaBy.SelectedIndex == 0 ? importe : totalAmount - importe;
             // An empty editor is stored as 0.
             Percentage = Convert.ToInt16(Convert.ToString(cboCantidadPorcentaje.EditValue) == string.Empty ? 0 : cboCantidadPorcentaje.EditValue);
             // The panel is expected to sit in a FlyoutDialog; the caller reads the OK result.
