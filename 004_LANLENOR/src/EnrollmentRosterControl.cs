@@ -109,6 +109,14 @@ public sealed partial class EnrollmentRosterControl : XtraUserControlBase
             }
         }
 
+        // Students saved on the roll without an enrolment in the group (added by hand) come back
+        // as additional entries, so the next save keeps them.
+        foreach (ENTGetNominaAcademica_Result nomina in lstNomina.Where(p => p.MatriculaID == 0 && !lstMatriculados.Any(m => m.AlumnoID == p.AlumnoID)))
+        {
+            lstAgregar.Add(new RepMatriculadosXGrupo { AlumnoID = nomina.AlumnoID, NroDocumento = nomina.NroDocumento, NombresAlumno = nomina.NombresCompletosAlumno, CodReferencia = nomina.CodReferencia,
+                FechaNacimiento = nomina.FechaNacimiento, Sexo = nomina.Sexo, RegNominaID = nomina.RegNominaID, Seleccionado = nomina.VisualizarSN, AlumnoAdicional = "1" });
+        }
+
         lstMatriculados.AddRange(lstAgregar);
 
         // Sorts by name after merging, so hand-added and loaded rows interleave alphabetically.
