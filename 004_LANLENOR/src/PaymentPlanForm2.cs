@@ -896,6 +896,8 @@ public sealed class PaymentPlanForm2 : XtraFormSimpleBase
 		gridPlans.Rows[gridPlans.Rows.Count - 1].Cells[nameof(colFechaVencimiento)].Value = dueDate;
 		gridPlans.Rows[gridPlans.Rows.Count - 1].Cells[nameof(colMes)].Value = month;
 		gridPlans.Rows[gridPlans.Rows.Count - 1].Cells[nameof(colMonto)].Value = amount;
+		gridPlans.Rows[gridPlans.Rows.Count - 1].Cells[nameof(colSaldo)].Value = amount;
+		gridPlans.Rows[gridPlans.Rows.Count - 1].Cells[nameof(colEstado)].Value = StringResources.Get(87235941);
 	}
 
 	protected override void Dispose(bool disposing)
