@@ -305,6 +305,7 @@ public sealed partial class CollectionForm : AppBase.XtraFormRibbonBase
 
         detalles.Add(detalle);
         this.detailGrid.DataSource = detalles;
+        detailGrid.RefreshDataSource();
 
         if (sistema.cgMoraAutomatica == "1")
         {

@@ -343,6 +343,7 @@ public sealed partial class PaymentCollectionForm : XtraFormRibbonBase
 
         ldsCobranzaDetalle.Add(ldrCobranzaDetalle);
         detailGrid.DataSource = ldsCobranzaDetalle;
+        detailGrid.RefreshDataSource();
 
         if (sistemaNeg.cgMoraAutomatica == StringResources.Get(87238021))
         {
