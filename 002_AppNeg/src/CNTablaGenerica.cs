@@ -1572,7 +1572,7 @@ namespace AppNeg
 
                     pCampoAMostrar = "Campo";
                     pCampoAGuardar = "CampoID";
-                    CNDatosMemoria.dtUnidades = dt;
+                    CNDatosMemoria.dtDsctoPromedio = dt;
                     CNDatosMemoria.pCampoAMostrar = "Campo";
                     CNDatosMemoria.pCampoAGuardar = "CampoID";
                     return dt;
