@@ -207,17 +207,15 @@ namespace AppNeg
                 foreach (ENTGetMatriculasAll_Result _Item in _ItemsMatriculasFiltradasPorCarreras)
                 {
                     // For each withdrawn enrolment, this collects the same student's enrolments
-                    // that are still in enrolled status. Those rows come from the enrolled set, so
-                    // the later Remove calls do not find them in the withdrawn list. Comparison is
-                    // by reference, so the removals have no effect unless the same object is
-                    // present.
+                    // that are still in enrolled status. Those students are then dropped from the
+                    // withdrawn list, so a student still enrolled is not reported as withdrawn.
                     _ItemsMatriculasDocentesExtra.AddRange(_ItemsMatriculasAllIncluirGruposTerminados.Where(p => p.AlumnoID == _Item.AlumnoID && p.EstadoID == Parametros.enEstadoMatricula.Matriculado).ToList());
 
                 }
 
                 foreach (ENTGetMatriculasAll_Result _Item in _ItemsMatriculasDocentesExtra)
                 {
-                    _ItemsMatriculasFiltradasPorCarreras.Remove(_Item);
+                    _ItemsMatriculasFiltradasPorCarreras.RemoveAll(p => p.AlumnoID == _Item.AlumnoID);
                 }
                 _ItemsMatriculasFiltrado = _ItemsMatriculasFiltradasPorCarreras;
             }
@@ -249,16 +247,17 @@ namespace AppNeg
                     else if (_IncluirAlumnosLibresPagantes == CNEnumeraciones.enAlumnosLibresPagantes.enIncluirAlumnosPagantes)
                     {
                         // The "paying" selection drops the free and free-admission intake types.
-                        // The next two branches apply exactly the same filter.
                         _ItemsMatriculasFiltradasOrdenadas = _ItemsMatriculasFiltrado.Where(p => p.CarreraID == _Item.CarreraID && p.ModoIngresoID != Parametros.enModoIngreso.enLIBRE && p.ModoIngresoID != Parametros.enModoIngreso.enADMISIONLibre).GroupBy(p => p.AlumnoID).Select(ct => ct.FirstOrDefault()).OrderBy(p => p.AlumnoID).ToList();
                     }
                     else if (_IncluirAlumnosLibresPagantes == CNEnumeraciones.enAlumnosLibresPagantes.enIncluirLibresyAdmision)
                     {
-                        _ItemsMatriculasFiltradasOrdenadas = _ItemsMatriculasFiltrado.Where(p => p.CarreraID == _Item.CarreraID && p.ModoIngresoID != Parametros.enModoIngreso.enLIBRE && p.ModoIngresoID != Parametros.enModoIngreso.enADMISIONLibre).GroupBy(p => p.AlumnoID).Select(ct => ct.FirstOrDefault()).OrderBy(p => p.AlumnoID).ToList();
+                        // The free students and the admission intake: only the language intake is dropped.
+                        _ItemsMatriculasFiltradasOrdenadas = _ItemsMatriculasFiltrado.Where(p => p.CarreraID == _Item.CarreraID && p.ModoIngresoID != Parametros.enModoIngreso.enIDIOMAS).GroupBy(p => p.AlumnoID).Select(ct => ct.FirstOrDefault()).OrderBy(p => p.AlumnoID).ToList();
                     }
                     else if (_IncluirAlumnosLibresPagantes == CNEnumeraciones.enAlumnosLibresPagantes.enIncluirLibresyIDIOMAS)
                     {
-                        _ItemsMatriculasFiltradasOrdenadas = _ItemsMatriculasFiltrado.Where(p => p.CarreraID == _Item.CarreraID && p.ModoIngresoID != Parametros.enModoIngreso.enLIBRE && p.ModoIngresoID != Parametros.enModoIngreso.enADMISIONLibre).GroupBy(p => p.AlumnoID).Select(ct => ct.FirstOrDefault()).OrderBy(p => p.AlumnoID).ToList();
+                        // The free students and the language intake: only the admission intake is dropped.
+                        _ItemsMatriculasFiltradasOrdenadas = _ItemsMatriculasFiltrado.Where(p => p.CarreraID == _Item.CarreraID && p.ModoIngresoID != Parametros.enModoIngreso.enAdmision).GroupBy(p => p.AlumnoID).Select(ct => ct.FirstOrDefault()).OrderBy(p => p.AlumnoID).ToList();
                     }
                     else
                     {
