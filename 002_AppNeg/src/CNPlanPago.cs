@@ -207,11 +207,11 @@ namespace AppNeg
             {
                 EntPlanPago UltimoPago;
 
-                // A type-2 selection copies the last entry of the list rather than the one
+                // A type-2 selection copies the last type-2 entry of the list rather than the one
                 // selected, so the new instalment follows on from the end of the schedule.
                 if (_PagoSeleccionado.TipoTasaID == 2)
                 {
-                    UltimoPago = _ListaPlanPagos[_ListaPlanPagos.Count - 1];
+                    UltimoPago = _ListaPlanPagos.Last(x => x.TipoTasaID == 2);
                 }
                 else
                 {
@@ -231,7 +231,7 @@ namespace AppNeg
                 {
                      ID = Guid.NewGuid(),          
                      Descripcion = UltimoPago.Descripcion,
-                     MesID = Convert.ToByte(UltimoPago.MesID) ,
+                     MesID = Convert.ToByte(UltimoPago.FechaCuota.AddMonths(1).Month) ,
                      MontoAPagar = Convert.ToDecimal(UltimoPago.MontoAPagar)
                 } ;
 
@@ -245,8 +245,8 @@ namespace AppNeg
                     neitem.NroCuota =0;
                 }
 
-                // The copy falls due one calendar month after its source. NombreMes comes from
-                // that new date's month, while MesID is still copied from the source.
+                // The copy falls due one calendar month after its source. MesID and NombreMes come
+                // from that new date's month.
                 neitem.FechaCuota = Convert.ToDateTime(UltimoPago.FechaCuota.AddMonths(1));
                 neitem.NombreMes = CNFunciones.mpNombreMes(Convert.ToInt32(neitem.FechaCuota.Month));
                 neitem.TasaID = Convert.ToInt16(UltimoPago.TasaID);                

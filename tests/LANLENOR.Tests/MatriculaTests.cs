@@ -350,11 +350,17 @@ namespace LANLENOR.Tests
             Assert.Null(cn.mpDuplicarPago(plan, plan[0]));
             plan = cn.mpReordenarPagos(cn.mpDuplicarPago(plan, plan[0].TipoTasaID == 2 ? plan[0] : plan[1]));
             Assert.Equal(new DateTime(2092, 5, 5), plan.Last().FechaCuota);
+            Assert.Equal(5, plan.Last().MesID);
             plan = cn.mlAgregarPagoPlanPago(plan, new ENTGetTasaEducativa_Result { NombreTasa = "PENSION", TipoTasaID = 2, CostoTasa = 420, TasaEducativaID = 7 }, new DateTime(2092, 2, 5), 2);
             plan = cn.mpReordenarPagos(plan);
 
             Assert.Equal(new short[] { 1, 0, 2, 3 }, plan.Select(x => x.NroCuota));
             Assert.Equal(new DateTime(2092, 2, 5), plan[0].FechaCuota);
+
+            // A pension copied while another fee closes the list follows the last pension.
+            plan.Add(new EntPlanPago { Descripcion = "CARNET", TipoTasaID = 3, FechaCuota = new DateTime(2092, 6, 1), MontoAPagar = 20 });
+            var copia = cn.mpDuplicarPago(plan, plan[0]).Last();
+            Assert.Equal(("PENSION", (short)4), (copia.Descripcion, copia.NroCuota));
         }
 
         #endregion
