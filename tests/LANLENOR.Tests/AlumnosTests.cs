@@ -49,6 +49,26 @@ namespace LANLENOR.Tests
                 alumnoID, carreraID, codigoGrupo, BaseDatosLocal.Empresa);
         }
 
+        // Una matrícula con su estado y su modo de ingreso (TipoMatriculaID), en la sucursal de la sesión.
+        private static void mlMatricula(int alumnoID, short carreraID, string estadoID, int modoIngresoID)
+        {
+            BaseDatosLocal.Ejecutar("UPDATE dbo.Matricula SET EstadoID = {1}, TipoMatriculaID = {2}, SucursalID = 1 WHERE MatriculaID = {0} RETURNING MatriculaID",
+                mlMatricula(alumnoID, carreraID, "G1"), estadoID, modoIngresoID.ToString());
+        }
+
+        // La lista de alumnos de la carrera en el período de las matrículas, con los grupos terminados.
+        private static List<int> mlListaDeLaCarrera(short carreraID, string libresPagantes, string estadoMatriculaID)
+        {
+            // El código de la tasa de mora (00147) se lee como número: si la empresa no lo tiene, la prueba pone 0 (sin mora).
+            BaseDatosLocal.Ejecutar("UPDATE dbo.ConfiguracionSistema SET Valor = '0' WHERE EmpresaID = {0} AND Codigo = '00147' AND Valor = '' RETURNING 0",
+                BaseDatosLocal.Empresa);
+            CNLogin.pConfiguracionSistema = null;
+            short periodo = Convert.ToInt16(BaseDatosLocal.Ejecutar("SELECT MIN(PeriodoID)::integer FROM dbo.Periodo"));
+            return new CNAlumno(BaseDatosLocal.Sesion()).mpObtenerAlumnosAll(periodo, new List<ENTCarrera> { new ENTCarrera { CarreraID = carreraID } },
+                libresPagantes, estadoMatriculaID, CNEnumeraciones.enOrdenReportesAlumnos.enAlumnos, CNEnumeraciones.enAlumnosNuevosAntiguos.enTodos,
+                CNEnumeraciones.enEstadoSINO.enSI).Select(x => x.AlumnoID).ToList();
+        }
+
         [Fact]
         public void LaListaMuestraAlAlumnoLoInhabilitaYLoElimina()
         {
@@ -64,6 +84,33 @@ namespace LANLENOR.Tests
 
             Assert.True(cn.mpEliminarAlumno(alumno.AlumnoID));
             Assert.DoesNotContain(cn.mpObtenerAlumnosAll(), x => x.AlumnoID == alumno.AlumnoID);
+        }
+
+        [Fact]
+        public void LaListaDeRetiradosDejaFueraAlAlumnoQueSigueMatriculado()
+        {
+            var retirado = mlGrabarAlumno();
+            var reincorporado = mlGrabarAlumno();
+            var carrera = mlCarrera();
+            mlMatricula(retirado.AlumnoID, carrera, Parametros.enEstadoMatricula.Retirado, Parametros.enModoIngreso.enAdmision);
+            mlMatricula(reincorporado.AlumnoID, carrera, Parametros.enEstadoMatricula.Retirado, Parametros.enModoIngreso.enAdmision);
+            mlMatricula(reincorporado.AlumnoID, carrera, Parametros.enEstadoMatricula.Matriculado, Parametros.enModoIngreso.enAdmision);
+
+            Assert.Equal(new[] { retirado.AlumnoID }, mlListaDeLaCarrera(carrera, CNEnumeraciones.enAlumnosLibresPagantes.enIncluirAlumnosLibresPagantes,
+                Parametros.enEstadoMatricula.Retirado));
+        }
+
+        [Fact]
+        public void LasListasDeLibresConAdmisionOConIdiomasIncluyenAlAlumnoLibre()
+        {
+            var libre = mlGrabarAlumno();
+            var carrera = mlCarrera();
+            mlMatricula(libre.AlumnoID, carrera, Parametros.enEstadoMatricula.Matriculado, Parametros.enModoIngreso.enLIBRE);
+
+            Assert.Equal(new[] { libre.AlumnoID }, mlListaDeLaCarrera(carrera, CNEnumeraciones.enAlumnosLibresPagantes.enIncluirLibresyAdmision,
+                Parametros.enEstadoMatricula.Matriculado));
+            Assert.Equal(new[] { libre.AlumnoID }, mlListaDeLaCarrera(carrera, CNEnumeraciones.enAlumnosLibresPagantes.enIncluirLibresyIDIOMAS,
+                Parametros.enEstadoMatricula.Matriculado));
         }
 
         [Fact]

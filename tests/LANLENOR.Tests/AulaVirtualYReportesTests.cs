@@ -855,6 +855,12 @@ namespace LANLENOR.Tests
             Assert.Contains(turnos.Rows.Cast<System.Data.DataRow>(), r => Convert.ToString(r["Campo"]) == "NOCHE");
             Assert.Null(CNDatosMemoria.mpRecuperarDatosMemoria(enTabla.SinTabla));
             Assert.Equal("TurnoID", CNDatosMemoria.pCampoAGuardar);
+
+            // La lista de descuentos por promedio guarda la suya, sin pisar la de unidades.
+            var unidades = CNDatosMemoria.dtUnidades;
+            var descuentos = new CNTablaGenerica(BaseDatosLocal.Sesion()).mpLlenarTabla(enTabla.PromedioDescuento);
+            Assert.Same(unidades, CNDatosMemoria.dtUnidades);
+            Assert.Same(descuentos, CNDatosMemoria.dtDsctoPromedio);
         }
         #region Reportes sin pantalla
 
